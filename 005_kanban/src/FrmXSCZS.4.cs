@@ -1,0 +1,24 @@
+/*
+ * Sets the end date to null, then builds 906 default EditorButtons and adds them to its time
+ * editor in one AddRange call.
+ */
+#region
+
+#endregion
+
+namespace kanban
+{
+    internal partial class FrmXSCZS : Common.ComInputForm
+    {
+        private void InitializeComponentPart4()
+        {
+            com_dateEdit_end.EditValue = null;
+            var vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[906];
+            for (int i = 0; i < vistaTimeButtons.Length; i++)
+            {
+                vistaTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
+            }
+            com_dateEdit_end.Properties.VistaTimeProperties.Buttons.AddRange(vistaTimeButtons);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace kanban
+{
+    partial class FrmZENNORIO_RL
+    {
+        private void InitializeComponentPart3()
+        {
+            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1888];
+            for (int i = 0; i < vistaTimeButtons.Length; i++)
+            {
+                vistaTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
+            }
+            this.com_dateEdit_start.Properties.VistaTimeProperties.Buttons.AddRange(vistaTimeButtons);
+        }
+    }
+}

@@ -1,0 +1,866 @@
+namespace kanban.Dye.DB {
+    public partial class ds_SPRZFH {
+        public partial class gh_arrange_send_queryRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int gas_i_verify_state {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_arrange_send_query.gas_i_verify_stateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gas_i_verify_state”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gas_i_verify_stateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gas_t_remark1 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gas_t_remark1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gas_t_remark1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gas_t_remark1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int gasd_a_id {
+                get {
+                    return ((int)(this[this.tablegh_arrange_send_query.gasd_a_idColumn]));
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_a_idColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int gcl_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_arrange_send_query.gcl_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gcl_a_id”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gcl_a_idColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gcl_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gcl_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gcl_t_name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gcl_t_nameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int goi_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_arrange_send_query.goi_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“goi_a_id”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.goi_a_idColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string goi_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.goi_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“goi_t_code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.goi_t_codeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int gpl_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_arrange_send_query.gpl_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_a_id”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_a_idColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_codeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_series {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_seriesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_series”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_seriesColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_colorNo {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_colorNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_colorNo”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_colorNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_unitType {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_unitTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_unitType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_unitTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_unit {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_unitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_unit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_unitColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int gtm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_arrange_send_query.gtm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gtm_a_id”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gtm_a_idColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal gasd_t_numFan {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_arrange_send_query.gasd_t_numFanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_numFan”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_numFanColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal gasd_t_numMeter {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_arrange_send_query.gasd_t_numMeterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_numMeter”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_numMeterColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime gasd_da_deliver {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_arrange_send_query.gasd_da_deliverColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_da_deliver”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_da_deliverColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_principal {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_principalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_principal”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_principalColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal gasd_t_sendFan {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_arrange_send_query.gasd_t_sendFanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_sendFan”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_sendFanColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal gasd_t_sendMeter {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_arrange_send_query.gasd_t_sendMeterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_sendMeter”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_sendMeterColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_outsideLine_texture {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_outsideLine_textureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_outsideLine_texture”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_outsideLine_textureColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_insideLine_texture {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_insideLine_textureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_insideLine_texture”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_insideLine_textureColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_insideCloth_texture {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_insideCloth_textureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_insideCloth_texture”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_insideCloth_textureColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_waterPaper {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_waterPaperColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_waterPaper”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_waterPaperColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_temperature {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_temperatureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_temperature”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_temperatureColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_width {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_widthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_width”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_widthColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_courseLength {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_courseLengthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_courseLength”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_courseLengthColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_flowerDistance {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_flowerDistanceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_flowerDistance”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_flowerDistanceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gpl_t_length {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gpl_t_lengthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gpl_t_length”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gpl_t_lengthColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_C_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_C_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_C_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_C_NOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int gasd_t_fan {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_arrange_send_query.gasd_t_fanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_fan”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_fanColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_rl {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_rlColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_rl”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_rlColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_machine {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_machineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_machine”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_machineColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_net_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_net_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_net_type”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_net_typeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_faceline_lotnumber {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_faceline_lotnumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_faceline_lotnumber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_faceline_lotnumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_negativeline_lotnumber {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_negativeline_lotnumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_negativeline_lotnumber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_negativeline_lotnumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_sendRemark {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_sendRemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_sendRemark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_sendRemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_dyeRemark {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_dyeRemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_dyeRemark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_dyeRemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime gasd_d_dyesenddate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_arrange_send_query.gasd_d_dyesenddateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_d_dyesenddate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_d_dyesenddateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_dyeC_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_dyeC_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_dyeC_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_dyeC_NOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gasd_t_lotNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gasd_t_lotNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gasd_t_lotNumber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gasd_t_lotNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal chousi {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_arrange_send_query.chousiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“chousi”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.chousiColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal youwu {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_arrange_send_query.youwuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“youwu”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.youwuColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gbo_t_barcode {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gbo_t_barcodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gbo_t_barcode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gbo_t_barcodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime gar_da_receive {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_arrange_send_query.gar_da_receiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gar_da_receive”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gar_da_receiveColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gar_t_principal {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_arrange_send_query.gar_t_principalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gar_t_principal”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gar_t_principalColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal gqqd_n_leftPiece {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_arrange_send_query.gqqd_n_leftPieceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gqqd_n_leftPiece”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gqqd_n_leftPieceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal gqqd_n_rightPiece {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_arrange_send_query.gqqd_n_rightPieceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(@"表“gh_arrange_send_query”中列“gqqd_n_rightPiece”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_arrange_send_query.gqqd_n_rightPieceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgao_a_idNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gao_a_idColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgao_a_idNull() {
+                this[this.tablegh_arrange_send_query.gao_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_t_codeNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_t_codeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgas_t_codeNull() {
+                this[this.tablegh_arrange_send_query.gas_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_da_sendNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_da_sendColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgas_da_sendNull() {
+                this[this.tablegh_arrange_send_query.gas_da_sendColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgcc_a_idNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gcc_a_idColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgcc_a_idNull() {
+                this[this.tablegh_arrange_send_query.gcc_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgcc_t_linkmanNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gcc_t_linkmanColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgcc_t_linkmanNull() {
+                this[this.tablegh_arrange_send_query.gcc_t_linkmanColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgcc_t_phoneNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gcc_t_phoneColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgcc_t_phoneNull() {
+                this[this.tablegh_arrange_send_query.gcc_t_phoneColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgcc_t_faxNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gcc_t_faxColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgcc_t_faxNull() {
+                this[this.tablegh_arrange_send_query.gcc_t_faxColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_t_factory_doNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_t_factory_doColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgas_t_factory_doNull() {
+                this[this.tablegh_arrange_send_query.gas_t_factory_doColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_t_factory_confirmNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_t_factory_confirmColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgas_t_factory_confirmNull() {
+                this[this.tablegh_arrange_send_query.gas_t_factory_confirmColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_a_idNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gsl_a_idColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_a_idNull() {
+                this[this.tablegh_arrange_send_query.gsl_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_t_chargeNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_t_chargeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgas_t_chargeNull() {
+                this[this.tablegh_arrange_send_query.gas_t_chargeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_t_accountsNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_t_accountsColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgas_t_accountsNull() {
+                this[this.tablegh_arrange_send_query.gas_t_accountsColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_t_storagerNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_t_storagerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgas_t_storagerNull() {
+                this[this.tablegh_arrange_send_query.gas_t_storagerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_t_handlerNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_t_handlerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgas_t_handlerNull() {
+                this[this.tablegh_arrange_send_query.gas_t_handlerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgas_t_principalNull() {
+                return this.IsNull(this.tablegh_arrange_send_query.gas_t_principalColumn);
+            }
+        }
+    }
+}

@@ -1,0 +1,489 @@
+/*
+ * Lets operators confirm the first piece each machine produces for the order product focused in
+ * gridView1, working on the machine rows shown in gridView13. Editing gridView13 cells drives a
+ * chain of calculations in gridView13_CellValueChanged: the two weights give actual thread use,
+ * which pulls standard thread use and product width from the database, and those give the thread
+ * and width deviation rates. Remark, width and length edits are written straight to
+ * gh_worksheet_main. The confirm button runs IsFirstConfirmOk, which checks every machine row and
+ * sets the shared nFirstConfirm flag, and then FirstConfirm, which saves the rows and writes that
+ * flag to gh_order_detail. Pressing Delete in gridView12 removes a plan row unless production
+ * records already reference it.
+ */
+namespace kanban
+{
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.Controls;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Base;
+    using DevExpress.XtraGrid.Views.Grid;
+    using kanban.Common;
+    using System;
+    using System.Data;
+    using System.Windows.Forms;
+
+    internal partial class FrmXSDD : ComInputForm
+    {
+        private void gridView12_KeyDown(object sender, KeyEventArgs e)
+        {
+            // 0x2e is the Delete key code, so only Delete triggers the removal; other keys pass
+            // through untouched.
+            if ((e != null) && (0x2e == ((int) e.KeyValue)))
+            {
+                // Stays -1 when the focused row has no id, so the lookup below still gets a valid
+                // integer to put in the query.
+                int num = -1;
+                if (!IsObjectNullOrEmpty(this.gridView12.GetFocusedRowCellValue(this.colgws_a_id1)))
+                {
+                    num = int.Parse(this.gridView12.GetFocusedRowCellValue(this.colgws_a_id1).ToString());
+                }
+                // A plan that already has rows in gh_barcode_produce has gone into production, so
+                // its row is kept and the user is warned instead.
+                DataSet dataSetFromDB = base.GetDataSetFromDB("select gws_a_id from gh_barcode_produce where gws_a_id = " + num.ToString(), "BarcodeProduce");
+                if (dataSetFromDB.Tables["BarcodeProduce"].Rows.Count > 0)
+                {
+                    base.ShowWarninggMessage("该计划已录入生产记录，不能删除");
+                }
+                else
+                {
+                    // Commits any value still open in the cell editor before the row is removed,
+                    // so no pending edit is left behind.
+                    this.gridView12.PostEditor();
+                    this.gridView12.DeleteRow(this.gridView12.FocusedRowHandle);
+                }
+            }
+        }
+
+        private void colgoi_i_verify_state_CheckEdit_EditValueChanging(object sender, ChangingEventArgs e)
+        {
+        }
+
+        private void simpleButton_firstconfirm_Click(object sender, EventArgs e)
+        {
+            // Moving focus away from the grid and posting the editor commits a cell that is still
+            // being edited, so the checks below read the value the user actually typed.
+            this.com_panel3.Focus();
+            this.gridView13.PostEditor();
+            // FirstConfirm relies on nFirstConfirm, which only IsFirstConfirmOk sets, so this
+            // check must run first and saving happens only when it returns true.
+            if (this.IsFirstConfirmOk())
+            {
+                this.FirstConfirm();
+                base.ShowMessage("首匹保存成功");
+            }
+        }
+
+        /// <summary>
+        /// Checks every machine row in gridView13 and stops at the first failure with a warning. As
+        /// a side effect it sets nFirstConfirm to 1 when every row is marked as passed and to 0
+        /// when any row is not, which FirstConfirm later writes to the order detail.
+        /// </summary>
+        private bool IsFirstConfirmOk()
+        {
+            bool flag = true;
+            if (this.gridView1.FocusedRowHandle < 0)
+            {
+                base.ShowWarninggMessage("请选择一条订单产品");
+                return false;
+            }
+            // Starts out assuming every machine passed; any row with machine_ok at 0 or empty
+            // clears it below.
+            this.nFirstConfirm = 1;
+            for (int i = 0; i < this.gridView13.DataRowCount; i++)
+            {
+                object rowCellValue = this.gridView13.GetRowCellValue(i, this.colgws_i_machine_ok);
+                object obj3 = this.gridView13.GetRowCellValue(i, this.colgws_n_porduce_before);
+                object obj4 = this.gridView13.GetRowCellValue(i, this.colgws_n_porduce_after);
+                object obj5 = this.gridView13.GetRowCellValue(i, this.colgws_n_machineWidth);
+                // Both weights and the machine width must be present and greater than zero; a
+                // value that is not a number makes decimal.Parse throw instead of showing a
+                // warning.
+                if (base.IsObjectNullOrEmpty(obj3))
+                {
+                    base.ShowWarninggMessage("上机称重不能为空");
+                    return false;
+                }
+                if (decimal.Parse(obj3.ToString()) <= 0M)
+                {
+                    base.ShowWarninggMessage("上机称重必须大于0");
+                    return false;
+                }
+                if (base.IsObjectNullOrEmpty(obj4))
+                {
+                    base.ShowWarninggMessage("下机称重不能为空");
+                    return false;
+                }
+                if (decimal.Parse(obj4.ToString()) <= 0M)
+                {
+                    base.ShowWarninggMessage("下机称重必须大于0");
+                    return false;
+                }
+                if (base.IsObjectNullOrEmpty(obj5))
+                {
+                    base.ShowWarninggMessage("机上宽度不能为空");
+                    return false;
+                }
+                if (decimal.Parse(obj5.ToString()) <= 0M)
+                {
+                    base.ShowWarninggMessage("机上宽度必须大于0");
+                    return false;
+                }
+                decimal num2 = 0M;
+                decimal num3 = 0M;
+                // A rate cell left empty counts as 0, which falls inside both allowed ranges, so
+                // rows whose rates were never calculated still pass.
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetRowCellValue(i, this.colgws_n_costLine_differRate)))
+                {
+                    num2 = decimal.Parse(this.gridView13.GetRowCellValue(i, this.colgws_n_costLine_differRate).ToString());
+                }
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetRowCellValue(i, this.colgws_n_width_differRate)))
+                {
+                    num3 = decimal.Parse(this.gridView13.GetRowCellValue(i, this.colgws_n_width_differRate).ToString());
+                }
+                // The thread deviation rate must lie between -0.5 and 2 inclusive. For example,
+                // actual use 1.5 against a standard of 1.0 gives 0.5 and passes, while 3.5 against
+                // 1.0 gives 2.5 and is rejected.
+                if ((num2 < -0.5M) || (num2 > 2M))
+                {
+                    base.ShowWarninggMessage("用线超出太大，不在范围内");
+                    return false;
+                }
+                // A negative width rate means the machine width is narrower than the product
+                // width.
+                if (num3 < 0M)
+                {
+                    base.ShowWarninggMessage("下机幅宽必须大于成品幅宽");
+                    return false;
+                }
+                int num = 0;
+                if (!base.IsObjectNullOrEmpty(rowCellValue))
+                {
+                    num = int.Parse(rowCellValue.ToString());
+                }
+                // An empty machine_ok cell is treated the same as 0, meaning not passed.
+                if (num == 0)
+                {
+                    this.nFirstConfirm = 0;
+                    // The question is asked once for every row that has not passed, so several
+                    // failing machines mean several prompts. Answering No on any of them cancels
+                    // the whole save.
+                    if (DialogResult.Yes != base.ShowYesNoDialogBox("有机台首匹确认没有通过，确定要保存？"))
+                    {
+                        return false;
+                    }
+                }
+            }
+            return flag;
+        }
+
+        /// <summary>
+        /// Saves the edited first-piece rows and then stamps the focused order product with the
+        /// confirm state, the current user and the database server time.
+        /// </summary>
+        private void FirstConfirm()
+        {
+            // The order id and product id fall back to -1 when the focused cells are empty.
+            int num = -1;
+            int num2 = -1;
+            if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id)))
+            {
+                num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id).ToString());
+            }
+            if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2)))
+            {
+                num2 = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2).ToString());
+            }
+            // Validate and EndEdit push the last edit from the controls into the bound table, so
+            // the table adapter's Update writes the current grid contents.
+            this.Validate();
+            this.ghworksheetfirstconfirmBindingSource.EndEdit();
+            this.gh_worksheet_firstconfirmTableAdapter.Update(this.ds_XSDD.gh_worksheet_firstconfirm);
+            // nFirstConfirm holds the result IsFirstConfirmOk left behind, 1 when all machines
+            // passed and 0 when the user chose to save anyway. Quotes in the user name are doubled
+            // so the SQL text stays well formed.
+            base.ExecuteUpdate("update gh_order_detail set god_i_firstconfirm_state = " + this.nFirstConfirm.ToString() + ",god_i_firstconfirm_people = '" + GlobalManager.UserName.Replace("'", "''") + "',god_i_firstconfirm_time = getDate() where goi_a_id = " + num.ToString() + " and gpl_a_id = " + num2.ToString());
+        }
+
+        /// <summary>
+        /// Recalculates values that depend on the edited gridView13 cell. Setting a cell from code
+        /// raises this event again for that column, so the steps form a chain: weights set
+        /// lineCost, lineCost sets productWidth, and productWidth sets the width rate.
+        /// </summary>
+        private void gridView13_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            int num = -1;
+            int num2 = -1;
+            if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id)))
+            {
+                num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id).ToString());
+            }
+            if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2)))
+            {
+                num2 = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2).ToString());
+            }
+            // Any edit shows the confirm button again. The remark, width and length branches below
+            // hide it once they have saved straight to the database.
+            this.simpleButton_firstconfirm.Visible = true;
+            if ((e.Column == this.colgws_n_porduce_before) || (e.Column == this.colgws_n_porduce_after))
+            {
+                decimal num3 = 0M;
+                decimal num4 = 0M;
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_before)))
+                {
+                    num3 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_before).ToString());
+                }
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_after)))
+                {
+                    num4 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_after).ToString());
+                }
+                // Thread use is only filled in once both weights are non-zero. For example, 10.2
+                // before and 11.0 after gives 0.8.
+                if ((num3 != 0M) && (num4 != 0M))
+                {
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_porduce_lineCost, num4 - num3);
+                }
+            }
+            if (e.Column == this.colgws_n_porduce_lineCost)
+            {
+                // Copies the product width from the first matching gh_order_tech_1 row. Setting it
+                // fires the width branch of this handler, which updates the width rate.
+                DataSet dataSetFromDB = base.GetDataSetFromDB("select goi_a_id,gpl_a_id,got_n_number_04 from gh_order_tech_1 where goi_a_id = " + num.ToString() + " and gpl_a_id = " + num2.ToString(), "OrderTech");
+                if (dataSetFromDB.Tables["OrderTech"].Rows.Count > 0)
+                {
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_productWidth, dataSetFromDB.Tables["OrderTech"].Rows[0]["got_n_number_04"]);
+                }
+                decimal num5 = 0M;
+                decimal num6 = 0M;
+                decimal num7 = 0M;
+                DataSet set2 = base.GetDataSetFromDB("select gpl_a_id,gmc_a_id,gmc_t_type,gpu_n_cost from gh_prodc_used where gpl_a_id = " + num2.ToString(), "MaterialUse");
+                // Adds up the material rows for the product by thread type. With "表线" rows of 0.5
+                // and 0.3 and a "底线" row of 0.2, lineCost_1 becomes 0.8, lineCost_2 becomes 0.2
+                // and the total becomes 1.0. Rows of any other type, or with an empty type or
+                // cost, are skipped.
+                foreach (DataRow row in set2.Tables["MaterialUse"].Rows)
+                {
+                    if (!base.IsObjectNullOrEmpty(row["gmc_t_type"]) && !base.IsObjectNullOrEmpty(row["gpu_n_cost"]))
+                    {
+                        if ("表线".Equals(row["gmc_t_type"].ToString()))
+                        {
+                            num5 += decimal.Parse(row["gpu_n_cost"].ToString());
+                            num7 += decimal.Parse(row["gpu_n_cost"].ToString());
+                        }
+                        else if ("底线".Equals(row["gmc_t_type"].ToString()))
+                        {
+                            num6 += decimal.Parse(row["gpu_n_cost"].ToString());
+                            num7 += decimal.Parse(row["gpu_n_cost"].ToString());
+                        }
+                    }
+                }
+                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost_1, num5);
+                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost_2, num6);
+                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost, num7);
+                decimal num8 = 0M;
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_lineCost)))
+                {
+                    num8 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_lineCost).ToString());
+                }
+                // The rate is only set when both amounts are positive, which also avoids dividing
+                // by zero. For example, actual 1.0 against a standard of 0.8 gives (1.0 - 0.8) /
+                // 0.8 = 0.25.
+                if ((num7 > 0M) && (num8 > 0M))
+                {
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_costLine_differRate, (num8 - num7) / num7);
+                }
+            }
+            if ((e.Column == this.colgws_n_productWidth) || (e.Column == this.colgws_n_machineWidth))
+            {
+                decimal num9 = 0M;
+                decimal num10 = 0M;
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_productWidth)))
+                {
+                    num9 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_productWidth).ToString());
+                }
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_machineWidth)))
+                {
+                    num10 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_machineWidth).ToString());
+                }
+                // The rate is relative to the product width. For example, a machine width of 156
+                // against a product width of 150 gives 6 / 150 = 0.04. A negative result is what
+                // IsFirstConfirmOk rejects.
+                if ((num9 > 0M) && (num10 > 0M))
+                {
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_width_differRate, (num10 - num9) / num9);
+                }
+            }
+            // Records who confirmed the machine and when, using the server time, whenever the pass
+            // flag, a weight or the product width changes.
+            if (((e.Column == this.colgws_i_machine_ok) || (e.Column == this.colgws_n_porduce_before)) || ((e.Column == this.colgws_n_porduce_after) || (e.Column == this.colgws_n_productWidth)))
+            {
+                this.gridView13.SetFocusedRowCellValue(this.colgws_t_machineOkPeople, GlobalManager.UserName);
+                this.gridView13.SetFocusedRowCellValue(this.colgws_d_machineOkTime, GlobalManager.GetServerTime());
+            }
+            // The worksheet row id used by the direct updates below; it stays -1 when the row has
+            // no id.
+            int num11 = -1;
+            if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_a_id)))
+            {
+                num11 = int.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_a_id).ToString());
+            }
+            // The remark is saved straight to gh_worksheet_main together with the confirming user
+            // and the server time, and the same user and time are shown in the grid. An empty
+            // remark is stored as an empty string.
+            if (e.Column == this.colgws_t_machineRemark)
+            {
+                string str = string.Empty;
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_t_machineRemark)))
+                {
+                    str = this.gridView13.GetFocusedRowCellValue(this.colgws_t_machineRemark).ToString();
+                }
+                base.ExecuteUpdate("update gh_worksheet_main set gws_t_machineRemark = '" + str.Replace("'", "''") + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
+                this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
+                this.simpleButton_firstconfirm.Visible = false;
+            }
+            if (e.Column == this.colgws_n_width_1)
+            {
+                decimal num13 = 0M;
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_1)))
+                {
+                    num13 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_1).ToString());
+                }
+                // The width must be strictly between 0 and 250, so both 0 and 250 are rejected. A
+                // rejected value only raises a warning: it stays in the cell but is not written to
+                // the database.
+                if ((num13 <= 0M) || (num13 >= 250M))
+                {
+                    base.ShowWarninggMessage("幅宽必须在0-250CM");
+                }
+                else
+                {
+                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_1 = '" + num13.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
+                    this.simpleButton_firstconfirm.Visible = false;
+                }
+            }
+            // The same rule and the same save as width 1, applied to the second width column.
+            if (e.Column == this.colgws_n_width_2)
+            {
+                decimal num14 = 0M;
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_2)))
+                {
+                    num14 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_2).ToString());
+                }
+                if ((num14 <= 0M) || (num14 >= 250M))
+                {
+                    base.ShowWarninggMessage("幅宽必须在0-250CM");
+                }
+                else
+                {
+                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_2 = '" + num14.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
+                    this.simpleButton_firstconfirm.Visible = false;
+                }
+            }
+            // The same rule and the same save as width 1, applied to the third width column.
+            if (e.Column == this.colgws_n_width_3)
+            {
+                decimal num15 = 0M;
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_3)))
+                {
+                    num15 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_3).ToString());
+                }
+                if ((num15 <= 0M) || (num15 >= 250M))
+                {
+                    base.ShowWarninggMessage("幅宽必须在0-250CM");
+                }
+                else
+                {
+                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_3 = '" + num15.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
+                    this.simpleButton_firstconfirm.Visible = false;
+                }
+            }
+            if (e.Column == this.colgws_n_length)
+            {
+                decimal num16 = 0M;
+                if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_length)))
+                {
+                    num16 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_length).ToString());
+                }
+                // The length must be strictly between 12 and 15, so 12 and 15 themselves are
+                // rejected even though the message names them. As with the widths, a rejected
+                // value is only warned about.
+                if ((num16 <= 12M) || (num16 >= 15M))
+                {
+                    base.ShowWarninggMessage("幅长必须再12-15M");
+                }
+                else
+                {
+                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_length = '" + num16.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
+                    this.simpleButton_firstconfirm.Visible = false;
+                    decimal num17 = 0M;
+                    decimal num18 = 0M;
+                    // Reads the product's specified length and its production count, both 0 when
+                    // there is no row or the field is empty.
+                    DataSet set3 = base.GetDataSetFromDB("select got_n_number_07,got_n_produceNum from gh_order_tech_1 where goi_a_id = " + num.ToString() + " and gpl_a_id = " + num2.ToString(), "OrderTech");
+                    if (set3.Tables["OrderTech"].Rows.Count > 0)
+                    {
+                        if (!base.IsObjectNullOrEmpty(set3.Tables["OrderTech"].Rows[0]["got_n_number_07"]))
+                        {
+                            num17 = decimal.Parse(set3.Tables["OrderTech"].Rows[0]["got_n_number_07"].ToString());
+                        }
+                        if (!base.IsObjectNullOrEmpty(set3.Tables["OrderTech"].Rows[0]["got_n_produceNum"]))
+                        {
+                            num18 = decimal.Parse(set3.Tables["OrderTech"].Rows[0]["got_n_produceNum"].ToString());
+                        }
+                    }
+                    // The first-piece length is allowed to be within 1% of the specified length.
+                    // For example, a spec of 13.5 allows 13.365 to 13.635, so 13.7 triggers an
+                    // alert. When the spec is 0, any length that passed the 12 to 15 check
+                    // triggers one.
+                    if ((num16 < (num17 * 0.99M)) || (num16 > (num17 * 1.01M)))
+                    {
+                        string str2 = string.Empty;
+                        string str3 = string.Empty;
+                        string str4 = string.Empty;
+                        if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_t_code2)))
+                        {
+                            str2 = this.gridView1.GetFocusedRowCellValue(this.colgpl_t_code2).ToString();
+                        }
+                        if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_t_colorNo2)))
+                        {
+                            str3 = this.gridView1.GetFocusedRowCellValue(this.colgpl_t_colorNo2).ToString();
+                        }
+                        if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgoi_t_code)))
+                        {
+                            str4 = this.gridView1.GetFocusedRowCellValue(this.colgoi_t_code).ToString();
+                        }
+                        // Alerts are only written when the factory name is "RL".
+                        if ("RL".Equals(GlobalManager.FactoryName))
+                        {
+                            // The message starts with the order code, the product code and the
+                            // colour number, each with quotes doubled.
+                            string messageText = str4.Replace("'", "''") + " " + str2.Replace("'", "''") + " " + str3.Replace("'", "''");
+                            // Each branch inserts two message rows with the same text, one per
+                            // recipient. The text shows the specified length and the first-piece
+                            // length rounded to one decimal and the production count rounded to a
+                            // whole number, for example 工艺幅长13.5 首匹幅长13.7，生产20匹.
+                            if (str2.StartsWith("L"))
+                            {
+                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','张三','','','" + messageText + " 工艺幅长" + decimal.Round(num17, 1).ToString() + " 首匹幅长" + decimal.Round(num16, 1).ToString() + "，生产" + decimal.Round(num18, 0).ToString() + "匹',1,0)");
+                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','王五','','','" + messageText + " 工艺幅长" + decimal.Round(num17, 1).ToString() + " 首匹幅长" + decimal.Round(num16, 1).ToString() + "，生产" + decimal.Round(num18, 0).ToString() + "匹',1,0)");
+                            }
+                            else
+                            {
+                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','张三','','','" + messageText + " 工艺幅长" + decimal.Round(num17, 1).ToString() + " 首匹幅长" + decimal.Round(num16, 1).ToString() + "，生产" + decimal.Round(num18, 0).ToString() + "匹',1,0)");
+                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','王五','','','" + messageText + " 工艺幅长" + decimal.Round(num17, 1).ToString() + " 首匹幅长" + decimal.Round(num16, 1).ToString() + "，生产" + decimal.Round(num18, 0).ToString() + "匹',1,0)");
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

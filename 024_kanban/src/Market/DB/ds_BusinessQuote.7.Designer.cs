@@ -1,0 +1,774 @@
+#pragma warning disable 1591
+
+namespace kanban.Market.DB {
+    using System;
+    
+    
+    /// <summary>
+    ///该类为将类型化DataSet“ds_BusinessQuote.xsd”生成的类。
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("ds_BusinessQuote")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class ds_BusinessQuote : global::System.Data.DataSet {
+        /// <summary>
+        ///表示DataSet中的与gh_business_quote类关联的强类型DataRow。
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_business_quoteRow : global::System.Data.DataRow {
+            
+            private gh_business_quoteDataTable tablegh_business_quote;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgcl_t_codeNull() {
+                return this.IsNull(this.tablegh_business_quote.gcl_t_codeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgcl_t_codeNull() {
+                this[this.tablegh_business_quote.gcl_t_codeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgcl_t_nameNull() {
+                return this.IsNull(this.tablegh_business_quote.gcl_t_nameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgcl_t_nameNull() {
+                this[this.tablegh_business_quote.gcl_t_nameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_d_traceNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_d_traceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_d_traceNull() {
+                this[this.tablegh_business_quote.gbq_d_traceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_personNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_personColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_personNull() {
+                this[this.tablegh_business_quote.gbq_t_personColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_phoneNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_phoneColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_phoneNull() {
+                this[this.tablegh_business_quote.gbq_t_phoneColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_quoteNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_quoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_quoteNull() {
+                this[this.tablegh_business_quote.gbq_n_quoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_remarkNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_remarkColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_remarkNull() {
+                this[this.tablegh_business_quote.gbq_t_remarkColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_inputPeopleNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_inputPeopleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_inputPeopleNull() {
+                this[this.tablegh_business_quote.gbq_t_inputPeopleColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_d_inputNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_d_inputColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_d_inputNull() {
+                this[this.tablegh_business_quote.gbq_d_inputColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablegh_business_quote.gci_a_idColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgci_a_idNull() {
+                this[this.tablegh_business_quote.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_unitNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_unitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_unitNull() {
+                this[this.tablegh_business_quote.gbq_t_unitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_t_colorNoNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_t_colorNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_t_colorNoNull() {
+                this[this.tablegh_business_quote.gsc_t_colorNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_t_needleDistanceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_t_needleDistanceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_t_needleDistanceNull() {
+                this[this.tablegh_business_quote.gsl_t_needleDistanceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_t_gyWidthNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_t_gyWidthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_t_gyWidthNull() {
+                this[this.tablegh_business_quote.gsc_t_gyWidthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_n_coursePieceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_n_coursePieceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_n_coursePieceNull() {
+                this[this.tablegh_business_quote.gsl_n_coursePieceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_n_needlePieceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_n_needlePieceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_n_needlePieceNull() {
+                this[this.tablegh_business_quote.gsl_n_needlePieceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_n_fixedMarginNeedleNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_n_fixedMarginNeedleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_n_fixedMarginNeedleNull() {
+                this[this.tablegh_business_quote.gsl_n_fixedMarginNeedleColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_n_totalNeedleNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_n_totalNeedleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_n_totalNeedleNull() {
+                this[this.tablegh_business_quote.gsl_n_totalNeedleColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_t_techniqueNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_t_techniqueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_t_techniqueNull() {
+                this[this.tablegh_business_quote.gsl_t_techniqueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_t_typeNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_t_typeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_t_typeNull() {
+                this[this.tablegh_business_quote.gsl_t_typeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_n_jxNumNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_n_jxNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_n_jxNumNull() {
+                this[this.tablegh_business_quote.gsl_n_jxNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_n_kzNumNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_n_kzNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_n_kzNumNull() {
+                this[this.tablegh_business_quote.gsl_n_kzNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_machineNeedleNumberNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_machineNeedleNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_machineNeedleNumberNull() {
+                this[this.tablegh_business_quote.gsc_n_machineNeedleNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_machineRowNumNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_machineRowNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_machineRowNumNull() {
+                this[this.tablegh_business_quote.gsc_n_machineRowNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calProduceFanNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calProduceFanColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calProduceFanNull() {
+                this[this.tablegh_business_quote.gsc_n_calProduceFanColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_machine_dayFeeNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_machine_dayFeeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_machine_dayFeeNull() {
+                this[this.tablegh_business_quote.gsc_n_machine_dayFeeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_mlFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_mlFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_mlFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_mlFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_srzFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_srzFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_srzFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_srzFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_bxFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_bxFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_bxFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_bxFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_dxFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_dxFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_dxFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_dxFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_otherFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_otherFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_otherFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_otherFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_arrangeFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_arrangeFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_arrangeFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_arrangeFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_afterDealFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_afterDealFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_afterDealFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_afterDealFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_totalCostFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_totalCostFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_totalCostFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_totalCostFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_machineFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_machineFanPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_machineFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_machineFanPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_machine_dayNeedleNumNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_machine_dayNeedleNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_machine_dayNeedleNumNull() {
+                this[this.tablegh_business_quote.gsc_n_machine_dayNeedleNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calDailyFanNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calDailyFanColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calDailyFanNull() {
+                this[this.tablegh_business_quote.gsc_n_calDailyFanColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_machineDayFeeRateNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_machineDayFeeRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_machineDayFeeRateNull() {
+                this[this.tablegh_business_quote.gbq_n_machineDayFeeRateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_machineDayFeeNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_machineDayFeeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_machineDayFeeNull() {
+                this[this.tablegh_business_quote.gbq_n_machineDayFeeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_minOrderNumNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_minOrderNumColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_minOrderNumNull() {
+                this[this.tablegh_business_quote.gbq_n_minOrderNumColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_advisePriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_advisePriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_advisePriceNull() {
+                this[this.tablegh_business_quote.gbq_n_advisePriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_a_idNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_a_idColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_a_idNull() {
+                this[this.tablegh_business_quote.gsl_a_idColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_a_idNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_a_idColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_a_idNull() {
+                this[this.tablegh_business_quote.gsc_a_idColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_traceStateNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_traceStateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_traceStateNull() {
+                this[this.tablegh_business_quote.gbq_t_traceStateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_n_needleWidthNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_n_needleWidthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_n_needleWidthNull() {
+                this[this.tablegh_business_quote.gsl_n_needleWidthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgci_t_nameNull() {
+                return this.IsNull(this.tablegh_business_quote.gci_t_nameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgci_t_nameNull() {
+                this[this.tablegh_business_quote.gci_t_nameColumn] = global::System.Convert.DBNull;
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_quote_rmbNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_quote_rmbColumn);
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_quote_rmbNull() {
+                this[this.tablegh_business_quote.gbq_n_quote_rmbColumn] = global::System.Convert.DBNull;
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_exchangeRateNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_exchangeRateColumn);
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_exchangeRateNull() {
+                this[this.tablegh_business_quote.gbq_n_exchangeRateColumn] = global::System.Convert.DBNull;
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_codeNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_codeColumn);
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_codeNull() {
+                this[this.tablegh_business_quote.gbq_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calYardPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calYardPriceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calYardPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_calYardPriceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calMeterPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calMeterPriceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calMeterPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_calMeterPriceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calFlowerPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calFlowerPriceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calFlowerPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_calFlowerPriceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calFanPriceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_calFanPriceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calTotalYardNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calTotalYardColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calTotalYardNull() {
+                this[this.tablegh_business_quote.gsc_n_calTotalYardColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calTotalMeterNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calTotalMeterColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calTotalMeterNull() {
+                this[this.tablegh_business_quote.gsc_n_calTotalMeterColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_calTotalFlowerNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_calTotalFlowerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_calTotalFlowerNull() {
+                this[this.tablegh_business_quote.gsc_n_calTotalFlowerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_machineFanYardNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_machineFanYardColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_machineFanYardNull() {
+                this[this.tablegh_business_quote.gsc_n_machineFanYardColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_machineFanFlowerNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_machineFanFlowerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_machineFanFlowerNull() {
+                this[this.tablegh_business_quote.gsc_n_machineFanFlowerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_smallFeeNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_smallFeeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_smallFeeNull() {
+                this[this.tablegh_business_quote.gbq_t_smallFeeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_machineReCalFeeNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_machineReCalFeeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_machineReCalFeeNull() {
+                this[this.tablegh_business_quote.gbq_n_machineReCalFeeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_calPriceNumNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_calPriceNumColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_calPriceNumNull() {
+                this[this.tablegh_business_quote.gbq_n_calPriceNumColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsl_t_net_contractNull() {
+                return this.IsNull(this.tablegh_business_quote.gsl_t_net_contractColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsl_t_net_contractNull() {
+                this[this.tablegh_business_quote.gsl_t_net_contractColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_specialDealNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_specialDealColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_specialDealNull() {
+                this[this.tablegh_business_quote.gbq_t_specialDealColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_t_compositionNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_t_compositionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_t_compositionNull() {
+                this[this.tablegh_business_quote.gsc_t_compositionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_gramWeightNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_gramWeightColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_gramWeightNull() {
+                this[this.tablegh_business_quote.gsc_n_gramWeightColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_minOrderNum_1Null() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_minOrderNum_1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_minOrderNum_1Null() {
+                this[this.tablegh_business_quote.gbq_n_minOrderNum_1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_floatMachineDayFeeNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_floatMachineDayFeeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_floatMachineDayFeeNull() {
+                this[this.tablegh_business_quote.gbq_n_floatMachineDayFeeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_n_fixedMachineDayFeeNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_n_fixedMachineDayFeeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_n_fixedMachineDayFeeNull() {
+                this[this.tablegh_business_quote.gbq_n_fixedMachineDayFeeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_flowerSealNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_flowerSealColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_flowerSealNull() {
+                this[this.tablegh_business_quote.gbq_t_flowerSealColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgbq_t_priceTermNull() {
+                return this.IsNull(this.tablegh_business_quote.gbq_t_priceTermColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgbq_t_priceTermNull() {
+                this[this.tablegh_business_quote.gbq_t_priceTermColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_tranferFeeFanPriceNull() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_tranferFeeFanPriceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_tranferFeeFanPriceNull() {
+                this[this.tablegh_business_quote.gsc_n_tranferFeeFanPriceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_afterDealMoney_01Null() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_afterDealMoney_01Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_afterDealMoney_01Null() {
+                this[this.tablegh_business_quote.gsc_n_afterDealMoney_01Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_afterDealMoney_02Null() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_afterDealMoney_02Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_afterDealMoney_02Null() {
+                this[this.tablegh_business_quote.gsc_n_afterDealMoney_02Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_afterDealMoney_03Null() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_afterDealMoney_03Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setgsc_n_afterDealMoney_03Null() {
+                this[this.tablegh_business_quote.gsc_n_afterDealMoney_03Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isgsc_n_afterDealMoney_04Null() {
+                return this.IsNull(this.tablegh_business_quote.gsc_n_afterDealMoney_04Column);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,288 @@
+namespace kanban
+{
+    using DevExpress.Utils;
+    using DevExpress.XtraEditors.Controls;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Grid;
+    using kanban.Common;
+    using System;
+    using System.Data;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+
+    internal partial class FrmCLZKCX : ComZKCX
+    {
+        private bool IsDeleteMaterialOk()
+        {
+            bool flag = true;
+            if (this.gridView1.FocusedRowHandle < 0)
+            {
+                return false;
+            }
+            int num = -1;
+            if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
+            {
+                num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+            }
+            string str = string.Empty;
+            foreach (DataRow row in GetDataSetFromDB("select gh_product_list.gpl_t_code,gh_product_list.gpl_t_colorNo from gh_prodc_used left outer join gh_product_list on gh_product_list.gpl_a_id = gh_prodc_used.gpl_a_id where gh_prodc_used.gmc_a_id = " + num.ToString(), "MaterialUse").Tables["MaterialUse"].Rows)
+            {
+                if (IsObjectNullOrEmpty(str))
+                {
+                    str = "材料已被以下产品使用，不能删除" + '\r' + '\n' + row["gpl_t_code"].ToString() + " " + row["gpl_t_colorNo"].ToString();
+                }
+                else
+                {
+                    str = str + '\r' + '\n' + row["gpl_t_code"].ToString() + " " + row["gpl_t_colorNo"].ToString();
+                }
+            }
+            if (!IsObjectNullOrEmpty(str))
+            {
+                ShowMessage(str);
+                return false;
+            }
+            if (DialogResult.Yes != ShowYesNoDialogBox("确定要删除该材料？"))
+            {
+                return false;
+            }
+            return flag;
+        }
+
+        private void DeleteMaterial()
+        {
+            int num = -1;
+            if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
+            {
+                num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+            }
+            ExecuteUpdate("delete from gh_material_catalogue where gmc_a_id = " + num.ToString());
+            ExecuteUpdate("delete from gh_material_relation where gmc_a_id = " + num.ToString());
+            ExecuteUpdate("delete from gh_stock_detail where gmc_a_id = " + num.ToString());
+            ExecuteUpdate("delete from gh_material_incomedetail where gmc_a_id = " + num.ToString());
+            ExecuteUpdate("delete from gh_material_outcomedetail where gmc_a_id = " + num.ToString());
+        }
+
+        private void gmc_t_color_ButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            try
+            {
+                this.gridView1.PostEditor();
+                int num = -1;
+                string str = string.Empty;
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
+                {
+                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                }
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn12)))
+                {
+                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn12).ToString().Replace("'", "''");
+                }
+                if ("SR".Equals(global::kanban.Common.GlobalManager.FactoryName))
+                {
+                    ExecuteUpdate("update gh_material_catalogue set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
+                }
+                else
+                {
+                    ExecuteUpdate("update gh_material_catalogue set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_stock_detail set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_sample_material set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_sample_material set gmc_t_color_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
+                    ExecuteUpdate("update gh_prodc_used set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
+                }
+                ShowMessage("修改材料颜色成功");
+            }
+            catch (Exception exception)
+            {
+                ShowErrorMessage("修改材料颜色时出错");
+                throw exception;
+            }
+        }
+
+        private void gmc_t_colorNo_ButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            try
+            {
+                this.gridView1.PostEditor();
+                int num = -1;
+                string str = string.Empty;
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
+                {
+                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                }
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn13)))
+                {
+                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn13).ToString().Replace("'", "''");
+                }
+                ExecuteUpdate("update gh_material_catalogue set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_stock_detail set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_colorNo_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
+                ExecuteUpdate("update gh_prodc_used set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_material_incomedetail set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_material_outcomedetail set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
+                ShowMessage("修改供应商号成功");
+            }
+            catch (Exception exception)
+            {
+                ShowErrorMessage("修改供应商号时出错");
+                throw exception;
+            }
+        }
+
+        private void gmc_t_name_ButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            try
+            {
+                this.gridView1.PostEditor();
+                int num = -1;
+                string str = string.Empty;
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
+                {
+                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                }
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn2)))
+                {
+                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn2).ToString().Replace("'", "''");
+                }
+                ExecuteUpdate("update gh_material_catalogue set gmc_t_name = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_stock_detail set gmc_t_name = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_name = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_name_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
+                ExecuteUpdate("update gh_prodc_used set gmc_t_name = '" + str + "' where gmc_a_id = '" + num + "'");
+                ShowMessage("修改材料厂商成功");
+            }
+            catch (Exception exception)
+            {
+                ShowErrorMessage("修改材料厂商时出错");
+                throw exception;
+            }
+        }
+
+        private void gmc_t_spec_ButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            try
+            {
+                this.gridView1.PostEditor();
+                int num = -1;
+                string str = string.Empty;
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
+                {
+                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                }
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn14)))
+                {
+                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn14).ToString().Replace("'", "''");
+                }
+                if (DialogResult.Yes == ShowYesNoDialogBox("使用该材料的样品单，采购单将同步修改材料规格，确定修改材料规格？"))
+                {
+                    ExecuteUpdate("update gh_material_catalogue set gmc_t_spec = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_stock_detail set gmc_t_spec = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_sample_material set gmc_t_spec = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_sample_material set gmc_t_spec_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
+                    ExecuteUpdate("update gh_prodc_used set gmc_t_spec = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ShowMessage("修改材料规格成功");
+                }
+            }
+            catch (Exception exception)
+            {
+                ShowErrorMessage("修改材料规格时出错");
+                throw exception;
+            }
+        }
+
+        private void gmc_t_texture_ButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            try
+            {
+                this.gridView1.PostEditor();
+                int num = -1;
+                string str = string.Empty;
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
+                {
+                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                }
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn15)))
+                {
+                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn15).ToString().Replace("'", "''");
+                }
+                ExecuteUpdate("update gh_material_catalogue set gmc_t_texture = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_stock_detail set gmc_t_texture = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_texture = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_texture_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
+                ExecuteUpdate("update gh_prodc_used set gmc_t_texture = '" + str + "' where gmc_a_id = '" + num + "'");
+                ShowMessage("修改材料成分成功");
+            }
+            catch (Exception exception)
+            {
+                ShowErrorMessage("修改材料成分时出错");
+                throw exception;
+            }
+        }
+
+        private void instocknum_ButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            try
+            {
+                this.gridView1.PostEditor();
+                int num = -1;
+                int num2 = -1;
+                decimal num3 = 0m;
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
+                {
+                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                }
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgtm_a_id)))
+                {
+                    num2 = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgtm_a_id).ToString());
+                }
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn8)))
+                {
+                    num3 = decimal.Parse(this.gridView1.GetFocusedRowCellValue(this.gridColumn8).ToString());
+                }
+                decimal num4 = 0m;
+                decimal num5 = 0m;
+                DataSet dataSetFromDB = GetDataSetFromDB("select sum(gmid_d_num) as gmid_d_num from gh_material_incomedetail where gmc_a_id = " + num.ToString() + " and gtm_a_id = " + num2.ToString(), "IncomeNum");
+                DataSet set2 = GetDataSetFromDB("select sum(gmod_d_num) as gmod_d_num from gh_material_outcomedetail where gmc_a_id = " + num.ToString() + " and gtm_a_id = " + num2.ToString(), "OutcomeNum");
+                if ((dataSetFromDB.Tables["IncomeNum"].Rows.Count > 0) && !IsObjectNullOrEmpty(dataSetFromDB.Tables["IncomeNum"].Rows[0]["gmid_d_num"]))
+                {
+                    num4 = decimal.Parse(dataSetFromDB.Tables["IncomeNum"].Rows[0]["gmid_d_num"].ToString());
+                }
+                if ((set2.Tables["OutcomeNum"].Rows.Count > 0) && !IsObjectNullOrEmpty(set2.Tables["OutcomeNum"].Rows[0]["gmod_d_num"]))
+                {
+                    num5 = decimal.Parse(set2.Tables["OutcomeNum"].Rows[0]["gmod_d_num"].ToString());
+                }
+                decimal num6 = num3 - (num4 - num5);
+                if (num6 > 0m)
+                {
+                    int num7 = -1;
+                    int num8 = -1;
+                    DataSet set3 = GetDataSetFromDB("select top 1 gsi_a_id from gh_stock_input", "gh_stock_input");
+                    DataSet set4 = GetDataSetFromDB("select top 1 gmi_a_id from gh_material_income", "gh_material_income");
+                    if ((set3.Tables["gh_stock_input"].Rows.Count > 0) && !IsObjectNullOrEmpty(set3.Tables["gh_stock_input"].Rows[0]["gsi_a_id"]))
+                    {
+                        num7 = int.Parse(set3.Tables["gh_stock_input"].Rows[0]["gsi_a_id"].ToString());
+                    }
+                    if ((set4.Tables["gh_material_income"].Rows.Count > 0) && !IsObjectNullOrEmpty(set4.Tables["gh_material_income"].Rows[0]["gmi_a_id"]))
+                    {
+                        num8 = int.Parse(set4.Tables["gh_material_income"].Rows[0]["gmi_a_id"].ToString());
+                    }
+                    ExecuteUpdate("insert into gh_stock_detail(gsi_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit,gtm_a_id,gci_a_id,gsd_d_price,gsd_d_sum,gsd_da_todate,gsd_d_outcome,gsd_n_useinstock,gsd_d_num,gsd_t_lotnumber) select " + num7.ToString() + ",gmc_a_id,gmc_t_name,(select top 1 gmt_t_name from gh_material_type where gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type),gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit," + num2.ToString() + ",1,0,0,'2008-10-02','2008-10-02',0," + num6.ToString() + ",'9999' from gh_material_catalogue where gmc_a_id = '" + num.ToString() + "'");
+                    int num9 = -1;
+                    DataSet set5 = GetDataSetFromDB("select top 1 gsd_a_id from gh_stock_detail where gmc_a_id = '" + num.ToString() + "' and gtm_a_id = '" + num2.ToString() + "' order by gsd_a_id desc", "NewId");
+                    if ((set5.Tables["NewId"].Rows.Count > 0) && !IsObjectNullOrEmpty(set5.Tables["NewId"].Rows[0]["gsd_a_id"]))
+                    {
+                        num9 = int.Parse(set5.Tables["NewId"].Rows[0]["gsd_a_id"].ToString());
+                    }
+                    ExecuteUpdate("insert into gh_material_incomedetail(gmi_a_id,gpc_a_id,gpc_t_name,gsi_a_id,gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber,gmid_d_num,gci_a_id,gmid_d_price,gsd_d_num,gmid_d_paynum,gmid_t_storePosition,gmid_da_todate) select " + num8.ToString() + " as gmi_a_id,1 as gpc_a_id,'初始库存' as gpc_t_name,gsi_a_id,'初始库存' as gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'9999' as gmid_t_lotNumber," + num6.ToString() + " as gmid_d_num,gci_a_id," + num6.ToString() + " as gmid_d_price,gsd_d_num," + num6.ToString() + " as gmid_d_paynum,'" + this.textEdit_position_name.Text.Replace("'", "''") + "' as gmid_t_storePosition,'2008-10-2' from gh_stock_detail where gsd_a_id = '" + num9.ToString() + "'");
+                }
+                ShowMessage("修改在库数量成功");
+            }
+            catch (Exception exception)
+            {
+                ShowErrorMessage("修改在库数量时出错");
+                throw exception;
+            }
+        }
+    }
+}
