@@ -1,0 +1,10 @@
+// Stands in for AForge.Video.DirectShow.VideoCapabilities (AForge.Video.DirectShow): one frame size a device offers.
+using System.Drawing;
+
+namespace AForge.Video.DirectShow
+{
+    public class VideoCapabilities
+    {
+        public Size FrameSize { get; private set; }
+    }
+}
