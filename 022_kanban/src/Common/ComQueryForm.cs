@@ -16,7 +16,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using kanban;
-using Excel;
 
 namespace kanban.Common
 {

@@ -170,7 +170,7 @@ namespace kanban.Common
         /// <param name="nHeight"></param>
         /// <param name="nLeft"></param>
         /// <param name="nTop"></param>
-        public void InsertPicture(string sFileName, int nWidth, int nHeight, int nLeft, int nTop)
+        public void InsertPicture(string sFileName, float nWidth, float nHeight, int nLeft, int nTop)
         {
             // LinkToFile false and SaveWithDocument true embed the picture. Left and top are in
             // points from the sheet's top-left corner. Width and height of -1 keep the picture's

@@ -24,14 +24,12 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
 using O2S.Components.PDFRender4NET;
 using ThoughtWorks.QRCode.Codec;
 using Excel = Microsoft.Office.Interop.Excel;
-using kanban.Common.winform;
 
 namespace kanban.Common
 {

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Layout;
-using Excel;
 using System.Diagnostics;
 using System.Data;
 using System.Drawing;

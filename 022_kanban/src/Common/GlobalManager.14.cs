@@ -753,7 +753,7 @@ namespace kanban.Common
             // cbSize has to be set to the structure size before GetLastInputInfo is called. If the
             // call fails, 0 is returned.
             LASTINPUTINFO vLastInputInfo = new LASTINPUTINFO();
-            vLastInputInfo.cbSize = Marshal.SizeOf(vLastInputInfo);
+            vLastInputInfo.cbSize = (uint)Marshal.SizeOf(vLastInputInfo);
             if (!GetLastInputInfo(ref vLastInputInfo)) return 0;
             // Idle milliseconds are the current tick count minus the tick of the last keyboard or
             // mouse input.

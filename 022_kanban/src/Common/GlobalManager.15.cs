@@ -22,10 +22,8 @@ using System.Xml.XPath;
 using Excel = Microsoft.Office.Interop.Excel;
 using O2S.Components.PDFRender4NET;
 
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.TextEditController.Win;
 using DevExpress.Utils;
 
 using DevExpress.Skins;
@@ -33,10 +31,8 @@ using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Helpers;
 
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
@@ -1185,6 +1181,14 @@ namespace kanban.Common
             // In both cases every marker occurrence is then replaced by SqlReplace, so stored SQL
             // can carry the marker where that value belongs.
             return sSqlStr.Replace("F1A3J6BBA6FC22TF", SqlReplace);
+        }
+
+        /// <summary>
+        /// pdf转换图片的清晰度，数值越大图片越大
+        /// </summary>
+        public enum Definition
+        {
+            One = 1, Two = 2, Three = 3, Four = 4, Five = 5, Six = 6, Seven = 7, Eight = 8, Nine = 9, Ten = 10
         }
 
         /// <summary>

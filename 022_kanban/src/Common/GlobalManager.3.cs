@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Windows.Forms;
 
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using ThoughtWorks.QRCode.Codec;

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using O2S.Components.PDFRender4NET;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace kanban.Common
 {

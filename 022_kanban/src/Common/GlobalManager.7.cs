@@ -15,7 +15,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using kanban.Common.FileUpload;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using O2S.Components.PDFRender4NET;

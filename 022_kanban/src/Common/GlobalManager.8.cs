@@ -18,7 +18,6 @@ using System.Windows;
 
 //Excel组件
 
-using DevExpress.Utils.Menu;
 using DevExpress.XtraPrinting;
 
 using O2S.Components.PDFRender4NET;
@@ -27,9 +26,7 @@ using System.Management;
 using System.Security.Principal;
 using System.Security.AccessControl;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
-using Excel;
 
 namespace kanban.Common
 {

@@ -117,7 +117,7 @@ namespace kanban.Common
         //@ C#格式的DLL外部方法
 
         #region Constructor
-        private GlobalManager()
+        protected GlobalManager()
         {
         }
         #endregion Constructor
