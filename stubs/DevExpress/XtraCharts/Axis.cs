@@ -1,0 +1,9 @@
+// Stand-in for DevExpress DevExpress.XtraCharts.Axis (DevExpress WinForms is not served): an axis of an XY diagram (settings only).
+namespace DevExpress.XtraCharts
+{
+    public class Axis
+    {
+        public AxisRange Range { get; } = new AxisRange();
+        public string VisibleInPanesSerializable { get; set; } = "";
+    }
+}

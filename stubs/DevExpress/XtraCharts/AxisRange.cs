@@ -1,0 +1,8 @@
+// Stand-in for DevExpress DevExpress.XtraCharts.AxisRange (DevExpress WinForms is not served): an axis range's settings (assigned by the designer only).
+namespace DevExpress.XtraCharts
+{
+    public class AxisRange
+    {
+        public bool SideMarginsEnabled { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for DevExpress DevExpress.XtraEditors.GroupControl (DevExpress WinForms is not served): a panel that draws its caption in a header strip.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class GroupControl : PanelControl
+    {
+        private const int HeaderHeight = 20;
+
+        public GroupControl()
+        {
+            Padding = new Padding(2, HeaderHeight, 2, 2);
+            ResizeRedraw = true;
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Rectangle header = new Rectangle(0, 0, Width, HeaderHeight);
+            e.Graphics.FillRectangle(SystemBrushes.Control, header);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(4, 0, Width - 8, HeaderHeight), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+        }
+    }
+}
