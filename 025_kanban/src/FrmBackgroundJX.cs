@@ -18,12 +18,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.Controls;
 using kanban.Common;
-using WS.Data;
-using WS.Data.Agents;
-using WS.Data.Builder;
 using DevExpress.XtraTreeList.Columns;
 using System.Drawing.Printing;
-using kanban.Forms;
 
 namespace kanban
 {

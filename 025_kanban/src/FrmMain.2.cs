@@ -15,7 +15,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
 using kanban.Common;
-using BrisaRix.SmartFactory.Common;
 
 namespace kanban
 {

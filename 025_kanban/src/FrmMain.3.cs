@@ -955,7 +955,6 @@ namespace kanban
         }
 
         //弹出联络单统计消息
-        private bool isFirstLoad = true;
         /// <summary>
         /// Runs on the UI thread from BeginInvoke and does two things: it forces logout when the
         /// same user logged in elsewhere, then it may pop up FrmLYB for unanswered production
@@ -1123,8 +1122,6 @@ namespace kanban
         /// <summary>
         /// 调用Windows的API函数：FindWindow
         /// </summary>
-        [DllImport("User32.dll", CharSet = CharSet.Auto)]
-        extern static IntPtr FindWindow(string lpClassName, string lpWindowName);
         #endregion
 
         #region 快捷方式

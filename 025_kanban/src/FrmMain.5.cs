@@ -12,6 +12,5 @@ using DevExpress.XtraGrid;
 
 namespace kanban {
 	public partial class FrmMain : Form, IMainForm {
-		private delegate void OnTimeFreshShowDataDelegate();
 	}
 }

@@ -1,10 +1,11 @@
 // Stand-in for DevExpress DevExpress.XtraEditors.CheckedListBoxControl (DevExpress WinForms is not served): a list of check boxes over a WinForms CheckedListBox.
+using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class CheckedListBoxControl : Control
+    public class CheckedListBoxControl : Control, ISupportInitialize
     {
         private readonly CheckedListBox list = new CheckedListBox();
         private bool filling;
@@ -29,6 +30,9 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
 
         public bool CheckOnClick { get { return list.CheckOnClick; } set { list.CheckOnClick = value; } }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public bool GetItemChecked(int index) { return Items[index].CheckState == CheckState.Checked; }
 
