@@ -509,6 +509,8 @@ CREATE TABLE gh_emp_info (
     gei_t_position nvarchar(200) NULL,
     gei_t_remote_ip nvarchar(200) NULL,
     gei_t_sex nvarchar(200) NULL,
+    gei_t_skinName nvarchar(200) NULL,
+    gei_t_backgroundPicture nvarchar(200) NULL,
     gei_t_temp1 nvarchar(200) NULL,
     gei_t_temp2 nvarchar(200) NULL,
     gei_t_temp3 nvarchar(200) NULL,

@@ -120,10 +120,18 @@ namespace Microsoft.Office.Interop.Excel
                 offset = (int)(points * 12700);
         }
 
+        // The code saves pictures through GDI+, which keeps a '\' in the file name as it is, while
+        // MONO_IOMAP turns it into a folder for managed file access; try the name as written first.
+        static System.Drawing.Image LoadPicture(string fileName)
+        {
+            try { return new System.Drawing.Bitmap(fileName); }
+            catch (ArgumentException) { return System.Drawing.Image.FromFile(Workbook.ExistingPath(fileName)); }
+        }
+
         internal void AddPicture(string fileName, float left, float top, float width, float height)
         {
             byte[] png;
-            using (System.Drawing.Image image = System.Drawing.Image.FromFile(Workbook.ExistingPath(fileName)))
+            using (System.Drawing.Image image = LoadPicture(fileName))
             using (MemoryStream stream = new MemoryStream())
             {
                 image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);

@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace kanban.Tests
+{
+    /// <summary>Common's screens over the database stand-in: a grid shows rows, the picked row goes back, an edit is saved.</summary>
+    [Collection("windows")]
+    public class CommonScreenTests : WindowTests
+    {
+        const int Site = 9101;
+
+        static FrmSelectUnit OpenUnitPicker(int site)
+        {
+            FrmSelectUnit picker = new FrmSelectUnit();
+            picker.FormParameters["GSI_A_ID"] = site;
+            picker.Show();
+            Ui.Pump(100);
+            return picker;
+        }
+
+        [Fact]
+        public void Unit_picker_shows_the_sites_machines_and_returns_the_double_clicked_one()
+        {
+            Db.Exec("delete from gh_unit_list where gsi_a_id = ?", Site);
+            Db.Exec("insert into gh_unit_list(gsi_a_id, gul_t_code, gul_t_name) values (?, 'U1', '一号机')", Site);
+            Db.Exec("insert into gh_unit_list(gsi_a_id, gul_t_code, gul_t_name) values (?, 'U2', '二号机')", Site);
+            Db.Exec("insert into gh_unit_list(gsi_a_id, gul_t_code, gul_t_name) values (?, 'U9', '别处机')", Site + 1);
+
+            FrmSelectUnit picker = OpenUnitPicker(Site);
+            GridView view = Ui.Field<GridView>(picker, "gridView1");
+            Assert.Equal(2, view.DataRowCount);
+
+            int second = Enumerable.Range(0, view.DataRowCount).First(h => "U2".Equals(view.GetRowCellValue(h, "gul_t_code")));
+            view.FocusedRowHandle = second;
+            Assert.Equal("二号机", view.GetDataRow(view.FocusedRowHandle)["gul_t_name"]);
+            Ui.Call(picker, "GridViewSelectDoubleClick", view, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, picker.DialogResult);
+            Assert.Equal("U2", picker.FormResults["gul_t_code"]);
+            Assert.Equal("二号机", picker.FormResults["gul_t_name"]);
+        }
+
+        [Fact]
+        public void Unit_picker_with_no_row_warns_and_stays_open()
+        {
+            Db.Exec("delete from gh_unit_list where gsi_a_id = ?", Site + 2);
+            FrmSelectUnit picker = OpenUnitPicker(Site + 2);
+
+            var shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(picker, "com_btn_confirm").PerformClick());
+
+            Assert.Contains("请选择一条产品记录", shown);
+            Assert.NotEqual(DialogResult.OK, picker.DialogResult);
+            Assert.Empty(picker.FormResults);
+            picker.Close();
+        }
+
+        [Fact]
+        public void Export_column_choice_edited_in_the_grid_is_saved_to_the_database()
+        {
+            Db.Exec("delete from gh_diy_gridview where gei_a_id = 77 and gdd_t_page = 'P'");
+            Db.Exec("insert into gh_diy_gridview(gei_a_id, gdd_t_page, gdd_t_gridview, gdd_t_columnName, gdd_t_columnCaption, gdd_i_outcome_state) values (77, 'P', 'G', 'c1', '列一', 0)");
+
+            FrmSetGridViewOutcome choice = new FrmSetGridViewOutcome();
+            choice.SetMemberValue(77, "P", "G");
+            choice.Show();
+            Ui.Pump(100);
+
+            // The person ticks the check cell of the only row.
+            DataGridView cells = Ui.Field<GridControl>(choice, "gridControl1").Controls.OfType<DataGridView>().Single();
+            DataGridViewColumn state = cells.Columns["colgdd_i_outcome_state"];
+            cells.CurrentCell = cells.Rows[0].Cells[state.Index];
+            cells.BeginEdit(false);
+            cells.CurrentCell.Value = true;
+            cells.EndEdit();
+            Assert.Equal(1, Convert.ToInt32(Ui.Field<GridView>(choice, "gridView1").GetDataRow(0)["gdd_i_outcome_state"]));
+
+            Ui.Field<SimpleButton>(choice, "com_btn_confirm").PerformClick();
+
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select gdd_i_outcome_state from gh_diy_gridview where gei_a_id = 77 and gdd_t_columnName = 'c1'")));
+        }
+    }
+}

@@ -1,0 +1,136 @@
+using System;
+using System.Configuration;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using kanban.Common;
+using Xunit;
+
+namespace kanban.Tests
+{
+    /// <summary>The start: login window, the main board and its navigation, the two screens that run without login.</summary>
+    [Collection("windows")]
+    public class StartTests : WindowTests
+    {
+        static FrmLogin TypeIntoLogin(string code, string password)
+        {
+            FrmLogin login = new FrmLogin();
+            login.Show();
+            Ui.Field<TextEdit>(login, "textEdit_userCode").Text = code;
+            Ui.Field<TextEdit>(login, "textEdit_password").Text = password;
+            return login;
+        }
+
+        [Fact]
+        public void Wrong_password_is_refused_with_the_programs_message_and_the_window_stays()
+        {
+            Db.AddEmployee("T_LOGIN", "登录员", "right");
+            FrmLogin login = TypeIntoLogin("T_LOGIN", "wrong");
+
+            var shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(login, "simpleButton_login").PerformClick());
+
+            Assert.Contains("用户名或密码错误！", shown);
+            Assert.False(login.blCanLogin);
+            Assert.True(login.Visible);
+            login.Close();
+        }
+
+        [Fact]
+        public void Right_password_meets_the_licence_check_which_refuses_here()
+        {
+            Db.AddEmployee("T_LOGIN2", "登录员二", "right");
+            FrmLogin login = TypeIntoLogin("T_LOGIN2", "right");
+
+            var shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(login, "simpleButton_login").PerformClick());
+
+            Assert.NotEmpty(shown);
+            Assert.False(login.blCanLogin);
+            Assert.NotEqual("T_LOGIN2", GlobalManager.UserCode);
+        }
+
+        [Fact]
+        public void Main_board_menu_opens_its_screen_through_the_factory()
+        {
+            int id = Db.AddEmployee("T_MAIN", "看板员", "pw");
+            Db.Exec("delete from gh_system_function where gei_a_id = ?", id);
+            Db.Exec("insert into gh_system_function(gei_a_id, gsf_t_name) values (?, 'nav_0801')", id);
+            Login.As("T_MAIN", "看板员", id);
+
+            FrmMain board = new FrmMain();
+            board.Show();
+            Ui.Pump(200);
+            Assert.Contains("nav_0801", board.canUseFunctionList.Cast<string>());
+
+            BarManager bars = Ui.Field<BarManager>(board, "barManager1");
+            bars.Items["menu_nav_0801"].PerformClick();
+            Ui.Pump(200);
+
+            Form opened = board.MdiChildren.FirstOrDefault(f => f.GetType().Name == "FrmZZJG");
+            Assert.NotNull(opened);
+            Assert.Same(board, GlobalManager.oIMainForm);
+            board.Close();
+        }
+
+        [Fact]
+        public void Menu_item_without_the_users_right_opens_nothing()
+        {
+            int id = Db.AddEmployee("T_NORIGHT", "无权限", "pw");
+            Db.Exec("delete from gh_system_function where gei_a_id = ?", id);
+            Login.As("T_NORIGHT", "无权限", id);
+
+            FrmMain board = new FrmMain();
+            board.Show();
+            Ui.Pump(200);
+            int before = board.MdiChildren.Length;
+            Ui.Field<BarManager>(board, "barManager1").Items["menu_nav_0801"].PerformClick();
+            Ui.Pump(200);
+
+            Assert.Equal(before, board.MdiChildren.Length);
+            board.Close();
+        }
+
+        /// <summary>Program.Main with the UnitName setting given; returns the type of the window Application.Run hosted.</summary>
+        static string RunProgramWithUnitName(string unitName)
+        {
+            Assembly exe = typeof(FrmMain).Assembly;
+            var settings = (ApplicationSettingsBase)exe.GetType("kanban.Properties.Settings").GetProperty("Default").GetValue(null);
+            object saved = settings["UnitName"];
+            settings["UnitName"] = unitName;
+            string hosted = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form run = Ui.EnumerateOpenForms().FirstOrDefault(f => f.Visible && f.GetType().Assembly == exe);
+                if (run == null) return;
+                hosted = run.GetType().Name;
+                timer.Stop();
+                run.Close();
+            };
+            timer.Start();
+            try
+            {
+                Ui.AnsweringMessageBoxes(() => exe.GetType("kanban.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+            }
+            finally
+            {
+                timer.Dispose();
+                settings["UnitName"] = saved;
+            }
+            return hosted;
+        }
+
+        [Fact]
+        public void UnitName_ShowSalesOnScreen_runs_the_sales_board_without_login()
+        {
+            Assert.Equal("FrmShowSalesOnScreen", RunProgramWithUnitName("ShowSalesOnScreen"));
+        }
+
+        [Fact]
+        public void UnitName_SRCM_runs_its_own_screen_without_login()
+        {
+            Assert.Equal("FrmSRCM", RunProgramWithUnitName("SRCM"));
+        }
+    }
+}
