@@ -75,9 +75,11 @@ namespace kanban.Tests
             DataGridViewColumn state = cells.Columns["colgdd_i_outcome_state"];
             cells.CurrentCell = cells.Rows[0].Cells[state.Index];
             cells.BeginEdit(false);
-            cells.CurrentCell.Value = true;
+            ((IDataGridViewEditingCell)cells.CurrentCell).EditingCellFormattedValue = true;
+            cells.NotifyCurrentCellDirty(true);
             cells.EndEdit();
-            Assert.Equal(1, Convert.ToInt32(Ui.Field<GridView>(choice, "gridView1").GetDataRow(0)["gdd_i_outcome_state"]));
+            object inRow = Ui.Field<GridView>(choice, "gridView1").GetDataRow(0)["gdd_i_outcome_state"];
+            Assert.True(1.Equals(Convert.ToInt32(inRow)), "the data row holds " + inRow);
 
             Ui.Field<SimpleButton>(choice, "com_btn_confirm").PerformClick();
 
