@@ -3,7 +3,7 @@
 # Prints the closing line "N passed, N failed"; exits non-zero on any failure.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-bash db/setup.sh
+bash db/setup.sh reset
 dotnet build kanban.slnx -nologo -v q -clp:ErrorsOnly
 cd bin
 export MONO_IOMAP=all

@@ -2,14 +2,13 @@
  * Short name for GlobalManager: the screens call the shared static helpers as GM.PStr, GM.UserName
  * and so on, which reach GlobalManager's members through this class. The members below are the
  * ones the wk_ order screens call only through this name: sheet numbering from wk_sheet_code, the
- * order sheets of wk_product_order written to a workbook, the operator's department, the installed
- * printers, the connection string and two small helpers.
+ * sample order sheet of wk_product_order written to a workbook, the operator's department, the
+ * connection string and the release of an Excel object.
  */
 using System;
 using System.Collections;
 using System.Data;
 using System.Data.OleDb;
-using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 
 namespace kanban.Common
@@ -29,32 +28,6 @@ namespace kanban.Common
         public static string SqlConnection
         {
             get { return kanban.Properties.Settings.Default.ConnectionString; }
-        }
-
-        // 本机安装的打印机名称
-        public static ArrayList printerList
-        {
-            get
-            {
-                ArrayList list = new ArrayList();
-                foreach (string printer in PrinterSettings.InstalledPrinters)
-                {
-                    list.Add(printer);
-                }
-                return list;
-            }
-        }
-
-        /// <summary>
-        /// Text for a value placed unquoted in SQL: an empty value gives null.
-        /// </summary>
-        public static string PStrNull(Object oObject)
-        {
-            if (IsObjectNullOrEmpty(oObject))
-            {
-                return "null";
-            }
-            return PStr(oObject);
         }
 
         /// <summary>
@@ -83,14 +56,6 @@ namespace kanban.Common
         public static void OutcomeSampleLDSheet(int wpo_a_id, bool isPrint, bool isOpen)
         {
             OutcomeOrderSheet(wpo_a_id, "打样订单", isPrint, isOpen);
-        }
-
-        /// <summary>
-        /// 输出单个订单单据
-        /// </summary>
-        public static void OutcomeSingleOrderSheet(int wpo_a_id, bool isPrint, bool isOpen)
-        {
-            OutcomeOrderSheet(wpo_a_id, "订单", isPrint, isOpen);
         }
 
         /// <summary>
@@ -167,14 +132,6 @@ namespace kanban.Common
         public static string GetSheetNewMonthDayCode(string sSheetName)
         {
             return GetSheetNewDateCode(sSheetName, GetServerTime().ToString("yyMMdd"), 10000);
-        }
-
-        /// <summary>
-        /// 取得单据新编号：前缀加上 yyyy 和当年五位序号，例如 P202600001
-        /// </summary>
-        public static string GetSheetNewYearCode(string sSheetName)
-        {
-            return GetSheetNewDateCode(sSheetName, GetServerTime().ToString("yyyy"), 100000);
         }
 
         // The stored number continues while it starts with the date part, and restarts at 1 after.
