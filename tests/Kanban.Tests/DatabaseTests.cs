@@ -29,17 +29,19 @@ namespace kanban.Tests
         }
 
         [Fact]
-        public void Query_with_top_isnull_convert_and_getdate_reads_as_sql_server_would()
+        public void Query_with_top_isnull_convert_dateadd_and_like_reads_as_sql_server_would()
         {
             TwoMachines();
             DataTable list = GlobalManager.GetDataSetFromDB(
-                "select top 1 [gul_t_code], isnull(gul_t_remark, N'无') as remark, convert(varchar(10), getdate(), 120) as today " +
-                "from gh_unit_list where gsi_a_id = " + Site + " order by gul_t_code", "List").Tables["List"];
+                "select top 1 [gul_t_code], isnull(gul_t_remark, N'无') as remark, convert(varchar(10), getdate(), 120) as today, " +
+                "convert(varchar(10), dateadd(day, -1, getDate()), 120) as yesterday " +
+                "from gh_unit_list where gsi_a_id = " + Site + " and gul_t_code like 'm%' order by gul_t_code", "List").Tables["List"];
 
             Assert.Equal(1, list.Rows.Count);
             Assert.Equal("M1", list.Rows[0]["gul_t_code"]);
             Assert.Equal("无", list.Rows[0]["remark"]);
             Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), list.Rows[0]["today"]);
+            Assert.Equal(DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd"), list.Rows[0]["yesterday"]);
             Assert.Equal(DateTime.Now.Date, GlobalManager.GetServerTime().Date);
         }
 
