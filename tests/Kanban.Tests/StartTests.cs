@@ -59,8 +59,7 @@ namespace kanban.Tests
             Login.As("T_MAIN", "看板员", id);
 
             FrmMain board = new FrmMain();
-            board.Show();
-            Ui.Pump(200);
+            Ui.AnsweringMessageBoxes(() => board.Show());
             Assert.Contains("nav_0801", board.canUseFunctionList.Cast<string>());
 
             BarManager bars = Ui.Field<BarManager>(board, "barManager1");
@@ -74,6 +73,26 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Main_board_shows_the_users_quick_access_list_packed_and_adds_this_months_headcount_row()
+        {
+            int id = Db.AddEmployee("T_QUICK", "快捷员", "pw");
+            Db.Exec("update gh_emp_info set gei_t_temp2 = 'nav_0801,,nav_CDLR' where gei_a_id = ?", id);
+            DateTime now = GlobalManager.GetServerTime();
+            Db.Exec("delete from gh_factory_month where gfm_t_code in (?, ?)", now.ToString("yyyy-MM"), now.AddMonths(-1).ToString("yyyy-MM"));
+            Db.Exec("insert into gh_factory_month(gfm_t_code, gfm_t_name, gfm_n_people_total) values (?, '上月', 42)", now.AddMonths(-1).ToString("yyyy-MM"));
+            Login.As("T_QUICK", "快捷员", id);
+
+            FrmMain board = new FrmMain();
+            Ui.AnsweringMessageBoxes(() => board.Show());
+
+            Assert.Equal("nav_0801", Ui.Field<BarItem>(board, "barButton_quickAccess_01").Caption);
+            Assert.Equal("nav_CDLR", Ui.Field<BarItem>(board, "barButton_quickAccess_02").Caption);
+            Assert.Equal(BarItemVisibility.Never, Ui.Field<BarItem>(board, "barButton_quickAccess_03").Visibility);
+            Assert.Equal(42, Convert.ToInt32(Db.Scalar("select gfm_n_people_total from gh_factory_month where gfm_t_code = ?", now.ToString("yyyy-MM"))));
+            board.Close();
+        }
+
+        [Fact]
         public void Menu_item_without_the_users_right_opens_nothing()
         {
             int id = Db.AddEmployee("T_NORIGHT", "无权限", "pw");
@@ -81,8 +100,7 @@ namespace kanban.Tests
             Login.As("T_NORIGHT", "无权限", id);
 
             FrmMain board = new FrmMain();
-            board.Show();
-            Ui.Pump(200);
+            Ui.AnsweringMessageBoxes(() => board.Show());
             int before = board.MdiChildren.Length;
             Ui.Field<BarManager>(board, "barManager1").Items["menu_nav_0801"].PerformClick();
             Ui.Pump(200);
