@@ -62,8 +62,9 @@ namespace kanban.Tests
             Ui.AnsweringMessageBoxes(() => board.Show());
             Assert.Contains("nav_0801", board.canUseFunctionList.Cast<string>());
 
-            BarManager bars = Ui.Field<BarManager>(board, "barManager1");
-            bars.Items["menu_nav_0801"].PerformClick();
+            ToolStripItem menu = Ui.MenuItem(board, "组织结构");
+            Assert.True(menu.Available);
+            menu.PerformClick();
             Ui.Pump(200);
 
             Form opened = board.MdiChildren.FirstOrDefault(f => f.GetType().Name == "FrmZZJG");
@@ -93,7 +94,7 @@ namespace kanban.Tests
         }
 
         [Fact]
-        public void Menu_item_without_the_users_right_opens_nothing()
+        public void Screen_without_the_users_right_is_hidden_and_does_not_open()
         {
             int id = Db.AddEmployee("T_NORIGHT", "无权限", "pw");
             Db.Exec("delete from gh_system_function where gei_a_id = ?", id);
@@ -102,7 +103,8 @@ namespace kanban.Tests
             FrmMain board = new FrmMain();
             Ui.AnsweringMessageBoxes(() => board.Show());
             int before = board.MdiChildren.Length;
-            Ui.Field<BarManager>(board, "barManager1").Items["menu_nav_0801"].PerformClick();
+            Assert.False(Ui.MenuItem(board, "组织结构").Available);
+            board.ChooseOpenMDIChild("nav_0801");
             Ui.Pump(200);
 
             Assert.Equal(before, board.MdiChildren.Length);

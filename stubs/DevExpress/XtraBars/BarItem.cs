@@ -33,11 +33,6 @@ namespace DevExpress.XtraBars
         }
 
         /// <summary>Raises ItemClick as a click on the item does.</summary>
-        public void PerformClick()
-        {
-            OnClick(null);
-        }
-
         internal virtual void OnClick(BarItemLink link)
         {
             ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
