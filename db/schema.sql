@@ -76,6 +76,7 @@ CREATE TABLE gh_arrange_detail (
     gpl_t_colorno nvarchar(100) NULL,
     gpl_t_courselength nvarchar(100) NULL,
     gpl_t_flowerdistance nvarchar(100) NULL,
+    gpl_t_length nvarchar(200) NULL,
     gpl_t_series nvarchar(100) NULL,
     gpl_t_unit nvarchar(100) NULL,
     gpl_t_unittype nvarchar(100) NULL,
@@ -104,6 +105,15 @@ CREATE TABLE gh_arrange_order (
     gcc_t_linkman nvarchar(100) NULL,
     gcc_t_phone nvarchar(100) NULL
 )
+GO
+
+CREATE TABLE gh_arrange_order_seq (
+    id int NULL
+)
+GO
+
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_arrange_order_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_arrange_order_seq)
 GO
 
 CREATE TABLE gh_arrange_send (
@@ -142,7 +152,7 @@ GO
 
 CREATE TABLE gh_barcode_produce (
     gbp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    gbp_d_date nvarchar(100) NULL,
+    gbp_d_date datetime NULL,
     gbp_d_endtime datetime NULL,
     gbp_d_starttime datetime NULL,
     gbp_d_update datetime NULL,
@@ -194,6 +204,15 @@ CREATE TABLE gh_barcode_produce (
     gul_a_id int NULL,
     gws_a_id int NULL
 )
+GO
+
+CREATE TABLE gh_binary_file_seq (
+    id int NULL
+)
+GO
+
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_binary_file_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_binary_file_seq)
 GO
 
 CREATE TABLE gh_branch_info (
@@ -254,6 +273,7 @@ CREATE TABLE gh_business_info (
     gbi_t_afterdealinstruction_01 nvarchar(200) NULL,
     gbi_t_afterdealinstruction_02 nvarchar(200) NULL,
     gbi_t_arrange_send_remark nvarchar(400) NULL,
+    gbi_t_arrangetechroad nvarchar(200) NULL,
     gbi_t_backyarn nvarchar(1000) NULL,
     gbi_t_code nvarchar(100) NULL,
     gbi_t_customer_po nvarchar(100) NULL,
@@ -310,6 +330,7 @@ CREATE TABLE gh_business_info (
     gbi_t_setfrabrics_people nvarchar(200) NULL,
     gbi_t_settlement nvarchar(200) NULL,
     gbi_t_store_print_people nvarchar(200) NULL,
+    gbi_t_teststandard nvarchar(200) NULL,
     gbi_t_unit nvarchar(200) NULL,
     gbi_t_urgency nvarchar(200) NULL,
     gcc_a_id int NULL,
@@ -704,6 +725,15 @@ CREATE TABLE gh_lacing_examine (
     gle_t_principal nvarchar(100) NULL,
     gle_t_remark nvarchar(400) NULL
 )
+GO
+
+CREATE TABLE gh_lacing_examine_seq (
+    id int NULL
+)
+GO
+
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_lacing_examine_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_lacing_examine_seq)
 GO
 
 CREATE TABLE gh_lacing_examinedetail (
@@ -1557,6 +1587,15 @@ CREATE TABLE gh_product_examine (
 )
 GO
 
+CREATE TABLE gh_product_examine_seq (
+    id int NULL
+)
+GO
+
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_product_examine_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_product_examine_seq)
+GO
+
 CREATE TABLE gh_product_examinedetail (
     gped_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gpe_a_id int NULL,
@@ -1884,6 +1923,10 @@ CREATE TABLE gh_product_list_seq (
 )
 GO
 
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_product_list_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_product_list_seq)
+GO
+
 CREATE TABLE gh_product_outcome (
     gpo_a_id int NOT NULL PRIMARY KEY,
     gpo_d_customerinvoice datetime NULL,
@@ -2019,6 +2062,15 @@ CREATE TABLE gh_qzl_question (
     gqq_t_minister nvarchar(100) NULL,
     gqq_t_principal nvarchar(100) NULL
 )
+GO
+
+CREATE TABLE gh_qzl_question_seq (
+    id int NULL
+)
+GO
+
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_qzl_question_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_qzl_question_seq)
 GO
 
 CREATE TABLE gh_qzl_questiondetail (
@@ -2331,26 +2383,47 @@ CREATE TABLE gh_sample_list (
     gsl_i_designtech_01_02 int NULL,
     gsl_i_designtech_01_03 int NULL,
     gsl_i_designtech_01_04 int NULL,
+    gsl_i_designtech_01_05 int NULL,
+    gsl_i_designtech_01_06 int NULL,
+    gsl_i_designtech_01_07 int NULL,
+    gsl_i_designtech_01_08 int NULL,
+    gsl_i_designtech_01_09 int NULL,
     gsl_i_designtech_02_01 int NULL,
     gsl_i_designtech_02_02 int NULL,
     gsl_i_designtech_02_03 int NULL,
     gsl_i_designtech_02_04 int NULL,
     gsl_i_designtech_02_05 int NULL,
+    gsl_i_designtech_02_06 int NULL,
+    gsl_i_designtech_02_07 int NULL,
+    gsl_i_designtech_02_08 int NULL,
+    gsl_i_designtech_02_09 int NULL,
     gsl_i_designtech_03_01 int NULL,
     gsl_i_designtech_03_02 int NULL,
     gsl_i_designtech_03_03 int NULL,
     gsl_i_designtech_03_04 int NULL,
     gsl_i_designtech_03_05 int NULL,
+    gsl_i_designtech_03_06 int NULL,
+    gsl_i_designtech_03_07 int NULL,
+    gsl_i_designtech_03_08 int NULL,
+    gsl_i_designtech_03_09 int NULL,
     gsl_i_designtech_04_01 int NULL,
     gsl_i_designtech_04_02 int NULL,
     gsl_i_designtech_04_03 int NULL,
     gsl_i_designtech_04_04 int NULL,
     gsl_i_designtech_04_05 int NULL,
+    gsl_i_designtech_04_06 int NULL,
+    gsl_i_designtech_04_07 int NULL,
+    gsl_i_designtech_04_08 int NULL,
+    gsl_i_designtech_04_09 int NULL,
     gsl_i_designtech_05_01 int NULL,
     gsl_i_designtech_05_02 int NULL,
     gsl_i_designtech_05_03 int NULL,
     gsl_i_designtech_05_04 int NULL,
     gsl_i_designtech_05_05 int NULL,
+    gsl_i_designtech_05_06 int NULL,
+    gsl_i_designtech_05_07 int NULL,
+    gsl_i_designtech_05_08 int NULL,
+    gsl_i_designtech_05_09 int NULL,
     gsl_i_income_state int NULL,
     gsl_i_make_state int NULL,
     gsl_i_manualdeal_01 int NULL,
@@ -2486,6 +2559,56 @@ CREATE TABLE gh_sample_list (
     gsl_t_name nvarchar(100) NULL,
     gsl_t_needledistance nvarchar(100) NULL,
     gsl_t_needleno nvarchar(100) NULL,
+    gsl_t_needlesequence_01 nvarchar(200) NULL,
+    gsl_t_needlesequence_02 nvarchar(200) NULL,
+    gsl_t_needlesequence_03 nvarchar(200) NULL,
+    gsl_t_needlesequence_04 nvarchar(200) NULL,
+    gsl_t_needlesequence_05 nvarchar(200) NULL,
+    gsl_t_needlesequence_06 nvarchar(200) NULL,
+    gsl_t_needlesequence_07 nvarchar(200) NULL,
+    gsl_t_needlesequence_08 nvarchar(200) NULL,
+    gsl_t_needlesequence_09 nvarchar(200) NULL,
+    gsl_t_needlesequence_10 nvarchar(200) NULL,
+    gsl_t_needlesequence_11 nvarchar(200) NULL,
+    gsl_t_needlesequence_12 nvarchar(200) NULL,
+    gsl_t_needlesequence_13 nvarchar(200) NULL,
+    gsl_t_needlesequence_14 nvarchar(200) NULL,
+    gsl_t_needlesequence_15 nvarchar(200) NULL,
+    gsl_t_needlesequence_16 nvarchar(200) NULL,
+    gsl_t_needlesequence_17 nvarchar(200) NULL,
+    gsl_t_needlesequence_18 nvarchar(200) NULL,
+    gsl_t_needlesequence_19 nvarchar(200) NULL,
+    gsl_t_needlesequence_20 nvarchar(200) NULL,
+    gsl_t_needlesequence_21 nvarchar(200) NULL,
+    gsl_t_needlesequence_22 nvarchar(200) NULL,
+    gsl_t_needlesequence_23 nvarchar(200) NULL,
+    gsl_t_needlesequence_24 nvarchar(200) NULL,
+    gsl_t_needlesequence_25 nvarchar(200) NULL,
+    gsl_t_needlesequence_26 nvarchar(200) NULL,
+    gsl_t_needlesequence_27 nvarchar(200) NULL,
+    gsl_t_needlesequence_28 nvarchar(200) NULL,
+    gsl_t_needlesequence_29 nvarchar(200) NULL,
+    gsl_t_needlesequence_30 nvarchar(200) NULL,
+    gsl_t_needlesequence_31 nvarchar(200) NULL,
+    gsl_t_needlesequence_32 nvarchar(200) NULL,
+    gsl_t_needlesequence_33 nvarchar(200) NULL,
+    gsl_t_needlesequence_34 nvarchar(200) NULL,
+    gsl_t_needlesequence_35 nvarchar(200) NULL,
+    gsl_t_needlesequence_36 nvarchar(200) NULL,
+    gsl_t_needlesequence_37 nvarchar(200) NULL,
+    gsl_t_needlesequence_38 nvarchar(200) NULL,
+    gsl_t_needlesequence_39 nvarchar(200) NULL,
+    gsl_t_needlesequence_40 nvarchar(200) NULL,
+    gsl_t_needlesequence_41 nvarchar(200) NULL,
+    gsl_t_needlesequence_42 nvarchar(200) NULL,
+    gsl_t_needlesequence_43 nvarchar(200) NULL,
+    gsl_t_needlesequence_44 nvarchar(200) NULL,
+    gsl_t_needlesequence_45 nvarchar(200) NULL,
+    gsl_t_needlesequence_46 nvarchar(200) NULL,
+    gsl_t_needlesequence_47 nvarchar(200) NULL,
+    gsl_t_needlesequence_48 nvarchar(200) NULL,
+    gsl_t_needlesequence_49 nvarchar(200) NULL,
+    gsl_t_needlesequence_50 nvarchar(200) NULL,
     gsl_t_negativeline nvarchar(100) NULL,
     gsl_t_net_contract nvarchar(100) NULL,
     gsl_t_net_type nvarchar(100) NULL,
@@ -2549,6 +2672,15 @@ CREATE TABLE gh_sample_list (
     gsl_t_xy nvarchar(100) NULL,
     gut_a_id int NULL
 )
+GO
+
+CREATE TABLE gh_sample_list_seq (
+    id int NULL
+)
+GO
+
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_sample_list_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_sample_list_seq)
 GO
 
 CREATE TABLE gh_sample_make (
@@ -2802,6 +2934,15 @@ CREATE TABLE gh_stock_input (
     gpc_t_linkman nvarchar(100) NULL,
     gpc_t_phone nvarchar(100) NULL
 )
+GO
+
+CREATE TABLE gh_stock_input_seq (
+    id int NULL
+)
+GO
+
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_stock_input_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_stock_input_seq)
 GO
 
 CREATE TABLE gh_storage_list (
@@ -3256,6 +3397,8 @@ CREATE TABLE wk_machine_plan (
 GO
 
 CREATE TABLE wk_material_inout (
+    wmio_n_incomenum decimal(18,4) NULL,
+    wmio_n_outcomenum decimal(18,4) NULL,
     wml_a_id int NULL
 )
 GO
@@ -3524,12 +3667,12 @@ SELECT gh_material_relation.gmc_a_id,
        CAST(NULL AS int) AS ipm_a_id,
        CAST(NULL AS int) AS ipmd_a_id,
        CAST(NULL AS decimal(18,4)) AS ipmd_d_instockdays,
-       CAST(NULL AS decimal(18,4)) AS ipmd_d_lasttimeinstocknum,
-       CAST(NULL AS decimal(18,4)) AS ipmd_d_thistimeincomenum,
-       CAST(NULL AS decimal(18,4)) AS ipmd_d_thistimeinstock_nottreat,
-       CAST(NULL AS decimal(18,4)) AS ipmd_d_thistimeinstock_treat,
-       CAST(NULL AS decimal(18,4)) AS ipmd_d_thistimeinstocknum,
-       CAST(NULL AS decimal(18,4)) AS ipmd_d_thistimeoutcomenum,
+       CAST(NULL AS datetime) AS ipmd_d_lasttimeinstocknum,
+       CAST(NULL AS datetime) AS ipmd_d_thistimeincomenum,
+       CAST(NULL AS datetime) AS ipmd_d_thistimeinstock_nottreat,
+       CAST(NULL AS datetime) AS ipmd_d_thistimeinstock_treat,
+       CAST(NULL AS datetime) AS ipmd_d_thistimeinstocknum,
+       CAST(NULL AS datetime) AS ipmd_d_thistimeoutcomenum,
        CAST(NULL AS nvarchar(200)) AS ipmd_t_department,
        CAST(NULL AS nvarchar(200)) AS ipmd_t_lotnumber
 FROM gh_material_relation
@@ -3558,7 +3701,7 @@ SELECT CAST(NULL AS datetime) AS dodate,
        CAST(NULL AS nvarchar(200)) AS gtm_t_name,
        CAST(NULL AS decimal(18,4)) AS incomenum,
        CAST(NULL AS decimal(18,4)) AS instocknum,
-       CAST(NULL AS decimal(18,4)) AS lotnumber,
+       CAST(NULL AS nvarchar(200)) AS lotnumber,
        CAST(NULL AS decimal(18,4)) AS outcomenum
 FROM gh_material_catalogue
 
@@ -3646,7 +3789,7 @@ CREATE VIEW v_gh_product_lotnumber_intock AS
 SELECT gh_product_list.gpl_a_id,
        CAST(NULL AS decimal(18,4)) AS incomenum,
        CAST(NULL AS decimal(18,4)) AS instocknum,
-       CAST(NULL AS decimal(18,4)) AS lotnumber,
+       CAST(NULL AS nvarchar(200)) AS lotnumber,
        CAST(NULL AS decimal(18,4)) AS outcomenum
 FROM gh_product_list
 
