@@ -142,6 +142,12 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Start_shows_the_login_first_and_ends_when_it_closes_without_a_login()
+        {
+            Assert.Equal("FrmLogin", RunProgramWithUnitName(""));
+        }
+
+        [Fact]
         public void UnitName_ShowSalesOnScreen_runs_the_sales_board_without_login()
         {
             Assert.Equal("FrmShowSalesOnScreen", RunProgramWithUnitName("ShowSalesOnScreen"));
