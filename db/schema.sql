@@ -3595,6 +3595,34 @@ CREATE TABLE wk_sheet_code (
 )
 GO
 
+-- part 003 (DailyReport): tables
+
+-- part 005 (Made): tables
+
+-- part 010 (BasicData): tables
+
+-- part 013 (Design): tables
+
+-- part 019 (Dye): tables
+
+-- part 020 (Management): tables
+
+-- part 024 (Market): tables
+
+-- part 031 (Customs): tables
+
+-- part 034 (Stock): tables
+
+-- part 035 (Quanlity): tables
+
+-- part 038 (PMC): tables
+
+-- parts 002 015 016 017 030 032 (kanban.exe): tables
+
+-- parts 001 018 027 028 036 037 (kanban.exe): tables
+
+-- parts 004 006 007 008 009 011 012 014 021 023 026 029 033 (kanban.exe): tables
+
 CREATE VIEW gh_branemp_view AS
 SELECT gh_emp_info.gbi_a_id,
        gh_emp_info.gei_a_id,
@@ -3946,6 +3974,34 @@ LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_prodc_used.gpl_a_id
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_prodc_used.gmc_a_id
 LEFT JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_prodc_used.gmt_a_id
 GO
+
+-- part 003 (DailyReport): views
+
+-- part 005 (Made): views
+
+-- part 010 (BasicData): views
+
+-- part 013 (Design): views
+
+-- part 019 (Dye): views
+
+-- part 020 (Management): views
+
+-- part 024 (Market): views
+
+-- part 031 (Customs): views
+
+-- part 034 (Stock): views
+
+-- part 035 (Quanlity): views
+
+-- part 038 (PMC): views
+
+-- parts 002 015 016 017 030 032 (kanban.exe): views
+
+-- parts 001 018 027 028 036 037 (kanban.exe): views
+
+-- parts 004 006 007 008 009 011 012 014 021 023 026 029 033 (kanban.exe): views
 
 USE barcxfile
 GO
