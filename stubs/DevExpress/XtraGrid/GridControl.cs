@@ -214,6 +214,7 @@ namespace DevExpress.XtraGrid
         {
             DataGridViewRow row = new DataGridViewRow();
             row.CreateCells(cells);
+            row.Height = cells.RowTemplate.Height;
             for (int c = 0; c < cells.Columns.Count; c++)
                 row.Cells[c].Value = CellValue(view, rowHandle, (GridColumn)cells.Columns[c].Tag, cells.Columns[c]);
             return row;
@@ -245,8 +246,17 @@ namespace DevExpress.XtraGrid
                 + (props == null ? "" : ":" + props.Count) + (gridView == null ? "" : ":" + gridView.OptionsView.ColumnAutoWidth);
             if (gridView != null)
             {
-                if (gridView.Appearance.Row.Options.UseFont && gridView.Appearance.Row.Font != null) cells.DefaultCellStyle.Font = gridView.Appearance.Row.Font;
-                if (gridView.Appearance.HeaderPanel.Options.UseFont && gridView.Appearance.HeaderPanel.Font != null) cells.ColumnHeadersDefaultCellStyle.Font = gridView.Appearance.HeaderPanel.Font;
+                // the header panel and the rows grow to the fonts the code sets, as the real grid's do
+                if (gridView.Appearance.Row.Options.UseFont && gridView.Appearance.Row.Font != null)
+                {
+                    cells.DefaultCellStyle.Font = gridView.Appearance.Row.Font;
+                    cells.RowTemplate.Height = Math.Max(cells.RowTemplate.Height, gridView.Appearance.Row.Font.Height + 6);
+                }
+                if (gridView.Appearance.HeaderPanel.Options.UseFont && gridView.Appearance.HeaderPanel.Font != null)
+                {
+                    cells.ColumnHeadersDefaultCellStyle.Font = gridView.Appearance.HeaderPanel.Font;
+                    cells.ColumnHeadersHeight = Math.Max(cells.ColumnHeadersHeight, gridView.Appearance.HeaderPanel.Font.Height + 8);
+                }
                 cells.AutoSizeRowsMode = gridView.OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             }
             if (layout == columnLayout) return;

@@ -9,6 +9,7 @@ namespace DevExpress.XtraTab
     {
         private TabHeaderLocation headerLocation;
         private XtraTabPage lastPage;
+        private XtraTabPage initPage;
 
         public event TabPageChangedEventHandler SelectedPageChanged;
 
@@ -31,7 +32,8 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }
-            set { SelectedTab = value; }
+            // the designer may choose the page before it adds the pages: the choice holds when they are in (EndInit)
+            set { if (value != null && !TabPages.Contains(value)) initPage = value; else SelectedTab = value; }
         }
 
         public int SelectedTabPageIndex
@@ -41,7 +43,12 @@ namespace DevExpress.XtraTab
         }
 
         public void BeginInit() { }
-        public void EndInit() { lastPage = SelectedTabPage; }
+        public void EndInit()
+        {
+            if (initPage != null && TabPages.Contains(initPage)) SelectedTab = initPage;
+            initPage = null;
+            lastPage = SelectedTabPage;
+        }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
