@@ -15,6 +15,33 @@ CREATE TABLE c_factory_calendar (
 GO
 
 CREATE TABLE gh_arrange_detail (
+    gcc_t_name nvarchar(200) NULL,
+    gad_n_price_1 decimal(18,4) NULL,
+    gad_n_price_2 decimal(18,4) NULL,
+    gad_n_price_3 decimal(18,4) NULL,
+    gad_n_price_4 decimal(18,4) NULL,
+    gad_n_price_5 decimal(18,4) NULL,
+    gad_n_price_6 decimal(18,4) NULL,
+    gad_n_price_7 decimal(18,4) NULL,
+    gad_n_price_8 decimal(18,4) NULL,
+    gad_n_price_9 decimal(18,4) NULL,
+    gad_n_price_10 decimal(18,4) NULL,
+    gad_n_price_11 decimal(18,4) NULL,
+    gad_n_price_12 decimal(18,4) NULL,
+    gad_n_price_13 decimal(18,4) NULL,
+    gad_t_outsideLine_texture nvarchar(200) NULL,
+    gad_t_insideLine_texture nvarchar(200) NULL,
+    gad_t_insideCloth_texture nvarchar(200) NULL,
+    gad_t_waterPaper nvarchar(200) NULL,
+    gad_t_temperature nvarchar(200) NULL,
+    gadr_a_id int NULL,
+    gadr_da_receive datetime NULL,
+    gadr_t_people nvarchar(200) NULL,
+    gadr_t_fan_region nvarchar(200) NULL,
+    gadr_n_fanNum decimal(18,4) NULL,
+    gadr_t_remark nvarchar(200) NULL,
+    gadr_t_lotNumber nvarchar(200) NULL,
+    gadr_d_input datetime NULL,
     gad_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gad_a_providefactory_sheetid int NULL,
     gad_d_finish_date datetime NULL,
@@ -90,6 +117,47 @@ CREATE TABLE gh_arrange_detail (
 GO
 
 CREATE TABLE gh_arrange_order (
+    gao_t_transportCompany nvarchar(200) NULL,
+    gao_t_transportNumber nvarchar(200) NULL,
+    goi_a_id int NULL,
+    gcl_a_id int NULL,
+    gcl_t_name nvarchar(200) NULL,
+    goi_t_code nvarchar(200) NULL,
+    gpl_a_id int NULL,
+    gpl_t_code nvarchar(200) NULL,
+    gpl_t_series nvarchar(200) NULL,
+    gpl_t_colorNo nvarchar(200) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gtm_a_id int NULL,
+    gad_t_numFan decimal(18,4) NULL,
+    gad_t_numMeter decimal(18,4) NULL,
+    gad_da_deliver datetime NULL,
+    gad_t_principal nvarchar(200) NULL,
+    gci_a_id int NULL,
+    gad_n_price decimal(18,4) NULL,
+    gad_d_sum decimal(18,4) NULL,
+    gad_n_dyerequestsum decimal(18,4) NULL,
+    gad_t_fan_region nvarchar(200) NULL,
+    gad_a_id int NULL,
+    LastArrangeReceiveDate datetime NULL,
+    ArrangeRemainNum decimal(18,4) NULL,
+    gad_t_lotNumber nvarchar(200) NULL,
+    gad_t_machine nvarchar(200) NULL,
+    gad_i_remainSample_state int NULL,
+    gad_t_net_type nvarchar(200) NULL,
+    ArrangeReceiveSum int NULL,
+    gad_t_arrangeTechRoad nvarchar(200) NULL,
+    gad_d_receiveSample datetime NULL,
+    gad_t_sample_remark nvarchar(200) NULL,
+    gsd_i_checkInvoice_state int NULL,
+    gsd_t_checkInvoice_people nvarchar(200) NULL,
+    gsd_d_checkInvoice datetime NULL,
+    BigBarcodeCount int NULL,
+    ArrangeOrderWeight decimal(18,4) NULL,
+    gqqd_n_leftPiece decimal(18,4) NULL,
+    gqqd_n_rightPiece decimal(18,4) NULL,
+    gao_da_arrange datetime NULL,
     gao_a_id int NOT NULL PRIMARY KEY,
     gao_a_code nvarchar(50) NULL,
     gao_da_order datetime NULL,
@@ -108,6 +176,8 @@ CREATE TABLE gh_arrange_order (
 GO
 
 CREATE TABLE gh_arrange_order_seq (
+    PAGE_CODE nvarchar(200) NULL,
+    SERVER_DATE datetime NULL,
     id int NULL
 )
 GO
@@ -151,6 +221,47 @@ CREATE TABLE gh_arrange_senddetail (
 GO
 
 CREATE TABLE gh_barcode_produce (
+    producePieceRate nvarchar(200) NULL,
+    gbr_n_badpoint_01 decimal(18,4) NULL,
+    gbr_n_badpoint_02 decimal(18,4) NULL,
+    gbr_n_badpoint_03 decimal(18,4) NULL,
+    gbr_n_badpoint_04 decimal(18,4) NULL,
+    gbr_n_badpoint_05 decimal(18,4) NULL,
+    gbr_n_badpoint_06 decimal(18,4) NULL,
+    gbr_n_badpoint_07 decimal(18,4) NULL,
+    gbr_n_badpoint_08 decimal(18,4) NULL,
+    gbr_n_badpoint_09 decimal(18,4) NULL,
+    gbr_n_badpoint_10 decimal(18,4) NULL,
+    gbr_n_badpoint_11 decimal(18,4) NULL,
+    gbr_n_badpoint_12 decimal(18,4) NULL,
+    gbr_n_badpoint_13 decimal(18,4) NULL,
+    gbr_n_badpoint_14 decimal(18,4) NULL,
+    gbr_n_badpoint_15 decimal(18,4) NULL,
+    gbr_n_badpoint_16 decimal(18,4) NULL,
+    gbr_n_badpoint_17 decimal(18,4) NULL,
+    gbr_n_badpoint_18 decimal(18,4) NULL,
+    gbr_n_badpoint_19 decimal(18,4) NULL,
+    gbr_n_badpoint_20 decimal(18,4) NULL,
+    gbr_n_badpoint_21 decimal(18,4) NULL,
+    gbr_n_badpoint_22 decimal(18,4) NULL,
+    gbr_n_badpoint_23 decimal(18,4) NULL,
+    gbr_n_badpoint_24 decimal(18,4) NULL,
+    gbr_n_badpoint_25 decimal(18,4) NULL,
+    gbr_n_badpoint_26 decimal(18,4) NULL,
+    gbr_n_badpoint_27 decimal(18,4) NULL,
+    gbr_n_badpoint_28 decimal(18,4) NULL,
+    gbr_n_badpoint_29 decimal(18,4) NULL,
+    gbr_n_badpoint_30 decimal(18,4) NULL,
+    gbr_n_badpoint_31 decimal(18,4) NULL,
+    gbr_n_badpoint_32 decimal(18,4) NULL,
+    gbr_n_badpoint_33 decimal(18,4) NULL,
+    gbr_n_badpoint_34 decimal(18,4) NULL,
+    MachinePeopleBadpoint nvarchar(200) NULL,
+    MachineLeaderBadpoint nvarchar(200) NULL,
+    otherBadpoint nvarchar(200) NULL,
+    gsl_t_type nvarchar(200) NULL,
+    gsl_t_technique nvarchar(200) NULL,
+    gqqd_t_frabic_lot nvarchar(200) NULL,
     gbp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gbp_d_date datetime NULL,
     gbp_d_endtime datetime NULL,
@@ -342,14 +453,42 @@ CREATE TABLE gh_business_info (
     gcl_t_phone nvarchar(100) NULL,
     gsc_a_id int NULL,
     gsl_a_id int NULL,
-    gsl_t_needledistance nvarchar(100) NULL
+    gsl_t_needledistance nvarchar(100) NULL,
+    -- part 013 (Design)
+    gbi_o_productpicture image NULL,
+    gbi_t_noticemaker nvarchar(200) NULL,
+    -- part 024 (Market)
+    gbi_d_arrange_send_update datetime NULL,
+    gbi_t_arrange_send_updatepeople nvarchar(200) NULL,
+    gbi_t_producepeople_a nvarchar(200) NULL,
+    gbi_n_producepiece_a decimal(18,4) NULL,
+    gbi_n_fixedmarginneedle_a decimal(18,4) NULL,
+    gbi_n_totalneedle_a decimal(18,4) NULL,
+    gbi_t_producepeople_b nvarchar(200) NULL,
+    gbi_n_producepiece_b decimal(18,4) NULL,
+    gbi_n_fixedmarginneedle_b decimal(18,4) NULL,
+    gbi_n_totalneedle_b decimal(18,4) NULL,
+    gbi_t_producepeople_c nvarchar(200) NULL,
+    gbi_n_producepiece_c decimal(18,4) NULL,
+    gbi_n_fixedmarginneedle_c decimal(18,4) NULL,
+    gbi_n_totalneedle_c decimal(18,4) NULL
 )
 GO
 
 CREATE TABLE gh_coloring_catalogue (
     gcc_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gcc_i_state int NULL,
-    gcc_t_name nvarchar(200) NULL
+    gcc_t_name nvarchar(200) NULL,
+    gcc_t_code nvarchar(200) NULL,
+    gcc_t_corporation nvarchar(200) NULL,
+    gcc_t_linkman nvarchar(200) NULL,
+    gcc_t_address nvarchar(200) NULL,
+    gcc_t_phone nvarchar(200) NULL,
+    gcc_t_fax nvarchar(200) NULL,
+    gcc_t_mobilephone nvarchar(200) NULL,
+    gcc_t_email nvarchar(200) NULL,
+    gcc_t_msn nvarchar(200) NULL,
+    gcc_t_remark nvarchar(200) NULL
 )
 GO
 
@@ -460,7 +599,27 @@ CREATE TABLE gh_customer_list (
     gcl_t_sampleprintlabeltype nvarchar(200) NULL,
     gcl_t_service_principal nvarchar(200) NULL,
     gcl_t_taxcode nvarchar(200) NULL,
-    gcl_t_todolist nvarchar(200) NULL
+    gcl_t_todolist nvarchar(200) NULL,
+    gcl_t_corporation nvarchar(200) NULL,
+    gcl_t_mobilephone nvarchar(200) NULL,
+    gcl_t_email nvarchar(200) NULL,
+    gcl_t_msn nvarchar(200) NULL,
+    gcl_t_quality nvarchar(200) NULL,
+    gcl_t_currency nvarchar(200) NULL,
+    gcl_t_paymethod nvarchar(200) NULL,
+    gcl_t_simplename nvarchar(200) NULL,
+    gcl_i_outsource_state int NULL,
+    gcl_n_orderreduce decimal(18,4) NULL,
+    gcl_n_orderincrease decimal(18,4) NULL,
+    gcl_t_salemonth_spring nvarchar(200) NULL,
+    gcl_t_salemonth_summer nvarchar(200) NULL,
+    gcl_t_salemonth_autumn nvarchar(200) NULL,
+    gcl_t_salemonth_winter nvarchar(200) NULL,
+    gcl_t_updatepeople nvarchar(200) NULL,
+    gcl_d_update datetime NULL,
+    gcl_t_market_area nvarchar(200) NULL,
+    -- part 024 (Market)
+    gcl_n_description decimal(18,4) NULL
 )
 GO
 
@@ -622,6 +781,10 @@ GO
 
 CREATE TABLE gh_inventory_material (
     gim_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gim_da_inventory datetime NULL,
+    gim_da_inventoryStart datetime NULL,
+    gim_t_principal nvarchar(200) NULL,
+    gim_t_remark nvarchar(200) NULL,
     gim_da_inventoryend datetime NULL,
     gim_i_verify_state int NULL,
     gim_t_minister nvarchar(200) NULL
@@ -630,6 +793,10 @@ GO
 
 CREATE TABLE gh_inventory_product (
     gip_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gip_da_inventory datetime NULL,
+    gip_da_inventoryStart datetime NULL,
+    gip_t_principal nvarchar(200) NULL,
+    gip_t_remark nvarchar(200) NULL,
     gip_da_inventoryend datetime NULL,
     gip_i_verify_state int NULL,
     gip_t_minister nvarchar(200) NULL
@@ -712,7 +879,11 @@ CREATE TABLE gh_kpi_target (
     gkt_t_department nvarchar(200) NULL,
     gkt_t_people nvarchar(200) NULL,
     gkt_t_type nvarchar(200) NULL,
-    gkt_t_year nvarchar(200) NULL
+    gkt_t_year nvarchar(200) NULL,
+    -- part 038 (PMC)
+    gkt_t_remark nvarchar(400) NULL,
+    gkt_t_inputpeople nvarchar(200) NULL,
+    gkt_d_inputtime datetime NULL
 )
 GO
 
@@ -946,6 +1117,29 @@ GO
 
 CREATE TABLE gh_material_incomedetail (
     gmid_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gmid_d_yardnum decimal(18,4) NULL,
+    gcl_a_id int NULL,
+    gcl_t_name nvarchar(200) NULL,
+    goi_t_code nvarchar(200) NULL,
+    gpl_t_code nvarchar(200) NULL,
+    gpl_t_series nvarchar(200) NULL,
+    gpl_t_colorNo nvarchar(200) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    goi_t_principal nvarchar(200) NULL,
+    gmid_n_examine_badpoint_14 decimal(18,4) NULL,
+    gmid_n_examine_badpoint_15 decimal(18,4) NULL,
+    gmid_n_examine_badpoint_16 decimal(18,4) NULL,
+    gmid_n_examine_badpoint_17 decimal(18,4) NULL,
+    gmid_n_examine_badpoint_18 decimal(18,4) NULL,
+    gmid_n_examine_badpoint_19 decimal(18,4) NULL,
+    gmid_n_examine_badpoint_20 decimal(18,4) NULL,
+    gmc_n_actualNum decimal(18,4) NULL,
+    gmtc_n_areaWeight decimal(18,4) NULL,
+    gmid_n_examine_areaWeight decimal(18,4) NULL,
+    gjf_t_color nvarchar(200) NULL,
+    gjf_t_type_code nvarchar(200) NULL,
+    link_god_a_id int NULL,
     gmi_a_id int NULL,
     gmid_d_cashtime datetime NULL,
     gmid_d_changestoretime datetime NULL,
@@ -1024,6 +1218,16 @@ GO
 
 CREATE TABLE gh_material_outcome (
     gmo_a_id int NOT NULL PRIMARY KEY,
+    gsi_a_id int NULL,
+    gpc_a_id int NULL,
+    gpc_t_linkman nvarchar(200) NULL,
+    gpc_t_phone nvarchar(200) NULL,
+    gpc_t_fax nvarchar(200) NULL,
+    gmo_t_customer_do nvarchar(200) NULL,
+    gmo_t_customer_confirm nvarchar(200) NULL,
+    gmo_t_charge nvarchar(200) NULL,
+    gmo_t_accounts nvarchar(200) NULL,
+    gmo_t_storager nvarchar(200) NULL,
     gmo_da_outcome datetime NULL,
     gmo_i_verify_state int NULL,
     gmo_t_code nvarchar(100) NULL,
@@ -1038,6 +1242,14 @@ GO
 
 CREATE TABLE gh_material_outcomedetail (
     gmod_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gpc_a_id int NULL,
+    gpc_t_name nvarchar(200) NULL,
+    gci_a_id int NULL,
+    gmod_d_price decimal(18,4) NULL,
+    gmod_d_sum decimal(18,4) NULL,
+    gmod_d_yardnum decimal(18,4) NULL,
+    gul_a_id int NULL,
+    gws_a_id int NULL,
     gmo_a_id int NULL,
     gmod_d_barcodeincomedate datetime NULL,
     gmod_d_num decimal(18,4) NULL,
@@ -1108,7 +1320,22 @@ CREATE TABLE gh_material_type_code (
     gmtc_t_texture nvarchar(max) NULL,
     gmtc_t_type nvarchar(200) NULL,
     gmtc_t_unit nvarchar(200) NULL,
-    gmtc_t_useattention nvarchar(200) NULL
+    gmtc_t_useattention nvarchar(200) NULL,
+    gmtc_t_remark nvarchar(200) NULL,
+    gmtc_t_spec nvarchar(200) NULL,
+    gmtc_t_providefactory nvarchar(200) NULL,
+    gmtc_n_stretchrate decimal(18,4) NULL,
+    gmtc_t_component nvarchar(200) NULL,
+    gmtc_t_monofilament nvarchar(200) NULL,
+    gmtc_t_updatepeople nvarchar(200) NULL,
+    gmtc_d_update datetime NULL,
+    gmtc_n_materialrate_fabric decimal(18,4) NULL,
+    gmtc_n_materialrate_watersoluble decimal(18,4) NULL,
+    gmtc_n_rollweightmin decimal(18,4) NULL,
+    gmtc_n_rollweightmax decimal(18,4) NULL,
+    gmtc_t_packagemeter_01 nvarchar(200) NULL,
+    gmtc_t_packagemeter_02 nvarchar(200) NULL,
+    gmtc_t_packagemeter_03 nvarchar(200) NULL
 )
 GO
 
@@ -1349,6 +1576,15 @@ CREATE TABLE gh_order_info (
 GO
 
 CREATE TABLE gh_order_outsource (
+    goo_n_length decimal(18,4) NULL,
+    goo_n_fanNeedle decimal(18,4) NULL,
+    goo_n_kiloNeedleMeter decimal(18,4) NULL,
+    goo_n_kiloNeedleMeterPrice decimal(18,4) NULL,
+    goo_n_fanPrice decimal(18,4) NULL,
+    gpl_t_colorNo nvarchar(200) NULL,
+    goo_t_updatePeople nvarchar(200) NULL,
+    goo_n_fanPiece decimal(18,4) NULL,
+    goo_n_meterPrice decimal(18,4) NULL,
     goo_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     goo_d_delivery datetime NULL,
     goo_d_update datetime NULL,
@@ -1386,6 +1622,7 @@ CREATE TABLE gh_order_outsource (
 GO
 
 CREATE TABLE gh_order_tech_1 (
+    gad_a_id int NULL,
     got_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     got_a_addition_orderid int NULL,
     got_d_update datetime NULL,
@@ -1481,6 +1718,18 @@ CREATE TABLE gh_order_tech_1 (
 GO
 
 CREATE TABLE gh_outcome_plan (
+    gpip_d_box datetime NULL,
+    gpip_n_num decimal(18,4) NULL,
+    gpib_d_outcome datetime NULL,
+    gpip_n_num_outcome decimal(18,4) NULL,
+    InStockNum decimal(18,4) NULL,
+    god_n_reduce decimal(18,4) NULL,
+    god_n_increase decimal(18,4) NULL,
+    god_d_price decimal(18,4) NULL,
+    InStockRate decimal(18,4) NULL,
+    InStockMoney decimal(18,4) NULL,
+    god_d_num decimal(18,4) NULL,
+    god_n_price_rmb decimal(18,4) NULL,
     gop_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gop_d_outcome datetime NULL,
     gop_d_planpackage datetime NULL,
@@ -1527,11 +1776,15 @@ CREATE TABLE gh_pantone_tpx (
     gpt_t_color_code nvarchar(200) NULL,
     gpt_t_color_name_chn nvarchar(200) NULL,
     gpt_t_color_number nvarchar(200) NULL,
-    gpt_t_other_color_1 nvarchar(200) NULL
+    gpt_t_other_color_1 nvarchar(200) NULL,
+    gpt_t_color_page nvarchar(200) NULL,
+    gpt_t_color_name nvarchar(200) NULL
 )
 GO
 
 CREATE TABLE gh_prodc_used (
+    ProduceFan nvarchar(200) NULL,
+    MaterialNeedNum nvarchar(200) NULL,
     gpu_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gpu_d_meterinputtime datetime NULL,
     gpu_i_fixedmargin int NULL,
@@ -1642,7 +1895,7 @@ CREATE TABLE gh_product_examinedetail (
     gped_n_firstwidth_3_3 decimal(18,4) NULL,
     gped_n_firstwidth_3_4 decimal(18,4) NULL,
     gped_n_firstwidth_3_5 decimal(18,4) NULL,
-    gped_n_last_remark decimal(18,4) NULL,
+    gped_n_last_remark nvarchar(400) NULL,
     gped_n_lastbadpoint01 decimal(18,4) NULL,
     gped_n_lastbadpoint02 decimal(18,4) NULL,
     gped_n_lastbadpoint03 decimal(18,4) NULL,
@@ -1665,6 +1918,7 @@ CREATE TABLE gh_product_examinedetail (
     gped_n_lastflowerdistance_1 decimal(18,4) NULL,
     gped_n_lastflowerdistance_2 decimal(18,4) NULL,
     gped_n_lastflowerdistance_3 decimal(18,4) NULL,
+    gped_n_lastneedlewidth decimal(18,4) NULL,
     gped_n_lastwidth decimal(18,4) NULL,
     gped_n_lastwidth_1_1 decimal(18,4) NULL,
     gped_n_lastwidth_1_2 decimal(18,4) NULL,
@@ -1708,7 +1962,7 @@ CREATE TABLE gh_product_examinedetail (
     gped_n_lastwidth_7_4 decimal(18,4) NULL,
     gped_n_lastwidth_7_5 decimal(18,4) NULL,
     gped_n_lastwidth_7_6 decimal(18,4) NULL,
-    gped_n_middle_remark decimal(18,4) NULL,
+    gped_n_middle_remark nvarchar(400) NULL,
     gped_n_middlebadpoint01 decimal(18,4) NULL,
     gped_n_middlebadpoint02 decimal(18,4) NULL,
     gped_n_middlebadpoint03 decimal(18,4) NULL,
@@ -1721,6 +1975,13 @@ CREATE TABLE gh_product_examinedetail (
     gped_n_middlebadpoint10 decimal(18,4) NULL,
     gped_n_middlebadpoint11 decimal(18,4) NULL,
     gped_n_middlebadpoint12 decimal(18,4) NULL,
+    gped_n_middlebadpoint13 decimal(18,4) NULL,
+    gped_n_middlebadpoint14 decimal(18,4) NULL,
+    gped_n_middlebadpoint15 decimal(18,4) NULL,
+    gped_n_middlebadpoint16 decimal(18,4) NULL,
+    gped_n_middlebadpoint17 decimal(18,4) NULL,
+    gped_n_middlebadpoint18 decimal(18,4) NULL,
+    gped_n_middlebadpoint19 decimal(18,4) NULL,
     gped_n_qualityscore decimal(18,4) NULL,
     gped_n_repairhardlevel decimal(18,4) NULL,
     gped_t_baddesc nvarchar(max) NULL,
@@ -1734,12 +1995,14 @@ CREATE TABLE gh_product_examinedetail (
     gped_t_last_examinepeople nvarchar(100) NULL,
     gped_t_last_repairpeople nvarchar(200) NULL,
     gped_t_link_people nvarchar(200) NULL,
+    gped_t_machine nvarchar(100) NULL,
     gped_t_lotnumber nvarchar(200) NULL,
     gped_t_middle_examinepeople nvarchar(100) NULL,
     gped_t_package_code nvarchar(200) NULL,
     gped_t_package_people nvarchar(200) NULL,
     gped_t_people nvarchar(400) NULL,
     gped_t_qualitylevel nvarchar(200) NULL,
+    gped_t_repairtype nvarchar(100) NULL,
     gped_t_remark nvarchar(400) NULL,
     gped_t_roll_code nvarchar(200) NULL,
     gped_t_roll_people nvarchar(200) NULL,
@@ -1759,6 +2022,12 @@ CREATE TABLE gh_product_examinedetail (
 GO
 
 CREATE TABLE gh_product_incomebox (
+    gpi_a_id int NULL,
+    gpo_a_id int NULL,
+    gop_a_id int NULL,
+    boxcode_select int NULL,
+    gop_t_code nvarchar(200) NULL,
+    gop_t_sendToCustomer nvarchar(200) NULL,
     gpib_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gpib_d_outcome datetime NULL,
     gpib_d_outcomepeople datetime NULL,
@@ -1782,6 +2051,10 @@ CREATE TABLE gh_product_incomebox (
 GO
 
 CREATE TABLE gh_product_incomepackage (
+    gop_t_customerArtNo nvarchar(200) NULL,
+    gop_t_customerPoNo nvarchar(200) NULL,
+    gpip_n_piece_badpoint decimal(18,4) NULL,
+    gpl_t_colorNo nvarchar(200) NULL,
     gpip_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gpib_t_boxcode nvarchar(200) NULL,
     gpip_d_box datetime NULL,
@@ -1929,6 +2202,9 @@ GO
 
 CREATE TABLE gh_product_outcome (
     gpo_a_id int NOT NULL PRIMARY KEY,
+    gcl_t_person nvarchar(200) NULL,
+    gcl_t_phone nvarchar(200) NULL,
+    gcl_t_fax nvarchar(200) NULL,
     gpo_d_customerinvoice datetime NULL,
     gpo_da_outcome datetime NULL,
     gpo_i_verify_state int NULL,
@@ -1951,6 +2227,18 @@ CREATE TABLE gh_product_outcome (
 GO
 
 CREATE TABLE gh_product_outcomedetail (
+    god_d_price datetime NULL,
+    gpod_C_NO nvarchar(200) NULL,
+    gpod_a_MP int NULL,
+    gpod_n_LENGTH decimal(18,4) NULL,
+    gpod_t_queryCode nvarchar(200) NULL,
+    gpod_t_returnReason nvarchar(200) NULL,
+    god_d_moneyAmount datetime NULL,
+    gop_t_sendToCustomer nvarchar(200) NULL,
+    SendToCustomerCode nvarchar(200) NULL,
+    gpo_t_sendNo nvarchar(200) NULL,
+    god_a_id int NULL,
+    gpo_d_customerInvoice datetime NULL,
     gpod_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gpo_a_id int NULL,
     gpod_d_cashtime datetime NULL,
@@ -1998,7 +2286,9 @@ CREATE TABLE gh_product_outcomedetail (
     gpl_t_series nvarchar(100) NULL,
     gpl_t_unit nvarchar(100) NULL,
     gpl_t_unittype nvarchar(100) NULL,
-    gtm_a_id int NULL
+    gtm_a_id int NULL,
+    -- part 024 (Market)
+    gpod_t_place nvarchar(200) NULL
 )
 GO
 
@@ -2041,7 +2331,13 @@ CREATE TABLE gh_provide_catalogue (
     gpc_t_fax nvarchar(100) NULL,
     gpc_t_linkman nvarchar(100) NULL,
     gpc_t_name nvarchar(200) NULL,
-    gpc_t_phone nvarchar(100) NULL
+    gpc_t_phone nvarchar(100) NULL,
+    gpc_t_corporation nvarchar(200) NULL,
+    gpc_t_mobilephone nvarchar(200) NULL,
+    gpc_t_email nvarchar(200) NULL,
+    gpc_t_msn nvarchar(200) NULL,
+    gpc_t_remark nvarchar(200) NULL,
+    gpc_t_type nvarchar(200) NULL
 )
 GO
 
@@ -2051,7 +2347,12 @@ CREATE TABLE gh_quality_check (
     gqc_t_content nvarchar(max) NULL,
     gqc_t_lightsource_1 nvarchar(200) NULL,
     gqc_t_lightsource_2 nvarchar(200) NULL,
-    gqc_t_name nvarchar(100) NULL
+    gqc_t_name nvarchar(100) NULL,
+    gqc_a_id int IDENTITY(1,1) NOT NULL,
+    gqc_t_type nvarchar(200) NULL,
+    gqc_t_lightsource_3 nvarchar(200) NULL,
+    gqc_t_updatepeople nvarchar(200) NULL,
+    gqc_d_updatetime datetime NULL
 )
 GO
 
@@ -2281,7 +2582,6 @@ CREATE TABLE gh_sample_color (
     gsc_n_sampleweight decimal(18,4) NULL,
     gsc_n_samplewidth decimal(18,4) NULL,
     gsc_n_totalcostfanprice decimal(18,4) NULL,
-    gsc_n_tranferfeefanprice decimal(18,4) NULL,
     gsc_t_barcode nvarchar(100) NULL,
     gsc_t_bxcode nvarchar(100) NULL,
     gsc_t_bxcode_2 nvarchar(100) NULL,
@@ -2346,7 +2646,83 @@ CREATE TABLE gh_sample_color (
     gsc_t_waterpaper_desc_2 nvarchar(100) NULL,
     gsc_t_width_region nvarchar(200) NULL,
     gsl_a_id int NULL,
-    gsl_a_id_delete int NULL
+    gsl_a_id_delete int NULL,
+    -- part 013 (Design)
+    gsc_n_caltotalmoney decimal(18,4) NULL,
+    gsc_n_caltotalyard decimal(18,4) NULL,
+    gsc_n_caltotalmeter decimal(18,4) NULL,
+    gsc_n_caltotalflower decimal(18,4) NULL,
+    gsc_t_machine_type nvarchar(200) NULL,
+    gsc_t_machine_hardlevel nvarchar(200) NULL,
+    gsc_n_machine_dayfee int NULL,
+    gsc_n_calcostday decimal(18,4) NULL,
+    gsc_n_mlfanprice decimal(18,4) NULL,
+    gsc_n_srzfanprice decimal(18,4) NULL,
+    gsc_n_bxfanprice decimal(18,4) NULL,
+    gsc_n_dxfanprice decimal(18,4) NULL,
+    gsc_n_otherfanprice decimal(18,4) NULL,
+    gsc_t_arrangetechroad nvarchar(200) NULL,
+    gsc_i_arrangespecial_01 int NULL,
+    gsc_i_arrangespecial_02 int NULL,
+    gsc_i_arrangespecial_03 int NULL,
+    gsc_i_arrangespecial_04 int NULL,
+    gsc_i_arrangespecial_05 int NULL,
+    gsc_i_arrangespecial_06 int NULL,
+    gsc_i_arrangespecial_07 int NULL,
+    gsc_t_arrangeotheritem nvarchar(200) NULL,
+    gsc_n_arrangeothermoney decimal(18,4) NULL,
+    gsc_n_afterdealmoney_01 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_02 decimal(18,4) NULL,
+    gsc_t_afterdealotheritem nvarchar(200) NULL,
+    gsc_n_afterdealothermoney decimal(18,4) NULL,
+    gsc_n_arrangemoney_01 decimal(18,4) NULL,
+    gsc_n_machineneedlenumber int NULL,
+    gsc_t_arrangecalrate nvarchar(200) NULL,
+    gsc_t_afterdealcalrate nvarchar(200) NULL,
+    gsc_n_mlbasicfanprice decimal(18,4) NULL,
+    gsc_n_srzbasicfanprice decimal(18,4) NULL,
+    gsc_n_bxbasicfanprice decimal(18,4) NULL,
+    gsc_n_dxbasicfanprice decimal(18,4) NULL,
+    gsc_n_otherbasicfanprice decimal(18,4) NULL,
+    gsc_n_arrangebasicfanprice decimal(18,4) NULL,
+    gsc_n_afterdealbasicfanprice decimal(18,4) NULL,
+    gsc_i_arrangespecial_08 int NULL,
+    gsc_i_arrangespecial_09 int NULL,
+    gsc_i_arrangespecial_10 int NULL,
+    gsc_i_arrangespecial_11 int NULL,
+    gsc_i_arrangespecial_12 int NULL,
+    gsc_i_arrangespecial_13 int NULL,
+    gsc_i_arrangespecial_14 int NULL,
+    gsc_i_arrangespecial_15 int NULL,
+    gsc_i_arrangespecial_16 int NULL,
+    gsc_i_arrangespecial_17 int NULL,
+    gsc_i_arrangespecial_18 int NULL,
+    gsc_i_arrangespecial_19 int NULL,
+    gsc_t_arrangesingletech nvarchar(200) NULL,
+    gsc_i_arrangespecial_20 int NULL,
+    gsc_i_arrangespecial_21 int NULL,
+    gsc_i_arrangespecial_22 int NULL,
+    gsc_i_arrangespecial_23 int NULL,
+    gsc_i_arrangespecial_24 int NULL,
+    gsc_i_arrangespecial_25 int NULL,
+    gsc_i_arrangespecial_26 int NULL,
+    gsc_i_arrangespecial_27 int NULL,
+    gsc_i_arrangespecial_28 int NULL,
+    gsc_i_arrangespecial_29 int NULL,
+    gsc_i_newpricestate int NULL,
+    gsc_n_materialfanprice decimal(18,4) NULL,
+    gsc_t_linelengthcalrate decimal(18,4) NULL,
+    gsc_n_afterdealmoney_06 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_07 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_08 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_09 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_10 decimal(18,4) NULL,
+    gsc_i_arrangespecial_30 int NULL,
+    gsc_i_arrangespecial_31 int NULL,
+    gsc_i_arrangespecial_32 int NULL,
+    gsc_i_arrangespecial_33 int NULL,
+    gsc_i_arrangespecial_34 int NULL,
+    gsc_i_arrangespecial_35 int NULL
 )
 GO
 
@@ -2357,7 +2733,7 @@ CREATE TABLE gh_sample_list (
     gsl_b_smallpicture image NULL,
     gsl_d_applydate datetime NULL,
     gsl_d_bcard_upload datetime NULL,
-    gsl_d_checkneedlenum_people decimal(18,4) NULL,
+    gsl_d_checkneedlenum_people nvarchar(200) NULL,
     gsl_d_checkneedlenum_time datetime NULL,
     gsl_d_designdate datetime NULL,
     gsl_d_downloadsampledate datetime NULL,
@@ -2670,7 +3046,9 @@ CREATE TABLE gh_sample_list (
     gsl_t_width_stretchrate nvarchar(200) NULL,
     gsl_t_width_ydx nvarchar(200) NULL,
     gsl_t_xy nvarchar(100) NULL,
-    gut_a_id int NULL
+    gut_a_id int NULL,
+    -- part 013 (Design)
+    gsl_d_confirmdate datetime NULL
 )
 GO
 
@@ -2776,14 +3154,23 @@ CREATE TABLE gh_sample_material (
     gmc_t_typecode nvarchar(100) NULL,
     gmc_t_unit nvarchar(100) NULL,
     gsc_a_id int NULL,
-    gsl_a_id int NULL
+    gsl_a_id int NULL,
+    -- part 013 (Design)
+    gsm_t_machinetype nvarchar(200) NULL,
+    gsm_n_materialrate decimal(18,4) NULL,
+    gsm_n_machineneedlenum decimal(18,4) NULL
 )
 GO
 
 CREATE TABLE gh_sequence_ing (
     gsi_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gsi_i_state int NULL,
-    gsi_t_sequence_name nvarchar(200) NULL
+    gsi_t_sequence_name nvarchar(200) NULL,
+    gsi_t_sequence_code nvarchar(200) NULL,
+    gsi_t_salaryitemcal nvarchar(200) NULL,
+    gsi_i_keycenter int NULL,
+    gsi_i_groupflag int NULL,
+    gsi_i_monitor int NULL
 )
 GO
 
@@ -2991,7 +3378,8 @@ GO
 CREATE TABLE gh_trade_mode (
     gtm_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gtm_i_state int NULL,
-    gtm_t_name nvarchar(200) NULL
+    gtm_t_name nvarchar(200) NULL,
+    gtm_t_code nvarchar(200) NULL
 )
 GO
 
@@ -3017,7 +3405,11 @@ CREATE TABLE gh_unit_list (
     gul_t_workshop nvarchar(100) NULL,
     gsi_a_id int NULL,
     gsi_i_producesample int NULL,
-    gut_a_id int NULL
+    gut_a_id int NULL,
+    gul_t_videoip nvarchar(200) NULL,
+    gul_i_videono int NULL,
+    gul_i_reportshow int NULL,
+    gul_n_machineneedle decimal(18,4) NULL
 )
 GO
 
@@ -3601,21 +3993,1716 @@ GO
 
 -- part 010 (BasicData): tables
 
+CREATE TABLE gh_common_color (
+    ghc_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ghc_t_updatepeople nvarchar(200) NULL,
+    ghc_d_updatetime datetime NULL,
+    ghc_d_input datetime NULL,
+    ghc_t_code nvarchar(200) NULL,
+    ghc_t_name_ch nvarchar(200) NULL,
+    ghc_t_name_eng nvarchar(200) NULL,
+    ghc_t_color_value nvarchar(200) NULL,
+    ghc_n_color_hue decimal(18,4) NULL,
+    ghc_n_color_saturation decimal(18,4) NULL,
+    ghc_n_color_brightness decimal(18,4) NULL,
+    ghc_n_color_y decimal(18,4) NULL,
+    ghc_n_color_u decimal(18,4) NULL,
+    ghc_n_color_v decimal(18,4) NULL,
+    ghc_n_color_r decimal(18,4) NULL,
+    ghc_n_color_g decimal(18,4) NULL,
+    ghc_n_color_b decimal(18,4) NULL,
+    ghc_n_color_lab_l decimal(18,4) NULL,
+    ghc_n_color_lab_a decimal(18,4) NULL,
+    ghc_n_color_lab_b decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_car_delivery (
+    gcd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcd_t_carno nvarchar(200) NULL,
+    gcd_d_usecar datetime NULL,
+    gcd_t_placestart nvarchar(200) NULL,
+    gcd_t_placeend nvarchar(200) NULL,
+    gcd_n_kilometerstart decimal(18,4) NULL,
+    gcd_n_kilometerend decimal(18,4) NULL,
+    gcd_n_kilometer decimal(18,4) NULL,
+    gcd_n_money decimal(18,4) NULL,
+    gcd_t_remark nvarchar(200) NULL,
+    gcd_t_updatepeople nvarchar(200) NULL,
+    gcd_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_cardfile_modify (
+    gcm_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcm_t_cardfiletype nvarchar(200) NULL,
+    gsl_t_code nvarchar(200) NULL,
+    gsl_t_maker nvarchar(200) NULL,
+    gcm_t_content nvarchar(max) NULL,
+    gcm_t_level nvarchar(200) NULL,
+    gcm_t_filepath nvarchar(200) NULL,
+    gcm_t_updatepeople nvarchar(200) NULL,
+    gcm_d_update datetime NULL,
+    gcm_t_confirmpeople nvarchar(200) NULL,
+    gcm_d_confirm datetime NULL,
+    gcm_t_confirmresult nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_dx_instock (
+    gdi_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gdi_a_id_link int NULL,
+    gdi_t_deal nvarchar(200) NULL,
+    gdi_t_spec nvarchar(200) NULL,
+    gdi_t_colorno nvarchar(200) NULL,
+    gdi_t_dyeno nvarchar(200) NULL,
+    gdi_t_lotnumber nvarchar(200) NULL,
+    gdi_n_incomenum decimal(18,4) NULL,
+    gdi_n_dyenum decimal(18,4) NULL,
+    gdi_n_dyewastenum decimal(18,4) NULL,
+    gdi_n_dyeweightnum decimal(18,4) NULL,
+    gdi_n_bobbinnum decimal(18,4) NULL,
+    gdi_n_bobbinwastenum decimal(18,4) NULL,
+    gdi_n_bobbinwasterate decimal(18,4) NULL,
+    gdi_n_smallpirnnum decimal(18,4) NULL,
+    gdi_n_bigpirnnum decimal(18,4) NULL,
+    gdi_n_pirnwastenum decimal(18,4) NULL,
+    gdi_n_pirnweightnum decimal(18,4) NULL,
+    gdi_n_senddyefactorynum decimal(18,4) NULL,
+    gdi_n_outcomenum decimal(18,4) NULL,
+    gdi_n_outcomeweightnum decimal(18,4) NULL,
+    gdi_n_outcomewastenum decimal(18,4) NULL,
+    gdi_n_outcomeprice decimal(18,4) NULL,
+    gdi_t_outcomecustomer nvarchar(200) NULL,
+    gdi_t_outcomesheetno nvarchar(200) NULL,
+    gdi_t_customercolorno nvarchar(200) NULL,
+    gdi_d_outcome datetime NULL,
+    gdi_d_checkinvoice datetime NULL,
+    gdi_d_cashmoney datetime NULL,
+    gdi_d_invoice datetime NULL,
+    gdi_t_invoice_number nvarchar(200) NULL,
+    gdi_t_remark nvarchar(max) NULL,
+    god_a_id int NULL,
+    goi_a_id int NULL,
+    gpl_a_id int NULL,
+    gmc_a_id int NULL,
+    gsd_a_id int NULL,
+    gdi_t_updatepeople nvarchar(200) NULL,
+    gdi_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_dx_color (
+    gdc_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gdc_t_colorno nvarchar(200) NULL,
+    gdc_t_dyeno nvarchar(200) NULL,
+    gdc_t_sheetno nvarchar(200) NULL,
+    gdc_t_updatepeople nvarchar(200) NULL,
+    gdc_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_dx_production (
+    gdp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gdp_d_date datetime NULL,
+    gdp_t_class nvarchar(200) NULL,
+    gdp_t_producepeople nvarchar(200) NULL,
+    gdp_n_production_01 decimal(18,4) NULL,
+    gdp_n_production_02 decimal(18,4) NULL,
+    gdp_n_production_03 decimal(18,4) NULL,
+    gdp_n_production_04 decimal(18,4) NULL,
+    gdp_n_production_05 decimal(18,4) NULL,
+    gdp_n_production_06 decimal(18,4) NULL,
+    gdp_n_production_07 decimal(18,4) NULL,
+    gdp_n_production_08 decimal(18,4) NULL,
+    gdp_n_production_09 decimal(18,4) NULL,
+    gdp_t_remark nvarchar(200) NULL,
+    gdp_t_updatepeople nvarchar(200) NULL,
+    gdp_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_express_delivery (
+    ged_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ged_t_receive_people nvarchar(200) NULL,
+    ged_t_receive_phone nvarchar(200) NULL,
+    ged_t_receive_company nvarchar(200) NULL,
+    ged_t_receive_address nvarchar(200) NULL,
+    ged_t_send_people nvarchar(200) NULL,
+    ged_t_send_phone nvarchar(200) NULL,
+    ged_t_send_company nvarchar(200) NULL,
+    ged_t_send_address nvarchar(200) NULL,
+    ged_n_adjust_x decimal(18,4) NULL,
+    ged_n_adjust_y decimal(18,4) NULL,
+    ged_t_updatepeople nvarchar(200) NULL,
+    ged_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_unit_cost (
+    guc_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gul_a_id int NULL,
+    guc_t_year nvarchar(200) NULL,
+    guc_n_cost_1 decimal(18,4) NULL,
+    guc_n_cost_2 decimal(18,4) NULL,
+    guc_n_cost_3 decimal(18,4) NULL,
+    guc_n_cost_4 decimal(18,4) NULL,
+    guc_n_cost_5 decimal(18,4) NULL,
+    guc_n_cost_6 decimal(18,4) NULL,
+    guc_n_cost_7 decimal(18,4) NULL,
+    guc_n_cost_8 decimal(18,4) NULL,
+    guc_n_cost_9 decimal(18,4) NULL,
+    guc_n_cost_10 decimal(18,4) NULL,
+    guc_n_cost_11 decimal(18,4) NULL,
+    guc_n_cost_12 decimal(18,4) NULL,
+    guc_n_cost_13 decimal(18,4) NULL,
+    guc_n_cost_14 decimal(18,4) NULL,
+    guc_n_cost_15 decimal(18,4) NULL,
+    guc_n_cost_16 decimal(18,4) NULL,
+    guc_n_cost_17 decimal(18,4) NULL,
+    guc_n_cost_18 decimal(18,4) NULL,
+    guc_n_cost_19 decimal(18,4) NULL,
+    guc_n_cost_20 decimal(18,4) NULL,
+    guc_n_cost decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_customer_factory (
+    gcf_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcl_a_id int NULL,
+    gcf_t_factory nvarchar(200) NULL,
+    gcf_t_address nvarchar(200) NULL,
+    gcf_t_people nvarchar(200) NULL,
+    gcf_t_phone nvarchar(200) NULL,
+    gcf_t_package nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_use_needle (
+    gun_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gun_t_sheettype nvarchar(200) NULL,
+    gun_d_input datetime NULL,
+    gun_t_storage nvarchar(200) NULL,
+    gun_t_source nvarchar(200) NULL,
+    gun_t_destination nvarchar(200) NULL,
+    gun_t_spec nvarchar(200) NULL,
+    gun_t_itemno nvarchar(200) NULL,
+    gun_t_lotnumber nvarchar(200) NULL,
+    gun_n_incomenum decimal(18,4) NULL,
+    gun_n_outcomenum decimal(18,4) NULL,
+    gun_t_unit nvarchar(200) NULL,
+    gun_t_remark nvarchar(200) NULL,
+    gun_t_updatepeople nvarchar(200) NULL,
+    gun_d_updatetime datetime NULL
+)
+GO
+
+CREATE TABLE gh_purchasematerial_apply (
+    gpma_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gpma_t_factory nvarchar(200) NULL,
+    gpma_t_spec nvarchar(200) NULL,
+    gpma_t_colorno nvarchar(200) NULL,
+    gpma_t_applynum nvarchar(200) NULL,
+    gpma_t_applyremark nvarchar(max) NULL,
+    gpma_t_applytype nvarchar(200) NULL,
+    gjf_t_color nvarchar(200) NULL,
+    gpma_t_updatepeople nvarchar(200) NULL,
+    gpma_d_update datetime NULL,
+    gpma_d_delivery datetime NULL,
+    gpma_t_replypeople nvarchar(200) NULL,
+    gpma_d_reply datetime NULL,
+    gpma_t_replyremark nvarchar(200) NULL,
+    gpma_d_incomestock datetime NULL,
+    gpma_i_incomestock_state int NULL,
+    gpma_t_position_01 nvarchar(200) NULL,
+    gmc_a_id int NULL,
+    gpma_n_lab_l decimal(18,4) NULL,
+    gpma_n_lab_a decimal(18,4) NULL,
+    gpma_n_lab_b decimal(18,4) NULL,
+    gpma_n_rgb_r decimal(18,4) NULL,
+    gpma_n_rgb_g decimal(18,4) NULL,
+    gpma_n_rgb_b decimal(18,4) NULL,
+    ghc_t_name_ch nvarchar(200) NULL,
+    gpma_n_source_lab_l decimal(18,4) NULL,
+    gpma_n_source_lab_a decimal(18,4) NULL,
+    gpma_n_source_lab_b decimal(18,4) NULL,
+    gpma_n_diff_lab_l decimal(18,4) NULL,
+    gpma_n_diff_lab_a decimal(18,4) NULL,
+    gpma_n_diff_lab_b decimal(18,4) NULL,
+    gpma_n_diff_lab_total decimal(18,4) NULL,
+    gpma_t_diff_desc nvarchar(200) NULL,
+    gpma_t_customer_comment nvarchar(200) NULL,
+    gpt_t_color_code nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE pms_inout (
+    交易ID int NULL,
+    LCPP原料编号 nvarchar(200) NULL,
+    交易日期 datetime NULL,
+    单位 nvarchar(200) NULL,
+    进货数量 decimal(18,4) NULL,
+    交易类型摘要 nvarchar(200) NULL,
+    经手人 nvarchar(200) NULL,
+    加工染厂 nvarchar(200) NULL,
+    领取数量 decimal(18,4) NULL,
+    退仓数量 decimal(18,4) NULL,
+    退货数量 decimal(18,4) NULL,
+    备注 nvarchar(200) NULL,
+    缸号 nvarchar(200) NULL,
+    染色号 nvarchar(200) NULL
+)
+GO
+
+
 -- part 013 (Design): tables
+
+CREATE TABLE gh_sample_produce (
+    gsp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gsc_a_id int NULL,
+    gsc_t_colorno nvarchar(100) NULL,
+    gsl_a_id int NULL,
+    gsl_t_code nvarchar(100) NULL,
+    gsm_i_index int NULL,
+    gsp_a_image_file int NULL,
+    gsp_d_complete datetime NULL,
+    gsp_d_delivery datetime NULL,
+    gsp_d_download datetime NULL,
+    gsp_d_produce datetime NULL,
+    gsp_d_produceorder datetime NULL,
+    gsp_n_planhour decimal(18,4) NULL,
+    gsp_n_totalpiece decimal(18,4) NULL,
+    gsp_t_download_people nvarchar(200) NULL,
+    gsp_t_machine nvarchar(200) NULL,
+    gsp_t_produce_people nvarchar(200) NULL,
+    gsp_t_producenumber nvarchar(100) NULL,
+    gsp_t_remark nvarchar(max) NULL
+)
+GO
+
+CREATE TABLE gh_business_quote (
+    gbq_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbi_t_productcode nvarchar(100) NULL,
+    gbq_d_input datetime NULL,
+    gbq_n_minordernum decimal(18,4) NULL,
+    gbq_n_quote decimal(18,4) NULL,
+    gbq_t_code nvarchar(100) NULL,
+    gbq_t_inputpeople nvarchar(200) NULL,
+    gbq_t_remark nvarchar(max) NULL,
+    gbq_t_unit nvarchar(50) NULL,
+    gci_a_id int NULL,
+    gci_t_name nvarchar(200) NULL,
+    gcl_a_id int NULL,
+    gcl_t_code nvarchar(100) NULL,
+    gcl_t_name nvarchar(200) NULL,
+    gsc_t_colorno nvarchar(100) NULL,
+    -- part 024 (Market)
+    gbi_a_id int NULL,
+    gbi_t_code nvarchar(200) NULL,
+    gbq_d_trace datetime NULL,
+    gbq_t_person nvarchar(200) NULL,
+    gbq_t_phone nvarchar(200) NULL,
+    gsc_t_gywidth nvarchar(200) NULL,
+    gsl_t_needledistance nvarchar(200) NULL,
+    gsl_n_coursepiece decimal(18,4) NULL,
+    gsl_n_needlepiece decimal(18,4) NULL,
+    gsl_n_fixedmarginneedle decimal(18,4) NULL,
+    gsl_n_totalneedle decimal(18,4) NULL,
+    gsl_t_technique nvarchar(200) NULL,
+    gsl_t_type nvarchar(200) NULL,
+    gsl_n_jxnum decimal(18,4) NULL,
+    gsl_n_kznum decimal(18,4) NULL,
+    gsc_n_machineneedlenumber decimal(18,4) NULL,
+    gsc_n_machinerownum decimal(18,4) NULL,
+    gsc_n_calproducefan decimal(18,4) NULL,
+    gsc_n_machine_dayfee decimal(18,4) NULL,
+    gsc_n_mlfanprice decimal(18,4) NULL,
+    gsc_n_srzfanprice decimal(18,4) NULL,
+    gsc_n_bxfanprice decimal(18,4) NULL,
+    gsc_n_dxfanprice decimal(18,4) NULL,
+    gsc_n_otherfanprice decimal(18,4) NULL,
+    gsc_n_arrangefanprice decimal(18,4) NULL,
+    gsc_n_afterdealfanprice decimal(18,4) NULL,
+    gsc_n_totalcostfanprice decimal(18,4) NULL,
+    gsc_n_machinefanprice decimal(18,4) NULL,
+    gsc_n_machine_dayneedlenum decimal(18,4) NULL,
+    gsc_n_caldailyfan decimal(18,4) NULL,
+    gbq_n_machinedayfeerate decimal(18,4) NULL,
+    gbq_n_machinedayfee decimal(18,4) NULL,
+    gbq_n_adviseprice decimal(18,4) NULL,
+    gsl_a_id int NULL,
+    gsc_a_id int NULL,
+    gbq_t_tracestate nvarchar(200) NULL,
+    gsl_n_needlewidth decimal(18,4) NULL,
+    gbq_n_quote_rmb decimal(18,4) NULL,
+    gbq_n_exchangerate decimal(18,4) NULL,
+    gsc_n_calyardprice decimal(18,4) NULL,
+    gsc_n_calmeterprice decimal(18,4) NULL,
+    gsc_n_calflowerprice decimal(18,4) NULL,
+    gsc_n_calfanprice decimal(18,4) NULL,
+    gsc_n_caltotalyard decimal(18,4) NULL,
+    gsc_n_caltotalmeter decimal(18,4) NULL,
+    gsc_n_caltotalflower decimal(18,4) NULL,
+    gsc_n_machinefanyard decimal(18,4) NULL,
+    gsc_n_machinefanflower decimal(18,4) NULL,
+    gbq_t_smallfee nvarchar(200) NULL,
+    gbq_n_machinerecalfee decimal(18,4) NULL,
+    gbq_n_calpricenum decimal(18,4) NULL,
+    gsl_t_net_contract nvarchar(200) NULL,
+    gbq_t_specialdeal nvarchar(200) NULL,
+    gsc_t_composition nvarchar(200) NULL,
+    gsc_n_gramweight decimal(18,4) NULL,
+    gbq_n_minordernum_1 decimal(18,4) NULL,
+    gbq_n_floatmachinedayfee decimal(18,4) NULL,
+    gbq_n_fixedmachinedayfee decimal(18,4) NULL,
+    gbq_t_flowerseal nvarchar(200) NULL,
+    gbq_t_priceterm nvarchar(200) NULL,
+    gsc_n_tranferfeefanprice decimal(18,4) NULL,
+    gsc_n_afterdealmoney_01 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_02 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_03 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_04 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_05 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_06 decimal(18,4) NULL,
+    gsc_n_afterdealmoney_07 decimal(18,4) NULL,
+    gsc_n_afterdealothermoney decimal(18,4) NULL,
+    gsc_d_price_update datetime NULL,
+    gbq_t_basicprice_updatepeople nvarchar(200) NULL,
+    gbq_d_basicprice_update datetime NULL,
+    gsl_n_coursewidth decimal(18,4) NULL,
+    gbq_t_ml nvarchar(200) NULL,
+    gbq_t_bx nvarchar(200) NULL,
+    gbq_t_dx nvarchar(200) NULL,
+    gbq_t_srz nvarchar(200) NULL,
+    gbq_t_othermaterial nvarchar(200) NULL,
+    gbi_t_customerproductcode nvarchar(200) NULL,
+    gbq_t_priceverify_people nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_business_quote_seq (
+    id int NULL,
+    page_code nvarchar(100) NULL
+)
+GO
+
+-- the counter row the quote input reads and moves on
+INSERT INTO gh_business_quote_seq (id, page_code) SELECT 1, '' WHERE NOT EXISTS (SELECT 1 FROM gh_business_quote_seq)
+GO
+
+CREATE TABLE gh_sample_incomedetail (
+    gsi_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gsc_a_id int NULL,
+    gsi_d_income datetime NULL,
+    gsi_d_print datetime NULL,
+    gsi_n_length decimal(18,4) NULL,
+    gsi_n_num decimal(18,4) NULL,
+    gsi_n_printcount decimal(18,4) NULL,
+    gsi_n_reduce decimal(18,4) NULL,
+    gsi_n_weight decimal(18,4) NULL,
+    gsi_n_width decimal(18,4) NULL,
+    gsi_t_incomebarcode nvarchar(100) NULL,
+    gsi_t_incomepeople nvarchar(200) NULL,
+    gsi_t_printpeople nvarchar(200) NULL,
+    gsi_t_printremark nvarchar(max) NULL,
+    gsi_t_remark nvarchar(max) NULL,
+    gsi_t_samplecode nvarchar(100) NULL,
+    gsi_t_samplecolorno nvarchar(100) NULL,
+    gsi_t_storeposition nvarchar(200) NULL,
+    gsi_t_unit nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE gh_sample_needle (
+    gsn_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gsl_a_id int NULL,
+    gsl_t_code nvarchar(100) NULL,
+    gsm_i_index int NULL,
+    gsn_n_earneedlenumber decimal(18,4) NULL,
+    gsn_n_exceptcostrate decimal(18,4) NULL,
+    gsn_n_needlelength decimal(18,4) NULL,
+    gsn_n_needlenumber decimal(18,4) NULL,
+    gsn_t_needle nvarchar(100) NULL,
+    gsn_t_needlemaketype nvarchar(100) NULL,
+    gsn_t_remark nvarchar(max) NULL
+)
+GO
+
+CREATE TABLE gh_sample_outcomedetail (
+    gso_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcl_a_id int NULL,
+    gsc_a_id int NULL,
+    gsi_a_id int NULL,
+    gsi_t_incomebarcode nvarchar(100) NULL,
+    gso_d_outcome datetime NULL,
+    gso_n_num decimal(18,4) NULL,
+    gso_t_composition nvarchar(200) NULL,
+    gso_t_gramweight nvarchar(100) NULL,
+    gso_t_labelremark nvarchar(max) NULL,
+    gso_t_moq nvarchar(100) NULL,
+    gso_t_numdesc nvarchar(100) NULL,
+    gso_t_outcomepeople nvarchar(200) NULL,
+    gso_t_price nvarchar(100) NULL,
+    gso_t_principal nvarchar(200) NULL,
+    gso_t_remark nvarchar(max) NULL,
+    gso_t_samplecode nvarchar(100) NULL,
+    gso_t_samplecolorno nvarchar(100) NULL,
+    gso_t_theme nvarchar(200) NULL,
+    gso_t_unit nvarchar(50) NULL
+)
+GO
 
 -- part 019 (Dye): tables
 
 -- part 020 (Management): tables
 
+CREATE TABLE gh_bug_dealwith (
+    gbt_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbd_a_id int NULL,
+    gbd_t_inputPeople nvarchar(200) NULL,
+    gbd_d_inputTime datetime NULL,
+    gbd_t_dealwithContent nvarchar(200) NULL,
+    gbd_t_setDealwithPeople nvarchar(200) NULL,
+    gbt_t_inputPeople nvarchar(200) NULL,
+    gbt_d_inputTime datetime NULL,
+    gbt_t_productCode nvarchar(200) NULL,
+    gbt_t_productColorNo nvarchar(200) NULL,
+    gbt_t_bugType nvarchar(200) NULL,
+    gbt_t_bugContent nvarchar(200) NULL,
+    gbt_t_traceSate nvarchar(200) NULL,
+    gbt_t_closePeople nvarchar(200) NULL,
+    gbt_d_closeTime datetime NULL,
+    gbt_t_solveSate nvarchar(200) NULL,
+    gbt_t_solveMethod nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_order_forecast (
+    gof_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcl_a_id int NULL,
+    gpl_a_id int NULL,
+    gpl_t_code nvarchar(200) NULL,
+    gpl_t_colorNo nvarchar(200) NULL,
+    gof_d_forecast_order datetime NULL,
+    gof_n_forecast_num decimal(18,4) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gof_n_forecast_price decimal(18,4) NULL,
+    gof_n_forecast_money decimal(18,4) NULL,
+    gof_d_input datetime NULL,
+    gof_t_inputPeople nvarchar(200) NULL,
+    gof_t_buyer_deal nvarchar(200) NULL,
+    gof_d_update datetime NULL,
+    gof_t_updatePeople nvarchar(200) NULL,
+    gcl_t_code nvarchar(200) NULL,
+    gcl_t_name nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_invoice_packing (
+    gip_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gip_da_ON_OR_ABOUT nvarchar(200) NULL,
+    gcl_a_id int NULL,
+    gcl_t_name nvarchar(200) NULL,
+    gip_n_AMOUNT decimal(18,4) NULL,
+    gip_n_ACTUAL_AMOUNT decimal(18,4) NULL,
+    NeedCashMoney nvarchar(200) NULL,
+    gip_t_code nvarchar(200) NULL,
+    gip_n_TOTAL decimal(18,4) NULL,
+    gip_a_MP nvarchar(200) NULL,
+    gip_t_TO nvarchar(200) NULL,
+    gip_da_input nvarchar(200) NULL,
+    gip_da_ETA nvarchar(200) NULL,
+    gcl_t_person nvarchar(200) NULL,
+    gcl_t_phone nvarchar(200) NULL,
+    gcl_t_fax nvarchar(200) NULL,
+    gip_t_SHIPPED_PER nvarchar(200) NULL,
+    gip_t_FROM nvarchar(200) NULL,
+    gip_t_GOODS_DESCR nvarchar(200) NULL,
+    gip_n_TOTAL_CARTONS decimal(18,4) NULL,
+    gip_n_M_MENT decimal(18,4) NULL,
+    gip_i_requestmoney_state int NULL,
+    gip_t_principal nvarchar(200) NULL,
+    gip_t_minister nvarchar(200) NULL,
+    gip_i_verify_state int NULL,
+    gip_t_remark nvarchar(200) NULL,
+    gip_t_MESSRS nvarchar(200) NULL,
+    gip_t_COUNTRY_ORIGIN nvarchar(200) NULL,
+    gip_t_MESSRS_ADDRESS nvarchar(200) NULL,
+    gip_t_MESSRS_FAX nvarchar(200) NULL,
+    gip_t_MESSRS_TEL nvarchar(200) NULL,
+    gip_t_FREIGHT_COLLECT nvarchar(200) NULL,
+    gip_t_MATERIAL_NO nvarchar(200) NULL,
+    gip_t_SHIPPING_MARK nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_product_incomedetail (
+    gpid_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gpid_n_badmeter decimal(18,4) NULL,
+    gpid_t_queryCode nvarchar(200) NULL,
+    gpid_t_fan int NULL,
+    gpid_n_totalMeter decimal(18,4) NULL,
+    gpid_t_place_boxcode nvarchar(200) NULL,
+    gpl_t_printCode nvarchar(200) NULL,
+    gpid_n_badpoint decimal(18,4) NULL,
+    gpid_t_smallLot nvarchar(200) NULL,
+    god_a_id int NULL,
+    gpi_a_id int NULL,
+    gcl_a_id int NULL,
+    gcl_t_name nvarchar(200) NULL,
+    goi_t_code nvarchar(200) NULL,
+    gpl_t_series nvarchar(200) NULL,
+    gpl_t_colorNo nvarchar(200) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gtm_a_id int NULL,
+    gpid_t_principal nvarchar(200) NULL,
+    gpl_t_code nvarchar(200) NULL,
+    gpid_t_lotNumberQuestion nvarchar(200) NULL,
+    gpid_d_inbox datetime NULL,
+    gpid_t_C_NO nvarchar(200) NULL,
+    gpid_t_inboxPeople nvarchar(200) NULL,
+    gpid_t_place nvarchar(200) NULL,
+    gpi_da_income nvarchar(200) NULL,
+    gpid_t_lotNumber nvarchar(200) NULL,
+    gpl_t_RL nvarchar(200) NULL,
+    gpid_n_incomepiece decimal(18,4) NULL,
+    gpl_n_length decimal(18,4) NULL,
+    gpid_d_incomeMeter decimal(18,4) NULL,
+    gpi_t_department nvarchar(200) NULL,
+    goi_a_id int NULL,
+    gpl_a_id int NULL
+)
+GO
+
 -- part 024 (Market): tables
+
+CREATE TABLE gh_business_findsample (
+    gbf_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbf_t_code nvarchar(200) NULL,
+    gcl_a_id int NULL,
+    gcl_t_code nvarchar(200) NULL,
+    gcl_t_name nvarchar(200) NULL,
+    gcl_t_person nvarchar(200) NULL,
+    gcl_t_phone nvarchar(200) NULL,
+    gsl_a_id int NULL,
+    gsl_t_code nvarchar(200) NULL,
+    gsc_a_id int NULL,
+    gsc_t_colorno nvarchar(200) NULL,
+    gci_t_name nvarchar(200) NULL,
+    gbf_t_type nvarchar(200) NULL,
+    gbf_t_proxycountry nvarchar(200) NULL,
+    gbf_t_proxycode nvarchar(200) NULL,
+    gbf_t_band nvarchar(200) NULL,
+    gbf_t_person nvarchar(200) NULL,
+    gbf_d_delivery datetime NULL,
+    gbf_t_copynum nvarchar(200) NULL,
+    gbf_t_findnum nvarchar(200) NULL,
+    gbf_t_remark nvarchar(max) NULL,
+    gbf_t_flowerseal nvarchar(200) NULL,
+    gbf_t_instockposition nvarchar(200) NULL,
+    gbf_t_inputpeople nvarchar(200) NULL,
+    gbf_d_input datetime NULL,
+    gbf_t_update_people nvarchar(200) NULL,
+    gbf_i_verify_state int NULL,
+    gbf_t_verifypeople nvarchar(200) NULL,
+    gbf_d_verify datetime NULL,
+    gbf_i_printstate int NULL,
+    gbf_t_printpeople nvarchar(200) NULL,
+    gbf_d_printtime datetime NULL,
+    gbf_i_outcome int NULL,
+    gbf_i_outcomestate int NULL,
+    gbf_t_outcomepeople nvarchar(200) NULL,
+    gbf_d_outcometime datetime NULL,
+    gbf_d_sendsample datetime NULL
+)
+GO
+
+CREATE TABLE gh_business_trace (
+    gbt_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbi_a_id int NULL,
+    gcl_a_id int NULL,
+    gbt_d_quote datetime NULL,
+    gbt_d_trace datetime NULL,
+    gbt_t_person nvarchar(200) NULL,
+    gbt_t_phone nvarchar(200) NULL,
+    gbt_t_contactmethod nvarchar(200) NULL,
+    gbt_t_business nvarchar(200) NULL,
+    gbt_t_result nvarchar(200) NULL,
+    gbt_t_inputpeople nvarchar(200) NULL,
+    gbt_d_input datetime NULL
+)
+GO
+
+CREATE TABLE gh_customer_person (
+    gcp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcl_a_id int NULL,
+    gcp_t_name nvarchar(200) NULL,
+    gcp_t_title nvarchar(200) NULL,
+    gcp_t_phone nvarchar(200) NULL,
+    gcp_t_mobilephone nvarchar(200) NULL,
+    gcp_t_email nvarchar(200) NULL,
+    gcp_i_state int NULL,
+    gcp_t_update_people nvarchar(200) NULL,
+    gcp_d_update_time datetime NULL,
+    gcp_d_input datetime NULL,
+    gcp_t_item_01 nvarchar(200) NULL,
+    gcp_t_item_02 nvarchar(200) NULL,
+    gcp_t_item_03 nvarchar(200) NULL,
+    gcp_t_item_04 nvarchar(200) NULL,
+    gcp_t_item_05 nvarchar(200) NULL,
+    gcp_t_item_06 nvarchar(200) NULL,
+    gcp_t_item_07 nvarchar(200) NULL,
+    gcp_t_item_08 nvarchar(200) NULL,
+    gcp_t_item_09 nvarchar(200) NULL,
+    gcp_t_item_10 nvarchar(200) NULL,
+    gcp_t_item_11 nvarchar(200) NULL,
+    gcp_t_item_12 nvarchar(200) NULL,
+    gcp_t_item_13 nvarchar(200) NULL,
+    gcp_t_item_14 nvarchar(200) NULL,
+    gcp_t_item_15 nvarchar(200) NULL,
+    gcp_t_item_16 nvarchar(200) NULL,
+    gcp_t_item_17 nvarchar(200) NULL,
+    gcp_t_item_18 nvarchar(200) NULL,
+    gcp_t_item_19 nvarchar(200) NULL,
+    gcp_t_item_20 nvarchar(200) NULL,
+    gcp_t_item_21 nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_customer_trace (
+    gct_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcl_a_id int NULL,
+    gcl_t_code nvarchar(200) NULL,
+    gcp_a_id int NULL,
+    gcp_t_name nvarchar(200) NULL,
+    gct_t_salesaction nvarchar(200) NULL,
+    gct_t_method nvarchar(200) NULL,
+    gct_t_direction nvarchar(200) NULL,
+    gct_t_content nvarchar(max) NULL,
+    gct_i_state int NULL,
+    gct_t_update_people nvarchar(200) NULL,
+    gct_d_update_time datetime NULL,
+    gct_d_input datetime NULL
+)
+GO
+
+CREATE TABLE gh_regular_remind (
+    grr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    grr_t_remind_people nvarchar(200) NULL,
+    grr_d_remind_date datetime NULL,
+    grr_t_remind_content nvarchar(max) NULL,
+    grr_t_update_people nvarchar(200) NULL,
+    grr_d_update_time datetime NULL,
+    grr_d_input datetime NULL
+)
+GO
+
+CREATE TABLE gh_material_request (
+    gmr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    god_a_id int NULL,
+    gmc_a_id int NULL,
+    gmr_t_lotnumber nvarchar(200) NULL,
+    gmr_t_storeposition nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_order_material (
+    gom_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gmo_t_department nvarchar(200) NULL,
+    gpl_t_code nvarchar(200) NULL,
+    gom_t_trace_remark nvarchar(200) NULL,
+    goi_a_id int NULL,
+    gpl_a_id int NULL,
+    gmc_a_id int NULL,
+    gom_t_planuse_lot nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_sample_incomepackage (
+    gpip_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbi_a_id int NULL,
+    gpip_t_code nvarchar(200) NULL,
+    gpip_t_lotnumber nvarchar(200) NULL,
+    gpip_n_width decimal(18,4) NULL,
+    gpip_n_gramweight decimal(18,4) NULL,
+    gpip_t_composition nvarchar(200) NULL,
+    gpip_t_settlement nvarchar(200) NULL,
+    gpip_t_examinepeople_1 nvarchar(200) NULL,
+    gpip_t_examinepeople_2 nvarchar(200) NULL,
+    gpip_n_totalnum decimal(18,4) NULL,
+    gpip_n_piece_badpoint_1 decimal(18,4) NULL,
+    gpip_n_piece_reducemeter_1 decimal(18,4) NULL,
+    gpip_t_piece_rl_1 nvarchar(200) NULL,
+    gpip_n_piece_badpoint_2 decimal(18,4) NULL,
+    gpip_n_piece_reducemeter_2 decimal(18,4) NULL,
+    gpip_t_piece_rl_2 nvarchar(200) NULL,
+    gpip_t_quality nvarchar(200) NULL,
+    gpip_n_wastenum decimal(18,4) NULL,
+    gpip_n_num decimal(18,4) NULL,
+    gpip_n_num_l decimal(18,4) NULL,
+    gpip_n_num_r decimal(18,4) NULL,
+    gpip_n_piece_badpoint_l decimal(18,4) NULL,
+    gpip_n_piece_badpoint_r decimal(18,4) NULL,
+    gpip_n_piece_reducemeter_l decimal(18,4) NULL,
+    gpip_n_piece_reducemeter_r decimal(18,4) NULL,
+    gpip_t_rl nvarchar(200) NULL,
+    gpip_n_packageindex decimal(18,4) NULL,
+    gpip_d_package datetime NULL,
+    gpip_t_packagepeople nvarchar(200) NULL,
+    gpip_n_piecenum decimal(18,4) NULL,
+    gpib_t_boxcode nvarchar(200) NULL,
+    gpip_d_box datetime NULL,
+    gpip_t_boxpeople nvarchar(200) NULL,
+    gpip_t_unit nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_sample_picture_histogram (
+    gsph_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gsl_a_id int NULL,
+    gsph_i_areaindex int NULL,
+    gsph_n_sortvalue_01 decimal(18,4) NULL,
+    gsph_n_sortvalue_02 decimal(18,4) NULL,
+    gsph_n_sortvalue_03 decimal(18,4) NULL,
+    gsph_n_sortvalue_04 decimal(18,4) NULL,
+    gsph_n_sortvalue_05 decimal(18,4) NULL,
+    gsph_n_sortvalue_06 decimal(18,4) NULL,
+    gsph_n_sortvalue_07 decimal(18,4) NULL,
+    gsph_n_sortvalue_08 decimal(18,4) NULL,
+    gsph_n_sortvalue_09 decimal(18,4) NULL,
+    gsph_n_sortvalue_10 decimal(18,4) NULL,
+    gsph_n_sortvalue_11 decimal(18,4) NULL,
+    gsph_n_sortvalue_12 decimal(18,4) NULL,
+    gsph_n_sortvalue_13 decimal(18,4) NULL,
+    gsph_n_sortvalue_14 decimal(18,4) NULL,
+    gsph_n_sortvalue_15 decimal(18,4) NULL,
+    gsph_n_sortvalue_16 decimal(18,4) NULL,
+    gsph_n_sortvalue_17 decimal(18,4) NULL,
+    gsph_n_sortvalue_18 decimal(18,4) NULL,
+    gsph_n_sortvalue_19 decimal(18,4) NULL,
+    gsph_n_sortvalue_20 decimal(18,4) NULL,
+    gsph_n_sortvalue_21 decimal(18,4) NULL,
+    gsph_n_sortvalue_22 decimal(18,4) NULL,
+    gsph_n_sortvalue_23 decimal(18,4) NULL,
+    gsph_n_sortvalue_24 decimal(18,4) NULL,
+    gsph_n_sortvalue_25 decimal(18,4) NULL,
+    gsph_n_sortvalue_26 decimal(18,4) NULL,
+    gsph_n_value_01 decimal(18,4) NULL,
+    gsph_n_value_02 decimal(18,4) NULL,
+    gsph_n_value_03 decimal(18,4) NULL,
+    gsph_n_value_04 decimal(18,4) NULL,
+    gsph_n_value_05 decimal(18,4) NULL,
+    gsph_n_value_06 decimal(18,4) NULL,
+    gsph_n_value_07 decimal(18,4) NULL,
+    gsph_n_value_08 decimal(18,4) NULL,
+    gsph_n_value_09 decimal(18,4) NULL,
+    gsph_n_value_10 decimal(18,4) NULL,
+    gsph_n_value_11 decimal(18,4) NULL,
+    gsph_n_value_12 decimal(18,4) NULL,
+    gsph_n_value_13 decimal(18,4) NULL,
+    gsph_n_value_14 decimal(18,4) NULL,
+    gsph_n_value_15 decimal(18,4) NULL,
+    gsph_n_value_16 decimal(18,4) NULL,
+    gsph_n_value_17 decimal(18,4) NULL,
+    gsph_n_value_18 decimal(18,4) NULL,
+    gsph_n_value_19 decimal(18,4) NULL,
+    gsph_n_value_20 decimal(18,4) NULL,
+    gsph_n_value_21 decimal(18,4) NULL,
+    gsph_n_value_22 decimal(18,4) NULL,
+    gsph_n_value_23 decimal(18,4) NULL,
+    gsph_n_value_24 decimal(18,4) NULL,
+    gsph_n_value_25 decimal(18,4) NULL,
+    gsph_n_value_26 decimal(18,4) NULL,
+    gsph_n_colorcirclevalue_01 decimal(18,4) NULL,
+    gsph_n_colorcirclevalue_02 decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_flower_seal (
+    gfs_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gsl_t_code nvarchar(200) NULL,
+    gcl_a_id int NULL,
+    gfs_t_area nvarchar(200) NULL,
+    gfs_t_market nvarchar(200) NULL,
+    gfs_t_remark nvarchar(max) NULL,
+    gfs_t_sealstate nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_sample_find_seq (
+    id nvarchar(200) NULL,
+    page_code nvarchar(200) NULL
+)
+GO
+
+-- the counter row the find-sample number is drawn from
+INSERT INTO gh_sample_find_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_sample_find_seq)
+GO
 
 -- part 031 (Customs): tables
 
 -- part 034 (Stock): tables
 
+CREATE TABLE gh_daily_plan (
+    gdp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gdp_t_planType nvarchar(100) NULL,
+    gdp_d_plan datetime NULL,
+    gdp_t_destination nvarchar(200) NULL,
+    gdp_n_planNum decimal(18,4) NULL,
+    gdp_t_remark nvarchar(400) NULL,
+    gdp_t_updatePeople nvarchar(100) NULL,
+    gdp_d_updateTime datetime NULL,
+    god_a_id int NULL,
+    goi_a_id int NULL,
+    gpl_a_id int NULL
+)
+GO
+
+CREATE TABLE gh_inventory_materialdetail (
+    gimd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gim_a_id int NULL,
+    gmc_a_id int NULL,
+    gtm_a_id int NULL,
+    gimd_d_lastTimeInStockNum decimal(18,4) NULL,
+    gimd_d_lastTimeInStockMoney decimal(18,4) NULL,
+    gimd_d_thisTimeIncomeNum decimal(18,4) NULL,
+    gimd_d_thisTimeIncomeMoney decimal(18,4) NULL,
+    gimd_d_thisTimeOutcomeNum decimal(18,4) NULL,
+    gimd_d_thisTimeOutcomeMoney decimal(18,4) NULL,
+    gimd_n_thisTimeBackStockNum decimal(18,4) NULL,
+    gimd_n_thisTimeBackStockMoney decimal(18,4) NULL,
+    gimd_d_thisTimeInStockNum decimal(18,4) NULL,
+    gimd_d_thisTimeInStockMoney decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_inventory_material_seq (
+    ID int NULL
+)
+GO
+
+-- the counter row the stock-take screen reads and moves on
+INSERT INTO gh_inventory_material_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_inventory_material_seq)
+GO
+
+CREATE TABLE gh_inventory_pmaterial (
+    ipm_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ipm_da_inventoryStart datetime NULL,
+    ipm_da_inventoryEnd datetime NULL
+)
+GO
+
+CREATE TABLE gh_inventory_productdetail (
+    gipd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gip_a_id int NULL,
+    gcl_a_id int NULL,
+    gpl_a_id int NULL,
+    gtm_a_id int NULL,
+    gci_a_id int NULL,
+    gipd_n_price decimal(18,4) NULL,
+    gipd_d_lastTimeInStockNum decimal(18,4) NULL,
+    gipd_d_lastTimeInStockMoney decimal(18,4) NULL,
+    gipd_d_thisTimeIncomeNum decimal(18,4) NULL,
+    gipd_d_thisTimeIncomeMoney decimal(18,4) NULL,
+    gipd_d_thisTimeOutcomeNum decimal(18,4) NULL,
+    gipd_d_thisTimeOutcomeMoney decimal(18,4) NULL,
+    gipd_d_thisTimeInStockNum decimal(18,4) NULL,
+    gipd_d_thisTimeInStockMoney decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_inventory_product_seq (
+    ID int NULL
+)
+GO
+
+-- the counter row the stock-take screen reads and moves on
+INSERT INTO gh_inventory_product_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_inventory_product_seq)
+GO
+
+CREATE TABLE gh_material_barcode_inventory (
+    gmbi_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gmc_a_id int NULL,
+    gmid_t_incomeBarcode nvarchar(200) NULL,
+    gmid_t_storePosition nvarchar(200) NULL,
+    gmid_t_lotNumber nvarchar(200) NULL,
+    gmbi_n_instockNum decimal(18,4) NULL,
+    gmbi_n_inventoryNum decimal(18,4) NULL,
+    gmbi_n_diffNum decimal(18,4) NULL,
+    gmbi_t_remark nvarchar(400) NULL,
+    gmbi_d_input datetime NULL,
+    gmbi_t_updatePeople nvarchar(100) NULL,
+    gmbi_d_updateTime datetime NULL
+)
+GO
+
+CREATE TABLE gh_material_income_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+-- the counter row GetNewRelationKeyCode reads and moves on
+INSERT INTO gh_material_income_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_material_income_seq)
+GO
+
+CREATE TABLE gh_material_outcome_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+-- the counter row GetNewRelationKeyCode reads and moves on
+INSERT INTO gh_material_outcome_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_material_outcome_seq)
+GO
+
+CREATE TABLE gh_material_storePositionLink (
+    gms_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gms_t_code nvarchar(100) NULL,
+    gms_t_incomeBarcode nvarchar(200) NULL,
+    gms_t_oldStorePosition nvarchar(200) NULL,
+    gms_t_newStorePosition nvarchar(200) NULL,
+    gms_n_storePositionNum decimal(18,4) NULL,
+    gms_t_remark nvarchar(400) NULL,
+    gms_t_inputPeople nvarchar(100) NULL,
+    gms_d_input datetime NULL
+)
+GO
+
+CREATE TABLE gh_material_storePositionLink_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+-- the counter row the shelving screen reads and moves on
+INSERT INTO gh_material_storePositionLink_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_material_storePositionLink_seq)
+GO
+
+CREATE TABLE gh_product_income (
+    gpi_a_id int NOT NULL PRIMARY KEY,
+    gpi_t_department nvarchar(100) NULL,
+    gpi_t_code nvarchar(100) NULL,
+    gpi_da_income datetime NULL,
+    gpi_t_customer_do nvarchar(100) NULL,
+    gpi_t_customer_confirm nvarchar(100) NULL,
+    gsl_a_id int NULL,
+    gpi_t_charge nvarchar(100) NULL,
+    gpi_t_storager nvarchar(100) NULL,
+    gpi_t_handler nvarchar(100) NULL,
+    gpi_t_accounts nvarchar(100) NULL,
+    gpi_t_principal nvarchar(100) NULL,
+    gpi_t_minister nvarchar(100) NULL,
+    gpi_i_verify_state int NULL,
+    gpi_t_remark nvarchar(400) NULL,
+    gpi_n_crossWeight decimal(18,4) NULL,
+    gpi_n_netWeight decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_product_income_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+-- the counter row GetNewRelationKeyCode reads and moves on
+INSERT INTO gh_product_income_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_product_income_seq)
+GO
+
+CREATE TABLE gh_product_outcome_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+-- the counter row GetNewRelationKeyCode reads and moves on
+INSERT INTO gh_product_outcome_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_product_outcome_seq)
+GO
+
+CREATE TABLE gh_store_retrun (
+    gsr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gsr_t_code nvarchar(100) NULL,
+    gpc_a_id int NULL,
+    gsr_t_returnBarcode nvarchar(200) NULL,
+    gsr_n_returnNum decimal(18,4) NULL,
+    gsr_t_remark nvarchar(400) NULL,
+    gsr_t_inputPeople nvarchar(100) NULL,
+    gsr_d_input datetime NULL,
+    gsr_t_checkInvoice_people nvarchar(100) NULL,
+    gsr_d_checkInvoice datetime NULL
+)
+GO
+
+CREATE TABLE gh_store_retrun_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+-- the counter row the store-return screen reads and moves on
+INSERT INTO gh_store_retrun_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_store_retrun_seq)
+GO
+
+CREATE TABLE material_position (
+    material_colorNo nvarchar(200) NULL,
+    store_position nvarchar(200) NULL
+)
+GO
+
 -- part 035 (Quanlity): tables
+CREATE TABLE gh_arrange_receive (
+    gar_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gar_da_receive datetime NULL
+)
+GO
+CREATE TABLE gh_arrange_receivedetail (
+    gard_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gar_a_id int NULL,
+    goi_a_id int NULL,
+    gpl_a_id int NULL,
+    -- part 038 (PMC)
+    gbo_t_barcode nvarchar(100) NULL
+)
+GO
+CREATE TABLE gh_badpoint_record_1 (
+    gbr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbr_d_update datetime NULL,
+    gbr_n_badpoint_01 decimal(18,4) NULL,
+    gbr_n_badpoint_02 decimal(18,4) NULL,
+    gbr_n_badpoint_03 decimal(18,4) NULL,
+    gbr_n_badpoint_04 decimal(18,4) NULL,
+    gbr_n_badpoint_05 decimal(18,4) NULL,
+    gbr_n_badpoint_06 decimal(18,4) NULL,
+    gbr_n_badpoint_07 decimal(18,4) NULL,
+    gbr_n_badpoint_08 decimal(18,4) NULL,
+    gbr_n_badpoint_09 decimal(18,4) NULL,
+    gbr_n_badpoint_10 decimal(18,4) NULL,
+    gbr_n_badpoint_11 decimal(18,4) NULL,
+    gbr_n_badpoint_12 decimal(18,4) NULL,
+    gbr_n_badpoint_13 decimal(18,4) NULL,
+    gbr_n_badpoint_14 decimal(18,4) NULL,
+    gbr_n_badpoint_15 decimal(18,4) NULL,
+    gbr_n_badpoint_16 decimal(18,4) NULL,
+    gbr_n_badpoint_17 decimal(18,4) NULL,
+    gbr_n_badpoint_18 decimal(18,4) NULL,
+    gbr_n_badpoint_19 decimal(18,4) NULL,
+    gbr_n_badpoint_20 decimal(18,4) NULL,
+    gbr_n_badpoint_21 decimal(18,4) NULL,
+    gbr_n_badpoint_22 decimal(18,4) NULL,
+    gbr_n_badpoint_23 decimal(18,4) NULL,
+    gbr_n_badpoint_24 decimal(18,4) NULL,
+    gbr_n_badpoint_25 decimal(18,4) NULL,
+    gbr_n_badpoint_26 decimal(18,4) NULL,
+    gbr_n_badpoint_27 decimal(18,4) NULL,
+    gbr_n_badpoint_28 decimal(18,4) NULL,
+    gbr_n_badpoint_29 decimal(18,4) NULL,
+    gbr_n_badpoint_30 decimal(18,4) NULL,
+    gbr_n_badpoint_31 decimal(18,4) NULL,
+    gbr_n_badpoint_32 decimal(18,4) NULL,
+    gbr_n_badpoint_33 decimal(18,4) NULL,
+    gbr_n_badpoint_34 decimal(18,4) NULL,
+    gbr_n_badpoint_35 decimal(18,4) NULL,
+    gbr_n_badpoint_36 decimal(18,4) NULL,
+    gbr_n_badpoint_37 decimal(18,4) NULL,
+    gbr_t_class nvarchar(100) NULL,
+    gbr_t_classpeople nvarchar(400) NULL,
+    gbr_t_updatepeople nvarchar(200) NULL,
+    gob_n_fan int NULL,
+    gob_t_barcode nvarchar(100) NULL,
+    goi_a_id int NULL,
+    gped_a_id int NULL,
+    gpl_a_id int NULL
+)
+GO
+CREATE TABLE gh_badpoint_type_1 (
+    gbt_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbt_t_code nvarchar(100) NULL,
+    gbt_t_code_2 nvarchar(100) NULL,
+    gbt_t_name nvarchar(100) NULL,
+    gbt_t_name_2 nvarchar(100) NULL,
+    gbt_t_type nvarchar(100) NULL,
+    gbt_t_type_2 nvarchar(100) NULL
+)
+GO
+CREATE TABLE gh_barcode_ineffective_time (
+    gbit_n_producePieceNum decimal(18,4) NULL,
+    gbit_t_needle nvarchar(200) NULL,
+    gmc_a_id int NULL,
+    gmc_t_code nvarchar(200) NULL,
+    gbit_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbit_t_workname nvarchar(100) NULL,
+    gob_n_fan int NULL,
+    goi_a_id int NULL,
+    gpl_a_id int NULL,
+    -- part 038 (PMC)
+    gbp_a_id int NULL,
+    gbit_d_date datetime NULL,
+    gul_a_id int NULL,
+    gws_a_id int NULL,
+    gpl_t_code nvarchar(100) NULL,
+    gpl_t_colorno nvarchar(100) NULL,
+    gbit_d_update datetime NULL,
+    gbit_t_updatepeople nvarchar(200) NULL,
+    gbit_t_remark nvarchar(400) NULL,
+    gob_t_barcode nvarchar(100) NULL,
+    gbit_t_needledistance nvarchar(100) NULL,
+    gbit_d_startworktime datetime NULL,
+    gbit_d_endworktime datetime NULL,
+    gbit_n_costminute decimal(18,4) NULL,
+    gul_n_capcity decimal(18,4) NULL,
+    gbit_n_ineffectiveneedle decimal(18,4) NULL,
+    gbp_t_class nvarchar(100) NULL,
+    gbp_t_group nvarchar(100) NULL,
+    gbp_t_producepeople nvarchar(100) NULL,
+    gbit_t_bugtype nvarchar(200) NULL,
+    gbit_t_bugdescription nvarchar(400) NULL,
+    gbit_t_solvemethod nvarchar(400) NULL,
+    gbit_t_precaution nvarchar(400) NULL,
+    gbit_t_dealwith_peple nvarchar(200) NULL,
+    gbit_d_dealwith_time datetime NULL
+)
+GO
+CREATE TABLE gh_business_barcode (
+    gbb_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbb_d_addcloth datetime NULL,
+    gbb_d_addcloth_update datetime NULL,
+    gbb_d_cutthreadend datetime NULL,
+    gbb_d_cutthreadend_update datetime NULL,
+    gbb_d_firstexamine datetime NULL,
+    gbb_d_firstexamineupdate datetime NULL,
+    gbb_d_produce datetime NULL,
+    gbb_d_removecloth datetime NULL,
+    gbb_d_removecloth_update datetime NULL,
+    gbb_d_thirdexamine datetime NULL,
+    gbb_d_thirdexamineupdate datetime NULL,
+    gbb_n_firstwidth_1_1 decimal(18,4) NULL,
+    gbb_n_firstwidth_1_2 decimal(18,4) NULL,
+    gbb_n_firstwidth_1_3 decimal(18,4) NULL,
+    gbb_n_firstwidth_1_4 decimal(18,4) NULL,
+    gbb_n_firstwidth_1_5 decimal(18,4) NULL,
+    gbb_n_firstwidth_2_1 decimal(18,4) NULL,
+    gbb_n_firstwidth_2_2 decimal(18,4) NULL,
+    gbb_n_firstwidth_2_3 decimal(18,4) NULL,
+    gbb_n_firstwidth_2_4 decimal(18,4) NULL,
+    gbb_n_firstwidth_2_5 decimal(18,4) NULL,
+    gbb_n_firstwidth_3_1 decimal(18,4) NULL,
+    gbb_n_firstwidth_3_2 decimal(18,4) NULL,
+    gbb_n_firstwidth_3_3 decimal(18,4) NULL,
+    gbb_n_firstwidth_3_4 decimal(18,4) NULL,
+    gbb_n_firstwidth_3_5 decimal(18,4) NULL,
+    gbb_n_thirdwidth_1_1 decimal(18,4) NULL,
+    gbb_n_thirdwidth_1_2 decimal(18,4) NULL,
+    gbb_n_thirdwidth_1_3 decimal(18,4) NULL,
+    gbb_n_thirdwidth_1_4 decimal(18,4) NULL,
+    gbb_n_thirdwidth_1_5 decimal(18,4) NULL,
+    gbb_n_thirdwidth_1_6 decimal(18,4) NULL,
+    gbb_n_fixedmarginneedle_a decimal(18,4) NULL,
+    gbb_n_fixedmarginneedle_b decimal(18,4) NULL,
+    gbb_n_fixedmarginneedle_c decimal(18,4) NULL,
+    gbb_n_producepiece_a decimal(18,4) NULL,
+    gbb_n_producepiece_b decimal(18,4) NULL,
+    gbb_n_producepiece_c decimal(18,4) NULL,
+    gbb_n_totalneedle_a decimal(18,4) NULL,
+    gbb_n_totalneedle_b decimal(18,4) NULL,
+    gbb_n_totalneedle_c decimal(18,4) NULL,
+    gbb_t_addcloth_people_1 nvarchar(200) NULL,
+    gbb_t_addcloth_people_2 nvarchar(200) NULL,
+    gbb_t_barcode nvarchar(100) NULL,
+    gbb_t_cutthreadend_people_1 nvarchar(200) NULL,
+    gbb_t_cutthreadend_people_2 nvarchar(200) NULL,
+    gbb_t_cutthreadend_people_3 nvarchar(200) NULL,
+    gbb_t_firstexaminepeople nvarchar(200) NULL,
+    gbb_t_hfpeople nvarchar(200) NULL,
+    gbb_t_producepeople_a nvarchar(200) NULL,
+    gbb_t_producepeople_b nvarchar(200) NULL,
+    gbb_t_producepeople_c nvarchar(200) NULL,
+    gbb_t_producerecord nvarchar(1000) NULL,
+    gbb_t_removecloth_people_1 nvarchar(200) NULL,
+    gbb_t_removecloth_people_2 nvarchar(200) NULL,
+    gbb_t_thirdexamine_remark nvarchar(400) NULL,
+    gbb_t_thirdexaminepeople nvarchar(200) NULL,
+    gbi_a_id int NULL,
+    -- part 024 (Market)
+    gbb_i_index int NULL,
+    gbb_t_sampleab nvarchar(200) NULL
+)
+GO
+CREATE TABLE gh_business_barcode_produce (
+    gbbp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbb_a_id int NULL,
+    gbbp_d_firstexamine_update datetime NULL,
+    gbbp_n_badpoint_first_01 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_02 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_03 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_04 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_05 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_06 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_07 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_08 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_09 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_10 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_11 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_12 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_13 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_14 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_15 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_16 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_17 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_18 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_19 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_20 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_21 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_22 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_23 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_24 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_25 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_26 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_27 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_28 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_29 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_30 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_31 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_32 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_33 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_34 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_35 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_36 decimal(18,4) NULL,
+    gbbp_n_badpoint_first_37 decimal(18,4) NULL,
+    gbbp_n_producepiece decimal(18,4) NULL,
+    gbbp_t_firstexamine_updatepeople nvarchar(200) NULL,
+    gbbp_t_peopleclass nvarchar(100) NULL,
+    gbbp_t_producepeople nvarchar(200) NULL,
+    -- part 024 (Market)
+    gbb_t_barcode nvarchar(200) NULL,
+    gbi_a_id int NULL,
+    gbi_t_machine nvarchar(200) NULL,
+    gbi_t_productcode nvarchar(200) NULL,
+    gbi_t_productcolorno nvarchar(200) NULL,
+    gbbp_d_produce datetime NULL,
+    gbbp_d_produceday datetime NULL,
+    gbbp_n_badpoint01 decimal(18,4) NULL,
+    gbbp_n_badpoint02 decimal(18,4) NULL,
+    gbbp_n_badpoint03 decimal(18,4) NULL,
+    gbbp_n_badpoint04 decimal(18,4) NULL,
+    gbbp_n_badpoint05 decimal(18,4) NULL,
+    gbbp_n_fixedmarginneedle decimal(18,4) NULL,
+    gbbp_n_totalneedle decimal(18,4) NULL,
+    gbbp_t_hfpeople nvarchar(200) NULL,
+    gbbp_t_producerecord nvarchar(max) NULL
+)
+GO
+CREATE TABLE gh_material_barcodeprepare (
+    gmbp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gmbp_d_prepare datetime NULL,
+    gmbp_n_afteruse decimal(18,4) NULL,
+    gmbp_n_beforeuse decimal(18,4) NULL,
+    gmbp_n_fan decimal(18,4) NULL,
+    gmbp_n_fanuse decimal(18,4) NULL,
+    gmbp_n_waste decimal(18,4) NULL,
+    gmbp_t_lotnumber nvarchar(100) NULL,
+    gmbp_t_preparepeople nvarchar(200) NULL,
+    gmbp_t_type nvarchar(100) NULL,
+    gmc_a_id int NULL,
+    gmc_t_code nvarchar(100) NULL,
+    gmod_t_outcomebarcode nvarchar(100) NULL,
+    gul_a_id int NULL,
+    gul_t_name nvarchar(100) NULL,
+    gws_a_id int NULL
+)
+GO
+CREATE TABLE gh_order_afterdeal (
+    goa_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    goa_d_deal datetime NULL,
+    goa_d_update datetime NULL,
+    goa_n_num decimal(18,4) NULL,
+    goa_n_singlecosttime decimal(18,4) NULL,
+    goa_n_totalcosttime decimal(18,4) NULL,
+    goa_n_trialprice decimal(18,4) NULL,
+    goa_n_unit nvarchar(100) NULL,
+    goa_t_barcode nvarchar(100) NULL,
+    goa_t_item nvarchar(200) NULL,
+    goa_t_people nvarchar(200) NULL,
+    goa_t_remark nvarchar(400) NULL,
+    goa_t_updatepeople nvarchar(200) NULL,
+    goi_a_id int NULL,
+    goi_t_code nvarchar(100) NULL,
+    gpl_a_id int NULL,
+    gpl_t_code nvarchar(100) NULL,
+    gpl_t_colorno nvarchar(100) NULL
+)
+GO
 
 -- part 038 (PMC): tables
+
+CREATE TABLE c_keyprocess_trace (
+    process_code nvarchar(200) NULL,
+    id_01 int NULL,
+    id_02 int NULL,
+    text_01 nvarchar(200) NULL,
+    text_02 nvarchar(200) NULL,
+    text_03 nvarchar(200) NULL,
+    text_04 nvarchar(200) NULL,
+    text_05 nvarchar(200) NULL,
+    text_06 nvarchar(200) NULL,
+    text_07 nvarchar(200) NULL,
+    text_08 nvarchar(200) NULL,
+    text_09 nvarchar(200) NULL,
+    text_10 nvarchar(200) NULL,
+    text_11 nvarchar(200) NULL,
+    text_12 nvarchar(200) NULL,
+    text_13 nvarchar(200) NULL,
+    text_14 nvarchar(200) NULL,
+    text_15 nvarchar(200) NULL,
+    text_16 nvarchar(200) NULL,
+    text_17 nvarchar(200) NULL,
+    text_18 nvarchar(200) NULL,
+    text_19 nvarchar(200) NULL,
+    text_20 nvarchar(200) NULL,
+    num_01 decimal(18,4) NULL,
+    num_02 decimal(18,4) NULL,
+    num_03 decimal(18,4) NULL,
+    num_04 decimal(18,4) NULL,
+    num_05 decimal(18,4) NULL,
+    num_06 decimal(18,4) NULL,
+    num_07 decimal(18,4) NULL,
+    num_08 decimal(18,4) NULL,
+    num_09 decimal(18,4) NULL,
+    num_10 decimal(18,4) NULL,
+    date_01 datetime NULL,
+    date_02 datetime NULL,
+    date_03 datetime NULL,
+    date_04 datetime NULL,
+    date_05 datetime NULL,
+    date_06 datetime NULL,
+    date_07 datetime NULL,
+    date_08 datetime NULL,
+    date_09 datetime NULL,
+    date_10 datetime NULL,
+    remark_01 nvarchar(200) NULL,
+    remark_02 nvarchar(200) NULL,
+    remark_03 nvarchar(200) NULL,
+    remark_04 nvarchar(200) NULL,
+    remark_05 nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_bug_trace (
+    gbt_t_solveSate nvarchar(200) NULL,
+    gbt_i_reConfirm int NULL,
+    gbt_t_productCode nvarchar(200) NULL,
+    gbt_t_productColorNo nvarchar(200) NULL,
+    gbt_t_precaution nvarchar(200) NULL,
+    gbt_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbt_a_fileid_01 int NULL,
+    gbt_a_imageid_01 int NULL,
+    gbt_a_imageid_02 int NULL,
+    gbt_d_actual_finishdate datetime NULL,
+    gbt_d_closetime datetime NULL,
+    gbt_d_estimate_finishdate datetime NULL,
+    gbt_d_input datetime NULL,
+    gbt_d_inputtime datetime NULL,
+    gbt_i_label_01 int NULL,
+    gbt_i_label_02 int NULL,
+    gbt_i_label_03 int NULL,
+    gbt_i_label_04 int NULL,
+    gbt_i_label_05 int NULL,
+    gbt_i_label_06 int NULL,
+    gbt_i_label_07 int NULL,
+    gbt_i_label_08 int NULL,
+    gbt_i_label_09 int NULL,
+    gbt_i_label_10 int NULL,
+    gbt_t_bugcontent nvarchar(max) NULL,
+    gbt_t_bugtype nvarchar(200) NULL,
+    gbt_t_closepeople nvarchar(200) NULL,
+    gbt_t_dealpeople nvarchar(200) NULL,
+    gbt_t_filename_01 nvarchar(200) NULL,
+    gbt_t_inputpeople nvarchar(200) NULL,
+    gbt_t_plan nvarchar(max) NULL,
+    gbt_t_reason nvarchar(max) NULL,
+    gbt_t_result nvarchar(max) NULL,
+    gbt_t_solvemethod nvarchar(max) NULL,
+    gbt_t_standard nvarchar(max) NULL,
+    gbt_t_target nvarchar(max) NULL,
+    gbt_t_title nvarchar(200) NULL,
+    gbt_t_tracesate nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_business_material (
+    gbm_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbi_a_id int NULL,
+    gmc_a_id int NULL,
+    gbm_d_income datetime NULL,
+    gbm_d_purchase datetime NULL,
+    gbm_d_update datetime NULL,
+    gbm_i_avaliable_state int NULL,
+    gbm_i_purchase_state int NULL,
+    gbm_i_useinstock_state int NULL,
+    gbm_n_incomenum decimal(18,4) NULL,
+    gbm_n_purchasenum decimal(18,4) NULL,
+    gbm_n_purchaserequest decimal(18,4) NULL,
+    gbm_t_purchaserequest_people nvarchar(200) NULL,
+    gbm_t_purchaserequest_time nvarchar(200) NULL,
+    gbm_t_tempstorepostion nvarchar(200) NULL,
+    gbm_t_updatepeople nvarchar(200) NULL,
+    -- part 024 (Market)
+    gbm_t_lotnumber nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_bx_weight (
+    gbw_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbw_t_type nvarchar(200) NULL,
+    gws_a_id int NULL,
+    gpu_a_id int NULL,
+    gul_a_id int NULL,
+    gul_t_name nvarchar(200) NULL,
+    gpl_a_id int NULL,
+    gsl_t_code nvarchar(200) NULL,
+    gsc_t_colorno nvarchar(200) NULL,
+    gmc_a_id int NULL,
+    gmc_t_code nvarchar(200) NULL,
+    gbw_t_needle nvarchar(200) NULL,
+    gbw_d_weight datetime NULL,
+    gbw_n_afterweight decimal(18,4) NULL,
+    gbw_n_beforeweight decimal(18,4) NULL,
+    gbw_n_needlefancaluse decimal(18,4) NULL,
+    gbw_n_needlefanuse decimal(18,4) NULL,
+    gbw_n_producefan decimal(18,4) NULL,
+    gbw_n_weightrollnum decimal(18,4) NULL,
+    gbw_t_people nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_cash_distribution (
+    gcd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcr_a_id int NULL,
+    goi_t_code nvarchar(200) NULL,
+    gcd_n_money decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_cash_receipt (
+    gcr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcr_d_receipt datetime NULL,
+    gcr_n_money decimal(18,4) NULL,
+    gcr_t_receipttype nvarchar(200) NULL,
+    gcr_t_remark nvarchar(200) NULL,
+    goi_t_principal nvarchar(200) NULL,
+    gcl_t_code nvarchar(200) NULL,
+    gci_n_exchange_rate decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_daily_cultureScore (
+    gdc_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gdc_d_date datetime NULL,
+    gdc_t_workshop nvarchar(200) NULL,
+    gdc_t_group nvarchar(200) NULL,
+    gdc_t_position nvarchar(200) NULL,
+    gdc_t_people nvarchar(200) NULL,
+    gdc_n_score decimal(18,4) NULL,
+    gdc_t_remark nvarchar(200) NULL,
+    gdc_t_updatepeople nvarchar(200) NULL,
+    gdc_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_daily_score (
+    gds_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gds_d_date datetime NULL,
+    gds_t_machine nvarchar(200) NULL,
+    gds_t_workshop nvarchar(200) NULL,
+    gds_t_group nvarchar(200) NULL,
+    gds_t_position nvarchar(200) NULL,
+    gds_t_people nvarchar(200) NULL,
+    gds_n_score decimal(18,4) NULL,
+    gds_t_remark nvarchar(200) NULL,
+    gds_t_updatepeople nvarchar(200) NULL,
+    gds_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_keyprocess_remark (
+    gkr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    process_code nvarchar(200) NULL,
+    id_01 int NULL,
+    id_02 int NULL,
+    remark_01 nvarchar(400) NULL,
+    remark_people_01 nvarchar(200) NULL,
+    remark_time_01 datetime NULL
+)
+GO
+
+CREATE TABLE gh_machine_produce_adjust (
+    gmpa_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gmpa_d_update datetime NULL,
+    gmpa_t_updatepeople nvarchar(200) NULL,
+    gbp_d_date datetime NULL,
+    gbp_t_group nvarchar(200) NULL,
+    gbp_t_producepeople nvarchar(200) NULL,
+    gmpa_n_adjust_count decimal(18,4) NULL,
+    gmpa_t_remark nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_matchcolor_solution (
+    gms_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gei_a_id int NULL,
+    gei_t_name nvarchar(200) NULL,
+    gms_t_solution nvarchar(200) NULL,
+    gms_t_update_people nvarchar(200) NULL,
+    gms_d_update_time datetime NULL,
+    gms_n_hue_min decimal(18,4) NULL,
+    gms_n_hue_max decimal(18,4) NULL,
+    gms_n_saturation_min decimal(18,4) NULL,
+    gms_n_saturation_max decimal(18,4) NULL,
+    gms_n_brightness_min decimal(18,4) NULL,
+    gms_n_brightness_max decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_material_safe_stock (
+    gmss_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gmc_a_id int NULL,
+    gmc_t_code nvarchar(200) NULL,
+    gmc_t_type nvarchar(200) NULL,
+    gmc_t_texture nvarchar(200) NULL,
+    gmc_t_spec nvarchar(200) NULL,
+    gmc_t_colorno nvarchar(200) NULL,
+    gmc_t_name nvarchar(200) NULL,
+    gmss_n_provideday decimal(18,4) NULL,
+    gmss_n_minordernum decimal(18,4) NULL,
+    gmss_n_safestocknum decimal(18,4) NULL,
+    gmss_t_updatepeople nvarchar(200) NULL,
+    gmss_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_needledistance_salary (
+    gns_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gul_a_id int NULL,
+    gns_t_needledistance nvarchar(200) NULL,
+    gns_n_salary_money decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_picture_module (
+    gpm_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gpm_t_module nvarchar(200) NULL,
+    gpm_t_updatepeople nvarchar(200) NULL,
+    gpm_d_updatetime datetime NULL,
+    gpm_d_input datetime NULL,
+    gpm_t_pic_background nvarchar(200) NULL,
+    gpm_t_pic_01 nvarchar(200) NULL,
+    gpm_t_left_01 nvarchar(200) NULL,
+    gpm_t_top_01 nvarchar(200) NULL,
+    gpm_t_width_01 nvarchar(200) NULL,
+    gpm_t_height_01 nvarchar(200) NULL,
+    gpm_t_pic_02 nvarchar(200) NULL,
+    gpm_t_left_02 nvarchar(200) NULL,
+    gpm_t_top_02 nvarchar(200) NULL,
+    gpm_t_width_02 nvarchar(200) NULL,
+    gpm_t_height_02 nvarchar(200) NULL,
+    gpm_t_pic_03 nvarchar(200) NULL,
+    gpm_t_left_03 nvarchar(200) NULL,
+    gpm_t_top_03 nvarchar(200) NULL,
+    gpm_t_width_03 nvarchar(200) NULL,
+    gpm_t_height_03 nvarchar(200) NULL,
+    gpm_t_pic_04 nvarchar(200) NULL,
+    gpm_t_left_04 nvarchar(200) NULL,
+    gpm_t_top_04 nvarchar(200) NULL,
+    gpm_t_width_04 nvarchar(200) NULL,
+    gpm_t_height_04 nvarchar(200) NULL,
+    gpm_t_pic_05 nvarchar(200) NULL,
+    gpm_t_left_05 nvarchar(200) NULL,
+    gpm_t_top_05 nvarchar(200) NULL,
+    gpm_t_width_05 nvarchar(200) NULL,
+    gpm_t_height_05 nvarchar(200) NULL,
+    gpm_t_pic_06 nvarchar(200) NULL,
+    gpm_t_left_06 nvarchar(200) NULL,
+    gpm_t_top_06 nvarchar(200) NULL,
+    gpm_t_width_06 nvarchar(200) NULL,
+    gpm_t_height_06 nvarchar(200) NULL,
+    gpm_t_pic_07 nvarchar(200) NULL,
+    gpm_t_left_07 nvarchar(200) NULL,
+    gpm_t_top_07 nvarchar(200) NULL,
+    gpm_t_width_07 nvarchar(200) NULL,
+    gpm_t_height_07 nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE gh_picture_text (
+    gpt_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gpm_a_id int NULL,
+    gpt_t_text nvarchar(200) NULL,
+    gpt_t_font nvarchar(200) NULL,
+    gpt_t_fontsize nvarchar(200) NULL,
+    gpt_t_color_code nvarchar(200) NULL,
+    gpt_t_color_number nvarchar(200) NULL,
+    gpt_t_left nvarchar(200) NULL,
+    gpt_t_top nvarchar(200) NULL,
+    gpt_t_updatepeople nvarchar(200) NULL,
+    gpt_d_updatetime datetime NULL,
+    gpt_d_input datetime NULL
+)
+GO
+
+CREATE TABLE gh_stock_examine_detail (
+    gsed_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gsed_t_defects_other nvarchar(200) NULL,
+    gsd_a_id int NULL,
+    gmid_a_id int NULL,
+    gsi_a_id int NULL,
+    gmc_a_id int NULL,
+    gpc_a_id int NULL,
+    gsed_t_updatepeople nvarchar(200) NULL,
+    gsed_d_updatetime datetime NULL,
+    gsed_t_lotnumber nvarchar(200) NULL,
+    gsed_t_reelnumber nvarchar(200) NULL,
+    gsed_n_supplynum decimal(18,4) NULL,
+    gsed_n_actualnum decimal(18,4) NULL,
+    gsed_n_supplywidth decimal(18,4) NULL,
+    gsed_n_actualwidth decimal(18,4) NULL,
+    gsed_n_netweight decimal(18,4) NULL,
+    gsed_n_areaweight decimal(18,4) NULL,
+    gsed_t_result nvarchar(200) NULL,
+    gsed_t_remark nvarchar(200) NULL,
+    gsed_t_defects_01 nvarchar(200) NULL,
+    gsed_t_defects_02 nvarchar(200) NULL,
+    gsed_t_defects_03 nvarchar(200) NULL,
+    gsed_t_defects_04 nvarchar(200) NULL,
+    gsed_t_defects_05 nvarchar(200) NULL,
+    gsed_t_defects_06 nvarchar(200) NULL,
+    gsed_t_defects_07 nvarchar(200) NULL,
+    gsed_t_defects_08 nvarchar(200) NULL,
+    gsed_t_defects_09 nvarchar(200) NULL,
+    gsed_t_defects_10 nvarchar(200) NULL,
+    gsed_t_defects_11 nvarchar(200) NULL,
+    gsed_t_defects_12 nvarchar(200) NULL,
+    gsed_t_defects_13 nvarchar(200) NULL,
+    gsed_t_defects_14 nvarchar(200) NULL,
+    gsed_t_defects_15 nvarchar(200) NULL,
+    gsed_t_defects_16 nvarchar(200) NULL,
+    gsed_t_defects_17 nvarchar(200) NULL,
+    gsed_t_defects_18 nvarchar(200) NULL,
+    gsed_t_defects_19 nvarchar(200) NULL,
+    gsed_n_standardscore decimal(18,4) NULL,
+    gsed_d_standardscore_time datetime NULL
+)
+GO
+
+CREATE TABLE gh_workshop_onwork (
+    gwo_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    factory_calendar_date datetime NULL,
+    gei_a_id int NULL,
+    gei_t_workshop nvarchar(200) NULL,
+    gwo_i_onwork_state int NULL,
+    gwo_n_daily_salary decimal(18,4) NULL
+)
+GO
 
 -- parts 002 015 016 017 030 032 (kanban.exe): tables
 
@@ -3920,26 +6007,46 @@ LEFT JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_qzl_questiondetail.gul_a_id
 GO
 
 CREATE VIEW v_material_barcode_intock AS
-SELECT gh_material_incomedetail.gmc_a_id,
+SELECT CAST(NULL AS nvarchar(200)) AS OutcomeMoney_01,
+       CAST(NULL AS nvarchar(200)) AS OutcomeMoney_02,
+       CAST(NULL AS nvarchar(200)) AS OutcomeMoney_03,
+       gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0) AS barcodeActualIntockNum,
+       (gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0)) * gh_material_catalogue.gmc_n_price AS barcodeIntockMoney,
+       gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0) AS barcodeIntockNum,
+       gh_material_incomedetail.gjf_t_color,
+       gh_material_incomedetail.gjf_t_type_code,
+       gh_material_incomedetail.gmc_a_id AS gmc_a_id,
+       gh_material_catalogue.gmc_i_sampleColor_state,
+       gh_material_catalogue.gmc_i_sample_state,
+       gh_material_catalogue.gmc_n_price,
+       gh_material_incomedetail.gmc_t_code AS gmc_t_code,
        gh_material_incomedetail.gmc_t_color,
-       gh_material_incomedetail.gmc_t_colorno,
+       gh_material_incomedetail.gmc_t_colorNo,
        gh_material_incomedetail.gmc_t_name,
        gh_material_incomedetail.gmc_t_spec,
+       gh_material_incomedetail.gmc_t_texture,
+       gh_material_incomedetail.gmc_t_type,
        gh_material_incomedetail.gmc_t_unit,
+       gh_material_incomedetail.gmi_a_id,
+       gh_material_incomedetail.gmid_a_id,
        gh_material_incomedetail.gmid_d_num,
-       gh_material_incomedetail.gmid_d_printtime,
        gh_material_incomedetail.gmid_da_todate,
-       gh_material_incomedetail.gmid_t_incomebarcode,
-       gh_material_incomedetail.gmid_t_lotnumber,
-       gh_material_incomedetail.gmid_t_lotnumberquestion,
-       gh_material_incomedetail.gmid_t_storeposition,
-       CAST(NULL AS decimal(18,4)) AS gmod_d_num,
+       gh_material_incomedetail.gmid_t_incomeBarcode,
+       gh_material_incomedetail.gmid_t_lotNumber,
+       gh_material_incomedetail.gmid_t_lotNumberQuestion,
+       gh_material_incomedetail.gmid_t_storePosition,
+       (SELECT MAX(gh_material_outcome.gmo_da_outcome) FROM gh_material_outcomedetail INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode) AS gmo_da_outcome,
+       (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode) AS gmod_d_num,
+       gh_material_incomedetail.gpc_a_id,
+       gh_material_incomedetail.gpc_t_name,
        gh_material_incomedetail.gsd_a_id,
-       gh_material_incomedetail.gsi_t_code
+       gh_material_incomedetail.gsi_a_id,
+       gh_material_incomedetail.gsi_t_code,
+       gh_material_incomedetail.gtm_a_id,
+       gh_material_incomedetail.gmid_d_printTime
 FROM gh_material_incomedetail
+LEFT JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_incomedetail.gmc_a_id
-LEFT JOIN gh_stock_detail ON gh_stock_detail.gsd_a_id = gh_material_incomedetail.gsd_a_id
-LEFT JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_material_incomedetail.gsi_a_id
 GO
 
 CREATE VIEW v_order_cost AS
@@ -3981,21 +6088,2025 @@ GO
 
 -- part 010 (BasicData): views
 
+CREATE VIEW v_tyzd_texture AS
+SELECT gdd_t_code AS tyzd_texture_code, gdd_t_value AS tyzd_texture_name
+FROM gh_dictionary_detail
+WHERE gdm_a_id = 1
+GO
+
+CREATE VIEW v_tyzd_color AS
+SELECT gdd_t_code AS tyzd_color_code, gdd_t_value AS tyzd_color_name
+FROM gh_dictionary_detail
+WHERE gdm_a_id = 2
+GO
+
+CREATE VIEW v_gh_materia_total_instock AS
+SELECT gh_material_catalogue.gmc_a_id, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name,
+       gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorno,
+       gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmc_t_storeposition,
+       gh_material_catalogue.gpt_t_color_code, gh_material_catalogue.gpt_t_color_number, gh_material_type.gmt_t_name,
+       gh_jf_color.gjf_t_color, gh_jf_color.gjf_t_type_code,
+       CAST(NULL AS nvarchar(200)) AS instockposition, CAST(NULL AS nvarchar(200)) AS gpma_t_position_01
+FROM gh_material_catalogue
+LEFT OUTER JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
+LEFT OUTER JOIN gh_jf_color ON gh_jf_color.gjf_t_colorno = gh_material_catalogue.gmc_t_colorno
+GO
+
+CREATE VIEW v_material_lot_store_inout AS
+SELECT gh_material_incomedetail.gmid_da_todate AS dodate, gh_material_incomedetail.gmc_a_id,
+       gh_material_incomedetail.gmid_t_lotnumber AS lotnumber, gh_material_incomedetail.gmid_t_storeposition AS storeposition,
+       gh_material_incomedetail.gmid_d_num AS incomenum, CAST(NULL AS nvarchar(200)) AS incomedepartment,
+       gh_material_incomedetail.gmid_t_lotnumberquestion AS lotnumberquestion, CAST(NULL AS decimal(18,4)) AS outcomenum,
+       CAST(NULL AS nvarchar(200)) AS outcomedepartment, gh_material_incomedetail.gmid_d_num AS instockchangenum
+FROM gh_material_incomedetail
+GO
+
 -- part 013 (Design): views
 
 -- part 019 (Dye): views
 
 -- part 020 (Management): views
 
+CREATE VIEW MP AS
+SELECT CAST(NULL AS nvarchar(200)) AS MP_ID,
+       CAST(NULL AS nvarchar(200)) AS MP_NM
+WHERE 1 = 0
+GO
+
+CREATE VIEW show_on_screen_query AS
+SELECT CAST(NULL AS nvarchar(200)) AS show_01,
+       CAST(NULL AS nvarchar(200)) AS show_02,
+       CAST(NULL AS nvarchar(200)) AS show_03,
+       CAST(NULL AS nvarchar(200)) AS show_04,
+       CAST(NULL AS nvarchar(200)) AS show_05,
+       CAST(NULL AS nvarchar(200)) AS show_06,
+       CAST(NULL AS nvarchar(200)) AS show_07,
+       CAST(NULL AS nvarchar(200)) AS show_08,
+       CAST(NULL AS nvarchar(200)) AS show_09,
+       CAST(NULL AS nvarchar(200)) AS show_10,
+       CAST(NULL AS nvarchar(200)) AS show_11,
+       CAST(NULL AS nvarchar(200)) AS show_12,
+       CAST(NULL AS nvarchar(200)) AS show_13,
+       CAST(NULL AS nvarchar(200)) AS show_14,
+       CAST(NULL AS nvarchar(200)) AS show_15,
+       CAST(NULL AS nvarchar(200)) AS show_16,
+       CAST(NULL AS nvarchar(200)) AS show_17,
+       CAST(NULL AS nvarchar(200)) AS show_18,
+       CAST(NULL AS nvarchar(200)) AS show_19
+WHERE 1 = 0
+GO
+
+CREATE VIEW show_on_screen_01_query AS
+SELECT CAST(NULL AS nvarchar(200)) AS show_01,
+       CAST(NULL AS nvarchar(200)) AS show_02,
+       CAST(NULL AS nvarchar(200)) AS show_03,
+       CAST(NULL AS nvarchar(200)) AS show_04,
+       CAST(NULL AS nvarchar(200)) AS show_05,
+       CAST(NULL AS nvarchar(200)) AS show_06,
+       CAST(NULL AS nvarchar(200)) AS show_07,
+       CAST(NULL AS nvarchar(200)) AS show_08,
+       CAST(NULL AS nvarchar(200)) AS show_09,
+       CAST(NULL AS nvarchar(200)) AS show_10,
+       CAST(NULL AS nvarchar(200)) AS show_11,
+       CAST(NULL AS nvarchar(200)) AS show_12,
+       CAST(NULL AS nvarchar(200)) AS show_13,
+       CAST(NULL AS nvarchar(200)) AS show_14,
+       CAST(NULL AS nvarchar(200)) AS show_15,
+       CAST(NULL AS nvarchar(200)) AS show_16,
+       CAST(NULL AS nvarchar(200)) AS show_17,
+       CAST(NULL AS nvarchar(200)) AS show_18,
+       CAST(NULL AS nvarchar(200)) AS show_19
+WHERE 1 = 0
+GO
+
+CREATE VIEW show_on_screen_02_query AS
+SELECT CAST(NULL AS nvarchar(200)) AS show_01,
+       CAST(NULL AS nvarchar(200)) AS show_02,
+       CAST(NULL AS nvarchar(200)) AS show_03,
+       CAST(NULL AS nvarchar(200)) AS show_04,
+       CAST(NULL AS nvarchar(200)) AS show_05,
+       CAST(NULL AS nvarchar(200)) AS show_06,
+       CAST(NULL AS nvarchar(200)) AS show_07,
+       CAST(NULL AS nvarchar(200)) AS show_08,
+       CAST(NULL AS nvarchar(200)) AS show_09,
+       CAST(NULL AS nvarchar(200)) AS show_10,
+       CAST(NULL AS nvarchar(200)) AS show_11,
+       CAST(NULL AS nvarchar(200)) AS show_12,
+       CAST(NULL AS nvarchar(200)) AS show_13,
+       CAST(NULL AS nvarchar(200)) AS show_14,
+       CAST(NULL AS nvarchar(200)) AS show_15,
+       CAST(NULL AS nvarchar(200)) AS show_16,
+       CAST(NULL AS nvarchar(200)) AS show_17,
+       CAST(NULL AS nvarchar(200)) AS show_18,
+       CAST(NULL AS nvarchar(200)) AS show_19
+WHERE 1 = 0
+GO
+
+CREATE VIEW show_on_screen_03_query AS
+SELECT CAST(NULL AS nvarchar(200)) AS show_01,
+       CAST(NULL AS nvarchar(200)) AS show_02,
+       CAST(NULL AS nvarchar(200)) AS show_03,
+       CAST(NULL AS nvarchar(200)) AS show_04,
+       CAST(NULL AS nvarchar(200)) AS show_05,
+       CAST(NULL AS nvarchar(200)) AS show_06,
+       CAST(NULL AS nvarchar(200)) AS show_07,
+       CAST(NULL AS nvarchar(200)) AS show_08,
+       CAST(NULL AS nvarchar(200)) AS show_09,
+       CAST(NULL AS nvarchar(200)) AS show_10,
+       CAST(NULL AS nvarchar(200)) AS show_11,
+       CAST(NULL AS nvarchar(200)) AS show_12,
+       CAST(NULL AS nvarchar(200)) AS show_13,
+       CAST(NULL AS nvarchar(200)) AS show_14,
+       CAST(NULL AS nvarchar(200)) AS show_15,
+       CAST(NULL AS nvarchar(200)) AS show_16,
+       CAST(NULL AS nvarchar(200)) AS show_17,
+       CAST(NULL AS nvarchar(200)) AS show_18,
+       CAST(NULL AS nvarchar(200)) AS show_19
+WHERE 1 = 0
+GO
+
+CREATE VIEW outcome_plan_capacity AS
+SELECT CAST(NULL AS nvarchar(200)) AS gpl_t_series,
+       CAST(NULL AS decimal(18,4)) AS outcome_num,
+       CAST(NULL AS nvarchar(200)) AS gpl_t_unit,
+       CAST(NULL AS decimal(18,4)) AS fan_num,
+       CAST(NULL AS decimal(18,4)) AS deal_capacity,
+       CAST(NULL AS decimal(18,4)) AS need_days
+WHERE 1 = 0
+GO
+
+CREATE VIEW product_box_trace AS
+SELECT CAST(NULL AS int) AS gpib_a_id,
+       CAST(NULL AS nvarchar(200)) AS gpib_t_boxcode,
+       CAST(NULL AS nvarchar(200)) AS gpib_t_boxType,
+       CAST(NULL AS nvarchar(200)) AS gpib_t_paperType,
+       CAST(NULL AS decimal(18,4)) AS gpib_n_totalWeight,
+       CAST(NULL AS decimal(18,4)) AS gpib_n_weight,
+       CAST(NULL AS decimal(18,4)) AS gpib_n_packageNum,
+       CAST(NULL AS nvarchar(200)) AS gpib_t_unit,
+       CAST(NULL AS decimal(18,4)) AS gpib_n_totalNum,
+       CAST(NULL AS decimal(18,4)) AS gpib_n_badpoint,
+       CAST(NULL AS decimal(18,4)) AS gpib_n_num,
+       CAST(NULL AS datetime) AS gpib_d_update,
+       CAST(NULL AS nvarchar(200)) AS gpib_t_updatePeople,
+       CAST(NULL AS nvarchar(200)) AS gpib_t_sendToCustomer,
+       CAST(NULL AS datetime) AS gpi_da_income,
+       CAST(NULL AS datetime) AS gpo_da_outcome,
+       CAST(NULL AS datetime) AS gpod_d_cashTime,
+       CAST(NULL AS nvarchar(200)) AS gpo_t_sendNo,
+       CAST(NULL AS nvarchar(200)) AS gpod_t_principal,
+       CAST(NULL AS datetime) AS gpod_d_checkInvoice
+WHERE 1 = 0
+GO
+
+CREATE VIEW v_gh_arrange_product_outincome AS
+SELECT CAST(NULL AS int) AS gcl_a_id,
+       CAST(NULL AS nvarchar(200)) AS gcl_t_name,
+       CAST(NULL AS int) AS goi_a_id,
+       CAST(NULL AS nvarchar(200)) AS goi_t_code,
+       CAST(NULL AS int) AS gpl_a_id,
+       CAST(NULL AS nvarchar(200)) AS gpl_t_code,
+       CAST(NULL AS nvarchar(200)) AS gpl_t_series,
+       CAST(NULL AS nvarchar(200)) AS gpl_t_colorNo,
+       CAST(NULL AS nvarchar(200)) AS gpl_t_unitType,
+       CAST(NULL AS nvarchar(200)) AS gpl_t_unit,
+       CAST(NULL AS int) AS gtm_a_id,
+       CAST(NULL AS decimal(18,4)) AS gad_t_numFan,
+       CAST(NULL AS nvarchar(200)) AS gad_t_principal,
+       CAST(NULL AS decimal(18,4)) AS arrangeSendFanSum,
+       CAST(NULL AS decimal(18,4)) AS arrangeReceiveFanSum,
+       CAST(NULL AS datetime) AS god_da_delivery,
+       CAST(NULL AS decimal(18,4)) AS arrangeinroadFan,
+       CAST(NULL AS datetime) AS gad_da_deliver,
+       CAST(NULL AS decimal(18,4)) AS lacingexaminefanSum,
+       CAST(NULL AS decimal(18,4)) AS lacingexamineremainfanSum,
+       CAST(NULL AS int) AS machineProduceSum,
+       CAST(NULL AS int) AS productexamineSum,
+       CAST(NULL AS int) AS productexamineremainSum,
+       CAST(NULL AS int) AS productqbSum,
+       CAST(NULL AS decimal(18,4)) AS productqbremainSum,
+       CAST(NULL AS datetime) AS god_da_arrive_customer
+WHERE 1 = 0
+GO
+
+CREATE VIEW v_gh_arrange_product_outincomedetail AS
+SELECT CAST(NULL AS int) AS goi_a_id,
+       CAST(NULL AS int) AS gpl_a_id,
+       CAST(NULL AS nvarchar(200)) AS ORDER_PRODUCT,
+       CAST(NULL AS datetime) AS dodate,
+       CAST(NULL AS decimal(18,4)) AS gad_t_numFan,
+       CAST(NULL AS decimal(18,4)) AS gasd_t_sendFan,
+       CAST(NULL AS decimal(18,4)) AS gard_t_receiveFan
+WHERE 1 = 0
+GO
+
 -- part 024 (Market): views
+
+CREATE VIEW v_material_lot_position_intock AS
+SELECT gmc_a_id, gmid_t_storeposition, gmid_t_lotnumber, barcodeintocknum
+FROM v_material_barcode_intock
+GO
 
 -- part 031 (Customs): views
 
 -- part 034 (Stock): views
 
+CREATE VIEW gh_material_income_query AS
+SELECT gh_material_income.gmi_a_id,
+       gh_material_income.gsi_a_id AS gsi_a_id,
+       gh_material_income.gmi_t_code,
+       gh_material_income.gmi_da_income,
+       gh_material_income.gpc_a_id AS gpc_a_id,
+       gh_material_income.gpc_t_linkman,
+       gh_material_income.gpc_t_phone,
+       gh_material_income.gpc_t_fax,
+       gh_material_income.gmi_t_customer_do,
+       gh_material_income.gmi_t_customer_confirm,
+       gh_material_income.gsl_a_id,
+       gh_material_income.gmi_t_charge,
+       gh_material_income.gmi_t_storager,
+       gh_material_income.gmi_t_handler,
+       gh_material_income.gmi_t_accounts,
+       gh_material_income.gmi_t_principal,
+       gh_material_income.gmi_t_minister,
+       gh_material_income.gmi_i_verify_state,
+       gh_material_income.gmi_t_remark,
+       gh_material_incomedetail.gmid_a_id,
+       gh_provide_catalogue.gpc_t_name AS gpc_t_name,
+       gh_material_incomedetail.gsi_t_code,
+       gh_material_incomedetail.gmc_a_id,
+       gh_material_incomedetail.gmc_t_name,
+       gh_material_incomedetail.gmc_t_type,
+       gh_material_incomedetail.gmc_t_texture,
+       gh_material_incomedetail.gmc_t_spec,
+       gh_material_incomedetail.gmc_t_colorNo,
+       gh_material_incomedetail.gmc_t_color,
+       gh_material_incomedetail.gmc_t_unit,
+       gh_material_incomedetail.gtm_a_id,
+       gh_material_incomedetail.gmid_t_lotNumber,
+       gh_material_incomedetail.gmid_d_num,
+       gh_material_incomedetail.gci_a_id,
+       gh_material_incomedetail.gmid_d_price,
+       gh_material_incomedetail.gmid_d_sum,
+       gh_material_incomedetail.gmid_da_todate,
+       gh_material_incomedetail.gmid_d_yardnum,
+       gh_material_incomedetail.gcl_a_id,
+       gh_material_incomedetail.gcl_t_name,
+       gh_material_incomedetail.goi_a_id,
+       gh_material_incomedetail.goi_t_code,
+       gh_material_incomedetail.gpl_a_id,
+       gh_material_incomedetail.gpl_t_code,
+       gh_material_incomedetail.gpl_t_series,
+       gh_material_incomedetail.gpl_t_colorNo,
+       gh_material_incomedetail.gpl_t_unitType,
+       gh_material_incomedetail.gpl_t_unit,
+       gh_material_incomedetail.goi_t_principal,
+       gh_material_incomedetail.gmid_t_lotNumberQuestion,
+       gh_material_incomedetail.gmid_d_paynum,
+       gh_material_incomedetail.gsd_d_num,
+       gh_material_incomedetail.gmid_t_storePosition,
+       gh_material_incomedetail.gmc_t_code,
+       gh_stock_detail.gsd_d_price,
+       gh_material_incomedetail.gmid_d_paynum * gh_stock_detail.gsd_d_price AS NeedPayMoney,
+       gh_material_incomedetail.gmid_t_incomeBarcode,
+       gh_material_incomedetail.gmid_i_printState,
+       gh_material_incomedetail.gmid_t_printPeople,
+       gh_material_incomedetail.gmid_d_printTime,
+       gh_material_incomedetail.gjf_t_color,
+       gh_material_incomedetail.gjf_t_type_code,
+       gh_material_incomedetail.gmid_t_examineColorResult,
+       gh_material_incomedetail.gmid_t_examineRemark,
+       gh_material_incomedetail.gmid_t_examinePeople,
+       gh_material_incomedetail.gmid_d_examineTime
+FROM gh_material_income
+LEFT JOIN gh_material_incomedetail ON gh_material_incomedetail.gmi_a_id = gh_material_income.gmi_a_id
+LEFT JOIN gh_stock_detail ON gh_stock_detail.gsd_a_id = gh_material_incomedetail.gsd_a_id
+LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_incomedetail.gmc_a_id
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_material_income.gpc_a_id
+GO
+
+CREATE VIEW gh_material_outcome_query AS
+SELECT gh_material_outcomedetail.gmc_a_id,
+       gh_material_outcomedetail.gmc_t_code,
+       gh_material_outcomedetail.gmc_t_color,
+       gh_material_outcomedetail.gmc_t_colorNo,
+       gh_material_outcomedetail.gmc_t_name,
+       gh_material_outcomedetail.gmc_t_spec,
+       gh_material_outcomedetail.gmc_t_texture,
+       gh_material_outcomedetail.gmc_t_type,
+       gh_material_outcomedetail.gmc_t_unit,
+       gh_material_outcome.gmo_a_id,
+       gh_material_outcome.gmo_da_outcome,
+       gh_material_outcome.gmo_t_code,
+       gh_material_outcome.gmo_t_department,
+       gh_material_outcome.gmo_t_remark,
+       gh_material_outcomedetail.gmod_a_id,
+       gh_material_outcomedetail.gmod_d_num,
+       gh_material_outcomedetail.gmod_t_lotNumber,
+       gh_material_outcomedetail.gmod_t_outcomeBarcode,
+       gh_material_outcome.gsi_a_id,
+       gh_material_outcome.gpc_a_id AS gpc_a_id,
+       gh_material_outcome.gpc_t_linkman,
+       gh_material_outcome.gpc_t_phone,
+       gh_material_outcome.gpc_t_fax,
+       gh_material_outcome.gmo_t_customer_do,
+       gh_material_outcome.gmo_t_customer_confirm,
+       gh_material_outcome.gsl_a_id,
+       gh_material_outcome.gmo_t_charge,
+       gh_material_outcome.gmo_t_accounts,
+       gh_material_outcome.gmo_t_storager,
+       gh_material_outcome.gmo_t_handler,
+       gh_material_outcome.gmo_t_principal,
+       gh_material_outcome.gmo_t_minister,
+       gh_material_outcome.gmo_i_verify_state,
+       gh_material_outcomedetail.gpc_t_name,
+       gh_material_outcomedetail.gtm_a_id,
+       gh_material_outcomedetail.gmod_d_requestnum,
+       gh_material_outcomedetail.gci_a_id,
+       gh_material_outcomedetail.gmod_d_price,
+       gh_material_outcomedetail.gmod_d_sum,
+       gh_material_outcomedetail.gmod_d_yardnum,
+       gh_material_outcomedetail.gcl_a_id,
+       gh_material_outcomedetail.gcl_t_name,
+       gh_material_outcomedetail.goi_a_id,
+       gh_material_outcomedetail.goi_t_code,
+       gh_material_outcomedetail.gpl_a_id,
+       gh_material_outcomedetail.gpl_t_code,
+       gh_material_outcomedetail.gpl_t_series,
+       gh_material_outcomedetail.gpl_t_colorNo,
+       gh_material_outcomedetail.gpl_t_unitType,
+       gh_material_outcomedetail.gpl_t_unit,
+       gh_material_outcomedetail.goi_t_principal,
+       gh_material_outcomedetail.gul_a_id,
+       gh_material_outcomedetail.gmod_t_storePosition,
+       gh_material_catalogue.gmc_n_price,
+       gh_material_outcomedetail.gmod_d_num * gh_material_catalogue.gmc_n_price AS MaterialOutcomeMoney,
+       gh_material_outcomedetail.gmod_n_salePrice,
+       gh_material_outcomedetail.gmod_n_saleMoney,
+       CAST(NULL AS decimal(18,4)) AS ReleaseNum,
+       gh_material_catalogue.gjf_t_color,
+       gh_material_catalogue.gjf_t_type_code,
+       gh_material_outcomedetail.link_god_a_id,
+       gh_material_outcomedetail.gmod_d_barcodeIncomeDate
+FROM gh_material_outcome
+LEFT JOIN gh_material_outcomedetail ON gh_material_outcomedetail.gmo_a_id = gh_material_outcome.gmo_a_id
+LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_outcomedetail.gmc_a_id
+GO
+
+CREATE VIEW order_material_outcome_query AS
+SELECT gh_material_outcome.gmo_t_department,
+       gh_material_outcomedetail.gmc_a_id,
+       gh_material_outcomedetail.gmc_t_type,
+       gh_material_outcomedetail.gmc_t_name,
+       gh_material_outcomedetail.gmc_t_spec,
+       gh_material_outcomedetail.gmc_t_colorNo,
+       gh_material_outcomedetail.gpl_t_code,
+       gh_material_outcome.gmo_da_outcome,
+       gh_material_outcomedetail.gmod_d_num,
+       CAST(NULL AS decimal(18,4)) AS gbp_n_produceFan,
+       CAST(NULL AS decimal(18,4)) AS gpu_n_cost,
+       CAST(NULL AS decimal(18,4)) AS OrderMaterialCalCost,
+       CAST(NULL AS decimal(18,4)) AS BalanceNum,
+       gh_material_outcome.gmo_da_outcome AS ProduceDate,
+       gh_order_material.gom_t_trace_remark,
+       CAST(NULL AS nvarchar(200)) AS OutsourceFactory
+FROM gh_material_outcome
+INNER JOIN gh_material_outcomedetail ON gh_material_outcomedetail.gmo_a_id = gh_material_outcome.gmo_a_id
+LEFT JOIN gh_order_material ON gh_order_material.gmo_t_department = gh_material_outcome.gmo_t_department AND gh_order_material.gpl_t_code = gh_material_outcomedetail.gpl_t_code AND gh_order_material.gmc_a_id = gh_material_outcomedetail.gmc_a_id
+GO
+
+CREATE VIEW day_material_incomedetail AS
+SELECT gh_material_incomedetail.gmid_a_id,
+       gh_material_incomedetail.gsd_a_id,
+       gh_material_incomedetail.gmc_a_id,
+       gh_material_incomedetail.gmc_t_code,
+       gh_material_incomedetail.gmc_t_name,
+       gh_material_incomedetail.gmc_t_texture,
+       gh_material_incomedetail.gmc_t_spec,
+       gh_material_incomedetail.gmc_t_colorNo,
+       gh_material_incomedetail.gmc_t_color,
+       gh_material_incomedetail.gmc_t_unit,
+       gh_material_incomedetail.gmid_d_num,
+       gh_material_incomedetail.gmid_i_printState,
+       gh_material_incomedetail.gmid_t_incomeBarcode,
+       gh_material_incomedetail.gmid_t_lotNumber,
+       gh_material_incomedetail.gmid_t_storePosition,
+       gh_material_income.gmi_da_income
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+GO
+
+CREATE VIEW material_quality_ml AS
+SELECT gh_material_income.gmi_da_income,
+       gh_material_incomedetail.gpc_t_name,
+       gh_material_incomedetail.gmc_t_code,
+       gh_material_incomedetail.gmc_t_colorNo,
+       gh_material_incomedetail.gmc_t_name,
+       gh_material_incomedetail.gmc_t_texture,
+       gh_material_incomedetail.gmc_t_spec,
+       gh_material_incomedetail.gmc_t_color,
+       gh_material_incomedetail.gmid_t_lotNumber,
+       gh_material_incomedetail.gmid_t_incomeBarcode,
+       gh_material_incomedetail.gmid_d_num,
+       gh_material_incomedetail.gmc_n_width,
+       gh_material_incomedetail.gmid_n_examine_width,
+       gh_material_incomedetail.gmid_n_examine_badpoint_01,
+       gh_material_incomedetail.gmid_n_examine_badpoint_02,
+       gh_material_incomedetail.gmid_n_examine_badpoint_03,
+       gh_material_incomedetail.gmid_n_examine_badpoint_04,
+       gh_material_incomedetail.gmid_n_examine_badpoint_05,
+       gh_material_incomedetail.gmid_n_examine_badpoint_06,
+       gh_material_incomedetail.gmid_n_examine_badpoint_07,
+       gh_material_incomedetail.gmid_n_examine_badpoint_08,
+       gh_material_incomedetail.gmid_n_examine_badpoint_09,
+       gh_material_incomedetail.gmid_n_examine_badpoint_10,
+       gh_material_incomedetail.gmid_n_examine_badpoint_11,
+       gh_material_incomedetail.gmid_n_examine_badpoint_12,
+       gh_material_incomedetail.gmid_n_examine_badpoint_13,
+       gh_material_incomedetail.gmid_n_qualityScore,
+       gh_material_incomedetail.gmid_n_qualityLevel,
+       gh_material_incomedetail.gmid_a_id,
+       gh_material_incomedetail.gmc_t_unit,
+       gh_stock_detail.gsd_t_changeOther_09,
+       gh_stock_input.gsi_t_principal,
+       gh_stock_input.gsi_t_code AS gsi_t_code,
+       gh_material_incomedetail.gpl_t_code,
+       gh_material_incomedetail.gpl_t_colorNo
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+LEFT JOIN gh_stock_detail ON gh_stock_detail.gsd_a_id = gh_material_incomedetail.gsd_a_id
+LEFT JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+GO
+
+CREATE VIEW material_sampleColor_bx AS
+SELECT gh_material_income.gmi_da_income,
+       gh_material_catalogue.gmc_a_id,
+       gh_material_catalogue.gmc_t_code,
+       gh_material_catalogue.gmc_t_name,
+       gh_material_catalogue.gmc_t_texture,
+       gh_material_catalogue.gmc_t_spec,
+       gh_material_catalogue.gmc_t_colorNo,
+       gh_material_catalogue.gmc_t_color,
+       gh_material_catalogue.gmc_i_sampleColor_state,
+       gh_material_catalogue.gmc_t_sampleColor_people,
+       gh_material_catalogue.gmc_d_sampleColor_date,
+       gh_stock_input.gsi_da_purchase
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_incomedetail.gmc_a_id
+LEFT JOIN gh_stock_detail ON gh_stock_detail.gsd_a_id = gh_material_incomedetail.gsd_a_id
+LEFT JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+GO
+
+CREATE VIEW material_purchase_income AS
+SELECT gh_stock_detail.gsd_a_id,
+       gh_stock_input.gsi_da_purchase,
+       gh_stock_input.gsi_t_code,
+       gh_stock_input.gpc_a_id AS gpc_a_id,
+       gh_provide_catalogue.gpc_t_name,
+       gh_stock_detail.gmc_a_id AS gmc_a_id,
+       gh_stock_detail.gmc_t_code,
+       gh_stock_detail.gmc_t_name,
+       gh_stock_detail.gmc_t_texture,
+       gh_stock_detail.gmc_t_spec,
+       gh_stock_detail.gmc_t_colorNo,
+       gh_stock_detail.gmc_t_color,
+       gh_stock_detail.gmc_t_unit,
+       gh_stock_detail.gsd_d_num,
+       gh_stock_detail.gsd_da_todate,
+       gh_material_income.gmi_da_income,
+       gh_material_incomedetail.gmid_d_num,
+       CAST(NULL AS nvarchar(200)) AS MaterialTraceState,
+       gh_stock_input.gsi_t_principal,
+       gh_material_catalogue.gjf_t_color,
+       gh_material_catalogue.gjf_t_type_code,
+       gh_stock_detail.link_god_a_id,
+       gh_stock_detail.goi_a_id,
+       gh_stock_detail.gpl_a_id,
+       gh_stock_detail.goi_t_code,
+       gh_stock_detail.gpl_t_code,
+       gh_stock_detail.gpl_t_colorNo
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_stock_input.gpc_a_id
+LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id
+LEFT JOIN gh_material_incomedetail ON gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id
+LEFT JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_stock_detail.goi_a_id
+GO
+
+CREATE VIEW gh_stock_detail_query AS
+SELECT gh_stock_detail.gmc_a_id,
+       gh_stock_detail.gmc_t_code,
+       gh_stock_detail.gmc_t_color,
+       gh_stock_detail.gmc_t_colorNo,
+       gh_stock_detail.gmc_t_name,
+       gh_stock_detail.gmc_t_spec,
+       gh_stock_detail.gmc_t_texture,
+       gh_stock_detail.gmc_t_type,
+       gh_stock_detail.gmc_t_unit,
+       gh_stock_input.gpc_a_id AS gpc_a_id,
+       gh_provide_catalogue.gpc_t_name,
+       gh_stock_detail.gsd_a_id,
+       gh_stock_detail.gsd_d_num,
+       gh_stock_detail.gsd_da_todate,
+       gh_stock_detail.gsd_n_saleMoney,
+       gh_stock_detail.gsd_n_salePrice,
+       gh_stock_detail.gsi_a_id AS gsi_a_id,
+       gh_stock_input.gsi_da_purchase,
+       gh_stock_input.gsi_t_code,
+       gh_stock_input.gsi_t_principal
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_stock_input.gpc_a_id
+GO
+
+CREATE VIEW material_purchase_query AS
+SELECT gh_stock_detail.gmc_a_id AS gmc_a_id,
+       gh_stock_detail.goi_t_code,
+       gh_order_tech_1.got_n_produceNum,
+       gh_provide_catalogue.gpc_t_name,
+       gh_stock_detail.gpl_t_code AS gpl_t_code,
+       gh_stock_detail.gpl_t_colorNo AS gpl_t_colorNo,
+       gh_stock_detail.gsd_a_id,
+       gh_stock_detail.gsd_d_num,
+       gh_stock_detail.gsd_d_price,
+       gh_stock_detail.gsd_t_changeOther_01,
+       gh_stock_detail.gsd_t_changeOther_02,
+       gh_stock_detail.gsd_t_changeOther_06,
+       gh_stock_detail.gsd_t_changeOther_07,
+       gh_stock_detail.gsd_t_changeOther_09,
+       gh_stock_detail.gsd_t_changeOther_10,
+       gh_stock_detail.gsd_t_changeOther_11,
+       gh_stock_detail.gsd_t_remark,
+       gh_stock_input.gsi_da_purchase,
+       gh_stock_input.gsi_t_code,
+       gh_stock_input.gsi_t_principal
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_stock_input.gpc_a_id
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_stock_detail.goi_a_id
+LEFT JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_stock_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_stock_detail.gpl_a_id
+GO
+
+CREATE VIEW material_use_instock_query AS
+SELECT gh_stock_detail.gmc_a_id AS gmc_a_id,
+       gh_stock_detail.goi_t_code,
+       gh_order_tech_1.got_n_produceNum,
+       gh_stock_detail.gpl_t_code AS gpl_t_code,
+       gh_stock_detail.gpl_t_colorNo AS gpl_t_colorNo,
+       gh_stock_detail.gsd_a_id,
+       gh_stock_detail.gsd_n_useinstock,
+       gh_stock_input.gsi_da_purchase
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_stock_detail.goi_a_id
+LEFT JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_stock_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_stock_detail.gpl_a_id
+WHERE gh_stock_detail.gsd_n_useinstock <> 0
+GO
+
+CREATE VIEW gh_store_retrun_query AS
+SELECT gh_material_incomedetail.gmc_a_id,
+       gh_material_incomedetail.gmc_t_code,
+       gh_material_incomedetail.gmc_t_color,
+       gh_material_incomedetail.gmc_t_colorNo,
+       gh_material_incomedetail.gmc_t_name,
+       gh_material_incomedetail.gmc_t_spec,
+       gh_material_incomedetail.gmc_t_texture,
+       gh_material_incomedetail.gmc_t_type,
+       gh_material_incomedetail.gmc_t_unit,
+       gh_material_incomedetail.gmi_a_id,
+       gh_material_incomedetail.gmid_a_id,
+       gh_material_incomedetail.gmid_t_lotNumber,
+       gh_store_retrun.gpc_a_id AS gpc_a_id,
+       gh_provide_catalogue.gpc_t_name AS gpc_t_name,
+       gh_store_retrun.gsr_a_id,
+       gh_store_retrun.gsr_d_checkInvoice,
+       gh_store_retrun.gsr_d_input,
+       gh_store_retrun.gsr_n_returnNum,
+       gh_store_retrun.gsr_t_checkInvoice_people,
+       gh_store_retrun.gsr_t_code,
+       gh_store_retrun.gsr_t_inputPeople,
+       gh_store_retrun.gsr_t_remark,
+       gh_store_retrun.gsr_t_returnBarcode
+FROM gh_store_retrun
+LEFT JOIN gh_material_incomedetail ON gh_material_incomedetail.gmid_t_incomeBarcode = gh_store_retrun.gsr_t_returnBarcode
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_store_retrun.gpc_a_id
+GO
+
+CREATE VIEW gh_material_storePositionLink_query AS
+SELECT gh_material_incomedetail.gmc_a_id,
+       gh_material_incomedetail.gmc_t_code,
+       gh_material_incomedetail.gmc_t_color,
+       gh_material_incomedetail.gmc_t_colorNo,
+       gh_material_incomedetail.gmc_t_name,
+       gh_material_incomedetail.gmc_t_spec,
+       gh_material_incomedetail.gmc_t_texture,
+       gh_material_incomedetail.gmc_t_type,
+       gh_material_incomedetail.gmc_t_unit,
+       gh_material_incomedetail.gmi_a_id,
+       gh_material_incomedetail.gmid_a_id,
+       gh_material_storePositionLink.gms_a_id,
+       gh_material_storePositionLink.gms_d_input,
+       gh_material_storePositionLink.gms_n_storePositionNum,
+       gh_material_storePositionLink.gms_t_code,
+       gh_material_storePositionLink.gms_t_incomeBarcode,
+       gh_material_storePositionLink.gms_t_inputPeople,
+       gh_material_storePositionLink.gms_t_newStorePosition,
+       gh_material_storePositionLink.gms_t_oldStorePosition,
+       gh_material_storePositionLink.gms_t_remark
+FROM gh_material_storePositionLink
+LEFT JOIN gh_material_incomedetail ON gh_material_incomedetail.gmid_t_incomeBarcode = gh_material_storePositionLink.gms_t_incomeBarcode
+GO
+
+CREATE VIEW gh_product_examinedetail_query AS
+SELECT gh_product_examinedetail.goi_a_id AS goi_a_id,
+       gh_product_examinedetail.goi_t_code,
+       gh_product_examinedetail.gped_a_id,
+       gh_product_examinedetail.gped_d_package_time,
+       gh_product_examinedetail.gped_d_roll_time,
+       gh_product_examinedetail.gped_n_last_remark,
+       gh_product_examinedetail.gped_t_barcode,
+       gh_product_examinedetail.gped_t_cutLength,
+       gh_product_examinedetail.gped_t_fan,
+       gh_product_examinedetail.gped_t_lotnumber,
+       gh_product_examinedetail.gped_t_package_code,
+       gh_product_examinedetail.gped_t_package_people,
+       gh_product_examinedetail.gped_t_qualityLevel,
+       gh_product_examinedetail.gped_t_roll_code,
+       gh_product_examinedetail.gped_t_roll_people,
+       gh_product_examinedetail.gpl_a_id AS gpl_a_id,
+       gh_product_examinedetail.gpl_n_length,
+       gh_product_examinedetail.gpl_t_code,
+       gh_product_examinedetail.gpl_t_colorNo
+FROM gh_product_examinedetail
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_product_examinedetail.goi_a_id
+LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_product_examinedetail.gpl_a_id
+GO
+
+CREATE VIEW gh_product_examinedetail_yardsheet AS
+SELECT gh_product_examinedetail.gcl_a_id_sendCustomer,
+       gh_customer_list.gcl_t_code,
+       gh_customer_list.gcl_t_name,
+       gh_product_examinedetail.goi_a_id AS goi_a_id,
+       gh_product_examinedetail.goi_t_code,
+       gh_order_info.goi_t_contract,
+       gh_order_info.goi_t_principal,
+       gh_product_examinedetail.gped_a_id,
+       gh_product_examinedetail.gped_d_last_examine,
+       gh_product_examinedetail.gped_d_last_update,
+       gh_product_examinedetail.gped_d_sendCustomer,
+       gh_product_examinedetail.gped_d_sendCustomer_upate,
+       gh_product_examinedetail.gped_n_lastBadpoint01,
+       gh_product_examinedetail.gped_n_lastBadpoint02,
+       gh_product_examinedetail.gped_n_lastBadpoint03,
+       gh_product_examinedetail.gped_n_lastBadpoint04,
+       gh_product_examinedetail.gped_n_lastBadpoint05,
+       gh_product_examinedetail.gped_n_lastBadpoint06,
+       gh_product_examinedetail.gped_n_lastBadpoint07,
+       gh_product_examinedetail.gped_n_lastBadpoint08,
+       gh_product_examinedetail.gped_n_lastBadpoint09,
+       gh_product_examinedetail.gped_n_lastBadpoint10,
+       gh_product_examinedetail.gped_n_lastBadpoint11,
+       gh_product_examinedetail.gped_n_lastBadpoint12,
+       gh_product_examinedetail.gped_n_lastBadpoint13,
+       gh_product_examinedetail.gped_n_lastBadpoint14,
+       gh_product_examinedetail.gped_n_lastBadpoint15,
+       gh_product_examinedetail.gped_n_lastBadpoint16,
+       gh_product_examinedetail.gped_n_lastBadpoint17,
+       gh_product_examinedetail.gped_n_lastBadpoint18,
+       gh_product_examinedetail.gped_n_lastBadpoint19,
+       gh_product_examinedetail.gped_n_lastWidth,
+       gh_product_examinedetail.gped_n_last_remark,
+       gh_product_examinedetail.gped_n_qualityScore,
+       gh_product_examinedetail.gped_t_barcode,
+       gh_product_examinedetail.gped_t_cutLength,
+       gh_product_examinedetail.gped_t_fan,
+       gh_product_examinedetail.gped_t_last_examinePeople,
+       gh_product_examinedetail.gped_t_lotnumber,
+       gh_product_examinedetail.gped_t_machine,
+       gh_product_examinedetail.gped_t_package_code,
+       gh_product_examinedetail.gped_t_qualityLevel,
+       gh_product_examinedetail.gped_t_roll_code,
+       gh_product_examinedetail.gped_t_sendCustomer_remark,
+       gh_product_examinedetail.gped_t_sendCustomer_upatePeople,
+       gh_product_examinedetail.gped_t_sheetNo,
+       gh_product_examinedetail.gpl_a_id AS gpl_a_id,
+       gh_product_list.gpl_n_courseWidth,
+       gh_product_examinedetail.gpl_n_length,
+       gh_product_examinedetail.gpl_t_code,
+       gh_product_examinedetail.gpl_t_colorNo,
+       CAST(NULL AS nvarchar(200)) AS gpl_t_printCode,
+       CAST(NULL AS nvarchar(200)) AS gpl_t_printInfo,
+       gh_product_examinedetail.gpl_t_series,
+       gh_product_list.gpl_t_unit
+FROM gh_product_examinedetail
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_product_examinedetail.goi_a_id
+LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_product_examinedetail.gcl_a_id_sendCustomer
+LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_product_examinedetail.gpl_a_id
+GO
+
+CREATE VIEW v_tyzd_department AS
+SELECT gh_dictionary_detail.gdd_t_code AS tyzd_department_code,
+       gh_dictionary_detail.gdd_t_value AS tyzd_department_name
+FROM gh_dictionary_detail
+INNER JOIN gh_dictonary_main ON gh_dictonary_main.gdm_a_id = gh_dictionary_detail.gdm_a_id
+WHERE gh_dictonary_main.gdm_t_name = N'部门'
+GO
+
+CREATE VIEW v_tyzd_outcome_place AS
+SELECT gh_dictionary_detail.gdd_t_code AS tyzd_place_code,
+       gh_dictionary_detail.gdd_t_value AS tyzd_place_name
+FROM gh_dictionary_detail
+INNER JOIN gh_dictonary_main ON gh_dictonary_main.gdm_a_id = gh_dictionary_detail.gdm_a_id
+WHERE gh_dictonary_main.gdm_t_name = N'出货地点'
+GO
+
+CREATE VIEW MP AS
+SELECT gh_dictionary_detail.gdd_t_code AS MP_ID,
+       gh_dictionary_detail.gdd_t_value AS MP_NM
+FROM gh_dictionary_detail
+INNER JOIN gh_dictonary_main ON gh_dictonary_main.gdm_a_id = gh_dictionary_detail.gdm_a_id
+WHERE gh_dictonary_main.gdm_t_name = N'唛头'
+GO
+
+CREATE VIEW gh_inventory_materialdetail_query AS
+SELECT gh_inventory_materialdetail.gim_a_id,
+       gh_inventory_materialdetail.gimd_a_id,
+       gh_inventory_materialdetail.gimd_d_lastTimeInStockMoney,
+       gh_inventory_materialdetail.gimd_d_lastTimeInStockNum,
+       gh_inventory_materialdetail.gimd_d_thisTimeInStockMoney,
+       gh_inventory_materialdetail.gimd_d_thisTimeInStockNum,
+       gh_inventory_materialdetail.gimd_d_thisTimeIncomeMoney,
+       gh_inventory_materialdetail.gimd_d_thisTimeIncomeNum,
+       gh_inventory_materialdetail.gimd_d_thisTimeOutcomeMoney,
+       gh_inventory_materialdetail.gimd_d_thisTimeOutcomeNum,
+       gh_inventory_materialdetail.gimd_n_thisTimeBackStockMoney,
+       gh_inventory_materialdetail.gimd_n_thisTimeBackStockNum,
+       gh_inventory_materialdetail.gmc_a_id AS gmc_a_id,
+       gh_material_catalogue.gmc_i_state,
+       gh_material_catalogue.gmc_n_price,
+       gh_material_catalogue.gmc_t_code,
+       gh_material_catalogue.gmc_t_color,
+       gh_material_catalogue.gmc_t_colorNo,
+       gh_material_catalogue.gmc_t_name,
+       gh_material_catalogue.gmc_t_spec,
+       gh_material_catalogue.gmc_t_texture,
+       gh_material_catalogue.gmc_t_type,
+       gh_material_catalogue.gmc_t_unit,
+       gh_material_relation.gmr_i_state,
+       gh_inventory_materialdetail.gtm_a_id AS gtm_a_id,
+       gh_trade_mode.gtm_t_name
+FROM gh_inventory_materialdetail
+LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_inventory_materialdetail.gmc_a_id
+LEFT JOIN gh_material_relation ON gh_material_relation.gmc_a_id = gh_inventory_materialdetail.gmc_a_id AND gh_material_relation.gtm_a_id = gh_inventory_materialdetail.gtm_a_id
+LEFT JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_inventory_materialdetail.gtm_a_id
+GO
+
+CREATE VIEW gh_inventory_productdetail_query AS
+SELECT gh_inventory_productdetail.gci_a_id AS gci_a_id,
+       gh_currency_info.gci_t_name,
+       gh_inventory_productdetail.gcl_a_id AS gcl_a_id,
+       gh_customer_list.gcl_t_name,
+       CAST(NULL AS int) AS gcr_i_state,
+       gh_inventory_productdetail.gip_a_id,
+       gh_inventory_productdetail.gipd_a_id,
+       gh_inventory_productdetail.gipd_d_lastTimeInStockMoney,
+       gh_inventory_productdetail.gipd_d_lastTimeInStockNum,
+       gh_inventory_productdetail.gipd_d_thisTimeInStockMoney,
+       gh_inventory_productdetail.gipd_d_thisTimeInStockNum,
+       gh_inventory_productdetail.gipd_d_thisTimeIncomeMoney,
+       gh_inventory_productdetail.gipd_d_thisTimeIncomeNum,
+       gh_inventory_productdetail.gipd_d_thisTimeOutcomeMoney,
+       gh_inventory_productdetail.gipd_d_thisTimeOutcomeNum,
+       gh_inventory_productdetail.gipd_n_price,
+       gh_inventory_productdetail.gpl_a_id AS gpl_a_id,
+       gh_product_list.gpl_i_state,
+       gh_product_list.gpl_t_code,
+       gh_product_list.gpl_t_colorNo,
+       gh_product_list.gpl_t_principal,
+       gh_product_list.gpl_t_series,
+       gh_product_list.gpl_t_unit,
+       gh_product_list.gpl_t_unitType,
+       gh_inventory_productdetail.gtm_a_id AS gtm_a_id,
+       gh_trade_mode.gtm_t_name
+FROM gh_inventory_productdetail
+LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_inventory_productdetail.gpl_a_id
+LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_inventory_productdetail.gcl_a_id
+LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_inventory_productdetail.gci_a_id
+LEFT JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_inventory_productdetail.gtm_a_id
+GO
+
+CREATE VIEW gh_product_income_query AS
+SELECT gh_product_income.gpi_a_id AS gpi_a_id,
+       gh_product_income.gpi_t_department AS gpi_t_department,
+       gh_product_income.gpi_t_code,
+       gh_product_income.gpi_da_income AS gpi_da_income,
+       gh_product_income.gpi_t_customer_do,
+       gh_product_income.gpi_t_customer_confirm,
+       gh_product_income.gsl_a_id,
+       gh_product_income.gpi_t_charge,
+       gh_product_income.gpi_t_storager,
+       gh_product_income.gpi_t_handler,
+       gh_product_income.gpi_t_accounts,
+       gh_product_income.gpi_t_principal,
+       gh_product_income.gpi_t_minister,
+       gh_product_income.gpi_i_verify_state,
+       gh_product_income.gpi_t_remark,
+       gh_product_incomedetail.gpid_a_id,
+       gh_product_incomedetail.gcl_a_id,
+       gh_product_incomedetail.gcl_t_name,
+       gh_product_incomedetail.goi_a_id,
+       gh_product_incomedetail.goi_t_code,
+       gh_product_incomedetail.gpl_a_id,
+       gh_product_incomedetail.gpl_t_code,
+       gh_product_incomedetail.gpl_t_series,
+       gh_product_incomedetail.gpl_t_colorNo,
+       gh_product_incomedetail.gpl_t_unitType,
+       gh_product_incomedetail.gpl_t_unit,
+       gh_product_incomedetail.gtm_a_id,
+       gh_product_incomedetail.gpid_t_principal,
+       gh_product_incomedetail.gpid_t_lotNumber,
+       gh_product_incomedetail.gpid_d_incomeMeter,
+       gh_product_incomedetail.gpid_t_lotNumberQuestion,
+       gh_product_incomedetail.gpl_t_RL,
+       gh_product_incomedetail.gpid_t_queryCode,
+       gh_product_incomedetail.gpid_t_inboxPeople,
+       gh_product_incomedetail.gpid_d_inbox,
+       gh_product_incomedetail.gpid_t_place,
+       gh_product_incomedetail.gpid_t_C_NO,
+       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.gpod_t_queryCode = gh_product_incomedetail.gpid_t_queryCode) AS gpod_d_outcomeMeter,
+       (SELECT SUM(gpod_n_lossMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.gpod_t_queryCode = gh_product_incomedetail.gpid_t_queryCode) AS gpod_n_lossMeter,
+       gh_product_incomedetail.gpl_n_length,
+       gh_product_incomedetail.gpid_n_incomepiece,
+       gh_order_detail.gci_a_id,
+       gh_order_detail.god_d_price,
+       gh_currency_info.gci_t_name,
+       gh_product_incomedetail.gpid_d_incomeMeter * gh_order_detail.god_d_price AS IncomeMoney,
+       gh_product_incomedetail.gpid_n_totalMeter
+FROM gh_product_income
+LEFT JOIN gh_product_incomedetail ON gh_product_incomedetail.gpi_a_id = gh_product_income.gpi_a_id
+LEFT JOIN gh_order_detail ON gh_order_detail.god_a_id = gh_product_incomedetail.god_a_id
+LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_order_detail.gci_a_id
+GO
+
+CREATE VIEW gh_product_outcome_query AS
+SELECT gh_product_outcome.gpo_t_code,
+       gh_product_outcome.gpo_da_outcome,
+       gh_product_outcome.gcl_a_id AS gcl_a_id,
+       gh_product_outcome.gcl_t_person,
+       gh_product_outcome.gcl_t_phone,
+       gh_product_outcome.gcl_t_fax,
+       gh_product_outcome.gpo_t_customer_do,
+       gh_product_outcome.gpo_t_customer_confirm,
+       gh_product_outcome.gsl_a_id AS gsl_a_id,
+       gh_product_outcome.gpo_t_charge,
+       gh_product_outcome.gpo_t_accounts,
+       gh_product_outcome.gpo_t_storager,
+       gh_product_outcome.gpo_t_handler,
+       gh_product_outcome.gpo_t_principal,
+       gh_product_outcome.gpo_t_minister,
+       gh_product_outcome.gpo_i_verify_state,
+       gh_product_outcome.gpo_t_remark,
+       gh_customer_list.gcl_t_name AS gcl_t_name,
+       gh_product_outcomedetail.goi_a_id,
+       gh_product_outcomedetail.goi_t_code,
+       gh_product_outcomedetail.gpl_a_id,
+       gh_product_outcomedetail.gpl_t_code,
+       gh_product_outcomedetail.gpl_t_series,
+       gh_product_outcomedetail.gpl_t_colorNo,
+       gh_product_outcomedetail.gpl_t_unitType,
+       gh_product_outcomedetail.gpl_t_unit,
+       gh_product_outcomedetail.gtm_a_id,
+       gh_product_outcomedetail.gpod_t_principal,
+       gh_product_outcomedetail.gpod_t_lotNumber,
+       gh_product_outcomedetail.gpod_d_outcomeMeter,
+       gh_product_outcomedetail.gpod_t_place,
+       gh_product_outcomedetail.gpod_C_NO,
+       gh_product_outcomedetail.gpl_t_RL,
+       gh_product_outcomedetail.gpl_n_WIDTH,
+       gh_product_outcomedetail.gpod_a_MP,
+       gh_product_outcomedetail.gpod_n_LENGTH,
+       gh_product_outcomedetail.gpod_n_QTY,
+       gh_product_outcomedetail.gci_a_id AS gci_a_id,
+       gh_product_outcomedetail.gpod_n_PRICE,
+       gh_product_outcomedetail.gpod_n_AMOUNT,
+       gh_product_outcomedetail.gpod_t_queryCode,
+       gh_product_outcome.gpo_t_transportCompany,
+       gh_product_outcome.gpo_t_transportNumber,
+       gh_product_outcomedetail.gpod_n_lossMeter,
+       gh_product_outcomedetail.gpod_n_actualMeter,
+       gh_customer_list.gcl_t_code,
+       gh_currency_info.gci_t_name,
+       gh_product_outcome.gpo_t_sendNo AS gpo_t_sendNo,
+       gh_product_outcome.gpo_a_id AS gpo_a_id,
+       gh_product_outcomedetail.gpod_a_id
+FROM gh_product_outcome
+LEFT JOIN gh_product_outcomedetail ON gh_product_outcomedetail.gpo_a_id = gh_product_outcome.gpo_a_id
+LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_product_outcome.gcl_a_id
+LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_product_outcomedetail.gci_a_id
+GO
+
+CREATE VIEW v_gh_materia_inout AS
+SELECT gh_material_income.gmi_da_income AS dodate,
+       gh_material_incomedetail.gmc_a_id,
+       gh_material_incomedetail.gmc_t_code,
+       gh_material_incomedetail.gmc_t_colorNo,
+       gh_material_incomedetail.gmc_t_name,
+       gh_material_incomedetail.gmc_t_spec,
+       gh_material_incomedetail.gmc_t_texture,
+       gh_material_incomedetail.gmc_t_unit,
+       gh_material_incomedetail.gmc_t_type AS gmt_t_name,
+       gh_material_incomedetail.gtm_a_id,
+       gh_trade_mode.gtm_t_name,
+       gh_material_incomedetail.gpl_t_code,
+       gh_material_incomedetail.gpl_t_colorNo,
+       gh_material_incomedetail.gmid_d_price,
+       gh_material_incomedetail.gmid_d_sum,
+       gh_material_incomedetail.gmid_t_lotNumber AS incomelotnumber,
+       gh_material_incomedetail.gmid_d_num AS incomenum,
+       CAST(NULL AS nvarchar(200)) AS outcomelotnumber,
+       CAST(NULL AS decimal(18,4)) AS outcomenum
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+LEFT JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_material_incomedetail.gtm_a_id
+UNION ALL
+SELECT gh_material_outcome.gmo_da_outcome,
+       gh_material_outcomedetail.gmc_a_id,
+       gh_material_outcomedetail.gmc_t_code,
+       gh_material_outcomedetail.gmc_t_colorNo,
+       gh_material_outcomedetail.gmc_t_name,
+       gh_material_outcomedetail.gmc_t_spec,
+       gh_material_outcomedetail.gmc_t_texture,
+       gh_material_outcomedetail.gmc_t_unit,
+       gh_material_outcomedetail.gmc_t_type,
+       gh_material_outcomedetail.gtm_a_id,
+       gh_trade_mode.gtm_t_name,
+       gh_material_outcomedetail.gpl_t_code,
+       gh_material_outcomedetail.gpl_t_colorNo,
+       gh_material_outcomedetail.gmod_d_price,
+       gh_material_outcomedetail.gmod_d_sum,
+       CAST(NULL AS nvarchar(200)),
+       CAST(NULL AS decimal(18,4)),
+       gh_material_outcomedetail.gmod_t_lotNumber,
+       gh_material_outcomedetail.gmod_d_num
+FROM gh_material_outcomedetail
+INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
+LEFT JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_material_outcomedetail.gtm_a_id
+GO
+
+CREATE VIEW v_gh_product_lotnumber_inout AS
+SELECT gh_product_incomedetail.gcl_a_id,
+       gh_product_incomedetail.gpl_a_id,
+       gh_product_incomedetail.gtm_a_id,
+       gh_product_incomedetail.gpid_t_lotNumber AS lotnumber,
+       gh_product_income.gpi_da_income AS dodate,
+       gh_product_incomedetail.gpid_d_incomeMeter AS incomenum,
+       CAST(0 AS decimal(18,4)) AS outcomenum
+FROM gh_product_incomedetail
+INNER JOIN gh_product_income ON gh_product_income.gpi_a_id = gh_product_incomedetail.gpi_a_id
+UNION ALL
+SELECT gh_product_outcomedetail.gcl_a_id,
+       gh_product_outcomedetail.gpl_a_id,
+       gh_product_outcomedetail.gtm_a_id,
+       gh_product_outcomedetail.gpod_t_lotNumber,
+       gh_product_outcome.gpo_da_outcome,
+       CAST(0 AS decimal(18,4)),
+       gh_product_outcomedetail.gpod_d_outcomeMeter
+FROM gh_product_outcomedetail
+INNER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id
+GO
+
+CREATE VIEW v_order_product_instock AS
+SELECT gh_currency_info.gci_t_name,
+       gh_order_info.gcl_a_id AS gcl_a_id,
+       gh_customer_list.gcl_t_code,
+       gh_customer_list.gcl_t_name,
+       gh_order_detail.god_a_id,
+       gh_order_detail.god_d_finishDeal_time,
+       gh_order_detail.god_d_num,
+       gh_order_detail.god_d_price,
+       gh_order_detail.god_d_sendFinish_time,
+       gh_order_detail.god_i_manualSetOrderFinish_state,
+       gh_order_detail.god_i_sendFinish_state,
+       gh_order_detail.god_n_increase,
+       gh_order_detail.god_n_reduce,
+       gh_order_detail.god_t_finishDeal_people,
+       gh_order_detail.god_t_finishDeal_result,
+       gh_order_detail.god_t_sendFinish_people,
+       gh_order_detail.god_t_sendFinish_remark,
+       gh_order_detail.god_t_sendFinish_storePostion,
+       gh_order_detail.goi_a_id AS goi_a_id,
+       gh_order_info.goi_da_order,
+       gh_order_info.goi_t_code,
+       gh_order_info.goi_t_principal,
+       gh_order_detail.gpl_a_id,
+       gh_order_detail.gpl_t_code,
+       gh_order_detail.gpl_t_colorNo,
+       gh_order_detail.gpl_t_unit,
+       gh_order_detail.gtm_a_id,
+       (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.god_a_id = gh_order_detail.god_a_id) AS incomenum,
+       (ISNULL((SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.god_a_id = gh_order_detail.god_a_id), 0) - ISNULL((SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.god_a_id = gh_order_detail.god_a_id), 0)) * gh_order_detail.god_d_price AS instockmoney,
+       ISNULL((SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.god_a_id = gh_order_detail.god_a_id), 0) - ISNULL((SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.god_a_id = gh_order_detail.god_a_id), 0) AS instocknum,
+       (SELECT SUM(gpod_n_lossMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.god_a_id = gh_order_detail.god_a_id) AS lossnum,
+       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.god_a_id = gh_order_detail.god_a_id) AS outcomenum
+FROM gh_order_detail
+INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_order_detail.gci_a_id
+GO
+
+
+CREATE VIEW v_material_barcode_intock_lotnumber AS
+SELECT gh_material_incomedetail.gmc_a_id,
+       gh_material_incomedetail.gmid_t_lotNumber,
+       MAX(gh_material_incomedetail.gmid_da_todate) AS gmid_da_todate,
+       SUM(gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0)) AS barcodeIntockNum
+FROM gh_material_incomedetail
+GROUP BY gh_material_incomedetail.gmc_a_id, gh_material_incomedetail.gmid_t_lotNumber
+GO
+
+CREATE VIEW material_lotnumber_income AS
+SELECT gh_material_income.gmi_da_income,
+       gh_material_incomedetail.gmid_a_id,
+       gh_material_incomedetail.gmid_d_num,
+       gh_material_incomedetail.gmid_t_storePosition,
+       gh_material_incomedetail.gmc_a_id
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+GO
+
+CREATE VIEW material_lotnumber_outcome AS
+SELECT gh_material_outcome.gmo_da_outcome,
+       gh_material_outcome.gmo_t_department,
+       gh_material_outcomedetail.gmod_a_id,
+       gh_material_outcomedetail.gmod_d_num,
+       gh_material_outcomedetail.gmod_t_storePosition,
+       gh_material_outcomedetail.gmc_a_id
+FROM gh_material_outcomedetail
+INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
+GO
+
+CREATE VIEW v_material_lot_store_inout_query AS
+SELECT gh_material_incomedetail.gmc_a_id,
+       gh_material_income.gmi_da_income AS dodate,
+       gh_material_incomedetail.gmid_t_lotNumber AS lotnumber,
+       gh_material_incomedetail.gmid_t_storePosition AS storeposition,
+       gh_material_incomedetail.gmid_t_lotNumberQuestion AS lotNumberQuestion,
+       gh_provide_catalogue.gpc_t_name AS incomedepartment,
+       gh_material_incomedetail.gmid_d_num AS incomenum,
+       CAST(NULL AS nvarchar(200)) AS outcomedepartment,
+       CAST(NULL AS decimal(18,4)) AS outcomenum,
+       gh_material_incomedetail.gmid_d_num AS instockchangenum
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_material_income.gpc_a_id
+UNION ALL
+SELECT gh_material_outcomedetail.gmc_a_id,
+       gh_material_outcome.gmo_da_outcome,
+       gh_material_outcomedetail.gmod_t_lotNumber,
+       gh_material_outcomedetail.gmod_t_storePosition,
+       CAST(NULL AS nvarchar(200)),
+       CAST(NULL AS nvarchar(200)),
+       CAST(NULL AS decimal(18,4)),
+       gh_material_outcome.gmo_t_department,
+       gh_material_outcomedetail.gmod_d_num,
+       0 - gh_material_outcomedetail.gmod_d_num
+FROM gh_material_outcomedetail
+INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
+GO
+
+CREATE VIEW v_material_lot_total_inout_query AS
+SELECT gh_material_incomedetail.gmc_a_id,
+       gh_material_income.gmi_da_income AS dodate,
+       gh_material_incomedetail.gmid_t_lotNumber AS lotnumber,
+       gh_material_income.gmi_t_code AS gmo_t_code,
+       gh_provide_catalogue.gpc_t_name AS incomedepartment,
+       gh_material_incomedetail.gmid_d_num AS incomenum,
+       CAST(NULL AS nvarchar(200)) AS outcomedepartment,
+       CAST(NULL AS decimal(18,4)) AS outcomenum,
+       gh_material_incomedetail.gmid_d_num AS instockchangenum
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_material_income.gpc_a_id
+UNION ALL
+SELECT gh_material_outcomedetail.gmc_a_id,
+       gh_material_outcome.gmo_da_outcome,
+       gh_material_outcomedetail.gmod_t_lotNumber,
+       gh_material_outcome.gmo_t_code,
+       CAST(NULL AS nvarchar(200)),
+       CAST(NULL AS decimal(18,4)),
+       gh_material_outcome.gmo_t_department,
+       gh_material_outcomedetail.gmod_d_num,
+       0 - gh_material_outcomedetail.gmod_d_num
+FROM gh_material_outcomedetail
+INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
+GO
+
+CREATE VIEW gh_BarcodeInstockInventory_query AS
+SELECT gh_material_incomedetail.gmc_a_id AS gmc_a_id,
+       gh_material_incomedetail.gmid_t_incomeBarcode,
+       gh_material_incomedetail.gmid_t_storePosition,
+       gh_material_incomedetail.gmid_d_num,
+       (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode) AS gmod_d_num,
+       gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0) AS BarcodeInstockNum,
+       gh_material_catalogue.gmc_t_type AS gmt_t_name,
+       gh_material_catalogue.gmc_t_code AS gmc_t_code,
+       gh_material_incomedetail.gmc_t_name,
+       gh_material_incomedetail.gmc_t_spec,
+       gh_material_incomedetail.gmc_t_colorNo,
+       gh_material_incomedetail.gmc_t_unit,
+       (SELECT MAX(gmbi_n_inventoryNum) FROM gh_material_barcode_inventory WHERE gh_material_barcode_inventory.gmid_t_incomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode) AS gmbi_n_inventoryNum,
+       (SELECT MAX(gmbi_d_updateTime) FROM gh_material_barcode_inventory WHERE gh_material_barcode_inventory.gmid_t_incomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode) AS gmbi_d_updateTime,
+       CAST(0 AS decimal(18,4)) AS BarcodeInstockDiffNum,
+       gh_material_incomedetail.gmid_t_lotNumber,
+       CAST(0 AS decimal(18,4)) AS AfterInventoryOutcomeNum
+FROM gh_material_incomedetail
+LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_incomedetail.gmc_a_id
+GO
+
+CREATE VIEW gh_material_barcode_inventory_query AS
+SELECT gh_material_barcode_inventory.gmbi_a_id,
+       gh_material_barcode_inventory.gmbi_t_updatePeople,
+       gh_material_barcode_inventory.gmbi_d_updateTime,
+       gh_material_barcode_inventory.gmbi_d_input,
+       gh_material_barcode_inventory.gmc_a_id,
+       gh_material_barcode_inventory.gmid_t_incomeBarcode,
+       gh_material_barcode_inventory.gmid_t_storePosition,
+       gh_material_catalogue.gmc_t_type AS gmt_t_name,
+       gh_material_catalogue.gmc_t_code,
+       gh_material_catalogue.gmc_t_name,
+       gh_material_catalogue.gmc_t_spec,
+       gh_material_catalogue.gmc_t_colorNo,
+       gh_material_catalogue.gmc_t_unit,
+       gh_material_barcode_inventory.gmbi_n_instockNum,
+       gh_material_barcode_inventory.gmbi_n_inventoryNum,
+       gh_material_barcode_inventory.gmbi_n_diffNum,
+       gh_material_barcode_inventory.gmbi_t_remark,
+       gh_material_barcode_inventory.gmid_t_lotNumber
+FROM gh_material_barcode_inventory
+LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_barcode_inventory.gmc_a_id
+GO
+
+CREATE VIEW gh_product_incomePackage_query AS
+SELECT gh_order_info.goi_t_code,
+       gh_outcome_plan.gop_t_code,
+       gh_outcome_plan.gop_t_customerartno AS gop_t_customerArtNo,
+       gh_outcome_plan.gop_t_customerpono AS gop_t_customerPoNo,
+       gh_outcome_plan.gop_t_sendToCustomer,
+       gh_product_incomepackage.gpip_a_id,
+       gh_product_incomepackage.gpip_d_package,
+       gh_product_incomepackage.gpip_n_num AS gpip_n_num,
+       gh_product_incomepackage.gpip_n_piece_badpoint_1,
+       gh_product_incomepackage.gpip_n_piece_badpoint_2,
+       gh_product_incomepackage.gpip_n_totalNum,
+       gh_product_incomepackage.gpip_n_wasteNum,
+       gh_product_incomepackage.gpip_n_width,
+       gh_product_incomepackage.gpip_t_code,
+       gh_product_incomepackage.gpip_t_defective_reason,
+       gh_product_incomepackage.gpip_t_examinePeople_1,
+       gh_product_incomepackage.gpip_t_examinePeople_2,
+       gh_product_incomepackage.gpip_t_lotNumber,
+       gh_product_incomepackage.gpip_t_packagePeople,
+       gh_product_incomepackage.gpip_t_piece_barcode_1,
+       gh_product_incomepackage.gpip_t_piece_barcode_2,
+       gh_product_incomepackage.gpip_t_quality,
+       gh_product_incomepackage.gpip_t_remain_reason,
+       gh_product_incomepackage.gpip_t_rl,
+       gh_product_list.gpl_t_code AS gpl_t_code,
+       gh_product_list.gpl_t_colorNo AS gpl_t_colorNo,
+       gh_product_list.gpl_t_unit,
+       gh_product_incomepackage.gpip_n_badpoint_01,
+       gh_product_incomepackage.gpip_n_badpoint_02,
+       gh_product_incomepackage.gpip_n_badpoint_03,
+       gh_product_incomepackage.gpip_n_badpoint_04,
+       gh_product_incomepackage.gpip_n_badpoint_05,
+       gh_product_incomepackage.gpip_n_badpoint_06,
+       gh_product_incomepackage.gpip_n_badpoint_07,
+       gh_product_incomepackage.gpip_n_badpoint_08,
+       gh_product_incomepackage.gpip_n_badpoint_09,
+       gh_product_incomepackage.gpip_n_badpoint_10,
+       gh_product_incomepackage.gpip_n_badpoint_11,
+       gh_product_incomepackage.gpip_n_badpoint_12,
+       gh_product_incomepackage.gpip_n_badpoint_13,
+       gh_product_incomepackage.gpip_n_badpoint_14,
+       gh_product_incomepackage.gpip_n_badpoint_15,
+       gh_product_incomepackage.gpip_n_badpoint_16,
+       gh_product_incomepackage.gpip_n_badpoint_17,
+       gh_product_incomepackage.gpip_n_badpoint_18,
+       gh_product_incomepackage.gpip_n_badpoint_19,
+       gh_product_incomepackage.gpip_n_badpoint_20,
+       gh_product_incomepackage.gpip_n_badpoint_21,
+       gh_product_incomepackage.gpip_n_badpoint_22,
+       gh_product_incomepackage.gpip_n_badpoint_23,
+       gh_product_incomepackage.gpip_n_packageIndex,
+       ISNULL(gh_product_incomepackage.gpip_n_piece_badpoint_1, 0) + ISNULL(gh_product_incomepackage.gpip_n_piece_badpoint_2, 0) AS gpip_n_piece_badpoint,
+       gh_product_incomepackage.gpib_t_boxcode,
+       gh_product_incomebox.gpib_n_totalWeight,
+       gh_product_incomebox.gpib_n_weight,
+       ISNULL(gh_product_incomepackage.gpip_n_piece_reducemeter_1, 0) + ISNULL(gh_product_incomepackage.gpip_n_piece_reducemeter_2, 0) AS gpip_n_piece_reduceMeter,
+       CAST(NULL AS nvarchar(200)) AS gsl_t_type,
+       CAST(NULL AS nvarchar(200)) AS gsl_t_technique,
+       gh_product_incomepackage.gpip_d_box AS gpip_d_box,
+       gh_customer_list.gcl_t_name,
+       gh_product_incomepackage.goi_a_id AS goi_a_id,
+       gh_product_incomepackage.gop_a_id AS gop_a_id,
+       gh_product_incomepackage.gpl_a_id AS gpl_a_id
+FROM gh_product_incomepackage
+LEFT JOIN gh_outcome_plan ON gh_outcome_plan.gop_a_id = gh_product_incomepackage.gop_a_id
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_product_incomepackage.goi_a_id
+LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_product_incomepackage.gpl_a_id
+LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT JOIN gh_product_incomebox ON gh_product_incomebox.gpib_t_boxcode = gh_product_incomepackage.gpib_t_boxcode
+LEFT JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_product_incomepackage.goi_a_id AND gh_order_detail.gpl_a_id = gh_product_incomepackage.gpl_a_id
+GO
+
+CREATE VIEW gh_product_remainPackage AS
+SELECT gh_product_incomepackage.gpip_n_num * gh_order_detail.god_n_price_rmb AS RemainWorthMoneyRMB,
+       gh_outcome_plan.god_n_price_rmb,
+       gh_product_incomepackage.gpib_t_boxcode,
+       gh_product_incomepackage.gpip_a_id,
+       gh_product_incomepackage.gpip_d_box AS gpip_d_box,
+       gh_product_incomepackage.gpip_n_fanNum,
+       gh_product_incomepackage.gpip_n_num AS gpip_n_num,
+       ISNULL(gh_product_incomepackage.gpip_n_piece_badpoint_1, 0) + ISNULL(gh_product_incomepackage.gpip_n_piece_badpoint_2, 0) AS gpip_n_piece_badpoint,
+       gh_product_incomepackage.gpip_n_standYardNum,
+       gh_product_incomepackage.gpip_n_totalNum,
+       gh_product_incomepackage.gpip_n_width,
+       gh_product_incomepackage.gpip_n_yardNum,
+       gh_product_incomepackage.gpip_t_code,
+       gh_product_incomepackage.gpip_t_lotNumber,
+       gh_product_incomepackage.gpip_t_remain_reason,
+       gh_product_incomepackage.gpip_t_rl,
+       gh_product_list.gpl_t_code AS gpl_t_code,
+       gh_product_list.gpl_t_colorNo AS gpl_t_colorNo,
+       gh_product_list.gpl_t_unit
+FROM gh_product_incomepackage
+LEFT JOIN gh_outcome_plan ON gh_outcome_plan.gop_a_id = gh_product_incomepackage.gop_a_id
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_product_incomepackage.goi_a_id
+LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_product_incomepackage.gpl_a_id
+LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT JOIN gh_product_incomebox ON gh_product_incomebox.gpib_t_boxcode = gh_product_incomepackage.gpib_t_boxcode
+LEFT JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_product_incomepackage.goi_a_id AND gh_order_detail.gpl_a_id = gh_product_incomepackage.gpl_a_id
+WHERE ISNULL(gh_product_incomepackage.gpip_t_remain_reason, '') <> ''
+GO
+
+CREATE VIEW gh_product_defectivePackage AS
+SELECT gh_product_incomepackage.gpip_n_num * gh_order_detail.god_n_price_rmb AS DefectiveWorthMoneyRMB,
+       gh_outcome_plan.god_n_price_rmb,
+       gh_product_incomepackage.gpib_t_boxcode,
+       gh_product_incomepackage.gpip_a_id,
+       gh_product_incomepackage.gpip_d_box AS gpip_d_box,
+       gh_product_incomepackage.gpip_n_fanNum,
+       gh_product_incomepackage.gpip_n_num AS gpip_n_num,
+       ISNULL(gh_product_incomepackage.gpip_n_piece_badpoint_1, 0) + ISNULL(gh_product_incomepackage.gpip_n_piece_badpoint_2, 0) AS gpip_n_piece_badpoint,
+       gh_product_incomepackage.gpip_n_standYardNum,
+       gh_product_incomepackage.gpip_n_totalNum,
+       gh_product_incomepackage.gpip_n_width,
+       gh_product_incomepackage.gpip_n_yardNum,
+       gh_product_incomepackage.gpip_t_code,
+       gh_product_incomepackage.gpip_t_defective_reason,
+       gh_product_incomepackage.gpip_t_lotNumber,
+       gh_product_incomepackage.gpip_t_rl,
+       gh_product_list.gpl_t_code AS gpl_t_code,
+       gh_product_list.gpl_t_colorNo AS gpl_t_colorNo,
+       gh_product_list.gpl_t_unit
+FROM gh_product_incomepackage
+LEFT JOIN gh_outcome_plan ON gh_outcome_plan.gop_a_id = gh_product_incomepackage.gop_a_id
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_product_incomepackage.goi_a_id
+LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_product_incomepackage.gpl_a_id
+LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT JOIN gh_product_incomebox ON gh_product_incomebox.gpib_t_boxcode = gh_product_incomepackage.gpib_t_boxcode
+LEFT JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_product_incomepackage.goi_a_id AND gh_order_detail.gpl_a_id = gh_product_incomepackage.gpl_a_id
+WHERE ISNULL(gh_product_incomepackage.gpip_t_defective_reason, '') <> ''
+GO
+
+CREATE VIEW gh_product_incomeBox_query AS
+SELECT gh_product_incomebox.gpib_t_boxcode,
+       gh_product_incomebox.gpib_t_boxType,
+       gh_product_incomebox.gpib_t_paperType,
+       gh_product_incomebox.gpib_n_totalWeight,
+       gh_product_incomebox.gpib_n_boxWeight,
+       gh_product_incomebox.gpib_n_weight,
+       gh_product_incomebox.gpib_n_packageNum,
+       gh_product_incomebox.gpib_t_unit,
+       gh_product_incomebox.gpib_n_totalNum,
+       gh_product_incomebox.gpib_d_update,
+       gh_product_incomebox.gpib_t_updatePeople,
+       gh_product_incomebox.gpib_n_badpoint,
+       gh_product_incomebox.gpib_n_num,
+       gh_product_incomebox.gpib_n_wasteNum,
+       gh_product_incomebox.gpib_d_print,
+       gh_product_incomebox.gpib_n_totalnum AS ShowTotalNum,
+       (SELECT SUM(ISNULL(gpip_n_piece_reducemeter_1, 0) + ISNULL(gpip_n_piece_reducemeter_2, 0)) FROM gh_product_incomepackage WHERE gh_product_incomepackage.gpib_t_boxcode = gh_product_incomebox.gpib_t_boxcode) AS gpib_n_reduceNum,
+       gh_product_incomebox.gpib_t_sendToCustomer,
+       gh_product_incomebox.gpib_a_id
+FROM gh_product_incomebox
+GO
+
+CREATE VIEW gh_outcome_plan_query AS
+SELECT gh_customer_list.gcl_t_code,
+       gh_order_detail.god_n_increase AS god_n_increase,
+       gh_order_detail.god_n_reduce AS god_n_reduce,
+       gh_outcome_plan.goi_a_id AS goi_a_id,
+       gh_order_info.goi_t_code,
+       gh_outcome_plan.gop_a_id,
+       gh_outcome_plan.gop_n_num,
+       gh_outcome_plan.gop_n_num * (1 + ISNULL(gh_order_detail.god_n_increase, 0) / 100) AS gop_n_num_increase,
+       gh_outcome_plan.gop_n_num * (1 - ISNULL(gh_order_detail.god_n_reduce, 0) / 100) AS gop_n_num_reduce,
+       gh_outcome_plan.gop_t_code,
+       (SELECT SUM(gpip_n_num) FROM gh_product_incomepackage WHERE gh_product_incomepackage.gop_a_id = gh_outcome_plan.gop_a_id AND gh_product_incomepackage.gpib_t_boxcode IS NOT NULL) AS gpip_n_num_box,
+       gh_outcome_plan.gpl_a_id AS gpl_a_id,
+       gh_product_list.gpl_t_code,
+       gh_outcome_plan.gpl_t_colorno AS gpl_t_colorNo,
+       gh_product_list.gpl_t_unit,
+       gh_outcome_plan.gop_d_planpackage AS gop_d_plan
+FROM gh_outcome_plan
+LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_outcome_plan.goi_a_id
+LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_outcome_plan.gpl_a_id
+LEFT JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_outcome_plan.goi_a_id AND gh_order_detail.gpl_a_id = gh_outcome_plan.gpl_a_id
+GO
+
+CREATE VIEW pms_inout_query AS
+SELECT gh_material_incomedetail.gmid_a_id AS "交易id",
+       gh_material_incomedetail.gmc_t_code AS "lcpp原料编号",
+       gh_material_income.gmi_da_income AS "交易日期",
+       N'入库' AS "交易类型摘要",
+       gh_material_incomedetail.gpc_t_name AS "加工染厂",
+       gh_material_incomedetail.gmc_t_unit AS "单位",
+       gh_material_incomedetail.gmid_t_remark AS "备注",
+       gh_material_incomedetail.gmc_t_colorNo AS "染色号",
+       gh_material_income.gmi_t_handler AS "经手人",
+       gh_material_incomedetail.gmid_t_lotNumber AS "缸号",
+       gh_material_incomedetail.gmid_d_num AS "进货数量",
+       CAST(0 AS decimal(18,4)) AS "退仓数量",
+       gh_material_incomedetail.gmid_n_returnNum AS "退货数量",
+       CAST(0 AS decimal(18,4)) AS "领取数量"
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+UNION ALL
+SELECT gh_material_outcomedetail.gmod_a_id,
+       gh_material_outcomedetail.gmc_t_code,
+       gh_material_outcome.gmo_da_outcome,
+       N'出库',
+       gh_material_outcome.gmo_t_department,
+       gh_material_outcomedetail.gmc_t_unit,
+       gh_material_outcomedetail.gmod_t_remark,
+       gh_material_outcomedetail.gmc_t_colorNo,
+       gh_material_outcome.gmo_t_handler,
+       gh_material_outcomedetail.gmod_t_lotNumber,
+       CAST(0 AS decimal(18,4)),
+       CAST(0 AS decimal(18,4)),
+       CAST(0 AS decimal(18,4)),
+       gh_material_outcomedetail.gmod_d_num
+FROM gh_material_outcomedetail
+INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
+GO
+
+CREATE VIEW gh_product_incomedetail_query AS
+SELECT gh_product_incomedetail.gpl_n_length,
+       gh_product_incomedetail.gpid_n_incomepiece,
+       gh_product_incomedetail.gpid_n_badmeter,
+       gh_product_incomedetail.gpid_t_queryCode,
+       gh_product_incomedetail.gpid_t_fan,
+       gh_product_incomedetail.gpid_n_totalMeter,
+       gh_product_incomedetail.gpid_t_place_boxcode,
+       gh_product_incomedetail.gpl_t_printCode,
+       gh_product_incomedetail.gpid_n_badpoint,
+       gh_product_incomedetail.gpid_t_smallLot,
+       gh_product_incomedetail.god_a_id AS god_a_id,
+       gh_product_incomedetail.gpl_t_RL,
+       gh_product_incomedetail.gpi_a_id,
+       gh_product_incomedetail.gcl_a_id AS gcl_a_id,
+       gh_product_incomedetail.gcl_t_name,
+       gh_product_incomedetail.goi_a_id AS goi_a_id,
+       gh_product_incomedetail.goi_t_code,
+       gh_product_incomedetail.gpl_a_id AS gpl_a_id,
+       gh_product_incomedetail.gpl_t_series AS gpl_t_series,
+       gh_product_incomedetail.gpl_t_colorNo AS gpl_t_colorNo,
+       gh_product_incomedetail.gpl_t_unitType AS gpl_t_unitType,
+       gh_product_incomedetail.gpl_t_unit AS gpl_t_unit,
+       gh_product_incomedetail.gtm_a_id AS gtm_a_id,
+       gh_product_incomedetail.gpid_t_principal,
+       gh_product_incomedetail.gpid_t_lotNumber,
+       gh_product_incomedetail.gpid_d_incomeMeter,
+       gh_product_incomedetail.gpl_t_code AS gpl_t_code,
+       gh_product_incomedetail.gpid_t_lotNumberQuestion,
+       gh_product_incomedetail.gpid_d_incomeMeter * gh_order_detail.god_d_price AS IncomeMoney,
+       gh_currency_info.gci_t_name,
+       gh_order_detail.god_d_price,
+       gh_product_incomedetail.gpid_a_id,
+       gh_product_incomedetail.gpid_d_inbox,
+       gh_product_incomedetail.gpid_t_C_NO,
+       gh_product_incomedetail.gpid_t_inboxPeople,
+       gh_product_incomedetail.gpid_t_place,
+       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.gpod_t_queryCode = gh_product_incomedetail.gpid_t_queryCode) AS gpod_d_outcomeMeter,
+       (SELECT SUM(gpod_n_lossMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.gpod_t_queryCode = gh_product_incomedetail.gpid_t_queryCode) AS gpod_n_lossMeter
+FROM gh_product_incomedetail
+LEFT JOIN gh_order_detail ON gh_order_detail.god_a_id = gh_product_incomedetail.god_a_id
+LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_order_detail.gci_a_id
+GO
+
 -- part 035 (Quanlity): views
+-- one row per class (A/B/C shift) record of a bulk piece: the defects counted against the machine people
+-- (types 01-15, 28, 29, less those a leader confirmed under 27), against the leader (16-21, less those a
+-- supervisor confirmed under 35) and the rest (22-25), as BadpointInput and the sample screens split them;
+-- the machine and leader defects are the ones embroidery can repair; ExamineCalBadpoint weighs every type
+-- as the first examine's salary count does (FrmFirstSPJY).
+CREATE VIEW v_gh_badpoint_record AS
+SELECT gbr_a_id,
+       gped_a_id,
+       gob_t_barcode,
+       goi_a_id,
+       gpl_a_id,
+       gob_n_fan,
+       gbr_t_class,
+       gbr_t_classpeople,
+       isnull(gbr_n_badpoint_01,0) + isnull(gbr_n_badpoint_02,0) + isnull(gbr_n_badpoint_03,0) + isnull(gbr_n_badpoint_04,0) + isnull(gbr_n_badpoint_05,0) + isnull(gbr_n_badpoint_06,0) + isnull(gbr_n_badpoint_07,0) + isnull(gbr_n_badpoint_08,0) + isnull(gbr_n_badpoint_09,0) + isnull(gbr_n_badpoint_10,0) + isnull(gbr_n_badpoint_11,0) + isnull(gbr_n_badpoint_12,0) + isnull(gbr_n_badpoint_13,0) + isnull(gbr_n_badpoint_14,0) + isnull(gbr_n_badpoint_15,0) + isnull(gbr_n_badpoint_28,0) + isnull(gbr_n_badpoint_29,0) - isnull(gbr_n_badpoint_27,0) AS machinepeoplebadpoint,
+       isnull(gbr_n_badpoint_16,0) + isnull(gbr_n_badpoint_17,0) + isnull(gbr_n_badpoint_18,0) + isnull(gbr_n_badpoint_19,0) + isnull(gbr_n_badpoint_20,0) + isnull(gbr_n_badpoint_21,0) - isnull(gbr_n_badpoint_35,0) AS machineleaderbadpoint,
+       isnull(gbr_n_badpoint_22,0) + isnull(gbr_n_badpoint_23,0) + isnull(gbr_n_badpoint_24,0) + isnull(gbr_n_badpoint_25,0) AS otherbadpoint,
+       isnull(gbr_n_badpoint_01,0) + isnull(gbr_n_badpoint_02,0) + isnull(gbr_n_badpoint_03,0) + isnull(gbr_n_badpoint_04,0) + isnull(gbr_n_badpoint_05,0) + isnull(gbr_n_badpoint_06,0) + isnull(gbr_n_badpoint_07,0) + isnull(gbr_n_badpoint_08,0) + isnull(gbr_n_badpoint_09,0) + isnull(gbr_n_badpoint_10,0) + isnull(gbr_n_badpoint_11,0) + isnull(gbr_n_badpoint_12,0) + isnull(gbr_n_badpoint_13,0) + isnull(gbr_n_badpoint_14,0) + isnull(gbr_n_badpoint_15,0) + isnull(gbr_n_badpoint_28,0) + isnull(gbr_n_badpoint_29,0) + isnull(gbr_n_badpoint_16,0) + isnull(gbr_n_badpoint_17,0) + isnull(gbr_n_badpoint_18,0) + isnull(gbr_n_badpoint_19,0) + isnull(gbr_n_badpoint_20,0) + isnull(gbr_n_badpoint_21,0) + isnull(gbr_n_badpoint_22,0) + isnull(gbr_n_badpoint_23,0) + isnull(gbr_n_badpoint_24,0) + isnull(gbr_n_badpoint_25,0) - isnull(gbr_n_badpoint_27,0) - isnull(gbr_n_badpoint_35,0) AS totalbadpoint,
+       isnull(gbr_n_badpoint_01,0) + isnull(gbr_n_badpoint_02,0) + isnull(gbr_n_badpoint_03,0) + isnull(gbr_n_badpoint_04,0) + isnull(gbr_n_badpoint_05,0) + isnull(gbr_n_badpoint_06,0) + isnull(gbr_n_badpoint_07,0) + isnull(gbr_n_badpoint_08,0) + isnull(gbr_n_badpoint_09,0) + isnull(gbr_n_badpoint_10,0) + isnull(gbr_n_badpoint_11,0) + isnull(gbr_n_badpoint_12,0) + isnull(gbr_n_badpoint_13,0) + isnull(gbr_n_badpoint_14,0) + isnull(gbr_n_badpoint_15,0) + isnull(gbr_n_badpoint_28,0) + isnull(gbr_n_badpoint_29,0) + isnull(gbr_n_badpoint_16,0) + isnull(gbr_n_badpoint_17,0) + isnull(gbr_n_badpoint_18,0) + isnull(gbr_n_badpoint_19,0) + isnull(gbr_n_badpoint_20,0) + isnull(gbr_n_badpoint_21,0) - isnull(gbr_n_badpoint_27,0) - isnull(gbr_n_badpoint_35,0) AS toreparbadpoint,
+       isnull(gbr_n_badpoint_22,0) + isnull(gbr_n_badpoint_23,0) + isnull(gbr_n_badpoint_24,0) + isnull(gbr_n_badpoint_25,0) AS unreparbadpoint,
+       isnull(gbr_n_badpoint_01,0) * 1.00 + isnull(gbr_n_badpoint_02,0) * 1.00 + isnull(gbr_n_badpoint_03,0) * 1.00 + isnull(gbr_n_badpoint_04,0) * 0.05 + isnull(gbr_n_badpoint_05,0) * 0.05 + isnull(gbr_n_badpoint_06,0) * 1.00 + isnull(gbr_n_badpoint_07,0) * 1.00 + isnull(gbr_n_badpoint_08,0) * 1.00 + isnull(gbr_n_badpoint_09,0) * 1.00 + isnull(gbr_n_badpoint_10,0) * 1.00 + isnull(gbr_n_badpoint_11,0) * 0.05 + isnull(gbr_n_badpoint_12,0) * 0.02 + isnull(gbr_n_badpoint_13,0) * 0.02 + isnull(gbr_n_badpoint_14,0) * 1.00 + isnull(gbr_n_badpoint_15,0) * 0.02 + isnull(gbr_n_badpoint_16,0) * 1.00 + isnull(gbr_n_badpoint_17,0) * 1.00 + isnull(gbr_n_badpoint_18,0) * 1.00 + isnull(gbr_n_badpoint_19,0) * 3.00 + isnull(gbr_n_badpoint_20,0) * 1.00 + isnull(gbr_n_badpoint_21,0) * 1.00 + isnull(gbr_n_badpoint_22,0) * 0.80 + isnull(gbr_n_badpoint_23,0) * 0.80 + isnull(gbr_n_badpoint_24,0) * 1.00 + isnull(gbr_n_badpoint_25,0) * 1.00 + isnull(gbr_n_badpoint_26,0) * 1.00 + isnull(gbr_n_badpoint_28,0) * 0.20 + isnull(gbr_n_badpoint_29,0) * 0.20 + isnull(gbr_n_badpoint_32,0) * 0.00 + isnull(gbr_n_badpoint_34,0) * 1.00 AS examinecalbadpoint
+FROM gh_badpoint_record_1
+GO
+-- the same totals for a whole piece (order, product, fan), all classes together
+CREATE VIEW v_gh_badpoint_fan_record AS
+SELECT goi_a_id,
+       gpl_a_id,
+       gob_n_fan,
+       sum(machinepeoplebadpoint) AS machinepeoplebadpoint,
+       sum(machineleaderbadpoint) AS machineleaderbadpoint,
+       sum(otherbadpoint) AS otherbadpoint,
+       sum(totalbadpoint) AS totalbadpoint,
+       sum(toreparbadpoint) AS toreparbadpoint,
+       sum(unreparbadpoint) AS unreparbadpoint,
+       sum(examinecalbadpoint) AS examinecalbadpoint
+FROM v_gh_badpoint_record
+GROUP BY goi_a_id, gpl_a_id, gob_n_fan
+GO
+-- one row per worker (class) of a sample barcode's first examine, with its defect counts and the same split
+-- as v_gh_badpoint_record
+CREATE VIEW v_sample_badpoint_class AS
+SELECT gbbp_a_id,
+       gbb_a_id,
+       gbbp_t_peopleclass,
+       gbbp_t_producepeople,
+       gbbp_n_badpoint_first_01,
+       gbbp_n_badpoint_first_02,
+       gbbp_n_badpoint_first_03,
+       gbbp_n_badpoint_first_04,
+       gbbp_n_badpoint_first_05,
+       gbbp_n_badpoint_first_06,
+       gbbp_n_badpoint_first_07,
+       gbbp_n_badpoint_first_08,
+       gbbp_n_badpoint_first_09,
+       gbbp_n_badpoint_first_10,
+       gbbp_n_badpoint_first_11,
+       gbbp_n_badpoint_first_12,
+       gbbp_n_badpoint_first_13,
+       gbbp_n_badpoint_first_14,
+       gbbp_n_badpoint_first_15,
+       gbbp_n_badpoint_first_16,
+       gbbp_n_badpoint_first_17,
+       gbbp_n_badpoint_first_18,
+       gbbp_n_badpoint_first_19,
+       gbbp_n_badpoint_first_20,
+       gbbp_n_badpoint_first_21,
+       gbbp_n_badpoint_first_22,
+       gbbp_n_badpoint_first_23,
+       gbbp_n_badpoint_first_24,
+       gbbp_n_badpoint_first_25,
+       gbbp_n_badpoint_first_26,
+       gbbp_n_badpoint_first_27,
+       gbbp_n_badpoint_first_28,
+       gbbp_n_badpoint_first_29,
+       gbbp_n_badpoint_first_30,
+       gbbp_n_badpoint_first_31,
+       gbbp_n_badpoint_first_32,
+       gbbp_n_badpoint_first_33,
+       gbbp_n_badpoint_first_34,
+       gbbp_n_badpoint_first_35,
+       gbbp_n_badpoint_first_36,
+       gbbp_n_badpoint_first_37,
+       isnull(gbbp_n_badpoint_first_01,0) + isnull(gbbp_n_badpoint_first_02,0) + isnull(gbbp_n_badpoint_first_03,0) + isnull(gbbp_n_badpoint_first_04,0) + isnull(gbbp_n_badpoint_first_05,0) + isnull(gbbp_n_badpoint_first_06,0) + isnull(gbbp_n_badpoint_first_07,0) + isnull(gbbp_n_badpoint_first_08,0) + isnull(gbbp_n_badpoint_first_09,0) + isnull(gbbp_n_badpoint_first_10,0) + isnull(gbbp_n_badpoint_first_11,0) + isnull(gbbp_n_badpoint_first_12,0) + isnull(gbbp_n_badpoint_first_13,0) + isnull(gbbp_n_badpoint_first_14,0) + isnull(gbbp_n_badpoint_first_15,0) + isnull(gbbp_n_badpoint_first_28,0) + isnull(gbbp_n_badpoint_first_29,0) - isnull(gbbp_n_badpoint_first_27,0) AS machinepeoplebadpoint,
+       isnull(gbbp_n_badpoint_first_16,0) + isnull(gbbp_n_badpoint_first_17,0) + isnull(gbbp_n_badpoint_first_18,0) + isnull(gbbp_n_badpoint_first_19,0) + isnull(gbbp_n_badpoint_first_20,0) + isnull(gbbp_n_badpoint_first_21,0) - isnull(gbbp_n_badpoint_first_35,0) AS machineleaderbadpoint,
+       isnull(gbbp_n_badpoint_first_22,0) + isnull(gbbp_n_badpoint_first_23,0) + isnull(gbbp_n_badpoint_first_24,0) + isnull(gbbp_n_badpoint_first_25,0) AS otherbadpoint,
+       isnull(gbbp_n_badpoint_first_01,0) + isnull(gbbp_n_badpoint_first_02,0) + isnull(gbbp_n_badpoint_first_03,0) + isnull(gbbp_n_badpoint_first_04,0) + isnull(gbbp_n_badpoint_first_05,0) + isnull(gbbp_n_badpoint_first_06,0) + isnull(gbbp_n_badpoint_first_07,0) + isnull(gbbp_n_badpoint_first_08,0) + isnull(gbbp_n_badpoint_first_09,0) + isnull(gbbp_n_badpoint_first_10,0) + isnull(gbbp_n_badpoint_first_11,0) + isnull(gbbp_n_badpoint_first_12,0) + isnull(gbbp_n_badpoint_first_13,0) + isnull(gbbp_n_badpoint_first_14,0) + isnull(gbbp_n_badpoint_first_15,0) + isnull(gbbp_n_badpoint_first_28,0) + isnull(gbbp_n_badpoint_first_29,0) + isnull(gbbp_n_badpoint_first_16,0) + isnull(gbbp_n_badpoint_first_17,0) + isnull(gbbp_n_badpoint_first_18,0) + isnull(gbbp_n_badpoint_first_19,0) + isnull(gbbp_n_badpoint_first_20,0) + isnull(gbbp_n_badpoint_first_21,0) + isnull(gbbp_n_badpoint_first_22,0) + isnull(gbbp_n_badpoint_first_23,0) + isnull(gbbp_n_badpoint_first_24,0) + isnull(gbbp_n_badpoint_first_25,0) - isnull(gbbp_n_badpoint_first_27,0) - isnull(gbbp_n_badpoint_first_35,0) AS totalbadpoint,
+       isnull(gbbp_n_badpoint_first_01,0) + isnull(gbbp_n_badpoint_first_02,0) + isnull(gbbp_n_badpoint_first_03,0) + isnull(gbbp_n_badpoint_first_04,0) + isnull(gbbp_n_badpoint_first_05,0) + isnull(gbbp_n_badpoint_first_06,0) + isnull(gbbp_n_badpoint_first_07,0) + isnull(gbbp_n_badpoint_first_08,0) + isnull(gbbp_n_badpoint_first_09,0) + isnull(gbbp_n_badpoint_first_10,0) + isnull(gbbp_n_badpoint_first_11,0) + isnull(gbbp_n_badpoint_first_12,0) + isnull(gbbp_n_badpoint_first_13,0) + isnull(gbbp_n_badpoint_first_14,0) + isnull(gbbp_n_badpoint_first_15,0) + isnull(gbbp_n_badpoint_first_28,0) + isnull(gbbp_n_badpoint_first_29,0) + isnull(gbbp_n_badpoint_first_16,0) + isnull(gbbp_n_badpoint_first_17,0) + isnull(gbbp_n_badpoint_first_18,0) + isnull(gbbp_n_badpoint_first_19,0) + isnull(gbbp_n_badpoint_first_20,0) + isnull(gbbp_n_badpoint_first_21,0) - isnull(gbbp_n_badpoint_first_27,0) - isnull(gbbp_n_badpoint_first_35,0) AS toreparbadpoint,
+       isnull(gbbp_n_badpoint_first_01,0) * 1.00 + isnull(gbbp_n_badpoint_first_02,0) * 1.00 + isnull(gbbp_n_badpoint_first_03,0) * 1.00 + isnull(gbbp_n_badpoint_first_04,0) * 0.05 + isnull(gbbp_n_badpoint_first_05,0) * 0.05 + isnull(gbbp_n_badpoint_first_06,0) * 1.00 + isnull(gbbp_n_badpoint_first_07,0) * 1.00 + isnull(gbbp_n_badpoint_first_08,0) * 1.00 + isnull(gbbp_n_badpoint_first_09,0) * 1.00 + isnull(gbbp_n_badpoint_first_10,0) * 1.00 + isnull(gbbp_n_badpoint_first_11,0) * 0.05 + isnull(gbbp_n_badpoint_first_12,0) * 0.02 + isnull(gbbp_n_badpoint_first_13,0) * 0.02 + isnull(gbbp_n_badpoint_first_14,0) * 1.00 + isnull(gbbp_n_badpoint_first_15,0) * 0.02 + isnull(gbbp_n_badpoint_first_16,0) * 1.00 + isnull(gbbp_n_badpoint_first_17,0) * 1.00 + isnull(gbbp_n_badpoint_first_18,0) * 1.00 + isnull(gbbp_n_badpoint_first_19,0) * 3.00 + isnull(gbbp_n_badpoint_first_20,0) * 1.00 + isnull(gbbp_n_badpoint_first_21,0) * 1.00 + isnull(gbbp_n_badpoint_first_22,0) * 0.80 + isnull(gbbp_n_badpoint_first_23,0) * 0.80 + isnull(gbbp_n_badpoint_first_24,0) * 1.00 + isnull(gbbp_n_badpoint_first_25,0) * 1.00 + isnull(gbbp_n_badpoint_first_26,0) * 1.00 + isnull(gbbp_n_badpoint_first_28,0) * 0.20 + isnull(gbbp_n_badpoint_first_29,0) * 0.20 + isnull(gbbp_n_badpoint_first_32,0) * 0.00 + isnull(gbbp_n_badpoint_first_34,0) * 1.00 AS examinecalbadpoint
+FROM gh_business_barcode_produce
+GO
+-- the order products, with their order's verify and close states
+CREATE VIEW v_gh_order_product_produce AS
+SELECT gh_order_detail.god_a_id,
+       gh_order_detail.goi_a_id,
+       gh_order_info.goi_t_code,
+       gh_order_info.goi_i_verify_state,
+       gh_order_info.goi_i_close_state,
+       gh_order_detail.gpl_a_id,
+       gh_order_detail.gpl_t_code,
+       gh_order_detail.gpl_t_colorno
+FROM gh_order_detail
+     INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+GO
 
 -- part 038 (PMC): views
+
+-- safe stock per material; the in-stock, coming, needed and roll figures are worked out by the screen
+CREATE VIEW gh_material_safe_stock_query AS
+SELECT   gh_material_safe_stock.gmss_a_id, gh_material_safe_stock.gmc_a_id, gh_material_safe_stock.gmc_t_code, gh_material_safe_stock.gmc_t_type, gh_material_safe_stock.gmc_t_texture, gh_material_safe_stock.gmc_t_spec, gh_material_safe_stock.gmc_t_colorNo, gh_material_safe_stock.gmc_t_name, gh_material_safe_stock.gmss_n_provideDay, gh_material_safe_stock.gmss_n_minOrderNum, gh_material_safe_stock.gmss_n_safeStockNum, gh_material_safe_stock.gmss_t_updatePeople, gh_material_safe_stock.gmss_d_update, CAST(0 AS decimal(18,4)) AS instockNum, CAST(0 AS decimal(18,4)) AS tocomeNum, CAST(0 AS decimal(18,4)) AS touseNum, CAST(0 AS decimal(18,4)) AS needPurchaseNum, CAST(0 AS decimal(18,4)) AS SafeStockRollNum, CAST(0 AS decimal(18,4)) AS InstockRollNum
+FROM      gh_material_safe_stock
+GO
+
+-- stock of a material per lot: income less outcome
+CREATE VIEW material_lotnumber_instock AS
+SELECT   gh_material_catalogue.gmc_a_id, gh_material_catalogue.gmc_t_code, gh_material_type.gmt_t_name, gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_material_catalogue.gmc_t_name, gh_material_incomedetail.gmid_t_lotnumber AS lotnumber, isnull(gh_material_incomedetail.gmid_d_num, 0) - isnull((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmc_a_id = gh_material_incomedetail.gmc_a_id AND gh_material_outcomedetail.gmod_t_lotnumber = gh_material_incomedetail.gmid_t_lotnumber), 0) AS instocknum
+FROM      gh_material_catalogue
+LEFT OUTER JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
+LEFT OUTER JOIN gh_material_incomedetail ON gh_material_incomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id
+WHERE   gh_material_incomedetail.gmid_a_id IS NOT NULL
+GO
+
+-- the materials the open orders still need
+CREATE VIEW material_order_need AS
+SELECT   gh_prodc_used.gmc_a_id, gh_order_detail.goi_a_id, gh_order_info.goi_t_code, gh_order_info.goi_da_order, gh_order_detail.god_da_delivery, gh_prodc_used.gpl_a_id, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_prodc_used.gmc_t_code, gh_prodc_used.gmc_t_type, gh_prodc_used.gmc_t_texture, gh_prodc_used.gmc_t_spec, gh_prodc_used.gmc_t_colorNo, gh_prodc_used.gmc_t_name, gh_prodc_used.gpu_n_cost, gh_order_tech_1.got_n_produceNum, gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_producenum AS OrderMaterialNeed
+FROM      gh_prodc_used
+LEFT OUTER JOIN gh_order_detail ON gh_order_detail.gpl_a_id = gh_prodc_used.gpl_a_id
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_prodc_used.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+WHERE   gh_order_info.goi_i_close_state = 0
+GO
+
+-- the issues of a material to orders
+CREATE VIEW material_order_outcome AS
+SELECT   gh_material_outcomedetail.gmod_a_id, CAST(NULL AS int) AS gsi_a_id, gh_material_outcome.gmo_t_code, gh_material_outcome.gmo_da_outcome, gh_material_outcome.gmo_t_department, gh_material_outcomedetail.gmc_a_id, gh_material_outcomedetail.gmc_t_code, gh_material_outcomedetail.gmc_t_type, gh_material_outcomedetail.gmc_t_texture, gh_material_outcomedetail.gmc_t_spec, gh_material_outcomedetail.gmc_t_colorNo, gh_material_outcomedetail.gmc_t_name, gh_material_outcomedetail.gmod_t_lotNumber, gh_material_outcomedetail.gmod_d_num, gh_material_outcomedetail.gpl_t_code, gh_material_outcomedetail.gpl_t_colorNo
+FROM      gh_material_outcomedetail
+LEFT OUTER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
+GO
+
+-- the examined pieces of the produced orders with their self-check and examination defects
+CREATE VIEW order_defects_query AS
+SELECT   gh_product_examinedetail.gped_a_id, gh_customer_list.gcl_t_code, gh_qzl_questiondetail.gped_t_barcode AS gped_t_barcode, gh_qzl_questiondetail.goi_a_id AS goi_a_id, gh_qzl_questiondetail.gpl_a_id AS gpl_a_id, gh_qzl_questiondetail.goi_t_code AS goi_t_code, gh_qzl_questiondetail.gpl_t_code AS gpl_t_code, gh_qzl_questiondetail.gpl_t_colorno AS gpl_t_colorNo, gh_order_info.goi_t_principal, gh_product_examinedetail.gpl_t_series, gh_qzl_questiondetail.gqqd_d_produce, gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_t_people, gh_qzl_questiondetail.gqqd_t_people_2, gh_order_tech_1.got_n_number_01, gh_product_list.gpl_t_needleDistance, gh_product_list.gpl_n_NeedleSize, gh_barcode_produce.gbp_n_machinedefect_total AS gbp_n_machineDefect_total, gh_product_examinedetail.gped_d_productExamine, gh_product_examinedetail.gped_t_people, gh_barcode_produce.gbp_n_runneedle / NULLIF(gh_product_list.gpl_n_needlesize, 0) AS ExamineNeedleNum, gh_product_examinedetail.gped_n_badpoint1, gh_product_examinedetail.gped_d_middle_examine, gh_product_examinedetail.gped_t_middle_examinePeople, gh_product_examinedetail.gped_n_badpoint2, gh_product_examinedetail.gped_d_last_examine, gh_product_examinedetail.gped_t_last_examinePeople, gh_product_examinedetail.gped_n_lastBadpoint09
+FROM      gh_qzl_questiondetail
+LEFT OUTER JOIN gh_product_examinedetail ON gh_product_examinedetail.gped_t_barcode = gh_qzl_questiondetail.gped_t_barcode
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_qzl_questiondetail.goi_a_id
+LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_qzl_questiondetail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_qzl_questiondetail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_qzl_questiondetail.gpl_a_id
+LEFT OUTER JOIN gh_barcode_produce ON gh_barcode_produce.gob_t_barcode = gh_qzl_questiondetail.gped_t_barcode
+GO
+
+-- the stages of the defects chart (filled by the screen)
+CREATE VIEW order_defects_chart AS
+SELECT   CAST(NULL AS nvarchar(200)) AS chart_item, CAST(NULL AS decimal(18,4)) AS chart_num
+FROM      gh_product_examinedetail
+WHERE   1 = 0
+GO
+
+-- the points of the analysis charts (filled by the screens)
+CREATE VIEW analysis_chart_query AS
+SELECT   CAST(NULL AS nvarchar(200)) AS chart_item, CAST(NULL AS nvarchar(200)) AS chart_series, CAST(NULL AS decimal(18,4)) AS chart_num
+FROM      c_factory_calendar
+WHERE   1 = 0
+GO
+
+-- the bars of the ranking chart (filled by the screen)
+CREATE VIEW analysis_rank_query AS
+SELECT   CAST(NULL AS nvarchar(200)) AS rank_item, CAST(NULL AS decimal(18,4)) AS rank_num
+FROM      c_factory_calendar
+WHERE   1 = 0
+GO
+
+-- the slices of the material quality chart (filled by the screen)
+CREATE VIEW material_quanlity_chart AS
+SELECT   CAST(NULL AS nvarchar(200)) AS chart_item, CAST(NULL AS decimal(18,4)) AS chart_num
+FROM      gh_stock_examine_detail
+WHERE   1 = 0
+GO
+
+-- the examined rolls of the incoming materials
+CREATE VIEW material_quanlity_query AS
+SELECT   gh_stock_examine_detail.gsed_a_id, gh_stock_examine_detail.gsed_t_updatePeople, gh_stock_examine_detail.gsed_d_updateTime, gh_provide_catalogue.gpc_t_name, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_stock_examine_detail.gsed_t_lotNumber, gh_stock_examine_detail.gsed_t_reelNumber, gh_stock_examine_detail.gsed_n_supplyNum, gh_stock_examine_detail.gsed_n_actualNum, gh_stock_examine_detail.gsed_n_supplyWidth, gh_stock_examine_detail.gsed_n_actualWidth, gh_stock_examine_detail.gsed_t_result, gh_stock_examine_detail.gsed_t_remark, gh_stock_examine_detail.gsed_t_defects_01, gh_stock_examine_detail.gsed_t_defects_02, gh_stock_examine_detail.gsed_t_defects_03, gh_stock_examine_detail.gsed_t_defects_04, gh_stock_examine_detail.gsed_t_defects_05, gh_stock_examine_detail.gsed_t_defects_06, gh_stock_examine_detail.gsed_t_defects_07, gh_stock_examine_detail.gsed_t_defects_08, gh_stock_examine_detail.gsed_t_defects_09, gh_stock_examine_detail.gsed_t_defects_10, gh_stock_examine_detail.gsed_t_defects_11, gh_stock_examine_detail.gsed_t_defects_12, gh_stock_examine_detail.gsed_t_defects_13, gh_stock_examine_detail.gsed_t_defects_14, gh_stock_examine_detail.gsed_t_defects_15, gh_stock_examine_detail.gsed_t_defects_16, gh_stock_examine_detail.gsed_t_defects_17, gh_stock_examine_detail.gsed_t_defects_18, gh_stock_examine_detail.gsed_t_defects_19, CAST(gh_stock_examine_detail.gsed_n_standardscore AS nvarchar(200)) AS gsed_n_standardScore, gh_stock_examine_detail.gsed_d_standardScore_time, gh_stock_examine_detail.gsed_n_netWeight, gh_stock_examine_detail.gsed_n_areaWeight
+FROM      gh_stock_examine_detail
+LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_examine_detail.gmc_a_id
+LEFT OUTER JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_stock_examine_detail.gpc_a_id
+GO
+
+-- the customer confirmations with their sample, colour and customer
+CREATE VIEW gh_customer_confirm_query AS
+SELECT   gh_customer_confirm.gcc_a_id, gh_customer_confirm.gcc_t_code, gh_customer_confirm.gcc_t_type, gh_customer_confirm.gbi_a_id, gh_customer_confirm.gbi_t_code, gh_customer_confirm.gsl_a_id, gh_customer_confirm.gsl_t_code, gh_customer_confirm.gsc_a_id, gh_customer_confirm.gsc_t_colorNo, gh_customer_confirm.gcl_a_id, gh_customer_list.gcl_t_code, gh_customer_list.gcl_t_name, gh_customer_confirm.goi_a_id, gh_customer_confirm.god_a_id, gh_customer_confirm.gpl_a_id, gh_customer_confirm.gmc_t_code, gh_customer_confirm.gcc_t_lotNumber, gh_customer_confirm.gcc_t_sendNum, gh_customer_confirm.gcc_t_lightSource, gh_customer_confirm.gcc_t_customerArtNo, gh_customer_confirm.gcc_t_customerPoNo, gh_customer_confirm.gcc_t_principal, gh_customer_confirm.gcc_t_remark, gh_customer_confirm.gcc_d_sendSample, gh_customer_confirm.gcc_t_updatePeople, gh_customer_confirm.gcc_d_update, gh_customer_confirm.gcc_d_confirm, gh_customer_confirm.gcc_t_confirm_result, gh_customer_confirm.gcc_t_confirm_remark, gh_customer_confirm.gcc_t_confirmUpdatePeople, gh_customer_confirm.gcc_d_confirmUpdate, gh_customer_confirm.gcc_d_deal, gh_customer_confirm.gcc_t_deal_result, gh_customer_confirm.gcc_t_dealUpdatePeople, gh_customer_confirm.gcc_d_dealUpdate
+FROM      gh_customer_confirm
+LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_customer_confirm.gcl_a_id
+GO
+
+-- the colours tried on a flower (filled by the screen)
+CREATE VIEW match_color_test AS
+SELECT   CAST(NULL AS nvarchar(200)) AS ColorArea, CAST(NULL AS nvarchar(200)) AS ColorCode, CAST(NULL AS image) AS ColorImage
+FROM      gh_knowledge_base
+WHERE   1 = 0
+GO
+
+-- the base colours of a theme (filled by the screen)
+CREATE VIEW ml_color_select AS
+SELECT   CAST(NULL AS nvarchar(200)) AS ColorTypeML, CAST(NULL AS nvarchar(200)) AS ColorCodeML, CAST(NULL AS image) AS ColorImageML, CAST(NULL AS decimal(18,4)) AS ColorHue, CAST(NULL AS decimal(18,4)) AS ColorSaturation, CAST(NULL AS decimal(18,4)) AS ColorBrightness, gh_knowledge_base.gkb_a_id AS gkb_a_id
+FROM      gh_knowledge_base
+WHERE   1 = 0
+GO
+
+-- the matching colours of a base colour (filled by the screen)
+CREATE VIEW bx_color_select AS
+SELECT   CAST(NULL AS nvarchar(200)) AS ColorTypeBX, CAST(NULL AS nvarchar(200)) AS ColorCodeBX, CAST(NULL AS image) AS ColorImageBX, gh_knowledge_base.gkb_a_id AS gkb_a_id
+FROM      gh_knowledge_base
+WHERE   1 = 0
+GO
+
+-- the knowledge entries with their like, collect, reply and download counts
+CREATE VIEW gh_knowledge_base_query AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_type_01, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gkb_a_imageId_2, gh_knowledge_base.gkb_a_fileId, gh_knowledge_base.gkb_t_fileName, gh_knowledge_base.gkb_t_grade, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, (SELECT COUNT(1) FROM gh_knowledge_deal WHERE gh_knowledge_deal.gkb_a_id = gh_knowledge_base.gkb_a_id AND gh_knowledge_deal.gkd_t_type = '点赞') AS DealNum_01, (SELECT COUNT(1) FROM gh_knowledge_deal WHERE gh_knowledge_deal.gkb_a_id = gh_knowledge_base.gkb_a_id AND gh_knowledge_deal.gkd_t_type = '收藏') AS DealNum_02, (SELECT COUNT(1) FROM gh_knowledge_deal WHERE gh_knowledge_deal.gkb_a_id = gh_knowledge_base.gkb_a_id AND gh_knowledge_deal.gkd_t_type = '回复') AS DealNum_03, (SELECT COUNT(1) FROM gh_knowledge_deal WHERE gh_knowledge_deal.gkb_a_id = gh_knowledge_base.gkb_a_id AND gh_knowledge_deal.gkd_t_type = '下载') AS DealNum_04
+FROM      gh_knowledge_base
+GO
+
+-- the people who wrote in the knowledge base
+CREATE VIEW knowledge_name_query AS
+SELECT   gh_knowledge_deal.gkd_t_updatePeople
+FROM      gh_knowledge_deal
+WHERE   gh_knowledge_deal.gkd_t_updatepeople IS NOT NULL
+GO
+
+-- the machine plans with their base fabric preparation
+CREATE VIEW material_prepare_ml_query AS
+SELECT   gh_worksheet_main.gws_a_id, gh_worksheet_main.gul_a_id, gh_unit_list.gul_t_name, gh_worksheet_main.goi_a_id AS goi_a_id, gh_worksheet_main.goi_t_code AS goi_t_code, gh_worksheet_main.god_a_id AS god_a_id, gh_worksheet_main.gpl_a_id AS gpl_a_id, gh_worksheet_main.gpl_t_code AS gpl_t_code, gh_worksheet_main.gpl_t_color AS gpl_t_color, gh_worksheet_main.gws_d_startdate, gh_worksheet_main.gws_d_enddate, gh_worksheet_main.gws_n_costday, gh_worksheet_main.gws_n_quantity, gh_worksheet_main.gws_n_average AS dailyProduceFan, CAST(0 AS decimal(18,4)) AS MachineProduceFan, CAST(0 AS decimal(18,4)) AS mlPrepareNum, CAST(0 AS decimal(18,4)) AS mlRemainNum, CAST(0 AS decimal(18,4)) AS avalibleUseDays, CAST(0 AS decimal(18,4)) AS advicePrepareNum, gh_worksheet_main.gws_t_mlPrepareOk_state, gh_worksheet_main.gws_t_mlPrepareOk_remark, gh_worksheet_main.gws_t_mlPrepareOk_people, gh_worksheet_main.gws_d_mlPrepareOk
+FROM      gh_worksheet_main
+LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
+GO
+
+-- the machine plans with the surface yarn each needs
+CREATE VIEW material_prepare_bx_query AS
+SELECT   gh_worksheet_main.gws_a_id, gh_prodc_used.gpu_a_id, gh_worksheet_main.gul_a_id, gh_unit_list.gul_t_name, gh_worksheet_main.goi_a_id AS goi_a_id, gh_worksheet_main.goi_t_code AS goi_t_code, gh_worksheet_main.gpl_a_id AS gpl_a_id, gh_worksheet_main.gpl_t_code AS gpl_t_code, gh_worksheet_main.gpl_t_color AS gpl_t_color, gh_prodc_used.gmc_t_spec AS gmc_t_spec, gh_prodc_used.gmc_t_color AS gmc_t_color, gh_prodc_used.gmc_t_colorno AS gmc_t_colorNo, gh_material_catalogue.gmc_n_lengthWeight, gh_prodc_used.gpu_n_cost, gh_prodc_used.gpu_n_exceptCostRate, gh_prodc_used.gpu_n_needlePiece, gh_prodc_used.gpu_n_roleNum, gh_worksheet_main.gws_d_startdate, gh_worksheet_main.gws_d_enddate, gh_worksheet_main.gws_n_costday, gh_worksheet_main.gws_n_quantity, gh_worksheet_main.gws_n_average AS dailyProduceFan, CAST(0 AS decimal(18,4)) AS dailyUseNum, CAST(0 AS decimal(18,4)) AS MachineProduceFan, CAST(0 AS decimal(18,4)) AS MachineProduceUseNum, CAST(0 AS decimal(18,4)) AS bxPlanUseNum, CAST(0 AS decimal(18,4)) AS bxPrepareNum, CAST(0 AS decimal(18,4)) AS bxRemainNum, CAST(0 AS decimal(18,4)) AS avalibleUseDays, CAST(0 AS decimal(18,4)) AS advicePrepareNum, gh_worksheet_main.gws_t_bxPrepareOk_state, gh_worksheet_main.gws_t_bxPrepareOk_remark, gh_worksheet_main.gws_t_bxPrepareOk_people, gh_worksheet_main.gws_d_bxPrepareOk
+FROM      gh_worksheet_main
+LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
+LEFT OUTER JOIN gh_prodc_used ON gh_prodc_used.gpl_a_id = gh_worksheet_main.gpl_a_id
+LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_prodc_used.gmc_a_id
+WHERE   gh_prodc_used.gmc_t_type = '表线'
+GO
+
+-- the order lines with the times of their steps (filled by the screen)
+CREATE VIEW order_costTimeTrace_query AS
+SELECT   gh_order_detail.god_a_id, gh_order_info.goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_t_principal, gh_customer_list.gcl_t_code, gh_order_detail.god_t_order_type, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_price_rmb, gh_order_detail.god_da_delivery, gh_order_tech_1.got_t_text_04, (SELECT MIN(gh_stock_input.gsi_da_purchase) FROM gh_stock_input WHERE gh_stock_input.goi_a_id = gh_order_detail.goi_a_id) AS gsi_da_purchase, gh_order_detail.god_d_materialPrepare_time, gh_order_detail.god_t_materialPrepare_people, gh_order_detail.god_d_machinePlanConfirm_time, gh_order_detail.god_t_machinePlanConfirm_people, (SELECT MIN(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS LastProduceTime, (SELECT MIN(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome, CAST(0 AS decimal(18,4)) AS ProduceNum, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS MaterialPrepareCostTime, CAST(0 AS decimal(18,4)) AS BeginProduceCostTime, CAST(0 AS decimal(18,4)) AS BeginOutcomeCostTime, gh_order_detail.god_t_process_trace_01, gh_order_detail.god_t_process_trace_02, gh_order_detail.god_t_process_trace_03, gh_order_detail.god_t_process_trace_04, gh_order_detail.god_t_process_record_01, gh_order_detail.god_t_process_record_02, gh_order_detail.god_t_process_record_03, gh_order_detail.god_d_process_deal_01, gh_order_detail.god_d_process_deal_02, gh_order_detail.god_d_process_deal_03, gh_order_detail.god_t_removeTrace
+FROM      gh_order_detail
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+WHERE 1 = 0
+GO
+
+-- the order lines with the dates of their key steps
+CREATE VIEW order_keyProcess_trace AS
+SELECT   gh_order_detail.god_a_id, gh_order_detail.goi_a_id AS goi_a_id, gh_order_detail.gpl_a_id AS gpl_a_id, gh_order_info.goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_d_verify_time, gh_order_info.goi_t_principal, gh_customer_list.gcl_t_name, gh_order_detail.god_t_order_type, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_leftNum, gh_order_detail.god_n_rightNum, gh_order_detail.god_n_increase, gh_order_detail.god_n_reduce, gh_order_detail.god_d_stockNum, gh_order_detail.god_da_delivery, gh_order_detail.god_da_arrive_customer, gh_order_detail.god_i_needBeforeProduce, gh_order_detail.god_d_beforeProduceSamplePlan, gh_order_detail.god_d_beforeProduceSampleStart, gh_order_detail.god_d_beforeProduceOkTime, CAST(NULL AS datetime) AS gbbp_d_produce_beforeProduce, gh_order_detail.god_d_shippingSamplePlan, (SELECT MIN(gcc_d_sendsample) FROM gh_customer_confirm WHERE gh_customer_confirm.god_a_id = gh_order_detail.god_a_id) AS gcc_d_sendSample, gh_order_detail.god_d_techniquePakage_time, gh_order_detail.god_d_purchaseStart_time, gh_order_detail.god_d_materialPrepare_time, gh_order_detail.god_d_startProducePlan, (SELECT MIN(gbp_d_update) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_update_start, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, CAST(0 AS decimal(18,4)) AS gbp_n_leftPiece, CAST(0 AS decimal(18,4)) AS gbp_n_rightPiece, CAST(0 AS decimal(18,4)) AS gbp_n_leftBadPiece, CAST(0 AS decimal(18,4)) AS gbp_n_rightBadPiece, gh_order_tech_1.got_n_fanPerNum, gh_order_tech_1.got_n_number_11, gh_order_tech_1.got_n_number_16, gh_order_tech_1.got_t_text_04, CAST(0 AS decimal(18,4)) AS PiecePerNum, CAST(NULL AS nvarchar(200)) AS ProduceMachine, CAST(0 AS decimal(18,4)) AS ProduceLeftNum, CAST(0 AS decimal(18,4)) AS ProduceRightNum, CAST(0 AS decimal(18,4)) AS ProduceLeftRate, CAST(0 AS decimal(18,4)) AS ProduceRightRate, CAST(NULL AS nvarchar(200)) AS TraceState
+FROM      gh_order_detail
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+GO
+
+-- the sample orders with their cost times (filled by the screen)
+CREATE VIEW sample_costTimeTrace_query AS
+SELECT   CAST(NULL AS int) AS gbi_a_id, CAST(NULL AS datetime) AS gbi_d_input, CAST(NULL AS nvarchar(200)) AS gbi_t_productCode, CAST(NULL AS nvarchar(200)) AS gsl_t_outsideCode, CAST(NULL AS nvarchar(200)) AS gcl_t_code, CAST(NULL AS nvarchar(200)) AS gbi_t_principal, CAST(NULL AS nvarchar(200)) AS gbi_t_customer_salesman, CAST(NULL AS datetime) AS gbi_d_produceSampleDate, CAST(NULL AS datetime) AS ServerDate, CAST(NULL AS decimal(18,4)) AS CostTime, CAST(NULL AS decimal(18,4)) AS OverHour, CAST(NULL AS decimal(18,4)) AS gbi_n_planProduceHour, CAST(NULL AS decimal(18,4)) AS gbi_n_planNeedleNum, CAST(NULL AS decimal(18,4)) AS gbi_n_produceHour, CAST(NULL AS nvarchar(200)) AS gbi_t_machine, CAST(NULL AS nvarchar(200)) AS gsl_t_maker, CAST(NULL AS nvarchar(200)) AS gsl_t_marketType, CAST(NULL AS datetime) AS gbi_d_planProduce, CAST(NULL AS nvarchar(200)) AS gbi_t_process_trace_01, CAST(NULL AS nvarchar(200)) AS gbi_t_process_trace_02, CAST(NULL AS nvarchar(200)) AS gbi_t_process_trace_03, CAST(NULL AS nvarchar(200)) AS gbi_t_process_record_01, CAST(NULL AS nvarchar(200)) AS gbi_t_process_record_02, CAST(NULL AS nvarchar(200)) AS gbi_t_process_record_03, CAST(NULL AS nvarchar(200)) AS gbi_t_store_print_people, CAST(NULL AS datetime) AS gbi_d_store_print, CAST(NULL AS nvarchar(200)) AS gbi_t_material_prepare_state, CAST(NULL AS nvarchar(200)) AS gbi_t_material_prepare_remark, CAST(NULL AS nvarchar(200)) AS gbi_t_material_prepare_people, CAST(NULL AS datetime) AS gbi_d_material_prepare_time, CAST(NULL AS nvarchar(200)) AS gbi_t_ml_prepare_state, CAST(NULL AS nvarchar(200)) AS gbi_t_ml_prepare_remark, CAST(NULL AS nvarchar(200)) AS gbi_t_ml_prepare_people, CAST(NULL AS datetime) AS gbi_d_ml_prepare_time, CAST(NULL AS nvarchar(200)) AS gbi_t_productType, CAST(NULL AS nvarchar(200)) AS gbi_t_fabricDyeType, CAST(NULL AS nvarchar(200)) AS gbi_t_dye_print_people, CAST(NULL AS datetime) AS gbi_d_dye_print, CAST(NULL AS nvarchar(200)) AS gbi_t_machineType, CAST(NULL AS int) AS MLCount
+FROM      gh_business_info
+WHERE   1 = 0
+GO
+
+-- the machines with their plans (the plan texts are filled by the screen)
+CREATE VIEW Machine_Produce_Plan AS
+SELECT   gh_unit_list.gul_a_id, gh_unit_list.gul_t_name, CAST(NULL AS nvarchar(200)) AS CurrentPlan, CAST(NULL AS nvarchar(200)) AS NextPlan_1, CAST(NULL AS nvarchar(200)) AS NextPlan_2, CAST(NULL AS nvarchar(200)) AS NextPlan_3
+FROM      gh_unit_list
+GO
+
+-- the materials of an order line with their purchases and stock
+CREATE VIEW gh_material_avaliable AS
+SELECT   gh_prodc_used.gpu_a_id, gh_prodc_used.gmc_a_id AS gmc_a_id, gh_prodc_used.gmc_t_code AS gmc_t_code, gh_material_type.gmt_t_name, gh_prodc_used.gmc_t_type AS gmc_t_type, gh_prodc_used.gmc_t_name AS gmc_t_name, gh_prodc_used.gmc_t_texture AS gmc_t_texture, gh_prodc_used.gmc_t_spec AS gmc_t_spec, gh_prodc_used.gmc_t_color AS gmc_t_color, gh_prodc_used.gmc_t_colorno AS gmc_t_colorNo, gh_prodc_used.gmc_t_unit AS gmc_t_unit, gh_prodc_used.gpu_t_needle, gh_prodc_used.gpu_n_cost, gh_order_info.goi_t_code, gh_order_tech_1.got_n_produceNum, CAST(0 AS decimal(18,4)) AS MaterialNeedNum, CAST(0 AS decimal(18,4)) AS MaterialWasteNum, (SELECT SUM(gsd_d_num) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_d_num, (SELECT MAX(gsd_da_todate) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_da_todate, (SELECT SUM(gsd_n_useinstock) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_n_useinstock, (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_incomedetail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gmid_d_num, CAST(0 AS decimal(18,4)) AS instocknum, CAST(0 AS decimal(18,4)) AS MaterialLockInStockNum, CAST(0 AS decimal(18,4)) AS MaterialPurchaseRate, CAST(0 AS decimal(18,4)) AS MaterialAvaliableRate, gh_order_detail.goi_a_id AS goi_a_id, gh_prodc_used.gpl_a_id AS gpl_a_id
+FROM      gh_prodc_used
+LEFT OUTER JOIN gh_order_detail ON gh_order_detail.gpl_a_id = gh_prodc_used.gpl_a_id
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_prodc_used.gmc_a_id
+LEFT OUTER JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_prodc_used.gmt_a_id
+GO
+
+-- the purchases of sample materials with the hours since they were asked for
+CREATE VIEW gh_traceSampleTime_Purchase_query AS
+SELECT   gh_stock_detail.gsd_a_id, gh_stock_detail.gsi_a_id, gh_stock_input.gsi_t_code, gh_stock_input.gsi_da_purchase, gh_stock_detail.gci_a_id, gh_stock_input.gpc_a_id AS gpc_a_id, gh_stock_detail.gmc_a_id, gh_stock_detail.gmc_t_type, gh_stock_detail.gmc_t_name, gh_stock_detail.gmc_t_texture, gh_stock_detail.gmc_t_spec, gh_stock_detail.gmc_t_color, gh_stock_detail.gmc_t_colorNo, gh_stock_detail.gmc_t_unit, gh_stock_detail.gsd_d_num, gh_stock_detail.gsd_d_price, gh_stock_detail.gsd_d_sum, gh_stock_detail.gsd_da_todate, CAST(NULL AS nvarchar(200)) AS gsd_t_purchaseRequest_people, CAST(NULL AS nvarchar(200)) AS gsd_t_purchaseRequest_time, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS purchaseCostTime
+FROM      gh_stock_detail
+LEFT OUTER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+WHERE   gh_stock_input.gsi_i_sample_state = 1
+GO
+
+-- the sample orders whose fabrics were set, with the hours since
+CREATE VIEW gh_traceSampleTime_PurchaseRequest_query AS
+SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_productQuanitity, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_business_info.gbi_d_setFrabricsNeedNum, gh_business_info.gbi_n_frabricsNeedNum, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_business_info.gsl_t_needleDistance, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
+FROM      gh_business_info
+LEFT OUTER JOIN gh_sample_list ON gh_sample_list.gsl_t_code = gh_business_info.gbi_t_productcode
+LEFT OUTER JOIN gh_sample_color ON gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id AND gh_sample_color.gsc_t_colorno = gh_business_info.gbi_t_productcolorno
+GO
+
+-- the sample orders waiting for their fabrics to be set, with the hours since the sheet was downloaded
+CREATE VIEW gh_traceSampleTime_SetFrabrics_query AS
+SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_business_info.gsl_t_needleDistance, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
+FROM      gh_business_info
+LEFT OUTER JOIN gh_sample_list ON gh_sample_list.gsl_t_code = gh_business_info.gbi_t_productcode
+LEFT OUTER JOIN gh_sample_color ON gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id AND gh_sample_color.gsc_t_colorno = gh_business_info.gbi_t_productcolorno
+GO
+
+-- the materials of a sample colour with their purchase state for a sample order
+CREATE VIEW gh_sample_material_trace AS
+SELECT   gh_sample_material.gsm_a_id, gh_sample_material.gmc_a_id AS gmc_a_id, gh_sample_material.gsm_t_item, gh_sample_material.gsm_t_needle, gh_sample_material.gsm_i_fixedMargin, gh_sample_material.gsm_n_pieceNeedleNumber, gh_sample_material.gmc_t_code AS gmc_t_code, gh_sample_material.gmc_t_type AS gmc_t_type, gh_sample_material.gmc_t_name AS gmc_t_name, gh_sample_material.gmc_t_texture AS gmc_t_texture, gh_sample_material.gmc_t_spec AS gmc_t_spec, gh_sample_material.gmc_t_color AS gmc_t_color, gh_sample_material.gmc_t_colorno AS gmc_t_colorNo, gh_sample_material.gmc_t_unit AS gmc_t_unit, gh_material_catalogue.gmc_n_width, gh_material_catalogue.gmc_n_weightMeter, gh_material_catalogue.gmc_t_sampleStorePosition, gh_business_material.gbm_n_purchaseRequest, gh_business_material.gbm_t_purchaseRequest_people, gh_business_material.gbm_t_purchaseRequest_time, gh_business_material.gbm_i_useInstock_state, gh_business_material.gbm_i_purchase_state, gh_business_material.gbm_n_purchaseNum, gh_business_material.gbm_d_purchase, gh_business_material.gbm_n_incomeNum, gh_business_material.gbm_d_income, gh_business_material.gbm_i_avaliable_state, gh_business_material.gbm_t_tempStorePostion, gh_business_material.gbm_t_updatePeople, gh_business_material.gbm_d_update, gh_business_info.gbi_a_id AS gbi_a_id, gh_sample_material.gsc_a_id AS gsc_a_id
+FROM      gh_sample_material
+INNER JOIN gh_sample_color ON gh_sample_color.gsc_a_id = gh_sample_material.gsc_a_id
+INNER JOIN gh_sample_list ON gh_sample_list.gsl_a_id = gh_sample_color.gsl_a_id
+INNER JOIN gh_business_info ON gh_business_info.gbi_t_productcode = gh_sample_list.gsl_t_code AND gh_business_info.gbi_t_productcolorno = gh_sample_color.gsc_t_colorno
+LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_sample_material.gmc_a_id
+LEFT OUTER JOIN gh_business_material ON gh_business_material.gmc_a_id = gh_sample_material.gmc_a_id AND gh_business_material.gbi_a_id = gh_business_info.gbi_a_id
+GO
+
+-- the daily PK scores (filled by the screen)
+CREATE VIEW daily_pk_score_query AS
+SELECT   CAST(NULL AS nvarchar(200)) AS pk_date, CAST(NULL AS decimal(18,4)) AS pk_score, CAST(NULL AS decimal(18,4)) AS score_A, CAST(NULL AS decimal(18,4)) AS score_B, CAST(NULL AS nvarchar(200)) AS machine_pk_01, CAST(NULL AS nvarchar(200)) AS machine_pk_02, CAST(NULL AS nvarchar(200)) AS machine_pk_03, CAST(NULL AS nvarchar(200)) AS machine_pk_04, CAST(NULL AS nvarchar(200)) AS machine_pk_05, CAST(NULL AS nvarchar(200)) AS machine_pk_06, CAST(NULL AS nvarchar(200)) AS machine_pk_07, CAST(NULL AS nvarchar(200)) AS machine_pk_08, CAST(NULL AS nvarchar(200)) AS machine_pk_09, CAST(NULL AS nvarchar(200)) AS machine_pk_10, CAST(NULL AS nvarchar(200)) AS machine_pk_11, CAST(NULL AS nvarchar(200)) AS machine_pk_12, CAST(NULL AS nvarchar(200)) AS machine_pk_13, CAST(NULL AS nvarchar(200)) AS machine_pk_14, CAST(NULL AS nvarchar(200)) AS machine_pk_15, CAST(NULL AS nvarchar(200)) AS machine_pk_16, CAST(NULL AS nvarchar(200)) AS machine_pk_17, CAST(NULL AS nvarchar(200)) AS machine_pk_18, CAST(NULL AS nvarchar(200)) AS machine_pk_19, CAST(NULL AS nvarchar(200)) AS machine_pk_20
+FROM      c_factory_calendar
+WHERE   1 = 0
+GO
+
+-- the knowledge entries of one kind of the new product design
+CREATE VIEW gh_knowledge_base_query_01 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gkb_t_theme_label, gh_knowledge_base.gkb_t_mainColor, gh_knowledge_base.gkb_t_fashionColor_01, gh_knowledge_base.gkb_t_fashionColor_02, gh_knowledge_base.gkb_t_fashionColor_03, gh_knowledge_base.gkb_t_fashionColor_04, gh_knowledge_base.gkb_t_fashionColor_05, gh_knowledge_base.gkb_t_fashionColor_06, gh_knowledge_base.gkb_t_fashionColor_07, gh_knowledge_base.gkb_t_mainColorValue, gh_knowledge_base.gkb_t_fashionColorValue_01, gh_knowledge_base.gkb_t_fashionColorValue_02, gh_knowledge_base.gkb_t_fashionColorValue_03, gh_knowledge_base.gkb_t_fashionColorValue_04, gh_knowledge_base.gkb_t_fashionColorValue_05, gh_knowledge_base.gkb_t_fashionColorValue_06, gh_knowledge_base.gkb_t_fashionColorValue_07, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the knowledge entries of one kind of the new product design
+CREATE VIEW gh_knowledge_base_query_02 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the knowledge entries of one kind of the new product design
+CREATE VIEW gh_knowledge_base_query_03 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gjf_t_color, gh_knowledge_base.gpt_t_color_code, (SELECT MAX(gpt_t_color_number) FROM gh_pantone_tpx WHERE gh_pantone_tpx.gpt_t_color_code = gh_knowledge_base.gpt_t_color_code) AS gpt_t_color_number, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the knowledge entries of one kind of the new product design
+CREATE VIEW gh_knowledge_base_query_04 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the knowledge entries of one kind of the new product design
+CREATE VIEW gh_knowledge_base_query_05 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the knowledge entries of one kind of the new product design
+CREATE VIEW gh_knowledge_base_query_06 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the knowledge entries of one kind of the new product design
+CREATE VIEW gh_knowledge_base_query_07 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gkb_t_designCode, gh_knowledge_base.gkb_t_designcode AS gsl_t_code, gh_knowledge_base.gkb_t_gradeRemark, gh_knowledge_base.gkb_t_grade_updatePeople, gh_knowledge_base.gkb_d_grade_updateTime, gh_knowledge_base.gkb_t_theme, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the knowledge entries of one kind of the new product design
+CREATE VIEW gh_knowledge_base_query_11 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_updatePeople, gh_knowledge_base.gkb_d_updateTime, gh_knowledge_base.gkb_d_input, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_a_imageId, gh_knowledge_base.gjf_t_color, gh_knowledge_base.gpt_t_color_code, (SELECT MAX(gpt_t_color_number) FROM gh_pantone_tpx WHERE gh_pantone_tpx.gpt_t_color_code = gh_knowledge_base.gpt_t_color_code) AS gpt_t_color_number, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the plans of the new product design, each under its theme
+CREATE VIEW gh_knowledge_base_query_08 AS
+SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_a_id_prior, gh_knowledge_base.gkb_t_title, gh_knowledge_base.gkb_t_content, gh_knowledge_base.gkb_t_type_02, gh_knowledge_base.gkb_t_type_01
+FROM      gh_knowledge_base
+GO
+
+-- the sample pictures
+CREATE VIEW gh_sample_list_query AS
+SELECT   gh_sample_list.gsl_a_id, gh_sample_list.gsl_t_code, gh_sample_list.gsl_b_smallPicture
+FROM      gh_sample_list
+GO
+
+-- the colours of a theme (filled by the screen)
+CREATE VIEW theme_color_query AS
+SELECT   CAST(NULL AS nvarchar(200)) AS ColorCode, CAST(NULL AS image) AS ColorImage, gh_knowledge_base.gkb_a_id AS gkb_a_id
+FROM      gh_knowledge_base
+WHERE   1 = 0
+GO
+
+-- the materials of a colour with their stock
+CREATE VIEW theme_color_material AS
+SELECT   gh_material_catalogue.gmc_a_id, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_material_catalogue.gjf_t_color AS gjf_t_color, gh_material_catalogue.gjf_t_type_code AS gjf_t_type_code, (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id) AS instocknum
+FROM      gh_material_catalogue
+LEFT OUTER JOIN gh_jf_color ON gh_jf_color.gjf_t_color = gh_material_catalogue.gjf_t_color
+GO
+
+-- the materials chosen for a plan
+CREATE VIEW plan_choose_material AS
+SELECT   gh_knowledge_deal.gkd_a_id, gh_knowledge_deal.gkb_a_id, gh_knowledge_deal.gmc_a_id AS gmc_a_id, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_knowledge_deal.gkd_t_materialGrade, gh_knowledge_deal.gkd_t_updatePeople, gh_knowledge_deal.gkd_d_updateTime, gh_material_catalogue.gjf_t_color AS gjf_t_color, gh_material_catalogue.gjf_t_type_code AS gjf_t_type_code, gh_material_catalogue.gmc_b_image AS gmc_b_image, (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.gmc_a_id = gh_knowledge_deal.gmc_a_id) AS instocknum, gh_material_catalogue.gmc_t_storeposition AS InstockPosition, gh_knowledge_base.gkb_t_type_02 AS gkb_t_type_02
+FROM      gh_knowledge_deal
+LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_knowledge_deal.gmc_a_id
+LEFT OUTER JOIN gh_knowledge_base ON gh_knowledge_base.gkb_a_id = gh_knowledge_deal.gkb_a_id
+WHERE   gh_knowledge_deal.gkd_t_type = '企划选料'
+GO
+
+-- the flowers of a theme plan (filled by the screen)
+CREATE VIEW themeplan_flower_choose_query AS
+SELECT   CAST(NULL AS int) AS gsl_a_id, CAST(NULL AS nvarchar(200)) AS gsl_t_code, CAST(NULL AS image) AS gsl_b_smallPicture, gh_knowledge_base.gkb_a_id AS gkb_a_id
+FROM      gh_knowledge_base
+WHERE   1 = 0
+GO
+
+-- the flowers of a theme plan (filled by the screen)
+CREATE VIEW themeplan_flower_unchoose_query AS
+SELECT   CAST(NULL AS int) AS gsl_a_id, CAST(NULL AS nvarchar(200)) AS gsl_t_code, CAST(NULL AS image) AS gsl_b_smallPicture, gh_knowledge_base.gkb_a_id AS gkb_a_id
+FROM      gh_knowledge_base
+WHERE   1 = 0
+GO
+
+-- the run needles of the A and B shifts per workshop and day, with the workshop salary
+CREATE VIEW machine_produce_query AS
+SELECT   SUM((SELECT SUM(gbp_n_runneedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gul_a_id = gh_unit_list.gul_a_id AND gh_barcode_produce.gbp_d_date = c_factory_calendar.factory_calendar_date AND gh_barcode_produce.gbp_t_class = 'A')) AS runNeedle_A, SUM((SELECT SUM(gbp_n_runneedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gul_a_id = gh_unit_list.gul_a_id AND gh_barcode_produce.gbp_d_date = c_factory_calendar.factory_calendar_date AND gh_barcode_produce.gbp_t_class = 'B')) AS runNeedle_B, c_factory_calendar.factory_calendar_date AS factory_calendar_date, gh_unit_list.gul_t_workshop AS gul_t_workShop, CAST(0 AS decimal(18,4)) AS runNeedle, CAST(0 AS decimal(18,4)) AS runNeedleMoney, (SELECT SUM(gwo_n_daily_salary) FROM gh_workshop_onwork WHERE gh_workshop_onwork.factory_calendar_date = c_factory_calendar.factory_calendar_date AND gh_workshop_onwork.gei_t_workshop = gh_unit_list.gul_t_workshop AND gh_workshop_onwork.gwo_i_onwork_state = 1) AS workShopSalary, CAST(0 AS decimal(18,4)) AS bonusPool
+FROM      c_factory_calendar
+LEFT OUTER JOIN gh_unit_list ON 1 = 1
+WHERE   1 = 1 GROUP BY c_factory_calendar.factory_calendar_date, gh_unit_list.gul_t_workshop
+GO
+
+-- the A and B shifts' output of each machine per day (as machine_produce_pk gives it for a range)
+CREATE VIEW workshop_machine_produce AS
+SELECT A.factory_calendar_date, A.gul_a_id, A.gul_t_name, A.gul_n_capcity, A.gul_t_provider, A.gul_t_workShop, A.gbp_t_needleDistance, A.gws_n_average,
+       gh_needledistance_salary.gns_n_salary_money,
+       runNeedle_1.gbp_t_group AS gbp_t_group_A, runNeedle_1.gbp_t_producePeople AS gbp_t_producePeople_A, runNeedle_1.gbp_n_runNeedle AS gbp_n_runNeedle_A,
+       runNeedle_1.gbp_n_badpoint AS gbp_n_badpoint_A, runNeedle_1.gbit_n_ineffectiveNeedle AS gbit_n_ineffectiveNeedle_A, runNeedle_1.gbp_t_planStandBy AS gbp_t_planStandBy_A,
+       runNeedle_2.gbp_t_group AS gbp_t_group_B, runNeedle_2.gbp_t_producePeople AS gbp_t_producePeople_B, runNeedle_2.gbp_n_runNeedle AS gbp_n_runNeedle_B,
+       runNeedle_2.gbp_n_badpoint AS gbp_n_badpoint_B, runNeedle_2.gbit_n_ineffectiveNeedle AS gbit_n_ineffectiveNeedle_B, runNeedle_2.gbp_t_planStandBy AS gbp_t_planStandBy_B,
+       ISNULL(runNeedle_1.gbp_n_runNeedle, 0) + ISNULL(runNeedle_2.gbp_n_runNeedle, 0) AS gbp_n_runNeedle_All,
+       ISNULL(runNeedle_1.gbit_n_ineffectiveNeedle, 0) + ISNULL(runNeedle_2.gbit_n_ineffectiveNeedle, 0) AS gbit_n_ineffectiveNeedle_All,
+       A.gul_n_needlePrice, CAST(0 AS decimal(18,4)) AS NeedleMoney, CAST(NULL AS decimal(18,4)) AS SaleMoney,
+       0 AS productivity_pk_A, 0 AS quality_pk_score_A, 0 AS productivity_pk_B, 0 AS quality_pk_score_B, 0 AS pk_score_A, 0 AS pk_score_B,
+       CAST(0 AS decimal(18,4)) AS badpoint_Rate_A, CAST(0 AS decimal(18,4)) AS badpoint_Rate_B
+FROM (SELECT c_factory_calendar.factory_calendar_date, gh_unit_list.gul_a_id, gh_unit_list.gul_t_name, gh_unit_list.gul_n_capcity, gh_unit_list.gul_t_provider,
+             gh_unit_list.gul_t_workShop, gh_unit_list.gul_n_needlePrice, C.gbp_t_needleDistance, C.gws_n_average
+      FROM gh_unit_list CROSS JOIN c_factory_calendar
+      LEFT OUTER JOIN (SELECT gh_barcode_produce.gul_a_id, gbp_d_date, MIN(gbp_t_needleDistance) AS gbp_t_needleDistance, MIN(gws_n_average) AS gws_n_average
+                       FROM gh_barcode_produce LEFT OUTER JOIN gh_worksheet_main ON gh_worksheet_main.gws_a_id = gh_barcode_produce.gws_a_id
+                       GROUP BY gh_barcode_produce.gul_a_id, gbp_d_date) C ON C.gul_a_id = gh_unit_list.gul_a_id AND C.gbp_d_date = c_factory_calendar.factory_calendar_date) AS A
+LEFT OUTER JOIN gh_needledistance_salary ON gh_needledistance_salary.gul_a_id = A.gul_a_id AND gh_needledistance_salary.gns_t_needledistance = A.gbp_t_needleDistance
+LEFT OUTER JOIN (SELECT gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople, SUM(gbp_n_runNeedle) AS gbp_n_runNeedle, SUM(gbp_n_badpoint) AS gbp_n_badpoint,
+                        SUM(gbp_n_ineffectiveNeedle) AS gbit_n_ineffectiveNeedle, MAX(gbp_t_planStandBy) AS gbp_t_planStandBy
+                 FROM gh_barcode_produce WHERE (gbp_t_group LIKE '%A班%') GROUP BY gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople) AS runNeedle_1
+     ON runNeedle_1.gul_a_id = A.gul_a_id AND runNeedle_1.gbp_d_date = A.factory_calendar_date
+LEFT OUTER JOIN (SELECT gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople, SUM(gbp_n_runNeedle) AS gbp_n_runNeedle, SUM(gbp_n_badpoint) AS gbp_n_badpoint,
+                        SUM(gbp_n_ineffectiveNeedle) AS gbit_n_ineffectiveNeedle, MAX(gbp_t_planStandBy) AS gbp_t_planStandBy
+                 FROM gh_barcode_produce WHERE (gbp_t_group LIKE '%B班%') GROUP BY gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople) AS runNeedle_2
+     ON runNeedle_2.gul_a_id = A.gul_a_id AND runNeedle_2.gbp_d_date = A.factory_calendar_date
+GO
+
+-- the machine-defect bonus of each production record
+CREATE VIEW machine_produce_bonus AS
+SELECT gh_barcode_produce.gbp_d_date, gh_barcode_produce.gbp_t_class, gh_barcode_produce.gbp_t_group, gh_barcode_produce.gbp_t_producePeople,
+       gh_unit_list.gul_t_name, gh_barcode_produce.gpl_t_code, gh_barcode_produce.gpl_t_colorNo, gh_barcode_produce.gob_t_barcode,
+       gh_barcode_produce.gbp_t_needleDistance, gh_barcode_produce.gbp_n_runNeedle, gh_barcode_produce.gbp_n_machineDefect_01, gh_barcode_produce.gbp_n_machineDefect_02,
+       gh_barcode_produce.gbp_n_machineDefect_03, gh_barcode_produce.gbp_n_machineDefect_04, gh_barcode_produce.gbp_n_machineDefect_05,
+       gh_barcode_produce.gbp_n_machineDefect_total, gh_barcode_produce.gbp_n_machineDefect_allow, gh_barcode_produce.gbp_n_machineBonus_01,
+       gh_barcode_produce.gbp_n_machineBonus_02, gh_barcode_produce.gbp_t_qualityLevel, gh_barcode_produce.gbp_n_badpoint,
+       ISNULL(gh_barcode_produce.gbp_n_machineDefect_allow, 0) - ISNULL(gh_barcode_produce.gbp_n_machineDefect_total, 0) AS DefectDiff
+FROM gh_barcode_produce LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id
+GO
+
+-- the machines each operator worked on per day, and whether he was on duty
+CREATE VIEW v_produce_machine_num AS
+SELECT gbp_d_date, gbp_t_group, gbp_t_producePeople, COUNT(DISTINCT gul_a_id) AS ProduceMachineNum, 1 AS OnWorkDays
+FROM gh_barcode_produce GROUP BY gbp_d_date, gbp_t_group, gbp_t_producePeople
+GO
+
+-- the operators' wage list (filled by the screen)
+CREATE VIEW v_produce_machine_num_query AS
+SELECT CAST(NULL AS nvarchar(200)) AS gul_t_workshop, CAST(NULL AS nvarchar(200)) AS gbp_t_group, CAST(NULL AS nvarchar(200)) AS gbp_t_producePeople,
+       CAST(NULL AS decimal(18,4)) AS gbp_n_runNeedle, CAST(NULL AS decimal(18,4)) AS ProduceMachineNum, CAST(NULL AS decimal(18,4)) AS OnWorkDays,
+       CAST(NULL AS decimal(18,4)) AS ChangeProductIneffectiveNeedle, CAST(NULL AS decimal(18,4)) AS AverageNeedleNum, CAST(NULL AS decimal(18,4)) AS ProduceSalary,
+       CAST(NULL AS decimal(18,4)) AS gei_n_salary, CAST(NULL AS decimal(18,4)) AS DefectNum, CAST(NULL AS decimal(18,4)) AS ExamineNeedleNum,
+       CAST(NULL AS decimal(18,4)) AS DefectRate, CAST(NULL AS decimal(18,4)) AS StandardDefectRate, CAST(NULL AS decimal(18,4)) AS ActualSalary,
+       CAST(NULL AS decimal(18,4)) AS MachineHaltIneffectiveNeedle, CAST(NULL AS decimal(18,4)) AS MachineSelfDefectNum
+FROM c_factory_calendar WHERE 1 = 0
+GO
+
+-- the production records with their examined needles and defect rate
+CREATE VIEW machine_produce_needleNum_query AS
+SELECT gh_unit_list.gul_t_workshop, gh_barcode_produce.gbp_t_group, gh_barcode_produce.gbp_t_producePeople, gh_barcode_produce.gbp_n_runNeedle,
+       gh_barcode_produce.gbp_n_machineDefect_total, gh_barcode_produce.gbp_n_runNeedle / NULLIF(gh_product_list.gpl_n_NeedleSize, 0) AS ExamineNeedleNum,
+       CAST(NULL AS decimal(18,4)) AS DefectRate, CAST(NULL AS decimal(18,4)) AS StandardDefectRate, gh_barcode_produce.gpl_t_code, gh_barcode_produce.gpl_t_colorNo,
+       gh_barcode_produce.gob_t_barcode, gh_unit_list.gul_t_name, gh_barcode_produce.gbp_n_badpoint, gh_barcode_produce.gbp_d_date
+FROM gh_barcode_produce LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_barcode_produce.gpl_a_id
+GO
+
+-- the run needles of each operator per day (the machine count is worked out by the screen)
+CREATE VIEW people_day_produce_query AS
+SELECT gbp_d_date, gbp_t_producePeople, CAST(NULL AS int) AS PeopleDayMachineNum, SUM(gbp_n_runNeedle) AS gbp_n_runNeedle
+FROM gh_barcode_produce GROUP BY gbp_d_date, gbp_t_producePeople
+GO
+
+-- the lost needles of changing the product on a machine
+CREATE VIEW machine_change_product_query AS
+SELECT gh_barcode_ineffective_time.gbit_d_date, gh_unit_list.gul_t_workshop, gh_barcode_ineffective_time.gbp_t_group, gh_barcode_ineffective_time.gbp_t_producePeople,
+       gh_barcode_ineffective_time.gpl_t_code, gh_barcode_ineffective_time.gpl_t_colorNo, gh_barcode_ineffective_time.gob_t_barcode,
+       gh_barcode_ineffective_time.gbit_n_costMinute, gh_barcode_ineffective_time.gbit_n_ineffectiveNeedle, gh_barcode_ineffective_time.gbit_t_workName, gh_unit_list.gul_t_name
+FROM gh_barcode_ineffective_time LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_barcode_ineffective_time.gul_a_id
+WHERE gh_barcode_ineffective_time.gbit_t_workName = '换产'
+GO
+
+-- the lost needles of the machines standing still
+CREATE VIEW machine_halt_query AS
+SELECT gh_barcode_ineffective_time.gbit_d_date, gh_unit_list.gul_t_workshop, gh_barcode_ineffective_time.gbp_t_group, gh_barcode_ineffective_time.gbp_t_producePeople,
+       gh_barcode_ineffective_time.gpl_t_code, gh_barcode_ineffective_time.gpl_t_colorNo, gh_barcode_ineffective_time.gob_t_barcode,
+       gh_barcode_ineffective_time.gbit_n_costMinute, gh_barcode_ineffective_time.gbit_n_ineffectiveNeedle, gh_barcode_ineffective_time.gbit_t_workName, gh_unit_list.gul_t_name,
+       gh_barcode_ineffective_time.gbit_t_bugType, gh_barcode_ineffective_time.gbit_t_bugDescription, gh_barcode_ineffective_time.gbit_t_solveMethod,
+       gh_barcode_ineffective_time.gbit_t_precaution, gh_barcode_ineffective_time.gbit_t_dealWith_peple, gh_barcode_ineffective_time.gbit_d_dealWith_time,
+       gh_barcode_ineffective_time.gbit_a_id
+FROM gh_barcode_ineffective_time LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_barcode_ineffective_time.gul_a_id
+WHERE gh_barcode_ineffective_time.gbit_t_workName <> '换产'
+GO
+
+-- the cash receipts with the money not yet given to invoices
+CREATE VIEW gh_cash_receipt_query AS
+SELECT gh_cash_receipt.gcr_a_id, gh_cash_receipt.gcr_d_receipt, gh_cash_receipt.gcr_n_money, gh_cash_receipt.gcr_t_receiptType, gh_cash_receipt.gcr_t_remark,
+       gh_cash_receipt.goi_t_principal, gh_cash_receipt.gcl_t_code,
+       (SELECT SUM(gcd_n_money) FROM gh_cash_distribution WHERE gh_cash_distribution.gcr_a_id = gh_cash_receipt.gcr_a_id) AS gpod_n_cashMoney,
+       gh_cash_receipt.gcr_n_money - ISNULL((SELECT SUM(gcd_n_money) FROM gh_cash_distribution WHERE gh_cash_distribution.gcr_a_id = gh_cash_receipt.gcr_a_id), 0) AS UnDistributionMoney,
+       (SELECT MAX(gh_emp_info.gei_t_workshop) FROM gh_emp_info WHERE gh_emp_info.gei_t_name = gh_cash_receipt.goi_t_principal) AS PeopleDepartment,
+       CAST(NULL AS nvarchar(2000)) AS DistributionMoneyDetail
+FROM gh_cash_receipt
+GO
+
+-- the sales PK pairs (filled by the screen)
+CREATE VIEW sale_department_pk AS
+SELECT   CAST(NULL AS nvarchar(200)) AS SaleDepartment, CAST(NULL AS nvarchar(200)) AS gei_t_pkCompare, CAST(NULL AS nvarchar(200)) AS gei_t_name_A, CAST(NULL AS decimal(18,4)) AS gei_n_kpi_1_A, CAST(NULL AS decimal(18,4)) AS gei_n_kpi_2_A, CAST(NULL AS decimal(18,4)) AS gei_n_kpi_rate_A, CAST(NULL AS decimal(18,4)) AS sale_pk_score_A, CAST(NULL AS nvarchar(200)) AS gei_t_name_B, CAST(NULL AS decimal(18,4)) AS gei_n_kpi_1_B, CAST(NULL AS decimal(18,4)) AS gei_n_kpi_2_B, CAST(NULL AS decimal(18,4)) AS gei_n_kpi_rate_B, CAST(NULL AS decimal(18,4)) AS sale_pk_score_B
+FROM      c_factory_calendar
+WHERE   1 = 0
+GO
+
+-- the KPI values of the sales PK chart (filled by the screen)
+CREATE VIEW sale_kpi_show AS
+SELECT   CAST(NULL AS nvarchar(200)) AS gei_t_name, CAST(NULL AS decimal(18,4)) AS KpiValue
+FROM      c_factory_calendar
+WHERE   1 = 0
+GO
+
+-- the weekly scores of the period (filled by the screen)
+CREATE VIEW peried_score_query AS
+SELECT   CAST(NULL AS nvarchar(200)) AS gds_t_workshop, CAST(NULL AS nvarchar(200)) AS gds_t_group, CAST(NULL AS nvarchar(200)) AS gds_t_position, CAST(NULL AS nvarchar(200)) AS gds_t_people, CAST(NULL AS decimal(18,4)) AS gei_n_starLevel, CAST(NULL AS decimal(18,4)) AS gds_n_score_week_1, CAST(NULL AS decimal(18,4)) AS gds_n_score_week_2, CAST(NULL AS decimal(18,4)) AS gds_n_score_week_3, CAST(NULL AS decimal(18,4)) AS gds_n_score_week_4, CAST(NULL AS decimal(18,4)) AS gds_n_score_week_5, CAST(NULL AS decimal(18,4)) AS gds_n_score_week_6, CAST(NULL AS decimal(18,4)) AS gds_n_score_week_7, CAST(NULL AS decimal(18,4)) AS gds_n_score_lastWeek, CAST(NULL AS decimal(18,4)) AS gds_n_score_total
+FROM      c_factory_calendar
+WHERE   1 = 0
+GO
+
+-- the delivery chart (filled by the screen)
+CREATE VIEW order_outcome_trace_chart AS
+SELECT   CAST(NULL AS nvarchar(200)) AS chart_item, CAST(NULL AS decimal(18,4)) AS chart_num
+FROM      c_factory_calendar
+WHERE   1 = 0
+GO
+
+-- the order lines with their shipments, for the delivery rates (the traces are worked out by the screen)
+CREATE VIEW order_outcome_trace_query AS
+SELECT   (SELECT SUM(gpod_d_outcomemeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_d_outcomeMeter, (SELECT MIN(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome, CAST(NULL AS int) AS OutcomeCount, CAST(NULL AS int) AS OutcomeUseDays, gh_order_detail.god_t_trace_remark, gh_order_detail.god_t_trace_remarkPeople, gh_order_detail.god_d_trace_remarkTime, CAST(NULL AS int) AS RemainDays, gh_order_detail.god_da_delivery, CAST(NULL AS int) AS DeliveryRemainDays, CAST(NULL AS int) AS DeliveryDays, gh_order_detail.god_d_materialPrepare_time, CAST(NULL AS int) AS MaterialPrepareDays, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, CAST(NULL AS int) AS FinallyProduceDays, gh_customer_list.gcl_t_code AS gcl_t_code, CAST(NULL AS nvarchar(200)) AS MaterialPrepareTrace, CAST(NULL AS nvarchar(200)) AS FinallyProduceTrace, gh_order_detail.god_n_reduceNum, gh_order_info.goi_t_principal, gh_order_detail.god_t_materialPurchaseType, gh_order_detail.god_d_manualSetOrderFinish, gh_order_detail.god_t_order_type, gh_order_info.goi_t_code, (SELECT MIN(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date_start, (SELECT MIN(gh_arrange_send.gas_da_send) FROM gh_arrange_senddetail LEFT OUTER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gas_da_send, CAST(NULL AS datetime) AS gar_da_receive, gh_order_tech_1.got_n_produceNum, gh_order_tech_1.got_t_text_04, gh_order_detail.god_i_sendFinish_state, CAST(NULL AS int) AS AfterDealUseDays, gh_order_detail.god_d_materialPrepare_plan, CAST(NULL AS nvarchar(200)) AS PlanProduceMachine, gh_order_detail.god_a_id, gh_order_detail.goi_a_id AS goi_a_id, gh_order_detail.gpl_a_id AS gpl_a_id, CAST(NULL AS nvarchar(200)) AS OutcomeTrace, gh_order_info.goi_da_order, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.god_d_num, gh_order_detail.gpl_t_unit
+FROM      gh_order_detail
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+GO
+
+-- each barcode of an order with its plan, production, examination and sending dates and its defect record
+CREATE VIEW v_order_barcode_trace AS
+SELECT   gh_order_barcode.gob_a_id AS gob_a_id, gh_order_barcode.gob_t_barcode AS gob_t_barcode, gh_order_barcode.goi_a_id AS goi_a_id, gh_order_barcode.gpl_a_id AS gpl_a_id, gh_order_barcode.gob_n_fan AS gob_n_fan, gh_order_info.goi_t_code AS goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_t_principal, gh_order_info.gcl_a_id AS gcl_a_id, gh_customer_list.gcl_t_code, gh_order_detail.god_a_id AS god_a_id, gh_order_barcode.gpl_t_code AS gpl_t_code, gh_order_barcode.gpl_t_colorno AS gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_leftNum, gh_order_detail.god_n_rightNum, gh_order_detail.god_da_delivery, gh_order_detail.god_t_order_type, gh_sample_list.gsl_t_needleDistance, gh_sample_list.gsl_n_coursePiece, gh_sample_list.gsl_n_courseWidth, gh_sample_list.gsl_t_rl, gh_sample_list.gsl_t_type, gh_sample_list.gsl_t_technique, CAST(NULL AS decimal(18,4)) AS planCoursePiece, CAST(NULL AS nvarchar(200)) AS planMachineType, gh_order_tech_1.got_n_produceNum, CAST(NULL AS decimal(18,4)) AS planProduceLeftPiece, CAST(NULL AS decimal(18,4)) AS planProduceRightPiece, CAST(NULL AS decimal(18,4)) AS planProduceNum, gh_qzl_questiondetail.gqqd_d_addCloth, gh_qzl_questiondetail.gqqd_d_produce, gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_n_leftPiece, gh_qzl_questiondetail.gqqd_n_rightPiece, gh_qzl_questiondetail.gqqd_d_removeCloth, gh_qzl_questiondetail.gqqd_d_cutThreadEnd, gh_product_examinedetail.gped_d_productExamine, gh_product_examinedetail.gped_d_middle_examine, gh_product_examinedetail.gped_d_bigBarcode_time, gh_arrange_send.gas_da_send, gh_arrange_senddetail.gasd_d_receiveDate, gh_product_examinedetail.gped_d_last_examine, CAST(NULL AS decimal(18,4)) AS planFanNeedle, gh_badpoint_record_1.gbr_n_badpoint_01, gh_badpoint_record_1.gbr_n_badpoint_02, gh_badpoint_record_1.gbr_n_badpoint_03, gh_badpoint_record_1.gbr_n_badpoint_04, gh_badpoint_record_1.gbr_n_badpoint_05, gh_badpoint_record_1.gbr_n_badpoint_06, gh_badpoint_record_1.gbr_n_badpoint_07, gh_badpoint_record_1.gbr_n_badpoint_08, gh_badpoint_record_1.gbr_n_badpoint_09, gh_badpoint_record_1.gbr_n_badpoint_10, gh_badpoint_record_1.gbr_n_badpoint_11, gh_badpoint_record_1.gbr_n_badpoint_12, gh_badpoint_record_1.gbr_n_badpoint_13, gh_badpoint_record_1.gbr_n_badpoint_14, gh_badpoint_record_1.gbr_n_badpoint_15, gh_badpoint_record_1.gbr_n_badpoint_16, gh_badpoint_record_1.gbr_n_badpoint_17, gh_badpoint_record_1.gbr_n_badpoint_18, gh_badpoint_record_1.gbr_n_badpoint_19, gh_badpoint_record_1.gbr_n_badpoint_20, gh_badpoint_record_1.gbr_n_badpoint_21, gh_badpoint_record_1.gbr_n_badpoint_22, gh_badpoint_record_1.gbr_n_badpoint_23, gh_badpoint_record_1.gbr_n_badpoint_24, gh_badpoint_record_1.gbr_n_badpoint_25, gh_badpoint_record_1.gbr_n_badpoint_26, gh_badpoint_record_1.gbr_n_badpoint_27, gh_badpoint_record_1.gbr_n_badpoint_28, gh_badpoint_record_1.gbr_n_badpoint_29, gh_badpoint_record_1.gbr_n_badpoint_30, gh_badpoint_record_1.gbr_n_badpoint_31, gh_badpoint_record_1.gbr_n_badpoint_32, gh_badpoint_record_1.gbr_n_badpoint_33, gh_badpoint_record_1.gbr_n_badpoint_34, gh_badpoint_record_1.gbr_n_badpoint_35, gh_badpoint_record_1.gbr_n_badpoint_36
+FROM      gh_order_barcode
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_barcode.goi_a_id
+LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_order_barcode.goi_a_id AND gh_order_detail.gpl_a_id = gh_order_barcode.gpl_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_barcode.gpl_a_id
+LEFT OUTER JOIN gh_sample_list ON gh_sample_list.gsl_a_id = gh_product_list.gsl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_barcode.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_barcode.gpl_a_id
+LEFT OUTER JOIN gh_qzl_questiondetail ON gh_qzl_questiondetail.gped_t_barcode = gh_order_barcode.gob_t_barcode
+LEFT OUTER JOIN gh_product_examinedetail ON gh_product_examinedetail.gped_t_barcode = gh_order_barcode.gob_t_barcode
+LEFT OUTER JOIN gh_arrange_senddetail ON gh_arrange_senddetail.gbo_t_barcode = gh_order_barcode.gob_t_barcode
+LEFT OUTER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id
+LEFT OUTER JOIN gh_badpoint_record_1 ON gh_badpoint_record_1.gob_t_barcode = gh_order_barcode.gob_t_barcode
+GO
 
 -- parts 002 015 016 017 030 032 (kanban.exe): views
 

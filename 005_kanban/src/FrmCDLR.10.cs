@@ -10,11 +10,6 @@ using System;
 using System.Windows.Forms;
 using kanban.WebReference;
 using kanban.Common;
-using kanban.Knit.ProcTran;
-using kanban.Made.Decision;
-using kanban.Knit.Plan;
-using kanban.Knit.Quality;
-using kanban.Knit.Machine;
 using System.Data;
 
 using System.Data.SqlClient;

@@ -5,7 +5,6 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using BrisaRix.SmartFactory.Common;
 
 
 using DevExpress.Utils;
@@ -14,13 +13,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraPivotGrid;
 
-using Excel;
 
 using System.Web;
 using System.Web.Services.Description;
@@ -30,7 +26,6 @@ using System.Web.Services.Discovery;
 using System.Web.Services.Protocols;
 
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.ExceptionHandle;
 
 using EXCEL = Microsoft.Office.Interop.Excel;
 

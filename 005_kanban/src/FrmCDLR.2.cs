@@ -16,9 +16,7 @@ namespace kanban
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
     using kanban.Common;
-    using kanban.Common.Utility;
     using kanban.Made.DB;
-    using kanban.Made.SqlTool;
     using System;
     using System.Data;
     using System.Data.SqlClient;

@@ -16,7 +16,6 @@ namespace kanban
     using System.Drawing;
     using System.Windows.Forms;
     using kanban.Made.DB;
-    using BrisaRix.SmartFactory.Common;
     using System.IO;
     using System.Web;
     using System.Data.SqlClient;

@@ -3,17 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace kanban
 {
     public partial class FrmCDLR : System.Windows.Forms.Form
     {
-        //SQL文本转义
-        private static string SqlText(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
 
         #region 首匹标记
         //标记首匹

@@ -19,7 +19,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 
 
-using BrisaRix.SmartFactory.Common;
 using DevExpress.XtraEditors.Repository;
 
 using kanban.Common;

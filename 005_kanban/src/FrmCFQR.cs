@@ -9,7 +9,6 @@
  * note and notify, and the export button writes the current tab's grid to an .xls file and opens
  * it.
  */
-using DevExpress.XtraCharts.Native;
 using kanban.Common;
 using kanban.Made.DB;
 using System;

@@ -19,7 +19,6 @@ using kanban.Common;
 using DevExpress.XtraBars;
 using kanban.Made.DB;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;

@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using System.Collections;
 
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using kanban.Common;
 

@@ -20,7 +20,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraEditors.Repository;
 using kanban.Common;
 using System.Drawing;

@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Controls;
 using Microsoft.VisualBasic;
 using DevExpress.XtraEditors.Repository;

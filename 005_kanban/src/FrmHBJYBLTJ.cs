@@ -11,26 +11,16 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.Utils.Menu;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using kanban.Made.DB.ds_ZL_TableAdapters;
-using kanban.Made.DB.ds_CHL_TableAdapters;
-using kanban.Made.DB.ds_SCPLTableAdapters;
-using kanban.Made.DB.ds_ZLHBTableAdapters;
-using kanban.Made.DB.ds_ZLHBDetailTableAdapters;
 using System.Data.SqlClient;
 using kanban.Common;
-using kanban.Common.Function;
-using kaoqin.localdb;
 
 using DevExpress.XtraEditors.Repository;
 using kanban.Made.DB;
 using kanban.Made.DB.ds_HBJYBLTJTableAdapters;
-using DevExpress.XtraPrintingLinks;
-using kanban.SystemFunction.PublicFunction;
 
 namespace kanban
 {

@@ -22,8 +22,6 @@ using DevExpress.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.XtraGrid.Registrator;
 using System.Runtime.InteropServices;
 using System.Drawing.Imaging;
 using System.Collections.Generic;

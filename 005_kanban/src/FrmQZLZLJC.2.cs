@@ -6,15 +6,12 @@
 using System;
 using System.Drawing;
 using kanban.Common;
-using BrisaRix.SmartFactory.Common.Helper;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using BrisaRix.SmartFactory.Common.GlobalFiled;
 using DevExpress.XtraPrinting;
-using BrisaRix.SmartFactory.Common.DataAccess;
 
 namespace kanban
 {

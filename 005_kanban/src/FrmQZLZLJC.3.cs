@@ -17,8 +17,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using System.Data.SqlClient;
 using kanban.Common;
-using kanban.DBController;
-using DevExpress.XtraBars.Docking;
 using kanban.Made.DB;
 using System.Data.SqlTypes;
 using DevExpress.XtraGrid.Views.Grid;

@@ -19,15 +19,6 @@ namespace kanban
 {
     partial class FrmSCGY : ComInputForm
     {
-        /// <summary>
-        /// Doubles every single quote so a value can sit inside a quoted SQL literal without ending
-        /// it, e.g. a'b becomes a''b; null comes back as an empty string, so the query then matches
-        /// on an empty code.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Runs once when the form loads, before any data refresh, and sets the ids that every

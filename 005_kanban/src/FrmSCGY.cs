@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using kanban.Common;
 using kanban.Made.DB;
+using ds_SCGYTableAdapters = kanban.Made.DB.ds_SCGYTableAdapters;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

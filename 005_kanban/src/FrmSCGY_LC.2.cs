@@ -20,56 +20,7 @@ namespace kanban
 {
     internal partial class FrmSCGY_LC : ComInputForm
     {
-        /// <summary>
-        /// Its text is the product code (gpl_t_code) in every lookup by code, and it is copied into
-        /// a new sheet row.
-        /// </summary>
-        private DevExpress.XtraEditors.TextEdit textEdit1;
-        /// <summary>
-        /// Its text is copied into a new sheet row as the colour number.
-        /// </summary>
-        private DevExpress.XtraEditors.TextEdit textEdit4;
-        private DevExpress.XtraEditors.TextEdit textEdit2;
-        /// <summary>
-        /// Disposing it also clears the global product code and colour number; see Dispose.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-        private ds_SCGY ds_SCGY;
-        private kanban.Made.DB.ds_SCGYTableAdapters.gh_order_tech_1TableAdapter gh_order_tech_1TableAdapter;
-        private kanban.Made.DB.ds_SCGYTableAdapters.gh_product_listTableAdapter gh_product_listTableAdapter;
-        private GridView gridView1;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit4;
-        private kanban.Made.DB.ds_SCGYTableAdapters.gh_prodc_usedTableAdapter gh_prodc_usedTableAdapter;
-        private DevExpress.XtraEditors.TextEdit textEdit27;
-        private DevExpress.XtraEditors.TextEdit textEdit26;
-        private kanban.Made.DB.ds_SCGYTableAdapters.gh_order_infoTableAdapter gh_order_infoTableAdapter;
-        private DevExpress.XtraEditors.CheckEdit checkEdit_verify_state;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit12;
-        private DevExpress.XtraEditors.ComboBoxEdit got_t_image_reversal_comboBoxEdit;
-        private DevExpress.XtraGrid.Columns.GridColumn colgpu_n_pieceCardMeter;
-        private DevExpress.XtraEditors.DateEdit dateEdit_beforeProduceSamplePlan;
-        private DevExpress.XtraEditors.CheckEdit checkEdit1;
         
-        /// <summary>
-        /// True only while FreshListPageData is filling the tables; it is cleared before the
-        /// recalculation and reversal handler run at the end.
-        /// </summary>
-        private bool isLoadData = false;
-        /// <summary>
-        /// Stays -1 when the parent passes no value, and is then still used as-is in the Fill calls
-        /// and queries.
-        /// </summary>
-        private int goi_a_id;
-        private int gpl_a_id;
-        /// <summary>
-        /// Set from textEdit2 text of the form "a/b" by integer division; other text leaves the
-        /// previous value.
-        /// </summary>
-        private int nNeedleSize;
-        /// <summary>
-        /// Read from the first row of gh_system_setting; it stays 0 when that table is empty.
-        /// </summary>
-        private decimal purchase_mlWasteRate;
 
         /// <summary>
         /// Doubles each single quote so the value can sit inside a quoted SQL literal, e.g. a'b

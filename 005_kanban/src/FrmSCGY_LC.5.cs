@@ -22,11 +22,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using kanban.ws;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraGrid;
 using DevExpress.XtraCharts;
-using DevExpress.Data.ChartDataSources;
 using DevExpress.Data;
 using ThoughtWorks.QRCode.Codec;
 using DevExpress.XtraReports.UI;
@@ -314,12 +311,6 @@ namespace kanban
         }
         #endregion 检查界面是否已经改变了
 
-        private static string EscapeSqlText(string value)
-        {
-            // Doubles single quotes so the text can sit inside a quoted SQL literal. A null value
-            // becomes an empty string.
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Runs while the check box is changing, so EditValue still holds the old value: 1 means

@@ -12,6 +12,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using kanban.Common;
 using kanban.Made.DB;
+using ds_SCGYTableAdapters = kanban.Made.DB.ds_SCGYTableAdapters;
 using System.ComponentModel;
 using System.Windows.Forms;
 

@@ -21,7 +21,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using kanban.Made.BLL.DataTools;
 using kanban.Common;
 
 namespace kanban

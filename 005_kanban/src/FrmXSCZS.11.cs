@@ -16,7 +16,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Data.Filtering;
 
 using System.Data;
 using System.Data.SqlClient;

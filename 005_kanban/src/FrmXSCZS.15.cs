@@ -17,18 +17,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid;
 using DevExpress.XtraNavBar;
 using System.Data.OleDb;
 using DevExpress.XtraCharts;
-using DevExpress.XtraGrid.Band;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
-using DevExpress.Utils.DragDrop;
 using DevExpress.XtraPivotGrid;
 using kanban.Common;
 using System.Reflection.Emit;
@@ -36,15 +32,6 @@ namespace kanban
 {
     internal partial class FrmXSCZS : ComInputForm
     {
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL literal, so O'Neil
-        /// becomes O''Neil. A null value stays null, and string concatenation then renders it as an
-        /// empty literal.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Reacts only to the Enter key (key value 13) and only when exactly 8 characters have been

@@ -20,12 +20,10 @@ using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using System.Drawing;
 using System.Drawing.Printing;
 
 using System.Drawing.Drawing2D;
-using kanban.Common.BarCode;
 
 namespace kanban
 {	
@@ -674,14 +672,6 @@ namespace kanban
             return isOK;
         }
 
-        /// <summary>
-        /// Doubles each single quote so the text can sit inside a quoted SQL literal, for example
-        /// O'Neil becomes O''Neil. A null input is returned as null.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
 	}
 }

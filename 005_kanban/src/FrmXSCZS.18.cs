@@ -52,9 +52,7 @@ namespace kanban
         
         private int nRemainPrepareCount = 0;
         
-        private decimal gwp_n_bobbinWeight = 0;
         
-        private decimal gwp_n_num_fan = 0;
 
         #region 计算重量
 

@@ -3,7 +3,6 @@
  */
 using System.Collections.Generic;
 using System.Windows.Forms;
-using kanban.Cls;
 using System.Data.SqlClient;
 using kanban.Common;
 using DevExpress.XtraCharts;

@@ -10,7 +10,6 @@ using System.Collections;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views;
@@ -22,7 +21,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using System.Web.Services.Protocols;
 using ThoughtWorks.QRCode.Codec;
-using kanban.Common.ClassDataAcess;
 using System.Data.Common;
 
 namespace kanban

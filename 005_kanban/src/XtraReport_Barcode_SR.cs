@@ -9,7 +9,6 @@ using System.IO.Compression;
 using System.Drawing.Imaging;
 using System.Drawing;
 using System.Windows.Forms;
-using BrisaRix.SmartFactory.Common;
 using DevExpress.XtraEditors;
 using ICSharpCode.SharpZipLib.Zip;
 
@@ -22,7 +21,7 @@ namespace kanban
         {
             InitializeComponent();
         }
-        public void SetOrderBarcodePrintInfo(BrisaRix.SmartFactory.Common.OrderBarcodePrintInfo oOrderBarcodePrintInfo,string sUpdatePeople,Image qrImage)
+        public void SetOrderBarcodePrintInfo(OrderBarcodePrintInfo oOrderBarcodePrintInfo,string sUpdatePeople,Image qrImage)
         {
             // This is a substring match on sUpdatePeople. A match grows the page from 216 to 266
             // and replaces the default factory name.

@@ -8,7 +8,6 @@
 #region Using directives
 
 using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraPrinting.BarCode.Native;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using System;

@@ -11,7 +11,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using kanban.Common;
 namespace kanban

@@ -19,7 +19,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using kanban.Common;
 using kanban.BasicData.DB;
-using kanban.Common.Report;
 
 namespace kanban
 {

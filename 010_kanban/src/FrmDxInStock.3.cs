@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using kanban.Common;
 using System.Windows.Forms;
-using kanban.Common.DataEntry;
 using DevExpress.XtraGrid.Columns;
 using kanban.BasicData.DB;
 

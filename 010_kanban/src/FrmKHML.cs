@@ -1725,7 +1725,7 @@ namespace kanban
         /// </summary>
         private void colgpl_t_code1_ButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            using (FrmSelectActiveProduct fp = new FrmSelectActiveProduct())
+            using (FrmSelectOrderProduct fp = new FrmSelectOrderProduct())
             {
 
                 // Keeps the current product id so that a changed selection can be detected after

@@ -747,7 +747,7 @@ namespace kanban
             switch (state)
             {
                 // 浏览数据状态
-                case ComButtonState.VIEW:
+                case ComButtonState.BasicActive:
                     com_toolStripLabel.Visible = false;
                     com_comboBox.Visible = false;
                     com_toolStripSeparator1.Visible = false;
@@ -757,7 +757,7 @@ namespace kanban
                     break;
 
                 // 选择数据状态
-                case ComButtonState.SELECT:
+                case ComButtonState.BasicFreeze:
                     com_toolStripLabel.Visible = false;
                     com_comboBox.Visible = false;
                     com_toolStripSeparator1.Visible = false;
@@ -796,13 +796,13 @@ namespace kanban
                     // the grid.
                     if (com_comboBox.SelectedIndex == 0)
                     {
-                        SetButtonState(ComButtonState.VIEW);
+                        SetButtonState(ComButtonState.BasicActive);
                         gridViewBasicData.OptionsView.NewItemRowPosition = NewItemRowPosition.Top;
                         SetGridEditState(gridViewBasicData, true, true);
                     }
                     else
                     {
-                        SetButtonState(ComButtonState.SELECT);
+                        SetButtonState(ComButtonState.BasicFreeze);
                         gridViewBasicData.OptionsView.NewItemRowPosition = NewItemRowPosition.Top;
                         SetGridEditState(gridViewBasicData, false, true);
                     }
@@ -1120,7 +1120,7 @@ namespace kanban
         private void simpleButton_matchColor_Click(object sender, EventArgs e)
         {
             // Like the basic color button, each click opens another modeless window.
-            FrmMatchColor frmMatchColor = new FrmMatchColor();
+            FrmColorMaterial frmMatchColor = new FrmColorMaterial();
             frmMatchColor.Show();
         }
     }

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraPrinting;
-using BrisaRix.SmartFactory.Common;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors;
 

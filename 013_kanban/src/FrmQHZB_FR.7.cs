@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Views.Base;
 using kanban.Common;
 using DevExpress.XtraReports.UI;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace kanban
 {

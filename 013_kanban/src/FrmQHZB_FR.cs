@@ -268,11 +268,7 @@ namespace kanban
         /// </summary>
         private Design.DB.ds_QHZB ds_QHZB;
         private System.Windows.Forms.BindingSource ghsamplelistqueryBindingSource;
-        /// <summary>
-        /// Standard container for the form's non-visual components, such as binding sources and
-        /// adapters, so that disposing the form can dispose them too.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
+
         private Design.DB.ds_QHZBTableAdapters.gh_sample_list_queryTableAdapter gh_sample_list_queryTableAdapter;
         private System.Windows.Forms.BindingSource ghsamplematerialBindingSource;
         private Design.DB.ds_QHZBTableAdapters.gh_sample_materialTableAdapter gh_sample_materialTableAdapter;

@@ -19,11 +19,8 @@ using kanban.Common;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraEditors;
-using kanban.Design.UI;
 using System.Drawing.Printing;
 using ThoughtWorks.QRCode.Codec;
-using kanban.Design.Service;
-using DevExpress.XtraGrid.Blending;
 using kanban.Design.DB;
 
 namespace kanban

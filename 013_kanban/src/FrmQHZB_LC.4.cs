@@ -21,6 +21,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Columns;
 using kanban.Common;
+using static kanban.Common.GlobalManager;
 
 namespace kanban
 {

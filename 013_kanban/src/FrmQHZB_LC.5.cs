@@ -27,17 +27,12 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 using kanban.Common;
-using kanban.Common.Controls;
 
 using ICSharpCode.SharpZipLib.BZip2;
-using ICSharpCode.SharpZipLib.Checksums;
 using ICSharpCode.SharpZipLib.Tar;
 using ICSharpCode.SharpZipLib.Zip;
 
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
-using ThoughtWorks.QRCode.ExceptionHandler;
 
 namespace kanban
 {

@@ -13,14 +13,13 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using kanban.Common;
-using BrisaRix.SmartFactory.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System.Data.OleDb;
-using BarCode;
+using kanban.Common.BarCode;
 
 namespace kanban
 {
@@ -133,7 +132,7 @@ namespace kanban
                     oStream.Close();
 
                     //释放压缩文件
-                    this.UnZipSelectFile(sFileSaveAsName, sFileSaveAsName.Replace(".zip", "") + @"\");
+                    this.UnZipSelectFile(new string[] { sFileSaveAsName, sFileSaveAsName.Replace(".zip", "") + @"\" });
 
                     //删除压缩文件
                     FileInfo oFileInfo = new FileInfo(sFileSaveAsName);

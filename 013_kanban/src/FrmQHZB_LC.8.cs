@@ -255,7 +255,7 @@ namespace kanban
                 dm.ReSetOleDbConnection("");
                 // All listed files go into one archive named temp.zip in the folder last set by
                 // the select handler, replacing any earlier temp.zip there.
-                this.ZipFile(textEdit_filePath_BCard.Text, sZipFilePath + "\\temp.zip");
+                this.ZipFile(new string[] { textEdit_filePath_BCard.Text, sZipFilePath + "\\temp.zip" });
                 FileStream fs = File.OpenRead(sZipFilePath + "\\temp.zip");
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, bytes.Length);
@@ -385,7 +385,7 @@ namespace kanban
                     // The target folder is the path with ".zip" removed, so D:\out\S123.zip
                     // unpacks into D:\out\S123\; Replace removes every ".zip" in the path, not
                     // only the extension.
-                    this.UnZipFile(sFileName, sFileName.Replace(".zip", "") + "\\");
+                    this.UnZipFile(new string[] { sFileName, sFileName.Replace(".zip", "") + "\\" });
                     FileInfo fi = new FileInfo(sFileName);
                     // Only the unpacked folder is kept; the downloaded zip is deleted after
                     // extraction.
@@ -513,7 +513,7 @@ namespace kanban
             DataManager dm = new DataManager();
             dm.ReSetOleDbConnection("");
             // Uses the same temp.zip name and shared folder as the B card upload.
-            this.ZipFile(textEdit_filePath_ACard.Text, sZipFilePath + "\\temp.zip");
+            this.ZipFile(new string[] { textEdit_filePath_ACard.Text, sZipFilePath + "\\temp.zip" });
             FileStream fs = File.OpenRead(sZipFilePath + "\\temp.zip");
             byte[] bytes = new byte[fs.Length];
             fs.Read(bytes, 0, bytes.Length);
@@ -586,7 +586,7 @@ namespace kanban
 
                     // The zip unpacks into a folder named after it without ".zip", and the zip is
                     // then deleted.
-                    this.UnZipFile(sFileName, sFileName.Replace(".zip", "") + "\\");
+                    this.UnZipFile(new string[] { sFileName, sFileName.Replace(".zip", "") + "\\" });
                     FileInfo fi = new FileInfo(sFileName);
                     if (fi.Exists)
                     {

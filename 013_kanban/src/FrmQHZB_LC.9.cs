@@ -20,7 +20,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 using kanban.Common;
 using kanban.Design;
 using Microsoft.VisualBasic;

@@ -12,13 +12,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using kanban.Common;
-using BrisaRix.SmartFactory.Common;
 
 namespace kanban
 {

@@ -20,7 +20,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using kanban.Common;
-using kanban.Common.BarCode;
+using BarCode = kanban.Common.BarCode;
 
 namespace kanban
 {
@@ -258,7 +258,7 @@ namespace kanban
                 // The barcode is built from the stock record's incomeBarcode and drawn at half its
                 // natural height. Text below it is placed relative to that halved height, so a
                 // 60-px image has its text start at y = 5 + 90 - 30 = 65.
-                System.Drawing.Bitmap bitmap_000 = bcode.GetCodeImage(barCode, BarCode.Code128.Encode.B);
+                System.Drawing.Bitmap bitmap_000 = bcode.GetCodeImage(barCode, BarCode.Code128.Encode.Code128B);
                 g.DrawImage(bitmap_000, rightCut - 8, iSpacePotY + 50, bitmap_000.Width, bitmap_000.Height / 2);
                 g.DrawString(barCode, printFontSoft, blackBrush, new PointF(rightCut + 8, iSpacePotY + 90 - bitmap_000.Height / 2), strFmt);
                 g.DrawString(labelDate, printFontSoft, blackBrush, new PointF(rightCut + 8, iSpacePotY + 105 - bitmap_000.Height / 2), strFmt);
@@ -297,7 +297,7 @@ namespace kanban
                 g.DrawString(productStore + ": A4", printFontSoft, blackBrush, new PointF(iSpacePotX + 0, iSpacePotY + lineHeight * 4), strFmt);
                 g.DrawString(strongPoint_01 + " " + strongPoint_02 + " " + strongPoint_03, printFontSoftFooter, blackBrush, new PointF(iSpacePotX + 0, iSpacePotY + lineHeight * 5), strFmt);
 
-                System.Drawing.Bitmap bitmap_000 = bcode.GetCodeImage(barCode, BarCode.Code128.Encode.B);
+                System.Drawing.Bitmap bitmap_000 = bcode.GetCodeImage(barCode, BarCode.Code128.Encode.Code128B);
                 g.DrawImage(bitmap_000, rightCut - 5, iSpacePotY + 60, bitmap_000.Width, bitmap_000.Height / 2);
                 g.DrawString(barCode, printFontSoft, blackBrush, new PointF(rightCut + 8, iSpacePotY + 105 - bitmap_000.Height / 2), strFmt);
                 #endregion
@@ -400,7 +400,7 @@ namespace kanban
 
                 // The image encodes barCode from the stock record, while the text under it shows
                 // barCodeString from the color record.
-                Bitmap bitmap_000 = bcode.GetCodeImage(barCode, BarCode.Code128.Encode.B);
+                Bitmap bitmap_000 = bcode.GetCodeImage(barCode, BarCode.Code128.Encode.Code128B);
                 g.DrawImage(bitmap_000, rightCut - 20, iSpacePotY + 60, bitmap_000.Width, bitmap_000.Height / 2);
                 g.DrawString(barCodeString, printFontSoft, blackBrush, new PointF(rightCut - 10, iSpacePotY + 105 - bitmap_000.Height / 2), strFmt);
                 g.DrawString(strongPoint_01 + " " + strongPoint_02 + " " + strongPoint_03, printFontSoftFooter, blackBrush, new PointF(iSpacePotX + 0, iSpacePotY + catHeight * 6), strFmt);

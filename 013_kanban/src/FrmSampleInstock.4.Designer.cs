@@ -290,8 +290,5 @@ namespace kanban {
             }
         }
 
-        private static string EscapeSql(string strValue) {
-            return strValue == null ? null : strValue.Replace("'", "''");
-        }
     }
 }

@@ -12,7 +12,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.BaseInfo;
 using System.Data;
 using System.Data.SqlClient;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using kanban.Common;
-using DevExpress.Utils.Menu;
 using System.Data.SqlClient;
 using System.Data;
 using System.Drawing;
@@ -14,8 +13,6 @@ using DevExpress.XtraPrinting;
 using System.Diagnostics;
 using AForge.Video;
 using AForge.Video.DirectShow;
-using kanban.Common.Commonent;
-using kanban.Common.Controls;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace kanban

@@ -394,17 +394,6 @@ namespace kanban
             ShowMessage("保存成功");
         }
 
-        /// <summary>
-        /// Doubles each single quote so that the value can sit inside a quoted SQL literal: a'b
-        /// becomes a''b. Null is returned unchanged, and string concatenation then renders it as
-        /// empty.
-        /// </summary>
-        private static String EscapeSql(String sValue)
-        {
-            if (sValue == null)
-                return sValue;
-            return sValue.Replace("'", "''");
-        }
 
         /// <summary>
         /// Resolves a display name for a material type code; an unmatched code or an unhandled type

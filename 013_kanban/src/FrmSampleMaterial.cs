@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using kanban.Common;
 using kanban.Design.DB;
-using kanban.Design.DB.ds_CLXQFXTableAdapters;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -65,7 +64,7 @@ namespace kanban
         /// Dataset for the two lower grids, filled through the v_gh_inventory_Pmaterialdetail_query
         /// and v_gh_materia_lotnumber_inout adapters.
         /// </summary>
-        private kanban.Design.DB.ds_CLXQFX ds_CLXQFX;
+        private kanban.Select.DB.ds_CLXQFX ds_CLXQFX;
         private DevExpress.XtraGrid.Columns.GridColumn colipmd_a_id;
         private DevExpress.XtraGrid.Columns.GridColumn colipm_a_id;
         private DevExpress.XtraGrid.Columns.GridColumn colgmc_a_id1;
@@ -89,7 +88,7 @@ namespace kanban
         private DevExpress.XtraGrid.Columns.GridColumn colgmr_i_state;
         private DevExpress.XtraGrid.Columns.GridColumn colipmd_d_instockdays;
         private DevExpress.XtraGrid.Columns.GridColumn colipmd_t_department;
-        private kanban.Design.DB.ds_CLXQFXTableAdapters.v_gh_inventory_Pmaterialdetail_queryTableAdapter v_gh_inventory_Pmaterialdetail_queryTableAdapter;
+        private kanban.Select.DB.ds_CLXQFXTableAdapters.v_gh_inventory_Pmaterialdetail_queryTableAdapter v_gh_inventory_Pmaterialdetail_queryTableAdapter;
         private System.Windows.Forms.BindingSource vghmaterialotnumberinoutBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colgmc_a_id2;
         private DevExpress.XtraGrid.Columns.GridColumn colgtm_a_id1;
@@ -100,7 +99,7 @@ namespace kanban
         private DevExpress.XtraGrid.Columns.GridColumn colgmc_t_texture2;
         private DevExpress.XtraGrid.Columns.GridColumn colgmc_t_spec2;
         private DevExpress.XtraGrid.Columns.GridColumn colgmc_t_colorNo2;
-        private kanban.Design.DB.ds_CLXQFXTableAdapters.v_gh_materia_lotnumber_inoutTableAdapter v_gh_materia_lotnumber_inoutTableAdapter;
+        private kanban.Select.DB.ds_CLXQFXTableAdapters.v_gh_materia_lotnumber_inoutTableAdapter v_gh_materia_lotnumber_inoutTableAdapter;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox colgsm_t_needle_ComboBox;
         private DevExpress.XtraEditors.PictureEdit pictureEdit1;
         /// <summary>

@@ -16,9 +16,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using kanban.Common.Properties;
 using kanban.Common;
-using DevExpress.Data.Filtering;
 using DevExpress.Data;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace kanban
 {

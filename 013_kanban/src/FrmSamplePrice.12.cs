@@ -15,13 +15,10 @@ using System.Linq;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 

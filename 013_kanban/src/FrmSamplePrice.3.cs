@@ -5,7 +5,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Selection;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 namespace kanban

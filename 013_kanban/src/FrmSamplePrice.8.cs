@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using kanban.Design.BLL;
 using kanban.Design.DB;
 using kanban.Common;
 

@@ -19,98 +19,16 @@ using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 using System.Data;
 using kanban.Common;
+using kanban.Design.DB;
 using System.Net.Sockets;
 using DevExpress.XtraEditors;
 
 
 namespace kanban
 {
-    internal class FrmZENNORIO : kanban.Common.ComInputForm
+    internal partial class FrmZENNORIO : kanban.Common.ComInputForm
     {
 
-
-        private DevExpress.XtraGrid.Columns.GridColumn colgsl_a_id;
-        private DevExpress.XtraEditors.TextEdit gsl_a_id_textEdit;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit8;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_productColorNo_comboBoxEdit;
-        private DevExpress.XtraEditors.DateEdit gbi_d_delivery_dateEdit;
-
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_make_people;
-        private DevExpress.XtraEditors.PictureEdit pictureEdit1;
-        private DevExpress.XtraEditors.TextEdit textEdit2;
-        private DevExpress.XtraEditors.TextEdit textEdit19;
-        private DevExpress.XtraEditors.TextEdit textEdit_filePath;
-
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_fileType;
-        private DevExpress.XtraEditors.PictureEdit pictureEdit2;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_productQuanitity_comboBoxEdit;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private DevExpress.XtraEditors.LookUpEdit gcl_a_id_lookUpEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_productType_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_settlement_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_n_quotePrice_min_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_remark_textEdit;
-        private DevExpress.XtraEditors.CheckEdit gbi_i_makeHangCard_state_checkEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_qualityRequest_comboBoxEdit1;
-        private DevExpress.XtraEditors.TextEdit gcl_t_code_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gcl_t_person_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_customer_po_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit textEdit12;
-        private DevExpress.XtraEditors.TextEdit gbi_t_customer_productCode_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_n_money_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_customer_productCode_R_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_customer_po_R_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_productProxyCode_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_n_quotePrice_max_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_noticeMaker_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_firstPrice_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_innerCode_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_urgency_comboBoxEdit;
-        /// <summary>
-        /// Typed DataSet shared by every adapter below; the list, sample, colour and business
-        /// tables all live here between loads.
-        /// </summary>
-        private kanban.Design.DB.ds_ZENNORIO ds_ZENNORIO;
-        private kanban.Design.DB.ds_ZENNORIOTableAdapters.gh_sample_list_queryTableAdapter gh_sample_list_queryTableAdapter;
-        /// <summary>
-        /// Binding sources whose EndEdit is called before change checks, so values still being
-        /// edited in bound controls reach the tables.
-        /// </summary>
-        private System.Windows.Forms.BindingSource ghsamplecolorBindingSource;
-        private kanban.Design.DB.ds_ZENNORIOTableAdapters.gh_sample_colorTableAdapter gh_sample_colorTableAdapter;
-        private System.Windows.Forms.BindingSource ghsamplelistBindingSource;
-        private kanban.Design.DB.ds_ZENNORIOTableAdapters.gh_sample_listTableAdapter gh_sample_listTableAdapter;
-        private kanban.Design.DB.ds_ZENNORIOTableAdapters.gh_sample_list_seqTableAdapter gh_sample_list_seqTableAdapter;
-        private kanban.Design.DB.ds_ZENNORIOTableAdapters.gh_business_infoTableAdapter gh_business_infoTableAdapter;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_afterDealInstruction_01_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_afterDealInstruction_02_comboBoxEdit;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-
-        /// <summary>
-        /// Decides whether Save is enabled for a sample whose design is not confirmed.
-        /// </summary>
-        bool canCreate;
-        /// <summary>
-        /// Picture reload flags; GetListPageRelationKeyCode sets them, and FreshRelationPageData
-        /// reloads pictureEdit1 only while isReloadPicture1 is true.
-        /// </summary>
-        bool isReloadPicture1;
-        bool isReloadPicture2;
-        /// <summary>
-        /// When either of these is set, FreshRelationPageData keeps the business-entry fields
-        /// instead of clearing them.
-        /// </summary>
-        bool isSavingData;
-
-        bool isDownloadSample;
-
-        /// <summary>
-        /// Image file id reserved by GetNewRelationKeyCode and stored into the next newly created
-        /// sample row.
-        /// </summary>
-        int nNewImageFileId;
 
         private void FrmZENNORIO_Shown(object sender, EventArgs e)
         {

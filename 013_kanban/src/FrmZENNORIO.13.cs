@@ -191,7 +191,7 @@ namespace kanban
                 // Returns one histogram per area and fills arrColorCircle through the ref argument
                 // with a matching entry per area, of which the first two values are used. Called
                 // with 1 here; these rows are stored with area index -1.
-                int[][] arrAreaIndex = GlobalManager.GetImageColorHistogramArr((Bitmap)pictureEdit1.Image, 1, ref arrColorCircle);
+                int[][] arrAreaIndex = GlobalManager.GetImageColorHistogramArr((Bitmap)pictureEdit1.Image, 1, out arrColorCircle);
                 for (int i = 0; i < arrAreaIndex.Length; i++)
                 {
                     dataSet.Tables[0].Clear();
@@ -244,7 +244,7 @@ namespace kanban
                 int[][] arrColorCircleHG = null;
                 // Same row layout as above, but called with 3. Each area's position i is stored as
                 // its area index, which keeps these rows apart from the -1 row.
-                int[][] arrAreaIndexHG = GlobalManager.GetImageColorHistogramArr((Bitmap)pictureEdit1.Image, 3, ref arrColorCircleHG);
+                int[][] arrAreaIndexHG = GlobalManager.GetImageColorHistogramArr((Bitmap)pictureEdit1.Image, 3, out arrColorCircleHG);
                 for (int i = 0; i < arrAreaIndexHG.Length; i++)
                 {
                     dataSet.Tables[0].Clear();

@@ -547,7 +547,7 @@ namespace kanban
                       + ",gsl_n_needlePiece = '" + decNeedleNumber + "',gsl_n_fixedMargin = '" + decFixedMargin
                       + "', gsl_n_designWidth = gsl_n_coursePiece * (gsl_n_courseDesignWidth + gsl_n_courseWidthAdjust) + " + decFixedMargin
                       + ", gsl_t_jm = '" + EscapeSql(strParameter1)
-                      + "' where gsl_a_id = '" + EscapeSql(GetRelationPageRelationKeyCode()) + "'");
+                      + "' where gsl_a_id = '" + EscapeSql(GetRelationPageRelationKeyCode().ToString()) + "'");
 
             // 打包花型文件
             DataManager bdm = new DataManager();
@@ -628,22 +628,11 @@ namespace kanban
                 ExecuteUpdate(@"update gh_sample_material set gsm_t_needle = '" + EscapeSql(strNeedle)
                             + "' where gsm_t_item = '" + EscapeSql(strItem)
                             + "' and gsc_a_id in (select gsc_a_id from gh_sample_color where gsl_a_id = '"
-                            + EscapeSql(GetRelationPageRelationKeyCode()) + "')");
+                            + EscapeSql(GetRelationPageRelationKeyCode().ToString()) + "')");
             }
             #endregion "制版及发送"
         }
 
-        /// <summary>
-        /// 转义SQL字符串中的单引号。
-        /// </summary>
-        /// <param name="value">原始值。</param>
-        /// <returns>转义后的值。</returns>
-        private static string EscapeSql(string value)
-        {
-            // Each single quote is doubled, so 5'6 becomes 5''6 inside the quoted SQL literal.
-            // Null is returned as null, and string concatenation then adds nothing for it.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #endregion "执行制版"
     }

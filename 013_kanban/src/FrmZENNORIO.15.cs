@@ -12,34 +12,21 @@ using System.Data;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using kanban.Design.DB;
 using kanban.Common;
 using kanban.Design.DB.ds_ZENNORIOTableAdapters;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraGrid.Views.Grid.Handler;
-using DevExpress.XtraGrid.Views.Card;
 using System.Security.Cryptography;
-using kanban.Design.Report;
 
 namespace kanban
 {
     internal partial class FrmZENNORIO : ComInputForm
     {
-        /// <summary>
-        /// Doubles every single quote so the value stays inside the quoted SQL literals built
-        /// below. Null comes back as null, which string concatenation turns into empty text.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
+
 
         private void simpleButton_downloadSample_Click(object sender, EventArgs e)
         {

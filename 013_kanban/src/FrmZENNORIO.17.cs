@@ -9,7 +9,6 @@
  */
 namespace kanban
 {
-    using ChangeJH;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
@@ -18,7 +17,6 @@ namespace kanban
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraTab;
     using kanban.Common;
-    using kanban.Common.cSql;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using System;
@@ -28,8 +26,6 @@ namespace kanban
     using System.IO;
     using System.Windows.Forms;
     using ThoughtWorks.QRCode.Codec;
-    using ThoughtWorks.QRCode.Codec.Data;
-    using ThoughtWorks.QRCode.Codec.Util;
 
     internal partial class FrmZENNORIO : ComInputForm
     {

@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports.UI;
 using ICSharpCode.SharpZipLib.Zip;
 using kanban.Common;
-using Microsoft.Win32;
 
 
 namespace kanban

@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
 
 namespace kanban
 {

@@ -16,7 +16,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
@@ -27,61 +26,7 @@ namespace kanban
 {
     internal partial class FrmZENNORIO : kanban.Common.ComInputForm
     {
-        /// <summary>
-        /// Holds the sample list id that the approval handler reads; when it is empty, that handler
-        /// uses -1 as the id in its queries.
-        /// </summary>
-        private DevExpress.XtraEditors.TextEdit gsl_a_id_textEdit;
-        private DevExpress.XtraEditors.TextEdit textEdit1;
-        private DevExpress.XtraEditors.TextEdit textEdit3;
-        private DevExpress.XtraEditors.TextEdit textEdit13;
-        private DevExpress.XtraEditors.LookUpEdit lookUpEdit1;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit8;
-        private DevExpress.XtraEditors.ComboBoxEdit textEdit5;
-        private DevExpress.XtraEditors.TextEdit textEdit2;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit10;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit13;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_a_id;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_colorNo;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_code;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_mlName;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_mlCode;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_bxName;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_bxCode;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_gyName;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_gyCode;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_n_gramWeight;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_srzName;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_srzCode;
-        private DevExpress.XtraEditors.CheckEdit checkEdit_verify_state;
 
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_color;
-        private DevExpress.XtraEditors.TextEdit textEdit7;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_n_sampleWidth;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_n_sampleHeight;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_n_sampleReduce;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_n_sampleWeight;
-        private System.Drawing.Printing.PrintDocument printDocument1;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_bxName_2;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_bxCode_2;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_bxName_3;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_bxCode_3;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_mlName_2;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_mlCode_2;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_t_update_people;
-        private DevExpress.XtraGrid.Columns.GridColumn colgsc_d_update_time;
-        /// <summary>
-        /// Pending edits in this binding source are committed before approval state is read or
-        /// written.
-        /// </summary>
-        private System.Windows.Forms.BindingSource ghsamplelistBindingSource;
-
-        /// <summary>
-        /// Set from the focused grid row just before printDocument1.Print() runs, so it holds that
-        /// row's gsc_a_id during printing.
-        /// </summary>
-        private int gsc_a_id_print;
 
         /// <summary>
         /// Keeps derived columns of the focused row in step with the cell the user just changed;

@@ -17,7 +17,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using kanban.Common;
-using Excel;
 using DevExpress.XtraGrid.Columns;
 using ThoughtWorks.QRCode.Codec;
 using ICSharpCode.SharpZipLib.Zip;

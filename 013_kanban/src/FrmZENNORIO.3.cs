@@ -13,8 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 
 using kanban.Common;
-using kanban.UI.CommonForm;
-using kanban.ReportForm;
 using AForge.Video;
 using AForge.Video.DirectShow;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -23,7 +21,6 @@ using Microsoft.Win32;
 using DataTable = System.Data.DataTable;
 using ICSharpCode.SharpZipLib.Zip;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 //打印类库
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Collections.Generic;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;

@@ -9,17 +9,13 @@ using System.Data.OleDb;
 using System.Data;
 
 using kanban.Common;
-using kanban.BLL;
-using kanban.Model;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;

@@ -339,7 +339,7 @@ namespace kanban
 
                 string strLastProduct = string.Empty;
                 string strLastProductColor = string.Empty;
-                if (GlobalManager.NeedChangeSampleMaterial(GlobalManager.UserName, ref strLastProduct, ref strLastProductColor))
+                if (GlobalManager.NeedChangeSampleMaterial(GlobalManager.UserName, out strLastProduct, out strLastProductColor))
                 {
                     ShowWarninggMessage("有样品" + strLastProduct + " " + strLastProductColor + " 在打样时更换了材料，请点开留言板查询并更换材料");
                     return false;

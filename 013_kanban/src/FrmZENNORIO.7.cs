@@ -11,8 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using kanban.Common;
-using kanban.Common.Libraries;
-using BrisaRix.SmartFactory.Common.Bll;
 using System.Drawing.Printing;
 
 namespace kanban

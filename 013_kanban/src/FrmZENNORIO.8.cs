@@ -8,10 +8,8 @@ using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 
-using kanban.Rules;
 using AForge.Video.DirectShow;
 using AForge.Video;
 using DevExpress.XtraTab;

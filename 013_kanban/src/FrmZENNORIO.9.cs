@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraReports.UI;
@@ -17,11 +16,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Utils;
 using System.Drawing.Printing;
-using DevExpress.Utils.Menu;
-using kanban.Common.DAC;
 
-using BrisaRix.SmartFactory.Common;
-using BrisaRix.SmartFactory.Common.Codematrix;
 namespace kanban
 {
     internal partial class FrmZENNORIO : kanban.Common.ComInputForm

@@ -26,79 +26,8 @@ namespace kanban
     /// </summary>
     internal partial class FrmZENNORIO_RL : ComInputForm
     {
+
         #region 本模块特有成员
-        private DevExpress.XtraGrid.Columns.GridColumn colgsl_a_id;
-        private DevExpress.XtraEditors.TextEdit gsl_a_id_textEdit;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit8;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_productColorNo_comboBoxEdit;
-        private DevExpress.XtraEditors.DateEdit gbi_d_delivery_dateEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_make_people;
-        private DevExpress.XtraEditors.PictureEdit pictureEdit1;
-        private DevExpress.XtraEditors.TextEdit textEdit2;
-        private DevExpress.XtraEditors.TextEdit textEdit_filePath;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_fileType;
-        private DevExpress.XtraEditors.PictureEdit pictureEdit2;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_productQuanitity_comboBoxEdit;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private DevExpress.XtraEditors.LookUpEdit gcl_a_id_lookUpEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_productType_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_settlement_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_n_quotePrice_min_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_remark_textEdit;
-        private DevExpress.XtraEditors.CheckEdit gbi_i_makeHangCard_state_checkEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_qualityRequest_comboBoxEdit1;
-        private DevExpress.XtraEditors.TextEdit gcl_t_code_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gcl_t_person_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_customer_po_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_customer_productCode_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_n_money_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_customer_productCode_R_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_customer_po_R_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_productProxyCode_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_n_quotePrice_max_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_noticeMaker_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_firstPrice_textEdit;
-        private DevExpress.XtraEditors.TextEdit gbi_t_innerCode_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_urgency_comboBoxEdit;
-
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_afterDealInstruction_01_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit gbi_t_afterDealInstruction_02_comboBoxEdit;
-
-        private ds_ZENNORIO ds_ZENNORIO;
-        private ds_ZENNORIOTableAdapters.gh_sample_list_queryTableAdapter gh_sample_list_queryTableAdapter;
-        private System.Windows.Forms.BindingSource ghsamplecolorBindingSource;
-        private ds_ZENNORIOTableAdapters.gh_sample_colorTableAdapter gh_sample_colorTableAdapter;
-        private System.Windows.Forms.BindingSource ghsamplelistBindingSource;
-        private ds_ZENNORIOTableAdapters.gh_sample_listTableAdapter gh_sample_listTableAdapter;
-        private ds_ZENNORIOTableAdapters.gh_sample_list_seqTableAdapter gh_sample_list_seqTableAdapter;
-        private ds_ZENNORIOTableAdapters.gh_business_infoTableAdapter gh_business_infoTableAdapter;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-
-        /// <summary>
-        /// Whether the user may write; once a design is editable, the save button only follows this
-        /// flag, so with false the form stays read-only for saving.
-        /// </summary>
-        private bool canCreate = false;         // 编写权限
-        /// <summary>
-        /// Set by GetListPageRelationKeyCode; when true, FreshRelationPageData rereads picture 1
-        /// from the binary store.
-        /// </summary>
-        private bool isReloadPicture1 = true;   // 图片1是否重载
-        private bool isReloadPicture2 = true;   // 图片2是否重载
-        /// <summary>
-        /// While this or isDownloadSample is true, FreshRelationPageData keeps the business-info
-        /// fields instead of clearing them, so imported or just-saved values survive the refresh.
-        /// </summary>
-        private bool isSavingData = false;
-        private bool isDownloadSample = false;
-
-        /// <summary>
-        /// Stays -1 until GetNewRelationKeyCode reserves an id; FreshRelationPageData writes that
-        /// id into a new row's image file column.
-        /// </summary>
-        private int nNewImageFileId = -1;       // 样板图片新文件ID              
         #endregion
 
         //窗体显示之后显示基本信息界面

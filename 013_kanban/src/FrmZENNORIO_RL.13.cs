@@ -218,7 +218,7 @@ namespace kanban
                 int[][] blockCenters = null;
                 // Mode 1 produces the whole-image histogram. Its rows are stored with area index
                 // -1 to tell them apart from the per-block rows written below.
-                int[][] bins = GlobalManager.GetImageColorHistogramArr((Bitmap)this.pictureEdit1.Image, 1, ref blockCenters);
+                int[][] bins = GlobalManager.GetImageColorHistogramArr((Bitmap)this.pictureEdit1.Image, 1, out blockCenters);
                 for (int i = 0; i < bins.Length; i++)
                 {
                     oSQLDataSetHis.Tables[0].Clear();
@@ -262,7 +262,7 @@ namespace kanban
                 int[][] blockCentersHIS = null;
                 // Mode 3 produces one histogram per block. Each block is stored with its own index
                 // i as gsph_i_areaIndex, starting at 0.
-                int[][] binsHSV = GlobalManager.GetImageColorHistogramArr((Bitmap)this.pictureEdit1.Image, 3, ref blockCentersHIS);
+                int[][] binsHSV = GlobalManager.GetImageColorHistogramArr((Bitmap)this.pictureEdit1.Image, 3, out blockCentersHIS);
                 for (int i = 0; i < binsHSV.Length; i++)
                 {
                     oSQLDataSetHis.Tables[0].Clear();

@@ -14,7 +14,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using Microsoft.VisualBasic;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using kanban.Common;
 using kanban.Design.DB;
 using kanban.Design.DB.ds_ZENNORIOTableAdapters;

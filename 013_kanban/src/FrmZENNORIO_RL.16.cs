@@ -399,7 +399,7 @@ namespace kanban
                 }
                 string sampleName = string.Empty;
                 string checker = string.Empty;
-                if (GlobalManager.NeedChangeSampleMaterial(GlobalManager.UserName, ref sampleName, ref checker))
+                if (GlobalManager.NeedChangeSampleMaterial(GlobalManager.UserName, out sampleName, out checker))
                 {
                     ShowWarninggMessage("有样品" + sampleName + " " + checker + " 在打样时更换了材料，请点开留言板查询并更换材料"); 
                     return false;

@@ -12,7 +12,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.Resource;
 using DevExpress.XtraEditors;
 
 namespace kanban
@@ -669,14 +668,5 @@ namespace kanban
             GlobalManager.ExecuteUpdate("update gh_sample_color set gsc_i_tech_1_01 = " + gsc_i_tech_1_01.ToString() + ",gsc_i_tech_1_02 = " + gsc_i_tech_1_02.ToString() + ",gsc_i_tech_1_03 = " + gsc_i_tech_1_03.ToString() + ",gsc_i_tech_1_04 = " + gsc_i_tech_1_04.ToString() + ",gsc_i_tech_2_01 = " + gsc_i_tech_2_01.ToString() + ",gsc_i_tech_2_02 = '" + gsc_i_tech_2_02.ToString() + "',gsc_i_tech_2_03 = '" + gsc_i_tech_2_03.ToString() + "',gsc_i_tech_2_04 = " + gsc_i_tech_2_04.ToString() + ",gsc_i_tech_3_01 = " + gsc_i_tech_3_01.ToString() + ",gsc_i_tech_3_02 = " + gsc_i_tech_3_02.ToString() + ",gsc_i_tech_3_03 = " + gsc_i_tech_3_03.ToString() + ",gsc_i_tech_4_01 = " + gsc_i_tech_4_01.ToString() + ",gsc_i_tech_4_02 = " + gsc_i_tech_4_02.ToString() + ",gsc_i_tech_4_03 = " + gsc_i_tech_4_03.ToString() + ",gsc_i_tech_4_04 = " + gsc_i_tech_4_04.ToString() + ",gsc_i_tech_4_05 = " + gsc_i_tech_4_05.ToString() + ",gsc_i_tech_4_06 = " + gsc_i_tech_4_06.ToString() + ",gsc_i_tech_4_07 = " + gsc_i_tech_4_07.ToString() + ",gsc_i_tech_4_08 = " + gsc_i_tech_4_08.ToString() + ",gsc_i_tech_5_01 = " + gsc_i_tech_5_01.ToString() + ",gsc_i_tech_5_02 = " + gsc_i_tech_5_02.ToString() + " where gsc_a_id = " + gsc_a_id.ToString());
         }
 
-        /// <summary>
-        /// Doubles each single quote so a value fits inside a quoted SQL literal: a'b becomes a''b.
-        /// </summary>
-        private static string EscapeSql(string sValue)
-        {
-            // A null value is returned unchanged, and string concatenation in the callers then
-            // adds nothing between the quotes.
-            return sValue == null ? sValue : sValue.Replace("'", "''");
-        }
     }
 }

@@ -11,12 +11,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using kanban.Design;
-using isinformationdll;
 using kanban.Common;
 using System.Data.SqlClient;
 using System.Data;
 using DevExpress.XtraBars;
-using kanban.Design.Base;
 using kanban.Design.DB.ds_ZENNORIOTableAdapters;
 
 namespace kanban

@@ -14,17 +14,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using kanban.Common.utils;
 using DevExpress.XtraReports.UI;
 using kanban.Common;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
 using DevExpress.XtraReports;
-using kanban.Common.report;
 using ThoughtWorks.QRCode.Codec;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
-using static kanban.Common.Constants;
 
 namespace kanban
 {

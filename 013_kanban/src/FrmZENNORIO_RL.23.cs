@@ -16,9 +16,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_RL : ComInputForm
     {
-        private DevExpress.XtraEditors.PictureEdit pictureEdit2;
-        private ArrayList folderList;
-        private ArrayList fileList;
+
 
         private void InsertSampleDesignPicture(ExcelManager oExcelManager, int nLeft, int nTop)
         {
@@ -222,7 +220,7 @@ namespace kanban
                     int[][] mapData = null;
 
                     //不同规格的数组
-                    int[][] imageArr = GlobalManager.GetImageColorHistogramArr(inImagebyteArr, 1, ref mapData);
+                    int[][] imageArr = GlobalManager.GetImageColorHistogramArr(inImagebyteArr, 1, out mapData);
                     for (int w = 0; w < imageArr.Length; w++)
                     {
                         sortDataSet.Tables[0].Clear();
@@ -263,7 +261,7 @@ namespace kanban
                     int[][] mapData3 = null;
 
                     //相同规格的三角格子
-                    int[][] imageTriangleArr = GlobalManager.GetImageColorHistogramArr(inImagebyteArr, 3, ref mapData3);
+                    int[][] imageTriangleArr = GlobalManager.GetImageColorHistogramArr(inImagebyteArr, 3, out mapData3);
                     for (int w = 0; w < imageTriangleArr.Length; w++)
                     {
                         sortDataSet.Tables[0].Clear();

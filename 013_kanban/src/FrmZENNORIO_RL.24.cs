@@ -11,8 +11,6 @@ using System.Data;
 using System.Windows.Forms;
 using kanban.Common;
 using DevExpress.XtraGrid.Columns;
-using StoremySqlDAL;
-using kanban.视图.Common;
 using DevExpress.XtraGrid.Views.Grid;
 using ExcelApplication = Microsoft.Office.Interop.Excel.Application;
 using ThoughtWorks.QRCode.Codec;

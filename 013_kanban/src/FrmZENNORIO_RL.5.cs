@@ -11,10 +11,8 @@ using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
-using BrisaRix.SmartFactory.Common;
 using kanban.Common;
 using DevExpress.XtraTab;
-using DevExpress.XtraPrinting.HtmlExport;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 

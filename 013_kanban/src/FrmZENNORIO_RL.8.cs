@@ -24,12 +24,10 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraTab;
 using DevExpress.Data;
-using BrisaRix.SmartFactory.Common;
 using kanban;
 using kanban.Common;
 using AForge.Video;
 using AForge.Video.DirectShow;
-using BrisaRix.SmartFactory.Common.Excel;
 using Microsoft.Office.Interop.Excel;
 
 

@@ -23,7 +23,6 @@ using System.Drawing.Imaging;
 using AForge.Video;
 using AForge.Video.DirectShow;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace kanban
 {

@@ -13,18 +13,13 @@ using System.IO;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using kanban.Common;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports;
-using DevExpress.XtraReports.Parameters;
 using System.Resources;
 
 namespace kanban

@@ -24,15 +24,7 @@ namespace kanban
 {
     internal partial class FrmZENNORIO_SR : ComInputForm
     {
-        /// <summary>
-        /// SQL文本转义
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            // Doubles every single quote so the text can sit inside a quoted SQL literal, so "a'b"
-            // becomes "a''b"; null gives an empty string.
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
+
 
         /// <summary>
         /// 下发打样

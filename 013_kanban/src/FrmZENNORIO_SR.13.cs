@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using kanban.Common;
-using kanban.UserControls;
 using AForge.Video.DirectShow;
 
 namespace kanban
@@ -467,13 +466,6 @@ namespace kanban
             ExecuteUpdate("update gh_sample_list set gsl_t_downloadSamplePeople = '" + EscapeSqlText(GlobalManager.UserName) + "',gsl_d_downloadSampleDate = getDate() where gsl_a_id = '" + GetRelationPageRelationKeyCode() + "'");
         }
 
-        /// <summary>
-        /// 转义SQL字符串中的单引号
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
         #endregion
 
         private void comboBoxEdit_machine_SelectedValueChanged(object sender, EventArgs e)

@@ -17,7 +17,6 @@ using kanban.Common;
 using DevExpress.XtraEditors;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using AForge.Video.DirectShow;
 using AForge.Video;
 using ThoughtWorks.QRCode.Codec;

@@ -16,7 +16,6 @@ using System.Data;
 using DevExpress.XtraReports.UI;
 using kanban.Common;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Design;
 using System.Drawing.Printing;

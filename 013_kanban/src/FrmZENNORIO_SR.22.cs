@@ -117,15 +117,6 @@ namespace kanban
             }
         }
 
-        /// <summary>
-        /// 转义SQL字符串中的单引号
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            // Doubling each single quote keeps it literal inside a quoted SQL string, so a'b
-            // becomes a''b; a null input is returned unchanged.
-            return value == null ? value : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// 染厂订单号文本框失去焦点

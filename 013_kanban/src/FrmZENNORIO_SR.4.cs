@@ -8,18 +8,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using BrisaRix.SmartFactory.Common.DataProvider;
-using BrisaRix.SmartFactory.Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using System.IO.Ports;
 using DevExpress.XtraGrid;
-using BrisaRix.SmartFactory.BusinessDesign;
 using DevExpress.XtraGrid.Columns;
 
 namespace kanban

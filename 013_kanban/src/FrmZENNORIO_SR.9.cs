@@ -16,13 +16,11 @@ using System.Windows.Forms;
 using kanban.Common;
 using kanban.Design.DB;
 
-using kanban.Common.ComCtrl;
 using System.Collections;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
-using kanban.Common.BLL;
 
 namespace kanban
 {

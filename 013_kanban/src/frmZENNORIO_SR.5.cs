@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using kanban.Common;
 #region Use Outside cs
-using kanban.Common.Utils;
 using ThoughtWorks.QRCode.Codec;
 #endregion
 

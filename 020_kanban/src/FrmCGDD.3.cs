@@ -12,7 +12,6 @@ namespace kanban
 {
     using DevExpress.Utils;
     using DevExpress.XtraCharts;
-    using DevExpress.XtraCharts.UI;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
@@ -20,7 +19,6 @@ namespace kanban
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraLayout;
     using DevExpress.XtraPivotGrid;
-    using DevExpress.XtraPivotGrid.Data;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraTreeList;
@@ -28,10 +26,8 @@ namespace kanban
     using DevExpress.XtraTreeList.Nodes;
     using kanban.Common;
     using kanban.Management;
-    using kanban.Management.DataSetManage;
     using kanban.Management.DB;
     using kanban.Management.DB.ds_CGDDTableAdapters;
-    using kanban.Res;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using System;

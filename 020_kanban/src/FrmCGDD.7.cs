@@ -11,6 +11,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
 
 using kanban.Common;
 
@@ -18,14 +19,8 @@ namespace kanban
 {
 	internal partial class FrmCGDD : ComInputForm
 	{
-
        #region Fields
 
-        /// <summary>
-        /// Id of the material chosen in the picker dialog. It is -1 when none is chosen: set at
-        /// each pick, reset after a successful purchase, and checked by IsMaterialPurchaseOk.
-        /// </summary>
-        private int select_gmc_a_id;
 
         #endregion
 

@@ -24,16 +24,8 @@ namespace kanban
 {
     internal partial class FrmCGDD : ComInputForm
     {
-        /// <summary>
-        /// The same value goes into gsd_n_tax_rate of every detail row that MaterialPurchase
-        /// inserts in one run.
-        /// </summary>
-        private decimal gpc_n_tax_rate; //供应商增值税率
-        /// <summary>
-        /// Material id that MaterialPurchase uses both to filter the usage query and as gmc_a_id of
-        /// each inserted detail row.
-        /// </summary>
-        private int select_gmc_a_id; //材料
+
+ //材料
 
         /// <summary>
         /// Doubles every single quote so that a text value can be placed between single quotes in

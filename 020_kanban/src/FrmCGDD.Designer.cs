@@ -12,10 +12,7 @@ namespace kanban
 {
     partial class FrmCGDD
     {
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
+
 
         private void simpleButton_labDipColorInput_Click(object sender, EventArgs e)
         {

@@ -8,20 +8,13 @@
  * plain fields, singleImage and isQueryAll, carry state from one call to the next.
  */
 using System.Windows.Forms;
-using kanban.Management.Template.BS;
 using kanban.Common;
-using kanban.Common.Component.BS;
-using kanban.Common.Component.DB;
 using kanban.Management.DB;
 using DevExpress.XtraEditors.Repository;
 using ICSharpCode.SharpZipLib.Zip;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using Excel = Microsoft.Office.Interop.Excel;
-using kanban.Common.Component.BS.Print.X;
-using kanban.Common.Component.BS.Class;
 using System.Data.SqlClient;
-using kanban.Common.Component.BS.Excel;
 
 namespace kanban
 {

@@ -17,58 +17,49 @@ using kanban.Common;
 
 namespace kanban
 {
-    internal class FrmCPZL : kanban.Common.ComDetailInputForm
+    internal partial class FrmCPZL : kanban.Common.ComDetailInputForm
     {
-        /// <summary>
-        /// Typed dataset shared by every method here; it holds the list query, the product header,
-        /// the materials (gh_prodc_used) and the customer relations (gh_cuspro_relation).
-        /// </summary>
-        private kanban.Management.DB.ds_CPZL ds_CPZL;
-        private DevExpress.XtraGrid.Columns.GridColumn colgpl_a_id;
-        private kanban.Management.DB.ds_CPZLTableAdapters.gh_product_list_queryTableAdapter gh_product_list_queryTableAdapter;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private System.Windows.Forms.BindingSource ghproductlistBindingSource;
-        private kanban.Management.DB.ds_CPZLTableAdapters.gh_product_listTableAdapter gh_product_listTableAdapter;
-        private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraEditors.TextEdit code_textEdit;
-        private DevExpress.XtraEditors.TextEdit colorNo_textEdit;
-        private DevExpress.XtraEditors.LookUpEdit gut_a_id_lookUpEdit;
-        private DevExpress.XtraEditors.PictureEdit picture_pictureEdit;
-        private System.Windows.Forms.BindingSource ghprodcusedBindingSource;
-        private DevExpress.XtraGrid.Columns.GridColumn colgmc_t_type;
-        private DevExpress.XtraGrid.Columns.GridColumn colgpu_n_cost;
-        private DevExpress.XtraGrid.Columns.GridColumn colgmc_a_id;
-        private kanban.Management.DB.ds_CPZLTableAdapters.gh_prodc_usedTableAdapter gh_prodc_usedTableAdapter;
-        private DevExpress.XtraEditors.TextEdit needlePiece_textEdit;
-        private DevExpress.XtraEditors.TextEdit courseWidth_textEdit;
-        private DevExpress.XtraEditors.TextEdit courseLength_textEdit;
-        private DevExpress.XtraEditors.DateEdit produceDate_dateEdit;
-        private DevExpress.XtraEditors.TextEdit gpl_a_id_textEdit;
-        private DevExpress.XtraGrid.Columns.GridColumn colgmc_t_name1;
-        private DevExpress.XtraEditors.TextEdit gpl_t_principal_textEdit;
-        private DevExpress.XtraGrid.GridControl gridControl3;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridView1;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colgcl_a_id;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colgtm_a_id;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colgcr_n_firstaccount;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colgcr_n_firstsurplus;
-        private kanban.Management.DB.ds_CPZLTableAdapters.gh_cuspro_relationTableAdapter gh_cuspro_relationTableAdapter;
-        private DevExpress.XtraGrid.Columns.GridColumn colgpu_n_exceptCostRate;
-        private DevExpress.XtraEditors.ComboBoxEdit needleDistance_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit unit_textEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit9;
-        private DevExpress.XtraEditors.ComboBoxEdit series_textEdit;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox colgpu_t_needle_ComboBox;
-        private DevExpress.XtraGrid.Columns.GridColumn colgpu_t_needle;
-        private DevExpress.XtraEditors.ButtonEdit gbi_t_code_buttonEdit;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
 
-        /// <summary>
-        /// True when the user's branch code is 1, 2 or 16; it is set only in OnLoad. When false,
-        /// OnLoad locks most editors and both detail grids.
-        /// </summary>
-        protected bool isPrincipal = false;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 
         /// <summary>
         /// Doubles every single quote so the text can sit inside a quoted SQL literal in the

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmCPZL
     {
-        private System.ComponentModel.IContainer components = null;
+
 
         #region Windows Form Designer generated code
 

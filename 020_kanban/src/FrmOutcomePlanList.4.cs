@@ -13,8 +13,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.Model;
-using kanban.DBUtility;
 using DevExpress.XtraCharts;
 using System.Diagnostics;
 using DevExpress.XtraBars;

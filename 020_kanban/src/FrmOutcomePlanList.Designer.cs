@@ -11,7 +11,6 @@ namespace kanban
     using DevExpress.XtraCharts;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Mask;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;

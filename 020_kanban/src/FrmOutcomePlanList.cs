@@ -17,13 +17,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using Excel;
 using kanban.Common;
 using kanban.Management.DB;
 using kanban.Management.DB.ds_OutcomePlanListTableAdapters;
-using kanban.Management.DB.ds_ProductIncomeTableAdapters;
-using kanban.Management.DB.ds_ProductOutcomeTableAdapters;
-using kanban.Management.Order_Outcome;
 
 namespace kanban
 {

@@ -16,13 +16,9 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
-using Excel;
 using System.Diagnostics;
 using Microsoft.Win32;
 using kanban.Common;
-using kanban.Management.repository;
-using kanban.Management.repository.Impl;
-using kanban.Common.Module;
 
 namespace kanban
 {

@@ -19,15 +19,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using kanban.Management.BLL;
 using kanban.Management.DB;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using kanban.Management.DB.ds_SPRZDDTableAdapters;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Reader;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.Drawing.Imaging;
 
 using DevExpress.XtraGrid.Views.Grid;

@@ -10,7 +10,6 @@
 namespace kanban
 {
     using kanban.Common;
-    using kanban.Management.Common;
     using kanban.Management.DB;
     using kanban.Management.DB.ds_SPRZDDTableAdapters;
     using DevExpress.Utils;
@@ -172,7 +171,7 @@ namespace kanban
         /// already imports. It refers to the same types as the short form used for the other
         /// adapters.
         /// </summary>
-        private ds_SPRZDDTableAdapters.v_gh_arrange_product_outincomeTableAdapter v_gh_arrange_product_outincomeTableAdapter;
+        private kanban.Management.DB.ds_SPRZDDTableAdapters.v_gh_arrange_product_outincomeTableAdapter v_gh_arrange_product_outincomeTableAdapter;
         private BindingSource vgharrangeproductoutincomeBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colgcl_a_id1;
         private DevExpress.XtraGrid.Columns.GridColumn colgcl_t_name1;
@@ -198,7 +197,7 @@ namespace kanban
         /// </summary>
         private ChartControl chartControl1;
         private LayoutControlItem layoutControlItem1;
-        private ds_SPRZDDTableAdapters.v_gh_arrange_product_outincomedetailTableAdapter v_gh_arrange_product_outincomedetailTableAdapter;
+        private kanban.Management.DB.ds_SPRZDDTableAdapters.v_gh_arrange_product_outincomedetailTableAdapter v_gh_arrange_product_outincomedetailTableAdapter;
         private BindingSource vgharrangeproductoutincomedetailBindingSource;
         private RepositoryItemTextEdit n0_TextEdit1;
         private DevExpress.XtraGrid.Columns.GridColumn colgpl_t_code2;
@@ -364,7 +363,7 @@ namespace kanban
         /// Adapter and binding source pair for gh_order_tech_1, declared in the same fully
         /// qualified form as the v_ adapters.
         /// </summary>
-        private ds_SPRZDDTableAdapters.gh_order_tech_1TableAdapter gh_order_tech_1TableAdapter;
+        private kanban.Management.DB.ds_SPRZDDTableAdapters.gh_order_tech_1TableAdapter gh_order_tech_1TableAdapter;
         private BindingSource ghordertech1BindingSource;
         /// <summary>
         /// Transport number and company editors, hosted by layoutControlItem8 and

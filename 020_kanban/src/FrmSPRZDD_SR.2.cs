@@ -14,12 +14,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraReports.UI;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraPivotGrid;
 using ICSharpCode.SharpZipLib.Zip;
-using kanban.Common.ReportForm;
 using ThoughtWorks.QRCode.Codec;
 using kanban.Common;
 

@@ -17,7 +17,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraBars;
 
 namespace kanban

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraPrinting;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 using kanban.Common;
 

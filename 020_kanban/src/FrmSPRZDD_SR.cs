@@ -11,15 +11,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.Common.BLL;
-using kanban.Common.DAL;
-using kanban.Common.Model;
-using BrisaRix.SmartFactory.Common;
-using BrisaRix.SmartFactory.Common.SYS;
 using kanban.Management.DB;
 using kanban.Management.DB.ds_SPRZDDTableAdapters;
 using DevExpress.XtraGrid.Columns;
-using kanban.Management.SYS;
 using kanban.Management.DB.ds_SPRZDD_SRTableAdapters;
 
 namespace kanban {

@@ -13,7 +13,6 @@ using System.Data.SqlClient;
 using System.Threading;
 using kanban.Management.DB;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.Drawing.Printing;
 
 using DevExpress.XtraReports.UI;

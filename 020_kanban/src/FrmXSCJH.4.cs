@@ -15,12 +15,9 @@ using System.Xml.Serialization;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 
-using BrisaRix.SmartFactory.Common;
-using kanban.common;
 
 namespace kanban
 {

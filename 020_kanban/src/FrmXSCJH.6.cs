@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraBars;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraCharts;
 using kanban.Common;
 using Excel = System.Data.Odbc;

@@ -10,9 +10,7 @@
  * row is focused.
  */
 using kanban.Common;
-using kanban.Management.BLL;
 using kanban.Management.DB.ds_XSDDTableAdapters;
-using kanban.Management.DB.ds_ZJEWMTableAdapters;
 using System;
 using System.Collections.Generic;
 using System.Data;

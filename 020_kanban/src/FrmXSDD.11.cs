@@ -16,7 +16,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraCharts.Wizard;
 
 using kanban.Common;
 

@@ -14,8 +14,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.Common.Constants;
-using kanban.Common.Controls;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
 

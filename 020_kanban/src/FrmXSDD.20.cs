@@ -207,15 +207,6 @@ namespace kanban
 			return okFlag;
 		}
 
-		/// <summary>
-		/// 转义SQL字符串中的单引号
-		/// </summary>
-		private static string EscapeSqlText(string value)
-		{
-			// Doubles each single quote so the value can sit inside a quoted SQL literal: O'Neil
-			// becomes O''Neil. Null is returned unchanged and then adds nothing when concatenated.
-			return value == null ? value : value.Replace("'", "''");
-		}
 
 		/// <summary>
 		/// 采购操作入数据库

@@ -19,14 +19,8 @@ using kanban.Common;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes.Operations;
-using DevExpress.Utils.Paint;
-using DevExpress.XtraTreeList.Menu;
 using DevExpress.XtraGrid.Views;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
-using kanban.CBB.WorkCalendar;
 using kanban.Management;
 namespace kanban
 {
@@ -34,16 +28,7 @@ namespace kanban
 	internal partial class FrmXSDD :  ComInputForm
 	{
         #region 备料采购
-        /// <summary>
-        /// Doubles each single quote so the text can sit between quotes in a concatenated SQL
-        /// literal, e.g. O'Neil becomes O''Neil. Null becomes an empty string, so the word null is
-        /// never written into the statement. Numbers, ids and dates are concatenated without
-        /// passing through it.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
+
 
         /// <summary>
         /// Runs the checks in a fixed order and stops at the first one that fails, after showing

@@ -11,9 +11,7 @@
 using System;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.销售管理;
 using ICSharpCode.SharpZipLib.Zip;
-using kanban.Common.UserControls.Components;
 using System.Data.SqlClient;
 using DevExpress.Utils;
 

@@ -17,7 +17,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Customization;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Base;
@@ -27,7 +26,6 @@ using System.Resources;
 using System.IO;
 using System.Diagnostics;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Data;
 using DevExpress.XtraCharts;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraGrid.Views.Layout;
@@ -653,18 +651,5 @@ namespace kanban
         }
         #endregion
 
-        /// <summary>
-        /// Doubles each single quote so that the text stays a single string literal inside the
-        /// '...' of the SQL built above; for example, it's becomes it''s. A null value is returned
-        /// as null.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            if (value == null)
-            {
-                return value;
-            }
-            return value.Replace("'", "''");
-        }
     }
 }

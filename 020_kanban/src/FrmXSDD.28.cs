@@ -28,14 +28,7 @@ namespace kanban
 {
     internal partial class FrmXSDD : kanban.Common.ComInputForm
     {
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL literal, and turns
-        /// null into an empty string, e.g. O'Neil becomes O''Neil.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
+
 
         /// <summary>
         /// Runs only while isFreshData is false, and only fills editors that are still empty, so

@@ -18,14 +18,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraCharts;
-using WebReference;
 using System.Windows.Forms;
 using kanban.WebReference;
 using ThoughtWorks.QRCode.Codec;
 using System.Text;
-using kanban.Report;
 using System.Drawing.Drawing2D;
-using kanban.WebReference_sohodata;
 using DevExpress.XtraGrid.Views.Layout;
 namespace kanban
 {

@@ -15,11 +15,8 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
-using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Frames;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -29,7 +26,6 @@ using kanban.Common;
 using System.Collections.Generic;
 
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPivotGrid;
 
 namespace kanban

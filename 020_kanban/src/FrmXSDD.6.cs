@@ -15,9 +15,6 @@ using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraReports.UI;
 using kanban.Common;
 
@@ -25,14 +22,7 @@ namespace kanban
 {
 	internal partial class FrmXSDD : ComInputForm
 	{
-		/// <summary>
-		/// Doubles each single quote so the text can sit inside a T-SQL string literal, for example
-		/// O'Neil becomes O''Neil; null becomes an empty string, so callers never concatenate null.
-		/// </summary>
-		private static string EscapeSqlText(string value)
-		{
-			return value == null ? string.Empty : value.Replace("'", "''");
-		}
+
 		protected override void SetRelationInfoDefaultValue()
 		{
 			// Branch code 1 or the one hard-coded account keeps an existing principal and only

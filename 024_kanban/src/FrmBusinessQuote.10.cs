@@ -17,10 +17,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Base;
 using kanban.Market.DB;
-using kanban.Market.DBTableAdapters;
 using kanban.Common;
-using kanban.Business;
-using kanban.Assistant;
 namespace kanban
 {
     partial class FrmBusinessQuote : kanban.Common.ComInputForm

@@ -16,7 +16,6 @@ namespace kanban
     using System.Data.OleDb;
     using System.Data.SqlClient;
     using ThoughtWorks.QRCode.Codec;
-    using ThoughtWorks.QRCode.Codec.Data;
 
     #region  报价主界面
     /// <summary>

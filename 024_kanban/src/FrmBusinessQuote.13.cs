@@ -25,37 +25,8 @@ namespace kanban
     /// <summary>
     /// 录入报价窗口
     /// </summary>
-	internal class FrmBusinessQuote : kanban.Common.ComInputForm
+	internal partial class FrmBusinessQuote : kanban.Common.ComInputForm
 	{
-        /// <summary>
-        /// Grid holding the quotation list; the export reads all of its header values from
-        /// whichever row has focus when it runs.
-        /// </summary>
-        DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        /// <summary>
-        /// The grid columns below are passed to GetFocusedRowCellValue, so each must belong to
-        /// gridView1 for the reads in OutcomeClothProxySheet to return the focused row's data.
-        /// </summary>
-        DevExpress.XtraGrid.Columns.GridColumn colgcl_a_id;
-        DevExpress.XtraGrid.Columns.GridColumn colgcl_t_code;
-        DevExpress.XtraGrid.Columns.GridColumn colgcl_t_name;
-        DevExpress.XtraGrid.Columns.GridColumn colgbq_d_trace;
-        DevExpress.XtraGrid.Columns.GridColumn colgbq_t_person;
-        DevExpress.XtraGrid.Columns.GridColumn colgbq_t_phone;
-        DevExpress.XtraGrid.Columns.GridColumn colgbq_t_inputPeople;
-        /// <summary>
-        /// Its Text is compared against fixed entry strings to pick the agent contact block, the
-        /// proxy code column, the tier label wording and one row height.
-        /// </summary>
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_proxy;
-        private DevExpress.XtraGrid.Columns.GridColumn colgbq_t_code;
-        private DevExpress.XtraGrid.Columns.GridColumn colgbq_t_smallFee;
-        private DevExpress.XtraGrid.Columns.GridColumn colgbq_t_priceTerm;
-        /// <summary>
-        /// The export method declares locals with this same name inside both loops, so those loops
-        /// never read or write this field.
-        /// </summary>
-        private int gsl_a_id;
 
         #region OutcomeClothProxySheet()
         /// <summary>

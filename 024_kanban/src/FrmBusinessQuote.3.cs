@@ -13,7 +13,6 @@ using kanban.Common;
 using DevExpress.XtraReports.UI;
 using Excel = Microsoft.Office.Interop.Excel;
 using ICSharpCode.SharpZipLib.Zip;
-using kanbanDAL;
 using System.Security.Cryptography;
 using ThoughtWorks.QRCode.Codec;
 using System.Drawing.Imaging;
@@ -493,6 +492,7 @@ namespace kanban
             this.searchCustomer_textEdit.Size = new System.Drawing.Size(96, 21);
             this.searchCustomer_textEdit.TabIndex = 121;
             this.searchCustomer_textEdit.EditValueChanged += new System.EventHandler(this.searchCustomer_textEdit_EditValueChanged);
+            this.searchCustomer_textEdit.Leave += new System.EventHandler(this.searchCustomer_textEdit_Leave);
             // 
             // gbq_t_code_textEdit
             // 

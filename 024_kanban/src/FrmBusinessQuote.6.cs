@@ -10,8 +10,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.Data.Filtering;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -23,16 +21,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-using BrisaRix.SmartFactory.Common.Platform.AppUtil;
-using BrisaRix.SmartFactory.Common.Platform.Unit;
-using BrisaRix.SmartFactory.Common.Platform.ExcelUtil;
-using BrisaRix.SmartFactory.Common.Platform.LoadModel;
-using BrisaRix.SmartFactory.Common.Platform.Logic;
-using BrisaRix.SmartFactory.Common.Platform.Test;
-using BrisaRix.SmartFactory.Common.Platform.Model;
-using BrisaRix.SmartFactory.Market.exceptionDefine;
-using BrisaRix.SmartFactory.Market.Properties;
-using BrisaRix.SmartFactory.Common.Authority;
 
 namespace kanban
 {

@@ -18,7 +18,6 @@ using DevExpress.XtraEditors;
 using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraGrid.Views.Grid;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace kanban
 {

@@ -15,14 +15,11 @@ using System.Windows.Forms;
 
 using kanban.Common;
 using kanban.Market.DB;
-using kanban.Market.Popup;
 
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 
-using Excel;
 
 
 
@@ -624,47 +621,5 @@ namespace kanban
         #endregion
 
 
-        #region 构造函数
-        /// <summary>
-        /// FrmBusinessQuote
-        /// </summary>
-        public FrmBusinessQuote()
-        {
-            // Every control field is null until this call creates it, so any assignment placed
-            // above it would throw a NullReferenceException.
-            InitializeComponent();
-
-            // A chained assignment is evaluated from right to left and each step yields the
-            // assigned value, so all nine Text properties receive string.Empty; because it runs
-            // after InitializeComponent, it replaces any text the designer set on these controls.
-            this.searchCustomer_textEdit.Text =
-            this.gcl_t_person_textEdit.Text =
-            this.gcl_t_phone_textEdit.Text =
-            this.gcl_t_address_textEdit.Text =
-            this.gcl_t_name_textEdit.Text =
-            this.gcl_t_code_textEdit.Text =
-            this.gbt_t_person_comboBoxEdit.Text =
-            this.gbt_t_contactMethod_comboBoxEdit.Text =
-            this.gbt_t_business_textEdit.Text = string.Empty;
-
-            // Gives the country combo a starting text of 印度. A ComboBoxEdit accepts typed text, so
-            // this value does not need to be one of its items.
-            this.proxyCountry_comboBoxEdit.Text = "印度";
-
-            // Visible=false removes the control from view. Enabled=false also blocks input, so
-            // showing it again later would still leave it unusable until Enabled is set back to
-            // true.
-            this.gbf_t_code_comboBoxEdit.Visible = false;
-            this.gbf_t_code_comboBoxEdit.Enabled = false;
-
-            // Called only after the clears above, so any text or data it puts into these editors
-            // is not wiped out straight afterwards.
-            initLookUpEditorData();
-            // Evaluated from right to left: Properties.ReadOnly is set to true first, and that
-            // value then sets Enabled to true. The editor stays enabled, keeping its normal look
-            // and selectable text, but it rejects typing.
-            this.gsl_n_needleWidth_textEdit.Enabled = this.gsl_n_needleWidth_textEdit.Properties.ReadOnly = true;            
-        }
-        #endregion
     }
 }

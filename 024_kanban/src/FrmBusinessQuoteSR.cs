@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using kanban.Common;
+using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using DevExpress.XtraGrid.Views.Base;

@@ -11,10 +11,8 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 
 using ICSharpCode.SharpZipLib.Zip;
-using Excel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;

@@ -47,7 +47,7 @@ namespace kanban
 
             // Image.FromFile throws when the picture is missing from the startup folder, so
             // loading the form stops here in that case.
-            singleImage = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\SinglePrintSampleSmallPicture.JPG");
+            singleImage = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "SinglePrintSampleSmallPicture.JPG"));
 
             // 指定分公司需要从打板开始管控，可以编辑审核状态
             if (int.Parse(GlobalManager.BranchCode) == 1

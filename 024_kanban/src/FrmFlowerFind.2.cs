@@ -445,7 +445,7 @@ namespace kanban
                 int[][] circleXY = null;
                 // Returns an array of int arrays and fills circleXY by reference. circleXY[i] is
                 // always read together with xy[i].
-                int[][] xy = GlobalManager.GetImageColorHistogramArr((Bitmap)pictureEdit_similar.Image, 1, ref circleXY);
+                int[][] xy = GlobalManager.GetImageColorHistogramArr((Bitmap)pictureEdit_similar.Image, 1, out circleXY);
                 for (int i = 0; i < xy.Length; i++)
                 {
                     // The scratch table is cleared for each outer entry, so bins from the previous

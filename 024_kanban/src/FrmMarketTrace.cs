@@ -11,13 +11,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using kanban.Common;
 using System.Data.SqlClient;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using kanban.Market.DB;
 using System.Diagnostics;
-using Excel;
 using DevExpress.XtraGrid.Columns;
 using System.IO;
 

@@ -15,7 +15,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using kanban.Common;
-using Excel;
 
 #endregion
 

@@ -19,7 +19,6 @@ using ThoughtWorks.QRCode.Codec;
 using DevExpress.XtraReports.UI;
 using System.Media; 
 using Microsoft.Office.Interop.Excel;
-using DevExpress.XtraReports.Parameters;
 using ICSharpCode.SharpZipLib.Zip;
 using kanban.Market;
 
@@ -51,11 +50,11 @@ namespace kanban
         {
             // The image is loaded from the startup folder; a missing file makes FromFile throw,
             // and the LC factory replaces it with a smaller picture.
-            singleImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\SinglePrintPicture.JPG");
+            singleImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "SinglePrintPicture.JPG"));
 
             if ("LC".Equals(GlobalManager.FactoryName))
             {
-                singleImage = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\SinglePrintSmallPicture.JPG");
+                singleImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "SinglePrintSmallPicture.JPG"));
                 this.simpleButton_outcomeSampleDxExcel.Visible = true;
                 
             }

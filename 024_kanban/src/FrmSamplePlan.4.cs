@@ -12,9 +12,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using kanban.Common;
-using kanban.SqlHelper;
 using DevExpress.XtraGrid.Views.Grid;
-using Excel;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace kanban

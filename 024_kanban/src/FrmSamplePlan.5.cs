@@ -15,12 +15,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 
 
-using kanban.Features.Query.Outsource;
-using kanban.Sample;
-using DevExpress.XtraPrinting.Localization;
-using com.G2lBarCode;
 using System.Diagnostics;
-using kanban.DataReport;
 using System.Security.Policy;
 
 namespace kanban

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraEditors.Repository;
 using kanban.Common;
 using System.Windows.Forms;
@@ -293,7 +292,7 @@ namespace kanban
                 code128Obj.ValueFont = new Font("宋体", 20F);
                 // The barcode image goes at (225, 30). Its readable text goes at (235, 70), which
                 // is y + 2*dy - 10.
-                g.DrawImage(code128Obj.GetCodeImage(barcode, Code128.Encode.B), new PointF(rx + 60, y));
+                g.DrawImage(code128Obj.GetCodeImage(barcode, Code128.Encode.Code128B), new PointF(rx + 60, y));
                 g.DrawString(barcode.Substring(0, 8) + " " + barcode.Substring(8, 2), f, drawBrush, new PointF(rx + 70, y + 2 * dy - 10), drawFormat);
                 // These are right-column captions with space left for handwriting, at y=105, 130,
                 // 180, 230 and 255.
@@ -531,7 +530,7 @@ namespace kanban
                 g.DrawString(sampleAB, f1, drawBrush, new PointF(startBarCode, startX + dy * 2), drawFormat);
                 // The barcode image sits at y=65, and its readable text two rows lower at y=95
                 // (startX + 5*dy).
-                g.DrawImage(code128Obj.GetCodeImage(barcode, Code128.Encode.B), new PointF(startBarCode, startX + dy * 3));
+                g.DrawImage(code128Obj.GetCodeImage(barcode, Code128.Encode.Code128B), new PointF(startBarCode, startX + dy * 3));
                 g.DrawString(barcode.Substring(0, 8) + " " + barcode.Substring(8, 2), f1, drawBrush, new PointF(startBarCode + 3, startX + dy * 5), drawFormat);
                 // Four underscored blank fields for manual entry, at y=110 to 155.
                 g.DrawString("故障_ _ _ _ _", f, drawBrush, new PointF(startBarCode, startX + dy * 6), drawFormat);

@@ -18,6 +18,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using ICSharpCode.SharpZipLib.Zip;
 using kanban.Common;
+using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace kanban

@@ -13,12 +13,10 @@ using kanban.Common;
 using System.Windows.Forms;
 using kanban.Market.DB;
 using DevExpress.XtraReports.UI;
-using kanban.Market.Report;
 using System.Drawing.Printing;
 using kanban.Common.DB;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
-using kanban.Produce;
 namespace kanban {
     partial class FrmSamplePlan : ComInputForm {
         /// <summary>

@@ -45,7 +45,7 @@ namespace kanban
         /// </summary>
         protected override void OnLoad()
         {
-            singleImage = Image.FromFile(Application.StartupPath + "\\SinglePrintPackagePicture.JPG");
+            singleImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "SinglePrintPackagePicture.JPG"));
             printDocument1.DocumentName = "标签打印";
             PrintDialog printDialog1 = new PrintDialog();
             printDialog1.Document = this.printDocument1;

@@ -333,6 +333,7 @@ namespace kanban
         /// folder. Image.FromFile also keeps the file locked until the Image is disposed.
         /// </summary>
         private System.Drawing.Image hammerleImage = System.Drawing.Image.FromFile("hammerle.jpg");
+        private System.Drawing.Image melvalioImage = System.Drawing.Image.FromFile("melvalio.jpg");
 
         #region 初始化
         /// <summary>

@@ -30,8 +30,6 @@ using kanban.Stock.DB.ds_CLCKTableAdapters;
 
 using System.Drawing.Printing;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 
 namespace kanban
 {

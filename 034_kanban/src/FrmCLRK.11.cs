@@ -24,13 +24,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using kanban.Common;
 using kanban.Common.BarCode;
-using kanban.Common.ReportViewer;
-using kanban.Common.Componets;
-using kanban.Common.Report;
-using kanban.Common.ComFrom;
-using kanban.Common.Query;
-using kanban.Common.Componets.Grid;
-using kanban.Common.Componets.Excel;
 
 
 using DevExpress.XtraEditors;
@@ -47,7 +40,7 @@ namespace kanban
     /// Data access, messaging and the relation-save steps called through this are inherited from
     /// ComInputForm, since the class is not partial and declares none of them.
     /// </summary>
-    internal class FrmCLRK : kanban.Common.ComInputForm
+    internal partial class FrmCLRK : kanban.Common.ComInputForm
     {
         private DevExpress.XtraEditors.TextEdit gmi_t_code_textEdit;
 
@@ -67,17 +60,6 @@ namespace kanban
         /// </summary>
         private Image singleImage;
         
-        /// <summary>
-        /// Selects the label layout in printDocument1_PrintPage: true gives the measured-length,
-        /// width, weight and defect layout, false gives the stock-details layout.
-        /// </summary>
-        private bool isPrintExamineLabel;
-        /// <summary>
-        /// Must hold the id of the detail row to print before printing starts; it keys both the
-        /// label query and the print-state update, so changing it between those two steps would
-        /// stamp a different row.
-        /// </summary>
-        private int gmid_a_id_print;//入库明细的明细索引
         /// <summary>
         /// Renders one roll label per call: defaults for every field, overwritten from the first
         /// row of the query, then drawn onto a template copy that is copied onto the page at its
@@ -611,7 +593,7 @@ namespace kanban
 
             // The prompt shows the number of distinct labels, not the number of grid rows; any
             // answer other than yes stops before any report is built.
-            if (((int)YesOrNo.YES) != ShowYesNoDialogBox("确定要打印" + al.Count + "个活动线板标签？"))
+            if (DialogResult.Yes != ShowYesNoDialogBox("确定要打印" + al.Count + "个活动线板标签？"))
             {
                 return;
             }

@@ -462,12 +462,6 @@ namespace kanban  {
         private bool isPrintExamineLabel = false;
 
         /// <summary>
-        /// Detail id of the row currently being printed on the "LC" path; it must be set before
-        /// each printDocument1.Print call.
-        /// </summary>
-        private int gmid_a_id_print;
-
-        /// <summary>
         /// Prints labels for every not-yet-printed detail row whose header income date equals the
         /// chosen date.
         /// </summary>

@@ -13,11 +13,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.DB;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
-using kanban.Common.Report;
 
 namespace kanban
 {

@@ -7,9 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using kanban.Common.inter;
 using kanban.Common;
-using kanban.Common.biz.Base;
 
 namespace kanban
 {

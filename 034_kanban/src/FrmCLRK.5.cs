@@ -11,12 +11,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using BrisaRix.SmartFactory.ORA;
-using BrisaRix.SmartFactory.Kanban.RPTs;
-using BrisaRix.SmartFactory.DB;
 using kanban.Common;
-using BrisaRix.SmartFactory.kanban;
-using BrisaRix.SmartFactory.Kanban;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

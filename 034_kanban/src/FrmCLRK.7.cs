@@ -304,15 +304,6 @@ namespace kanban
         }
 
         /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL literal; null becomes
-        /// an empty string.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Checks stop at the first failure, each with a warning. Yes/no prompts let the user
         /// accept a supplier mismatch or over-receipt, and refusing one cancels the save.
         /// </summary>

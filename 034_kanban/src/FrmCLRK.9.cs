@@ -422,15 +422,6 @@ namespace kanban
         }
 
         /// <summary>
-        /// Doubles each single quote, so the text can sit inside a quoted SQL literal. A null input
-        /// gives null back.
-        /// </summary>
-        private static string EscapeSqlText(string sValue)
-        {
-            return sValue == null ? null : sValue.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Books a virtual outbound for the receipt with the current relation key. The next
         /// outbound id is taken from the single-row sequence table, then a header row is written,
         /// then one outbound detail row for each receipt detail line.

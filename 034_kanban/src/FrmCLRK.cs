@@ -11,10 +11,8 @@ using DevExpress.XtraEditors;
 using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using Model = BrisaRix.SmartFactory.Common.Model;
 using kanban.Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid.Handler;
 
 
 namespace kanban {

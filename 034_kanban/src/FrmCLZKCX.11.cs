@@ -54,7 +54,7 @@ namespace kanban
             // fails the parse and ends the handler. The text as typed is written, not res.
             if (decimal.TryParse(val, out res))
             {
-                if (((int)System.Windows.Forms.DialogResult.Yes) == ShowYesNoDialogBox("确定批量修改" + name + " " + spec + " " + texture + "的单价为" + val + "？"))
+                if (System.Windows.Forms.DialogResult.Yes == ShowYesNoDialogBox("确定批量修改" + name + " " + spec + " " + texture + "的单价为" + val + "？"))
                 {
                     ExecuteUpdate("update gh_material_catalogue set gmc_n_price = '" + SqlEscape(val) + "' where gmc_t_name = '" + SqlEscape(name) + "' and gmc_t_spec = '" + SqlEscape(spec) + "' and gmc_t_texture = '" + SqlEscape(texture) + "'");
                     // Shown once ExecuteUpdate returns; its result is not checked here.
@@ -78,7 +78,7 @@ namespace kanban
             // An empty entry, including one from a cancelled box, skips the update.
             if (!IsObjectNullOrEmpty(val))
             {
-                if (((int)System.Windows.Forms.DialogResult.Yes) == ShowYesNoDialogBox("确定批量修改" + name + " 为 " + val + "？"))
+                if (System.Windows.Forms.DialogResult.Yes == ShowYesNoDialogBox("确定批量修改" + name + " 为 " + val + "？"))
                 {
                     ExecuteUpdate("update gh_material_catalogue set gmc_t_name = '" + SqlEscape(val) + "' where gmc_t_name = '" + SqlEscape(name) + "'");
                     ShowMessage("批量修改厂商成功");
@@ -110,7 +110,7 @@ namespace kanban
             string val = Microsoft.VisualBasic.Interaction.InputBox("请输入成分", "批量修改成分", "", System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y);
             if (!GlobalManager.IsObjectNullOrEmpty(val))
             {
-                if (((int)System.Windows.Forms.DialogResult.Yes) == ShowYesNoDialogBox("确定批量修改" + name + " " + spec + " " + texture + "的成分为" + val + "？"))
+                if (System.Windows.Forms.DialogResult.Yes == ShowYesNoDialogBox("确定批量修改" + name + " " + spec + " " + texture + "的成分为" + val + "？"))
                 {
                     ExecuteUpdate("update gh_material_catalogue set gmc_t_texture = '" + SqlEscape(val) + "' where gmc_t_name = '" + SqlEscape(name) + "' and gmc_t_spec = '" + SqlEscape(spec) + "' and gmc_t_texture = '" + SqlEscape(texture) + "'");
                     ShowMessage("批量修改成分成功");

@@ -9,7 +9,6 @@ using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -25,7 +24,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using kanban.Common;
-using BrisaRix.SmartFactory.Common;
 using FontStyle = System.Drawing.FontStyle;
 using Size = System.Drawing.Size;
 

@@ -17,13 +17,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 
 using DevExpress.Utils;
-using kanban.Data;
 
 using kanban.Common;
-using kanban.service;
 
 using DevExpress.XtraEditors;
 

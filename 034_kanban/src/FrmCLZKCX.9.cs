@@ -13,18 +13,13 @@
 namespace kanban
 {
     using DevExpress.Utils;
-    using DevExpress.Utils.Drawing;
-    using DevExpress.Utils.Menu;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.Filtering;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Repository;
     using DevExpress.XtraGrid.Views.Base;
-    using DevExpress.XtraGrid.Views.Card;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraReports.UI;
@@ -164,13 +159,13 @@ namespace kanban
 
         /// <summary>
         /// Runs the normal add-material handler, with null sender and args, while
-        /// base.isRefreshList is true. The flag is set back to false when the call returns.
+        /// isRefreshList is true. The flag is set back to false when the call returns.
         /// </summary>
         private void simpleButton_addMaterialRefresh_Click(object sender, EventArgs e)
         {
-            base.isRefreshList = true;
+            this.isRefreshList = true;
             this.simpleButton_addMaterial_Click(null, null);
-            base.isRefreshList = false;
+            this.isRefreshList = false;
         }
 
         /// <summary>

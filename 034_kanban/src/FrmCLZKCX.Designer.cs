@@ -65,10 +65,10 @@ namespace kanban
             this.colbarcodeIntockNum = new DevExpress.XtraGrid.Columns.GridColumn();
             this.n3_TextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.colgmid_t_lotNumberQuestion_ButtonEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.v_gh_inventory_Pmaterialdetail_queryTableAdapter = new kanban.ds_CLZKCXTableAdapters.v_gh_inventory_Pmaterialdetail_queryTableAdapter();
-            this.ds_CLZKCX = new kanban.ds_CLZKCX();
+            this.v_gh_inventory_Pmaterialdetail_queryTableAdapter = new kanban.Stock.DB.ds_CLZKCXTableAdapters.v_gh_inventory_Pmaterialdetail_queryTableAdapter();
+            this.ds_CLZKCX = new kanban.Stock.DB.ds_CLZKCX();
             this.vghmaterialotnumberinoutqueryBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.v_gh_materia_lotnumber_inout_queryTableAdapter = new kanban.ds_CLZKCXTableAdapters.v_gh_materia_lotnumber_inout_queryTableAdapter();
+            this.v_gh_materia_lotnumber_inout_queryTableAdapter = new kanban.Stock.DB.ds_CLZKCXTableAdapters.v_gh_materia_lotnumber_inout_queryTableAdapter();
             this.vghinventoryPmaterialdetailqueryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.pictureEdit1 = new DevExpress.XtraEditors.PictureEdit();
             this.comboBoxEdit_type = new DevExpress.XtraEditors.ComboBoxEdit();

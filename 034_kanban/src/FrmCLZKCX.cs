@@ -16,11 +16,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Data;
 using kanban.Common;
 using System.Data.SqlClient;
-using kanban.Stock.DB.ReportView;
 using System.Drawing.Printing;
 using System.Collections;
-using DevExpress.XtraPrinting.Drawing;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 
 namespace kanban

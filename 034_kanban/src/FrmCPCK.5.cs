@@ -11,7 +11,6 @@ using System;
 using kanban.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Repository;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;

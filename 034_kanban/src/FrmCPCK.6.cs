@@ -13,7 +13,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
-using BrisaRix.SmartFactory.Common.UIHelper;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms;
@@ -21,7 +20,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 
-using DevExpress.XtraLayout.Utils;
 
 using System.Data;
 using System.Data.SqlClient;

@@ -8,12 +8,7 @@
  * touched here must already exist before the branch runs.
  */
 using kanban.Common;
-using kanban.Common.Db;
-using kanban.Common.Dun;
-using kanban.Common.Util;
 using kanban.Stock.DB;
-using kanban.Stock.DB.BusinessModule.StockCK;
-using kanban.Stock.DB.BusinessModule.StockCK.Impl;
 using kanban.Stock.DB.ds_CPCKTableAdapters;
 using System;
 using System.Collections.Generic;

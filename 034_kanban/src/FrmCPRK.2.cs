@@ -273,7 +273,7 @@ namespace kanban
                 this.gpi_t_remark_textEdit.Properties.ReadOnly = true;
                 this.gpid_t_queryCode_textEdit.Properties.ReadOnly = true;
                 // SetGridEditState with false turns off editing of the detail lines as well.
-                this.SetGridEditState(gridView2, false);
+                this.SetGridEditState(gridView2, false, false);
             }
             else
             {
@@ -295,7 +295,7 @@ namespace kanban
                 this.gpi_n_netWeight_textEdit.Properties.ReadOnly = false;
                 this.gpi_t_remark_textEdit.Properties.ReadOnly = false;
                 this.gpid_t_queryCode_textEdit.Properties.ReadOnly = false;
-                this.SetGridEditState(gridView2, true);
+                this.SetGridEditState(gridView2, true, false);
             }
             // The query-code box is cleared on every load.
             this.gpid_t_queryCode_textEdit.Text = string.Empty;

@@ -17,7 +17,6 @@ namespace kanban
     using System.Windows.Forms;
     using System.Data.SqlClient;
     using kanban.Common;
-    using DevExpress.XtraEditors.DXErrorProvider;
 
     #endregion
 

@@ -24,16 +24,6 @@ namespace kanban
     partial class FrmIncomeBox : ComInputForm
     {
         /// <summary>
-        /// Doubles every single quote so the value can sit inside a quoted SQL literal, and turns
-        /// null into an empty string; every query in this form builds its filters by concatenating
-        /// text through this helper.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Layout works by row arithmetic. Each group block begins at row 5*a1+a2+2, where a1
         /// counts finished groups and a2 counts the rows those groups have used beyond their fixed
         /// five. The Excel instance is always closed in the finally block, including after a failed

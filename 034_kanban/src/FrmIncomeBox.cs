@@ -12,8 +12,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using kanban.Stock.DB;
+using ds_IncomeBoxTableAdapters = kanban.Stock.DB.ds_IncomeBoxTableAdapters;
 using DevExpress.XtraGrid.Columns;
-using kanban.Common.ToolClass;
 using kanban.Common;
 using DevExpress.XtraPrinting;
 

@@ -6,7 +6,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using kanban.Stock.DB;
-using kanban.Proxy;
 using kanban.Common;
 
 using System.Drawing.Printing;

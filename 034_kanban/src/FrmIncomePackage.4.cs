@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
 

@@ -14,65 +14,14 @@ using kanban.Common;
 using DevExpress.XtraEditors;
 using ThoughtWorks.QRCode;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using System.IO.Ports;
 
 namespace kanban
 {
     partial class FrmIncomePackage : ComInputForm
     {
-        DevExpress.XtraEditors.TextEdit gop_t_code_textEdit;
-        DevExpress.XtraEditors.TextEdit gpl_t_unit_textEdit;//单位
-        DevExpress.XtraEditors.TextEdit gpip_t_examinePeople_1_textEdit;
-        DevExpress.XtraEditors.TextEdit gpip_t_examinePeople_2_textEdit;
-        DevExpress.XtraEditors.TextEdit gpip_n_totalNum_textEdit;
-        DevExpress.XtraEditors.TextEdit gpip_n_piece_badpoint_1_textEdit;
-        DevExpress.XtraEditors.TextEdit gpip_n_piece_reduceMeter_1_textEdit;
-        DevExpress.XtraEditors.ComboBoxEdit gpip_t_piece_rl_1_comboBoxEdit;
-        DevExpress.XtraEditors.ComboBoxEdit gpip_t_piece_rl_2_comboBoxEdit;
-        DevExpress.XtraEditors.TextEdit gpip_n_piece_reduceMeter_2_textEdit;
-        DevExpress.XtraEditors.TextEdit gpip_n_piece_badpoint_2_textEdit;
-        DevExpress.XtraEditors.ComboBoxEdit gpip_t_quality_comboBoxEdit;
-        DevExpress.XtraEditors.TextEdit gpip_n_wasteNum_textEdit;
-        DevExpress.XtraEditors.TextEdit gpip_n_num_textEdit;
-        DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        protected DevExpress.XtraEditors.DateEdit examine_dateEdit_end;
-        protected DevExpress.XtraEditors.DateEdit examine_dateEdit_start;
-        DevExpress.XtraEditors.ComboBoxEdit gpip_t_rl_comboBoxEdit;
-        Stock.DB.ds_IncomePackage ds_IncomePackage;
-        DevExpress.XtraGrid.Columns.GridColumn colgpip_a_id;
-        Stock.DB.ds_IncomePackageTableAdapters.gh_product_incomePackageTableAdapter gh_product_incomePackageTableAdapter;
-        Stock.DB.ds_IncomePackageTableAdapters.gh_product_incomePackage_queryTableAdapter gh_product_incomePackage_queryTableAdapter;
-        DevExpress.XtraEditors.TextEdit gpip_n_pieceNum_textEdit;
-        System.Drawing.Printing.PrintDocument printDocument1;
-        DevExpress.XtraEditors.TextEdit textEdit_yard;
-        DevExpress.XtraEditors.TextEdit gpip_t_piece_barcode_1_textEdit;
-        DevExpress.XtraEditors.TextEdit gpip_t_piece_barcode_2_textEdit;
 
-        /// <summary>
-        /// IsFinishPackageOk sets this and simpleButton_finishPackage_Click reads it for its
-        /// success message, so the check must run before the message is built.
-        /// </summary>
-        int nToFinishPackageCount;
-        int gop_a_id;
-        /// <summary>
-        /// Empty until a label lookup finds a value, then keeps the last value found.
-        /// CalIncomePackageNum reads it to choose two decimal places for "J" and one for anything
-        /// else.
-        /// </summary>
-        string gcl_t_printLabelType=""; //布商编码标签类型(J,N)
-        /// <summary>
-        /// Set to -1 when the focused row has no id; PrintLabel only prints when this is above
-        /// zero.
-        /// </summary>
-        int gpip_a_id_print;//打印的id
 
-        decimal badPointqualityA; //A布一个点算几米
-        decimal badPointReduce;  //多少个点以内免除责任
-        decimal badPointReduceMeter;  //免除责任后一个点算几米
 
         /// <summary>
         /// KeyValue holds the Keys code: 37 is Left, 38 Up, 39 Right and 13 Enter. Left and Up go

@@ -11,7 +11,6 @@ using System;
 using System.Windows.Forms;
 using kanban.Common;
 using DevExpress.XtraEditors;
-using kanban.Common.Model;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Repository;
 using System.Data;
@@ -21,7 +20,6 @@ using System.Drawing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.BarCode;
 
 
 namespace kanban
@@ -320,7 +318,7 @@ namespace kanban
                 g.DrawString("PO: " + customerPoNo, font, brush, new PointF(X, Y + baseHeight * 8), format);
 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 9));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 9));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 9 + 40), format);
@@ -378,7 +376,7 @@ namespace kanban
                 g.DrawString("PO: " + customerPoNo, font, brush, new PointF(X, Y + baseHeight * 9), format);
 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 10));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 10));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 10 + 40), format);
@@ -423,7 +421,7 @@ namespace kanban
                 g.DrawString("PO号: " + customerPoNo, font, brush, new PointF(X, Y + baseHeight * 8), format);
 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 9));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 9));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 9 + 40), format);
@@ -467,7 +465,7 @@ namespace kanban
                 g.DrawString("等级: " + quality, font, brush, new PointF(X, Y + baseHeight * 8), format);
 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 9));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 9));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 9 + 40), format);
@@ -507,7 +505,7 @@ namespace kanban
                 g.DrawString("供应商: RALNOVIA " + packageDate, font, brush, new PointF(X, Y + baseHeight * 9), format);
                 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 10));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 10));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 10 + 40), format);
@@ -549,7 +547,7 @@ namespace kanban
                 g.DrawString("PO NO.: " + customerPoNo, font, brush, new PointF(X, Y + baseHeight * 9), format);
 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 10));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 10));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 10 + 40), format);
@@ -616,7 +614,7 @@ namespace kanban
                 g.DrawString("Qty After Dedu: " + strNum2, font, brush, new PointF(X, Y + baseHeight * 9), format);
 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 10));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 10));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 10 + 40), format);
@@ -664,7 +662,7 @@ namespace kanban
                 g.DrawString("Factory: RALNOVIA " + packageDate, font, brush, new PointF(X, Y + baseHeight * 10), format);
                 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 11));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 11));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 11 + 40), format);
@@ -699,7 +697,7 @@ namespace kanban
                 g.DrawString("Inspection Date: " + packageDate, font, brush, new PointF(X, Y + baseHeight * 8), format);
                 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 9));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 9));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 9 + 40), format);
@@ -735,7 +733,7 @@ namespace kanban
                 g.DrawString("RALNOVIA", font, brush, new PointF(X, Y + baseHeight * 8), format);
 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 9));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 9));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 9 + 40), format);
@@ -777,7 +775,7 @@ namespace kanban
                 g.DrawString("Grade: " + quality, fontMelvalio, brush, new PointF(X + 80, Y + baseHeight * 9), format);
 
                 //条码
-                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Normal), new PointF(X + 28, Y + baseHeight * 10));
+                g.DrawImage(c128.GetCodeImage(packageCode, Code128.Encode.Code128B), new PointF(X + 28, Y + baseHeight * 10));
 
                 //包装条码
                 g.DrawString(packageCode, fontPackageNo, brush, new PointF(X + 58, Y + baseHeight * 10 + 40), format);

@@ -10,9 +10,7 @@ namespace kanban
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;

@@ -20,7 +20,6 @@ using kanban.Common;
 using kanban.Stock.DB;
 using kanban.Stock.DB.ds_OutcomeYardSheetTableAdapters;
 using Excel = Microsoft.Office.Interop.Excel;
-using QRCodeEncoding;
 using System.Drawing.Printing;
 
 namespace kanban

@@ -12,7 +12,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting.BarCode;
 
 namespace kanban
 {

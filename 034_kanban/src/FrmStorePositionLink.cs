@@ -2410,7 +2410,7 @@ namespace kanban
 
             // The barcode image sits at x = 183, y = 220, on the same line as the stock item text,
             // with the barcode text 40 pixels lower at x = 213, y = 260.
-            g.DrawImage(code128.GetCodeImage(barcode, Code128.Encode.TYPE_B), new PointF(deltaX + 178, deltaY + moveDelta * 8));
+            g.DrawImage(code128.GetCodeImage(barcode, Code128.Encode.Code128B), new PointF(deltaX + 178, deltaY + moveDelta * 8));
             g.DrawString(barcode, fontLargeBold, brushBlack, new PointF(deltaX + 208, deltaY + moveDelta * 8+40), sf);
 
             // Marks the receipt as printed with the user and the server time each time its label

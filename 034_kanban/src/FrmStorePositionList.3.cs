@@ -417,18 +417,6 @@ namespace kanban
         }
 
 
-        /// <summary>
-        /// Labels printed in the current run. Both print paths reset it to 0, and the click handler
-        /// reports it.
-        /// </summary>
-        int nPrintCount = 0;
-
-        /// <summary>
-        /// Income detail id of the label the next PrintPage call draws. Only PrintIncomeLabel sets
-        /// it, just before each Print().
-        /// </summary>
-        int gmid_a_id_print = 0;
-
 
         /// <summary>
         /// Draws one label on a copy of the template image for gmid_a_id_print, stamps that id as

@@ -19,13 +19,11 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
 using System.Diagnostics;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Native;
 
 namespace kanban
 {

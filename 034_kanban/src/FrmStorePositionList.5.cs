@@ -14,7 +14,6 @@ using DevExpress.XtraEditors;
 using System.Diagnostics;
 
 using kanban.Common;
-using kanban.Rpt.Production;
 using DevExpress.XtraEditors.Repository;
 
 namespace kanban

@@ -14,13 +14,8 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.Common.Classes;
 using kanban.Common.DB;
-using kanban.Stock.Classes;
-using kanban.Stock.CSFrm;
 using kanban.Stock.DB;
-using kanban.Stock.Print;
-using LabelWizard;
 using ThoughtWorks.QRCode.Codec;
 
 namespace kanban

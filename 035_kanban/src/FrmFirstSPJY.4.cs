@@ -21,7 +21,7 @@ namespace kanban
     /// gul_t_workShop, isLoadData and the three shift worker lists, which this method rebuilds on
     /// each scan.
     /// </summary>
-    internal class FrmFirstSPJY : ComInputForm
+    internal partial class FrmFirstSPJY : ComInputForm
     {
         /// <summary>
         /// Runs the whole load for the barcode in barCode_textEdit. Unless the barcode matches no

@@ -19,7 +19,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using kanban.Quanlity.fristspjy;
 
 namespace kanban
 {
@@ -108,7 +107,6 @@ namespace kanban
         /// gh_product_examinedetail_query.
         /// </summary>
         private System.Windows.Forms.BindingSource ghbadpointtype1BindingSource;
-        private System.ComponentModel.IContainer components;
         private kanban.Quanlity.DB.ds_FirstSPJYTableAdapters.gh_badpoint_type_1TableAdapter gh_badpoint_type_1TableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colgbt_a_id;
         private DevExpress.XtraGrid.Columns.GridColumn colgbt_t_code;

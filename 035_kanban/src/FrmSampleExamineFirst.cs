@@ -274,12 +274,6 @@ namespace kanban
         /// </summary>
         private bool isAddLeaderConfirm;
 
-        /// <summary>
-        /// Non-generic lists created with the form, so they start empty and are never null unless
-        /// reassigned; their items are typed object and need a cast when read.
-        /// </summary>
-        private ArrayList gbtCodeList = new ArrayList();
-        private ArrayList gbtCodeList_2 = new ArrayList();
 
         public FrmSampleExamineFirst()
         {

@@ -5,7 +5,6 @@ using kanban.Common;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BrisaRix.SmartFactory.Common;
 
 namespace kanban
 {

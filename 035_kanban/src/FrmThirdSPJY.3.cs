@@ -11,11 +11,8 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using BrisaRix.SmartFactory.DBUtility;
-using BrisaRix.SmartFactory.Model;
 using kanban.Common;
 using System.Drawing.Printing;
 

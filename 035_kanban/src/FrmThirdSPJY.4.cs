@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using kanban.Common;
 using System.Data;
 using DevExpress.XtraGrid;
-using DevExpress.Utils.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

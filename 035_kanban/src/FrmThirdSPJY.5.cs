@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-using BrisaRix.SmartFactory.Common;
 using kanban.Common;
 
 namespace kanban

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using BrisaRix.SmartFactory.Common;
 using kanban.Common;
 
 

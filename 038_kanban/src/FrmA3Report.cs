@@ -11,10 +11,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Repository;
 

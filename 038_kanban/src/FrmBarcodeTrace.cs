@@ -2069,8 +2069,8 @@ namespace kanban
         protected override void FreshListPageData()
         {
             // Base defaults, used only when an editor's value is null.
-            DateTime dtmSt = ComInputForm.defaultStartTime;
-            DateTime dtmEd = ComInputForm.defaultEndTime;
+            DateTime dtmSt = this.defaultStartTime;
+            DateTime dtmEd = this.defaultEndTime;
 
             if (com_dateEdit_start.EditValue != null)
             {

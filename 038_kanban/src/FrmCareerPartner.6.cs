@@ -310,7 +310,7 @@ namespace kanban
                     gridView4.ExportToXls(Application.StartupPath + "\\preview\\有效转数.xls");
                     System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\有效转数.xls");
                 }
-                else if (xtraTabControl2.SelectedTabPage == xtraTabPage3)
+                else if (xtraTabControl2.SelectedTabPage == xtraTabPage4)
                 {
                     gridView5.ExportToXls(Application.StartupPath + "\\preview\\无效转数.xls");
                     System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\无效转数.xls");

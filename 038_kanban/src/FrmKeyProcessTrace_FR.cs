@@ -12,11 +12,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BrisaRix.SmartFactory.Common;
 using kanban.Common;
-using BrisaRix.SmartFactory.AppShell;
 using System.Data.SqlClient;
-using BrisaRix.SmartFactory.Client;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -27,7 +24,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using BrisaRix.SmartFactory.Res.Properties;
 
 #endregion
 

@@ -23,11 +23,9 @@ using DevExpress.XtraEditors;
 using System.Diagnostics;
 using kanban.Common;
 
-using DevExpress.Charts.Native;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 
 
 namespace kanban

@@ -7,8 +7,6 @@ using System.Data.OleDb;
 
 
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraBars.Docking.Helpers;
 using kanban.Common;
 namespace kanban
 {

@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraCharts;
 
 using kanban.Common;

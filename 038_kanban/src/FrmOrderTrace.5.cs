@@ -9,9 +9,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BrisaRix.SmartFactory.Common.DBUtility;
 using DevExpress.XtraGrid.Views.Grid;
-using SYLENO.Common;
 using Microsoft.Office.Interop.Excel;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DataTable = System.Data.DataTable;

@@ -10,7 +10,6 @@
 using System;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.Common.WCF;
 using kanban.PMC.DB;
 using kanban.PMC.DB.ds_OrderTraceTableAdapters;
 using DevExpress.XtraBars;
@@ -20,7 +19,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using kanban.Common.DB.ds_CommonTableAdapters;
 
 namespace kanban
 {

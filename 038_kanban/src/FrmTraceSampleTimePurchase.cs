@@ -8,11 +8,9 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Repository;
 
 
 
@@ -22,17 +20,10 @@ using System.Data.SqlClient;
 
 
 
-using kanban.PMC.Sales_Manage.PersonalSettings;
-using kanban.PMC.Sales_Manage.DB;
 
-using kanban.SMT.DB;
 
-using DevExpress.Data.Filtering;
 
-using BrisaRix.SmartFactory.PMC.DB.dsGoodsTableAdapters;
-using BrisaRix.SmartFactory.SMT.DB;
 
-using kanban.SMT.DB.Sales_ManageTableAdapters;
 using kanban.PMC.TraceSample.DB.ds_TraceSampleTimePurchaseTableAdapters;
 
 

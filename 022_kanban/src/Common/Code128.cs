@@ -8,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 
-namespace BarCode
+namespace kanban.Common.BarCode
 {
     public class Code128
     {

@@ -36,7 +36,18 @@ namespace kanban.Common
         /// <summary>  
         /// 追溯过程状态  
         /// </summary>  
-        Trace
+        Trace,
+        // The states that the part 024 (Market) screens' SetButtonState overrides switch on; the base forms pass only the
+        // five above.
+        ADD, AStatus, BS_DBFROMADD, BS_DBFROMUPDATE, BS_DELETE, BStatus, CStatus, ChangeAndInput, LIST, MODIFY, New, NewAndInput, NewUpdate, Print, Query, QueryAndList, RecordStatic, Static, add_new, edit, insertDetail, listPage, load, newStatus, normal, tableview, view, 新增, 查询未提交, 编辑,
+        // and those of the part 038 (PMC) screens.
+        BrowseMode, EditMode, NewMode, ListPage, InputPage, QueryOk,
+        // and those of the part 013 (Design) screens.
+        AddNew, AfterNew, AfterWindowOpen, BeforeNew, Browse, BrowseOnly, COPY, ComButtonState_edit, ComButtonState_new, ComButtonState_view, EDIT, Edit, ListHasData, ListNoData, MasterTable, NEW, NewState, SaveDelete, Verified, btAdd, btEdit, btViewsOnly, canNewSearch, canNewSearchModify, canSearchModify,
+        // and those of the part 034 (Stock) screens.
+        Add, Approve, CheckWait, Clean, Closed, DetailPage, Detail_Insert, Detail_Update, INIT, Init, ListRelationPage, Load, Modify, NEW_EDIT_BEFEBORE_INIT, Page_Query, ReadWrite, RelationMode, StartEdit, StopEdit, Unable, VIEW, View, ViewDataBaseMode, add, browse, 修改状态, 只能查看状态, 新增状态, 浏览,
+        // and those of the part 020 (Management) screens.
+        stateOnlyNew, stateOnlyCancel, Saved, OnlyAddEnable, stateNomarl, onlyQuery, afterNew, afterEdit, ViewState, UpdateState, OnlyPrintExcel, Normal, NeverEnable, ListNormal, Launch, EditState, DetailNormal, Check, BrowseFromOtherInput, AllOpen, Adding, Added
     }
 
     /// <summary>

@@ -13,7 +13,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.Diagnostics;
-using BarCode;
+using kanban.Common.BarCode;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;

@@ -1192,6 +1192,22 @@ namespace kanban.Common
         }
 
         /// <summary>
+        /// 部门（gh_emp_info.gbi_a_id, GlobalManager.BranchCode）: the values FrmZENNORIO_RL compares as numbers
+        /// </summary>
+        public enum BusinessType
+        {
+            Administrative = 1, CustomerService = 2, ObserveOrder = 3, Design = 14, Department = 14, TechDevelop = 16
+        }
+
+        /// <summary>
+        /// 序列（gh_emp_info.gsi_a_id）: the values FrmZENNORIO_RL compares as numbers
+        /// </summary>
+        public enum SequenceType
+        {
+            CustomerService = 13, Design = 14
+        }
+
+        /// <summary>
         /// 将pdf文件转换成image文件（利用PDFRender4Net组件）
         /// </summary>
         /// <param name="inputPath">要转换的pdf文件存放路径及文件名，格式如：E：\Download\123.pdf</param>

@@ -13,7 +13,7 @@ using System.IO;
 using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics;
-using BarCode;
+using kanban.Common.BarCode;
 
 namespace kanban.Common
 {

@@ -256,6 +256,15 @@ namespace kanban.Common
         }
 
         /// <summary>
+        /// 文件库: the name DataManager.ReSetOleDbConnection takes for the catalog of stored files
+        /// (empty: barcxfile, where the sample pictures are read from too).
+        /// </summary>
+        public static string FilePath
+        {
+            get { return string.Empty; }
+        }
+
+        /// <summary>
         /// 款号
         /// </summary>
         public static string GPL_T_CODE
@@ -496,7 +505,7 @@ namespace kanban.Common
         /// <param name="CustomDrawGridView">显示有色布资料的GridView</param>
         /// <param name="e">RowCellCustomDrawEventArgs</param>
         /// <param name="sColorNumber">颜色代码</param>
-        public static void CustomDrawGridViewCell(GridView CustomDrawGridView, RowCellCustomDrawEventArgs e, string sColorNumber)
+        public static void CustomDrawGridViewCell(GridView CustomDrawGridView, RowCellCustomDrawEventArgs e, string sColorNumber = null)
         {
             // Chooses the background in one of two ways: a non-empty sColorNumber is used
             // directly, otherwise the row's gmc_a_id is looked up in oPantoneColorHashtable. A

@@ -11,6 +11,10 @@ namespace DevExpress.XtraCharts
         public string ValueDataMembersSerializable { get; set; } = "";
         public string LegendText { get; set; } = "";
         public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
+        public SeriesViewBase View { get; set; }
+        public PointOptions PointOptions { get; set; } = new PointOptions();
+        /// <summary>Points added by code (kept; the chart draws from its data source).</summary>
+        public SeriesPointCollection Points { get; } = new SeriesPointCollection();
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -13,14 +13,23 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItem properties;
         private object editValue;
         private bool showing;
+        private bool boundUpdating;
 
         public BaseEdit()
         {
+            // a value the data binding brings in is shown without EditValueChanging (only edits and code raise it)
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                Binding binding = e.Element as Binding;
+                if (e.Action == CollectionChangeAction.Add && binding != null && binding.PropertyName == "EditValue")
+                    binding.Format += (bs, be) => boundUpdating = true;
+            };
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
             Control inner = CreateInnerControl();
             if (inner != null) SetInner(inner);
             properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new Size(100, 20);
         }
 
@@ -61,6 +70,7 @@ namespace DevExpress.XtraEditors
         }
 
         public string ErrorText { get; set; } = "";
+        public object StyleController { get; set; }
         public bool IsModified { get; set; }
         public object OldEditValue { get; private set; }
 
@@ -89,9 +99,11 @@ namespace DevExpress.XtraEditors
         /// <summary>Sets the value; showValue=false when it comes from the inner control itself.</summary>
         protected void SetEditValue(object value, bool showValue)
         {
+            bool bound = boundUpdating;
+            boundUpdating = false;
             if (Equals(editValue, value)) { if (showValue) ShowValue(); return; }
             ChangingEventArgs args = new ChangingEventArgs(editValue, value);
-            if (!properties.RaiseEditValueChanging(this, args)) { ShowValue(); return; }
+            if (!bound && !properties.RaiseEditValueChanging(this, args)) { ShowValue(); return; }
             OldEditValue = editValue;
             editValue = args.NewValue;
             if (showValue || !Equals(args.NewValue, value)) ShowValue();
@@ -136,6 +148,13 @@ namespace DevExpress.XtraEditors
             if (Properties.Appearance.Options.UseBackColor) Inner.BackColor = Properties.Appearance.BackColor;
             if (Properties.Appearance.Options.UseForeColor) Inner.ForeColor = Properties.Appearance.ForeColor;
             if (Properties.Appearance.Options.UseFont && Properties.Appearance.Font != null) Inner.Font = Properties.Appearance.Font;
+        }
+
+        /// <summary>The editor's colour is its box's colour; Transparent gives the box its own colour back.</summary>
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            base.OnBackColorChanged(e);
+            if (Inner != null) Inner.BackColor = BackColor == Color.Transparent ? Color.Empty : BackColor;
         }
 
         protected override void OnGotFocus(EventArgs e)

@@ -36,6 +36,13 @@ namespace DevExpress.XtraEditors
 
         public bool GetItemChecked(int index) { return Items[index].CheckState == CheckState.Checked; }
 
+        public void SetItemChecked(int index, bool value) { Items[index].CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
+
+        public System.Collections.Generic.List<CheckedListBoxItem> CheckedItems
+        {
+            get { var checkedItems = new System.Collections.Generic.List<CheckedListBoxItem>(); foreach (CheckedListBoxItem i in Items) if (i.CheckState == CheckState.Checked) checkedItems.Add(i); return checkedItems; }
+        }
+
         public string GetItemText(int index) { return Items[index].ToString(); }
 
         private void Fill()

@@ -54,6 +54,9 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
+        /// <summary>The text selected in the edit box.</summary>
+        public string SelectedText { get { return Combo.SelectedText; } }
+
         public override void SelectAll() { Combo.SelectAll(); }
 
         protected override void OnEditValueChanged()

@@ -18,5 +18,13 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        private LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
+
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; }
+        }
     }
 }

@@ -17,5 +17,7 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public ImageLocation ImageLocation { get; set; }
+        public object StyleController { get; set; }
     }
 }

@@ -22,6 +22,11 @@ namespace DevExpress.XtraEditors
             (Inner as TextBoxBase)?.SelectAll();
         }
 
+        public void Select(int start, int length)
+        {
+            (Inner as TextBoxBase)?.Select(start, length);
+        }
+
         protected override void ShowValueInInner(object value)
         {
             Inner.Text = Properties.GetDisplayText(value);

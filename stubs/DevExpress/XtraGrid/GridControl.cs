@@ -64,6 +64,10 @@ namespace DevExpress.XtraGrid
             cells.CellMouseClick += OnCellMouseClick;
         }
 
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public bool ServerMode { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+
         [AttributeProvider(typeof(IListSource))]
         public object DataSource
         {
@@ -96,6 +100,7 @@ namespace DevExpress.XtraGrid
         }
 
         public ViewRepositoryCollection ViewCollection { get; }
+        public DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new DevExpress.XtraEditors.ControlNavigator();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
         internal bool IsInitializing { get { return initializing > 0; } }

@@ -50,6 +50,34 @@ namespace DevExpress.XtraTab
             lastPage = SelectedTabPage;
         }
 
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            XtraTabPage page = e.Control as XtraTabPage;
+            if (page == null) return;
+            page.Owner = this;
+            if (!page.PageVisible) OnPageVisibleChanged(page);
+        }
+
+        /// <summary>Takes a hidden page out of the pages and puts a shown one back where it stood.</summary>
+        internal void OnPageVisibleChanged(XtraTabPage page)
+        {
+            if (!page.PageVisible && TabPages.Contains(page))
+            {
+                hiddenIndex[page] = TabPages.IndexOf(page);
+                TabPages.Remove(page);
+            }
+            else if (page.PageVisible && !TabPages.Contains(page))
+            {
+                int index;
+                if (!hiddenIndex.TryGetValue(page, out index) || index > TabPages.Count) index = TabPages.Count;
+                hiddenIndex.Remove(page);
+                TabPages.Insert(index, page);
+            }
+        }
+
+        private readonly System.Collections.Generic.Dictionary<XtraTabPage, int> hiddenIndex = new System.Collections.Generic.Dictionary<XtraTabPage, int>();
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);

@@ -63,6 +63,23 @@ namespace DevExpress.XtraTreeList
             }
         }
 
+        /// <summary>The top-level nodes.</summary>
+        public TreeListNodes Nodes
+        {
+            get { EnsureNodes(); return new TreeListNodes(roots); }
+        }
+
+        public TreeListNode FocusedNode
+        {
+            get { EnsureNodes(); return focusedNode; }
+            set
+            {
+                EnsureNodes();
+                if (value != null && value.TreeNode != null) tree.SelectedNode = value.TreeNode;
+                SetFocusedNode(value);
+            }
+        }
+
         public void BeginInit() { initializing++; }
 
         public void EndInit()
@@ -117,8 +134,12 @@ namespace DevExpress.XtraTreeList
 
         internal string GetDisplayText(TreeListNode node, TreeListColumn column)
         {
-            object value = node.Data is object[] values ? (Columns.IndexOf(column) < values.Length ? values[Columns.IndexOf(column)] : null) : ReadValue(node.Data, column.FieldName);
-            return column.Format.GetDisplayText(value);
+            return column.Format.GetDisplayText(GetNodeValue(node, column));
+        }
+
+        internal object GetNodeValue(TreeListNode node, TreeListColumn column)
+        {
+            return node.Data is object[] values ? (Columns.IndexOf(column) < values.Length ? values[Columns.IndexOf(column)] : null) : ReadValue(node.Data, column.FieldName);
         }
 
         protected override void OnHandleCreated(EventArgs e)

@@ -518,7 +518,6 @@ namespace kanban.Made.DB {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_barcode_produceRow : global::System.Data.DataRow {
-            private gh_barcode_produceDataTable tablegh_barcode_produce;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal gh_barcode_produceRow(global::System.Data.DataRowBuilder rb) : 

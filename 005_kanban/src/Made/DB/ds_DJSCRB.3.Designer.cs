@@ -12,9 +12,7 @@ namespace kanban.Made.DB {
         /// <summary>
         ///表示“<see cref="machine_dailydetail_reportDataTable" />”表中的一个单独行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class machine_dailydetail_reportRow : global::System.Data.DataRow {
-            private machine_dailydetail_reportDataTable tablemachine_dailydetail_report;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime gbp_d_date {

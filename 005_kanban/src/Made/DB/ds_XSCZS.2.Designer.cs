@@ -601,7 +601,6 @@ namespace kanban.Made.DB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_worksheet_main_queryRow : global::System.Data.DataRow {
             
             private gh_worksheet_main_queryDataTable tablegh_worksheet_main_query;

@@ -7,7 +7,6 @@ namespace kanban.Made.DB {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class ds_XSCZS : global::System.Data.DataSet {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class machine_produce_numberRow : global::System.Data.DataRow {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void Setgbp_d_updateNull() {

@@ -470,7 +470,7 @@ namespace kanban.Design.DB {
         /// table's row builder, because the constructor is internal and needs a DataRowBuilder.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_sample_materialRow : global::System.Data.DataRow {
+        public partial class gh_sample_materialRow : global::System.Data.DataRow {
             /// <summary>
             /// Set once in the constructor and never reassigned. All four members below look up
             /// their columns through this reference.

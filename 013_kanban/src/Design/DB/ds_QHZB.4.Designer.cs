@@ -13,7 +13,6 @@ namespace kanban.Design.DB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_sample_materialRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -146,7 +145,7 @@ namespace kanban.Design.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_sample_needMakeRow : global::System.Data.DataRow {
+        public partial class gh_sample_needMakeRow : global::System.Data.DataRow {
             
             private gh_sample_needMakeDataTable tablegh_sample_needMake;
             

@@ -5,21 +5,13 @@ namespace kanban.Design.DB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_QHZB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_QHZB : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_sample_needleSequenceRow : global::System.Data.DataRow {
-            private gh_sample_needleSequenceDataTable tablegh_sample_needleSequence;
+
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string gsl_t_needleSequence_33 {

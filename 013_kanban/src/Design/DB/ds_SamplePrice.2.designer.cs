@@ -447,13 +447,6 @@ namespace kanban.Design.DB {
             
             private global::System.Data.DataColumn columngsc_i_arrangeSpecial_35;
 
-            private gh_sample_listRowChangeEventHandler gh_sample_listRowChanging;
-            
-            private gh_sample_listRowChangeEventHandler gh_sample_listRowChanged;
-            
-            private gh_sample_listRowChangeEventHandler gh_sample_listRowDeleting;
-            
-            private gh_sample_listRowChangeEventHandler gh_sample_listRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_sample_listDataTable() {

@@ -4,13 +4,6 @@ namespace kanban.Design.DB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_SamplePrice")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_SamplePrice : global::System.Data.DataSet {
         
     
@@ -716,8 +709,7 @@ namespace kanban.Design.DB {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_sample_listRow : global::System.Data.DataRow {
-            
-            private gh_sample_listDataTable tablegh_sample_list;
+
     
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal gh_sample_listRow(global::System.Data.DataRowBuilder rb) : 

@@ -587,7 +587,6 @@ namespace kanban.Design.DB {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_sample_materialRow : global::System.Data.DataRow {
             /// <summary>
             /// Holds the owning table cast once to its typed class, so each property reaches a

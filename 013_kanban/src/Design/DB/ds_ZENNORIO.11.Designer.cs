@@ -85,7 +85,7 @@ namespace kanban.Design.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_sample_needleRow : global::System.Data.DataRow {
+        public partial class gh_sample_needleRow : global::System.Data.DataRow {
             
             private gh_sample_needleDataTable tablegh_sample_needle;
 

@@ -207,7 +207,7 @@ namespace kanban.Design.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class sample_instock_queryRow : global::System.Data.DataRow {
+        public partial class sample_instock_queryRow : global::System.Data.DataRow {
             private sample_instock_queryDataTable tablesample_instock_query;
 
             [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -4,13 +4,6 @@ namespace kanban.Design.DB {
     /// <summary>
     ///表示类型化数据集的类。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_ZENNORIO")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_ZENNORIO : global::System.Data.DataSet {
 
                 /// <summary>
@@ -268,7 +261,7 @@ namespace kanban.Design.DB {
         ///表示强类型行的类。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_sample_outcomedetailRow : global::System.Data.DataRow {
+        public partial class gh_sample_outcomedetailRow : global::System.Data.DataRow {
             
             private gh_sample_outcomedetailDataTable tablegh_sample_outcomedetail;
             

@@ -101,7 +101,7 @@ namespace kanban.Design.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_business_detailRow : global::System.Data.DataRow {
+        public partial class gh_business_detailRow : global::System.Data.DataRow {
             
             private gh_business_detailDataTable tablegh_business_detail;
             
@@ -373,7 +373,7 @@ namespace kanban.Design.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_sample_color_queryRow : global::System.Data.DataRow {
+        public partial class gh_sample_color_queryRow : global::System.Data.DataRow {
             
             private gh_sample_color_queryDataTable tablegh_sample_color_query;
             
@@ -819,7 +819,6 @@ namespace kanban.Design.DB {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_sample_listRow : global::System.Data.DataRow {
             
             private gh_sample_listDataTable tablegh_sample_list;

@@ -11,8 +11,7 @@ namespace kanban.Design.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class gh_sample_listRow : global::System.Data.DataRow {
-            
-            private gh_sample_listDataTable tablegh_sample_list;
+
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int gsl_a_id {

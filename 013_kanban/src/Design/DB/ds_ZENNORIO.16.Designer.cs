@@ -2,20 +2,12 @@ namespace kanban.Design.DB {
     /// <summary>
     ///表示强类型数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_ZENNORIO")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_ZENNORIO : global::System.Data.DataSet {
         /// <summary>
         ///表示 gh_sample_list 表中的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_sample_listRow : global::System.Data.DataRow {
-            private gh_sample_listDataTable tablegh_sample_list;
+
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setgsl_t_codeNull() {

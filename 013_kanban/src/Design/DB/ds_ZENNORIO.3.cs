@@ -6,27 +6,12 @@ namespace kanban.Design.DB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_ZENNORIO")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ds_ZENNORIO : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_business_infoRow : global::System.Data.DataRow {
-            
-            /// <summary>
-            /// The table that owns this row. Every member reads its column objects through this
-            /// field, for example gbi_n_moneyColumn, so it must refer to the row's table before any
-            /// member is called. If it is null, each member fails with NullReferenceException
-            /// before it touches a cell.
-            /// </summary>
-            private gh_business_infoDataTable tablegh_business_info;
+
             
             /// <summary>
             /// Returns true when gbi_t_code holds DBNull. It needs no cast, so it never throws

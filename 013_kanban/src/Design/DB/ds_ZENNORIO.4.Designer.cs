@@ -212,32 +212,32 @@ namespace kanban.Design.DB {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gh_sample_colorRowChanged != null)) {
-                    this.gh_sample_colorRowChanged(this, new gh_sample_colorRowChangeEvent(((gh_sample_colorRow)(e.Row)), e.Action));
+                if ((this.bh != null)) {
+                    this.bh(this, new gh_sample_colorRowChangeEvent(((gh_sample_colorRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gh_sample_colorRowChanging != null)) {
-                    this.gh_sample_colorRowChanging(this, new gh_sample_colorRowChangeEvent(((gh_sample_colorRow)(e.Row)), e.Action));
+                if ((this.bg != null)) {
+                    this.bg(this, new gh_sample_colorRowChangeEvent(((gh_sample_colorRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gh_sample_colorRowDeleted != null)) {
-                    this.gh_sample_colorRowDeleted(this, new gh_sample_colorRowChangeEvent(((gh_sample_colorRow)(e.Row)), e.Action));
+                if ((this.bj != null)) {
+                    this.bj(this, new gh_sample_colorRowChangeEvent(((gh_sample_colorRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gh_sample_colorRowDeleting != null)) {
-                    this.gh_sample_colorRowDeleting(this, new gh_sample_colorRowChangeEvent(((gh_sample_colorRow)(e.Row)), e.Action));
+                if ((this.bi != null)) {
+                    this.bi(this, new gh_sample_colorRowChangeEvent(((gh_sample_colorRow)(e.Row)), e.Action));
                 }
             }
 

@@ -12,27 +12,17 @@ using System.Xml.Schema;
 
 
 namespace kanban.Design.DB {
-    [global::System.Serializable()]
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
 
-    [global::System.ComponentModel.ToolboxItem(true)]
 
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
 
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_ZENNORIO")]
 
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 
     public partial class ds_ZENNORIO : DataSet {
 
-        [global::System.Serializable()]
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
 
         public partial class gh_sample_listDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 

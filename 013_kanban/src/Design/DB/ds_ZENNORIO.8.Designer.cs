@@ -1,11 +1,4 @@
 namespace kanban.Design.DB {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_ZENNORIO")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_ZENNORIO : global::System.Data.DataSet {
         /// <summary>
         ///表示强类型 DataRow 的类。
@@ -710,9 +703,6 @@ namespace kanban.Design.DB {
         /// <summary>
         ///表示类型化 DataTable 的类。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class gh_sample_listDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

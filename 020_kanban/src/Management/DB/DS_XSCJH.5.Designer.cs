@@ -187,7 +187,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_barcode_ineffective_timeRow : global::System.Data.DataRow
+        public partial class gh_barcode_ineffective_timeRow : global::System.Data.DataRow
         {
             private gh_barcode_ineffective_timeDataTable tablegh_barcode_ineffective_time;
 

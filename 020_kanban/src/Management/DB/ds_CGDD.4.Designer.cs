@@ -185,50 +185,6 @@ namespace kanban.Management.DB {
                 }
             }
             
-            public event gh_stock_changeRowChangeEventHandler gh_stock_changeRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rp = ((gh_stock_changeRowChangeEventHandler)(global::System.Delegate.Combine(this.rp, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rp = ((gh_stock_changeRowChangeEventHandler)(global::System.Delegate.Remove(this.rp, value)));
-                }
-            }
-            
-            public event gh_stock_changeRowChangeEventHandler gh_stock_changeRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rq = ((gh_stock_changeRowChangeEventHandler)(global::System.Delegate.Combine(this.rq, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rq = ((gh_stock_changeRowChangeEventHandler)(global::System.Delegate.Remove(this.rq, value)));
-                }
-            }
-            
-            public event gh_stock_changeRowChangeEventHandler gh_stock_changeRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rr = ((gh_stock_changeRowChangeEventHandler)(global::System.Delegate.Combine(this.rr, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rr = ((gh_stock_changeRowChangeEventHandler)(global::System.Delegate.Remove(this.rr, value)));
-                }
-            }
-            
-            public event gh_stock_changeRowChangeEventHandler gh_stock_changeRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rs = ((gh_stock_changeRowChangeEventHandler)(global::System.Delegate.Combine(this.rs, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rs = ((gh_stock_changeRowChangeEventHandler)(global::System.Delegate.Remove(this.rs, value)));
-                }
-            }
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Addgh_stock_changeRow(gh_stock_changeRow row) {
                 this.Rows.Add(row);

@@ -583,7 +583,7 @@ namespace kanban.Management.DB {
 		///Represents strongly named DataRow class.
 		///</summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class order_material_purchaseRow : global::System.Data.DataRow {
+		public partial class order_material_purchaseRow : global::System.Data.DataRow {
 
 			/// <summary>
 			/// Typed table captured once in the constructor. Every accessor below reads its column

@@ -184,7 +184,7 @@ namespace kanban.Management.DB {
         ///表示强类型行的类。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_stock_inputRow : global::System.Data.DataRow {
+        public partial class gh_stock_inputRow : global::System.Data.DataRow {
             
             private gh_stock_inputDataTable tablegh_stock_input;
             
@@ -709,7 +709,7 @@ namespace kanban.Management.DB {
         ///表示强类型行的类。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_stock_input_seqRow : global::System.Data.DataRow {
+        public partial class gh_stock_input_seqRow : global::System.Data.DataRow {
             private gh_stock_input_seqDataTable tablegh_stock_input_seq;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

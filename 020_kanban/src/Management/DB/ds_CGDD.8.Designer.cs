@@ -9,7 +9,7 @@ namespace kanban.Management.DB {
         ///表示 v_gh_stock_material_income 表中的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_gh_stock_material_incomeRow : global::System.Data.DataRow {
+        public partial class v_gh_stock_material_incomeRow : global::System.Data.DataRow {
             
             private v_gh_stock_material_incomeDataTable tablev_gh_stock_material_income;
             

@@ -268,7 +268,7 @@ namespace kanban.Management.DB {
         ///表示表“gh_product_list_seq”中的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_list_seqRow : global::System.Data.DataRow {
+        public partial class gh_product_list_seqRow : global::System.Data.DataRow {
             
             private gh_product_list_seqDataTable tablegh_product_list_seq;
             
@@ -293,7 +293,7 @@ namespace kanban.Management.DB {
         ///表示表“gh_cuspro_relation”中的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_cuspro_relationRow : global::System.Data.DataRow {
+        public partial class gh_cuspro_relationRow : global::System.Data.DataRow {
             
             private gh_cuspro_relationDataTable tablegh_cuspro_relation;
             

@@ -238,7 +238,7 @@ namespace kanban.Management.DB {
         ///表示类型化 DataRow 的类。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_incomeBox_selectRow : global::System.Data.DataRow {
+        public partial class gh_product_incomeBox_selectRow : global::System.Data.DataRow {
             
             private gh_product_incomeBox_selectDataTable tablegh_product_incomeBox_select;
             

@@ -2,7 +2,6 @@ namespace kanban.Management.DB {
 	using System;
 	using System.Data;
 	public partial class ds_OutcomePlanList : global::System.Data.DataSet {
-		[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class gh_product_outcomedetail_queryRow : global::System.Data.DataRow {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public bool Isgoi_a_idNull() {
@@ -100,7 +99,7 @@ namespace kanban.Management.DB {
 		}
 		
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class outcome_plan_capacityRow : global::System.Data.DataRow {
+		public partial class outcome_plan_capacityRow : global::System.Data.DataRow {
 			private outcome_plan_capacityDataTable tableoutcome_plan_capacity;
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -261,7 +260,7 @@ namespace kanban.Management.DB {
 		}
 		
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class product_box_traceRow : global::System.Data.DataRow {
+		public partial class product_box_traceRow : global::System.Data.DataRow {
 			private product_box_traceDataTable tableproduct_box_trace;
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -14,7 +14,7 @@ namespace kanban.Management.DB
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_orderRow : global::System.Data.DataRow
+        public partial class gh_arrange_orderRow : global::System.Data.DataRow
         {
             private gh_arrange_orderDataTable tablegh_arrange_order;
             

@@ -10,8 +10,6 @@ namespace kanban.Management.DB {
         ///</summary>
         public partial class gh_arrange_detailRow : global::System.Data.DataRow {
             
-            private gh_arrange_detailDataTable tablegh_arrange_detail;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal gad_n_price_1 {
                 get {

@@ -311,7 +311,7 @@ namespace kanban.Management.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Machine_Flower_ProduceRateRow : global::System.Data.DataRow {
+        public partial class Machine_Flower_ProduceRateRow : global::System.Data.DataRow {
             
             private Machine_Flower_ProduceRateDataTable tableMachine_Flower_ProduceRate;
             
@@ -784,8 +784,6 @@ namespace kanban.Management.DB {
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_barcode_produceRow : global::System.Data.DataRow {
-            
-            private gh_barcode_produceDataTable tablegh_barcode_produce;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal gh_barcode_produceRow(global::System.Data.DataRowBuilder rb) : 

@@ -360,14 +360,6 @@ namespace kanban.Management.DB {
             
             private global::System.Data.DataColumn columngod_t_plan_machineType;
             
-            private gh_order_info_queryRowChangeEventHandler gh_order_info_queryRowChanging;
-            
-            private gh_order_info_queryRowChangeEventHandler gh_order_info_queryRowChanged;
-            
-            private gh_order_info_queryRowChangeEventHandler gh_order_info_queryRowDeleting;
-            
-            private gh_order_info_queryRowChangeEventHandler gh_order_info_queryRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_order_info_queryDataTable() {
                 this.TableName = "gh_order_info_query";

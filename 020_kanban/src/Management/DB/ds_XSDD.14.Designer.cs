@@ -12,8 +12,6 @@ namespace kanban.Management.DB {
         ///表示类型化 DataRow 的类。
         ///</summary>
         public partial class v_gh_order_product_produceRow : global::System.Data.DataRow {
-            
-            private v_gh_order_product_produceDataTable tablev_gh_order_product_produce;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Isgod_da_deliveryNull() {

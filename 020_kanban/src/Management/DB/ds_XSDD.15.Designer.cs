@@ -212,7 +212,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_outcomedetailRow : global::System.Data.DataRow {
+        public partial class gh_material_outcomedetailRow : global::System.Data.DataRow {
             
             private gh_material_outcomedetailDataTable tablegh_material_outcomedetail;
 

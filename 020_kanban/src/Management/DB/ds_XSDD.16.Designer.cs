@@ -6,13 +6,6 @@ namespace kanban.Management.DB {
     /// <summary>
     ///这个类型化的数据集是通过数据集设计器生成的。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_XSDD")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_XSDD : global::System.Data.DataSet {
         /// <summary>
         ///表示 gh_qzl_questiondetail 表中的强类型行。

@@ -161,7 +161,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_worksheet_firstconfirmRow : global::System.Data.DataRow {
+        public partial class gh_worksheet_firstconfirmRow : global::System.Data.DataRow {
             
             private gh_worksheet_firstconfirmDataTable tablegh_worksheet_firstconfirm;
 

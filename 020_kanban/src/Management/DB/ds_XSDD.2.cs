@@ -21,12 +21,6 @@ namespace kanban.Management.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_order_product_produceRow : global::System.Data.DataRow {
             
-            /// <summary>
-            /// Typed reference to the owning table, set once in the constructor. Every property
-            /// takes its column object from it.
-            /// </summary>
-            private v_gh_order_product_produceDataTable tablev_gh_order_product_produce;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal v_gh_order_product_produceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {

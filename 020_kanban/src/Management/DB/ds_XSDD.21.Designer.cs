@@ -9,7 +9,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_worksheet_materialRow : global::System.Data.DataRow {
+        public partial class gh_worksheet_materialRow : global::System.Data.DataRow {
             
             private gh_worksheet_materialDataTable tablegh_worksheet_material;
 

@@ -844,7 +844,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_senddetailRow : global::System.Data.DataRow {
+        public partial class gh_arrange_senddetailRow : global::System.Data.DataRow {
             
             /// <summary>
             /// The owning typed table is cast from Table once in the constructor, so every accessor
@@ -1009,7 +1009,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_receivedetailRow : global::System.Data.DataRow {
+        public partial class gh_arrange_receivedetailRow : global::System.Data.DataRow {
             
             /// <summary>
             /// The owning gh_arrange_receivedetailDataTable is cached when the row is built, so

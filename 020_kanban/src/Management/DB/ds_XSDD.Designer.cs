@@ -432,7 +432,6 @@ namespace kanban.Management.DB {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Security", "CA2112:SecureClasses")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA2240:ImplementISerializableCorrectly")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_order_infoDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {

@@ -18,7 +18,7 @@ namespace kanban.Management.DB {
         ///表示在类型化 DataRow 中包装的 DataRow 的类型化行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_order_info_seqRow : global::System.Data.DataRow {
+        public partial class gh_order_info_seqRow : global::System.Data.DataRow {
             
             private gh_order_info_seqDataTable tablegh_order_info_seq;
 

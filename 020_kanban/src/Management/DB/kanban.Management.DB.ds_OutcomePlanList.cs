@@ -248,7 +248,7 @@ namespace kanban.Management.DB {
         /// Members work only through the table reference captured in the constructor.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_incomeBox_queryRow : DataRow {
+        public partial class gh_product_incomeBox_queryRow : DataRow {
             /// <summary>
             /// Set once in the constructor and never reassigned here; every accessor uses it to
             /// reach a DataColumn, so the column objects always belong to this row's own table.
@@ -798,7 +798,6 @@ namespace kanban.Management.DB {
                 this[this.tablegh_product_incomeBox_query.gpo_a_idColumn] = global::System.Convert.DBNull;
             }
         }
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_product_incomePackage_queryRow : DataRow {
             /// <summary>
             /// Typed-table reference for package rows, filled by the constructor below and used by

@@ -7,21 +7,12 @@ namespace kanban.Market.DB {
     /// <summary>
     ///该类为将类型化DataSet“ds_BusinessQuote.xsd”生成的类。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_BusinessQuote")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_BusinessQuote : global::System.Data.DataSet {
         /// <summary>
         ///表示DataSet中的与gh_business_quote类关联的强类型DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_business_quoteRow : global::System.Data.DataRow {
             
-            private gh_business_quoteDataTable tablegh_business_quote;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Isgcl_t_codeNull() {

@@ -70,32 +70,32 @@ namespace kanban.Stock.DB {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.outsource_material_outcome_queryRowChanged != null)) {
-                    this.outsource_material_outcome_queryRowChanged(this, new outsource_material_outcome_queryRowChangeEvent(((outsource_material_outcome_queryRow)(e.Row)), e.Action));
+                if ((this.bp != null)) {
+                    this.bp(this, new outsource_material_outcome_queryRowChangeEvent(((outsource_material_outcome_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.outsource_material_outcome_queryRowChanging != null)) {
-                    this.outsource_material_outcome_queryRowChanging(this, new outsource_material_outcome_queryRowChangeEvent(((outsource_material_outcome_queryRow)(e.Row)), e.Action));
+                if ((this.bo != null)) {
+                    this.bo(this, new outsource_material_outcome_queryRowChangeEvent(((outsource_material_outcome_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.outsource_material_outcome_queryRowDeleted != null)) {
-                    this.outsource_material_outcome_queryRowDeleted(this, new outsource_material_outcome_queryRowChangeEvent(((outsource_material_outcome_queryRow)(e.Row)), e.Action));
+                if ((this.br != null)) {
+                    this.br(this, new outsource_material_outcome_queryRowChangeEvent(((outsource_material_outcome_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.outsource_material_outcome_queryRowDeleting != null)) {
-                    this.outsource_material_outcome_queryRowDeleting(this, new outsource_material_outcome_queryRowChangeEvent(((outsource_material_outcome_queryRow)(e.Row)), e.Action));
+                if ((this.bq != null)) {
+                    this.bq(this, new outsource_material_outcome_queryRowChangeEvent(((outsource_material_outcome_queryRow)(e.Row)), e.Action));
                 }
             }
             

@@ -9,7 +9,7 @@ namespace kanban.Stock.DB {
 		///表示类型化DataRow。
 		///</summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class gh_material_outcomeRow : global::System.Data.DataRow {
+		public partial class gh_material_outcomeRow : global::System.Data.DataRow {
 			
 			private gh_material_outcomeDataTable tablegh_material_outcome;
 			

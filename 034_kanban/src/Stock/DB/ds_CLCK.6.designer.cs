@@ -21,7 +21,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_tyzd_departmentRow : global::System.Data.DataRow {
+        public partial class v_tyzd_departmentRow : global::System.Data.DataRow {
             private v_tyzd_departmentDataTable tablev_tyzd_department;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -82,7 +82,7 @@ namespace kanban.Stock.DB {
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class order_material_outcome_queryRow : global::System.Data.DataRow {
+        public partial class order_material_outcome_queryRow : global::System.Data.DataRow {
             private order_material_outcome_queryDataTable tableorder_material_outcome_query;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

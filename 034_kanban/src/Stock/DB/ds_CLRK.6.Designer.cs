@@ -488,7 +488,7 @@ namespace kanban.Stock.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class material_sampleColor_bxRow : global::System.Data.DataRow {
+        public partial class material_sampleColor_bxRow : global::System.Data.DataRow {
             
             private material_sampleColor_bxDataTable tablematerial_sampleColor_bx;
             

@@ -213,32 +213,32 @@ namespace kanban.Stock.DB {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gh_material_income_queryRowChanged != null)) {
-                    this.gh_material_income_queryRowChanged(this, new gh_material_income_queryRowChangeEvent(((gh_material_income_queryRow)(e.Row)), e.Action));
+                if ((this.ji != null)) {
+                    this.ji(this, new gh_material_income_queryRowChangeEvent(((gh_material_income_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gh_material_income_queryRowChanging != null)) {
-                    this.gh_material_income_queryRowChanging(this, new gh_material_income_queryRowChangeEvent(((gh_material_income_queryRow)(e.Row)), e.Action));
+                if ((this.jh != null)) {
+                    this.jh(this, new gh_material_income_queryRowChangeEvent(((gh_material_income_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gh_material_income_queryRowDeleted != null)) {
-                    this.gh_material_income_queryRowDeleted(this, new gh_material_income_queryRowChangeEvent(((gh_material_income_queryRow)(e.Row)), e.Action));
+                if ((this.jk != null)) {
+                    this.jk(this, new gh_material_income_queryRowChangeEvent(((gh_material_income_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gh_material_income_queryRowDeleting != null)) {
-                    this.gh_material_income_queryRowDeleting(this, new gh_material_income_queryRowChangeEvent(((gh_material_income_queryRow)(e.Row)), e.Action));
+                if ((this.jj != null)) {
+                    this.jj(this, new gh_material_income_queryRowChangeEvent(((gh_material_income_queryRow)(e.Row)), e.Action));
                 }
             }
             

@@ -304,7 +304,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_income_seqRow : global::System.Data.DataRow {
+        public partial class gh_material_income_seqRow : global::System.Data.DataRow {
             
             private gh_material_income_seqDataTable tablegh_material_income_seq;
 
@@ -375,7 +375,6 @@ namespace kanban.Stock.DB {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class material_quality_mlRow : global::System.Data.DataRow {
             
             private material_quality_mlDataTable tablematerial_quality_ml;

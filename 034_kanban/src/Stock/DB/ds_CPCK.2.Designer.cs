@@ -67,7 +67,7 @@ namespace kanban.Stock.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MPRow : global::System.Data.DataRow {
+        public partial class MPRow : global::System.Data.DataRow {
             
             private MPDataTable tableMP;
             

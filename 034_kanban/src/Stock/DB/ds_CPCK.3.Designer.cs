@@ -475,7 +475,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_outcomeRowChangeEvent : global::System.EventArgs {
+        public partial class gh_product_outcomeRowChangeEvent : global::System.EventArgs {
             private gh_product_outcomeRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -502,7 +502,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_outcomedetailRowChangeEvent : global::System.EventArgs {
+        public partial class gh_product_outcomedetailRowChangeEvent : global::System.EventArgs {
             private gh_product_outcomedetailRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -529,7 +529,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_outcome_seqRowChangeEvent : global::System.EventArgs {
+        public partial class gh_product_outcome_seqRowChangeEvent : global::System.EventArgs {
             private gh_product_outcome_seqRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -556,7 +556,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_tyzd_outcome_placeRowChangeEvent : global::System.EventArgs {
+        public partial class v_tyzd_outcome_placeRowChangeEvent : global::System.EventArgs {
             private v_tyzd_outcome_placeRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -585,7 +585,7 @@ namespace kanban.Stock.DB {
         public delegate void MPRowChangeEventHandler(object sender, MPRowChangeEvent e);
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MPRowChangeEvent : global::System.EventArgs {
+        public partial class MPRowChangeEvent : global::System.EventArgs {
             
             private MPRow eventRow;
             
@@ -613,7 +613,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_outcome_queryRowChangeEvent : global::System.EventArgs {
+        public partial class gh_product_outcome_queryRowChangeEvent : global::System.EventArgs {
             
             private gh_product_outcome_queryRow eventRow;
             

@@ -79,7 +79,7 @@ namespace kanban.Stock.DB {
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_outcomeRow : global::System.Data.DataRow {
+        public partial class gh_product_outcomeRow : global::System.Data.DataRow {
             
             private gh_product_outcomeDataTable tablegh_product_outcome;
             

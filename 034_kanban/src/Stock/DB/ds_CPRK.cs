@@ -661,7 +661,7 @@ namespace kanban.Stock.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_income_seqRow : global::System.Data.DataRow {
+        public partial class gh_product_income_seqRow : global::System.Data.DataRow {
             
             /// <summary>
             /// Owning typed table of this sequence row, set once in the constructor and used to
@@ -775,7 +775,7 @@ namespace kanban.Stock.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_income_queryRowChangeEvent : global::System.EventArgs {
+        public partial class gh_product_income_queryRowChangeEvent : global::System.EventArgs {
             
             /// <summary>
             /// Row and action are stored once in the constructor and exposed through get-only
@@ -814,7 +814,7 @@ namespace kanban.Stock.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_incomeRowChangeEvent : global::System.EventArgs {
+        public partial class gh_product_incomeRowChangeEvent : global::System.EventArgs {
             
             /// <summary>
             /// Same shape as the query-row event arguments, but typed to gh_product_incomeRow, so
@@ -852,7 +852,7 @@ namespace kanban.Stock.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_incomedetailRowChangeEvent : global::System.EventArgs {
+        public partial class gh_product_incomedetailRowChangeEvent : global::System.EventArgs {
             
             /// <summary>
             /// Event arguments for detail-row changes: the typed detail row plus the DataRowAction
@@ -890,7 +890,7 @@ namespace kanban.Stock.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_income_seqRowChangeEvent : global::System.EventArgs {
+        public partial class gh_product_income_seqRowChangeEvent : global::System.EventArgs {
             
             /// <summary>
             /// Event arguments for sequence-row changes, holding the typed sequence row and its

@@ -126,7 +126,7 @@ namespace kanban.Stock.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_incomePackageRow : global::System.Data.DataRow {
+        public partial class gh_product_incomePackageRow : global::System.Data.DataRow {
             private gh_product_incomePackageDataTable tablegh_product_incomePackage;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -14,7 +14,7 @@ namespace kanban.Stock.DB {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class gh_product_incomePackage_queryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class gh_product_incomePackage_queryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columngpip_a_id;
 

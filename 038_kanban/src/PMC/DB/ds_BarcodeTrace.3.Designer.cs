@@ -16,10 +16,7 @@ namespace kanban.PMC.DB {
         /// <summary>
         ///表示类型化 DataRow 的类。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_order_barcode_traceRow : global::System.Data.DataRow {
-            private v_order_barcode_traceDataTable tablev_order_barcode_trace;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string gob_t_barcode {
                 get {

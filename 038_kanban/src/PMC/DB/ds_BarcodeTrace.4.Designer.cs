@@ -10,8 +10,6 @@ namespace kanban.PMC.DB {
         ///</summary>
         public partial class v_order_barcode_traceRow : global::System.Data.DataRow {
             
-            private v_order_barcode_traceDataTable tablev_order_barcode_trace;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal gbr_n_badpoint_14 {
                 get {

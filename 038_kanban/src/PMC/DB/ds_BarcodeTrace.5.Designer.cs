@@ -12,8 +12,6 @@ namespace kanban.PMC.DB
         ///</summary>
         public partial class v_order_barcode_traceRow : global::System.Data.DataRow {
             
-            private v_order_barcode_traceDataTable tablev_order_barcode_trace;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setgoi_t_principalNull() {
                 this[this.tablev_order_barcode_trace.goi_t_principalColumn] = global::System.Convert.DBNull;

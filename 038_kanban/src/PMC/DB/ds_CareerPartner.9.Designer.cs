@@ -7,8 +7,6 @@ namespace kanban.PMC.DB {
         ///表示来自“machine_halt_query”表的带强类型的 DataRow。
         ///</summary>
         public partial class machine_halt_queryRow : global::System.Data.DataRow {
-            
-            private machine_halt_queryDataTable tablemachine_halt_query;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string gbp_t_group {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using BrisaRix.SmartFactory.Common;
 
 using System.Xml;
 using System.Data.Odbc;

@@ -4,22 +4,12 @@ namespace kanban.PMC.DB {
     /// <summary>
     ///表示强類型資料集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_NewProductDesign")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_NewProductDesign : global::System.Data.DataSet {
         
         /// <summary>
         ///表示強型別資料列。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_knowledge_base_query_03Row : global::System.Data.DataRow {
-            
-            private gh_knowledge_base_query_03DataTable tablegh_knowledge_base_query_03;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string gpt_t_color_number {

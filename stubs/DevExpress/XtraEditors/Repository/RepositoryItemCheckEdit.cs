@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; } = StyleIndeterminate.Gray;
         public bool AllowGrayed { get; set; }
+        public bool AutoWidth { get; set; }
 
         /// <summary>Whether a value counts as checked (1 equals "1").</summary>
         public bool IsChecked(object value)

@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public bool AutoComplete { get; set; } = true;
         public bool ImmediatePopup { get; set; }
+        public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
 
         /// <summary>Raises SelectedIndexChanged and SelectedValueChanged for an editor using these settings.</summary>
         public void RaiseSelectedIndexChanged(object sender)

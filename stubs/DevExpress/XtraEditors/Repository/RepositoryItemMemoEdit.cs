@@ -7,6 +7,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
+        public bool UseParentBackground { get; set; }
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
     }

@@ -22,9 +22,13 @@ namespace DevExpress.XtraGrid.Columns
             get { return width; }
             set { width = value; View?.OnColumnsChanged(); }
         }
+        public FixedStyle Fixed { get; set; }
+        /// <summary>Rows are not grouped on screen here; the index is kept as set.</summary>
+        public int GroupIndex { get; set; } = -1;
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnView View { get; internal set; }
 
         public bool Visible

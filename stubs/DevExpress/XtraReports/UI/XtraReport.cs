@@ -26,7 +26,13 @@ namespace DevExpress.XtraReports.UI
         public void EndInit() { }
 
         /// <summary>Nothing to lay out ahead here: the preview and Print read the controls as they are.</summary>
-        public void CreateDocument() { }
+        /// <summary>Raised when the document is built, before any page is made.</summary>
+        public event System.Drawing.Printing.PrintEventHandler BeforePrint;
+
+        public void CreateDocument()
+        {
+            BeforePrint?.Invoke(this, new System.Drawing.Printing.PrintEventArgs());
+        }
 
         public void ShowPreview()
         {

@@ -4,5 +4,6 @@ namespace DevExpress.XtraTreeList.Columns
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
     }
 }

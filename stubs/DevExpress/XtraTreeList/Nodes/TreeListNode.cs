@@ -1,6 +1,7 @@
 // Stand-in for DevExpress DevExpress.XtraTreeList.Nodes.TreeListNode (DevExpress WinForms is not served): a node of a tree list, one record of its data source.
 using System.Collections.Generic;
 using System.Windows.Forms;
+using DevExpress.XtraTreeList.Columns;
 
 namespace DevExpress.XtraTreeList.Nodes
 {
@@ -18,6 +19,12 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeList TreeList { get; }
         public TreeListNode ParentNode { get; internal set; }
         public bool HasChildren { get { return Children.Count > 0; } }
+
+        public object GetValue(object column)
+        {
+            TreeListColumn c = column as TreeListColumn ?? (column is int index && index >= 0 && index < TreeList.Columns.Count ? TreeList.Columns[index] : null);
+            return c == null ? null : TreeList.GetNodeValue(this, c);
+        }
 
         public string GetDisplayText(int columnIndex)
         {

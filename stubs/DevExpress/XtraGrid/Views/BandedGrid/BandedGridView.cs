@@ -5,5 +5,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 {
     public class BandedGridView : GridView
     {
+        public GridBandCollection Bands { get; } = new GridBandCollection();
     }
 }

@@ -12,6 +12,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
+        /// <summary>Equal neighbouring cells are merged on screen by the real grid; the stand-in shows each cell.</summary>
+        public bool AllowCellMerge { get; set; }
         public bool ShowFooter { get { return showFooter; } set { showFooter = value; OnChanged(); } }
         public bool ColumnAutoWidth { get { return columnAutoWidth; } set { columnAutoWidth = value; OnChanged(); } }
         public bool RowAutoHeight { get { return rowAutoHeight; } set { rowAutoHeight = value; OnChanged(); } }

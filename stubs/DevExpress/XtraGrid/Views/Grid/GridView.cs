@@ -17,13 +17,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
         public int GroupCount { get; set; }
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
 
         /// <summary>Rows are not grouped on screen here, so there is nothing to expand.</summary>
         public void ExpandAllGroups()
         {
+        }
+
+        public void ExpandGroupRow(int rowHandle)
+        {
+        }
+
+        /// <summary>Rows are not grouped here: a row has no parent group row.</summary>
+        public int GetParentRowHandle(int rowHandle)
+        {
+            return DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         }
 
         internal override bool ShowsNewItemRow { get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None; } }

@@ -1,0 +1,188 @@
+#pragma warning disable 1591
+
+namespace kanban.Made.DB.ds_DJSCRBTableAdapters {
+    
+    
+
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_workshop_onworkTableAdapter : global::System.ComponentModel.Component {
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+
+        private global::System.Data.OleDb.OleDbConnection _connection;
+
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_workshop_onworkTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_workshop_onwork";
+            tableMapping.ColumnMappings.Add("gwo_a_id", "gwo_a_id");
+            tableMapping.ColumnMappings.Add("gei_t_workShop", "gei_t_workShop");
+            tableMapping.ColumnMappings.Add("gei_a_id", "gei_a_id");
+            tableMapping.ColumnMappings.Add("factory_calendar_date", "factory_calendar_date");
+            tableMapping.ColumnMappings.Add("gwo_i_onwork_state", "gwo_i_onwork_state");
+            tableMapping.ColumnMappings.Add("gwo_d_update", "gwo_d_update");
+            tableMapping.ColumnMappings.Add("gwo_t_updatePeople", "gwo_t_updatePeople");
+            tableMapping.ColumnMappings.Add("gei_t_name", "gei_t_name");
+            tableMapping.ColumnMappings.Add("gwo_n_daily_salary", "gwo_n_daily_salary");
+            tableMapping.ColumnMappings.Add("gei_t_temp1", "gei_t_temp1");
+            tableMapping.ColumnMappings.Add("gei_t_position", "gei_t_position");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT gh_workshop_onwork.gwo_a_id, gh_emp_info.gei_t_workShop, gh_emp_info.gei_a_id, gh_workshop_onwork.factory_calendar_date, gh_workshop_onwork.gwo_i_onwork_state, gh_workshop_onwork.gwo_d_update, gh_workshop_onwork.gwo_t_updatePeople, gh_emp_info.gei_t_name, gh_workshop_onwork.gwo_n_daily_salary, gh_emp_info.gei_t_temp1, gh_emp_info.gei_t_position
+        FROM gh_workshop_onwork INNER JOIN gh_emp_info ON gh_emp_info.gei_a_id = gh_workshop_onwork.gei_a_id
+        WHERE (gh_workshop_onwork.factory_calendar_date >= ?) AND (gh_workshop_onwork.factory_calendar_date <= ?) AND (gh_emp_info.gei_t_workShop = ?)
+        ORDER BY gh_emp_info.gei_t_name, gh_workshop_onwork.factory_calendar_date";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("beginDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "factory_calendar_date", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("endDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "factory_calendar_date", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gei_t_workShop", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gei_t_workShop", global::System.Data.DataRowVersion.Current, false, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_DJSCRB.gh_workshop_onworkDataTable dataTable, global::System.Nullable<global::System.DateTime> beginDate, global::System.Nullable<global::System.DateTime> endDate, string gei_t_workShop) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((beginDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(beginDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((endDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(endDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((gei_t_workShop == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(gei_t_workShop));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual ds_DJSCRB.gh_workshop_onworkDataTable GetData(global::System.Nullable<global::System.DateTime> beginDate, global::System.Nullable<global::System.DateTime> endDate, string gei_t_workShop) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((beginDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(beginDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((endDate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(endDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((gei_t_workShop == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(gei_t_workShop));
+            }
+            ds_DJSCRB.gh_workshop_onworkDataTable dataTable = new ds_DJSCRB.gh_workshop_onworkDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,164 @@
+#pragma warning disable 1591
+
+namespace kanban.Made.DB.ds_XSCZSTableAdapters {
+    
+    
+
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class barcode_addCloth_queryTableAdapter : global::System.ComponentModel.Component {
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+
+        private global::System.Data.OleDb.OleDbConnection _connection;
+
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public barcode_addCloth_queryTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "barcode_addCloth_query";
+            tableMapping.ColumnMappings.Add("gqqd_a_id", "gqqd_a_id");
+            tableMapping.ColumnMappings.Add("gped_t_barcode", "gped_t_barcode");
+            tableMapping.ColumnMappings.Add("gqqd_t_machine", "gqqd_t_machine");
+            tableMapping.ColumnMappings.Add("gqqd_d_produce", "gqqd_d_produce");
+            tableMapping.ColumnMappings.Add("gqqd_t_addCloth_people_1", "gqqd_t_addCloth_people_1");
+            tableMapping.ColumnMappings.Add("gqqd_t_addCloth_people_2", "gqqd_t_addCloth_people_2");
+            tableMapping.ColumnMappings.Add("gqqd_d_addCloth", "gqqd_d_addCloth");
+            tableMapping.ColumnMappings.Add("gqqd_t_brokenAddCloth_people_1", "gqqd_t_brokenAddCloth_people_1");
+            tableMapping.ColumnMappings.Add("gqqd_t_brokenAddCloth_people_2", "gqqd_t_brokenAddCloth_people_2");
+            tableMapping.ColumnMappings.Add("gqqd_d_brokenAddCloth", "gqqd_d_brokenAddCloth");
+            tableMapping.ColumnMappings.Add("gqqd_d_addCloth_update", "gqqd_d_addCloth_update");
+            tableMapping.ColumnMappings.Add("gqqd_d_brokenAddCloth_update", "gqqd_d_brokenAddCloth_update");
+            tableMapping.ColumnMappings.Add("gqqd_d_yf", "gqqd_d_yf");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT gqqd_a_id, gped_t_barcode, gqqd_t_machine, gqqd_d_produce, gqqd_t_addCloth_people_1, gqqd_t_addCloth_people_2, gqqd_d_addCloth, gqqd_t_brokenAddCloth_people_1, gqqd_t_brokenAddCloth_people_2, gqqd_d_brokenAddCloth, gqqd_d_addCloth_update, gqqd_d_brokenAddCloth_update, gqqd_d_yf
+        FROM gh_qzl_questiondetail
+        WHERE (gws_a_id = ?)
+        ORDER BY gqqd_a_id";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gws_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gws_a_id", global::System.Data.DataRowVersion.Current, false, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_XSCZS.barcode_addCloth_queryDataTable dataTable, global::System.Nullable<int> gws_a_id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((gws_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gws_a_id.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual ds_XSCZS.barcode_addCloth_queryDataTable GetData(global::System.Nullable<int> gws_a_id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((gws_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gws_a_id.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            ds_XSCZS.barcode_addCloth_queryDataTable dataTable = new ds_XSCZS.barcode_addCloth_queryDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,150 @@
+#pragma warning disable 1591
+
+namespace kanban.Market.DB.ds_MaterialDyeTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_material_dye_detailTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_material_dye_detailTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_material_dye_detail";
+            tableMapping.ColumnMappings.Add("gmdd_a_id", "gmdd_a_id");
+            tableMapping.ColumnMappings.Add("gmdd_d_send", "gmdd_d_send");
+            tableMapping.ColumnMappings.Add("gmdd_t_sendBarcode", "gmdd_t_sendBarcode");
+            tableMapping.ColumnMappings.Add("gmc_a_id", "gmc_a_id");
+            tableMapping.ColumnMappings.Add("gmdd_n_sendNum", "gmdd_n_sendNum");
+            tableMapping.ColumnMappings.Add("gmdd_n_sendWeight", "gmdd_n_sendWeight");
+            tableMapping.ColumnMappings.Add("gsd_a_id", "gsd_a_id");
+            tableMapping.ColumnMappings.Add("gsd_t_changeOther_10", "gsd_t_changeOther_10");
+            tableMapping.ColumnMappings.Add("gmdd_t_handFeel", "gmdd_t_handFeel");
+            tableMapping.ColumnMappings.Add("gmdd_t_techRoad", "gmdd_t_techRoad");
+            tableMapping.ColumnMappings.Add("gmdd_t_remark", "gmdd_t_remark");
+            tableMapping.ColumnMappings.Add("gmdd_t_inputPeople", "gmdd_t_inputPeople");
+            tableMapping.ColumnMappings.Add("gmdd_d_input", "gmdd_d_input");
+            tableMapping.ColumnMappings.Add("gmdd_t_lotNumber", "gmdd_t_lotNumber");
+            tableMapping.ColumnMappings.Add("gmc_t_code", "gmc_t_code");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT   gh_material_dye_detail.gmdd_a_id, gh_material_dye_detail.gmdd_d_send, gh_material_dye_detail.gmdd_t_sendBarcode, gh_material_dye_detail.gmc_a_id, gh_material_dye_detail.gmdd_n_sendNum, gh_material_dye_detail.gmdd_n_sendWeight, gh_material_dye_detail.gsd_a_id, gh_stock_detail.gsd_t_changeOther_10, gh_material_dye_detail.gmdd_t_handFeel, gh_material_dye_detail.gmdd_t_techRoad, gh_material_dye_detail.gmdd_t_remark, gh_material_dye_detail.gmdd_t_inputPeople, gh_material_dye_detail.gmdd_d_input, gh_material_dye_detail.gmdd_t_lotNumber, gh_material_dye_detail.gmc_t_code
+FROM      gh_material_dye_detail LEFT OUTER JOIN
+                gh_stock_detail ON gh_material_dye_detail.gsd_a_id = gh_stock_detail.gsd_a_id
+WHERE   (gh_material_dye_detail.gsd_a_id = ?)
+ORDER BY gh_material_dye_detail.gmdd_a_id";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsd_a_id", global::System.Data.OleDb.OleDbType.Integer, 4, global::System.Data.ParameterDirection.Input, 0, 0, "gsd_a_id", global::System.Data.DataRowVersion.Current, false, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_MaterialDye.gh_material_dye_detailDataTable dataTable, global::System.Nullable<int> gsd_a_id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((gsd_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gsd_a_id.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,143 @@
+#pragma warning disable 1591
+
+namespace kanban.Market.DB.ds_ProxyCodeTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_sample_listTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_sample_listTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_sample_list";
+            tableMapping.ColumnMappings.Add("gsl_a_id", "gsl_a_id");
+            tableMapping.ColumnMappings.Add("gsl_n_NeedleSize", "gsl_n_NeedleSize");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_01", "gsl_t_proxyCode_01");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_02", "gsl_t_proxyCode_02");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_03", "gsl_t_proxyCode_03");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_04", "gsl_t_proxyCode_04");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_05", "gsl_t_proxyCode_05");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_06", "gsl_t_proxyCode_06");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_07", "gsl_t_proxyCode_07");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_08", "gsl_t_proxyCode_08");
+            tableMapping.ColumnMappings.Add("gsl_t_proxyCode_09", "gsl_t_proxyCode_09");
+            tableMapping.ColumnMappings.Add("gsl_t_code", "gsl_t_code");
+            tableMapping.ColumnMappings.Add("gsl_t_type", "gsl_t_type");
+            tableMapping.ColumnMappings.Add("gsl_n_courseWidth", "gsl_n_courseWidth");
+            tableMapping.ColumnMappings.Add("gsl_t_technique", "gsl_t_technique");
+            tableMapping.ColumnMappings.Add("gsl_t_needleDistance", "gsl_t_needleDistance");
+            tableMapping.ColumnMappings.Add("gsl_n_needleWidth", "gsl_n_needleWidth");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT gsl_a_id, gsl_n_NeedleSize, gsl_t_proxyCode_01, gsl_t_proxyCode_02, gsl_t_proxyCode_03, gsl_t_proxyCode_04, gsl_t_proxyCode_05, gsl_t_proxyCode_06, gsl_t_proxyCode_07, gsl_t_proxyCode_08, gsl_t_proxyCode_09, gsl_t_code, gsl_t_type, gsl_n_courseWidth, gsl_t_technique, gsl_t_needleDistance, gsl_n_needleWidth
+FROM      gh_sample_list
+ORDER BY gsl_t_code";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_ProxyCode.gh_sample_listDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+}
+
+#pragma warning restore 1591

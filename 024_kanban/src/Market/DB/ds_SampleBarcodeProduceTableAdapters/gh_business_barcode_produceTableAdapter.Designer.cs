@@ -1,0 +1,161 @@
+#pragma warning disable 1591
+
+namespace kanban.Market.DB.ds_SampleBarcodeProduceTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_business_barcode_produceTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_business_barcode_produceTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_business_barcode_produce";
+            tableMapping.ColumnMappings.Add("gbbp_a_id", "gbbp_a_id");
+            tableMapping.ColumnMappings.Add("gbb_a_id", "gbb_a_id");
+            tableMapping.ColumnMappings.Add("gbb_t_barcode", "gbb_t_barcode");
+            tableMapping.ColumnMappings.Add("gbi_a_id", "gbi_a_id");
+            tableMapping.ColumnMappings.Add("gbbp_t_producePeople", "gbbp_t_producePeople");
+            tableMapping.ColumnMappings.Add("gbbp_n_producePiece", "gbbp_n_producePiece");
+            tableMapping.ColumnMappings.Add("gbbp_n_fixedMarginNeedle", "gbbp_n_fixedMarginNeedle");
+            tableMapping.ColumnMappings.Add("gbbp_n_totalNeedle", "gbbp_n_totalNeedle");
+            tableMapping.ColumnMappings.Add("gbbp_t_hfPeople", "gbbp_t_hfPeople");
+            tableMapping.ColumnMappings.Add("gbbp_t_produceRecord", "gbbp_t_produceRecord");
+            tableMapping.ColumnMappings.Add("gbbp_d_produce", "gbbp_d_produce");
+            tableMapping.ColumnMappings.Add("gbbp_n_badpoint01", "gbbp_n_badpoint01");
+            tableMapping.ColumnMappings.Add("gbbp_n_badpoint02", "gbbp_n_badpoint02");
+            tableMapping.ColumnMappings.Add("gbbp_n_badpoint03", "gbbp_n_badpoint03");
+            tableMapping.ColumnMappings.Add("gbbp_n_badpoint04", "gbbp_n_badpoint04");
+            tableMapping.ColumnMappings.Add("gbbp_n_badpoint05", "gbbp_n_badpoint05");
+            tableMapping.ColumnMappings.Add("gbbp_t_peopleClass", "gbbp_t_peopleClass");
+            tableMapping.ColumnMappings.Add("gbi_t_productCode", "gbi_t_productCode");
+            tableMapping.ColumnMappings.Add("gbi_t_productColorNo", "gbi_t_productColorNo");
+            tableMapping.ColumnMappings.Add("gbi_t_machine", "gbi_t_machine");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT   gbbp_a_id, gbb_a_id, gbb_t_barcode, gbi_a_id, gbbp_t_producePeople, gbbp_n_producePiece, gbbp_n_fixedMarginNeedle, gbbp_n_totalNeedle, gbbp_t_hfPeople, gbbp_t_produceRecord, gbbp_d_produce, gbbp_n_badpoint01, gbbp_n_badpoint02, gbbp_n_badpoint03, gbbp_n_badpoint04, gbbp_n_badpoint05, gbbp_t_peopleClass, gbi_t_productCode, gbi_t_productColorNo, gbi_t_machine
+FROM      gh_business_barcode_produce
+WHERE   (gbbp_d_produce >= ?) AND (gbbp_d_produce < ?)
+ORDER BY gbbp_d_produce DESC";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gbbp_d_produce", global::System.Data.OleDb.OleDbType.DBTimeStamp, 8, global::System.Data.ParameterDirection.Input, 0, 0, "gbbp_d_produce", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gbbp_d_produce1", global::System.Data.OleDb.OleDbType.DBTimeStamp, 8, global::System.Data.ParameterDirection.Input, 0, 0, "gbbp_d_produce", global::System.Data.DataRowVersion.Current, false, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_SampleBarcodeProduce.gh_business_barcode_produceDataTable dataTable, global::System.Nullable<global::System.DateTime> gbbp_d_produce, global::System.Nullable<global::System.DateTime> gbbp_d_produce1) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((gbbp_d_produce.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(gbbp_d_produce.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((gbbp_d_produce1.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(gbbp_d_produce1.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+    }
+}
+
+#pragma warning restore 1591

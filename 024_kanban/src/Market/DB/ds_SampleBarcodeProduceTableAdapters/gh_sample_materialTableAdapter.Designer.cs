@@ -1,0 +1,126 @@
+#pragma warning disable 1591
+
+namespace kanban.Market.DB.ds_SampleBarcodeProduceTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_sample_materialTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_sample_materialTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_sample_material";
+            tableMapping.ColumnMappings.Add("gsm_a_id", "gsm_a_id");
+            tableMapping.ColumnMappings.Add("gsc_a_id", "gsc_a_id");
+            tableMapping.ColumnMappings.Add("gmc_a_id", "gmc_a_id");
+            tableMapping.ColumnMappings.Add("gsm_t_needle", "gsm_t_needle");
+            tableMapping.ColumnMappings.Add("gmc_t_code", "gmc_t_code");
+            tableMapping.ColumnMappings.Add("gmc_t_colorNo", "gmc_t_colorNo");
+            tableMapping.ColumnMappings.Add("gmc_t_name", "gmc_t_name");
+            tableMapping.ColumnMappings.Add("gmc_t_texture", "gmc_t_texture");
+            tableMapping.ColumnMappings.Add("gmc_t_spec", "gmc_t_spec");
+            tableMapping.ColumnMappings.Add("gsm_t_rollNeedle", "gsm_t_rollNeedle");
+            tableMapping.ColumnMappings.Add("gsm_i_fixedMargin", "gsm_i_fixedMargin");
+            tableMapping.ColumnMappings.Add("gsm_n_pieceNeedleNumber", "gsm_n_pieceNeedleNumber");
+            tableMapping.ColumnMappings.Add("gsm_n_pieceNeedleLength", "gsm_n_pieceNeedleLength");
+            tableMapping.ColumnMappings.Add("gmc_n_lengthWeight", "gmc_n_lengthWeight");
+            tableMapping.ColumnMappings.Add("roll_num", "roll_num");
+            tableMapping.ColumnMappings.Add("roll_meter", "roll_meter");
+            tableMapping.ColumnMappings.Add("roll_weight", "roll_weight");
+            tableMapping.ColumnMappings.Add("gbm_t_lotNumber", "gbm_t_lotNumber");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[0];
+        }
+        
+    }
+}
+
+#pragma warning restore 1591

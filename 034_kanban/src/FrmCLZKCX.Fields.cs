@@ -1,0 +1,7 @@
+namespace kanban
+{
+    partial class FrmCLZKCX
+    {
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit1;
+    }
+}

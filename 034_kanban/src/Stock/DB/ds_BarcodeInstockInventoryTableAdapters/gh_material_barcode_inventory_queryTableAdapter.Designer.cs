@@ -1,0 +1,158 @@
+#pragma warning disable 1591
+
+namespace kanban.Stock.DB.ds_BarcodeInstockInventoryTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_material_barcode_inventory_queryTableAdapter : global::System.ComponentModel.Component {
+
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+
+        private global::System.Data.OleDb.OleDbConnection _connection;
+
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_material_barcode_inventory_queryTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_material_barcode_inventory_query";
+            tableMapping.ColumnMappings.Add("gmbi_a_id", "gmbi_a_id");
+            tableMapping.ColumnMappings.Add("gmbi_t_updatePeople", "gmbi_t_updatePeople");
+            tableMapping.ColumnMappings.Add("gmbi_d_updateTime", "gmbi_d_updateTime");
+            tableMapping.ColumnMappings.Add("gmbi_d_input", "gmbi_d_input");
+            tableMapping.ColumnMappings.Add("gmc_a_id", "gmc_a_id");
+            tableMapping.ColumnMappings.Add("gmid_t_incomeBarcode", "gmid_t_incomeBarcode");
+            tableMapping.ColumnMappings.Add("gmid_t_storePosition", "gmid_t_storePosition");
+            tableMapping.ColumnMappings.Add("gmt_t_name", "gmt_t_name");
+            tableMapping.ColumnMappings.Add("gmc_t_code", "gmc_t_code");
+            tableMapping.ColumnMappings.Add("gmc_t_name", "gmc_t_name");
+            tableMapping.ColumnMappings.Add("gmc_t_spec", "gmc_t_spec");
+            tableMapping.ColumnMappings.Add("gmc_t_colorNo", "gmc_t_colorNo");
+            tableMapping.ColumnMappings.Add("gmc_t_unit", "gmc_t_unit");
+            tableMapping.ColumnMappings.Add("gmbi_n_instockNum", "gmbi_n_instockNum");
+            tableMapping.ColumnMappings.Add("gmbi_n_inventoryNum", "gmbi_n_inventoryNum");
+            tableMapping.ColumnMappings.Add("gmbi_n_diffNum", "gmbi_n_diffNum");
+            tableMapping.ColumnMappings.Add("gmbi_t_remark", "gmbi_t_remark");
+            tableMapping.ColumnMappings.Add("gmid_t_lotNumber", "gmid_t_lotNumber");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT gmbi_a_id, gmbi_t_updatePeople, gmbi_d_updateTime, gmbi_d_input, gmc_a_id, gmid_t_incomeBarcode, gmid_t_storePosition, gmt_t_name, gmc_t_code, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_unit, gmbi_n_instockNum, gmbi_n_inventoryNum, gmbi_n_diffNum, gmbi_t_remark, gmid_t_lotNumber
+FROM gh_material_barcode_inventory_query
+WHERE (gmbi_d_updateTime >= ?) AND (gmbi_d_updateTime <= ?)
+ORDER BY gmbi_d_updateTime";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("tempStartTime", global::System.Data.OleDb.OleDbType.DBTimeStamp, 16, global::System.Data.ParameterDirection.Input, 0, 0, "gmbi_d_updateTime", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("tempEndTime", global::System.Data.OleDb.OleDbType.DBTimeStamp, 16, global::System.Data.ParameterDirection.Input, 0, 0, "gmbi_d_updateTime", global::System.Data.DataRowVersion.Current, false, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_BarcodeInstockInventory.gh_material_barcode_inventory_queryDataTable dataTable, global::System.Nullable<global::System.DateTime> tempStartTime, global::System.Nullable<global::System.DateTime> tempEndTime) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((tempStartTime.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(tempStartTime.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((tempEndTime.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(tempEndTime.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
+
+#pragma warning restore 1591

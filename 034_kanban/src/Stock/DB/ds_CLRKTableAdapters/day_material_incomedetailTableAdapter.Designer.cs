@@ -1,0 +1,148 @@
+#pragma warning disable 1591
+
+namespace kanban.Stock.DB.ds_CLRKTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class day_material_incomedetailTableAdapter : global::System.ComponentModel.Component {
+
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+
+        private global::System.Data.OleDb.OleDbConnection _connection;
+
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public day_material_incomedetailTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "day_material_incomedetail";
+            tableMapping.ColumnMappings.Add("gmid_a_id", "gmid_a_id");
+            tableMapping.ColumnMappings.Add("gsd_a_id", "gsd_a_id");
+            tableMapping.ColumnMappings.Add("gmc_a_id", "gmc_a_id");
+            tableMapping.ColumnMappings.Add("gmc_t_code", "gmc_t_code");
+            tableMapping.ColumnMappings.Add("gmc_t_name", "gmc_t_name");
+            tableMapping.ColumnMappings.Add("gmc_t_texture", "gmc_t_texture");
+            tableMapping.ColumnMappings.Add("gmc_t_spec", "gmc_t_spec");
+            tableMapping.ColumnMappings.Add("gmc_t_colorNo", "gmc_t_colorNo");
+            tableMapping.ColumnMappings.Add("gmc_t_color", "gmc_t_color");
+            tableMapping.ColumnMappings.Add("gmc_t_unit", "gmc_t_unit");
+            tableMapping.ColumnMappings.Add("gmid_d_num", "gmid_d_num");
+            tableMapping.ColumnMappings.Add("gmid_i_printState", "gmid_i_printState");
+            tableMapping.ColumnMappings.Add("gmid_t_incomeBarcode", "gmid_t_incomeBarcode");
+            tableMapping.ColumnMappings.Add("gmid_t_lotNumber", "gmid_t_lotNumber");
+            tableMapping.ColumnMappings.Add("gmid_t_storePosition", "gmid_t_storePosition");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT gmid_a_id, gsd_a_id, gmc_a_id, gmc_t_code, gmc_t_name, gmc_t_texture, gmc_t_spec, gmc_t_colorNo, gmc_t_color, gmc_t_unit, gmid_d_num, gmid_i_printState, gmid_t_incomeBarcode, gmid_t_lotNumber, gmid_t_storePosition
+FROM day_material_incomedetail
+WHERE (CONVERT(varchar(10), gmi_da_income, 120) = CONVERT(varchar(10), ?, 120))
+ORDER BY gmid_a_id";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("endTime", global::System.Data.OleDb.OleDbType.DBTimeStamp, 16, global::System.Data.ParameterDirection.Input, 0, 0, "gmi_da_income", global::System.Data.DataRowVersion.Current, false, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_CLRK.day_material_incomedetailDataTable dataTable, global::System.Nullable<global::System.DateTime> endTime) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((endTime.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(endTime.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,159 @@
+#pragma warning disable 1591
+
+namespace kanban.Stock.DB.ds_IncomeBoxTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_product_incomeBox_queryTableAdapter : global::System.ComponentModel.Component {
+
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+
+        private global::System.Data.OleDb.OleDbConnection _connection;
+
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_product_incomeBox_queryTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_product_incomeBox_query";
+            tableMapping.ColumnMappings.Add("gpib_t_boxcode", "gpib_t_boxcode");
+            tableMapping.ColumnMappings.Add("gpib_t_boxType", "gpib_t_boxType");
+            tableMapping.ColumnMappings.Add("gpib_t_paperType", "gpib_t_paperType");
+            tableMapping.ColumnMappings.Add("gpib_n_totalWeight", "gpib_n_totalWeight");
+            tableMapping.ColumnMappings.Add("gpib_n_boxWeight", "gpib_n_boxWeight");
+            tableMapping.ColumnMappings.Add("gpib_n_weight", "gpib_n_weight");
+            tableMapping.ColumnMappings.Add("gpib_n_packageNum", "gpib_n_packageNum");
+            tableMapping.ColumnMappings.Add("gpib_t_unit", "gpib_t_unit");
+            tableMapping.ColumnMappings.Add("gpib_n_totalNum", "gpib_n_totalNum");
+            tableMapping.ColumnMappings.Add("gpib_d_update", "gpib_d_update");
+            tableMapping.ColumnMappings.Add("gpib_t_updatePeople", "gpib_t_updatePeople");
+            tableMapping.ColumnMappings.Add("gpib_n_badpoint", "gpib_n_badpoint");
+            tableMapping.ColumnMappings.Add("gpib_n_num", "gpib_n_num");
+            tableMapping.ColumnMappings.Add("gpib_n_wasteNum", "gpib_n_wasteNum");
+            tableMapping.ColumnMappings.Add("gpib_d_print", "gpib_d_print");
+            tableMapping.ColumnMappings.Add("ShowTotalNum", "ShowTotalNum");
+            tableMapping.ColumnMappings.Add("gpib_n_reduceNum", "gpib_n_reduceNum");
+            tableMapping.ColumnMappings.Add("gpib_t_sendToCustomer", "gpib_t_sendToCustomer");
+            tableMapping.ColumnMappings.Add("gpib_a_id", "gpib_a_id");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT gpib_t_boxcode, gpib_t_boxType, gpib_t_paperType, gpib_n_totalWeight, gpib_n_boxWeight, gpib_n_weight, gpib_n_packageNum, gpib_t_unit, gpib_n_totalNum, gpib_d_update, gpib_t_updatePeople, gpib_n_badpoint, gpib_n_num, gpib_n_wasteNum, gpib_d_print, ShowTotalNum, gpib_n_reduceNum, gpib_t_sendToCustomer, gpib_a_id
+FROM gh_product_incomeBox_query
+WHERE (gpib_d_update >= ?) AND (gpib_d_update <= ?)
+ORDER BY gpib_d_update";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("start", global::System.Data.OleDb.OleDbType.DBTimeStamp, 16, global::System.Data.ParameterDirection.Input, 0, 0, "gpib_d_update", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("end", global::System.Data.OleDb.OleDbType.DBTimeStamp, 16, global::System.Data.ParameterDirection.Input, 0, 0, "gpib_d_update", global::System.Data.DataRowVersion.Current, false, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_IncomeBox.gh_product_incomeBox_queryDataTable dataTable, global::System.Nullable<global::System.DateTime> start, global::System.Nullable<global::System.DateTime> end) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((start.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(start.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((end.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(end.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,169 @@
+#pragma warning disable 1591
+
+namespace kanban.Stock.DB.ds_IncomeBoxTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_product_incomePackage_queryTableAdapter : global::System.ComponentModel.Component {
+
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+
+        private global::System.Data.OleDb.OleDbConnection _connection;
+
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_product_incomePackage_queryTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_product_incomePackage_query";
+            tableMapping.ColumnMappings.Add("gpip_a_id", "gpip_a_id");
+            tableMapping.ColumnMappings.Add("gpip_t_code", "gpip_t_code");
+            tableMapping.ColumnMappings.Add("gpip_t_lotNumber", "gpip_t_lotNumber");
+            tableMapping.ColumnMappings.Add("gpip_n_totalNum", "gpip_n_totalNum");
+            tableMapping.ColumnMappings.Add("gpip_n_piece_badpoint", "gpip_n_piece_badpoint");
+            tableMapping.ColumnMappings.Add("gpip_n_num", "gpip_n_num");
+            tableMapping.ColumnMappings.Add("gpip_t_quality", "gpip_t_quality");
+            tableMapping.ColumnMappings.Add("gpl_t_code", "gpl_t_code");
+            tableMapping.ColumnMappings.Add("gpl_t_colorNo", "gpl_t_colorNo");
+            tableMapping.ColumnMappings.Add("gpib_t_boxcode", "gpib_t_boxcode");
+            tableMapping.ColumnMappings.Add("gop_t_code", "gop_t_code");
+            tableMapping.ColumnMappings.Add("gop_t_customerArtNo", "gop_t_customerArtNo");
+            tableMapping.ColumnMappings.Add("gop_t_customerPoNo", "gop_t_customerPoNo");
+            tableMapping.ColumnMappings.Add("gpl_t_unit", "gpl_t_unit");
+            tableMapping.ColumnMappings.Add("gpip_n_wastenum", "gpip_n_wastenum");
+            tableMapping.ColumnMappings.Add("gpib_n_totalWeight", "gpib_n_totalWeight");
+            tableMapping.ColumnMappings.Add("gpib_n_weight", "gpib_n_weight");
+            tableMapping.ColumnMappings.Add("gpip_n_piece_reduceMeter", "gpip_n_piece_reduceMeter");
+            tableMapping.ColumnMappings.Add("gsl_t_type", "gsl_t_type");
+            tableMapping.ColumnMappings.Add("gsl_t_technique", "gsl_t_technique");
+            tableMapping.ColumnMappings.Add("gpip_n_width", "gpip_n_width");
+            tableMapping.ColumnMappings.Add("gpip_t_rl", "gpip_t_rl");
+            tableMapping.ColumnMappings.Add("gpip_d_box", "gpip_d_box");
+            tableMapping.ColumnMappings.Add("gcl_t_name", "gcl_t_name");
+            tableMapping.ColumnMappings.Add("gpip_t_packagePeople", "gpip_t_packagePeople");
+            tableMapping.ColumnMappings.Add("gpip_t_examinePeople_1", "gpip_t_examinePeople_1");
+            tableMapping.ColumnMappings.Add("gpip_t_examinePeople_2", "gpip_t_examinePeople_2");
+            tableMapping.ColumnMappings.Add("gpip_t_piece_barcode_1", "gpip_t_piece_barcode_1");
+            tableMapping.ColumnMappings.Add("gpip_t_piece_barcode_2", "gpip_t_piece_barcode_2");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT gpip_a_id, gpip_t_code, gpip_t_lotNumber, gpip_n_totalNum, gpip_n_piece_badpoint, gpip_n_num, gpip_t_quality, gpl_t_code, gpl_t_colorNo, gpib_t_boxcode, gop_t_code, gop_t_customerArtNo, gop_t_customerPoNo, gpl_t_unit, gpip_n_wastenum, gpib_n_totalWeight, gpib_n_weight, gpip_n_piece_reduceMeter, gsl_t_type, gsl_t_technique, gpip_n_width, gpip_t_rl, gpip_d_box, gcl_t_name, gpip_t_packagePeople, gpip_t_examinePeople_1, gpip_t_examinePeople_2, gpip_t_piece_barcode_1, gpip_t_piece_barcode_2
+FROM gh_product_incomePackage_query
+WHERE (gpip_d_box >= ?) AND (gpip_d_box <= ?)
+ORDER BY gpip_d_box";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("start", global::System.Data.OleDb.OleDbType.DBTimeStamp, 16, global::System.Data.ParameterDirection.Input, 0, 0, "gpip_d_box", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("end", global::System.Data.OleDb.OleDbType.DBTimeStamp, 16, global::System.Data.ParameterDirection.Input, 0, 0, "gpip_d_box", global::System.Data.DataRowVersion.Current, false, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_IncomeBox.gh_product_incomePackage_queryDataTable dataTable, global::System.Nullable<global::System.DateTime> start, global::System.Nullable<global::System.DateTime> end) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((start.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(start.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((end.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(end.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
+
+#pragma warning restore 1591

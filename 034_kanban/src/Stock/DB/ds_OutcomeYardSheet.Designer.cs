@@ -1,0 +1,470 @@
+#pragma warning disable 1591
+namespace kanban.Stock.DB {
+
+
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlRootAttribute("ds_OutcomeYardSheet")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class ds_OutcomeYardSheet : global::System.Data.DataSet {
+
+        private gh_product_examinedetailDataTable tablegh_product_examinedetail;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ds_OutcomeYardSheet() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected ds_OutcomeYardSheet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) :
+                base(info, context, false) {
+            this.InitVars(false);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            this.Tables.CollectionChanged += schemaChangedHandler1;
+            this.Relations.CollectionChanged += schemaChangedHandler1;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_product_examinedetailDataTable gh_product_examinedetail {
+            get {
+                return this.tablegh_product_examinedetail;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            ds_OutcomeYardSheet cln = ((ds_OutcomeYardSheet)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tablegh_product_examinedetail = ((gh_product_examinedetailDataTable)(base.Tables["gh_product_examinedetail"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_product_examinedetail != null)) {
+                    this.tablegh_product_examinedetail.InitVars();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "ds_OutcomeYardSheet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/ds_OutcomeYardSheet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tablegh_product_examinedetail = new gh_product_examinedetailDataTable();
+            base.Tables.Add(this.tablegh_product_examinedetail);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class gh_product_examinedetailDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngcl_a_id_sendCustomer;
+
+            private global::System.Data.DataColumn columngcl_t_code;
+
+            private global::System.Data.DataColumn columngcl_t_name;
+
+            private global::System.Data.DataColumn columngoi_a_id;
+
+            private global::System.Data.DataColumn columngoi_t_code;
+
+            private global::System.Data.DataColumn columngoi_t_contract;
+
+            private global::System.Data.DataColumn columngoi_t_principal;
+
+            private global::System.Data.DataColumn columngped_a_id;
+
+            private global::System.Data.DataColumn columngped_d_last_examine;
+
+            private global::System.Data.DataColumn columngped_d_last_update;
+
+            private global::System.Data.DataColumn columngped_d_sendCustomer;
+
+            private global::System.Data.DataColumn columngped_d_sendCustomer_upate;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint01;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint02;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint03;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint04;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint05;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint06;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint07;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint08;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint09;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint10;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint11;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint12;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint13;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint14;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint15;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint16;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint17;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint18;
+
+            private global::System.Data.DataColumn columngped_n_lastBadpoint19;
+
+            private global::System.Data.DataColumn columngped_n_lastWidth;
+
+            private global::System.Data.DataColumn columngped_n_last_remark;
+
+            private global::System.Data.DataColumn columngped_n_qualityScore;
+
+            private global::System.Data.DataColumn columngped_t_barcode;
+
+            private global::System.Data.DataColumn columngped_t_cutLength;
+
+            private global::System.Data.DataColumn columngped_t_fan;
+
+            private global::System.Data.DataColumn columngped_t_last_examinePeople;
+
+            private global::System.Data.DataColumn columngped_t_lotnumber;
+
+            private global::System.Data.DataColumn columngped_t_machine;
+
+            private global::System.Data.DataColumn columngped_t_package_code;
+
+            private global::System.Data.DataColumn columngped_t_qualityLevel;
+
+            private global::System.Data.DataColumn columngped_t_roll_code;
+
+            private global::System.Data.DataColumn columngped_t_sendCustomer_remark;
+
+            private global::System.Data.DataColumn columngped_t_sendCustomer_upatePeople;
+
+            private global::System.Data.DataColumn columngped_t_sheetNo;
+
+            private global::System.Data.DataColumn columngpl_a_id;
+
+            private global::System.Data.DataColumn columngpl_n_courseWidth;
+
+            private global::System.Data.DataColumn columngpl_n_length;
+
+            private global::System.Data.DataColumn columngpl_t_code;
+
+            private global::System.Data.DataColumn columngpl_t_colorNo;
+
+            private global::System.Data.DataColumn columngpl_t_printCode;
+
+            private global::System.Data.DataColumn columngpl_t_printInfo;
+
+            private global::System.Data.DataColumn columngpl_t_series;
+
+            private global::System.Data.DataColumn columngpl_t_unit;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public gh_product_examinedetailDataTable() {
+                this.TableName = "gh_product_examinedetail";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal gh_product_examinedetailDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected gh_product_examinedetailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) :
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                gh_product_examinedetailDataTable cln = ((gh_product_examinedetailDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_product_examinedetailDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columngcl_a_id_sendCustomer = base.Columns["gcl_a_id_sendCustomer"];
+                this.columngcl_t_code = base.Columns["gcl_t_code"];
+                this.columngcl_t_name = base.Columns["gcl_t_name"];
+                this.columngoi_a_id = base.Columns["goi_a_id"];
+                this.columngoi_t_code = base.Columns["goi_t_code"];
+                this.columngoi_t_contract = base.Columns["goi_t_contract"];
+                this.columngoi_t_principal = base.Columns["goi_t_principal"];
+                this.columngped_a_id = base.Columns["gped_a_id"];
+                this.columngped_d_last_examine = base.Columns["gped_d_last_examine"];
+                this.columngped_d_last_update = base.Columns["gped_d_last_update"];
+                this.columngped_d_sendCustomer = base.Columns["gped_d_sendCustomer"];
+                this.columngped_d_sendCustomer_upate = base.Columns["gped_d_sendCustomer_upate"];
+                this.columngped_n_lastBadpoint01 = base.Columns["gped_n_lastBadpoint01"];
+                this.columngped_n_lastBadpoint02 = base.Columns["gped_n_lastBadpoint02"];
+                this.columngped_n_lastBadpoint03 = base.Columns["gped_n_lastBadpoint03"];
+                this.columngped_n_lastBadpoint04 = base.Columns["gped_n_lastBadpoint04"];
+                this.columngped_n_lastBadpoint05 = base.Columns["gped_n_lastBadpoint05"];
+                this.columngped_n_lastBadpoint06 = base.Columns["gped_n_lastBadpoint06"];
+                this.columngped_n_lastBadpoint07 = base.Columns["gped_n_lastBadpoint07"];
+                this.columngped_n_lastBadpoint08 = base.Columns["gped_n_lastBadpoint08"];
+                this.columngped_n_lastBadpoint09 = base.Columns["gped_n_lastBadpoint09"];
+                this.columngped_n_lastBadpoint10 = base.Columns["gped_n_lastBadpoint10"];
+                this.columngped_n_lastBadpoint11 = base.Columns["gped_n_lastBadpoint11"];
+                this.columngped_n_lastBadpoint12 = base.Columns["gped_n_lastBadpoint12"];
+                this.columngped_n_lastBadpoint13 = base.Columns["gped_n_lastBadpoint13"];
+                this.columngped_n_lastBadpoint14 = base.Columns["gped_n_lastBadpoint14"];
+                this.columngped_n_lastBadpoint15 = base.Columns["gped_n_lastBadpoint15"];
+                this.columngped_n_lastBadpoint16 = base.Columns["gped_n_lastBadpoint16"];
+                this.columngped_n_lastBadpoint17 = base.Columns["gped_n_lastBadpoint17"];
+                this.columngped_n_lastBadpoint18 = base.Columns["gped_n_lastBadpoint18"];
+                this.columngped_n_lastBadpoint19 = base.Columns["gped_n_lastBadpoint19"];
+                this.columngped_n_lastWidth = base.Columns["gped_n_lastWidth"];
+                this.columngped_n_last_remark = base.Columns["gped_n_last_remark"];
+                this.columngped_n_qualityScore = base.Columns["gped_n_qualityScore"];
+                this.columngped_t_barcode = base.Columns["gped_t_barcode"];
+                this.columngped_t_cutLength = base.Columns["gped_t_cutLength"];
+                this.columngped_t_fan = base.Columns["gped_t_fan"];
+                this.columngped_t_last_examinePeople = base.Columns["gped_t_last_examinePeople"];
+                this.columngped_t_lotnumber = base.Columns["gped_t_lotnumber"];
+                this.columngped_t_machine = base.Columns["gped_t_machine"];
+                this.columngped_t_package_code = base.Columns["gped_t_package_code"];
+                this.columngped_t_qualityLevel = base.Columns["gped_t_qualityLevel"];
+                this.columngped_t_roll_code = base.Columns["gped_t_roll_code"];
+                this.columngped_t_sendCustomer_remark = base.Columns["gped_t_sendCustomer_remark"];
+                this.columngped_t_sendCustomer_upatePeople = base.Columns["gped_t_sendCustomer_upatePeople"];
+                this.columngped_t_sheetNo = base.Columns["gped_t_sheetNo"];
+                this.columngpl_a_id = base.Columns["gpl_a_id"];
+                this.columngpl_n_courseWidth = base.Columns["gpl_n_courseWidth"];
+                this.columngpl_n_length = base.Columns["gpl_n_length"];
+                this.columngpl_t_code = base.Columns["gpl_t_code"];
+                this.columngpl_t_colorNo = base.Columns["gpl_t_colorNo"];
+                this.columngpl_t_printCode = base.Columns["gpl_t_printCode"];
+                this.columngpl_t_printInfo = base.Columns["gpl_t_printInfo"];
+                this.columngpl_t_series = base.Columns["gpl_t_series"];
+                this.columngpl_t_unit = base.Columns["gpl_t_unit"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columngcl_a_id_sendCustomer = new global::System.Data.DataColumn("gcl_a_id_sendCustomer", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id_sendCustomer);
+                this.columngcl_t_code = new global::System.Data.DataColumn("gcl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_code);
+                this.columngcl_t_name = new global::System.Data.DataColumn("gcl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_name);
+                this.columngoi_a_id = new global::System.Data.DataColumn("goi_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_a_id);
+                this.columngoi_t_code = new global::System.Data.DataColumn("goi_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_t_code);
+                this.columngoi_t_contract = new global::System.Data.DataColumn("goi_t_contract", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_t_contract);
+                this.columngoi_t_principal = new global::System.Data.DataColumn("goi_t_principal", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_t_principal);
+                this.columngped_a_id = new global::System.Data.DataColumn("gped_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_a_id);
+                this.columngped_d_last_examine = new global::System.Data.DataColumn("gped_d_last_examine", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_d_last_examine);
+                this.columngped_d_last_update = new global::System.Data.DataColumn("gped_d_last_update", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_d_last_update);
+                this.columngped_d_sendCustomer = new global::System.Data.DataColumn("gped_d_sendCustomer", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_d_sendCustomer);
+                this.columngped_d_sendCustomer_upate = new global::System.Data.DataColumn("gped_d_sendCustomer_upate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_d_sendCustomer_upate);
+                this.columngped_n_lastBadpoint01 = new global::System.Data.DataColumn("gped_n_lastBadpoint01", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint01);
+                this.columngped_n_lastBadpoint02 = new global::System.Data.DataColumn("gped_n_lastBadpoint02", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint02);
+                this.columngped_n_lastBadpoint03 = new global::System.Data.DataColumn("gped_n_lastBadpoint03", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint03);
+                this.columngped_n_lastBadpoint04 = new global::System.Data.DataColumn("gped_n_lastBadpoint04", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint04);
+                this.columngped_n_lastBadpoint05 = new global::System.Data.DataColumn("gped_n_lastBadpoint05", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint05);
+                this.columngped_n_lastBadpoint06 = new global::System.Data.DataColumn("gped_n_lastBadpoint06", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint06);
+                this.columngped_n_lastBadpoint07 = new global::System.Data.DataColumn("gped_n_lastBadpoint07", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint07);
+                this.columngped_n_lastBadpoint08 = new global::System.Data.DataColumn("gped_n_lastBadpoint08", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint08);
+                this.columngped_n_lastBadpoint09 = new global::System.Data.DataColumn("gped_n_lastBadpoint09", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint09);
+                this.columngped_n_lastBadpoint10 = new global::System.Data.DataColumn("gped_n_lastBadpoint10", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint10);
+                this.columngped_n_lastBadpoint11 = new global::System.Data.DataColumn("gped_n_lastBadpoint11", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint11);
+                this.columngped_n_lastBadpoint12 = new global::System.Data.DataColumn("gped_n_lastBadpoint12", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint12);
+                this.columngped_n_lastBadpoint13 = new global::System.Data.DataColumn("gped_n_lastBadpoint13", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint13);
+                this.columngped_n_lastBadpoint14 = new global::System.Data.DataColumn("gped_n_lastBadpoint14", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint14);
+                this.columngped_n_lastBadpoint15 = new global::System.Data.DataColumn("gped_n_lastBadpoint15", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint15);
+                this.columngped_n_lastBadpoint16 = new global::System.Data.DataColumn("gped_n_lastBadpoint16", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint16);
+                this.columngped_n_lastBadpoint17 = new global::System.Data.DataColumn("gped_n_lastBadpoint17", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint17);
+                this.columngped_n_lastBadpoint18 = new global::System.Data.DataColumn("gped_n_lastBadpoint18", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint18);
+                this.columngped_n_lastBadpoint19 = new global::System.Data.DataColumn("gped_n_lastBadpoint19", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastBadpoint19);
+                this.columngped_n_lastWidth = new global::System.Data.DataColumn("gped_n_lastWidth", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_lastWidth);
+                this.columngped_n_last_remark = new global::System.Data.DataColumn("gped_n_last_remark", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_last_remark);
+                this.columngped_n_qualityScore = new global::System.Data.DataColumn("gped_n_qualityScore", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_n_qualityScore);
+                this.columngped_t_barcode = new global::System.Data.DataColumn("gped_t_barcode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_barcode);
+                this.columngped_t_cutLength = new global::System.Data.DataColumn("gped_t_cutLength", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_cutLength);
+                this.columngped_t_fan = new global::System.Data.DataColumn("gped_t_fan", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_fan);
+                this.columngped_t_last_examinePeople = new global::System.Data.DataColumn("gped_t_last_examinePeople", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_last_examinePeople);
+                this.columngped_t_lotnumber = new global::System.Data.DataColumn("gped_t_lotnumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_lotnumber);
+                this.columngped_t_machine = new global::System.Data.DataColumn("gped_t_machine", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_machine);
+                this.columngped_t_package_code = new global::System.Data.DataColumn("gped_t_package_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_package_code);
+                this.columngped_t_qualityLevel = new global::System.Data.DataColumn("gped_t_qualityLevel", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_qualityLevel);
+                this.columngped_t_roll_code = new global::System.Data.DataColumn("gped_t_roll_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_roll_code);
+                this.columngped_t_sendCustomer_remark = new global::System.Data.DataColumn("gped_t_sendCustomer_remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_sendCustomer_remark);
+                this.columngped_t_sendCustomer_upatePeople = new global::System.Data.DataColumn("gped_t_sendCustomer_upatePeople", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_sendCustomer_upatePeople);
+                this.columngped_t_sheetNo = new global::System.Data.DataColumn("gped_t_sheetNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngped_t_sheetNo);
+                this.columngpl_a_id = new global::System.Data.DataColumn("gpl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_a_id);
+                this.columngpl_n_courseWidth = new global::System.Data.DataColumn("gpl_n_courseWidth", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_n_courseWidth);
+                this.columngpl_n_length = new global::System.Data.DataColumn("gpl_n_length", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_n_length);
+                this.columngpl_t_code = new global::System.Data.DataColumn("gpl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_code);
+                this.columngpl_t_colorNo = new global::System.Data.DataColumn("gpl_t_colorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_colorNo);
+                this.columngpl_t_printCode = new global::System.Data.DataColumn("gpl_t_printCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_printCode);
+                this.columngpl_t_printInfo = new global::System.Data.DataColumn("gpl_t_printInfo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_printInfo);
+                this.columngpl_t_series = new global::System.Data.DataColumn("gpl_t_series", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_series);
+                this.columngpl_t_unit = new global::System.Data.DataColumn("gpl_t_unit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_unit);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_product_examinedetailRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_product_examinedetailRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class gh_product_examinedetailRow : global::System.Data.DataRow {
+
+            private gh_product_examinedetailDataTable tablegh_product_examinedetail;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal gh_product_examinedetailRow(global::System.Data.DataRowBuilder rb) :
+                    base(rb) {
+                this.tablegh_product_examinedetail = ((gh_product_examinedetailDataTable)(this.Table));
+            }
+        }
+
+    }
+}
+
+#pragma warning restore 1591

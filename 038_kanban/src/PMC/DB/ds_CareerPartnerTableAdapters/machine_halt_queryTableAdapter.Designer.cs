@@ -1,0 +1,160 @@
+#pragma warning disable 1591
+
+namespace kanban.PMC.DB.ds_CareerPartnerTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class machine_halt_queryTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public machine_halt_queryTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "machine_halt_query";
+            tableMapping.ColumnMappings.Add("gbit_d_date", "gbit_d_date");
+            tableMapping.ColumnMappings.Add("gul_t_workshop", "gul_t_workshop");
+            tableMapping.ColumnMappings.Add("gbp_t_group", "gbp_t_group");
+            tableMapping.ColumnMappings.Add("gbp_t_producePeople", "gbp_t_producePeople");
+            tableMapping.ColumnMappings.Add("gpl_t_code", "gpl_t_code");
+            tableMapping.ColumnMappings.Add("gpl_t_colorNo", "gpl_t_colorNo");
+            tableMapping.ColumnMappings.Add("gob_t_barcode", "gob_t_barcode");
+            tableMapping.ColumnMappings.Add("gbit_n_costMinute", "gbit_n_costMinute");
+            tableMapping.ColumnMappings.Add("gbit_n_ineffectiveNeedle", "gbit_n_ineffectiveNeedle");
+            tableMapping.ColumnMappings.Add("gbit_t_workName", "gbit_t_workName");
+            tableMapping.ColumnMappings.Add("gul_t_name", "gul_t_name");
+            tableMapping.ColumnMappings.Add("gbit_t_bugType", "gbit_t_bugType");
+            tableMapping.ColumnMappings.Add("gbit_t_bugDescription", "gbit_t_bugDescription");
+            tableMapping.ColumnMappings.Add("gbit_t_solveMethod", "gbit_t_solveMethod");
+            tableMapping.ColumnMappings.Add("gbit_t_precaution", "gbit_t_precaution");
+            tableMapping.ColumnMappings.Add("gbit_t_dealWith_peple", "gbit_t_dealWith_peple");
+            tableMapping.ColumnMappings.Add("gbit_d_dealWith_time", "gbit_d_dealWith_time");
+            tableMapping.ColumnMappings.Add("gbit_a_id", "gbit_a_id");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT   gbit_d_date, gul_t_workshop, gbp_t_group, gbp_t_producePeople, gpl_t_code, gpl_t_colorNo, gob_t_barcode, gbit_n_costMinute, gbit_n_ineffectiveNeedle, gbit_t_workName, gul_t_name, gbit_t_bugType, gbit_t_bugDescription, gbit_t_solveMethod, gbit_t_precaution, gbit_t_dealWith_peple, gbit_d_dealWith_time, gbit_a_id
+FROM      machine_halt_query
+WHERE   (gbit_d_date >= ?) AND (gbit_d_date <= ?)
+ORDER BY gbit_d_date";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("dateStart", global::System.Data.OleDb.OleDbType.DBTimeStamp, 8, global::System.Data.ParameterDirection.Input, 0, 0, "dateStart", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("dateEnd", global::System.Data.OleDb.OleDbType.DBTimeStamp, 8, global::System.Data.ParameterDirection.Input, 0, 0, "dateEnd", global::System.Data.DataRowVersion.Current, false, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_CareerPartner.machine_halt_queryDataTable dataTable, global::System.Nullable<global::System.DateTime> dateStart, global::System.Nullable<global::System.DateTime> dateEnd) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((dateStart.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(dateStart.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((dateEnd.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(dateEnd.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
+
+#pragma warning restore 1591

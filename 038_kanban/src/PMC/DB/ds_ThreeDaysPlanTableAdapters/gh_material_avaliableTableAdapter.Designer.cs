@@ -1,0 +1,167 @@
+#pragma warning disable 1591
+
+namespace kanban.PMC.DB.ds_ThreeDaysPlanTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_material_avaliableTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_material_avaliableTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_material_avaliable";
+            tableMapping.ColumnMappings.Add("gpu_a_id", "gpu_a_id");
+            tableMapping.ColumnMappings.Add("gmc_a_id", "gmc_a_id");
+            tableMapping.ColumnMappings.Add("gmc_t_code", "gmc_t_code");
+            tableMapping.ColumnMappings.Add("gmt_t_name", "gmt_t_name");
+            tableMapping.ColumnMappings.Add("gmc_t_type", "gmc_t_type");
+            tableMapping.ColumnMappings.Add("gmc_t_name", "gmc_t_name");
+            tableMapping.ColumnMappings.Add("gmc_t_texture", "gmc_t_texture");
+            tableMapping.ColumnMappings.Add("gmc_t_spec", "gmc_t_spec");
+            tableMapping.ColumnMappings.Add("gmc_t_color", "gmc_t_color");
+            tableMapping.ColumnMappings.Add("gmc_t_colorNo", "gmc_t_colorNo");
+            tableMapping.ColumnMappings.Add("gmc_t_unit", "gmc_t_unit");
+            tableMapping.ColumnMappings.Add("gpu_t_needle", "gpu_t_needle");
+            tableMapping.ColumnMappings.Add("gpu_n_cost", "gpu_n_cost");
+            tableMapping.ColumnMappings.Add("goi_t_code", "goi_t_code");
+            tableMapping.ColumnMappings.Add("got_n_produceNum", "got_n_produceNum");
+            tableMapping.ColumnMappings.Add("MaterialNeedNum", "MaterialNeedNum");
+            tableMapping.ColumnMappings.Add("MaterialWasteNum", "MaterialWasteNum");
+            tableMapping.ColumnMappings.Add("gsd_d_num", "gsd_d_num");
+            tableMapping.ColumnMappings.Add("gsd_da_todate", "gsd_da_todate");
+            tableMapping.ColumnMappings.Add("gsd_n_useinstock", "gsd_n_useinstock");
+            tableMapping.ColumnMappings.Add("gmid_d_num", "gmid_d_num");
+            tableMapping.ColumnMappings.Add("instocknum", "instocknum");
+            tableMapping.ColumnMappings.Add("MaterialLockInStockNum", "MaterialLockInStockNum");
+            tableMapping.ColumnMappings.Add("MaterialPurchaseRate", "MaterialPurchaseRate");
+            tableMapping.ColumnMappings.Add("MaterialAvaliableRate", "MaterialAvaliableRate");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT   gpu_a_id, gmc_a_id, gmc_t_code, gmt_t_name, gmc_t_type, gmc_t_name, gmc_t_texture, gmc_t_spec, gmc_t_color, gmc_t_colorNo, gmc_t_unit, gpu_t_needle, gpu_n_cost, goi_t_code, got_n_produceNum, MaterialNeedNum, MaterialWasteNum, gsd_d_num, gsd_da_todate, gsd_n_useinstock, gmid_d_num, instocknum, MaterialLockInStockNum, MaterialPurchaseRate, MaterialAvaliableRate
+FROM      gh_material_avaliable
+WHERE   (goi_a_id = ?) AND (gpl_a_id = ?)
+ORDER BY gmc_t_code";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("goi_a_id", global::System.Data.OleDb.OleDbType.Integer, 4, global::System.Data.ParameterDirection.Input, 0, 0, "goi_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpl_a_id", global::System.Data.OleDb.OleDbType.Integer, 4, global::System.Data.ParameterDirection.Input, 0, 0, "gpl_a_id", global::System.Data.DataRowVersion.Current, false, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_ThreeDaysPlan.gh_material_avaliableDataTable dataTable, global::System.Nullable<int> goi_a_id, global::System.Nullable<int> gpl_a_id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((goi_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(goi_a_id.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((gpl_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(gpl_a_id.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
+
+#pragma warning restore 1591

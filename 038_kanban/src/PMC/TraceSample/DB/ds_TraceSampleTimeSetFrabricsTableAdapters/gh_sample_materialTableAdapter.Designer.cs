@@ -1,0 +1,150 @@
+#pragma warning disable 1591
+
+namespace kanban.PMC.TraceSample.DB.ds_TraceSampleTimeSetFrabricsTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class gh_sample_materialTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_sample_materialTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_sample_material";
+            tableMapping.ColumnMappings.Add("gsm_a_id", "gsm_a_id");
+            tableMapping.ColumnMappings.Add("gsc_a_id", "gsc_a_id");
+            tableMapping.ColumnMappings.Add("gsm_t_item", "gsm_t_item");
+            tableMapping.ColumnMappings.Add("gmc_a_id", "gmc_a_id");
+            tableMapping.ColumnMappings.Add("gmc_t_type", "gmc_t_type");
+            tableMapping.ColumnMappings.Add("gmc_t_spec", "gmc_t_spec");
+            tableMapping.ColumnMappings.Add("gmc_t_color", "gmc_t_color");
+            tableMapping.ColumnMappings.Add("gmc_t_colorNo", "gmc_t_colorNo");
+            tableMapping.ColumnMappings.Add("gmc_n_width", "gmc_n_width");
+            tableMapping.ColumnMappings.Add("gmc_n_weightMeter", "gmc_n_weightMeter");
+            tableMapping.ColumnMappings.Add("gmc_a_id_bottom", "gmc_a_id_bottom");
+            tableMapping.ColumnMappings.Add("gmc_t_spec_bottom", "gmc_t_spec_bottom");
+            tableMapping.ColumnMappings.Add("gmc_t_color_bottom", "gmc_t_color_bottom");
+            tableMapping.ColumnMappings.Add("gmc_t_colorNo_bottom", "gmc_t_colorNo_bottom");
+            tableMapping.ColumnMappings.Add("gmc_n_weightMeter_bottom", "gmc_n_weightMeter_bottom");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Properties.Settings.Default.ConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT   gh_sample_material.gsm_a_id, gh_sample_material.gsc_a_id, gh_sample_material.gsm_t_item, gh_sample_material.gmc_a_id, gh_sample_material.gmc_t_type, gh_sample_material.gmc_t_spec, gh_sample_material.gmc_t_color, gh_sample_material.gmc_t_colorNo, material.gmc_n_width, material.gmc_n_weightMeter, gh_sample_material.gmc_a_id_bottom, gh_sample_material.gmc_t_spec_bottom, gh_sample_material.gmc_t_color_bottom, gh_sample_material.gmc_t_colorNo_bottom, bottom.gmc_n_weightMeter AS gmc_n_weightMeter_bottom
+FROM      gh_sample_material LEFT OUTER JOIN gh_material_catalogue AS material ON material.gmc_a_id = gh_sample_material.gmc_a_id LEFT OUTER JOIN gh_material_catalogue AS bottom ON bottom.gmc_a_id = gh_sample_material.gmc_a_id_bottom
+WHERE   (gh_sample_material.gsc_a_id = ?)
+ORDER BY gh_sample_material.gsm_a_id";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsc_a_id", global::System.Data.OleDb.OleDbType.Integer, 4, global::System.Data.ParameterDirection.Input, 0, 0, "gsc_a_id", global::System.Data.DataRowVersion.Current, false, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(ds_TraceSampleTimeSetFrabrics.gh_sample_materialDataTable dataTable, global::System.Nullable<int> gsc_a_id) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((gsc_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gsc_a_id.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,9 @@
+// Stand-in for DevExpress DevExpress.XtraCharts.AxisLabel (DevExpress WinForms is not served): how an axis writes its labels (settings only).
+namespace DevExpress.XtraCharts
+{
+    public class AxisLabel
+    {
+        public int Angle { get; set; }
+        public bool Antialiasing { get; set; }
+    }
+}
