@@ -7,7 +7,7 @@
 CREATE TABLE c_factory_calendar (
     factory_calendar_date datetime NULL,
     factory_calendar_month nvarchar(200) NULL,
-    factory_calendar_month_num decimal(18,4) NULL,
+    factory_calendar_month_num nvarchar(200) NULL,
     factory_calendar_remark nvarchar(100) NULL,
     factory_calendar_week nvarchar(200) NULL,
     factory_calendar_year nvarchar(200) NULL
@@ -453,7 +453,6 @@ CREATE TABLE gh_business_info (
     gcl_t_phone nvarchar(100) NULL,
     gsc_a_id int NULL,
     gsl_a_id int NULL,
-    gsl_t_needledistance nvarchar(100) NULL,
     -- part 013 (Design)
     gbi_o_productpicture image NULL,
     gbi_t_noticemaker nvarchar(200) NULL,
@@ -909,6 +908,17 @@ GO
 
 CREATE TABLE gh_lacing_examinedetail (
     gled_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gcl_n_badPointMeter decimal(18,4) NULL,
+    gcl_t_name nvarchar(200) NULL,
+    gled_d_lacingExamine datetime NULL,
+    gled_d_outexamine datetime NULL,
+    gled_d_repair datetime NULL,
+    gled_t_occur datetime NULL,
+    goi_t_principal nvarchar(200) NULL,
+    gpl_t_series nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
     gle_a_id int NULL,
     gled_d_package datetime NULL,
     gled_d_repairbadpoint decimal(18,4) NULL,
@@ -1171,7 +1181,7 @@ CREATE TABLE gh_material_incomedetail (
     gmid_n_incomeweight decimal(18,4) NULL,
     gmid_n_invoicemoney decimal(18,4) NULL,
     gmid_n_pirnnum decimal(18,4) NULL,
-    gmid_n_qualitylevel decimal(18,4) NULL,
+    gmid_n_qualitylevel nvarchar(50) NULL,
     gmid_n_qualityscore decimal(18,4) NULL,
     gmid_n_reducemoney decimal(18,4) NULL,
     gmid_n_returnnum decimal(18,4) NULL,
@@ -1833,6 +1843,8 @@ GO
 
 CREATE TABLE gh_product_examine (
     gpe_a_id int NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gpe_t_remark nvarchar(400) NULL,
     gpe_d_input datetime NULL,
     gpe_i_verify_state int NULL,
     gpe_t_minister nvarchar(100) NULL,
@@ -1851,6 +1863,46 @@ GO
 
 CREATE TABLE gh_product_examinedetail (
     gped_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gcl_a_id int NULL,
+    gcl_n_badPointMeter decimal(18,4) NULL,
+    gcl_t_name nvarchar(200) NULL,
+    goi_t_principal nvarchar(200) NULL,
+    gped_i_badtype int NULL,
+    gped_n_badmeter decimal(18,4) NULL,
+    gped_n_badmeter1 decimal(18,4) NULL,
+    gped_n_badmeter2 decimal(18,4) NULL,
+    gped_n_badmeter3 decimal(18,4) NULL,
+    gped_n_badpoint3 decimal(18,4) NULL,
+    gped_n_badpoint4 decimal(18,4) NULL,
+    gped_n_badpoint5 decimal(18,4) NULL,
+    gped_n_badpoint6 decimal(18,4) NULL,
+    gped_n_badpoint7 decimal(18,4) NULL,
+    gped_n_badpointmeter decimal(18,4) NULL,
+    gped_n_finalbadpoint decimal(18,4) NULL,
+    gped_n_forfeit decimal(18,4) NULL,
+    gped_n_forfeit_buxiu decimal(18,4) NULL,
+    gped_n_forfeit_dj decimal(18,4) NULL,
+    gped_n_forfeit_jm decimal(18,4) NULL,
+    gped_n_luanxian_people2 decimal(18,4) NULL,
+    gped_n_luanxian_people3 decimal(18,4) NULL,
+    gped_n_luanxian_people4 decimal(18,4) NULL,
+    gped_n_partbadmeter decimal(18,4) NULL,
+    gped_n_point_people2 decimal(18,4) NULL,
+    gped_n_point_people3 decimal(18,4) NULL,
+    gped_n_point_people4 decimal(18,4) NULL,
+    gped_n_wholebadpiece decimal(18,4) NULL,
+    gped_o_badpicture image NULL,
+    gped_t_occur datetime NULL,
+    gped_t_partBad nvarchar(200) NULL,
+    gped_t_question_buxiu nvarchar(200) NULL,
+    gped_t_question_dj nvarchar(200) NULL,
+    gped_t_question_jm nvarchar(200) NULL,
+    gped_t_reason nvarchar(200) NULL,
+    gped_t_rl nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
+    gtm_a_id int NULL,
     gpe_a_id int NULL,
     gped_d_bigbarcode_time datetime NULL,
     gped_d_last_examine datetime NULL,
@@ -1865,9 +1917,9 @@ CREATE TABLE gh_product_examinedetail (
     gped_d_repairbadpoint_2 decimal(18,4) NULL,
     gped_d_repairbadpoint_3 decimal(18,4) NULL,
     gped_d_repairbadpoint_4 decimal(18,4) NULL,
-    gped_d_repairbadpoint_5 datetime NULL,
+    gped_d_repairbadpoint_5 decimal(18,4) NULL,
     gped_d_repairpeople nvarchar(100) NULL,
-    gped_d_repairpeople_2 datetime NULL,
+    gped_d_repairpeople_2 nvarchar(100) NULL,
     gped_d_roll_time datetime NULL,
     gped_d_sendcustomer datetime NULL,
     gped_d_sendcustomer_upate datetime NULL,
@@ -2358,6 +2410,9 @@ GO
 
 CREATE TABLE gh_qzl_question (
     gqq_a_id int NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gqq_t_answer nvarchar(400) NULL,
+    gqq_t_remark nvarchar(400) NULL,
     gqq_d_occur datetime NULL,
     gqq_i_verify_state int NULL,
     gqq_t_minister nvarchar(100) NULL,
@@ -2376,6 +2431,16 @@ GO
 
 CREATE TABLE gh_qzl_questiondetail (
     gqqd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gcl_t_name nvarchar(200) NULL,
+    goi_t_principal nvarchar(200) NULL,
+    gpl_n_length decimal(18,4) NULL,
+    gpl_t_series nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
+    gqqd_d_bz datetime NULL,
+    gqqd_d_hf datetime NULL,
+    gqqd_d_jm datetime NULL,
     gqq_a_id int NULL,
     gqqd_d_addcloth datetime NULL,
     gqqd_d_addcloth_update datetime NULL,
@@ -3422,6 +3487,11 @@ GO
 
 CREATE TABLE gh_worksheet_main (
     gws_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gws_da_download_cardFile datetime NULL,
+    gws_da_upload_cardFile datetime NULL,
+    gws_i_startno int NULL,
+    gws_t_upload_cardFile_people nvarchar(200) NULL,
     gws_a_cardfile int NULL,
     gws_d_bxprepareok datetime NULL,
     gws_d_dxprepareok datetime NULL,
@@ -3991,6 +4061,143 @@ GO
 
 -- part 005 (Made): tables
 
+CREATE TABLE gh_barcode_badpoint_record (
+    gbr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbp_a_id int NULL,
+    gbr_n_badpoint_01 decimal(18,4) NULL,
+    gbr_n_badpoint_02 decimal(18,4) NULL,
+    gbr_n_badpoint_03 decimal(18,4) NULL,
+    gbr_n_badpoint_04 decimal(18,4) NULL,
+    gbr_n_badpoint_05 decimal(18,4) NULL,
+    gbr_n_badpoint_06 decimal(18,4) NULL,
+    gbr_n_badpoint_07 decimal(18,4) NULL,
+    gbr_n_badpoint_08 decimal(18,4) NULL,
+    gbr_n_badpoint_09 decimal(18,4) NULL,
+    gbr_n_badpoint_10 decimal(18,4) NULL,
+    gbr_n_badpoint_11 decimal(18,4) NULL,
+    gbr_n_badpoint_12 decimal(18,4) NULL,
+    gbr_n_badpoint_13 decimal(18,4) NULL,
+    gbr_n_badpoint_14 decimal(18,4) NULL,
+    gbr_n_badpoint_15 decimal(18,4) NULL,
+    gbr_n_badpoint_16 decimal(18,4) NULL,
+    gbr_n_badpoint_17 decimal(18,4) NULL,
+    gbr_n_badpoint_18 decimal(18,4) NULL,
+    gbr_n_badpoint_19 decimal(18,4) NULL,
+    gbr_n_badpoint_20 decimal(18,4) NULL,
+    gbr_n_badpoint_21 decimal(18,4) NULL,
+    gbr_n_badpoint_22 decimal(18,4) NULL,
+    gbr_n_badpoint_23 decimal(18,4) NULL,
+    gbr_n_badpoint_24 decimal(18,4) NULL,
+    gbr_n_badpoint_25 decimal(18,4) NULL,
+    gbr_n_badpoint_26 decimal(18,4) NULL,
+    gbr_n_badpoint_27 decimal(18,4) NULL,
+    gbr_n_badpoint_28 decimal(18,4) NULL,
+    gbr_n_badpoint_29 decimal(18,4) NULL,
+    gbr_n_badpoint_30 decimal(18,4) NULL,
+    gbr_n_badpoint_31 decimal(18,4) NULL,
+    gbr_n_badpoint_32 decimal(18,4) NULL,
+    gbr_n_badpoint_33 decimal(18,4) NULL,
+    gbr_n_badpoint_34 decimal(18,4) NULL,
+    gbr_n_badpoint_35 decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_product_examineforfeit (
+    gpef_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gcl_a_id int NULL,
+    gcl_t_name nvarchar(200) NULL,
+    goi_a_id int NULL,
+    goi_t_code nvarchar(100) NULL,
+    gpl_a_id int NULL,
+    gpl_t_code nvarchar(100) NULL,
+    gpl_t_series nvarchar(200) NULL,
+    gpl_t_colorNo nvarchar(100) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gtm_a_id int NULL,
+    gpef_t_machine nvarchar(100) NULL,
+    gpef_t_fan int NULL,
+    gpef_t_rl nvarchar(100) NULL,
+    gpef_t_people_dj nvarchar(200) NULL,
+    gpef_t_question_dj nvarchar(200) NULL,
+    gpef_n_forfeit_dj decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE gh_product_pin_badpoint (
+    gppb_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gws_a_id int NULL,
+    gcl_a_id int NULL,
+    gcl_t_name nvarchar(200) NULL,
+    goi_a_id int NULL,
+    goi_t_code nvarchar(100) NULL,
+    gpl_a_id int NULL,
+    gpl_t_code nvarchar(100) NULL,
+    gpl_t_series nvarchar(200) NULL,
+    gpl_t_colorNo nvarchar(100) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gppb_t_machine nvarchar(100) NULL,
+    gppb_t_fan nvarchar(100) NULL,
+    gppb_t_pieceNumber nvarchar(100) NULL,
+    gppb_t_pinNumber int NULL,
+    gppb_t_position nvarchar(100) NULL,
+    gppb_t_badpoint_type nvarchar(100) NULL,
+    gppb_t_input_people nvarchar(200) NULL,
+    gppb_d_input datetime NULL,
+    gppb_d_date datetime NULL,
+    gul_a_id int NULL
+)
+GO
+
+CREATE TABLE gh_produce_material_use (
+    gpmu_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbp_a_id int NULL,
+    gwp_a_id int NULL,
+    gpmu_t_updatePeople nvarchar(200) NULL,
+    gpmu_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_machine_needle (
+    gmd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gul_t_name nvarchar(100) NULL,
+    gmd_d_date datetime NULL,
+    gmd_n_runNeedle int NULL,
+    gmd_n_endNeedle int NULL
+)
+GO
+
+CREATE TABLE gh_worksheet_day_hour (
+    gwdh_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gws_a_id int NULL,
+    gwdh_d_date datetime NULL,
+    gwdh_n_dayHour decimal(18,4) NULL,
+    gwdh_t_remark nvarchar(400) NULL
+)
+GO
+
+CREATE TABLE gh_equipment_maintain_record (
+    gemr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gemr_t_updatePeople nvarchar(200) NULL,
+    gemr_d_updateTime datetime NULL,
+    gemr_d_input datetime NULL,
+    gemr_d_maintain datetime NULL,
+    gemr_d_maintain_start datetime NULL,
+    gemr_n_cost_time decimal(18,4) NULL,
+    gemr_d_maintain_end datetime NULL,
+    gemr_t_workshop nvarchar(200) NULL,
+    gemr_t_machineNo nvarchar(100) NULL,
+    gemr_t_productCode nvarchar(100) NULL,
+    gemr_t_faultDesc nvarchar(400) NULL,
+    gemr_t_faultReason nvarchar(400) NULL,
+    gemr_t_faultPrevent nvarchar(400) NULL,
+    gemr_t_spareReplace nvarchar(400) NULL,
+    gemr_t_spareCircleLife nvarchar(400) NULL,
+    gemr_t_remark nvarchar(400) NULL
+)
+GO
+
 -- part 010 (BasicData): tables
 
 CREATE TABLE gh_common_color (
@@ -4256,6 +4463,15 @@ GO
 
 
 -- part 013 (Design): tables
+
+-- the picture store on the main catalog: the screens read it there when no factory switches them to pdmfile
+CREATE TABLE gh_binary_file (
+    gbf_a_id int NOT NULL PRIMARY KEY,
+    gbf_b_file image NULL,
+    gbf_d_update_time datetime NULL,
+    gbf_t_update_people nvarchar(200) NULL
+)
+GO
 
 CREATE TABLE gh_sample_produce (
     gsp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -4577,6 +4793,15 @@ GO
 
 -- part 024 (Market): tables
 
+CREATE TABLE gh_sample_incomepackage_seq (
+    id int NULL
+)
+GO
+
+-- the counter row GetNextSeqId reads and moves on
+INSERT INTO gh_sample_incomepackage_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_sample_incomepackage_seq)
+GO
+
 CREATE TABLE gh_business_findsample (
     gbf_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gbf_t_code nvarchar(200) NULL,
@@ -4715,7 +4940,9 @@ CREATE TABLE gh_order_material (
     goi_a_id int NULL,
     gpl_a_id int NULL,
     gmc_a_id int NULL,
-    gom_t_planuse_lot nvarchar(200) NULL
+    gom_t_planuse_lot nvarchar(200) NULL,
+    -- part 005 (Made)
+    gpu_a_id int NULL
 )
 GO
 
@@ -5054,6 +5281,9 @@ GO
 -- part 035 (Quanlity): tables
 CREATE TABLE gh_arrange_receive (
     gar_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    goi_a_id int NULL,
+    gpl_a_id int NULL,
     gar_da_receive datetime NULL
 )
 GO
@@ -5128,6 +5358,9 @@ CREATE TABLE gh_badpoint_type_1 (
 GO
 CREATE TABLE gh_barcode_ineffective_time (
     gbit_n_producePieceNum decimal(18,4) NULL,
+    -- part 005 (Made)
+    gbit_n_useNeedleNumber int NULL,
+    gbit_t_recordNeedleNumber nvarchar(200) NULL,
     gbit_t_needle nvarchar(200) NULL,
     gmc_a_id int NULL,
     gmc_t_code nvarchar(200) NULL,
@@ -5277,9 +5510,6 @@ CREATE TABLE gh_business_barcode_produce (
     -- part 024 (Market)
     gbb_t_barcode nvarchar(200) NULL,
     gbi_a_id int NULL,
-    gbi_t_machine nvarchar(200) NULL,
-    gbi_t_productcode nvarchar(200) NULL,
-    gbi_t_productcolorno nvarchar(200) NULL,
     gbbp_d_produce datetime NULL,
     gbbp_d_produceday datetime NULL,
     gbbp_n_badpoint01 decimal(18,4) NULL,
@@ -5295,6 +5525,9 @@ CREATE TABLE gh_business_barcode_produce (
 GO
 CREATE TABLE gh_material_barcodeprepare (
     gmbp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gmbp_t_remark nvarchar(400) NULL,
+    gmod_t_lotnumber nvarchar(200) NULL,
     gmbp_d_prepare datetime NULL,
     gmbp_n_afteruse decimal(18,4) NULL,
     gmbp_n_beforeuse decimal(18,4) NULL,
@@ -5454,6 +5687,10 @@ GO
 
 CREATE TABLE gh_bx_weight (
     gbw_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gbi_a_id int NULL,
+    gsl_a_id int NULL,
+    gsc_a_id int NULL,
     gbw_t_type nvarchar(200) NULL,
     gws_a_id int NULL,
     gpu_a_id int NULL,
@@ -5696,6 +5933,9 @@ GO
 
 CREATE TABLE gh_workshop_onwork (
     gwo_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 005 (Made)
+    gwo_d_update datetime NULL,
+    gwo_t_updatePeople nvarchar(200) NULL,
     factory_calendar_date datetime NULL,
     gei_a_id int NULL,
     gei_t_workshop nvarchar(200) NULL,
@@ -6085,6 +6325,100 @@ GO
 -- part 003 (DailyReport): views
 
 -- part 005 (Made): views
+
+CREATE VIEW v_tyzd_badreason AS
+SELECT gh_dictionary_detail.gdd_t_code AS tyzd_badreason_code,
+       gh_dictionary_detail.gdd_t_value AS tyzd_badreason_name
+FROM gh_dictionary_detail
+INNER JOIN gh_dictonary_main ON gh_dictonary_main.gdm_a_id = gh_dictionary_detail.gdm_a_id
+WHERE gh_dictonary_main.gdm_t_name = N'不良原因'
+GO
+
+CREATE VIEW v_tyzd_hbjypart AS
+SELECT gh_dictionary_detail.gdd_t_code AS tyzd_hbjypart_code,
+       gh_dictionary_detail.gdd_t_value AS tyzd_hbjypart_name
+FROM gh_dictionary_detail
+INNER JOIN gh_dictonary_main ON gh_dictonary_main.gdm_a_id = gh_dictionary_detail.gdm_a_id
+WHERE gh_dictonary_main.gdm_t_name = N'合并检验局部不良'
+GO
+
+CREATE VIEW v_tyzd_hbjywhole AS
+SELECT gh_dictionary_detail.gdd_t_code AS tyzd_hbjywhole_code,
+       gh_dictionary_detail.gdd_t_value AS tyzd_hbjywhole_name
+FROM gh_dictionary_detail
+INNER JOIN gh_dictonary_main ON gh_dictonary_main.gdm_a_id = gh_dictionary_detail.gdm_a_id
+WHERE gh_dictonary_main.gdm_t_name = N'合并检验整体不良'
+GO
+
+CREATE VIEW badType AS
+SELECT gh_dictionary_detail.gdd_t_code AS badType_ID,
+       gh_dictionary_detail.gdd_t_value AS badType_NM
+FROM gh_dictionary_detail
+INNER JOIN gh_dictonary_main ON gh_dictonary_main.gdm_a_id = gh_dictionary_detail.gdm_a_id
+WHERE gh_dictonary_main.gdm_t_name = N'不良类别'
+GO
+
+CREATE VIEW v_gh_worksheet_main AS
+SELECT gh_worksheet_main.gws_a_id, gh_worksheet_main.gul_a_id, gh_worksheet_main.goi_a_id, gh_worksheet_main.gpl_a_id,
+       gh_worksheet_main.gws_n_quantity,
+       ISNULL((SELECT SUM(gbp_n_produceFan) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id), 0) AS dj_produce_num
+FROM gh_worksheet_main
+GO
+
+CREATE VIEW v_gh_lacing_examine AS
+SELECT gh_lacing_examinedetail.gled_a_id, gh_lacing_examinedetail.gpl_a_id, gh_lacing_examinedetail.gpl_t_code,
+       gh_lacing_examinedetail.gpl_t_series, gh_lacing_examinedetail.gpl_t_colorNo, gh_lacing_examinedetail.gled_t_lotNumber,
+       gh_lacing_examinedetail.gled_t_rl, gh_lacing_examinedetail.gled_t_pieceNumber, gh_lacing_examinedetail.gled_t_baddesc,
+       gh_lacing_examinedetail.gled_t_people, gh_lacing_examinedetail.gled_t_occur, gh_lacing_examinedetail.gled_t_reason,
+       gh_lacing_examinedetail.gled_n_forfeit, gh_lacing_examinedetail.gled_i_badtype, gh_lacing_examinedetail.gled_n_badpoint,
+       gh_lacing_examinedetail.gled_n_badmeter, gh_lacing_examine.gle_a_id, gh_lacing_examine.gle_d_input,
+       gh_lacing_examine.gle_t_principal, gh_lacing_examine.gle_t_minister, gh_lacing_examine.gle_i_verify_state,
+       gh_lacing_examine.gle_t_remark, gh_lacing_examinedetail.gcl_a_id, gh_lacing_examinedetail.gcl_t_name,
+       gh_lacing_examinedetail.goi_a_id, gh_lacing_examinedetail.goi_t_code, gh_lacing_examinedetail.gpl_t_unitType,
+       gh_lacing_examinedetail.gpl_t_unit, gh_lacing_examinedetail.gtm_a_id, gh_lacing_examinedetail.gled_t_quality,
+       gh_lacing_examinedetail.gled_i_outexamine_state, gh_lacing_examinedetail.gled_d_repairBadpoint,
+       gh_lacing_examinedetail.goi_t_principal, gh_lacing_examinedetail.gled_d_lacingExamine, gh_lacing_examinedetail.gled_t_machine,
+       gh_lacing_examinedetail.gled_t_fan, gh_order_detail.god_da_delivery, gh_product_list.gpl_n_courseWidth,
+       gh_product_list.gpl_n_flowerDistance, gh_order_info.goi_i_close_state, 0 AS need_hbjy_num,
+       gh_lacing_examinedetail.gled_t_outexamine_people, gh_lacing_examinedetail.gled_d_outexamine,
+       gh_lacing_examinedetail.gled_i_package_state, gh_lacing_examinedetail.gled_t_package_people,
+       gh_lacing_examinedetail.gled_d_package, gh_lacing_examinedetail.gled_i_package_index, gh_lacing_examinedetail.gped_t_barcode
+FROM gh_lacing_examinedetail
+INNER JOIN gh_lacing_examine ON gh_lacing_examine.gle_a_id = gh_lacing_examinedetail.gle_a_id
+LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_lacing_examinedetail.goi_a_id AND gh_order_detail.gpl_a_id = gh_lacing_examinedetail.gpl_a_id
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_lacing_examinedetail.goi_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_lacing_examinedetail.gpl_a_id
+GO
+
+CREATE VIEW v_gh_product_examine AS
+SELECT gh_product_examinedetail.gpl_a_id, gh_product_examinedetail.gpl_t_code, gh_product_examinedetail.gpl_t_colorNo,
+       gh_product_examinedetail.gped_t_fan, gh_product_examinedetail.gped_n_forfeit, gh_product_examinedetail.gped_n_badpoint,
+       gh_product_examinedetail.gped_n_badmeter, gh_product_examine.gpe_a_id, gh_product_examine.gpe_d_input,
+       gh_product_examine.gpe_t_principal, gh_product_examine.gpe_t_minister, gh_product_examine.gpe_t_remark,
+       gh_product_examinedetail.gcl_a_id, gh_product_examinedetail.goi_a_id, gh_product_examine.gpe_i_verify_state,
+       gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_t_people, gh_qzl_questiondetail.gqqd_d_produce,
+       gh_qzl_questiondetail.gqqd_n_badpointSum, gh_product_examinedetail.gped_d_repairBadpoint,
+       CAST(NULL AS decimal(18,4)) AS gled_n_badpoint, CAST(NULL AS decimal(18,4)) AS gled_n_badmeter,
+       gh_product_examinedetail.goi_t_principal, gh_qzl_questiondetail.gqqd_t_record16, gh_qzl_questiondetail.gqqd_t_record17,
+       gh_qzl_questiondetail.gqqd_t_record9, gh_product_examinedetail.gped_d_productExamine, gh_product_examinedetail.gped_t_people,
+       CAST(NULL AS int) AS gled_n_badpoint1, CAST(NULL AS int) AS gled_n_badmeter1, gh_qzl_questiondetail.gqqd_t_remark,
+       gh_order_info.goi_i_close_state, 0 AS need_spjy_num, gh_product_list.gpl_t_waterPaper,
+       gh_qzl_questiondetail.gqqd_t_people_2, gh_qzl_questiondetail.gqqd_t_people_3, gh_qzl_questiondetail.gqqd_t_people_4,
+       gh_qzl_questiondetail.gqqd_n_coursePiece_1, gh_qzl_questiondetail.gqqd_n_coursePiece_2,
+       gh_qzl_questiondetail.gqqd_n_coursePiece_3, gh_qzl_questiondetail.gqqd_n_coursePiece_4, 0 AS arrange_send_num,
+       gh_product_examinedetail.gped_d_repairBadpoint_1, gh_product_examinedetail.gped_d_repairBadpoint_2,
+       gh_product_examinedetail.gped_d_repairBadpoint_3, gh_product_examinedetail.gped_d_repairBadpoint_4,
+       gh_product_examinedetail.gcl_t_name, gh_product_examinedetail.gpl_t_unit, gh_product_examinedetail.gped_d_repair,
+       gh_product_examinedetail.gped_d_repairPeople, gh_product_examinedetail.gped_t_remark, gh_product_examinedetail.gped_t_barcode,
+       gh_product_examinedetail.goi_t_code, gh_product_examinedetail.gped_d_middle_examine,
+       gh_product_examinedetail.gped_t_middle_examinePeople, gh_product_examinedetail.gped_d_last_examine,
+       gh_product_examinedetail.gped_t_last_examinePeople
+FROM gh_product_examinedetail
+INNER JOIN gh_product_examine ON gh_product_examine.gpe_a_id = gh_product_examinedetail.gpe_a_id
+LEFT OUTER JOIN gh_qzl_questiondetail ON gh_qzl_questiondetail.gped_t_barcode = gh_product_examinedetail.gped_t_barcode
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_product_examinedetail.goi_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_product_examinedetail.gpl_a_id
+GO
 
 -- part 010 (BasicData): views
 
@@ -7508,6 +7842,147 @@ LEFT JOIN gh_order_detail ON gh_order_detail.god_a_id = gh_product_incomedetail.
 LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_order_detail.gci_a_id
 GO
 
+-- The stored procedures the stock screens run with "exec name 'a', 'b'" (the OleDb stand-in sends them as
+-- "select * from name('a', 'b')"): written as set-returning functions over the tables above.
+
+-- stock of each material and trade mode between two dates: in stock at the start, received, issued, returned to
+-- the supplier and in stock at the end (the period-end stock-take of materials takes its lines from here)
+CREATE OR REPLACE FUNCTION MaterialInventoryByDate(p_start nvarchar(20), p_end nvarchar(20))
+RETURNS TABLE (gmc_a_id int, gmc_t_code nvarchar(200), gmc_t_name nvarchar(200), gmc_t_type nvarchar(200), gmc_t_texture nvarchar(200),
+    gmc_t_spec nvarchar(200), gmc_t_colorNo nvarchar(200), gmc_t_color nvarchar(200), gmc_t_unit nvarchar(200), gtm_a_id int,
+    gtm_t_name nvarchar(200), gmc_i_state int, gmr_i_state int, gmc_n_price decimal(18,4), startTimeInStock decimal(18,4),
+    incomenum decimal(18,4), outcomenum decimal(18,4), backStocknum decimal(18,4), endTimeInStock decimal(18,4))
+LANGUAGE sql AS $$
+SELECT m.gmc_a_id, m.gmc_t_code, m.gmc_t_name, m.gmc_t_type, m.gmc_t_texture, m.gmc_t_spec, m.gmc_t_colorno, m.gmc_t_color,
+       m.gmc_t_unit, m.gtm_a_id, m.gtm_t_name, m.gmc_i_state, m.gmr_i_state, m.gmc_n_price,
+       m.income0 - m.outcome0, m.income, m.outcome, m.back, m.income0 - m.outcome0 + m.income - m.outcome - m.back
+FROM (SELECT r.gmc_a_id, c.gmc_t_code::varchar(200) AS gmc_t_code, c.gmc_t_name::varchar(200) AS gmc_t_name, c.gmc_t_type::varchar(200) AS gmc_t_type,
+             c.gmc_t_texture::varchar(200) AS gmc_t_texture, c.gmc_t_spec::varchar(200) AS gmc_t_spec, c.gmc_t_colorno::varchar(200) AS gmc_t_colorno,
+             c.gmc_t_color::varchar(200) AS gmc_t_color, c.gmc_t_unit::varchar(200) AS gmc_t_unit, r.gtm_a_id, t.gtm_t_name::varchar(200) AS gtm_t_name,
+             c.gmc_i_state, r.gmr_i_state, c.gmc_n_price::decimal(18,4) AS gmc_n_price,
+             COALESCE((SELECT SUM(d.gmid_d_num) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmi_da_income < p_start::timestamp), 0)::decimal(18,4) AS income0,
+             COALESCE((SELECT SUM(d.gmod_d_num) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmo_da_outcome < p_start::timestamp), 0)::decimal(18,4) AS outcome0,
+             COALESCE((SELECT SUM(d.gmid_d_num) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmi_da_income >= p_start::timestamp
+                         AND h.gmi_da_income < p_end::timestamp + interval '1 day'), 0)::decimal(18,4) AS income,
+             COALESCE((SELECT SUM(d.gmod_d_num) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmo_da_outcome >= p_start::timestamp
+                         AND h.gmo_da_outcome < p_end::timestamp + interval '1 day'), 0)::decimal(18,4) AS outcome,
+             COALESCE((SELECT SUM(s.gsr_n_returnNum) FROM gh_store_retrun s JOIN gh_material_incomedetail d ON d.gmid_t_incomeBarcode = s.gsr_t_returnBarcode
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND s.gsr_d_input >= p_start::timestamp
+                         AND s.gsr_d_input < p_end::timestamp + interval '1 day'), 0)::decimal(18,4) AS back
+      FROM gh_material_relation r
+      INNER JOIN gh_material_catalogue c ON c.gmc_a_id = r.gmc_a_id
+      LEFT JOIN gh_trade_mode t ON t.gtm_a_id = r.gtm_a_id) m
+ORDER BY m.gmc_t_code, m.gmc_a_id
+$$
+GO
+
+-- the same for finished products of each customer relation (the period-end stock-take of products)
+CREATE OR REPLACE FUNCTION ProductInventoryByDate(p_start nvarchar(20), p_end nvarchar(20))
+RETURNS TABLE (gcl_a_id int, gcl_t_name nvarchar(200), gpl_a_id int, gpl_t_code nvarchar(200), gpl_t_colorNo nvarchar(200),
+    gpl_t_series nvarchar(200), gpl_t_unit nvarchar(200), gpl_t_unitType nvarchar(200), gpl_t_principal nvarchar(200), gpl_i_state int,
+    gtm_a_id int, gtm_t_name nvarchar(200), gcr_i_state int, gci_a_id int, gci_t_name nvarchar(200), god_d_price decimal(18,4),
+    startTimeInStock decimal(18,4), incomenum decimal(18,4), outcomenum decimal(18,4), endTimeInStock decimal(18,4))
+LANGUAGE sql AS $$
+SELECT p.gcl_a_id, p.gcl_t_name, p.gpl_a_id, p.gpl_t_code, p.gpl_t_colorno, p.gpl_t_series, p.gpl_t_unit, p.gpl_t_unittype, p.gpl_t_principal,
+       p.gpl_i_state, p.gtm_a_id, p.gtm_t_name, p.gcr_i_state, p.gci_a_id, p.gci_t_name, p.god_d_price,
+       p.income0 - p.outcome0, p.income, p.outcome, p.income0 - p.outcome0 + p.income - p.outcome
+FROM (SELECT r.gcl_a_id, cl.gcl_t_name::varchar(200) AS gcl_t_name, r.gpl_a_id, pl.gpl_t_code::varchar(200) AS gpl_t_code,
+             pl.gpl_t_colorno::varchar(200) AS gpl_t_colorno, pl.gpl_t_series::varchar(200) AS gpl_t_series, pl.gpl_t_unit::varchar(200) AS gpl_t_unit,
+             pl.gpl_t_unittype::varchar(200) AS gpl_t_unittype, pl.gpl_t_principal::varchar(200) AS gpl_t_principal, pl.gpl_i_state, r.gtm_a_id,
+             t.gtm_t_name::varchar(200) AS gtm_t_name, r.gcr_i_state, od.gci_a_id, ci.gci_t_name::varchar(200) AS gci_t_name,
+             od.god_d_price::decimal(18,4) AS god_d_price,
+             COALESCE((SELECT SUM(d.gpid_d_incomeMeter) FROM gh_product_incomedetail d JOIN gh_product_income h ON h.gpi_a_id = d.gpi_a_id
+                       WHERE d.gcl_a_id = r.gcl_a_id AND d.gpl_a_id = r.gpl_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gpi_da_income < p_start::timestamp), 0)::decimal(18,4) AS income0,
+             COALESCE((SELECT SUM(d.gpod_d_outcomeMeter) FROM gh_product_outcomedetail d JOIN gh_product_outcome h ON h.gpo_a_id = d.gpo_a_id
+                       WHERE d.gcl_a_id = r.gcl_a_id AND d.gpl_a_id = r.gpl_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gpo_da_outcome < p_start::timestamp), 0)::decimal(18,4) AS outcome0,
+             COALESCE((SELECT SUM(d.gpid_d_incomeMeter) FROM gh_product_incomedetail d JOIN gh_product_income h ON h.gpi_a_id = d.gpi_a_id
+                       WHERE d.gcl_a_id = r.gcl_a_id AND d.gpl_a_id = r.gpl_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gpi_da_income >= p_start::timestamp
+                         AND h.gpi_da_income < p_end::timestamp + interval '1 day'), 0)::decimal(18,4) AS income,
+             COALESCE((SELECT SUM(d.gpod_d_outcomeMeter) FROM gh_product_outcomedetail d JOIN gh_product_outcome h ON h.gpo_a_id = d.gpo_a_id
+                       WHERE d.gcl_a_id = r.gcl_a_id AND d.gpl_a_id = r.gpl_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gpo_da_outcome >= p_start::timestamp
+                         AND h.gpo_da_outcome < p_end::timestamp + interval '1 day'), 0)::decimal(18,4) AS outcome
+      FROM gh_cuspro_relation r
+      INNER JOIN gh_product_list pl ON pl.gpl_a_id = r.gpl_a_id
+      LEFT JOIN gh_customer_list cl ON cl.gcl_a_id = r.gcl_a_id
+      LEFT JOIN gh_trade_mode t ON t.gtm_a_id = r.gtm_a_id
+      LEFT JOIN LATERAL (SELECT o.gci_a_id, o.god_d_price FROM gh_order_detail o WHERE o.gpl_a_id = r.gpl_a_id ORDER BY o.god_a_id DESC LIMIT 1) od ON true
+      LEFT JOIN gh_currency_info ci ON ci.gci_a_id = od.gci_a_id) p
+ORDER BY p.gpl_t_code, p.gpl_a_id
+$$
+GO
+
+-- the stock of each material relation on a day, its materials' names matching a pattern; the _All form keeps the
+-- materials with nothing in stock too (the material stock query)
+CREATE OR REPLACE FUNCTION MaterialInStockByDate_All(p_date nvarchar(20), p_name nvarchar(200))
+RETURNS TABLE (gmt_a_id int, gmt_t_name nvarchar(200), gmc_a_id int, gmc_t_name nvarchar(200), gmc_t_texture nvarchar(200),
+    gmc_t_spec nvarchar(200), gmc_t_colorNo nvarchar(200), gmc_t_color nvarchar(200), gmc_t_unit nvarchar(200), gtm_a_id int,
+    gtm_t_name nvarchar(200), initnum decimal(18,4), inittocomenum decimal(18,4), ordernum decimal(18,4), incomenum decimal(18,4),
+    outcomenum decimal(18,4), totalinstocknum decimal(18,4), totalinstockmoney decimal(18,4), workshopinstocknum decimal(18,4),
+    instocknum decimal(18,4), tocomenum decimal(18,4), gmc_i_state int, gmr_i_state int, instockdays int, gmc_t_storePosition nvarchar(200),
+    gmc_n_price decimal(18,4), gpl_t_codes nvarchar(400), goi_t_principals nvarchar(400), gpt_t_color_code nvarchar(200),
+    gpt_t_color_number nvarchar(200), gjf_t_color nvarchar(200), gmc_i_stocks int, purchaseAlarm nvarchar(200), gmc_t_code nvarchar(200),
+    gmc_t_typeCode nvarchar(200), gmc_t_code_bottom nvarchar(200), gmc_t_code_change nvarchar(200), gmc_n_lengthWeight decimal(18,4),
+    gmc_n_width decimal(18,4), gmc_i_sample_state int, gmc_i_sampleColor_state int)
+LANGUAGE sql AS $$
+SELECT g.gmt_a_id, g.gmt_t_name, g.gmc_a_id, g.gmc_t_name, g.gmc_t_texture, g.gmc_t_spec, g.gmc_t_colorno, g.gmc_t_color, g.gmc_t_unit,
+       g.gtm_a_id, g.gtm_t_name, 0::decimal(18,4), 0::decimal(18,4), 0::decimal(18,4), g.income, g.outcome,
+       (g.income - g.outcome)::decimal(18,4), ((g.income - g.outcome) * COALESCE(g.gmc_n_price, 0))::decimal(18,4), 0::decimal(18,4),
+       (g.income - g.outcome)::decimal(18,4), 0::decimal(18,4), g.gmc_i_state, g.gmr_i_state,
+       (p_date::date - g.firstincome::date), g.gmc_t_storeposition, g.gmc_n_price, NULL::varchar(400), NULL::varchar(400), g.gpt_t_color_code,
+       g.gpt_t_color_number, g.gjf_t_color, g.gmc_i_stocks, ''::varchar(200), g.gmc_t_code, g.gmc_t_typecode, g.gmc_t_code_bottom,
+       g.gmc_t_code_change, g.gmc_n_lengthweight, g.gmc_n_width, g.gmc_i_sample_state, g.gmc_i_samplecolor_state
+FROM (SELECT mt.gmt_a_id, mt.gmt_t_name::varchar(200) AS gmt_t_name, r.gmc_a_id, c.gmc_t_name::varchar(200) AS gmc_t_name,
+             c.gmc_t_texture::varchar(200) AS gmc_t_texture, c.gmc_t_spec::varchar(200) AS gmc_t_spec, c.gmc_t_colorno::varchar(200) AS gmc_t_colorno,
+             c.gmc_t_color::varchar(200) AS gmc_t_color, c.gmc_t_unit::varchar(200) AS gmc_t_unit, r.gtm_a_id, t.gtm_t_name::varchar(200) AS gtm_t_name,
+             c.gmc_i_state, r.gmr_i_state, c.gmc_t_storeposition::varchar(200) AS gmc_t_storeposition, c.gmc_n_price::decimal(18,4) AS gmc_n_price,
+             c.gpt_t_color_code::varchar(200) AS gpt_t_color_code, c.gpt_t_color_number::varchar(200) AS gpt_t_color_number,
+             c.gjf_t_color::varchar(200) AS gjf_t_color, c.gmc_i_stocks, c.gmc_t_code::varchar(200) AS gmc_t_code,
+             c.gmc_t_typecode::varchar(200) AS gmc_t_typecode, c.gmc_t_code_bottom::varchar(200) AS gmc_t_code_bottom,
+             c.gmc_t_code_change::varchar(200) AS gmc_t_code_change, c.gmc_n_lengthweight::decimal(18,4) AS gmc_n_lengthweight,
+             c.gmc_n_width::decimal(18,4) AS gmc_n_width, c.gmc_i_sample_state, c.gmc_i_samplecolor_state,
+             COALESCE((SELECT SUM(d.gmid_d_num) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmi_da_income < p_date::timestamp + interval '1 day'), 0)::decimal(18,4) AS income,
+             COALESCE((SELECT SUM(d.gmod_d_num) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmo_da_outcome < p_date::timestamp + interval '1 day'), 0)::decimal(18,4) AS outcome,
+             (SELECT MIN(h.gmi_da_income) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
+              WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id) AS firstincome
+      FROM gh_material_relation r
+      INNER JOIN gh_material_catalogue c ON c.gmc_a_id = r.gmc_a_id
+      LEFT JOIN gh_material_type mt ON mt.gmt_t_name = c.gmc_t_type
+      LEFT JOIN gh_trade_mode t ON t.gtm_a_id = r.gtm_a_id
+      WHERE c.gmc_t_name LIKE p_name) g
+ORDER BY g.gmt_t_name, g.gmc_t_name, g.gmc_t_spec, g.gmc_t_colorno
+$$
+GO
+
+CREATE OR REPLACE FUNCTION MaterialInStockByDate(p_date nvarchar(20), p_name nvarchar(200))
+RETURNS TABLE (gmt_a_id int, gmt_t_name nvarchar(200), gmc_a_id int, gmc_t_name nvarchar(200), gmc_t_texture nvarchar(200),
+    gmc_t_spec nvarchar(200), gmc_t_colorNo nvarchar(200), gmc_t_color nvarchar(200), gmc_t_unit nvarchar(200), gtm_a_id int,
+    gtm_t_name nvarchar(200), initnum decimal(18,4), inittocomenum decimal(18,4), ordernum decimal(18,4), incomenum decimal(18,4),
+    outcomenum decimal(18,4), totalinstocknum decimal(18,4), totalinstockmoney decimal(18,4), workshopinstocknum decimal(18,4),
+    instocknum decimal(18,4), tocomenum decimal(18,4), gmc_i_state int, gmr_i_state int, instockdays int, gmc_t_storePosition nvarchar(200),
+    gmc_n_price decimal(18,4), gpl_t_codes nvarchar(400), goi_t_principals nvarchar(400), gpt_t_color_code nvarchar(200),
+    gpt_t_color_number nvarchar(200), gjf_t_color nvarchar(200), gmc_i_stocks int, purchaseAlarm nvarchar(200), gmc_t_code nvarchar(200),
+    gmc_t_typeCode nvarchar(200), gmc_t_code_bottom nvarchar(200), gmc_t_code_change nvarchar(200), gmc_n_lengthWeight decimal(18,4),
+    gmc_n_width decimal(18,4), gmc_i_sample_state int, gmc_i_sampleColor_state int)
+LANGUAGE sql AS $$
+SELECT * FROM MaterialInStockByDate_All(p_date, p_name) a WHERE a.instocknum <> 0
+$$
+GO
+
+-- the receipt and issue slips call it after each save; the material stock is read straight from the slips here
+-- (MaterialInStockByDate), so there is no stock table to bring up to date
+CREATE OR REPLACE FUNCTION UpdatePMaterialInventory()
+RETURNS TABLE (updated int)
+LANGUAGE sql AS $$
+SELECT 0
+$$
+GO
+
 -- part 035 (Quanlity): views
 -- one row per class (A/B/C shift) record of a bulk piece: the defects counted against the machine people
 -- (types 01-15, 28, 29, less those a leader confirmed under 27), against the leader (16-21, less those a
@@ -7730,11 +8205,11 @@ SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_type_01, gh_knowled
 FROM      gh_knowledge_base
 GO
 
--- the people who wrote in the knowledge base
+-- the type tree of the knowledge base (filled by the screen)
 CREATE VIEW knowledge_name_query AS
-SELECT   gh_knowledge_deal.gkd_t_updatePeople
-FROM      gh_knowledge_deal
-WHERE   gh_knowledge_deal.gkd_t_updatepeople IS NOT NULL
+SELECT   CAST(NULL AS nvarchar(200)) AS knowledge_name, CAST(NULL AS nvarchar(200)) AS knowledge_name_prior
+FROM      gh_knowledge_base
+WHERE   1 = 0
 GO
 
 -- the machine plans with their base fabric preparation
@@ -7756,7 +8231,7 @@ GO
 
 -- the order lines with the times of their steps (filled by the screen)
 CREATE VIEW order_costTimeTrace_query AS
-SELECT   gh_order_detail.god_a_id, gh_order_info.goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_t_principal, gh_customer_list.gcl_t_code, gh_order_detail.god_t_order_type, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_price_rmb, gh_order_detail.god_da_delivery, gh_order_tech_1.got_t_text_04, (SELECT MIN(gh_stock_input.gsi_da_purchase) FROM gh_stock_input WHERE gh_stock_input.goi_a_id = gh_order_detail.goi_a_id) AS gsi_da_purchase, gh_order_detail.god_d_materialPrepare_time, gh_order_detail.god_t_materialPrepare_people, gh_order_detail.god_d_machinePlanConfirm_time, gh_order_detail.god_t_machinePlanConfirm_people, (SELECT MIN(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS LastProduceTime, (SELECT MIN(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome, CAST(0 AS decimal(18,4)) AS ProduceNum, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS MaterialPrepareCostTime, CAST(0 AS decimal(18,4)) AS BeginProduceCostTime, CAST(0 AS decimal(18,4)) AS BeginOutcomeCostTime, gh_order_detail.god_t_process_trace_01, gh_order_detail.god_t_process_trace_02, gh_order_detail.god_t_process_trace_03, gh_order_detail.god_t_process_trace_04, gh_order_detail.god_t_process_record_01, gh_order_detail.god_t_process_record_02, gh_order_detail.god_t_process_record_03, gh_order_detail.god_d_process_deal_01, gh_order_detail.god_d_process_deal_02, gh_order_detail.god_d_process_deal_03, gh_order_detail.god_t_removeTrace
+SELECT   gh_order_detail.god_a_id, gh_order_info.goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_t_principal, gh_customer_list.gcl_t_code, gh_order_detail.god_t_order_type, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_price_rmb, gh_order_detail.god_da_delivery, gh_order_tech_1.got_t_text_04, (SELECT MIN(gh_stock_input.gsi_da_purchase) FROM gh_stock_input WHERE gh_stock_input.goi_a_id = gh_order_detail.goi_a_id) AS gsi_da_purchase, gh_order_detail.god_d_materialPrepare_time, gh_order_detail.god_t_materialPrepare_people, gh_order_detail.god_d_machinePlanConfirm_time, gh_order_detail.god_t_machinePlanConfirm_people, (SELECT MIN(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS LastProduceTime, (SELECT MIN(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome, CAST(0 AS decimal(18,4)) AS ProduceNum, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS MaterialPrepareCostTime, CAST(0 AS decimal(18,4)) AS BeginProduceCostTime, CAST(0 AS decimal(18,4)) AS BeginOutcomeCostTime, gh_order_detail.god_t_process_trace_01, gh_order_detail.god_t_process_trace_02, gh_order_detail.god_t_process_trace_03, gh_order_detail.god_t_process_trace_04, gh_order_detail.god_t_process_record_01, gh_order_detail.god_t_process_record_02, gh_order_detail.god_t_process_record_03, gh_order_detail.god_d_process_deal_01, gh_order_detail.god_d_process_deal_02, gh_order_detail.god_d_process_deal_03, gh_order_detail.god_t_removeTrace, gh_order_tech_1.got_n_fanPerNum, CAST(0 AS decimal(18,4)) AS gbp_n_produceFan
 FROM      gh_order_detail
 LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
 LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
@@ -7809,7 +8284,7 @@ GO
 
 -- the sample orders whose fabrics were set, with the hours since
 CREATE VIEW gh_traceSampleTime_PurchaseRequest_query AS
-SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_productQuanitity, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_business_info.gbi_d_setFrabricsNeedNum, gh_business_info.gbi_n_frabricsNeedNum, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_business_info.gsl_t_needleDistance, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
+SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_productQuanitity, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_business_info.gbi_d_setFrabricsNeedNum, gh_business_info.gbi_n_frabricsNeedNum, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_sample_list.gsl_t_needleDistance, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
 FROM      gh_business_info
 LEFT OUTER JOIN gh_sample_list ON gh_sample_list.gsl_t_code = gh_business_info.gbi_t_productcode
 LEFT OUTER JOIN gh_sample_color ON gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id AND gh_sample_color.gsc_t_colorno = gh_business_info.gbi_t_productcolorno
@@ -7817,7 +8292,7 @@ GO
 
 -- the sample orders waiting for their fabrics to be set, with the hours since the sheet was downloaded
 CREATE VIEW gh_traceSampleTime_SetFrabrics_query AS
-SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_business_info.gsl_t_needleDistance, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
+SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_sample_list.gsl_t_needleDistance, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
 FROM      gh_business_info
 LEFT OUTER JOIN gh_sample_list ON gh_sample_list.gsl_t_code = gh_business_info.gbi_t_productcode
 LEFT OUTER JOIN gh_sample_color ON gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id AND gh_sample_color.gsc_t_colorno = gh_business_info.gbi_t_productcolorno
@@ -8083,7 +8558,7 @@ GO
 
 -- the order lines with their shipments, for the delivery rates (the traces are worked out by the screen)
 CREATE VIEW order_outcome_trace_query AS
-SELECT   (SELECT SUM(gpod_d_outcomemeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_d_outcomeMeter, (SELECT MIN(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome, CAST(NULL AS int) AS OutcomeCount, CAST(NULL AS int) AS OutcomeUseDays, gh_order_detail.god_t_trace_remark, gh_order_detail.god_t_trace_remarkPeople, gh_order_detail.god_d_trace_remarkTime, CAST(NULL AS int) AS RemainDays, gh_order_detail.god_da_delivery, CAST(NULL AS int) AS DeliveryRemainDays, CAST(NULL AS int) AS DeliveryDays, gh_order_detail.god_d_materialPrepare_time, CAST(NULL AS int) AS MaterialPrepareDays, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, CAST(NULL AS int) AS FinallyProduceDays, gh_customer_list.gcl_t_code AS gcl_t_code, CAST(NULL AS nvarchar(200)) AS MaterialPrepareTrace, CAST(NULL AS nvarchar(200)) AS FinallyProduceTrace, gh_order_detail.god_n_reduceNum, gh_order_info.goi_t_principal, gh_order_detail.god_t_materialPurchaseType, gh_order_detail.god_d_manualSetOrderFinish, gh_order_detail.god_t_order_type, gh_order_info.goi_t_code, (SELECT MIN(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date_start, (SELECT MIN(gh_arrange_send.gas_da_send) FROM gh_arrange_senddetail LEFT OUTER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gas_da_send, CAST(NULL AS datetime) AS gar_da_receive, gh_order_tech_1.got_n_produceNum, gh_order_tech_1.got_t_text_04, gh_order_detail.god_i_sendFinish_state, CAST(NULL AS int) AS AfterDealUseDays, gh_order_detail.god_d_materialPrepare_plan, CAST(NULL AS nvarchar(200)) AS PlanProduceMachine, gh_order_detail.god_a_id, gh_order_detail.goi_a_id AS goi_a_id, gh_order_detail.gpl_a_id AS gpl_a_id, CAST(NULL AS nvarchar(200)) AS OutcomeTrace, gh_order_info.goi_da_order, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.god_d_num, gh_order_detail.gpl_t_unit
+SELECT   (SELECT SUM(gpod_d_outcomemeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_d_outcomeMeter, (SELECT MIN(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome, (SELECT COUNT(1) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS OutcomeCount, CAST(NULL AS int) AS OutcomeUseDays, gh_order_detail.god_t_trace_remark, gh_order_detail.god_t_trace_remarkPeople, gh_order_detail.god_d_trace_remarkTime, 45 - DATEDIFF(day, gh_order_info.goi_da_order, getdate()) AS RemainDays, gh_order_detail.god_da_delivery, DATEDIFF(day, getdate(), gh_order_detail.god_da_delivery) AS DeliveryRemainDays, DATEDIFF(day, gh_order_info.goi_da_order, gh_order_detail.god_da_delivery) AS DeliveryDays, gh_order_detail.god_d_materialPrepare_time, DATEDIFF(day, gh_order_info.goi_da_order, gh_order_detail.god_d_materialPrepare_time) AS MaterialPrepareDays, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, CAST(NULL AS int) AS FinallyProduceDays, gh_customer_list.gcl_t_code AS gcl_t_code, CAST(NULL AS nvarchar(200)) AS MaterialPrepareTrace, CAST(NULL AS nvarchar(200)) AS FinallyProduceTrace, gh_order_detail.god_n_reduceNum, gh_order_info.goi_t_principal, gh_order_detail.god_t_materialPurchaseType, gh_order_detail.god_d_manualSetOrderFinish, gh_order_detail.god_t_order_type, gh_order_info.goi_t_code, (SELECT MIN(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date_start, (SELECT MIN(gh_arrange_send.gas_da_send) FROM gh_arrange_senddetail LEFT OUTER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gas_da_send, CAST(NULL AS datetime) AS gar_da_receive, gh_order_tech_1.got_n_produceNum, gh_order_tech_1.got_t_text_04, gh_order_detail.god_i_sendFinish_state, CAST(NULL AS int) AS AfterDealUseDays, gh_order_detail.god_d_materialPrepare_plan, CAST(NULL AS nvarchar(200)) AS PlanProduceMachine, gh_order_detail.god_a_id, gh_order_detail.goi_a_id AS goi_a_id, gh_order_detail.gpl_a_id AS gpl_a_id, CAST(NULL AS nvarchar(200)) AS OutcomeTrace, gh_order_info.goi_da_order, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.god_d_num, gh_order_detail.gpl_t_unit
 FROM      gh_order_detail
 LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
 LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id

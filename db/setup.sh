@@ -3,7 +3,7 @@
 # (User ID=sa, Password=kanban; a superuser, as SQL Server's sa is) and one database, kanban, holding one schema per SQL Server catalog
 # (barcx = Initial Catalog of the connection string; barcxfile and pdmfile, reached through ReSetOleDbConnection
 # and catalog.dbo.table names). Loads stubs/OleDb/shims.sql and db/schema.sql (T-SQL DDL, its type names
-# turned into PostgreSQL's on the way). Safe to run again: existing tables and rows stay.
+# turned into PostgreSQL's and the dateadd/datediff/datepart parts into text on the way). Safe to run again: existing tables and rows stay.
 # "db/setup.sh reset" drops the catalog schemas first, for a database exactly as schema.sql describes it.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
@@ -68,6 +68,7 @@ as_sa -f "$root/stubs/OleDb/shims.sql"
         s/\buniqueidentifier\b/uuid/gi;
         s/\bCREATE\s+TABLE\s+(?!IF\b)/CREATE TABLE IF NOT EXISTS /gi;
         s/\bCREATE\s+VIEW\s+(\w+)/DROP VIEW IF EXISTS $1 CASCADE; CREATE VIEW $1/gi;
+        s/\b(dateadd|datediff|datepart)\s*\(\s*(\w+)\s*,/$1(\x27$2\x27,/gi;
     ' "$here/schema.sql"
 } | as_sa
 echo "database kanban ready on 127.0.0.1:5432 (schemas: $catalogs)"

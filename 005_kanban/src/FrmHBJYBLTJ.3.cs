@@ -162,7 +162,7 @@ namespace kanban
                     // A non-empty whole-bad mark overrides the A/B grade just written: the
                     // scrapped meters become the full length and the grade becomes 废弃. This write
                     // must therefore stay after the A/B write.
-                    if (!IsIndexObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgled_t_wholeBad)))//全部废弃
+                    if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgled_t_wholeBad)))//全部废弃
                     {
                         CalBadWholeMeter();
                         gridView2.SetFocusedRowCellValue(colgled_t_quality1, "废弃");

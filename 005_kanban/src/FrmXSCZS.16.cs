@@ -22,6 +22,7 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
 using System.Drawing;
 using System.Drawing.Printing;
+using kanban.Common.BarCode;
 
 using System.Drawing.Drawing2D;
 
@@ -356,7 +357,7 @@ namespace kanban
                 g.DrawString(gpl_t_colorNo, font2, brush, new PointF(marginLeft, marginTop + step), format1);
                 g.DrawString(gws_a_id + " " + gul_t_name, font2, brush, new PointF(marginLeft, marginTop + step * 2), format1);
                 // The Code128 image (height 25) occupies rows 3 and 4, so text resumes at row 5.
-                g.DrawImage(code128.GetCodeImage(gob_t_barcode, Code128.Encode.C), new PointF(marginLeft + 10, marginTop + step * 3));
+                g.DrawImage(code128.GetCodeImage(gob_t_barcode, Code128.Encode.Code128C), new PointF(marginLeft + 10, marginTop + step * 3));
                 // Prints both sub-barcodes and the rounded-up produce count after a slash, for
                 // example "A B /13".
                 g.DrawString(gob_t_barcode1 + " " + gob_t_barcode2 + " /" + gob_n_produceNum.ToString(), font2, brush, new PointF(marginLeft, marginTop + step * 5), format1);

@@ -72,7 +72,7 @@ namespace kanban
             // RL only. Finishing is blocked while the newest matching order-tech record is
             // approved, and finished width times pieces per bolt must sit within a share of the
             // machine total width.
-            if (GlobalManager.FactoryName.Equals("RL"))
+            if ("RL".Equals(GlobalManager.FactoryName))
             {
                 int state = -1;
                 // Single quotes are doubled before the code goes into the SQL literal. "top 1"
@@ -155,7 +155,7 @@ namespace kanban
                 }
                 // LC requires a pattern file to be chosen whenever the code is changed. The
                 // message calls this a new pattern.
-                if (GlobalManager.FactoryName.Equals("LC") && IsObjectNullOrEmpty(textEdit_filePath.Text))
+                if ("LC".Equals(GlobalManager.FactoryName) && IsObjectNullOrEmpty(textEdit_filePath.Text))
                 {
                     ShowWarninggMessage("新花型请选择要上传的卡带文件");
                     return false;
@@ -262,7 +262,7 @@ namespace kanban
             // LC-only header fields: the thread trim and hang count, cone holes per piece, the
             // re-hang difficulty combo and converted needles per bolt. The converted count is
             // subtracted from the total in the later reconciliation.
-            if (GlobalManager.FactoryName.Equals("LC"))
+            if ("LC".Equals(GlobalManager.FactoryName))
             {
                 if (IsObjectNullOrEmpty(this.gsl_n_jxNum_textEdit.Text))
                 {
@@ -349,7 +349,7 @@ namespace kanban
             // stored estimate at zero tolerance. Only five fixed user names get the prompt; other
             // users pass silently. Example: estimate 12.5 and width 12.6 prompts those users. With
             // no stored estimate, the estimate is 0, so any positive width differs.
-            if ((GlobalManager.FactoryName.Equals("LC") && !technique_type_str.Contains("朵")) && !technique_type_str.Contains("全匹"))
+            if (("LC".Equals(GlobalManager.FactoryName) && !technique_type_str.Contains("朵")) && !technique_type_str.Contains("全匹"))
             {
                 if (((decimal.Parse(this.gsl_n_courseWidth_textEdit.Text) < (estimateWidthValue - 0M)) || (decimal.Parse(this.gsl_n_courseWidth_textEdit.Text) > (estimateWidthValue + 0M))) && ((((GlobalManager.UserName == "Liqq") || (GlobalManager.UserName == "Martin")) || (GlobalManager.UserName == "ZXW")) || ((GlobalManager.UserName == "Derek") || (GlobalManager.UserName == "Frank"))) && (DialogResult.Yes != ShowYesNoDialogBox("成品宽度(CM)和估计宽度不一致，确定要完成制版？")))
                 {
@@ -417,7 +417,7 @@ namespace kanban
             // cm for LC and none for SR. A blank field skips the check everywhere.
             if (!IsObjectNullOrEmpty(this.gsl_n_fixedMargin_textEdit.Text))
             {
-                if (GlobalManager.FactoryName.Equals("RL"))
+                if ("RL".Equals(GlobalManager.FactoryName))
                 {
                     if (decimal.Parse(this.gsl_n_fixedMargin_textEdit.Text) < 0.5M)
                     {
@@ -425,7 +425,7 @@ namespace kanban
                         return false;
                     }
                 }
-                else if (GlobalManager.FactoryName.Equals("LC") && (decimal.Parse(this.gsl_n_fixedMargin_textEdit.Text) < 4.0M))
+                else if ("LC".Equals(GlobalManager.FactoryName) && (decimal.Parse(this.gsl_n_fixedMargin_textEdit.Text) < 4.0M))
                 {
                     ShowWarninggMessage("织边+空布不能小于4CM");
                     return false;
@@ -486,7 +486,7 @@ namespace kanban
             }
             // The same two combos, gsl_t_jm and gsl_t_lockNeedle, carry different meanings per
             // plant, so only the messages differ. RL and LC check both; SR checks only gsl_t_jm.
-            if (GlobalManager.FactoryName.Equals("RL"))
+            if ("RL".Equals(GlobalManager.FactoryName))
             {
                 if (IsObjectNullOrEmpty(this.gsl_t_jm_comboBoxEdit.Text))
                 {
@@ -523,7 +523,7 @@ namespace kanban
                     return false;
                 }
             }
-            else if (GlobalManager.FactoryName.Equals("LC"))
+            else if ("LC".Equals(GlobalManager.FactoryName))
             {
                 if (IsObjectNullOrEmpty(this.gsl_t_jm_comboBoxEdit.Text))
                 {
@@ -573,7 +573,7 @@ namespace kanban
                     }
                 }
             }
-            else if (GlobalManager.FactoryName.Equals("SR"))
+            else if ("SR".Equals(GlobalManager.FactoryName))
             {
                 if (IsObjectNullOrEmpty(this.gsl_t_jm_comboBoxEdit.Text))
                 {
@@ -813,7 +813,7 @@ namespace kanban
                     }
                     // RL and LC require a positive needles-per-piece value. SR instead requires
                     // positive front and back yarn metres per piece.
-                    if (GlobalManager.FactoryName.Equals("RL") || GlobalManager.FactoryName.Equals("LC"))
+                    if ("RL".Equals(GlobalManager.FactoryName) || "LC".Equals(GlobalManager.FactoryName))
                     {
                         if (IsObjectNullOrEmpty(pieceNeedleNumberValue))
                         {
@@ -826,7 +826,7 @@ namespace kanban
                             return false;
                         }
                     }
-                    if (GlobalManager.FactoryName.Equals("SR"))
+                    if ("SR".Equals(GlobalManager.FactoryName))
                     {
                         if (pieceFrontYarnMeterValue <= 0)
                         {
@@ -848,14 +848,14 @@ namespace kanban
                     // between 1 and 50 times the needles per piece. Example: 1000 needles and 700
                     // mm gives 1141.7, which passes. 600 mm gives 978.6, which is not above 1000,
                     // so the user is asked.
-                    if (GlobalManager.FactoryName.Equals("RL"))
+                    if ("RL".Equals(GlobalManager.FactoryName))
                     {
                         if (((pieceNeedleLengthValue <= 0) || (((pieceNeedleLengthValue * 2.33M) * 0.7M) <= (pieceNeedleNumberValue * 1.0M)) || (((pieceNeedleLengthValue * 2.33M) * 0.7M) >= (pieceNeedleNumberValue * 50))) && (DialogResult.Yes != GlobalManager.ShowWarninggMessage("线长和针数比例不在正常范围内，确定继续保存？")))
                         {
                             return false;
                         }
                     }
-                    else if (GlobalManager.FactoryName.Equals("LC"))
+                    else if ("LC".Equals(GlobalManager.FactoryName))
                     {
                         // LC makes the same relation a hard rule using the raw length: it must be
                         // strictly between 0.2 and 50 times the needles per piece. Example: 1000
@@ -868,7 +868,7 @@ namespace kanban
                     }
                     // Needles per bolt feed needleTotal only for RL and LC. For SR, needleTotal
                     // stays 0, and SR's later check does not use it.
-                    if (GlobalManager.FactoryName.Equals("RL") || GlobalManager.FactoryName.Equals("LC"))
+                    if ("RL".Equals(GlobalManager.FactoryName) || "LC".Equals(GlobalManager.FactoryName))
                     {
                         if (IsObjectNullOrEmpty(needleNumber))
                         {
@@ -891,7 +891,7 @@ namespace kanban
                     // 200 times the needles; for LC, the raw length does. Example for LC: 50000
                     // needles requires a length between 10000 and 10000000 mm. SR has only the
                     // non-empty check.
-                    if (GlobalManager.FactoryName.Equals("RL"))
+                    if ("RL".Equals(GlobalManager.FactoryName))
                     {
                         if ((needleLength <= 0) || ((needleLength * 0.7M) <= (needleNumber * 0.2M)) || ((needleLength * 0.7M) >= (needleNumber * 200)))
                         {
@@ -899,7 +899,7 @@ namespace kanban
                             return false;
                         }
                     }
-                    else if (GlobalManager.FactoryName.Equals("LC"))
+                    else if ("LC".Equals(GlobalManager.FactoryName))
                     {
                         if ((needleLength <= 0) || (needleLength <= (needleNumber * 0.2M)) || (needleLength >= (needleNumber * 200)))
                         {
@@ -917,11 +917,11 @@ namespace kanban
                     // Non-surface rows: RL ignores them entirely. LC and SR refuse them if they
                     // are marked as weaving the fixed margin, since only surface threads may do
                     // that.
-                    if (GlobalManager.FactoryName.Equals("RL"))
+                    if ("RL".Equals(GlobalManager.FactoryName))
                     {
                         continue;
                     }
-                    if (GlobalManager.FactoryName.Equals("LC") || GlobalManager.FactoryName.Equals("SR"))
+                    if ("LC".Equals(GlobalManager.FactoryName) || "SR".Equals(GlobalManager.FactoryName))
                     {
                         if (fixedMargin == 1)
                         {
@@ -932,9 +932,9 @@ namespace kanban
                 }
             }
             // Rules that need the completed loop totals. RL skips all of them.
-            if (!GlobalManager.FactoryName.Equals("RL"))
+            if (!"RL".Equals(GlobalManager.FactoryName))
             {
-                if (GlobalManager.FactoryName.Equals("LC"))
+                if ("LC".Equals(GlobalManager.FactoryName))
                 {
                     // LC needs at least one fixed-margin thread. More than one is allowed only for
                     // "交替" techniques, and an "N色交替" technique needs exactly N. Example: "3色交替"
@@ -1049,7 +1049,7 @@ namespace kanban
                         return false;
                     }
                 }
-                else if (GlobalManager.FactoryName.Equals("SR"))
+                else if ("SR".Equals(GlobalManager.FactoryName))
                 {
                     if (fixedNeedleCount == 0)
                     {
@@ -1083,7 +1083,7 @@ namespace kanban
             // Rounds the summed needles per bolt up, so 48000.2 becomes 48001. This can make the
             // exact comparison below fail by one.
             needleTotal = Math.Ceiling(needleTotal);
-            if (GlobalManager.FactoryName.Equals("RL") || GlobalManager.FactoryName.Equals("LC"))
+            if ("RL".Equals(GlobalManager.FactoryName) || "LC".Equals(GlobalManager.FactoryName))
             {
                 // Skipped when the technique text contains "卡带" or "图样报价". Otherwise the summed
                 // line length must lie strictly between 0.2 and 50 times the total needles, as a
@@ -1104,7 +1104,7 @@ namespace kanban
                     }
                 }
             }
-            else if (GlobalManager.FactoryName.Equals("SR"))
+            else if ("SR".Equals(GlobalManager.FactoryName))
             {
                 // SR applies the same line-length to total-needle ratio with no technique
                 // exemption.
@@ -1126,7 +1126,7 @@ namespace kanban
                 // RL requires at least one listed path containing ".dst", ".pat" or ".npf", then
                 // asks for the source folder. Cancelling the folder dialog leaves filePath empty,
                 // which is refused.
-                if (GlobalManager.FactoryName.Equals("RL"))
+                if ("RL".Equals(GlobalManager.FactoryName))
                 {
                     string sourceFileName = string.Empty;
                     foreach (string info in fileNameArray)
@@ -1280,7 +1280,7 @@ namespace kanban
             // These LC messages appear only after the user has confirmed. They are warnings about
             // flipping the layout of alternating single-wave and double-wave patterns, and they
             // never change the result.
-            if (GlobalManager.FactoryName.Equals("LC"))
+            if ("LC".Equals(GlobalManager.FactoryName))
             {
                 if (technique_type_str.Contains("单波") && this.gsl_t_technique_comboBoxEdit.Text.Contains("交替"))
                 {

@@ -162,7 +162,7 @@ namespace kanban
                 new DevExpress.XtraEditors.Controls.EditorButton()});
             this.colgmc_t_name_bottom_ButtonEdit.Name = "colgmc_t_name_bottom_ButtonEdit";
             this.colgmc_t_name_bottom_ButtonEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.colgmc_t_name_bottom_ButtonEdit_ButtonClick);
-            this.colgsm_t_item_ComboBox.Items.AddRange(new object[] { "1", "2", "3", "4", "5", "6" });
+            this.colgsm_t_item_ComboBox.Items.AddRange(new object[] { "1", "2", "3", "4", "5", "6", "底布", "水溶纸", "热切割网" });
             this.colgsm_t_item_ComboBox.Name = "colgsm_t_item_ComboBox";
             this.colgsm_t_needle_ComboBox.Items.AddRange(new object[] { "01#", "02#", "03#", "04#", "05#", "06#", "07#", "08#", "09#", "10#", "11#", "12#" });
             this.colgsm_t_needle_ComboBox.Name = "colgsm_t_needle_ComboBox";

@@ -56,7 +56,7 @@ namespace kanban
                 // The factory name is compared case-sensitively and exactly. Any value other than
                 // "RL" or "LC", including an empty one, takes the else branch and its default
                 // template.
-                if (GlobalManager.FactoryName.Equals("RL") || GlobalManager.FactoryName.Equals("LC"))
+                if ("RL".Equals(GlobalManager.FactoryName) || "LC".Equals(GlobalManager.FactoryName))
                 {
 
                     //取样品表相关字段

@@ -312,6 +312,37 @@ namespace kanban
         }
 
         /// <summary>
+        /// A purchase line is used once material has been received against it.
+        /// </summary>
+        private bool IsStockDetailUsed(int gsd_a_id)
+        {
+            return CountRows("select count(*) from gh_material_incomedetail where gsd_a_id = ?", gsd_a_id) > 0;
+        }
+
+        /// <summary>
+        /// A purchase order is used once material has been received against any of its lines.
+        /// </summary>
+        private bool IsStockUsed(int gsi_a_id)
+        {
+            return CountRows("select count(*) from gh_material_incomedetail where gsd_a_id in (select gsd_a_id from gh_stock_detail where gsi_a_id = ?)", gsi_a_id) > 0;
+        }
+
+        private int CountRows(string sql, int id)
+        {
+            try
+            {
+                dbManager.OpenOleDbConnection();
+                System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand(sql, dbManager.GetOleDbConnection());
+                command.Parameters.AddWithValue("id", id);
+                return System.Convert.ToInt32(command.ExecuteScalar());
+            }
+            finally
+            {
+                dbManager.CloseOleDbConnection();
+            }
+        }
+
+        /// <summary>
         /// The id is read from the focused row before anything else. int.Parse throws if that row
         /// has no gsd_a_id. The row is then deleted in the database directly by its id.
         /// </summary>

@@ -302,6 +302,30 @@ namespace kanban
 			}
 			return result;
 		}
+		/// <summary>
+		/// An order line is used once a purchase, a production worksheet or a product stock-in
+		/// names its order and product.
+		/// </summary>
+		private bool IsOrderUsed(int goi_a_id, int gpl_a_id)
+		{
+			try
+			{
+				dbManager.OpenOleDbConnection();
+				System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand("select (select count(*) from gh_stock_detail where goi_a_id = ? and gpl_a_id = ?)"
+					+ " + (select count(*) from gh_worksheet_main where goi_a_id = ? and gpl_a_id = ?)"
+					+ " + (select count(*) from gh_product_incomedetail where goi_a_id = ? and gpl_a_id = ?)", dbManager.GetOleDbConnection());
+				for (int i = 0; i < 3; i++)
+				{
+					command.Parameters.AddWithValue("goi_a_id", goi_a_id);
+					command.Parameters.AddWithValue("gpl_a_id", gpl_a_id);
+				}
+				return Convert.ToInt32(command.ExecuteScalar()) > 0;
+			}
+			finally
+			{
+				dbManager.CloseOleDbConnection();
+			}
+		}
 		protected override void DeleteDetailTable()
 		{
 			// The delete goes straight to the database by line id through the adapter, after

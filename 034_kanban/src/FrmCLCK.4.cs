@@ -61,7 +61,7 @@ namespace kanban
             }
 
             //加载打印图片
-            string singleImagePath = Application.StartupPath + "\\SinglePrintMaterialPicture.JPG";
+            string singleImagePath = System.IO.Path.Combine(Application.StartupPath, "SinglePrintMaterialPicture.JPG");
             // Image.FromFile throws if the picture is missing from the startup folder, so the form
             // then fails to load.
             singleImage = Image.FromFile(singleImagePath);

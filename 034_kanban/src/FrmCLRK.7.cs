@@ -34,7 +34,7 @@ namespace kanban
 
             // Image.FromFile throws if this picture is missing from the startup folder, so the
             // form cannot open without it.
-            this.singleImage = System.Drawing.Image.FromFile(Application.StartupPath + "\\SinglePrintMaterialPicture.JPG");
+            this.singleImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "SinglePrintMaterialPicture.JPG"));
             this.gridViewListData = gridView1;
             this.gridViewDetailData = gridView2;
             this.inputDateEdit = gmi_da_income_dateEdit;

@@ -46,7 +46,7 @@ namespace kanban
             badPointReduceMeter_textEdit.EditValue = badPointReduceMeter;
             // The picture is loaded from the program's startup folder; Image.FromFile throws if
             // the file is absent, and that stops the rest of OnLoad.
-            singleImage = Image.FromFile(Application.StartupPath + @"\SinglePrintPackagePicture.JPG");
+            singleImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "SinglePrintPackagePicture.JPG"));
 
             printDocument1.DocumentName = "标签打印";
             PrintDialog dialog = new PrintDialog();

@@ -753,7 +753,7 @@ namespace kanban
         {
             this.gridViewListData = this.gridView1;
 
-            singleImage = Image.FromFile(Application.StartupPath + "\\SinglePrintMaterialPicture.JPG");
+            singleImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "SinglePrintMaterialPicture.JPG"));
 
             // Only order codes with verify state 1 and close state 0 are offered; the result table
             // is named gh_stock_input here, which is only a label within the DataSet.

@@ -1884,7 +1884,7 @@ namespace kanban
             // 帮定模块表格视图
             gridViewListData = this.gridView1;
             //单张图片
-            singleImage = Image.FromFile(Application.StartupPath + "\\SinglePrintMaterialPicture.JPG");
+            singleImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "SinglePrintMaterialPicture.JPG"));
         }
 
         /// <summary>

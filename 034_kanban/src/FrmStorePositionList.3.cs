@@ -42,7 +42,7 @@ namespace kanban
             // Loaded once from the application folder and kept as the blank template.
             // printDocument1_PrintPage clones it for every page, so the file must exist or loading
             // the form throws.
-            singleImage = Image.FromFile(Application.StartupPath + @"\SinglePrintMaterialPicture.JPG");
+            singleImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "SinglePrintMaterialPicture.JPG"));
 
             // Editing rights are granted only in the "RL" factory. Everywhere else the columns
             // keep their designer settings, which are read-only here.

@@ -88,7 +88,7 @@ namespace kanban
         protected override void OnLoad()
         {
             gridViewListData = this.gridView1;
-            singleImage = Image.FromFile(Application.StartupPath + "\\SinglePrintMaterialPicture.JPG");
+            singleImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "SinglePrintMaterialPicture.JPG"));
             com_provide_catalogueTableAdapter.Fill(ds_COMMON.gh_provide_catalogue,0);
         }
 

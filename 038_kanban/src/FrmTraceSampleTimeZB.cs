@@ -30,6 +30,21 @@ namespace kanban
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsView.ColumnAutoWidth = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            // the captions of the same fields in FrmTraceSampleTimeSetFrabrics
+            string[,] columns = { { "gbi_t_code", "样单ID" }, { "gbi_t_innerCode", "样单号" }, { "gbi_t_productCode", "品号" }, { "gbi_t_productColorNo", "颜色" },
+                { "gbi_t_urgency", "紧急状态" }, { "gbi_d_downloadSampleSheet", "下单时间" }, { "CostTime", "已用小时" }, { "gbi_t_principal", "开单人员" } };
+            for (int i = 0; i < columns.GetLength(0); i++)
+            {
+                DevExpress.XtraGrid.Columns.GridColumn column = new DevExpress.XtraGrid.Columns.GridColumn();
+                column.FieldName = columns[i, 0];
+                column.Caption = columns[i, 1];
+                column.Name = "col" + columns[i, 0];
+                column.OptionsColumn.AllowEdit = false;
+                column.Visible = true;
+                column.VisibleIndex = i;
+                column.Width = 100;
+                this.gridView1.Columns.Add(column);
+            }
             this.Controls.Add(this.gridControl1);
             this.Name = "FrmTraceSampleTimeZB";
             this.Text = "小样跟踪时效性";

@@ -6,6 +6,7 @@
 //   catalog.dbo.table -> catalog.table (each catalog is a schema)   with (nolock) -> dropped
 //   like -> ilike (SQL Server compares case-insensitively)          @@identity / scope_identity() -> lastval()
 //   char(n) / nchar(n) as a function -> chr(n)
+//   exec procedure args -> select * from procedure(args) (the schema holds the procedures as functions)
 // isnull, getdate, len, charindex, + on text and the T-SQL type names live in shims.sql.
 using System.Collections.Generic;
 using System.Globalization;
@@ -31,6 +32,10 @@ namespace System.Data.OleDb
 
         public static string Translate(string sql)
         {
+            // exec procedure 'a', 'b' -> select * from procedure('a', 'b'): the database holds the procedures as functions
+            var exec = System.Text.RegularExpressions.Regex.Match(sql, @"^\s*exec(?:ute)?\s+([\w.]+)\s*(.*?)\s*;?\s*$",
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+            if (exec.Success) sql = "select * from " + exec.Groups[1].Value + "(" + exec.Groups[2].Value + ")";
             int parameter = 0;
             List<Node> tokens = Tokenize(sql, ref parameter);
             int position = 0;

@@ -571,6 +571,7 @@ namespace kanban.Tests
 
             var names = (System.Collections.ArrayList)picker.FormResults["CardNameList"];
             Assert.Equal(new[] { "s010k-a.dst", "s010k-b.dst" }, names.Cast<string>().OrderBy(n => n).ToArray());
+            picker.Close();
         }
 
         [Fact]

@@ -45,6 +45,11 @@ namespace kanban.Tests
         [InlineData("nav_0111", "FrmHKQQS")]
         [InlineData("nav_OrderOutsource", "FrmOrderOutsource")]
         [InlineData("nav_OutcomePlanList", "FrmOutcomePlanList")]
+        [InlineData("nav_0102", "FrmXSDD")]
+        [InlineData("nav_0105", "FrmCGDD")]
+        [InlineData("nav_0107", "FrmSPRZDD")]
+        [InlineData("nav_0101", "FrmCPZL")]
+        [InlineData("nav_0103", "FrmXSCJH")]
         public void ScreenOpensFromBoard(string navKey, string formName)
         {
             FrmMain board = Board("T_020", navKey);

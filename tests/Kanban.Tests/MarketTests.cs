@@ -289,5 +289,366 @@ namespace kanban.Tests
             Assert.Contains("M024MTP", Column(Ui.Field<GridView>(screen, "gridView8"), "gbi_t_productCode"));
             board.Close();
         }
+
+        // ---------------------------------------------------------------- 材料出染 FrmMaterialDye (nav_MaterialDye)
+
+        /// <summary>A purchased material (stock input and detail dated today) and an incoming roll with its barcode.</summary>
+        static int AddPurchase(int stockInput, string barcode)
+        {
+            Db.Exec("delete from gh_stock_detail where gsi_a_id = ?", stockInput);
+            Db.Exec("delete from gh_stock_input where gsi_a_id = ?", stockInput);
+            Db.Exec("insert into gh_stock_input(gsi_a_id, gsi_t_code, gsi_da_purchase) values (?, ?, ?)", stockInput, "CG" + stockInput, DateTime.Today);
+            Db.Exec("insert into gh_stock_detail(gsi_a_id, gmc_t_code, gsd_d_num, gsd_t_changeOther_10) values (?, 'M024MAT', 100, 'DL-1')", stockInput);
+            Db.Exec("delete from gh_material_incomedetail where gmid_t_incomeBarcode = ?", barcode);
+            Db.Exec("insert into gh_material_incomedetail(gmid_t_incomeBarcode, gmc_a_id, gmc_t_code, gmid_t_lotnumber, gmid_d_num) values (?, 2401, 'M024MAT', 'LOT-024', 50)", barcode);
+            return Convert.ToInt32(Db.Scalar("select gsd_a_id from gh_stock_detail where gsi_a_id = ?", stockInput));
+        }
+
+        static GridView MaterialDyeList(FrmMain board, out Form screen, int stockDetail)
+        {
+            screen = Open(board, "nav_MaterialDye", "FrmMaterialDye");
+            Form opened = screen;
+            Ui.AnsweringMessageBoxes(() => Click(opened, "com_btn_query"));
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            Focus(list, "gsd_a_id", stockDetail);
+            return list;
+        }
+
+        [Fact]
+        public void Material_dye_lists_the_months_purchases_and_stores_a_colour_number_typed_into_the_list()
+        {
+            int detail = AddPurchase(2400041, "24000041");
+            FrmMain board = BoardFor("M024_MD", "市场壬", "nav_MaterialDye");
+            Form screen;
+            GridView list = MaterialDyeList(board, out screen, detail);
+            Assert.Equal("CG2400041", list.GetFocusedRowCellValue("gsi_t_code"));
+
+            Ui.AnsweringMessageBoxes(() => list.SetFocusedRowCellValue("gmc_t_colorNo", "C-77"));
+
+            Assert.Equal("C-77", Db.Scalar("select gmc_t_colorNo from gh_stock_detail where gsd_a_id = ?", detail));
+            board.Close();
+        }
+
+        [Fact]
+        public void Material_dye_lets_only_the_purchase_principal_change_the_remark()
+        {
+            int detail = AddPurchase(2400042, "24000042");
+            Db.Exec("update gh_stock_input set gsi_t_principal = '别人' where gsi_a_id = 2400042");
+            FrmMain board = BoardFor("M024_MD2", "市场癸", "nav_MaterialDye");
+            Form screen;
+            GridView list = MaterialDyeList(board, out screen, detail);
+
+            var shown = Ui.AnsweringMessageBoxes(() => list.SetFocusedRowCellValue("gsd_t_remark", "改"));
+
+            Assert.Contains("只能由开单人员进行修改备注", shown);
+            Assert.Equal(DBNull.Value, Db.Scalar("select gsd_t_remark from gh_stock_detail where gsd_a_id = ?", detail));
+            board.Close();
+        }
+
+        // ---------------------------------------------------------------- 材料领用 FrmMaterialRequest (nav_MaterialRequest)
+
+        [Fact]
+        public void Material_request_lists_todays_requests_with_the_planned_lot_and_stores_the_edited_lot()
+        {
+            Db.Exec("delete from gh_order_detail where goi_a_id = 2400051");
+            Db.Exec("delete from gh_order_info where goi_a_id = 2400051");
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order) values (2400051, 'M024MR', ?)", DateTime.Today);
+            Db.Exec("insert into gh_order_detail(goi_a_id, gpl_a_id, gpl_t_code, god_d_num, god_d_requestMaterial_time) values (2400051, 2400052, 'M024P', 100, ?)", DateTime.Today);
+            int orderDetail = Convert.ToInt32(Db.Scalar("select god_a_id from gh_order_detail where goi_a_id = 2400051"));
+            Db.Exec("delete from gh_prodc_used where gpl_a_id = 2400052");
+            Db.Exec("insert into gh_prodc_used(gpl_a_id, gmc_a_id, gmc_t_code, gpu_n_pieceYarnMeter) values (2400052, 2400053, 'M024MAT', 2)");
+            Db.Exec("delete from gh_order_material where goi_a_id = 2400051");
+            Db.Exec("insert into gh_order_material(goi_a_id, gpl_a_id, gmc_a_id, gom_t_planUse_lot) values (2400051, 2400052, 2400053, 'PLAN-024')");
+            Db.Exec("delete from gh_material_request where god_a_id = ?", orderDetail);
+            FrmMain board = BoardFor("M024_MR", "市场子", "nav_MaterialRequest");
+            Form screen = Open(board, "nav_MaterialRequest", "FrmMaterialRequest");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
+            GridView requests = Ui.Field<GridView>(screen, "gridView1");
+            Focus(requests, "god_a_id", orderDetail);
+            Assert.Equal("PLAN-024 ", requests.GetFocusedRowCellValue("gmr_t_lotnumber"));
+
+            requests.SetFocusedRowCellValue("gmr_t_lotnumber", "LOT-9");
+            Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "colgmr_t_lotnumber_ButtonEdit_ButtonClick", null, null));
+
+            Assert.Equal("LOT-9", Db.Scalar("select gmr_t_lotnumber from gh_material_request where god_a_id = ? and gmc_a_id = 2400053", orderDetail));
+            board.Close();
+        }
+
+        // ---------------------------------------------------------------- 样品出染 FrmSampleDye (nav_SampleDye)
+
+        static void AddBusinessInfo(int id, string code, string sendPeople)
+        {
+            Db.Exec("delete from gh_business_info where gbi_a_id = ?", id);
+            Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_d_input, gbi_d_arrange_send_time, gbi_t_arrange_send_updatePeople, gbi_t_machine, gbi_d_planProduce, gbi_t_productCode) values (?, ?, ?, ?, ?, '024机', ?, 'M024P')",
+                id, code, DateTime.Today, DateTime.Today.AddDays(-2), sendPeople, DateTime.Today);
+        }
+
+        [Fact]
+        public void Sample_dye_records_the_receive_date_of_the_focused_sample_and_its_dye_days()
+        {
+            AddBusinessInfo(2400061, "M024SD", "市场丑");
+            FrmMain board = BoardFor("M024_SD", "市场丑", "nav_SampleDye");
+            Form screen = Open(board, "nav_SampleDye", "FrmSampleDye");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
+            GridView samples = Ui.Field<GridView>(screen, "gridView1");
+            Focus(samples, "gbi_a_id", 2400061);
+
+            Ui.AnsweringMessageBoxes(() => samples.SetFocusedRowCellValue("gbi_d_arrange_receive_time", DateTime.Today.AddDays(1)));
+
+            Assert.Equal(DateTime.Today.AddDays(1), Convert.ToDateTime(Db.Scalar("select gbi_d_arrange_receive_time from gh_business_info where gbi_a_id = 2400061")));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select gbi_i_arrange_receive_state from gh_business_info where gbi_a_id = 2400061")));
+            Assert.Equal(3, Convert.ToInt32(samples.GetFocusedRowCellValue("DyeDays")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Sample_dye_lets_only_the_sender_change_the_send_remark()
+        {
+            AddBusinessInfo(2400062, "M024SD2", "别人");
+            FrmMain board = BoardFor("M024_SD2", "市场寅", "nav_SampleDye");
+            Form screen = Open(board, "nav_SampleDye", "FrmSampleDye");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
+            GridView samples = Ui.Field<GridView>(screen, "gridView1");
+            Focus(samples, "gbi_a_id", 2400062);
+
+            var shown = Ui.AnsweringMessageBoxes(() => samples.SetFocusedRowCellValue("gbi_t_arrange_send_remark", "改"));
+
+            Assert.Contains("只能由录入人员修改出染备注", shown);
+            Assert.Equal(DBNull.Value, Db.Scalar("select gbi_t_arrange_send_remark from gh_business_info where gbi_a_id = 2400062"));
+            board.Close();
+        }
+
+        // ---------------------------------------------------------------- 样机生产计划 FrmSamplePlan (nav_SamplePlan)
+
+        [Fact]
+        public void Sample_plan_lists_the_days_plans_of_all_machines_and_stores_the_material_position()
+        {
+            AddBusinessInfo(2400071, "M024SP", "市场卯");
+            FrmMain board = BoardFor("M024_SP", "市场卯", "nav_SamplePlan");
+            Form screen = Open(board, "nav_SamplePlan", "FrmSamplePlan");
+            Ui.Field<ComboBoxEdit>(screen, "gbi_t_machine_comboBoxEdit").Text = "所有机台";
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
+            GridView plans = Ui.Field<GridView>(screen, "gridView1");
+            Focus(plans, "gbi_a_id", 2400071);
+            Assert.Equal("024机", plans.GetFocusedRowCellValue("gbi_t_machine"));
+
+            Ui.AnsweringMessageBoxes(() => plans.SetFocusedRowCellValue("gbi_t_materialPosition", "A-01"));
+
+            Assert.Equal("A-01", Db.Scalar("select gbi_t_materialPosition from gh_business_info where gbi_a_id = 2400071"));
+            board.Close();
+        }
+
+        // ---------------------------------------------------------------- 打样条码生产 FrmSampleBarcodeProduce (nav_SampleProduce)
+
+        static Form ScannedSample(FrmMain board, string barcode)
+        {
+            Form screen = Open(board, "nav_SampleProduce", "FrmSampleBarcodeProduce");
+            TextEdit box = Ui.Field<TextEdit>(screen, "gbb_t_barcode_textEdit");
+            box.Text = barcode;
+            Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "gbb_t_barcode_textEdit_KeyDown", box, new KeyEventArgs(Keys.Enter)));
+            return screen;
+        }
+
+        static void AddSampleBarcode(string barcode, int business, int sample, string sampleCode)
+        {
+            AddSample(sample, sampleCode);
+            Db.Exec("update gh_sample_list set gsl_n_coursePiece = 10, gsl_n_needlePiece = 100, gsl_t_needleDistance = '8/4' where gsl_a_id = ?", sample);
+            Db.Exec("delete from gh_business_info where gbi_a_id = ?", business);
+            Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_d_input, gbi_t_productCode, gbi_t_productColorNo, gsl_a_id) values (?, ?, ?, ?, 'C1', ?)", business, "YP" + business, DateTime.Today, sampleCode, sample);
+            Db.Exec("delete from gh_business_barcode_produce where gbb_t_barcode = ?", barcode);
+            Db.Exec("delete from gh_business_barcode where gbb_t_barcode = ?", barcode);
+            Db.Exec("insert into gh_business_barcode(gbb_t_barcode, gbi_a_id) values (?, ?)", barcode, business);
+        }
+
+        [Fact]
+        public void Sample_produce_records_the_pieces_made_on_a_scanned_barcode_for_the_users_shift()
+        {
+            AddSampleBarcode("2400000081", 2400081, 2400082, "M024BP");
+            FrmMain board = BoardFor("M024_BP", "市场辰", "nav_SampleProduce");
+            GlobalManager.UserGroup = "A";
+            Form screen = ScannedSample(board, "2400000081");
+            Assert.Equal("M024BP", Ui.Field<TextEdit>(screen, "gbi_t_productCode_textEdit").Text);
+            Ui.Field<ComboBoxEdit>(screen, "gbbp_t_hfPeople_comboBoxEdit").Text = "A";
+            Ui.Field<TextEdit>(screen, "textEdit_producePiece").Text = "2";
+            Ui.Field<TextEdit>(screen, "textEdit_totalNeedle").Text = "200";
+
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_produceRecord"));
+
+            Assert.Contains("打样条码生产录入成功", shown);
+            Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("select gbbp_n_producePiece from gh_business_barcode_produce where gbb_t_barcode = '2400000081'")));
+            Assert.Equal("市场辰", Db.Scalar("select gbb_t_producePeople_A from gh_business_barcode where gbb_t_barcode = '2400000081'"));
+            Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("select gbb_n_producePiece_A from gh_business_barcode where gbb_t_barcode = '2400000081'")));
+            Assert.Equal("市场辰", Db.Scalar("select gsl_t_produceSamplePeople from gh_sample_list where gsl_a_id = 2400082"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Sample_produce_refuses_an_unknown_barcode_a_user_without_shift_and_more_pieces_than_the_sample_has()
+        {
+            AddSampleBarcode("2400000091", 2400091, 2400092, "M024BP2");
+            FrmMain board = BoardFor("M024_BP2", "市场巳", "nav_SampleProduce");
+            Form screen = ScannedSample(board, "2400009999");
+            var shown = new List<string>(Ui.AnsweringMessageBoxes(() => { }));
+            Assert.Equal(string.Empty, Ui.Field<TextEdit>(screen, "gbb_t_barcode_textEdit").Text);
+            TextEdit box = Ui.Field<TextEdit>(screen, "gbb_t_barcode_textEdit");
+            box.Text = "2400000091";
+            Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "gbb_t_barcode_textEdit_KeyDown", box, new KeyEventArgs(Keys.Enter)));
+            Ui.Field<ComboBoxEdit>(screen, "gbbp_t_hfPeople_comboBoxEdit").Text = "A";
+            Ui.Field<TextEdit>(screen, "textEdit_producePiece").Text = "11";
+            Ui.Field<TextEdit>(screen, "textEdit_totalNeedle").Text = "200";
+
+            GlobalManager.UserGroup = "";
+            shown.AddRange(Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_produceRecord")));
+            GlobalManager.UserGroup = "B";
+            shown.AddRange(Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_produceRecord")));
+
+            Assert.Equal(new[] { "登录人员班组不正确", "生产条数超出范围" }, shown.ToArray());
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from gh_business_barcode_produce where gbb_t_barcode = '2400000091'")));
+            board.Close();
+        }
+
+        // ---------------------------------------------------------------- 样品打印标签 FrmSamplePrintLabel (nav_SamplePrintLabel)
+
+        static List<string> ScanSampleOrder(Form screen, string code)
+        {
+            TextEdit box = Ui.Field<TextEdit>(screen, "gbi_t_code_textEdit");
+            box.Text = code;
+            return Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "gbi_t_code_textEdit_KeyDown", box, new KeyEventArgs(Keys.Enter)));
+        }
+
+        [Fact]
+        public void Sample_print_label_packs_a_scanned_sample_order_at_once_and_asks_before_packing_it_again()
+        {
+            Db.Exec("delete from gh_sample_incomepackage where gbi_a_id = 2400101");
+            Db.Exec("delete from gh_business_info where gbi_a_id = 2400101");
+            Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_d_input, gbi_t_productCode) values (2400101, '24010101', ?, 'M024PL')", DateTime.Today);
+            FrmMain board = BoardFor("M024_PL", "市场午", "nav_SamplePrintLabel");
+            Form screen = Open(board, "nav_SamplePrintLabel", "FrmSamplePrintLabel");
+
+            ScanSampleOrder(screen, "24010101");
+            var again = ScanSampleOrder(screen, "24010101");
+
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from gh_sample_incomepackage where gbi_a_id = 2400101 and gpip_t_packagePeople = '市场午'")));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select gbi_i_income_state from gh_business_info where gbi_a_id = 2400101")));
+            Assert.Contains("该样品单已打印，确定重复打印？", again);
+            board.Close();
+        }
+
+        // ---------------------------------------------------------------- 报价主界面 FrmBusinessQuote (the LC branch of nav_BusinessQuote)
+
+        static void AddQuote(string code, int customer, decimal quote)
+        {
+            if (Convert.ToInt32(Db.Scalar("select count(*) from gh_currency_info where gci_t_name = 'RMB'")) == 0)
+                Db.Exec("insert into gh_currency_info(gci_t_name, gci_n_exchange_rate, gci_i_state) values ('RMB', 1, 0)");
+            Db.Exec("delete from gh_business_quote where gbq_t_code = ?", code);
+            Db.Exec("insert into gh_business_quote(gbq_t_code, gcl_a_id, gcl_t_code, gbq_d_trace, gbq_t_inputPeople, gsc_a_id, gbi_t_productCode, gsc_n_machine_dayNeedleNum, gbq_n_machineDayFee, gbq_t_unit, gbq_n_minOrderNum, gci_t_name, gbq_n_advisePrice, gbq_n_quote) "
+                + "values (?, ?, 'M024Q', ?, '报价员', 1, 'M024QP', 100000, 500, 'Y', 100, 'RMB', 10, ?)", code, customer, DateTime.Today, quote);
+        }
+
+        static Form QuoteOpened(FrmMain board, string code)
+        {
+            Form screen = OpenByName(board, "FrmBusinessQuote");
+            Ui.Field<DateEdit>(screen, "com_dateEdit_end").EditValue = DateTime.Today.AddDays(1);
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
+            GridView quotes = Ui.Field<GridView>(screen, "gridView1");
+            Focus(quotes, "gbq_t_code", code);
+            Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "GridViewListDoubleClick", quotes, EventArgs.Empty));
+            DevExpress.XtraTab.XtraTabControl tabs = Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1");
+            tabs.SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage3");
+            Ui.Pump(100);
+            return screen;
+        }
+
+        [Fact]
+        public void Business_quote_lists_the_quotes_loads_one_and_saves_its_edited_lines()
+        {
+            int customer = AddCustomer("M024Q", "市场未");
+            AddQuote("BJ024001", customer, 12m);
+            FrmMain board = BoardFor("M024_BQ", "市场未");
+            Form screen = QuoteOpened(board, "BJ024001");
+            GridView lines = Ui.Field<GridView>(screen, "gridView3");
+            Assert.Contains("M024QP", Column(lines, "gbi_t_productCode"));
+            lines.FocusedRowHandle = 0;
+            lines.SetFocusedRowCellValue("gbq_t_remark", "加急");
+
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_batchPriceSave"));
+
+            Assert.Contains("报价保存成功", shown);
+            Assert.Equal("加急", Db.Scalar("select gbq_t_remark from gh_business_quote where gbq_t_code = 'BJ024001'"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Business_quote_refuses_to_save_a_line_without_a_positive_quote()
+        {
+            int customer = AddCustomer("M024Q2", "市场申");
+            AddQuote("BJ024002", customer, 0m);
+            FrmMain board = BoardFor("M024_BQ2", "市场申");
+            Form screen = QuoteOpened(board, "BJ024002");
+            Ui.Field<GridView>(screen, "gridView3").FocusedRowHandle = 0;
+            Ui.Field<GridView>(screen, "gridView3").SetFocusedRowCellValue("gbq_t_remark", "改");
+
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_batchPriceSave"));
+
+            Assert.Contains("报价必须大于零", shown);
+            Assert.Equal(DBNull.Value, Db.Scalar("select gbq_t_remark from gh_business_quote where gbq_t_code = 'BJ024002'"));
+            board.Close();
+        }
+
+        // ---------------------------------------------------------------- 报价 FrmBusinessQuoteSR (the SR/RL branch of nav_BusinessQuote)
+
+        static Form QuoteSrFilled(FrmMain board, int customer, string quote)
+        {
+            Form screen = OpenByName(board, "FrmBusinessQuoteSR");
+            Ui.Field<LookUpEdit>(screen, "gcl_a_id_lookUpEdit").EditValue = customer;
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_createQuoteCode"));
+            Ui.Field<TextEdit>(screen, "gbi_t_productCode_textEdit").Text = "M024SRP";
+            Ui.Field<TextEdit>(screen, "gbq_n_quote_textEdit").Text = quote;
+            Ui.Field<ComboBoxEdit>(screen, "gbq_t_unit_comboBoxEdit").Text = "米";
+            Ui.Field<TextEdit>(screen, "gbq_n_minOrderNum_textEdit").Text = "500";
+            Ui.Field<TextEdit>(screen, "gbq_n_advisePrice_textEdit").Text = "9.5";
+            Ui.Field<TextEdit>(screen, "gsl_n_needleWidth_textEdit").Text = "12";
+            Ui.Field<TextEdit>(screen, "gsl_n_courseWidth_textEdit").Text = "30";
+            Ui.Field<TextEdit>(screen, "gsl_n_needlePiece_textEdit").Text = "100";
+            return screen;
+        }
+
+        [Fact]
+        public void Business_quote_sr_numbers_a_quote_for_the_customer_and_stores_it()
+        {
+            int customer = AddCustomer("M024SR", "市场酉");
+            Db.Exec("delete from gh_business_quote where gcl_a_id = ?", customer);
+            FrmMain board = BoardFor("M024_SR", "市场酉");
+            if (Convert.ToInt32(Db.Scalar("select count(*) from gh_currency_info where gci_t_name = 'RMB'")) == 0)
+                Db.Exec("insert into gh_currency_info(gci_t_name, gci_n_exchange_rate, gci_i_state) values ('RMB', 1, 0)");
+            Form screen = QuoteSrFilled(board, customer, "10.5");
+            string code = Ui.Field<TextEdit>(screen, "gbq_t_code_textEdit").Text;
+
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_inputQuote"));
+
+            Assert.Contains("录入报价成功", shown);
+            Assert.StartsWith("BJ" + DateTime.Today.ToString("yyMM"), code);
+            Assert.Equal(10.5m, Convert.ToDecimal(Db.Scalar("select gbq_n_quote from gh_business_quote where gbq_t_code = ? and gcl_a_id = ?", code, customer)));
+            Assert.Contains(code, Column(Ui.Field<GridView>(screen, "gridView1"), "gbq_t_code"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Business_quote_sr_refuses_a_quote_of_zero_and_an_unknown_unit()
+        {
+            int customer = AddCustomer("M024SR2", "市场戌");
+            Db.Exec("delete from gh_business_quote where gcl_a_id = ?", customer);
+            FrmMain board = BoardFor("M024_SR2", "市场戌");
+            Form screen = QuoteSrFilled(board, customer, "0");
+
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_inputQuote"));
+            Ui.Field<TextEdit>(screen, "gbq_n_quote_textEdit").Text = "3";
+            Ui.Field<ComboBoxEdit>(screen, "gbq_t_unit_comboBoxEdit").Text = "箱";
+            shown.AddRange(Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_inputQuote")));
+
+            Assert.Equal(new[] { "报价必须大于0", "单位不在范围内" }, shown.ToArray());
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from gh_business_quote where gcl_a_id = ?", customer)));
+            board.Close();
+        }
     }
 }

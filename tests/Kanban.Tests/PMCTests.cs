@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,9 +14,19 @@ namespace kanban.Tests
 {
     /// <summary>The planning screens of part 038 (BrisaRix.SmartFactory.PMC.dll), opened from the main board.</summary>
     [Collection("windows")]
-    public class PMCTests : WindowTests
+    public class PMCTests : WindowTests, IDisposable
     {
         const string User = "计划员038";
+
+        /// <summary>The boards a test opened; closed after it, with the screens in them.</summary>
+        static readonly List<Form> boards = new List<Form>();
+
+        public void Dispose()
+        {
+            foreach (Form board in boards)
+                if (!board.IsDisposed) Ui.AnsweringMessageBoxes(() => board.Close());
+            boards.Clear();
+        }
 
         /// <summary>The planner logged in, with the screen's key granted, and the main board shown.</summary>
         static FrmMain Board(string navKey)
@@ -25,6 +36,7 @@ namespace kanban.Tests
             Db.Exec("insert into gh_system_function(gei_a_id, gsf_t_name) values (?, ?)", id, navKey ?? "");
             Login.As("T_P038", User, id);
             FrmMain board = new FrmMain();
+            boards.Add(board);
             Ui.AnsweringMessageBoxes(() => board.Show());
             return board;
         }
@@ -124,8 +136,8 @@ namespace kanban.Tests
         static void AddSampleOrder(int id, string code, string product, int customer)
         {
             Db.Exec("delete from gh_business_info where gbi_a_id = ? or gbi_t_code = ?", id, code);
-            Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_t_productcode, gbi_t_productcolorno, gcl_a_id, gbi_t_principal, gbi_d_input, gbi_d_downloadsamplesheet) values (?, ?, ?, 'C038', ?, ?, getdate(), getdate())",
-                id, code, product, customer, User);
+            Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_t_productcode, gbi_t_productcolorno, gcl_a_id, gbi_t_principal, gbi_d_input, gbi_d_downloadsamplesheet) values (?, ?, ?, 'C038', ?, ?, ?, getdate())",
+                id, code, product, customer, User, DateTime.Today);
         }
 
         [Fact]
@@ -561,6 +573,485 @@ namespace kanban.Tests
             Form step = SampleStep("xtraTabPage1_4", "oFrmTraceSampleTimePurchase");
 
             Assert.True(Row(Ui.Field<GridView>(step, "gridView1"), "gsi_a_id", 903868) >= 0);
+        }
+        // ---- 品管分析报表 (FrmCareerPartner) and the screens it holds or opens ----
+
+        /// <summary>FrmCareerPartner from the board, with the tab chosen and the range queried.</summary>
+        static Form Career(string tab, DateTime start, DateTime end)
+        {
+            Form screen = Open(Board(null), "nav_CareerPartner", "FrmCareerPartner");
+            var tabs = Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1");
+            Ui.AnsweringMessageBoxes(() => tabs.SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, tab));
+            Query(screen, start, end);
+            return screen;
+        }
+
+        static DataTable Table(Form form, string dataSet, string table)
+        {
+            return Ui.Field<DataSet>(form, dataSet).Tables[table];
+        }
+
+        [Fact]
+        public void Career_partner_delivery_tab_judges_a_line_shipped_in_time_and_marks_it_sent()
+        {
+            int line = AddOrderLine("P038-D1", "新单", 903891);
+            int order = Id("select goi_a_id from gh_order_detail where god_a_id = ?", line);
+            Db.Exec("update gh_order_info set goi_da_order = ? where goi_a_id = ?", DateTime.Today.AddDays(-50), order);
+            Db.Exec("update gh_order_detail set god_d_num = 100 where god_a_id = ?", line);
+            Db.Exec("delete from gh_product_outcomedetail where gpo_a_id = ?", 903891);
+            Db.Exec("delete from gh_product_outcome where gpo_a_id = ?", 903891);
+            Db.Exec("insert into gh_product_outcome(gpo_a_id, gpo_da_outcome) values (?, ?)", 903891, DateTime.Today.AddDays(-40));
+            Db.Exec("insert into gh_product_outcomedetail(gpo_a_id, goi_a_id, gpl_a_id, gpod_d_outcomeMeter) values (?, ?, 903891, 90)", 903891, order);
+            Form screen = Open(Board(null), "nav_CareerPartner", "FrmCareerPartner");
+            Ui.AnsweringMessageBoxes(() => Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage17"));
+            Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_deliveryDataType").Text = "45天准交率";
+
+            Query(screen, DateTime.Today.AddDays(-5), DateTime.Today);
+
+            GridView view = Ui.Field<GridView>(screen, "gridView18");
+            Assert.Equal("按期", view.GetRowCellValue(Row(view, "god_a_id", line), "OutcomeTrace"));
+            Assert.Equal(1, Id("select god_i_sendFinish_state from gh_order_detail where god_a_id = ?", line));
+        }
+
+        [Fact]
+        public void Analysis_defects_lists_the_examined_rolls_and_charts_the_defects_of_each_check()
+        {
+            DateTime day = new DateTime(2001, 3, 5);
+            Db.Exec("delete from gh_qzl_questiondetail where gped_t_barcode = ?", "P038DF1");
+            Db.Exec("delete from gh_product_examinedetail where gped_t_barcode = ?", "P038DF1");
+            Db.Exec("insert into gh_qzl_questiondetail(gped_t_barcode, goi_t_code, gqqd_d_produce) values (?, 'P038-DF', ?)", "P038DF1", day);
+            Db.Exec("insert into gh_product_examinedetail(gped_t_barcode, gped_n_badpoint1, gped_n_badpoint2) values (?, 3, 1)", "P038DF1");
+
+            Form screen = Career("xtraTabPage_child_01", day, day);
+
+            Form defects = Ui.Field<Form>(screen, "oFrmAnalysisDefects");
+            Assert.True(Row(Ui.Field<GridView>(defects, "gridView1"), "gped_t_barcode", "P038DF1") >= 0);
+            DataTable chart = Table(defects, "ds_AnalysisDefects", "order_defects_chart");
+            Assert.Equal(3m, Dec(chart.Select("chart_item = '一检'")[0]["chart_num"]));
+            Assert.Equal(1m, Dec(chart.Select("chart_item = '二检'")[0]["chart_num"]));
+        }
+
+        static int AddExaminedRoll(DateTime day, decimal holeAt)
+        {
+            Db.Exec("delete from gh_stock_examine_badpoint where gsed_a_id in (select gsed_a_id from gh_stock_examine_detail where gsed_t_reelNumber = 'P038R1')");
+            Db.Exec("delete from gh_stock_examine_detail where gsed_t_reelNumber = 'P038R1'");
+            Db.Exec("insert into gh_stock_examine_detail(gsed_t_reelNumber, gsed_d_updateTime, gsed_n_supplyNum, gsed_n_actualNum) values ('P038R1', ?, 2, 2)", day);
+            int roll = Id("select gsed_a_id from gh_stock_examine_detail where gsed_t_reelNumber = 'P038R1'");
+            Db.Exec("insert into gh_stock_examine_badpoint(gsed_a_id, gseb_t_badpointType, gseb_n_badpointPosition_head, gseb_n_badpoint_length) values (?, '破洞', ?, 1)", roll, holeAt);
+            return roll;
+        }
+
+        [Fact]
+        public void Analysis_material_quanlity_scores_each_examined_roll_by_its_defects()
+        {
+            DateTime day = new DateTime(2001, 4, 6);
+            int roll = AddExaminedRoll(day, 0.5m);
+
+            Form screen = Career("xtraTabPage_child_02", day, day);
+
+            Form quality = Ui.Field<Form>(screen, "oFrmAnalysisMaterialQuanlity");
+            GridView view = Ui.Field<GridView>(quality, "gridView1");
+            Assert.Equal(4m, Dec(view.GetRowCellValue(Row(view, "gsed_a_id", roll), "gsed_n_standardScore")));
+            Assert.Equal(4m, Dec(Db.Scalar("select gsed_n_standardScore from gh_stock_examine_detail where gsed_a_id = ?", roll)));
+        }
+
+        [Fact]
+        public void Stock_examine_defects_opens_on_a_double_click_with_the_defects_of_the_roll()
+        {
+            DateTime day = new DateTime(2001, 4, 7);
+            int roll = AddExaminedRoll(day, 1.2m);
+            Form screen = Career("xtraTabPage_child_02", day, day);
+            Form quality = Ui.Field<Form>(screen, "oFrmAnalysisMaterialQuanlity");
+            GridView view = Ui.Field<GridView>(quality, "gridView1");
+            view.FocusedRowHandle = Row(view, "gsed_a_id", roll);
+
+            object type = null;
+            Ui.InModal("FrmStockExamineDefects", () => Ui.Call(quality, "gridView1_DoubleClick", view, EventArgs.Empty), dialog =>
+            {
+                Ui.Pump(200);
+                type = Ui.Field<GridView>(dialog, "gridView1").GetRowCellValue(0, "gseb_t_badpointType");
+            });
+
+            Assert.Equal("破洞", type);
+        }
+
+        [Fact]
+        public void Analysis_graphics_charts_the_order_value_by_month_and_ranks_the_customers()
+        {
+            DateTime day = new DateTime(2001, 5, 10);
+            int line = AddOrderLine("P038-GR", "新单", 903892);
+            int order = Id("select goi_a_id from gh_order_detail where god_a_id = ?", line);
+            Db.Exec("delete from gh_customer_list where gcl_t_code = 'C038GR'");
+            Db.Exec("insert into gh_customer_list(gcl_t_code) values ('C038GR')");
+            Db.Exec("update gh_order_info set goi_da_order = ?, gcl_a_id = ? where goi_a_id = ?", day, Id("select gcl_a_id from gh_customer_list where gcl_t_code = 'C038GR'"), order);
+            Db.Exec("update gh_order_detail set god_d_sum = 500000, gci_n_exchange_rate = 100 where god_a_id = ?", line);
+            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", day);
+            Db.Exec("insert into c_factory_calendar(factory_calendar_date, factory_calendar_year, factory_calendar_month_num) values (?, '2001年', '05月')", day);
+
+            Form screen = Career("xtraTabPage_Graphics", day.AddDays(-9), day.AddDays(20));
+
+            Form graphics = Ui.Field<Form>(screen, "oFrmAnalysisGraphics");
+            Assert.Equal("订单金额", Ui.Field<ComboBoxEdit>(graphics, "comboBoxEdit_report").Text);
+            DataTable rank = Table(graphics, "ds_AnalysisGraphics", "analysis_rank_query");
+            Assert.Equal(50m, Dec(rank.Select("rank_item = 'C038GR'")[0]["rank_num"]));
+            DataTable chart = Table(graphics, "ds_AnalysisGraphics", "analysis_chart_query");
+            Assert.Equal(50m, Dec(chart.Select("chart_item = '2001年05月'")[0]["chart_num"]));
+        }
+
+        static void AddKnowledge(string title, string type, string people)
+        {
+            Db.Exec("delete from gh_knowledge_base where gkb_t_title = ?", title);
+            Db.Exec("insert into gh_knowledge_base(gkb_t_title, gkb_t_type_01, gkb_t_type_02, gkb_t_content, gkb_t_updatePeople, gkb_d_updateTime, gkb_d_input) values (?, ?, '工艺', '内容038', ?, getdate(), ?)",
+                title, type, people, DateTime.Today);
+        }
+
+        [Fact]
+        public void Knowledge_base_saves_a_new_entry_of_its_kind_and_lists_it()
+        {
+            Db.Exec("delete from gh_knowledge_base where gkb_t_title = ?", "标题038");
+            Form screen = Career("xtraTabPage_child_04", DateTime.Today.AddDays(-1), DateTime.Today);
+            Form knowledge = Ui.Field<Form>(screen, "oFrmKnowledgeBase_3");
+            Ui.AnsweringYes(() => Ui.Field<CheckEdit>(knowledge, "checkEdit_addNewMode").Checked = true);
+            Ui.Field<ComboBoxEdit>(knowledge, "gkb_t_type_02_comboBoxEdit").Text = "工艺038";
+            Ui.Field<TextEdit>(knowledge, "gkb_t_title_textEdit").Text = "标题038";
+
+            var shown = Ui.AnsweringYes(() => Ui.Field<SimpleButton>(knowledge, "simpleButton_modify").PerformClick());
+
+            Assert.Contains("保存成功", shown);
+            Assert.Equal("问题处理", Convert.ToString(Db.Scalar("select gkb_t_type_01 from gh_knowledge_base where gkb_t_title = ?", "标题038")));
+            Assert.Equal(User, Convert.ToString(Db.Scalar("select gkb_t_updatePeople from gh_knowledge_base where gkb_t_title = ?", "标题038")));
+            Assert.True(Row(Ui.Field<GridView>(knowledge, "gridView1"), "gkb_t_title", "标题038") >= 0);
+        }
+
+        [Fact]
+        public void Knowledge_base_does_not_update_an_entry_of_someone_else()
+        {
+            AddKnowledge("别人038", "问题处理", "别人");
+            Form screen = Career("xtraTabPage_child_04", DateTime.Today.AddDays(-1), DateTime.Today);
+            Form knowledge = Ui.Field<Form>(screen, "oFrmKnowledgeBase_3");
+            GridView view = Ui.Field<GridView>(knowledge, "gridView1");
+            view.FocusedRowHandle = Row(view, "gkb_t_title", "别人038");
+            Ui.Field<TextEdit>(knowledge, "gkb_t_title_textEdit").Text = "改038";
+
+            var shown = Ui.AnsweringYes(() => Ui.Field<SimpleButton>(knowledge, "simpleButton_modify").PerformClick());
+
+            Assert.Contains("只能修改自己的记录", shown);
+            Assert.Equal(1, Id("select count(1) from gh_knowledge_base where gkb_t_title = ?", "别人038"));
+        }
+
+        static void AddKpiTarget()
+        {
+            Db.Exec("delete from gh_kpi_target where gkt_t_year = '2000年'");
+            Db.Exec("insert into gh_kpi_target(gkt_t_year, gkt_t_type, gkt_t_people, gkt_n_kpi_target_base, gkt_n_kpi_target_1, gkt_n_kpi_target_2) values ('2000年', '市场部销售额', '公司', 120, 240, 360)");
+            DateTime day = new DateTime(2000, 5, 10);
+            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", day);
+            Db.Exec("insert into c_factory_calendar(factory_calendar_date, factory_calendar_year, factory_calendar_month_num) values (?, '2000年', '05月')", day);
+            int line = AddOrderLine("P038-KP", "新单", 903893);
+            Db.Exec("update gh_order_info set goi_da_order = ? where goi_t_code = 'P038-KP'", day);
+            Db.Exec("update gh_order_detail set god_n_price_rmb = 10, god_d_num = 3000 where god_a_id = ?", line);
+        }
+
+        [Fact]
+        public void Analysis_kpi_charts_the_sales_of_the_year_against_its_target()
+        {
+            AddKpiTarget();
+            Form screen = Career("xtraTabPage_kpi", DateTime.Today.AddDays(-1), DateTime.Today);
+            Form kpi = Ui.Field<Form>(screen, "oFrmAnalysisKpi");
+
+            Ui.AnsweringMessageBoxes(() => Ui.Field<ComboBoxEdit>(kpi, "comboBoxEdit_year").Text = "2000年");
+
+            DataTable chart = Table(kpi, "ds_AnalysisKpi", "analysis_chart_query");
+            Assert.Equal(3m, Dec(chart.Select("chart_series = '实际销售额(每月)'")[0]["chart_num"]));
+            Assert.Equal(10m, Dec(chart.Select("chart_series = '目标销售额(基本)'")[0]["chart_num"]));
+        }
+
+        [Fact]
+        public void Set_kpi_target_opens_from_the_kpi_tab_and_saves_an_edited_target()
+        {
+            AddKpiTarget();
+            Form screen = Career("xtraTabPage_kpi", DateTime.Today.AddDays(-1), DateTime.Today);
+            Form kpi = Ui.Field<Form>(screen, "oFrmAnalysisKpi");
+
+            List<string> shown = null;
+            Ui.InModal("FrmSetKpiTarget", () => Ui.Field<SimpleButton>(kpi, "simpleButton_setKpiTarget").PerformClick(), dialog =>
+            {
+                GridView view = Ui.Field<GridView>(dialog, "gridView1");
+                int row = Row(view, "gkt_t_year", "2000年");
+                view.FocusedRowHandle = row;
+                view.SetRowCellValue(row, "gkt_n_kpi_target_base", 150m);
+                shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(dialog, "simpleButton_save").PerformClick());
+            });
+
+            Assert.Contains("保存成功", shown);
+            Assert.Equal(150m, Dec(Db.Scalar("select gkt_n_kpi_target_base from gh_kpi_target where gkt_t_year = '2000年'")));
+            Assert.Equal(User, Convert.ToString(Db.Scalar("select gkt_t_inputPeople from gh_kpi_target where gkt_t_year = '2000年'")));
+        }
+
+        [Fact]
+        public void A3_report_enters_a_report_with_its_picture_and_lists_it()
+        {
+            Db.Exec("delete from gh_bug_trace where gbt_t_title = ?", "A3报告038");
+            Form screen = Career("xtraTabPage_A3Report", DateTime.Today.AddDays(-1), DateTime.Today);
+            Form a3 = Ui.Field<Form>(screen, "oFrmA3Report");
+            Ui.Field<TextEdit>(a3, "gbt_t_title_textEdit").Text = "A3报告038";
+            Ui.Field<MemoEdit>(a3, "gbt_t_bugContent_memoEdit").Text = "现状038";
+            Ui.Field<PictureEdit>(a3, "pictureEdit1").EditValue = new byte[] { 1, 2, 3 };
+
+            var shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(a3, "simpleButton_input").PerformClick());
+
+            Assert.Contains("录入成功", shown);
+            Assert.Equal("待指派", Convert.ToString(Db.Scalar("select gbt_t_traceSate from gh_bug_trace where gbt_t_title = ?", "A3报告038")));
+            Assert.True(Row(Ui.Field<GridView>(a3, "gridView1"), "gbt_t_title", "A3报告038") >= 0);
+        }
+
+        [Fact]
+        public void A3_report_without_a_title_is_refused()
+        {
+            Form screen = Career("xtraTabPage_A3Report", DateTime.Today.AddDays(-1), DateTime.Today);
+            Form a3 = Ui.Field<Form>(screen, "oFrmA3Report");
+            Ui.Field<MemoEdit>(a3, "gbt_t_bugContent_memoEdit").Text = "现状038";
+
+            var shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(a3, "simpleButton_input").PerformClick());
+
+            Assert.Contains("标题不能为空", shown);
+        }
+
+        static void AddMachineScores(DateTime day)
+        {
+            Db.Exec("delete from gh_unit_list where gul_t_name = ?", "机038PK");
+            Db.Exec("insert into gh_unit_list(gul_t_name, gul_t_code, gul_t_workShop) values (?, '0038', '一车间')", "机038PK");
+            Db.Exec("delete from gh_daily_score where gds_t_machine = ?", "机038PK");
+            Db.Exec("insert into gh_daily_score(gds_d_date, gds_t_machine, gds_t_group, gds_t_position, gds_t_people, gds_n_score) values (?, ?, 'A班', '操作工', '甲038', 8)", day, "机038PK");
+            Db.Exec("insert into gh_daily_score(gds_d_date, gds_t_machine, gds_t_group, gds_t_position, gds_t_people, gds_n_score) values (?, ?, 'B班', '操作工', '乙038', 5)", day, "机038PK");
+        }
+
+        [Fact]
+        public void Show_career_partner_PK_shows_the_score_of_each_group_on_each_machine()
+        {
+            AddMachineScores(DateTime.Today.AddDays(-2));
+            Form screen = Open(Board(null), "nav_CareerPartner", "FrmCareerPartner");
+            Ui.AnsweringMessageBoxes(() => Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage2"));
+            Ui.Field<ComboBoxEdit>(screen, "gul_t_workShop_comboBoxEdit").Text = "一车间";
+
+            string a = null, b = null;
+            Ui.InModal("FrmShowCareerPartnerPK", () => Ui.Field<SimpleButton>(screen, "simpleButton_showPK").PerformClick(), board =>
+            {
+                a = Ui.Field<Label>(board, "label_A_01").Text;
+                b = Ui.Field<Label>(board, "label_B_01").Text;
+            });
+
+            Assert.Equal("机038PK 甲038 胜 8", a);
+            Assert.Equal("乙038 败 5", b);
+        }
+
+        [Fact]
+        public void Show_career_partner_daily_PK_lists_both_shifts_of_the_last_seven_days_by_machine()
+        {
+            AddMachineScores(DateTime.Today.AddDays(-1));
+            Form screen = Open(Board(null), "nav_CareerPartner", "FrmCareerPartner");
+            Ui.AnsweringMessageBoxes(() => Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage2"));
+            Ui.Field<ComboBoxEdit>(screen, "gul_t_workShop_comboBoxEdit").Text = "一车间";
+
+            int days = 0;
+            string caption = null;
+            Ui.InModal("FrmShowCareerPartnerDailyPK", () => Ui.Field<SimpleButton>(screen, "simpleButton_showDailyPK").PerformClick(), board =>
+            {
+                days = Ui.Field<GridView>(board, "gridView1").DataRowCount;
+                caption = Ui.Field<DevExpress.XtraGrid.Columns.GridColumn>(board, "colmachine_pk_01").Caption;
+            });
+
+            Assert.Equal(14, days);
+            Assert.Equal("机038PK", caption);
+        }
+        // ---- 新品开发设计 (FrmNewProductDesign) and the dialogs it opens ----
+
+        const string Season = "21SS";
+
+        /// <summary>The latest theme of the season (with a main colour) and a plan under it; returns the theme's id.</summary>
+        static int AddThemeWithPlan()
+        {
+            Db.Exec("delete from gh_knowledge_base where gkb_t_title in ('主题038', '企划038', '主题038B', '企划038B')");
+            Db.Exec("delete from gh_jf_color where gjf_t_color = 'UP038A'");
+            Db.Exec("insert into gh_jf_color(gjf_t_color) values ('UP038A')");
+            Db.Exec("insert into gh_knowledge_base(gkb_t_type_01, gkb_t_type_02, gkb_t_title, gkb_t_content, gkb_t_mainColor, gkb_t_mainColorValue, gkb_t_updatePeople, gkb_d_updateTime) values ('新产品开发主题', ?, '主题038', '内容', 'UP038A', '#CC3333', ?, getdate())", Season, User);
+            int theme = Id("select gkb_a_id from gh_knowledge_base where gkb_t_title = '主题038'");
+            Db.Exec("insert into gh_knowledge_base(gkb_t_type_01, gkb_t_type_02, gkb_t_title, gkb_t_content, gkb_a_id_prior, gkb_t_updatePeople, gkb_d_updateTime) values ('新产品开发企划', ?, '企划038', '内容', ?, ?, getdate())", Season, theme, User);
+            return theme;
+        }
+
+        /// <summary>FrmNewProductDesign from the board with the plan tab (and its inner page) chosen and the node of the title focused.</summary>
+        static Form PlanPage(string innerPage, string title)
+        {
+            Form screen = Open(Board(null), "nav_NewProductDesign", "FrmNewProductDesign");
+            Ui.AnsweringMessageBoxes(() => Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage9"));
+            Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl2").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, innerPage);
+            // the node is clicked as a person does, on the tree the list shows
+            TreeView tree = Ui.Field<DevExpress.XtraTreeList.TreeList>(screen, "treeList1").Controls.OfType<TreeView>().First();
+            tree.ExpandAll();
+            tree.SelectedNode = Nodes(tree.Nodes).First(n => n.Text.Contains(title));
+            Ui.Pump(100);
+            return screen;
+        }
+
+        static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode child in Nodes(node.Nodes)) yield return child;
+            }
+        }
+
+        static byte[] Picture()
+        {
+            using (var image = new System.Drawing.Bitmap(8, 8))
+            using (var stream = new System.IO.MemoryStream())
+            {
+                image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                return stream.ToArray();
+            }
+        }
+
+        [Fact]
+        public void New_product_design_lists_the_themes_of_the_latest_season()
+        {
+            AddThemeWithPlan();
+
+            Form screen = Open(Board(null), "nav_NewProductDesign", "FrmNewProductDesign");
+
+            Assert.Equal(Season, Ui.Field<ComboBoxEdit>(screen, "gkb_t_type_02_comboBoxEdit").Text);
+            Assert.True(Row(Ui.Field<GridView>(screen, "gridView1"), "gkb_t_title", "主题038") >= 0);
+        }
+
+        [Fact]
+        public void New_product_design_add_saves_a_theme_of_the_season_with_its_picture()
+        {
+            AddThemeWithPlan();
+            Form screen = Open(Board(null), "nav_NewProductDesign", "FrmNewProductDesign");
+
+            List<string> shown = null;
+            Ui.InModal("FrmNewProductDesignAdd", () => Ui.Field<SimpleButton>(screen, "simpleButton_addTheme").PerformClick(), add =>
+            {
+                Ui.Field<TextEdit>(add, "gkb_t_title_textEdit").Text = "主题038B";
+                Ui.Field<MemoEdit>(add, "gkb_t_content_memoEdit").Text = "描述038";
+                Ui.Field<PictureEdit>(add, "pictureEdit1").EditValue = Picture();
+                shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(add, "simpleButton_add").PerformClick());
+            });
+
+            Assert.Contains("新增成功", shown);
+            Assert.Equal(Season, Convert.ToString(Db.Scalar("select gkb_t_type_02 from gh_knowledge_base where gkb_t_title = '主题038B' and gkb_t_type_01 = '新产品开发主题'")));
+            Assert.True(Row(Ui.Field<GridView>(screen, "gridView1"), "gkb_t_title", "主题038B") >= 0);
+        }
+
+        [Fact]
+        public void New_product_design_add_without_a_picture_is_refused()
+        {
+            AddThemeWithPlan();
+            Form screen = Open(Board(null), "nav_NewProductDesign", "FrmNewProductDesign");
+
+            List<string> shown = null;
+            Ui.InModal("FrmNewProductDesignAdd", () => Ui.Field<SimpleButton>(screen, "simpleButton_addTheme").PerformClick(), add =>
+            {
+                Ui.Field<TextEdit>(add, "gkb_t_title_textEdit").Text = "主题038B";
+                Ui.Field<MemoEdit>(add, "gkb_t_content_memoEdit").Text = "描述038";
+                shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(add, "simpleButton_add").PerformClick());
+            });
+
+            Assert.Contains("图片不能为空", shown);
+            Assert.Equal(0, Id("select count(1) from gh_knowledge_base where gkb_t_title = '主题038B'"));
+        }
+
+        [Fact]
+        public void New_product_design_plan_add_saves_a_plan_under_the_focused_theme()
+        {
+            int theme = AddThemeWithPlan();
+            Form screen = PlanPage("xtraTabPage2_1", "主题038");
+
+            List<string> shown = null;
+            Ui.InModal("FrmNewProductDesignPlanAdd", () => Ui.Field<SimpleButton>(screen, "simpleButton_addPlan").PerformClick(), add =>
+            {
+                Ui.Field<TextEdit>(add, "gkb_t_title_textEdit").Text = "企划038B";
+                Ui.Field<MemoEdit>(add, "gkb_t_content_memoEdit").Text = "内容038";
+                shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(add, "simpleButton_add").PerformClick());
+            });
+
+            Assert.Contains("新增成功", shown);
+            Assert.Equal(theme, Id("select gkb_a_id_prior from gh_knowledge_base where gkb_t_title = '企划038B' and gkb_t_type_01 = '新产品开发企划'"));
+        }
+
+        [Fact]
+        public void New_product_module_adds_a_picture_module_once()
+        {
+            Db.Exec("delete from gh_picture_module where gpm_t_module = '模板038'");
+            AddThemeWithPlan();
+            Form screen = Open(Board(null), "nav_NewProductDesign", "FrmNewProductDesign");
+
+            List<string> first = null, second = null;
+            Ui.InModal("FrmNewProductModule", () => Ui.Field<SimpleButton>(screen, "simpleButton_newProductModule").PerformClick(), module =>
+            {
+                Ui.Field<ComboBoxEdit>(module, "comboBoxEdit_module").Text = "模板038";
+                first = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(module, "simpleButton_addModule").PerformClick());
+                second = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(module, "simpleButton_addModule").PerformClick());
+            });
+
+            Assert.Contains("添加成功", first);
+            Assert.Contains("模板已录入，不能重复录入", second);
+            Assert.Equal(1, Id("select count(1) from gh_picture_module where gpm_t_module = '模板038' and gpm_t_updatePeople = ?", User));
+        }
+
+        [Fact]
+        public void Flower_match_color_opens_for_a_plan_with_its_theme_colours_and_saves_a_custom_scheme()
+        {
+            AddThemeWithPlan();
+            Db.Exec("delete from gh_matchcolor_solution where gms_t_solution = '方案038'");
+            Form screen = PlanPage("xtraTabPage2_3", "企划038");
+
+            string theme = null;
+            bool colour = false;
+            List<string> shown = null;
+            Ui.InModal("FrmFlowerMatchColor", () => Ui.Field<SimpleButton>(screen, "simpleButton_themeMatchColor").PerformClick(), match =>
+            {
+                theme = Ui.Field<ComboBoxEdit>(match, "comboBoxEdit_theme").Text;
+                colour = Ui.Field<ComboBoxEdit>(match, "comboBoxEdit_colorCode").Properties.Items.Contains("UP038A");
+                Ui.Field<TextEdit>(match, "textEdit_customMatch").Text = "方案038";
+                shown = Ui.AnsweringYes(() => Ui.Field<SimpleButton>(match, "simpleButton_addCustomMatch").PerformClick());
+            });
+
+            Assert.Equal("主题038", theme);
+            Assert.True(colour);
+            Assert.Contains("保存自定义配色方案成功", shown);
+            Assert.Equal(User, Convert.ToString(Db.Scalar("select gei_t_name from gh_matchcolor_solution where gms_t_solution = '方案038'")));
+        }
+
+        [Fact]
+        public void Color_material_gets_the_area_colours_of_the_flower_match_and_saves_them_as_a_scheme()
+        {
+            AddThemeWithPlan();
+            Db.Exec("delete from gh_matchcolor_composition where gmcc_t_code = '038C1'");
+            Form screen = PlanPage("xtraTabPage2_3", "企划038");
+
+            object area = null, code = null;
+            List<string> shown = null;
+            Ui.InModal("FrmFlowerMatchColor", () => Ui.Field<SimpleButton>(screen, "simpleButton_themeMatchColor").PerformClick(), match =>
+            {
+                Ui.Field<ComboBoxEdit>(match, "comboBoxEdit_colorArea").Text = "布底";
+                Ui.Field<ComboBoxEdit>(match, "comboBoxEdit_colorCode").Text = "UP038A";
+                Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(match, "simpleButton_addColor").PerformClick());
+                Ui.InModal("FrmColorMaterial", () => Ui.Field<SimpleButton>(match, "simpleButton_colorMaterial").PerformClick(), colors =>
+                {
+                    GridView view = Ui.Field<GridView>(colors, "gridView1");
+                    area = view.GetRowCellValue(0, "ColorArea");
+                    code = view.GetRowCellValue(0, "ColorCode");
+                    Ui.Field<TextEdit>(colors, "gmcc_t_code_textEdit").Text = "038C1";
+                    Ui.Field<TextEdit>(colors, "gmcc_t_name_textEdit").Text = "配色038";
+                    shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(colors, "simpleButton_addColor").PerformClick());
+                });
+            });
+
+            Assert.Equal("布底", area);
+            Assert.Equal("038A", code);
+            Assert.Contains("新增配色成功", shown);
+            Assert.Equal("038A", Convert.ToString(Db.Scalar("select gmcc_t_colorCode from gh_matchcolor_composition where gmcc_t_code = '038C1'")));
         }
     }
 }

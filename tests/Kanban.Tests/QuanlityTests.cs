@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Xunit;
 
 namespace kanban.Tests
@@ -574,11 +575,18 @@ namespace kanban.Tests
             Db.Exec("delete from gh_badpoint_record_1 where gob_t_barcode = ?", barcode);
         }
 
-        static void FirstExamineInput(Form screen, string group, string type, string count)
+        static void ShowPage(Form screen, string page)
+        {
+            Ui.Field<XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<XtraTabPage>(screen, page);
+            Ui.Pump(100);
+        }
+
+        /// <summary>Shift, defect type and count typed in, then Enter in the count box.</summary>
+        static System.Collections.Generic.List<string> BadpointInput(Form screen, string group, string type, string count)
         {
             Ui.Field<TextEdit>(screen, "badpointGroup_textEdit").Text = group;
             Ui.Field<TextEdit>(screen, "badpointType_textEdit").Text = type;
-            Ui.Field<TextEdit>(screen, "badpointNum_textEdit").Text = count;
+            return Scan(screen, "badpointNum_textEdit", "badpointNum_textEdit_KeyDown", count);
         }
 
         [Fact]
@@ -594,12 +602,11 @@ namespace kanban.Tests
             Assert.Equal("机长甲 ", Ui.Field<TextEdit>(screen, "people_A_textEdit").Text);
             Assert.Equal(3, Convert.ToInt32(Db.Scalar("select count(1) from gh_badpoint_record_1 where gob_t_barcode = '03590001'")));
 
-            FirstExamineInput(screen, "1", "01", "2");
-            Assert.Empty(Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(screen, "simpleButton_input").PerformClick()));
+            Assert.Empty(BadpointInput(screen, "1", "01", "2"));
 
             Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("select gbr_n_badpoint_01 from gh_badpoint_record_1 where gob_t_barcode = '03590001' and gbr_t_class = 'A班'")));
             Assert.Equal("初检甲", Db.Scalar("select gped_t_people from gh_product_examinedetail where gped_a_id = ?", id));
-            Ui.Field<SimpleButton>(screen, "simpleButton_refresh").PerformClick();
+            ShowPage(screen, "xtraTabPage2");
             GridView pending = Ui.Field<GridView>(screen, "gridView2");
             int row = Array.IndexOf(Column(pending, "gped_t_barcode"), "03590001");
             Assert.Equal(2m, Convert.ToDecimal(pending.GetRowCellValue(row, "MachinePeopleBadpoint")));
@@ -623,14 +630,205 @@ namespace kanban.Tests
             FrmMain board = BoardFor("Q035_FT", "初检乙", 7, "", "nav_spjy_1");
             Form screen = Open(board, "nav_spjy_1", "FrmFirstSPJY");
             Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "03590002");
-            SimpleButton input = Ui.Field<SimpleButton>(screen, "simpleButton_input");
 
-            FirstExamineInput(screen, "1", "99", "1");
-            Assert.Contains("故障类型不在范围内", Ui.AnsweringMessageBoxes(() => input.PerformClick()));
-            FirstExamineInput(screen, "2", "01", "1");
-            Assert.Contains("B班没有产量", Ui.AnsweringMessageBoxes(() => input.PerformClick()));
+            Assert.Contains("故障类型不在范围内", BadpointInput(screen, "1", "99", "1"));
+            Assert.Contains("B班没有产量", BadpointInput(screen, "2", "01", "1"));
+            ShowPage(screen, "xtraTabPage2");
             Assert.Contains("没有尚未结束的初检记录", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
             Assert.Equal(DBNull.Value, Db.Scalar("select gbr_n_badpoint_01 from gh_badpoint_record_1 where gob_t_barcode = '03590002' and gbr_t_class = 'A班'"));
+            board.Close();
+        }
+        /// <summary>A value typed into an editor and focus moved on (its Leave handler saves it).</summary>
+        static void TypeAndLeave(Form screen, string box, string text)
+        {
+            BaseEdit edit = Ui.Field<BaseEdit>(screen, box);
+            edit.Text = text;
+            Ui.Call(screen, box + "_Leave", edit, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void Second_examine_saves_the_repair_count_of_the_scanned_piece_as_it_is_typed_and_sends_the_pieces_examined()
+        {
+            int id = AddOrderPiece("03600001", 36001, "Q035SE", 300, 100);
+            Db.Exec("update gh_product_examinedetail set gped_d_productexamine = ? where gped_a_id = ?", DateTime.Today.AddDays(-1), id);
+            Db.Exec("update gh_product_examinedetail set gped_t_middle_examinepeople = null where gped_t_middle_examinepeople = '中检甲'");
+            FrmMain board = BoardFor("Q035_SE", "中检甲", 7, "", "nav_spjy_2");
+            Form screen = Open(board, "nav_spjy_2", "FrmSecondSPJY");
+            Assert.Empty(Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "03600001"));
+            Assert.Equal("Q035SE", Ui.Field<TextEdit>(screen, "code_textEdit").Text);
+
+            TypeAndLeave(screen, "gped_d_repairBadpoint_textEdit", "4");
+            TypeAndLeave(screen, "gped_n_middle_remark_textEdit", "边花");
+
+            Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("select gped_d_repairbadpoint from gh_product_examinedetail where gped_a_id = ?", id)));
+            Assert.Equal("边花", Db.Scalar("select gped_n_middle_remark from gh_product_examinedetail where gped_a_id = ?", id));
+            Assert.Equal("中检甲", Db.Scalar("select gped_t_middle_examinepeople from gh_product_examinedetail where gped_a_id = ?", id));
+            Ui.Field<SimpleButton>(screen, "simpleButton_refresh").PerformClick();
+            Assert.Contains("03600001", Column(Ui.Field<GridView>(screen, "gridView1"), "gped_t_barcode"));
+
+            Ui.Field<TextEdit>(screen, "barCode_textEdit").Text = "";
+            Assert.Contains("送数1条成功", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
+
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Db.Scalar("select gped_d_middle_examine from gh_product_examinedetail where gped_a_id = ?", id)));
+            ShowPage(screen, "xtraTabPage2");
+            Assert.Contains("03600001", Column(Ui.Field<GridView>(screen, "gridView2"), "gped_t_barcode"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Second_examine_refuses_a_piece_without_first_examine_and_sending_with_nothing_examined()
+        {
+            AddOrderPiece("03600002", 36002, "Q035SF", 300, 100);
+            Db.Exec("update gh_product_examinedetail set gped_t_middle_examinepeople = null where gped_t_middle_examinepeople = '中检乙'");
+            FrmMain board = BoardFor("Q035_SF", "中检乙", 7, "", "nav_spjy_2");
+            Form screen = Open(board, "nav_spjy_2", "FrmSecondSPJY");
+
+            Assert.Contains("条码尚未初检", Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "03600002"));
+            Assert.Contains("没有尚未结束的中检记录", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gped_t_middle_examinepeople from gh_product_examinedetail where gped_t_barcode = '03600002'"));
+            board.Close();
+        }
+        [Fact]
+        public void Third_examine_saves_the_widths_and_defects_of_the_scanned_piece_as_they_are_typed_and_sends_the_pieces_examined()
+        {
+            int id = AddOrderPiece("03610001", 36101, "Q035TE", 300, 100);
+            Db.Exec("update gh_product_examinedetail set gped_t_last_examinepeople = null where gped_t_last_examinepeople = '成检甲'");
+            FrmMain board = BoardFor("Q035_TE", "成检甲", 7, "", "nav_spjy_3");
+            Form screen = Open(board, "nav_spjy_3", "FrmThirdSPJY");
+            Assert.Empty(Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "03610001"));
+
+            TypeAndLeave(screen, "gped_n_lastWidth_1_1_textEdit", "150.5");
+            Ui.Field<TextEdit>(screen, "badpointType_textEdit").Text = "3";
+            Assert.Empty(Scan(screen, "badpointNum_textEdit", "badpointNum_textEdit_KeyDown", "2"));
+            Assert.Equal("2", Ui.Field<TextEdit>(screen, "gped_n_lastBadpoint03_textEdit").Text);
+            Ui.Call(screen, "gped_n_lastBadpoint03_textEdit_Leave", Ui.Field<TextEdit>(screen, "gped_n_lastBadpoint03_textEdit"), EventArgs.Empty);
+
+            Assert.Equal(150.5m, Convert.ToDecimal(Db.Scalar("select gped_n_lastwidth_1_1 from gh_product_examinedetail where gped_a_id = ?", id)));
+            Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("select gped_n_lastbadpoint03 from gh_product_examinedetail where gped_a_id = ?", id)));
+            Assert.Equal("成检甲", Db.Scalar("select gped_t_last_examinepeople from gh_product_examinedetail where gped_a_id = ?", id));
+            Ui.Field<SimpleButton>(screen, "simpleButton_refresh").PerformClick();
+            Assert.Contains("03610001", Column(Ui.Field<GridView>(screen, "gridView1"), "gped_t_barcode"));
+
+            Ui.Field<TextEdit>(screen, "barCode_textEdit").Text = "";
+            Assert.Contains("送数1条成功", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
+
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Db.Scalar("select gped_d_last_examine from gh_product_examinedetail where gped_a_id = ?", id)));
+            ShowPage(screen, "xtraTabPage2");
+            Assert.Contains("03610001", Column(Ui.Field<GridView>(screen, "gridView2"), "gped_t_barcode"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Third_examine_refuses_a_defect_type_over_thirteen_and_sending_with_nothing_examined()
+        {
+            int id = AddOrderPiece("03610002", 36102, "Q035TF", 300, 100);
+            Db.Exec("update gh_product_examinedetail set gped_t_last_examinepeople = null where gped_t_last_examinepeople = '成检乙'");
+            FrmMain board = BoardFor("Q035_TF", "成检乙", 7, "", "nav_spjy_3");
+            Form screen = Open(board, "nav_spjy_3", "FrmThirdSPJY");
+            Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "03610002");
+
+            Ui.Field<TextEdit>(screen, "badpointType_textEdit").Text = "14";
+            Assert.Contains("故障类型不在范围内", Scan(screen, "badpointNum_textEdit", "badpointNum_textEdit_KeyDown", "1"));
+            Assert.Contains("没有尚未结束的成检记录", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gped_d_last_examine from gh_product_examinedetail where gped_a_id = ?", id));
+            board.Close();
+        }
+        /// <summary>A sample work order with one barcode, made by 样机甲 on the A shift (10 pieces).</summary>
+        static int AddSampleBarcode(string barcode, int order)
+        {
+            Db.Exec("delete from gh_business_info where gbi_a_id = ?", order);
+            Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_t_productcode, gbi_t_productcolorno, gbi_t_machine) values (?, ?, 'Q035S', 'C1', '样机1#')", order, "Q035-" + order);
+            Db.Exec("delete from gh_business_barcode_produce where gbb_a_id in (select gbb_a_id from gh_business_barcode where gbb_t_barcode = ?)", barcode);
+            Db.Exec("delete from gh_business_barcode where gbb_t_barcode = ?", barcode);
+            Db.Exec("insert into gh_business_barcode(gbb_t_barcode, gbi_a_id, gbb_t_producepeople_a, gbb_n_producepiece_a) values (?, ?, '样机甲', 10)", barcode, order);
+            int id = Convert.ToInt32(Db.Scalar("select gbb_a_id from gh_business_barcode where gbb_t_barcode = ?", barcode));
+            Db.Exec("insert into gh_business_barcode_produce(gbb_a_id, gbbp_t_peopleclass, gbbp_t_producepeople, gbbp_n_producepiece) values (?, 'A', '样机甲', 10)", id);
+            return id;
+        }
+
+        [Fact]
+        public void Sample_first_examine_counts_the_shifts_defects_saves_the_widths_and_sends_the_barcode()
+        {
+            int id = AddSampleBarcode("0362000001", 36201);
+            AddBadpointTypesAndOperator("0362000001");
+            Db.Exec("update gh_business_barcode set gbb_t_firstexaminepeople = null where gbb_t_firstexaminepeople = '样检甲'");
+            FrmMain board = BoardFor("Q035_S1", "样检甲", 7, "", "nav_SampleExamine_1");
+            Form screen = Open(board, "nav_SampleExamine_1", "FrmSampleExamineFirst");
+            Assert.Empty(Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "0362000001"));
+            Assert.Equal("Q035S", Ui.Field<TextEdit>(screen, "code_textEdit").Text);
+            Assert.Equal("样机1#", Ui.Field<TextEdit>(screen, "machineName_textEdit").Text);
+
+            Assert.Empty(BadpointInput(screen, "1", "01", "3"));
+            TypeAndLeave(screen, "gbb_n_firstWidth_1_1_textEdit", "150.5");
+
+            Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("select gbbp_n_badpoint_first_01 from gh_business_barcode_produce where gbb_a_id = ?", id)));
+            Assert.Equal(150.5m, Convert.ToDecimal(Db.Scalar("select gbb_n_firstwidth_1_1 from gh_business_barcode where gbb_a_id = ?", id)));
+            Assert.Equal("样检甲", Db.Scalar("select gbb_t_firstexaminepeople from gh_business_barcode where gbb_a_id = ?", id));
+            ShowPage(screen, "xtraTabPage2");
+            GridView pending = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal(3m, Convert.ToDecimal(pending.GetRowCellValue(Array.IndexOf(Column(pending, "gbb_t_barcode"), "0362000001"), "MachinePeopleBadpoint")));
+
+            Ui.Field<TextEdit>(screen, "barCode_textEdit").Text = "";
+            Assert.Contains("送数1条成功", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
+
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Db.Scalar("select gbb_d_firstexamine from gh_business_barcode where gbb_a_id = ?", id)));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Db.Scalar("select gbi_d_firstexamine from gh_business_info where gbi_a_id = 36201")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Sample_first_examine_refuses_an_unknown_barcode_a_shift_without_output_and_defects_of_an_examined_barcode()
+        {
+            int id = AddSampleBarcode("0362000002", 36202);
+            AddBadpointTypesAndOperator("0362000002");
+            FrmMain board = BoardFor("Q035_S2", "样检乙", 7, "", "nav_SampleExamine_1");
+            Form screen = Open(board, "nav_SampleExamine_1", "FrmSampleExamineFirst");
+
+            Assert.Contains("打样条码在系统中不存在", Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "0362999999"));
+            Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "0362000002");
+            Assert.Contains("B班没有产量", BadpointInput(screen, "2", "01", "1"));
+            Db.Exec("update gh_business_barcode set gbb_d_firstexamine = ? where gbb_a_id = ?", DateTime.Today, id);
+            Assert.Contains("该条码已初检，不能录入疵点", BadpointInput(screen, "1", "01", "1"));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gbbp_n_badpoint_first_01 from gh_business_barcode_produce where gbb_a_id = ?", id));
+            board.Close();
+        }
+
+        [Fact]
+        public void Sample_third_examine_saves_the_widths_and_remark_of_the_scanned_barcode_and_sends_it()
+        {
+            int id = AddSampleBarcode("0363000001", 36301);
+            Db.Exec("update gh_business_barcode set gbb_t_thirdexaminepeople = null where gbb_t_thirdexaminepeople = '样成检甲'");
+            FrmMain board = BoardFor("Q035_S3", "样成检甲", 7, "", "nav_SampleExamine_3");
+            Form screen = Open(board, "nav_SampleExamine_3", "FrmSampleExamineThird");
+            Assert.Empty(Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "0363000001"));
+            Assert.Equal("Q035S", Ui.Field<TextEdit>(screen, "code_textEdit").Text);
+
+            TypeAndLeave(screen, "gbb_n_thirdWidth_1_1_textEdit", "148.5");
+            TypeAndLeave(screen, "gbb_t_thirdExamine_remark_textEdit", "边皱");
+
+            Assert.Equal(148.5m, Convert.ToDecimal(Db.Scalar("select gbb_n_thirdwidth_1_1 from gh_business_barcode where gbb_a_id = ?", id)));
+            Assert.Equal("边皱", Db.Scalar("select gbb_t_thirdexamine_remark from gh_business_barcode where gbb_a_id = ?", id));
+            Ui.Field<SimpleButton>(screen, "simpleButton_refresh").PerformClick();
+            Assert.Contains("0363000001", Column(Ui.Field<GridView>(screen, "gridView1"), "gbb_t_barcode"));
+
+            Ui.Field<TextEdit>(screen, "barCode_textEdit").Text = "";
+            Assert.Contains("送数1条成功", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
+
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Db.Scalar("select gbb_d_thirdexamine from gh_business_barcode where gbb_a_id = ?", id)));
+            ShowPage(screen, "xtraTabPage2");
+            Assert.Contains("0363000001", Column(Ui.Field<GridView>(screen, "gridView2"), "gbb_t_barcode"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Sample_third_examine_refuses_an_unknown_barcode_and_sending_with_nothing_examined()
+        {
+            Db.Exec("update gh_business_barcode set gbb_t_thirdexaminepeople = null where gbb_t_thirdexaminepeople = '样成检乙'");
+            FrmMain board = BoardFor("Q035_S4", "样成检乙", 7, "", "nav_SampleExamine_3");
+            Form screen = Open(board, "nav_SampleExamine_3", "FrmSampleExamineThird");
+
+            Assert.Contains("打样条码在系统中不存在", Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "0363999999"));
+            Assert.Contains("没有尚未结束的成检记录", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
             board.Close();
         }
     }

@@ -92,6 +92,8 @@ namespace kanban.Common
 		protected GridView gridViewDetailData = new GridView();
 		// 列表页的第二个排序列表，子类可指定
 		protected GridView gridViewListSort_1 = new GridView();
+		// 列表页的第三个排序列表（part 005 的 FrmXSCZS 指定）
+		protected GridView gridViewListSort_3 = new GridView();
 		// 复制明细时带到新行的列
 		protected GridColumn[] copyColumns = new GridColumn[0];
 		#endregion

@@ -47,7 +47,9 @@ namespace kanban.Common
         // and those of the part 034 (Stock) screens.
         Add, Approve, CheckWait, Clean, Closed, DetailPage, Detail_Insert, Detail_Update, INIT, Init, ListRelationPage, Load, Modify, NEW_EDIT_BEFEBORE_INIT, Page_Query, ReadWrite, RelationMode, StartEdit, StopEdit, Unable, VIEW, View, ViewDataBaseMode, add, browse, 修改状态, 只能查看状态, 新增状态, 浏览,
         // and those of the part 020 (Management) screens.
-        stateOnlyNew, stateOnlyCancel, Saved, OnlyAddEnable, stateNomarl, onlyQuery, afterNew, afterEdit, ViewState, UpdateState, OnlyPrintExcel, Normal, NeverEnable, ListNormal, Launch, EditState, DetailNormal, Check, BrowseFromOtherInput, AllOpen, Adding, Added
+        stateOnlyNew, stateOnlyCancel, Saved, OnlyAddEnable, stateNomarl, onlyQuery, afterNew, afterEdit, ViewState, UpdateState, OnlyPrintExcel, Normal, NeverEnable, ListNormal, Launch, EditState, DetailNormal, Check, BrowseFromOtherInput, AllOpen, Adding, Added,
+        // and those of the part 005 (Made) screens.
+        ADMIN_ROLE, BrowseList, ButtonStateAppend, ButtonStateDelete, ButtonStateView, EditButtonEnabled, EditList, FilterButtonEnabled, FirstDetail, FirstEdit, FirstGrid, Focused_Change, FormEdit, GM_ROLE, Insert, Modified, New_Cancel, SUPER_ROLE, SelectTableInTabControl, Update
     }
 
     /// <summary>

@@ -49,6 +49,7 @@ namespace DevExpress.XtraCharts
         public void EndInit() { Invalidate(); }
 
         public Legend Legend { get; } = new Legend();
+        public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
         public SeriesCollection Series { get { return new SeriesCollection(this); } }
         public string PaletteName { get; set; } = "";
         /// <summary>The data member whose values split the rows into series made from SeriesTemplate.</summary>
@@ -111,6 +112,7 @@ namespace DevExpress.XtraCharts
         {
             base.OnPaint(e);
             Graphics g = e.Graphics;
+            for (int t = 0; t < Titles.Count; t++) TextRenderer.DrawText(g, Titles[t].Text, Font, new Point(4, 4 + t * 16), ForeColor);
             List<string> arguments;
             List<KeyValuePair<string, double[]>> points = Points(out arguments);
             int legendY = 4;

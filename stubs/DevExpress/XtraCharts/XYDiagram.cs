@@ -7,6 +7,8 @@ namespace DevExpress.XtraCharts
     {
         public Axis AxisX { get; } = new Axis();
         public Axis AxisY { get; } = new Axis();
+        /// <summary>Whether the axes are swapped (horizontal bars); the plain drawing keeps vertical bars.</summary>
+        public bool Rotated { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -56,6 +56,7 @@ namespace DevExpress.XtraGrid
             cells.CellMouseDoubleClick += OnCellMouseDoubleClick;
             cells.KeyDown += (s, e) => mainView?.RaiseKeyDown(e);
             cells.MouseUp += (s, e) => mainView?.RaiseMouseUp(e);
+            cells.GotFocus += (s, e) => mainView?.RaiseGotFocus(e);
             cells.CellFormatting += OnCellFormatting;
             cells.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             cells.DataError += (s, e) => e.ThrowException = false;

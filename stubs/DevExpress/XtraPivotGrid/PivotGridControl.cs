@@ -27,6 +27,7 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridFieldCollection Fields { get; }
         public PivotGridCells Cells { get; }
         public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();
+        public PivotGridFormatConditionCollection FormatConditions { get; } = new PivotGridFormatConditionCollection();
 
         public event PivotCustomGroupIntervalEventHandler CustomGroupInterval;
 

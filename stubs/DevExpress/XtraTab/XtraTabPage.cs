@@ -20,5 +20,7 @@ namespace DevExpress.XtraTab
         }
 
         internal XtraTabControl Owner { get; set; }
+
+        public PageAppearance Appearance { get; } = new PageAppearance();
     }
 }

@@ -225,32 +225,32 @@ namespace kanban.Made.DB {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gh_lacing_examinedetailRowChanged != null)) {
-                    this.gh_lacing_examinedetailRowChanged(this, new gh_lacing_examinedetailRowChangeEvent(((gh_lacing_examinedetailRow)(e.Row)), e.Action));
+                if ((this.oc != null)) {
+                    this.oc(this, new gh_lacing_examinedetailRowChangeEvent(((gh_lacing_examinedetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gh_lacing_examinedetailRowChanging != null)) {
-                    this.gh_lacing_examinedetailRowChanging(this, new gh_lacing_examinedetailRowChangeEvent(((gh_lacing_examinedetailRow)(e.Row)), e.Action));
+                if ((this.ob != null)) {
+                    this.ob(this, new gh_lacing_examinedetailRowChangeEvent(((gh_lacing_examinedetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gh_lacing_examinedetailRowDeleted != null)) {
-                    this.gh_lacing_examinedetailRowDeleted(this, new gh_lacing_examinedetailRowChangeEvent(((gh_lacing_examinedetailRow)(e.Row)), e.Action));
+                if ((this.oe != null)) {
+                    this.oe(this, new gh_lacing_examinedetailRowChangeEvent(((gh_lacing_examinedetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gh_lacing_examinedetailRowDeleting != null)) {
-                    this.gh_lacing_examinedetailRowDeleting(this, new gh_lacing_examinedetailRowChangeEvent(((gh_lacing_examinedetailRow)(e.Row)), e.Action));
+                if ((this.od != null)) {
+                    this.od(this, new gh_lacing_examinedetailRowChangeEvent(((gh_lacing_examinedetailRow)(e.Row)), e.Action));
                 }
             }
             

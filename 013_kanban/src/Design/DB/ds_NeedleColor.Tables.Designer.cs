@@ -427,6 +427,8 @@ namespace kanban.Design.DB {
 
             private global::System.Data.DataColumn columngmc_t_color;
 
+            private global::System.Data.DataColumn columnneedle_color;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public v_sample_color_needleDataTable() {
                 this.TableName = "v_sample_color_needle";
@@ -500,6 +502,13 @@ namespace kanban.Design.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn needle_colorColumn {
+                get {
+                    return this.columnneedle_color;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -544,6 +553,7 @@ namespace kanban.Design.DB {
                 this.columngsm_t_needle = base.Columns["gsm_t_needle"];
                 this.columngmc_t_colorNo = base.Columns["gmc_t_colorNo"];
                 this.columngmc_t_color = base.Columns["gmc_t_color"];
+                this.columnneedle_color = base.Columns["needle_color"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -560,6 +570,8 @@ namespace kanban.Design.DB {
                 base.Columns.Add(this.columngmc_t_colorNo);
                 this.columngmc_t_color = new global::System.Data.DataColumn("gmc_t_color", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_color);
+                this.columnneedle_color = new global::System.Data.DataColumn("needle_color", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnneedle_color);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -177,6 +177,14 @@ namespace kanban.Design.DB {
 
             private global::System.Data.DataColumn columngmc_n_width;
 
+            private global::System.Data.DataColumn columngsm_n_rollNeedleNum;
+
+            private global::System.Data.DataColumn columngsm_n_pieceFrontYarnMeter;
+
+            private global::System.Data.DataColumn columngsm_n_pieceBackYarnMeter;
+
+            private global::System.Data.DataColumn columngsm_n_needleLengthBackYarn;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_sample_materialDataTable() {
                 this.TableName = "gh_sample_material";
@@ -439,6 +447,34 @@ namespace kanban.Design.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gsm_n_rollNeedleNumColumn {
+                get {
+                    return this.columngsm_n_rollNeedleNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gsm_n_pieceFrontYarnMeterColumn {
+                get {
+                    return this.columngsm_n_pieceFrontYarnMeter;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gsm_n_pieceBackYarnMeterColumn {
+                get {
+                    return this.columngsm_n_pieceBackYarnMeter;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gsm_n_needleLengthBackYarnColumn {
+                get {
+                    return this.columngsm_n_needleLengthBackYarn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -510,6 +546,10 @@ namespace kanban.Design.DB {
                 this.columngmc_n_weightMeter = base.Columns["gmc_n_weightMeter"];
                 this.columngmc_n_weightMeter_bottom = base.Columns["gmc_n_weightMeter_bottom"];
                 this.columngmc_n_width = base.Columns["gmc_n_width"];
+                this.columngsm_n_rollNeedleNum = base.Columns["gsm_n_rollNeedleNum"];
+                this.columngsm_n_pieceFrontYarnMeter = base.Columns["gsm_n_pieceFrontYarnMeter"];
+                this.columngsm_n_pieceBackYarnMeter = base.Columns["gsm_n_pieceBackYarnMeter"];
+                this.columngsm_n_needleLengthBackYarn = base.Columns["gsm_n_needleLengthBackYarn"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -580,6 +620,14 @@ namespace kanban.Design.DB {
                 base.Columns.Add(this.columngmc_n_weightMeter_bottom);
                 this.columngmc_n_width = new global::System.Data.DataColumn("gmc_n_width", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_n_width);
+                this.columngsm_n_rollNeedleNum = new global::System.Data.DataColumn("gsm_n_rollNeedleNum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsm_n_rollNeedleNum);
+                this.columngsm_n_pieceFrontYarnMeter = new global::System.Data.DataColumn("gsm_n_pieceFrontYarnMeter", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsm_n_pieceFrontYarnMeter);
+                this.columngsm_n_pieceBackYarnMeter = new global::System.Data.DataColumn("gsm_n_pieceBackYarnMeter", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsm_n_pieceBackYarnMeter);
+                this.columngsm_n_needleLengthBackYarn = new global::System.Data.DataColumn("gsm_n_needleLengthBackYarn", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsm_n_needleLengthBackYarn);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columngsm_a_id}, true));
                 this.columngsm_a_id.AutoIncrement = true;

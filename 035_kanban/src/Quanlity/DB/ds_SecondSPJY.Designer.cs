@@ -268,7 +268,7 @@ namespace kanban.Quanlity.DB {
                 base.Columns.Add(this.columngped_d_repairBadpoint);
                 this.columngped_d_repairPeople = new global::System.Data.DataColumn("gped_d_repairPeople", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairPeople);
-                this.columngped_d_repairPeople_2 = new global::System.Data.DataColumn("gped_d_repairPeople_2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngped_d_repairPeople_2 = new global::System.Data.DataColumn("gped_d_repairPeople_2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairPeople_2);
                 this.columngped_d_repairBadpoint_1 = new global::System.Data.DataColumn("gped_d_repairBadpoint_1", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairBadpoint_1);
@@ -278,7 +278,7 @@ namespace kanban.Quanlity.DB {
                 base.Columns.Add(this.columngped_d_repairBadpoint_3);
                 this.columngped_d_repairBadpoint_4 = new global::System.Data.DataColumn("gped_d_repairBadpoint_4", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairBadpoint_4);
-                this.columngped_d_repairBadpoint_5 = new global::System.Data.DataColumn("gped_d_repairBadpoint_5", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngped_d_repairBadpoint_5 = new global::System.Data.DataColumn("gped_d_repairBadpoint_5", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairBadpoint_5);
                 this.columndeal_select = new global::System.Data.DataColumn("deal_select", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndeal_select);
@@ -443,7 +443,7 @@ namespace kanban.Quanlity.DB {
                 base.Columns.Add(this.columngped_d_repairBadpoint);
                 this.columngped_d_repairPeople = new global::System.Data.DataColumn("gped_d_repairPeople", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairPeople);
-                this.columngped_d_repairPeople_2 = new global::System.Data.DataColumn("gped_d_repairPeople_2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngped_d_repairPeople_2 = new global::System.Data.DataColumn("gped_d_repairPeople_2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairPeople_2);
                 this.columngped_d_repairBadpoint_1 = new global::System.Data.DataColumn("gped_d_repairBadpoint_1", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairBadpoint_1);
@@ -453,7 +453,7 @@ namespace kanban.Quanlity.DB {
                 base.Columns.Add(this.columngped_d_repairBadpoint_3);
                 this.columngped_d_repairBadpoint_4 = new global::System.Data.DataColumn("gped_d_repairBadpoint_4", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairBadpoint_4);
-                this.columngped_d_repairBadpoint_5 = new global::System.Data.DataColumn("gped_d_repairBadpoint_5", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngped_d_repairBadpoint_5 = new global::System.Data.DataColumn("gped_d_repairBadpoint_5", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_repairBadpoint_5);
             }
             

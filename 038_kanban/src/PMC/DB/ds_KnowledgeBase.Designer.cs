@@ -790,7 +790,9 @@ namespace kanban.PMC.DB {
         [global::System.Serializable()]
         public partial class knowledge_name_queryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columngkd_t_updatePeople;
+            private global::System.Data.DataColumn columnknowledge_name;
+            
+            private global::System.Data.DataColumn columnknowledge_name_prior;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public knowledge_name_queryDataTable() {
@@ -841,13 +843,16 @@ namespace kanban.PMC.DB {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columngkd_t_updatePeople = base.Columns["gkd_t_updatePeople"];
+                this.columnknowledge_name = base.Columns["knowledge_name"];
+                this.columnknowledge_name_prior = base.Columns["knowledge_name_prior"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columngkd_t_updatePeople = new global::System.Data.DataColumn("gkd_t_updatePeople", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngkd_t_updatePeople);
+                this.columnknowledge_name = new global::System.Data.DataColumn("knowledge_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnknowledge_name);
+                this.columnknowledge_name_prior = new global::System.Data.DataColumn("knowledge_name_prior", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnknowledge_name_prior);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

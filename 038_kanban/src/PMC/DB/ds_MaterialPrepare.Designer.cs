@@ -440,7 +440,7 @@ namespace kanban.PMC.DB {
                 base.Columns.Add(this.columngpu_a_id);
                 this.columngwp_t_lotNumber = new global::System.Data.DataColumn("gwp_t_lotNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngwp_t_lotNumber);
-                this.columngwp_n_times = new global::System.Data.DataColumn("gwp_n_times", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngwp_n_times = new global::System.Data.DataColumn("gwp_n_times", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngwp_n_times);
                 this.columngwp_n_num = new global::System.Data.DataColumn("gwp_n_num", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngwp_n_num);
@@ -806,7 +806,7 @@ namespace kanban.PMC.DB {
                 base.Columns.Add(this.columngpu_a_id);
                 this.columngwp_t_lotNumber = new global::System.Data.DataColumn("gwp_t_lotNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngwp_t_lotNumber);
-                this.columngwp_n_times = new global::System.Data.DataColumn("gwp_n_times", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngwp_n_times = new global::System.Data.DataColumn("gwp_n_times", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngwp_n_times);
                 this.columngwp_n_num = new global::System.Data.DataColumn("gwp_n_num", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngwp_n_num);

@@ -184,6 +184,10 @@ namespace kanban.PMC.DB {
             
             private global::System.Data.DataColumn columngod_t_removeTrace;
             
+            private global::System.Data.DataColumn columngot_n_fanPerNum;
+            
+            private global::System.Data.DataColumn columngbp_n_produceFan;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public order_costTimeTrace_queryDataTable() {
                 this.TableName = "order_costTimeTrace_query";
@@ -270,6 +274,8 @@ namespace kanban.PMC.DB {
                 this.columngod_d_process_deal_02 = base.Columns["god_d_process_deal_02"];
                 this.columngod_d_process_deal_03 = base.Columns["god_d_process_deal_03"];
                 this.columngod_t_removeTrace = base.Columns["god_t_removeTrace"];
+                this.columngot_n_fanPerNum = base.Columns["got_n_fanPerNum"];
+                this.columngbp_n_produceFan = base.Columns["gbp_n_produceFan"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -292,7 +298,7 @@ namespace kanban.PMC.DB {
                 base.Columns.Add(this.columngpl_t_colorNo);
                 this.columngpl_t_unit = new global::System.Data.DataColumn("gpl_t_unit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_t_unit);
-                this.columngod_d_num = new global::System.Data.DataColumn("god_d_num", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngod_d_num = new global::System.Data.DataColumn("god_d_num", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_d_num);
                 this.columngod_n_price_rmb = new global::System.Data.DataColumn("god_n_price_rmb", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_n_price_rmb);
@@ -348,6 +354,10 @@ namespace kanban.PMC.DB {
                 base.Columns.Add(this.columngod_d_process_deal_03);
                 this.columngod_t_removeTrace = new global::System.Data.DataColumn("god_t_removeTrace", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_t_removeTrace);
+                this.columngot_n_fanPerNum = new global::System.Data.DataColumn("got_n_fanPerNum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngot_n_fanPerNum);
+                this.columngbp_n_produceFan = new global::System.Data.DataColumn("gbp_n_produceFan", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngbp_n_produceFan);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -732,7 +732,7 @@ namespace kanban.PMC.DB {
                 base.Columns.Add(this.columngmc_t_name);
                 this.columngmod_t_lotNumber = new global::System.Data.DataColumn("gmod_t_lotNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmod_t_lotNumber);
-                this.columngmod_d_num = new global::System.Data.DataColumn("gmod_d_num", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngmod_d_num = new global::System.Data.DataColumn("gmod_d_num", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmod_d_num);
                 this.columngpl_t_code = new global::System.Data.DataColumn("gpl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_t_code);

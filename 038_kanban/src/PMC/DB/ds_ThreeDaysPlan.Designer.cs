@@ -532,13 +532,13 @@ namespace kanban.PMC.DB {
                 base.Columns.Add(this.columnMaterialNeedNum);
                 this.columnMaterialWasteNum = new global::System.Data.DataColumn("MaterialWasteNum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMaterialWasteNum);
-                this.columngsd_d_num = new global::System.Data.DataColumn("gsd_d_num", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngsd_d_num = new global::System.Data.DataColumn("gsd_d_num", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_d_num);
                 this.columngsd_da_todate = new global::System.Data.DataColumn("gsd_da_todate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_da_todate);
                 this.columngsd_n_useinstock = new global::System.Data.DataColumn("gsd_n_useinstock", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_n_useinstock);
-                this.columngmid_d_num = new global::System.Data.DataColumn("gmid_d_num", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngmid_d_num = new global::System.Data.DataColumn("gmid_d_num", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmid_d_num);
                 this.columninstocknum = new global::System.Data.DataColumn("instocknum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columninstocknum);

@@ -18,6 +18,12 @@ namespace DevExpress.XtraEditors.Controls
             Shortcut = shortcut;
             Appearance.Assign(appearance);
         }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
+            : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, shortcut, appearance)
+        {
+            ToolTip = toolTip ?? "";
+            Tag = tag;
+        }
 
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";

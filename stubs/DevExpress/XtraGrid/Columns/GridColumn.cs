@@ -30,6 +30,8 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnView View { get; internal set; }
+        /// <summary>Whatever the code keeps with the column (a date key, for example).</summary>
+        public object Tag { get; set; }
 
         public bool Visible
         {

@@ -15,6 +15,7 @@ namespace DevExpress.XtraReports.UI
         public PaddingInfo Padding { get; set; }
         public TextAlignment TextAlignment { get; set; }
         public bool WordWrap { get; set; } = true;
+        public bool Visible { get; set; } = true;
         public StylePriority StylePriority { get; } = new StylePriority();
         public XRControlCollection Controls { get; } = new XRControlCollection();
 

@@ -3,5 +3,7 @@ namespace DevExpress.XtraReports.UI
 {
     public class XRLabel : XRControl
     {
+        public float Angle { get; set; }
+        public bool Multiline { get; set; }
     }
 }

@@ -71,7 +71,7 @@ namespace DevExpress.XtraReports.UI
                 int lineY = int.MinValue;
                 foreach (XRControl control in controls)
                 {
-                    if (control is XRPictureBox)
+                    if (control is XRPictureBox || !control.Visible)
                     {
                         continue;
                     }
@@ -103,6 +103,10 @@ namespace DevExpress.XtraReports.UI
                 Panel page = new Panel { Location = new Point(8, top), Size = new Size(PageWidth, band.Height), BackColor = Color.White };
                 foreach (XRControl control in band.Controls)
                 {
+                    if (!control.Visible)
+                    {
+                        continue;
+                    }
                     Control view;
                     if (control is XRPictureBox picture)
                     {

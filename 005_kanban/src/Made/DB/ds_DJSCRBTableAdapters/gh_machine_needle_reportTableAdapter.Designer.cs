@@ -107,14 +107,13 @@ namespace kanban.Made.DB.ds_DJSCRBTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_unit_list.gul_t_name, bp.gbp_d_date AS gmd_d_date, CAST(SUM(ISNULL(bp.gbp_n_runNeedle, 0)) AS int) AS gmd_n_runNeedle
-        FROM gh_barcode_produce bp INNER JOIN gh_unit_list ON gh_unit_list.gul_a_id = bp.gul_a_id
-        WHERE (bp.gbp_d_date >= ?) AND (bp.gbp_d_date <= ?)
-        GROUP BY gh_unit_list.gul_t_name, bp.gbp_d_date
-        ORDER BY gh_unit_list.gul_t_name, bp.gbp_d_date";
+            this._commandCollection[0].CommandText = @"SELECT gul_t_name, gmd_d_date, gmd_n_runNeedle
+        FROM gh_machine_needle
+        WHERE (gmd_d_date >= ?) AND (gmd_d_date <= ?)
+        ORDER BY gul_t_name, gmd_d_date";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("beginDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gbp_d_date", global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("endDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gbp_d_date", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("beginDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmd_d_date", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("endDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmd_d_date", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -123,7 +123,7 @@ namespace kanban.Made.DB.ds_XSCZSTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT u.gul_t_name, od.god_a_id, oi.goi_t_code, w.gpl_t_code AS gpl_t_code, od.gpl_t_colorNo AS gpl_t_colorNo, w.gws_n_quantity, w.gws_n_leftPieceNum, w.gws_n_rightPieceNum, w.gws_n_average, ot.got_n_number_16, CAST((SELECT ISNULL(SUM(gbp_n_produceFan), 0) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = w.gws_a_id) AS int) AS gbp_n_produceFan, (SELECT ISNULL(SUM(gbp_n_leftPiece), 0) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = w.gws_a_id) AS ProduceLeftPiece, (SELECT ISNULL(SUM(gbp_n_rightPiece), 0) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = w.gws_a_id) AS ProduceRightPiece, CAST(NULL AS decimal(18, 4)) AS RemainNeedDays, CAST(NULL AS nvarchar(400)) AS NextProduceInfo, w.gul_a_id AS gul_a_id, od.god_d_shippingSamplePlan
         FROM gh_worksheet_main w LEFT OUTER JOIN gh_unit_list u ON u.gul_a_id = w.gul_a_id LEFT OUTER JOIN gh_order_info oi ON oi.goi_a_id = w.goi_a_id LEFT OUTER JOIN gh_order_detail od ON od.goi_a_id = w.goi_a_id AND od.gpl_a_id = w.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON c.gcl_a_id = oi.gcl_a_id LEFT OUTER JOIN gh_order_tech_1 ot ON ot.goi_a_id = w.goi_a_id AND ot.gpl_a_id = w.gpl_a_id
-        WHERE (w.gws_t_setState = '在机')
+        WHERE (w.gws_t_setState = '上机中')
         ORDER BY u.gul_t_name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }

@@ -122,7 +122,7 @@ namespace kanban.Made.DB.ds_XSCZSTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT w.gws_a_id AS gws_a_id, w.goi_a_id AS goi_a_id, w.gpl_a_id AS gpl_a_id, w.gul_a_id AS gul_a_id, u.gul_t_name, od.god_a_id, w.gpl_t_code AS gpl_t_code, od.gpl_t_colorNo AS gpl_t_colorNo, ot.got_n_number_01, w.gws_n_average, w.gws_n_quantity, CAST(NULL AS decimal(18, 4)) AS MaterialFanCost, CAST(NULL AS nvarchar(400)) AS MaterialPrepareUnit, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareTotal, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareRemain, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareRemainDays
         FROM gh_worksheet_main w LEFT OUTER JOIN gh_unit_list u ON u.gul_a_id = w.gul_a_id LEFT OUTER JOIN gh_order_info oi ON oi.goi_a_id = w.goi_a_id LEFT OUTER JOIN gh_order_detail od ON od.goi_a_id = w.goi_a_id AND od.gpl_a_id = w.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON c.gcl_a_id = oi.gcl_a_id LEFT OUTER JOIN gh_order_tech_1 ot ON ot.goi_a_id = w.goi_a_id AND ot.gpl_a_id = w.gpl_a_id
-        WHERE (w.gws_t_setState = '在机')
+        WHERE (w.gws_t_setState = '上机中')
         ORDER BY u.gul_t_name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }

@@ -111,7 +111,7 @@ namespace kanban.Made.DB.ds_XSCZSTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT u.gul_a_id, u.gul_t_code, u.gul_t_name, CAST(0 AS decimal(18, 4)) AS TotalMaterialPrepareRemain, CAST(0 AS decimal(18, 4)) AS TotalMaterialPrepareRemainDays
         FROM gh_unit_list u
-        WHERE u.gul_a_id IN (SELECT gul_a_id FROM gh_worksheet_main WHERE (gws_t_setState = '在机'))
+        WHERE u.gul_a_id IN (SELECT gul_a_id FROM gh_worksheet_main WHERE (gws_t_setState = '上机中'))
         ORDER BY u.gul_t_name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }

@@ -94,6 +94,7 @@ namespace kanban.Design.DB.ds_NeedleColorTableAdapters {
             tableMapping.ColumnMappings.Add("gsm_t_needle", "gsm_t_needle");
             tableMapping.ColumnMappings.Add("gmc_t_colorNo", "gmc_t_colorNo");
             tableMapping.ColumnMappings.Add("gmc_t_color", "gmc_t_color");
+            tableMapping.ColumnMappings.Add("needle_color", "needle_color");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -109,7 +110,8 @@ namespace kanban.Design.DB.ds_NeedleColorTableAdapters {
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT   gh_sample_material.gsc_a_id, gh_sample_material.gsl_a_id, gh_sample_color.gsc_t_colorNo, gh_sample_material.gsm_t_needle,
-                gh_sample_material.gmc_t_colorNo, gh_sample_material.gmc_t_color
+                gh_sample_material.gmc_t_colorNo, gh_sample_material.gmc_t_color,
+                ISNULL(gh_sample_material.gmc_t_colorNo, '') + ' ' + ISNULL(gh_sample_material.gmc_t_color, '') AS needle_color
 FROM      gh_sample_material INNER JOIN
                 gh_sample_color ON gh_sample_material.gsc_a_id = gh_sample_color.gsc_a_id LEFT OUTER JOIN
                 gh_material_catalogue ON gh_sample_material.gmc_a_id = gh_material_catalogue.gmc_a_id

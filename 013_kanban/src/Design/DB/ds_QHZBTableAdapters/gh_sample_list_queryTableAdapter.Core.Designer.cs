@@ -470,7 +470,7 @@ namespace kanban.Design.DB.ds_QHZBTableAdapters {
                 gh_sample_list.gsl_t_verify_people, gh_sample_list.gsl_d_verify_time, gh_sample_list.gsl_t_verify_result, gh_sample_list.gsl_t_verify_comment,
                 gh_sample_list.gsl_n_makeFileSize
 FROM      gh_sample_list
-WHERE   (gsl_d_designDate >= ?) AND (gsl_d_designDate <= ?)
+WHERE   (gsl_d_designDate >= ?) AND (gsl_d_designDate < ?)
 ORDER BY gsl_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("start_time", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, 0, 0, "gsl_d_designDate", global::System.Data.DataRowVersion.Current, false, null));

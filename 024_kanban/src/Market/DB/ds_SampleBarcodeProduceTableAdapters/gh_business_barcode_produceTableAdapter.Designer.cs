@@ -122,8 +122,9 @@ namespace kanban.Market.DB.ds_SampleBarcodeProduceTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT   gbbp_a_id, gbb_a_id, gbb_t_barcode, gbi_a_id, gbbp_t_producePeople, gbbp_n_producePiece, gbbp_n_fixedMarginNeedle, gbbp_n_totalNeedle, gbbp_t_hfPeople, gbbp_t_produceRecord, gbbp_d_produce, gbbp_n_badpoint01, gbbp_n_badpoint02, gbbp_n_badpoint03, gbbp_n_badpoint04, gbbp_n_badpoint05, gbbp_t_peopleClass, gbi_t_productCode, gbi_t_productColorNo, gbi_t_machine
-FROM      gh_business_barcode_produce
+            this._commandCollection[0].CommandText = @"SELECT   gh_business_barcode_produce.gbbp_a_id, gh_business_barcode_produce.gbb_a_id, gh_business_barcode_produce.gbb_t_barcode, gh_business_barcode_produce.gbi_a_id, gh_business_barcode_produce.gbbp_t_producePeople, gh_business_barcode_produce.gbbp_n_producePiece, gh_business_barcode_produce.gbbp_n_fixedMarginNeedle, gh_business_barcode_produce.gbbp_n_totalNeedle, gh_business_barcode_produce.gbbp_t_hfPeople, gh_business_barcode_produce.gbbp_t_produceRecord, gh_business_barcode_produce.gbbp_d_produce, gh_business_barcode_produce.gbbp_n_badpoint01, gh_business_barcode_produce.gbbp_n_badpoint02, gh_business_barcode_produce.gbbp_n_badpoint03, gh_business_barcode_produce.gbbp_n_badpoint04, gh_business_barcode_produce.gbbp_n_badpoint05, gh_business_barcode_produce.gbbp_t_peopleClass, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_machine
+FROM      gh_business_barcode_produce LEFT OUTER JOIN
+                gh_business_info ON gh_business_barcode_produce.gbi_a_id = gh_business_info.gbi_a_id
 WHERE   (gbbp_d_produce >= ?) AND (gbbp_d_produce < ?)
 ORDER BY gbbp_d_produce DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;

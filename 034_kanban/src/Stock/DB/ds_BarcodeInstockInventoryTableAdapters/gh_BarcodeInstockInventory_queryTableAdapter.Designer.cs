@@ -121,6 +121,7 @@ namespace kanban.Stock.DB.ds_BarcodeInstockInventoryTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT *
 FROM gh_BarcodeInstockInventory_query
+WHERE 1 = 0
 ORDER BY gmc_t_code, gmid_t_incomeBarcode";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }

@@ -90,7 +90,8 @@ namespace kanban.PMC.DB.ds_KnowledgeBaseTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "knowledge_name_query";
-            tableMapping.ColumnMappings.Add("gkd_t_updatePeople", "gkd_t_updatePeople");
+            tableMapping.ColumnMappings.Add("knowledge_name", "knowledge_name");
+            tableMapping.ColumnMappings.Add("knowledge_name_prior", "knowledge_name_prior");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -105,7 +106,7 @@ namespace kanban.PMC.DB.ds_KnowledgeBaseTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT   gkd_t_updatePeople
+            this._commandCollection[0].CommandText = @"SELECT   knowledge_name, knowledge_name_prior
 FROM      knowledge_name_query";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }

@@ -111,7 +111,7 @@ namespace kanban.PMC.DB.ds_NewProductDesignTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT   gkb_a_id, gkb_a_id_prior, gkb_t_title, gkb_t_content, gkb_t_type_02
 FROM      gh_knowledge_base_query_08
-WHERE   (gkb_t_type_01 = N'新产品开发企划') AND (gkb_t_type_02 = ?)
+WHERE   (gkb_t_type_01 IN (N'新产品开发主题', N'新产品开发企划')) AND (gkb_t_type_02 = ?)
 ORDER BY gkb_a_id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gkb_t_type_02", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "gkb_t_type_02", global::System.Data.DataRowVersion.Current, false, null));

@@ -127,6 +127,8 @@ namespace kanban.PMC.DB.ds_OrderCostTimeTraceTableAdapters {
             tableMapping.ColumnMappings.Add("god_d_process_deal_02", "god_d_process_deal_02");
             tableMapping.ColumnMappings.Add("god_d_process_deal_03", "god_d_process_deal_03");
             tableMapping.ColumnMappings.Add("god_t_removeTrace", "god_t_removeTrace");
+            tableMapping.ColumnMappings.Add("got_n_fanPerNum", "got_n_fanPerNum");
+            tableMapping.ColumnMappings.Add("gbp_n_produceFan", "gbp_n_produceFan");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -141,7 +143,7 @@ namespace kanban.PMC.DB.ds_OrderCostTimeTraceTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT   god_a_id, goi_t_code, goi_da_order, goi_t_principal, gcl_t_code, god_t_order_type, gpl_t_code, gpl_t_colorNo, gpl_t_unit, god_d_num, god_n_price_rmb, god_da_delivery, got_t_text_04, gsi_da_purchase, god_d_materialPrepare_time, god_t_materialPrepare_people, god_d_machinePlanConfirm_time, god_t_machinePlanConfirm_people, gbp_d_date, LastProduceTime, gpo_da_outcome, ProduceNum, ServerDate, MaterialPrepareCostTime, BeginProduceCostTime, BeginOutcomeCostTime, god_t_process_trace_01, god_t_process_trace_02, god_t_process_trace_03, god_t_process_trace_04, god_t_process_record_01, god_t_process_record_02, god_t_process_record_03, god_d_process_deal_01, god_d_process_deal_02, god_d_process_deal_03, god_t_removeTrace
+            this._commandCollection[0].CommandText = @"SELECT   god_a_id, goi_t_code, goi_da_order, goi_t_principal, gcl_t_code, god_t_order_type, gpl_t_code, gpl_t_colorNo, gpl_t_unit, god_d_num, god_n_price_rmb, god_da_delivery, got_t_text_04, gsi_da_purchase, god_d_materialPrepare_time, god_t_materialPrepare_people, god_d_machinePlanConfirm_time, god_t_machinePlanConfirm_people, gbp_d_date, LastProduceTime, gpo_da_outcome, ProduceNum, ServerDate, MaterialPrepareCostTime, BeginProduceCostTime, BeginOutcomeCostTime, god_t_process_trace_01, god_t_process_trace_02, god_t_process_trace_03, god_t_process_trace_04, god_t_process_record_01, god_t_process_record_02, god_t_process_record_03, god_d_process_deal_01, god_d_process_deal_02, god_d_process_deal_03, god_t_removeTrace, got_n_fanPerNum, gbp_n_produceFan
 FROM      order_costTimeTrace_query
 WHERE   (goi_da_order >= ?) AND (goi_da_order <= ?)
 ORDER BY goi_da_order DESC";

@@ -331,7 +331,7 @@ namespace kanban.PMC.TraceOrder.DB {
                 base.Columns.Add(this.columngpl_t_colorNo);
                 this.columngpl_t_unit = new global::System.Data.DataColumn("gpl_t_unit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_t_unit);
-                this.columngod_d_num = new global::System.Data.DataColumn("god_d_num", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngod_d_num = new global::System.Data.DataColumn("god_d_num", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_d_num);
                 this.columngod_n_leftNum = new global::System.Data.DataColumn("god_n_leftNum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_n_leftNum);
@@ -341,7 +341,7 @@ namespace kanban.PMC.TraceOrder.DB {
                 base.Columns.Add(this.columngod_n_increase);
                 this.columngod_n_reduce = new global::System.Data.DataColumn("god_n_reduce", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_n_reduce);
-                this.columngod_d_stockNum = new global::System.Data.DataColumn("god_d_stockNum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngod_d_stockNum = new global::System.Data.DataColumn("god_d_stockNum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_d_stockNum);
                 this.columngod_da_delivery = new global::System.Data.DataColumn("god_da_delivery", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_da_delivery);

@@ -257,11 +257,11 @@ namespace kanban.PMC.TraceSample.DB {
                 base.Columns.Add(this.columngmc_t_colorNo);
                 this.columngmc_t_unit = new global::System.Data.DataColumn("gmc_t_unit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_unit);
-                this.columngsd_d_num = new global::System.Data.DataColumn("gsd_d_num", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngsd_d_num = new global::System.Data.DataColumn("gsd_d_num", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_d_num);
-                this.columngsd_d_price = new global::System.Data.DataColumn("gsd_d_price", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngsd_d_price = new global::System.Data.DataColumn("gsd_d_price", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_d_price);
-                this.columngsd_d_sum = new global::System.Data.DataColumn("gsd_d_sum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngsd_d_sum = new global::System.Data.DataColumn("gsd_d_sum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_d_sum);
                 this.columngsd_da_todate = new global::System.Data.DataColumn("gsd_da_todate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_da_todate);

@@ -13,6 +13,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
         public event MouseEventHandler MouseUp;
+        public event EventHandler GotFocus;
 
         public string Name { get; set; } = "";
 
@@ -47,5 +48,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
         internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
         internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
+        internal void RaiseGotFocus(EventArgs e) { GotFocus?.Invoke(this, e); }
     }
 }

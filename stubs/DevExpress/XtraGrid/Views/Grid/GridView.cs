@@ -28,6 +28,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
         }
 
+        /// <summary>Rows are not grouped on screen here, so there is nothing to collapse.</summary>
+        public void CollapseAllGroups()
+        {
+        }
+
         public void ExpandGroupRow(int rowHandle)
         {
         }
