@@ -10,7 +10,56 @@ CREATE TABLE c_factory_calendar (
     factory_calendar_month_num nvarchar(200) NULL,
     factory_calendar_remark nvarchar(100) NULL,
     factory_calendar_week nvarchar(200) NULL,
-    factory_calendar_year nvarchar(200) NULL
+    factory_calendar_year nvarchar(200) NULL,
+    Plan_Machine_01 nvarchar(200) NULL,
+    Plan_Machine_02 nvarchar(200) NULL,
+    Plan_Machine_03 nvarchar(200) NULL,
+    Plan_Machine_04 nvarchar(200) NULL,
+    Plan_Machine_05 nvarchar(200) NULL,
+    Plan_Machine_06 nvarchar(200) NULL,
+    Plan_Machine_07 nvarchar(200) NULL,
+    Plan_Machine_08 nvarchar(200) NULL,
+    Plan_Machine_09 nvarchar(200) NULL,
+    Plan_Machine_10 nvarchar(200) NULL,
+    Plan_Machine_11 nvarchar(200) NULL,
+    Plan_Machine_12 nvarchar(200) NULL,
+    Plan_Machine_13 nvarchar(200) NULL,
+    Plan_Machine_14 nvarchar(200) NULL,
+    Plan_Machine_15 nvarchar(200) NULL,
+    Plan_Machine_16 nvarchar(200) NULL,
+    Plan_Machine_17 nvarchar(200) NULL,
+    Plan_Machine_18 nvarchar(200) NULL,
+    Plan_Machine_19 nvarchar(200) NULL,
+    Plan_Machine_20 nvarchar(200) NULL,
+    Plan_Machine_21 nvarchar(200) NULL,
+    Plan_Machine_22 nvarchar(200) NULL,
+    Plan_Machine_23 nvarchar(200) NULL,
+    Plan_Machine_24 nvarchar(200) NULL,
+    Plan_Machine_25 nvarchar(200) NULL,
+    Plan_Machine_26 nvarchar(200) NULL,
+    Plan_Machine_27 nvarchar(200) NULL,
+    Plan_Machine_28 nvarchar(200) NULL,
+    Plan_Machine_29 nvarchar(200) NULL,
+    Plan_Machine_30 nvarchar(200) NULL,
+    Plan_Machine_31 nvarchar(200) NULL,
+    Plan_Machine_32 nvarchar(200) NULL,
+    Plan_Machine_33 nvarchar(200) NULL,
+    Plan_Machine_34 nvarchar(200) NULL,
+    Plan_Machine_35 nvarchar(200) NULL,
+    Plan_Machine_36 nvarchar(200) NULL,
+    Plan_Machine_37 nvarchar(200) NULL,
+    Plan_Machine_38 nvarchar(200) NULL,
+    Plan_Machine_39 nvarchar(200) NULL,
+    Plan_Machine_40 nvarchar(200) NULL,
+    Plan_Machine_41 nvarchar(200) NULL,
+    Plan_Machine_42 nvarchar(200) NULL,
+    Plan_Machine_43 nvarchar(200) NULL,
+    Plan_Machine_44 nvarchar(200) NULL,
+    Plan_Machine_45 nvarchar(200) NULL,
+    Plan_Machine_46 nvarchar(200) NULL,
+    Plan_Machine_47 nvarchar(200) NULL,
+    Plan_Machine_48 nvarchar(200) NULL,
+    Plan_Machine_49 nvarchar(200) NULL
 )
 GO
 
@@ -34,14 +83,6 @@ CREATE TABLE gh_arrange_detail (
     gad_t_insideCloth_texture nvarchar(200) NULL,
     gad_t_waterPaper nvarchar(200) NULL,
     gad_t_temperature nvarchar(200) NULL,
-    gadr_a_id int NULL,
-    gadr_da_receive datetime NULL,
-    gadr_t_people nvarchar(200) NULL,
-    gadr_t_fan_region nvarchar(200) NULL,
-    gadr_n_fanNum decimal(18,4) NULL,
-    gadr_t_remark nvarchar(200) NULL,
-    gadr_t_lotNumber nvarchar(200) NULL,
-    gadr_d_input datetime NULL,
     gad_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gad_a_providefactory_sheetid int NULL,
     gad_d_finish_date datetime NULL,
@@ -1543,7 +1584,11 @@ CREATE TABLE gh_order_detail (
     gpl_t_series nvarchar(100) NULL,
     gpl_t_unit nvarchar(100) NULL,
     gpl_t_unittype nvarchar(100) NULL,
-    gtm_a_id int NULL
+    gtm_a_id int NULL,
+    gci_n_exchange_rate_quote decimal(18,4) NULL,
+    gcl_n_badPointMeter decimal(18,4) NULL,
+    god_da_plan datetime NULL,
+    gpl_n_flowerPiece decimal(18,4) NULL
 )
 GO
 
@@ -1581,7 +1626,8 @@ CREATE TABLE gh_order_info (
     gcl_a_id int NULL,
     gcl_t_fax nvarchar(100) NULL,
     gcl_t_person nvarchar(100) NULL,
-    gcl_t_phone nvarchar(100) NULL
+    gcl_t_phone nvarchar(100) NULL,
+    goi_d_update_time datetime NULL
 )
 GO
 
@@ -1822,7 +1868,9 @@ CREATE TABLE gh_prodc_used (
     gmc_t_type nvarchar(100) NULL,
     gmc_t_unit nvarchar(100) NULL,
     gmt_a_id int NULL,
-    gpl_a_id int NULL
+    gpl_a_id int NULL,
+    gpu_n_earRoleNum decimal(18,4) NULL,
+    gpu_n_piece decimal(18,4) NULL
 )
 GO
 
@@ -2239,7 +2287,8 @@ CREATE TABLE gh_product_list (
     gpl_t_waterpaper nvarchar(100) NULL,
     gsc_a_id int NULL,
     gsl_a_id int NULL,
-    gut_a_id int NULL
+    gut_a_id int NULL,
+    gbi_t_code nvarchar(200) NULL
 )
 GO
 
@@ -3343,7 +3392,14 @@ CREATE TABLE gh_stock_detail (
     gpu_n_cost decimal(18,4) NULL,
     gsi_a_id int NULL,
     gtm_a_id int NULL,
-    link_god_a_id int NULL
+    link_god_a_id int NULL,
+    gmc_t_name_change nvarchar(200) NULL,
+    gmc_t_type_change nvarchar(200) NULL,
+    gmc_t_texture_change nvarchar(200) NULL,
+    gmc_t_spec_change nvarchar(200) NULL,
+    gmc_t_colorNo_change nvarchar(200) NULL,
+    gmc_t_color_change nvarchar(200) NULL,
+    gmc_t_unit_change nvarchar(200) NULL
 )
 GO
 
@@ -3569,7 +3625,14 @@ CREATE TABLE gh_worksheet_main (
     gpl_t_color nvarchar(100) NULL,
     gul_a_id int NULL,
     produceworksheetcount nvarchar(200) NULL,
-    worksheetcount nvarchar(200) NULL
+    worksheetcount nvarchar(200) NULL,
+    gpl_n_needlePiece decimal(18,4) NULL,
+    gws_a_material_link int NULL,
+    gws_i_state int NULL,
+    gws_n_hardLevelRate decimal(18,4) NULL,
+    gws_n_totalNeedlePiece decimal(18,4) NULL,
+    gws_n_useNeedleNum decimal(18,4) NULL,
+    gws_t_comment nvarchar(200) NULL
 )
 GO
 
@@ -4023,8 +4086,13 @@ CREATE TABLE wk_product_order (
     wcl_t_code nvarchar(200) NULL,
     wcl_t_name nvarchar(200) NULL,
     wcl_t_shortname nvarchar(200) NULL,
+    wpl_a_id int NULL,
+    wpl_t_class nvarchar(200) NULL,
+    wpl_t_code nvarchar(200) NULL,
     wpl_t_color nvarchar(200) NULL,
+    wpl_t_factory nvarchar(200) NULL,
     wpl_t_itemno nvarchar(200) NULL,
+    wpl_t_type nvarchar(200) NULL,
     wpl_t_pantonecolorno nvarchar(200) NULL,
     wpl_t_pantonecolorvalue nvarchar(200) NULL,
     wpl_t_spec nvarchar(200) NULL
@@ -4791,6 +4859,198 @@ CREATE TABLE gh_product_incomedetail (
 )
 GO
 
+-- the counter of the order numbers the order screen gives
+CREATE TABLE gh_order_info_seq (
+    ID int NULL
+)
+GO
+
+INSERT INTO gh_order_info_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_order_info_seq)
+GO
+
+-- changes of the pieces an order line is produced in, with the old and new figures and the reason
+CREATE TABLE gh_producenum_change (
+    gpc_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    goi_a_id int NULL,
+    gpl_a_id int NULL,
+    goi_t_code nvarchar(200) NULL,
+    gpl_t_code nvarchar(200) NULL,
+    gpl_t_colorNo nvarchar(200) NULL,
+    gpc_d_update datetime NULL,
+    gpc_t_updatePeople nvarchar(200) NULL,
+    gpc_n_leftPiece_old decimal(18,4) NULL,
+    gpc_n_rightPiece_old decimal(18,4) NULL,
+    gpc_n_fan_old decimal(18,4) NULL,
+    gpc_n_leftPiece decimal(18,4) NULL,
+    gpc_n_rightPiece decimal(18,4) NULL,
+    gpc_n_fan decimal(18,4) NULL,
+    gpc_n_fan_change decimal(18,4) NULL,
+    gpc_t_reason nvarchar(200) NULL
+)
+GO
+
+-- the material lots a worksheet uses
+CREATE TABLE gh_worksheet_material (
+    gwm_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gws_a_id int NULL,
+    god_a_id int NULL,
+    goi_a_id int NULL,
+    gpl_a_id int NULL,
+    gpu_a_id int NULL,
+    gmc_a_id int NULL,
+    gmc_t_code nvarchar(200) NULL,
+    gmc_t_spec nvarchar(200) NULL,
+    gmc_t_colorNo nvarchar(200) NULL,
+    gwm_t_use_lot nvarchar(200) NULL,
+    gwm_t_hfyarn_color nvarchar(200) NULL,
+    gwm_d_update datetime NULL,
+    gwm_t_updatePeople nvarchar(200) NULL
+)
+GO
+
+-- materials returned from an order line
+CREATE TABLE gh_material_backcomedetail (
+    gmbd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    goi_a_id int NULL,
+    gpl_a_id int NULL,
+    gmo_da_outcome datetime NULL,
+    gmo_t_department nvarchar(200) NULL,
+    gmc_t_code nvarchar(200) NULL,
+    gmc_t_name nvarchar(200) NULL,
+    gmc_t_type nvarchar(200) NULL,
+    gmc_t_texture nvarchar(200) NULL,
+    gmc_t_spec nvarchar(200) NULL,
+    gmc_t_colorNo nvarchar(200) NULL,
+    gmc_t_unit nvarchar(200) NULL,
+    gmod_t_lotNumber nvarchar(200) NULL,
+    gmod_d_requestnum decimal(18,4) NULL,
+    gmod_d_num decimal(18,4) NULL
+)
+GO
+
+-- products returned against an order line
+CREATE TABLE gh_product_backcomedetail (
+    gpbd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    goi_a_id int NULL,
+    gpl_a_id int NULL
+)
+GO
+
+-- chart tables the order screen fills itself after reading their columns
+CREATE TABLE c_order_sequence_produce (
+    SEQUENCE_NAME nvarchar(200) NULL,
+    SEQUENCE_SIMPLENAME nvarchar(200) NULL,
+    PRODUCE_NUM decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE c_order_product_produce (
+    ORDER_PRODUCT nvarchar(200) NULL,
+    orderFan decimal(18,4) NULL,
+    orderSetProduceFan decimal(18,4) NULL,
+    machineProduceFanSum decimal(18,4) NULL,
+    productexamineFanSum decimal(18,4) NULL,
+    arrangeSendFanSum decimal(18,4) NULL,
+    arrangeReceiveFanSum decimal(18,4) NULL,
+    lacingexamineFanSum decimal(18,4) NULL,
+    productincomeFanSum decimal(18,4) NULL,
+    productoutcomeFanSum decimal(18,4) NULL,
+    productintockFan decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE c_productexamine_badtype (
+    gpl_t_code nvarchar(200) NULL,
+    gped_t_badtypeName nvarchar(200) NULL,
+    gped_n_badpointSum decimal(18,4) NULL,
+    gped_n_badmeterSum decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE c_productexamine_reason (
+    gpl_t_code nvarchar(200) NULL,
+    gped_t_reason nvarchar(200) NULL,
+    gped_n_badpointSum decimal(18,4) NULL,
+    gped_n_badmeterSum decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE c_lacingexamine_badtype (
+    gpl_t_code nvarchar(200) NULL,
+    gled_t_badtypeName nvarchar(200) NULL,
+    gled_n_badpointSum decimal(18,4) NULL,
+    gled_n_badmeterSum decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE c_lacingexamine_reason (
+    gpl_t_code nvarchar(200) NULL,
+    gled_t_reason nvarchar(200) NULL,
+    gled_n_badpointSum decimal(18,4) NULL,
+    gled_n_badmeterSum decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE c_machineexamine_badtype (
+    gpl_t_code nvarchar(200) NULL,
+    gmed_t_badtypeName nvarchar(200) NULL,
+    gmed_n_badpointSum decimal(18,4) NULL,
+    gmed_n_badmeterSum decimal(18,4) NULL
+)
+GO
+
+-- the receipts of dyed pieces booked against a dyeing order line
+CREATE TABLE gh_arrange_detail_receive (
+    gadr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gad_a_id int NULL,
+    gadr_da_receive datetime NULL,
+    gadr_t_people nvarchar(200) NULL,
+    gadr_t_fan_region nvarchar(200) NULL,
+    gadr_n_fanNum decimal(18,4) NULL,
+    gadr_t_remark nvarchar(200) NULL,
+    gadr_t_lotNumber nvarchar(200) NULL,
+    gadr_d_input datetime NULL
+)
+GO
+
+-- the counter of the business (sample) sheet numbers the order screen gives
+CREATE TABLE gh_business_info_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+INSERT INTO gh_business_info_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_business_info_seq)
+GO
+
+-- the counter of the merged purchase numbers the purchase screen gives
+CREATE TABLE gh_union_purchase_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+INSERT INTO gh_union_purchase_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_union_purchase_seq)
+GO
+
+-- dyeing prices by dye type, quantity band and maximum width
+CREATE TABLE gh_arrange_dyeprice (
+    gadp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gadp_t_dyetype nvarchar(200) NULL,
+    gadp_n_startMeter decimal(18,4) NULL,
+    gadp_n_endMeter decimal(18,4) NULL,
+    gadp_n_maxwidth decimal(18,4) NULL,
+    gadp_n_price decimal(18,4) NULL
+)
+GO
+
+-- the outcome boxes booked in the accounting system, as the outcome plan list compares them
+CREATE TABLE 金蝶出货 (
+    日期 datetime NULL,
+    箱号 nvarchar(200) NULL
+)
+GO
+
 -- part 024 (Market): tables
 
 CREATE TABLE gh_sample_incomepackage_seq (
@@ -4942,7 +5202,8 @@ CREATE TABLE gh_order_material (
     gmc_a_id int NULL,
     gom_t_planuse_lot nvarchar(200) NULL,
     -- part 005 (Made)
-    gpu_a_id int NULL
+    gpu_a_id int NULL,
+    god_a_id int NULL
 )
 GO
 
@@ -5164,6 +5425,15 @@ CREATE TABLE gh_material_barcode_inventory (
 )
 GO
 
+CREATE TABLE gh_material_dye_seq (
+    ID int NULL
+)
+GO
+
+-- the counter of the dyeing orders the material stock query books
+INSERT INTO gh_material_dye_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_material_dye_seq)
+GO
+
 CREATE TABLE gh_material_income_seq (
     ID int NULL,
     PAGE_CODE nvarchar(100) NULL
@@ -5226,6 +5496,24 @@ CREATE TABLE gh_product_income (
     gpi_n_crossWeight decimal(18,4) NULL,
     gpi_n_netWeight decimal(18,4) NULL
 )
+GO
+
+CREATE TABLE gh_product_incomeBox_seq (
+    ID int NULL
+)
+GO
+
+-- the counter of the box numbers the box packing screen gives
+INSERT INTO gh_product_incomeBox_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_product_incomeBox_seq)
+GO
+
+CREATE TABLE gh_product_incomePackage_seq (
+    ID int NULL
+)
+GO
+
+-- the counter of the package numbers the package receipt screen gives
+INSERT INTO gh_product_incomePackage_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_product_incomePackage_seq)
 GO
 
 CREATE TABLE gh_product_income_seq (
@@ -5293,7 +5581,10 @@ CREATE TABLE gh_arrange_receivedetail (
     goi_a_id int NULL,
     gpl_a_id int NULL,
     -- part 038 (PMC)
-    gbo_t_barcode nvarchar(100) NULL
+    gbo_t_barcode nvarchar(100) NULL,
+    gard_t_fan nvarchar(200) NULL,
+    gcc_t_name nvarchar(200) NULL,
+    gad_a_id int NULL
 )
 GO
 CREATE TABLE gh_badpoint_record_1 (
@@ -5343,7 +5634,8 @@ CREATE TABLE gh_badpoint_record_1 (
     gob_t_barcode nvarchar(100) NULL,
     goi_a_id int NULL,
     gped_a_id int NULL,
-    gpl_a_id int NULL
+    gpl_a_id int NULL,
+    gbr_n_badpoint_total decimal(18,4) NULL
 )
 GO
 CREATE TABLE gh_badpoint_type_1 (
@@ -5948,6 +6240,88 @@ GO
 
 -- parts 001 018 027 028 036 037 (kanban.exe): tables
 
+CREATE TABLE wk_product_formula (
+    wpf_a_id int NOT NULL PRIMARY KEY,
+    wpf_d_input datetime NULL,
+    wpf_d_updatetime datetime NULL,
+    wpf_n_rate_01_01 decimal(18,4) NULL,
+    wpf_n_rate_01_02 decimal(18,4) NULL,
+    wpf_n_rate_01_03 decimal(18,4) NULL,
+    wpf_n_rate_01_04 decimal(18,4) NULL,
+    wpf_n_rate_01_05 decimal(18,4) NULL,
+    wpf_n_rate_02_01 decimal(18,4) NULL,
+    wpf_n_rate_03_01 decimal(18,4) NULL,
+    wpf_n_rate_04_01 decimal(18,4) NULL,
+    wpf_n_rate_05_01 decimal(18,4) NULL,
+    wpf_n_rate_06_01 decimal(18,4) NULL,
+    wpf_t_formulacode nvarchar(200) NULL,
+    wpf_t_material_01_01 nvarchar(200) NULL,
+    wpf_t_material_01_02 nvarchar(200) NULL,
+    wpf_t_material_01_03 nvarchar(200) NULL,
+    wpf_t_material_01_04 nvarchar(200) NULL,
+    wpf_t_material_01_05 nvarchar(200) NULL,
+    wpf_t_material_02_01 nvarchar(200) NULL,
+    wpf_t_material_03_01 nvarchar(200) NULL,
+    wpf_t_material_04_01 nvarchar(200) NULL,
+    wpf_t_material_05_01 nvarchar(200) NULL,
+    wpf_t_material_06_01 nvarchar(200) NULL,
+    wpf_t_temperature_01 nvarchar(200) NULL,
+    wpf_t_time_01 nvarchar(200) NULL,
+    wpf_t_type nvarchar(200) NULL,
+    wpf_t_updatepeople nvarchar(200) NULL,
+    wpl_t_itemno nvarchar(200) NULL,
+    wpl_t_spec nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE wk_customer_list (
+    wcl_a_id int NOT NULL PRIMARY KEY,
+    wcl_d_input datetime NULL,
+    wcl_d_updatetime datetime NULL,
+    wcl_t_address nvarchar(200) NULL,
+    wcl_t_bank nvarchar(200) NULL,
+    wcl_t_bankaccount nvarchar(200) NULL,
+    wcl_t_code nvarchar(200) NULL,
+    wcl_t_contactpeople nvarchar(200) NULL,
+    wcl_t_contactphone nvarchar(200) NULL,
+    wcl_t_customergrade nvarchar(200) NULL,
+    wcl_t_customergroup nvarchar(200) NULL,
+    wcl_t_department nvarchar(200) NULL,
+    wcl_t_email nvarchar(200) NULL,
+    wcl_t_fax nvarchar(200) NULL,
+    wcl_t_labeltype nvarchar(200) NULL,
+    wcl_t_mobile nvarchar(200) NULL,
+    wcl_t_name nvarchar(200) NULL,
+    wcl_t_remark nvarchar(200) NULL,
+    wcl_t_shortname nvarchar(200) NULL,
+    wcl_t_supplyproduct nvarchar(200) NULL,
+    wcl_t_taxcode nvarchar(200) NULL,
+    wcl_t_updatepeople nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE wk_pantone_tpx (
+    wpt_a_id int NOT NULL PRIMARY KEY,
+    wpt_t_code nvarchar(200) NULL,
+    wpt_t_color_value nvarchar(200) NULL,
+    wpt_t_name_ch nvarchar(200) NULL
+)
+GO
+
+-- the sheet counters GM.GetSheetNewSequenceCode / GetSheetNewMonthDayCode read and move on (order, spec, formula and in/out ids, bulk and vat sheet codes)
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'产品订单', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'产品订单')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'产品规格', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'产品规格')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'大货订单单号', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'大货订单单号')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'染色配方', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'染色配方')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'产品入出库', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'产品入出库')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'染色进缸单号', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'染色进缸单号')
+GO
+
 -- parts 004 006 007 008 009 011 012 014 021 023 026 029 033 (kanban.exe): tables
 
 CREATE VIEW gh_branemp_view AS
@@ -6382,7 +6756,8 @@ SELECT gh_lacing_examinedetail.gled_a_id, gh_lacing_examinedetail.gpl_a_id, gh_l
        gh_product_list.gpl_n_flowerDistance, gh_order_info.goi_i_close_state, 0 AS need_hbjy_num,
        gh_lacing_examinedetail.gled_t_outexamine_people, gh_lacing_examinedetail.gled_d_outexamine,
        gh_lacing_examinedetail.gled_i_package_state, gh_lacing_examinedetail.gled_t_package_people,
-       gh_lacing_examinedetail.gled_d_package, gh_lacing_examinedetail.gled_i_package_index, gh_lacing_examinedetail.gped_t_barcode
+       gh_lacing_examinedetail.gled_d_package, gh_lacing_examinedetail.gled_i_package_index, gh_lacing_examinedetail.gped_t_barcode,
+       gh_lacing_examinedetail.gled_n_badpoint1, gh_lacing_examinedetail.gled_n_badpoint2, gh_lacing_examinedetail.gled_n_badpoint3, gh_lacing_examinedetail.gled_n_badpoint4, gh_lacing_examinedetail.gled_n_badpoint5, gh_lacing_examinedetail.gled_n_badpoint6, gh_lacing_examinedetail.gled_n_badpoint7, gh_lacing_examinedetail.gled_n_badpoint8, gh_lacing_examinedetail.gled_n_badpoint9, gh_lacing_examinedetail.gled_n_badpoint10, gh_lacing_examinedetail.gled_n_badpoint11, gh_lacing_examinedetail.gled_n_badpoint12, gh_lacing_examinedetail.gled_n_badpoint13, gh_lacing_examinedetail.gled_n_badpoint14
 FROM gh_lacing_examinedetail
 INNER JOIN gh_lacing_examine ON gh_lacing_examine.gle_a_id = gh_lacing_examinedetail.gle_a_id
 LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_lacing_examinedetail.goi_a_id AND gh_order_detail.gpl_a_id = gh_lacing_examinedetail.gpl_a_id
@@ -6412,7 +6787,8 @@ SELECT gh_product_examinedetail.gpl_a_id, gh_product_examinedetail.gpl_t_code, g
        gh_product_examinedetail.gped_d_repairPeople, gh_product_examinedetail.gped_t_remark, gh_product_examinedetail.gped_t_barcode,
        gh_product_examinedetail.goi_t_code, gh_product_examinedetail.gped_d_middle_examine,
        gh_product_examinedetail.gped_t_middle_examinePeople, gh_product_examinedetail.gped_d_last_examine,
-       gh_product_examinedetail.gped_t_last_examinePeople
+       gh_product_examinedetail.gped_t_last_examinePeople,
+       gh_product_examinedetail.gped_n_badpoint1, gh_product_examinedetail.gped_n_badpoint2, gh_product_examinedetail.gped_n_badpoint3, gh_product_examinedetail.gped_n_badpoint4, gh_product_examinedetail.gped_n_badpoint5, gh_product_examinedetail.gped_n_badpoint6, gh_product_examinedetail.gped_n_badpoint7, gh_product_examinedetail.gped_i_badtype, gh_product_examinedetail.gped_t_reason
 FROM gh_product_examinedetail
 INNER JOIN gh_product_examine ON gh_product_examine.gpe_a_id = gh_product_examinedetail.gpe_a_id
 LEFT OUTER JOIN gh_qzl_questiondetail ON gh_qzl_questiondetail.gped_t_barcode = gh_product_examinedetail.gped_t_barcode
@@ -6461,177 +6837,298 @@ GO
 
 -- part 020 (Management): views
 
-CREATE VIEW MP AS
-SELECT CAST(NULL AS nvarchar(200)) AS MP_ID,
-       CAST(NULL AS nvarchar(200)) AS MP_NM
-WHERE 1 = 0
-GO
-
+-- the kanban screens fill these tables only for their columns, clear them and add their own rows
 CREATE VIEW show_on_screen_query AS
-SELECT CAST(NULL AS nvarchar(200)) AS show_01,
-       CAST(NULL AS nvarchar(200)) AS show_02,
-       CAST(NULL AS nvarchar(200)) AS show_03,
-       CAST(NULL AS nvarchar(200)) AS show_04,
-       CAST(NULL AS nvarchar(200)) AS show_05,
-       CAST(NULL AS nvarchar(200)) AS show_06,
-       CAST(NULL AS nvarchar(200)) AS show_07,
-       CAST(NULL AS nvarchar(200)) AS show_08,
-       CAST(NULL AS nvarchar(200)) AS show_09,
-       CAST(NULL AS nvarchar(200)) AS show_10,
-       CAST(NULL AS nvarchar(200)) AS show_11,
-       CAST(NULL AS nvarchar(200)) AS show_12,
-       CAST(NULL AS nvarchar(200)) AS show_13,
-       CAST(NULL AS nvarchar(200)) AS show_14,
-       CAST(NULL AS nvarchar(200)) AS show_15,
-       CAST(NULL AS nvarchar(200)) AS show_16,
-       CAST(NULL AS nvarchar(200)) AS show_17,
-       CAST(NULL AS nvarchar(200)) AS show_18,
+SELECT gh_unit_list.gul_t_workshop AS show_01, gh_unit_list.gul_t_name AS show_02, gh_unit_list.gul_t_code AS show_03,
+       CAST(NULL AS nvarchar(200)) AS show_04, CAST(NULL AS nvarchar(200)) AS show_05, CAST(NULL AS nvarchar(200)) AS show_06,
+       CAST(NULL AS nvarchar(200)) AS show_07, CAST(NULL AS nvarchar(200)) AS show_08, CAST(NULL AS nvarchar(200)) AS show_09,
+       CAST(NULL AS nvarchar(200)) AS show_10, CAST(NULL AS nvarchar(200)) AS show_11, CAST(NULL AS nvarchar(200)) AS show_12,
+       CAST(NULL AS nvarchar(200)) AS show_13, CAST(NULL AS nvarchar(200)) AS show_14, CAST(NULL AS nvarchar(200)) AS show_15,
+       CAST(NULL AS nvarchar(200)) AS show_16, CAST(NULL AS nvarchar(200)) AS show_17, CAST(NULL AS nvarchar(200)) AS show_18,
        CAST(NULL AS nvarchar(200)) AS show_19
-WHERE 1 = 0
+FROM gh_unit_list
 GO
 
 CREATE VIEW show_on_screen_01_query AS
-SELECT CAST(NULL AS nvarchar(200)) AS show_01,
-       CAST(NULL AS nvarchar(200)) AS show_02,
-       CAST(NULL AS nvarchar(200)) AS show_03,
-       CAST(NULL AS nvarchar(200)) AS show_04,
-       CAST(NULL AS nvarchar(200)) AS show_05,
-       CAST(NULL AS nvarchar(200)) AS show_06,
-       CAST(NULL AS nvarchar(200)) AS show_07,
-       CAST(NULL AS nvarchar(200)) AS show_08,
-       CAST(NULL AS nvarchar(200)) AS show_09,
-       CAST(NULL AS nvarchar(200)) AS show_10,
-       CAST(NULL AS nvarchar(200)) AS show_11,
-       CAST(NULL AS nvarchar(200)) AS show_12,
-       CAST(NULL AS nvarchar(200)) AS show_13,
-       CAST(NULL AS nvarchar(200)) AS show_14,
-       CAST(NULL AS nvarchar(200)) AS show_15,
-       CAST(NULL AS nvarchar(200)) AS show_16,
-       CAST(NULL AS nvarchar(200)) AS show_17,
-       CAST(NULL AS nvarchar(200)) AS show_18,
-       CAST(NULL AS nvarchar(200)) AS show_19
-WHERE 1 = 0
+SELECT * FROM show_on_screen_query
 GO
 
 CREATE VIEW show_on_screen_02_query AS
-SELECT CAST(NULL AS nvarchar(200)) AS show_01,
-       CAST(NULL AS nvarchar(200)) AS show_02,
-       CAST(NULL AS nvarchar(200)) AS show_03,
-       CAST(NULL AS nvarchar(200)) AS show_04,
-       CAST(NULL AS nvarchar(200)) AS show_05,
-       CAST(NULL AS nvarchar(200)) AS show_06,
-       CAST(NULL AS nvarchar(200)) AS show_07,
-       CAST(NULL AS nvarchar(200)) AS show_08,
-       CAST(NULL AS nvarchar(200)) AS show_09,
-       CAST(NULL AS nvarchar(200)) AS show_10,
-       CAST(NULL AS nvarchar(200)) AS show_11,
-       CAST(NULL AS nvarchar(200)) AS show_12,
-       CAST(NULL AS nvarchar(200)) AS show_13,
-       CAST(NULL AS nvarchar(200)) AS show_14,
-       CAST(NULL AS nvarchar(200)) AS show_15,
-       CAST(NULL AS nvarchar(200)) AS show_16,
-       CAST(NULL AS nvarchar(200)) AS show_17,
-       CAST(NULL AS nvarchar(200)) AS show_18,
-       CAST(NULL AS nvarchar(200)) AS show_19
-WHERE 1 = 0
+SELECT * FROM show_on_screen_query
 GO
 
 CREATE VIEW show_on_screen_03_query AS
-SELECT CAST(NULL AS nvarchar(200)) AS show_01,
-       CAST(NULL AS nvarchar(200)) AS show_02,
-       CAST(NULL AS nvarchar(200)) AS show_03,
-       CAST(NULL AS nvarchar(200)) AS show_04,
-       CAST(NULL AS nvarchar(200)) AS show_05,
-       CAST(NULL AS nvarchar(200)) AS show_06,
-       CAST(NULL AS nvarchar(200)) AS show_07,
-       CAST(NULL AS nvarchar(200)) AS show_08,
-       CAST(NULL AS nvarchar(200)) AS show_09,
-       CAST(NULL AS nvarchar(200)) AS show_10,
-       CAST(NULL AS nvarchar(200)) AS show_11,
-       CAST(NULL AS nvarchar(200)) AS show_12,
-       CAST(NULL AS nvarchar(200)) AS show_13,
-       CAST(NULL AS nvarchar(200)) AS show_14,
-       CAST(NULL AS nvarchar(200)) AS show_15,
-       CAST(NULL AS nvarchar(200)) AS show_16,
-       CAST(NULL AS nvarchar(200)) AS show_17,
-       CAST(NULL AS nvarchar(200)) AS show_18,
-       CAST(NULL AS nvarchar(200)) AS show_19
-WHERE 1 = 0
+SELECT * FROM show_on_screen_query
 GO
 
+-- planned outcome per product series (the outcome plan list fills it for its columns and adds its own rows)
 CREATE VIEW outcome_plan_capacity AS
-SELECT CAST(NULL AS nvarchar(200)) AS gpl_t_series,
-       CAST(NULL AS decimal(18,4)) AS outcome_num,
-       CAST(NULL AS nvarchar(200)) AS gpl_t_unit,
-       CAST(NULL AS decimal(18,4)) AS fan_num,
+SELECT gh_order_detail.gpl_t_series,
+       SUM(gh_outcome_plan.gop_n_num) AS outcome_num,
+       MAX(gh_order_detail.gpl_t_unit) AS gpl_t_unit,
+       SUM(gh_outcome_plan.gop_n_leftNum + gh_outcome_plan.gop_n_rightNum) AS fan_num,
        CAST(NULL AS decimal(18,4)) AS deal_capacity,
        CAST(NULL AS decimal(18,4)) AS need_days
-WHERE 1 = 0
+FROM gh_outcome_plan
+INNER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_outcome_plan.goi_a_id AND gh_order_detail.gpl_a_id = gh_outcome_plan.gpl_a_id
+GROUP BY gh_order_detail.gpl_t_series
 GO
 
+-- each product box with its stock-in, its outcome and the outcome line's cash and invoice
 CREATE VIEW product_box_trace AS
-SELECT CAST(NULL AS int) AS gpib_a_id,
-       CAST(NULL AS nvarchar(200)) AS gpib_t_boxcode,
-       CAST(NULL AS nvarchar(200)) AS gpib_t_boxType,
-       CAST(NULL AS nvarchar(200)) AS gpib_t_paperType,
-       CAST(NULL AS decimal(18,4)) AS gpib_n_totalWeight,
-       CAST(NULL AS decimal(18,4)) AS gpib_n_weight,
-       CAST(NULL AS decimal(18,4)) AS gpib_n_packageNum,
-       CAST(NULL AS nvarchar(200)) AS gpib_t_unit,
-       CAST(NULL AS decimal(18,4)) AS gpib_n_totalNum,
-       CAST(NULL AS decimal(18,4)) AS gpib_n_badpoint,
-       CAST(NULL AS decimal(18,4)) AS gpib_n_num,
-       CAST(NULL AS datetime) AS gpib_d_update,
-       CAST(NULL AS nvarchar(200)) AS gpib_t_updatePeople,
-       CAST(NULL AS nvarchar(200)) AS gpib_t_sendToCustomer,
-       CAST(NULL AS datetime) AS gpi_da_income,
-       CAST(NULL AS datetime) AS gpo_da_outcome,
-       CAST(NULL AS datetime) AS gpod_d_cashTime,
-       CAST(NULL AS nvarchar(200)) AS gpo_t_sendNo,
-       CAST(NULL AS nvarchar(200)) AS gpod_t_principal,
-       CAST(NULL AS datetime) AS gpod_d_checkInvoice
-WHERE 1 = 0
+SELECT gh_product_incomebox.gpib_a_id, gh_product_incomebox.gpib_t_boxcode, gh_product_incomebox.gpib_t_boxType,
+       gh_product_incomebox.gpib_t_paperType, gh_product_incomebox.gpib_n_totalWeight, gh_product_incomebox.gpib_n_weight,
+       gh_product_incomebox.gpib_n_packageNum, gh_product_incomebox.gpib_t_unit, gh_product_incomebox.gpib_n_totalNum,
+       gh_product_incomebox.gpib_n_badpoint, gh_product_incomebox.gpib_n_num, gh_product_incomebox.gpib_d_update,
+       gh_product_incomebox.gpib_t_updatePeople, gh_product_incomebox.gpib_t_sendToCustomer,
+       gh_product_income.gpi_da_income, gh_product_outcome.gpo_da_outcome,
+       (SELECT MAX(gpod_d_cashTime) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.gpo_a_id = gh_product_incomebox.gpo_a_id) AS gpod_d_cashTime,
+       gh_product_outcome.gpo_t_sendNo,
+       (SELECT MAX(gpod_t_principal) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.gpo_a_id = gh_product_incomebox.gpo_a_id) AS gpod_t_principal,
+       (SELECT MAX(gpod_d_checkInvoice) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.gpo_a_id = gh_product_incomebox.gpo_a_id) AS gpod_d_checkInvoice
+FROM gh_product_incomebox
+LEFT OUTER JOIN gh_product_income ON gh_product_income.gpi_a_id = gh_product_incomebox.gpi_a_id
+LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_incomebox.gpo_a_id
 GO
 
+-- dyeing orders per order line, with what was sent to and received from the dye works and what was examined
 CREATE VIEW v_gh_arrange_product_outincome AS
-SELECT CAST(NULL AS int) AS gcl_a_id,
-       CAST(NULL AS nvarchar(200)) AS gcl_t_name,
-       CAST(NULL AS int) AS goi_a_id,
-       CAST(NULL AS nvarchar(200)) AS goi_t_code,
-       CAST(NULL AS int) AS gpl_a_id,
-       CAST(NULL AS nvarchar(200)) AS gpl_t_code,
-       CAST(NULL AS nvarchar(200)) AS gpl_t_series,
-       CAST(NULL AS nvarchar(200)) AS gpl_t_colorNo,
-       CAST(NULL AS nvarchar(200)) AS gpl_t_unitType,
-       CAST(NULL AS nvarchar(200)) AS gpl_t_unit,
-       CAST(NULL AS int) AS gtm_a_id,
-       CAST(NULL AS decimal(18,4)) AS gad_t_numFan,
-       CAST(NULL AS nvarchar(200)) AS gad_t_principal,
-       CAST(NULL AS decimal(18,4)) AS arrangeSendFanSum,
-       CAST(NULL AS decimal(18,4)) AS arrangeReceiveFanSum,
-       CAST(NULL AS datetime) AS god_da_delivery,
-       CAST(NULL AS decimal(18,4)) AS arrangeinroadFan,
-       CAST(NULL AS datetime) AS gad_da_deliver,
-       CAST(NULL AS decimal(18,4)) AS lacingexaminefanSum,
+SELECT gh_arrange_detail.gcl_a_id, gh_arrange_detail.gcl_t_name, gh_arrange_detail.goi_a_id, gh_arrange_detail.goi_t_code,
+       gh_arrange_detail.gpl_a_id, gh_arrange_detail.gpl_t_code, gh_arrange_detail.gpl_t_series, gh_arrange_detail.gpl_t_colorNo,
+       gh_arrange_detail.gpl_t_unitType, gh_arrange_detail.gpl_t_unit, gh_arrange_detail.gtm_a_id,
+       CAST(gh_arrange_detail.gad_t_numFan AS decimal(18,4)) AS gad_t_numFan, gh_arrange_detail.gad_t_principal,
+       CAST((SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS decimal(18,4)) AS arrangeSendFanSum,
+       CAST((SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS decimal(18,4)) AS arrangeReceiveFanSum,
+       gh_order_detail.god_da_delivery,
+       CAST((SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_arrange_detail.gpl_a_id)
+          - (SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS decimal(18,4)) AS arrangeinroadFan,
+       gh_arrange_detail.gad_da_deliver,
+       CAST((SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS decimal(18,4)) AS lacingexaminefanSum,
        CAST(NULL AS decimal(18,4)) AS lacingexamineremainfanSum,
-       CAST(NULL AS int) AS machineProduceSum,
-       CAST(NULL AS int) AS productexamineSum,
+       (SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS machineProduceSum,
+       (SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS productexamineSum,
        CAST(NULL AS int) AS productexamineremainSum,
        CAST(NULL AS int) AS productqbSum,
        CAST(NULL AS decimal(18,4)) AS productqbremainSum,
-       CAST(NULL AS datetime) AS god_da_arrive_customer
-WHERE 1 = 0
+       gh_order_detail.god_da_arrive_customer,
+       gh_arrange_order.gao_i_verify_state,
+       gh_arrange_order.gao_i_close_state
+FROM gh_arrange_detail
+INNER JOIN gh_arrange_order ON gh_arrange_order.gao_a_id = gh_arrange_detail.gao_a_id
+LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_order_detail.gpl_a_id = gh_arrange_detail.gpl_a_id
 GO
 
+-- per order line and day: pieces ordered from, sent to and received back from the dye works
 CREATE VIEW v_gh_arrange_product_outincomedetail AS
-SELECT CAST(NULL AS int) AS goi_a_id,
-       CAST(NULL AS int) AS gpl_a_id,
-       CAST(NULL AS nvarchar(200)) AS ORDER_PRODUCT,
-       CAST(NULL AS datetime) AS dodate,
-       CAST(NULL AS decimal(18,4)) AS gad_t_numFan,
+SELECT gh_arrange_detail.goi_a_id, gh_arrange_detail.gpl_a_id,
+       gh_arrange_detail.goi_t_code + ' - ' + gh_arrange_detail.gpl_t_code AS ORDER_PRODUCT,
+       gh_arrange_order.gao_da_order AS dodate,
+       CAST(gh_arrange_detail.gad_t_numFan AS decimal(18,4)) AS gad_t_numFan,
        CAST(NULL AS decimal(18,4)) AS gasd_t_sendFan,
        CAST(NULL AS decimal(18,4)) AS gard_t_receiveFan
-WHERE 1 = 0
+FROM gh_arrange_detail
+INNER JOIN gh_arrange_order ON gh_arrange_order.gao_a_id = gh_arrange_detail.gao_a_id
+UNION ALL
+SELECT gh_arrange_senddetail.goi_a_id, gh_arrange_senddetail.gpl_a_id,
+       gh_arrange_senddetail.goi_t_code + ' - ' + gh_arrange_senddetail.gpl_t_code, gh_arrange_send.gas_da_send,
+       NULL, 1, NULL
+FROM gh_arrange_senddetail
+INNER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id
+UNION ALL
+SELECT gh_arrange_receivedetail.goi_a_id, gh_arrange_receivedetail.gpl_a_id, NULL, gh_arrange_receive.gar_da_receive,
+       NULL, NULL, 1
+FROM gh_arrange_receivedetail
+INNER JOIN gh_arrange_receive ON gh_arrange_receive.gar_a_id = gh_arrange_receivedetail.gar_a_id
+GO
+
+-- per dyeing order line: the big barcodes packed for its order and product, their weight, and the pieces woven
+CREATE VIEW v_arrange_order_weight AS
+SELECT gh_arrange_detail.gad_a_id,
+       (SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id AND gh_product_examinedetail.gped_t_bigbarcode IS NOT NULL) AS BigBarcodeCount,
+       (SELECT SUM(gped_n_bigbarcodeweight) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS ArrangeOrderWeight,
+       (SELECT SUM(gqqd_n_leftPiece) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS gqqd_n_leftPiece,
+       (SELECT SUM(gqqd_n_rightPiece) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS gqqd_n_rightPiece
+FROM gh_arrange_detail
+GO
+
+-- the LC form of the same figures (the list query reads one or the other by factory)
+CREATE VIEW v_arrange_order_weight_1 AS
+SELECT * FROM v_arrange_order_weight
+GO
+
+-- order totals per product code
+CREATE VIEW v_order_total AS
+SELECT gh_order_detail.gpl_t_code,
+       SUM(gh_order_detail.god_d_num) AS god_d_num,
+       SUM(gh_order_detail.god_d_piece) AS god_d_piece,
+       SUM(gh_order_detail.god_d_setProduceFan) AS god_d_setProduceFan,
+       COUNT(1) AS order_num,
+       MAX(gh_order_detail.god_da_delivery) AS last_delivery
+FROM gh_order_detail
+GROUP BY gh_order_detail.gpl_t_code
+GO
+
+-- lace inspection results per order line and quality grade
+CREATE VIEW gh_lacing_examine_quality AS
+SELECT goi_a_id, gpl_a_id, gled_t_quality, COUNT(1) AS gled_t_quality_num
+FROM gh_lacing_examinedetail
+GROUP BY goi_a_id, gpl_a_id, gled_t_quality
+GO
+
+-- purchase lines whose material was changed, with the new material's code
+CREATE VIEW gh_stock_change AS
+SELECT gh_stock_detail.gsi_a_id, gh_stock_input.gsi_t_code, gh_stock_input.gsi_da_purchase, gh_provide_catalogue.gpc_t_name,
+       gh_stock_detail.gmc_t_code, gh_stock_detail.gmc_t_unit, gh_stock_detail.gsd_d_num, gh_stock_detail.gsd_d_price,
+       gh_material_catalogue.gmc_t_code AS gmc_t_code_change, gh_stock_detail.gsd_n_changeNum,
+       gh_stock_detail.gsd_t_changeOther_01, gh_stock_detail.gsd_t_changeOther_02, gh_stock_detail.gsd_t_changeOther_03,
+       gh_stock_detail.gsd_t_changeOther_04, gh_stock_detail.gsd_t_changeOther_05, gh_stock_detail.gsd_t_changeOther_06,
+       gh_stock_detail.gsd_t_changeOther_07, gh_stock_detail.gsd_t_changeOther_08, gh_stock_detail.gsd_t_changeOther_09,
+       gh_stock_detail.gsd_t_remark, gh_stock_detail.goi_t_code
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT OUTER JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_stock_input.gpc_a_id
+LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id_change
+WHERE gh_stock_detail.gmc_a_id_change IS NOT NULL OR gh_stock_detail.gsd_n_changeNum <> 0
+GO
+
+-- each purchase line for an order, traced from purchase through stock-in, production start and issue
+CREATE VIEW material_use_trace AS
+SELECT gh_stock_input.gsi_t_code, gh_stock_detail.gpl_t_code, gh_stock_input.gsi_da_purchase, gh_stock_detail.gmc_a_id,
+       gh_stock_detail.gmc_t_code, gh_stock_detail.gmc_t_type, gh_stock_detail.gmc_t_name, gh_stock_detail.gmc_t_colorNo,
+       gh_stock_detail.gmc_t_texture, gh_stock_detail.gmc_t_spec, gh_stock_detail.gmc_t_unit, gh_stock_detail.gsd_d_num,
+       (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id) AS gmid_d_num,
+       gh_stock_detail.goi_a_id, gh_stock_detail.gpl_a_id, gh_stock_detail.gsd_da_todate,
+       (SELECT MAX(gh_material_income.gmi_da_income) FROM gh_material_incomedetail INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id WHERE gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id) AS gmi_da_income,
+       gh_order_detail.god_d_receive_time, gh_order_tech_1.got_d_update,
+       (SELECT MIN(gws_d_startdate) FROM gh_worksheet_main WHERE gh_worksheet_main.goi_a_id = gh_stock_detail.goi_a_id AND gh_worksheet_main.gpl_a_id = gh_stock_detail.gpl_a_id) AS gws_d_startdate,
+       (SELECT MIN(gqqd_d_produce) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_stock_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_stock_detail.gpl_a_id) AS gqqd_d_produce,
+       gh_stock_detail.gpu_n_cost, gh_order_tech_1.got_n_produceNum,
+       gh_stock_detail.gpu_n_cost * gh_order_tech_1.got_n_produceNum AS MaterialNeed,
+       (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.goi_a_id = gh_stock_detail.goi_a_id AND gh_material_outcomedetail.gmc_a_id = gh_stock_detail.gmc_a_id) AS gmod_d_num,
+       CAST(NULL AS nvarchar(200)) AS MaterialTraceState,
+       gh_stock_detail.gsd_a_id, gh_order_detail.god_a_id,
+       gh_stock_detail.gsd_d_keyProcessTrace_01, gh_stock_detail.gsd_d_keyProcessTrace_02, gh_stock_detail.gsd_d_keyProcessTrace_03,
+       gh_stock_detail.gsd_i_keyProcessState_01, gh_stock_detail.gsd_i_keyProcessState_02, gh_stock_detail.gsd_i_keyProcessState_03,
+       gh_stock_detail.gsd_t_remark, gh_stock_detail.gsd_t_dye_type,
+       (SELECT MAX(gh_material_outcome.gmo_da_outcome) FROM gh_material_outcomedetail INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id WHERE gh_material_outcomedetail.goi_a_id = gh_stock_detail.goi_a_id AND gh_material_outcomedetail.gmc_a_id = gh_stock_detail.gmc_a_id) AS gmo_da_outcome
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_stock_detail.goi_a_id AND gh_order_detail.gpl_a_id = gh_stock_detail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_stock_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_stock_detail.gpl_a_id
+WHERE gh_stock_detail.goi_a_id IS NOT NULL
+GO
+
+-- each order line with the materials its product uses: what it needs and what was purchased for it
+CREATE VIEW order_material_purchase AS
+SELECT gh_order_detail.god_a_id, gh_order_detail.goi_a_id, gh_order_detail.gpl_a_id, gh_order_detail.gpl_t_code,
+       gh_order_detail.gpl_t_colorNo, gh_order_info.goi_t_principal, gh_prodc_used.gmc_a_id, gh_prodc_used.gpu_n_cost,
+       gh_prodc_used.gmc_t_unit, gh_order_tech_1.got_n_produceNum, gh_order_tech_1.got_t_text_04,
+       gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum AS CalMaterialNeedNum,
+       (SELECT SUM(gsd_d_num) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS MaterialPurchaseNum
+FROM gh_order_detail
+INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+INNER JOIN gh_prodc_used ON gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+GO
+
+-- each order line with the materials its product uses and the quantities they come to
+CREATE VIEW order_material_total AS
+SELECT gh_order_detail.goi_a_id, gh_order_info.goi_t_code, gh_order_info.goi_da_order, gh_order_detail.gpl_a_id,
+       gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_tech_1.got_n_produceNum,
+       gh_order_tech_1.got_n_machinePiece, gh_order_tech_1.got_n_machineNum, gh_prodc_used.gmc_a_id, gh_prodc_used.gmc_t_code,
+       gh_prodc_used.gmc_t_name, gh_prodc_used.gmc_t_type, gh_prodc_used.gmc_t_texture, gh_prodc_used.gmc_t_spec,
+       gh_prodc_used.gmc_t_colorNo, gh_prodc_used.gmc_t_color, gh_prodc_used.gmc_t_unit, gh_prodc_used.gpu_n_cost,
+       gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum AS MaterialCalNum,
+       gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum * gh_prodc_used.gpu_n_exceptCostRate AS MaterialWasteNum,
+       gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum * (1 + ISNULL(gh_prodc_used.gpu_n_exceptCostRate, 0)) AS MaterialTotalNum,
+       gh_prodc_used.gpu_n_needlePiece, gh_prodc_used.gpu_n_interactivelLne
+FROM gh_order_detail
+INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+INNER JOIN gh_prodc_used ON gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+GO
+
+-- each purchase line with its supplier, material and what has come in against it
+CREATE VIEW v_gh_stock_material_income AS
+SELECT gh_stock_input.gsi_a_id, gh_stock_input.gsi_t_code, gh_stock_input.gsi_da_purchase, gh_stock_input.gpc_a_id,
+       gh_provide_catalogue.gpc_t_name, gh_stock_input.gsi_i_verify_state, gh_stock_input.gsi_i_close_state,
+       gh_stock_input.gsi_i_dyeorder, gh_stock_detail.gmc_a_id, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name,
+       gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo,
+       gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmc_t_type,
+       gh_material_catalogue.gmc_i_cycle, gh_material_catalogue.gmc_i_batch, gh_material_catalogue.gmc_i_stocks,
+       gh_material_catalogue.gmc_i_state, gh_material_type.gmt_t_name, gh_stock_detail.gtm_a_id, gh_trade_mode.gtm_t_name,
+       gh_stock_detail.gsd_d_num, gh_stock_detail.gci_a_id,
+       (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id) AS materialincomeSum,
+       gh_stock_detail.gsd_d_price, gh_stock_detail.gsd_da_todate, gh_stock_input.gsi_t_type AS gsi_i_type
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT OUTER JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_stock_input.gpc_a_id
+LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id
+LEFT OUTER JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
+LEFT OUTER JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_stock_detail.gtm_a_id
+GO
+
+-- per purchase and material: what was purchased (on the purchase date) and what came in (on each stock-in date)
+CREATE VIEW v_gh_stock_material_incomedetail AS
+SELECT gh_stock_detail.gsi_a_id, gh_stock_detail.gmc_a_id,
+       gh_stock_input.gsi_t_code + ' - ' + gh_stock_detail.gmc_t_code AS STOCK_MATERIAL,
+       gh_stock_input.gsi_da_purchase AS dodate, gh_stock_detail.gsd_d_num, CAST(NULL AS decimal(18,4)) AS gmid_d_num
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+UNION ALL
+SELECT gh_material_incomedetail.gsi_a_id, gh_material_incomedetail.gmc_a_id,
+       gh_material_incomedetail.gsi_t_code + ' - ' + gh_material_incomedetail.gmc_t_code,
+       gh_material_income.gmi_da_income, NULL, gh_material_incomedetail.gmid_d_num
+FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+WHERE gh_material_incomedetail.gsd_a_id IS NOT NULL
+GO
+
+-- each worksheet on its machine with the machine's speed and the inspection figures of what it produced
+CREATE VIEW Machine_Flower_ProduceRate AS
+SELECT gh_worksheet_main.gws_a_id, gh_worksheet_main.gul_a_id, gh_worksheet_main.goi_a_id, gh_worksheet_main.gpl_a_id,
+       gh_worksheet_main.gpl_t_code, gh_worksheet_main.gpl_t_color, gh_worksheet_main.gws_n_quantity, gh_worksheet_main.gws_d_startdate,
+       gh_worksheet_main.gws_d_enddate, gh_worksheet_main.gws_n_costday, gh_worksheet_main.gws_n_average, gh_unit_list.gul_t_name,
+       gh_unit_list.gul_n_minuteNeedle,
+       CAST(NULL AS decimal(18,4)) AS MachineProduceRate,
+       gh_worksheet_main.gws_t_setState,
+       (SELECT SUM(gbp_n_badpoint) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id) AS ExamineBadPointNum,
+       (SELECT SUM(gbp_n_runNeedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id) AS ExamineRunNeedleNum,
+       CAST(NULL AS decimal(18,4)) AS BadPointNeedleNum,
+       gh_product_list.gpl_t_needleDistance,
+       gh_worksheet_main.gws_d_startdate AS gws_d_produce
+FROM gh_worksheet_main
+LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_worksheet_main.gpl_a_id
+GO
+
+-- the order line production figures the order screen charts, by order and product
+CREATE VIEW v_gh_order_product_produce_rate AS
+SELECT goi_a_id, gpl_a_id, goi_t_code, gpl_t_code, god_d_piece, productPlanSum, machineProduceSum, productexamineSum,
+       arrangeSendFanSum, arrangeReceiveFanSum, lacingexaminefanSum, productincomepiecefanSum, productincomefanSum,
+       productoutcomefanSum, productintockFan
+FROM v_gh_order_product_produce
+GO
+
+-- an order line from order through production to stock-in and outcome
+CREATE VIEW v_order_produce_trace AS
+SELECT gh_order_detail.goi_a_id, gh_order_detail.gpl_a_id, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num,
+       gh_order_tech_1.got_n_produceNum AS PlanProduceNum,
+       (SELECT SUM(gqqd_n_leftPiece + gqqd_n_rightPiece - ISNULL(gqqd_n_leftBadPiece, 0) - ISNULL(gqqd_n_rightBadPiece, 0)) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id) AS ProduceGoodNum,
+       (SELECT SUM(ISNULL(gqqd_n_leftBadPiece, 0) + ISNULL(gqqd_n_rightBadPiece, 0)) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id) AS ProduceBadNum,
+       (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpid_d_incomeMeter,
+       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_d_outcomeMeter
+FROM gh_order_detail
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+GO
+
+-- samples in stock: what came in less what went out, per sample code, colour and unit
+CREATE VIEW v_sample_instock AS
+SELECT gsi_t_sampleCode, gsi_t_sampleColorNo AS gsc_t_colorNo, gsi_t_unit, gsi_n_num AS SampleInstockNum
+FROM gh_sample_incomedetail
+UNION ALL
+SELECT gso_t_sampleCode, gso_t_sampleColorNo, gso_t_unit, -gso_n_num
+FROM gh_sample_outcomedetail
 GO
 
 -- part 024 (Market): views
@@ -6713,7 +7210,7 @@ SELECT gh_material_income.gmi_a_id,
        gh_material_incomedetail.gmid_t_examinePeople,
        gh_material_incomedetail.gmid_d_examineTime
 FROM gh_material_income
-LEFT JOIN gh_material_incomedetail ON gh_material_incomedetail.gmi_a_id = gh_material_income.gmi_a_id
+INNER JOIN gh_material_incomedetail ON gh_material_incomedetail.gmi_a_id = gh_material_income.gmi_a_id
 LEFT JOIN gh_stock_detail ON gh_stock_detail.gsd_a_id = gh_material_incomedetail.gsd_a_id
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_incomedetail.gmc_a_id
 LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_material_income.gpc_a_id
@@ -6783,7 +7280,7 @@ SELECT gh_material_outcomedetail.gmc_a_id,
        gh_material_outcomedetail.link_god_a_id,
        gh_material_outcomedetail.gmod_d_barcodeIncomeDate
 FROM gh_material_outcome
-LEFT JOIN gh_material_outcomedetail ON gh_material_outcomedetail.gmo_a_id = gh_material_outcome.gmo_a_id
+INNER JOIN gh_material_outcomedetail ON gh_material_outcomedetail.gmo_a_id = gh_material_outcome.gmo_a_id
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_outcomedetail.gmc_a_id
 GO
 
@@ -7081,11 +7578,11 @@ GO
 CREATE VIEW gh_product_examinedetail_yardsheet AS
 SELECT gh_product_examinedetail.gcl_a_id_sendCustomer,
        gh_customer_list.gcl_t_code,
-       gh_customer_list.gcl_t_name,
+       gh_product_examinedetail.gcl_t_name,
        gh_product_examinedetail.goi_a_id AS goi_a_id,
        gh_product_examinedetail.goi_t_code,
        gh_order_info.goi_t_contract,
-       gh_order_info.goi_t_principal,
+       gh_product_examinedetail.goi_t_principal,
        gh_product_examinedetail.gped_a_id,
        gh_product_examinedetail.gped_d_last_examine,
        gh_product_examinedetail.gped_d_last_update,
@@ -7133,7 +7630,7 @@ SELECT gh_product_examinedetail.gcl_a_id_sendCustomer,
        CAST(NULL AS nvarchar(200)) AS gpl_t_printCode,
        CAST(NULL AS nvarchar(200)) AS gpl_t_printInfo,
        gh_product_examinedetail.gpl_t_series,
-       gh_product_list.gpl_t_unit
+       gh_product_examinedetail.gpl_t_unit
 FROM gh_product_examinedetail
 LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_product_examinedetail.goi_a_id
 LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_product_examinedetail.gcl_a_id_sendCustomer
@@ -7279,7 +7776,7 @@ SELECT gh_product_income.gpi_a_id AS gpi_a_id,
        gh_product_incomedetail.gpid_d_incomeMeter * gh_order_detail.god_d_price AS IncomeMoney,
        gh_product_incomedetail.gpid_n_totalMeter
 FROM gh_product_income
-LEFT JOIN gh_product_incomedetail ON gh_product_incomedetail.gpi_a_id = gh_product_income.gpi_a_id
+INNER JOIN gh_product_incomedetail ON gh_product_incomedetail.gpi_a_id = gh_product_income.gpi_a_id
 LEFT JOIN gh_order_detail ON gh_order_detail.god_a_id = gh_product_incomedetail.god_a_id
 LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_order_detail.gci_a_id
 GO
@@ -7336,7 +7833,7 @@ SELECT gh_product_outcome.gpo_t_code,
        gh_product_outcome.gpo_a_id AS gpo_a_id,
        gh_product_outcomedetail.gpod_a_id
 FROM gh_product_outcome
-LEFT JOIN gh_product_outcomedetail ON gh_product_outcomedetail.gpo_a_id = gh_product_outcome.gpo_a_id
+INNER JOIN gh_product_outcomedetail ON gh_product_outcomedetail.gpo_a_id = gh_product_outcome.gpo_a_id
 LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_product_outcome.gcl_a_id
 LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_product_outcomedetail.gci_a_id
 GO
@@ -8083,9 +8580,14 @@ SELECT gh_order_detail.god_a_id,
        gh_order_info.goi_i_close_state,
        gh_order_detail.gpl_a_id,
        gh_order_detail.gpl_t_code,
-       gh_order_detail.gpl_t_colorno
+       gh_order_detail.gpl_t_colorno,
+       gh_product_list.gpl_t_pattern, gh_product_list.gpl_t_needleNo, gh_product_list.gpl_t_needleDistance, gh_product_list.gpl_n_needlePiece, gh_product_list.gpl_n_width, gh_product_list.gpl_n_courseWidth, gh_product_list.gpl_n_length, gh_product_list.gpl_n_courseLength, gh_product_list.gpl_n_flowerDistance, gh_product_list.gpl_t_waterPaper, gh_product_list.gpl_t_paperStrength, gh_product_list.gpl_t_outsideLineStrength, gh_product_list.gpl_t_shuttleStrength, gh_product_list.gpl_t_flowerType, gh_product_list.gpl_d_produceDate, gh_product_list.gpl_t_technique, gh_product_list.gpl_t_designer, gh_product_list.gpl_t_maker, gh_product_list.gpl_i_state, gh_unit_type.gut_t_name, gh_order_detail.gtm_a_id, gh_trade_mode.gtm_t_name, gh_order_detail.god_d_piece, gh_order_detail.god_d_num, gh_order_detail.god_d_setDadRate, gh_order_detail.gci_a_id, gh_order_detail.god_d_price, gh_order_detail.god_da_delivery, gh_order_detail.god_d_setDadNum, gh_order_detail.god_d_setDadFan, gh_order_info.goi_da_order, gh_order_info.gcl_a_id, gh_customer_list.gcl_t_name, gh_order_detail.gpl_t_series, gh_product_list.gpl_t_name, gh_product_list.gut_a_id, gh_order_detail.gpl_t_unit, gh_product_list.gpl_n_coursePiece, gh_order_info.goi_t_principal, gh_order_detail.god_d_stockNum, CAST((SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeSendFanSum, CAST((SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeReceiveFanSum, (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomeMeterSum, (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productoutcomeMeterSum, CAST(NULL AS int) AS machineProduceSum, CAST(NULL AS int) AS productexamineSum, CAST(NULL AS int) AS gh_orderproduct_selection, CAST(NULL AS decimal(18,4)) AS machineProducemeterSum, CAST(NULL AS decimal(18,4)) AS machineProduceBadNum, CAST(NULL AS decimal(18,4)) AS productexaminemeterSum, CAST(NULL AS decimal(18,4)) AS productexamineBadSum, CAST(NULL AS decimal(18,4)) AS productexaminebadmeterSum, CAST(NULL AS decimal(18,4)) AS productexaminebadRate, CAST(NULL AS decimal(18,4)) AS arrangeOrderFanSum, CAST(NULL AS decimal(18,4)) AS arrangeOrderMeterSum, CAST(NULL AS decimal(18,4)) AS arrangeSendMeterSum, CAST(NULL AS decimal(18,4)) AS arrangeReceiveMeterSum, CAST(NULL AS decimal(18,4)) AS lacingexamineSum, CAST(NULL AS decimal(18,4)) AS lacingexaminemeterSum, CAST(NULL AS decimal(18,4)) AS lacingexamineBadSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRate, CAST(NULL AS decimal(18,4)) AS productPlanSum, CAST(NULL AS decimal(18,4)) AS productintockMeter, CAST(NULL AS decimal(18,4)) AS productexaminebadfunSum, CAST(NULL AS decimal(18,4)) AS arrangeinroadFan, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadRate, CAST(NULL AS decimal(18,4)) AS remainProductexaminebadRate, CAST(NULL AS decimal(18,4)) AS lacingexaminefanSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadfanSum, CAST(NULL AS decimal(18,4)) AS productincomefanSum, CAST(NULL AS decimal(18,4)) AS productoutcomefanSum, CAST(NULL AS decimal(18,4)) AS productintockFan, CAST(NULL AS decimal(18,4)) AS orderProductRemainNum, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadMeter, CAST(NULL AS decimal(18,4)) AS machineProduceBadFanNum, CAST(NULL AS decimal(18,4)) AS machineProduceBadRate, CAST(NULL AS decimal(18,4)) AS remainMachineProduceBadRate, CAST(NULL AS decimal(18,4)) AS remainMachineProduceBadFan, CAST(NULL AS decimal(18,4)) AS remainProductexaminebadFan, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadFan, CAST(NULL AS decimal(18,4)) AS productexamineAboveMachineProduce, CAST(NULL AS decimal(18,4)) AS lacingexamineAboveMachineProduce, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSumR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRateR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSumNR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRateNR, CAST(NULL AS decimal(18,4)) AS productincomepiecefanSum, CAST(NULL AS decimal(18,4)) AS productincomePieceSum, CAST(NULL AS decimal(18,4)) AS productincomeBadMeterSum, CAST(NULL AS decimal(18,4)) AS productincomeBadRate, CAST(NULL AS decimal(18,4)) AS remainProductincomebadRate, CAST(NULL AS decimal(18,4)) AS remainProductincomebadFan, CAST(NULL AS decimal(18,4)) AS totalBadNumCompare, CAST(NULL AS decimal(18,4)) AS totalBadRateCompare, CAST(NULL AS decimal(18,4)) AS machineProduceBadmeterSum
 FROM gh_order_detail
      INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+     LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
+     LEFT OUTER JOIN gh_unit_type ON gh_unit_type.gut_a_id = gh_product_list.gut_a_id
+     LEFT OUTER JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_order_detail.gtm_a_id
+     LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
 GO
 
 -- part 038 (PMC): views
@@ -8259,13 +8761,15 @@ GO
 
 -- the machines with their plans (the plan texts are filled by the screen)
 CREATE VIEW Machine_Produce_Plan AS
-SELECT   gh_unit_list.gul_a_id, gh_unit_list.gul_t_name, CAST(NULL AS nvarchar(200)) AS CurrentPlan, CAST(NULL AS nvarchar(200)) AS NextPlan_1, CAST(NULL AS nvarchar(200)) AS NextPlan_2, CAST(NULL AS nvarchar(200)) AS NextPlan_3
+SELECT   gh_unit_list.gul_a_id, gh_unit_list.gul_t_name, CAST(NULL AS nvarchar(200)) AS CurrentPlan, CAST(NULL AS nvarchar(200)) AS NextPlan_1, CAST(NULL AS nvarchar(200)) AS NextPlan_2, CAST(NULL AS nvarchar(200)) AS NextPlan_3,
+       CAST(NULL AS nvarchar(200)) AS NextPlan_01, CAST(NULL AS nvarchar(200)) AS NextPlan_02, CAST(NULL AS nvarchar(200)) AS NextPlan_03, CAST(NULL AS nvarchar(200)) AS NextPlan_04, CAST(NULL AS nvarchar(200)) AS NextPlan_05, CAST(NULL AS nvarchar(200)) AS NextPlan_06, CAST(NULL AS nvarchar(200)) AS NextPlan_07, CAST(NULL AS nvarchar(200)) AS NextPlan_08, CAST(NULL AS nvarchar(200)) AS NextPlan_09, CAST(NULL AS nvarchar(200)) AS NextPlan_10, CAST(NULL AS nvarchar(200)) AS NextPlan_11, CAST(NULL AS nvarchar(200)) AS NextPlan_12, CAST(NULL AS nvarchar(200)) AS NextPlan_13, CAST(NULL AS nvarchar(200)) AS NextPlan_14, CAST(NULL AS nvarchar(200)) AS NextPlan_15, CAST(NULL AS nvarchar(200)) AS NextPlan_16, CAST(NULL AS nvarchar(200)) AS NextPlan_17, CAST(NULL AS nvarchar(200)) AS NextPlan_18, CAST(NULL AS nvarchar(200)) AS NextPlan_19, CAST(NULL AS nvarchar(200)) AS NextPlan_20, CAST(NULL AS nvarchar(200)) AS NextPlan_21, CAST(NULL AS nvarchar(200)) AS NextPlan_22, CAST(NULL AS nvarchar(200)) AS NextPlan_23, CAST(NULL AS nvarchar(200)) AS NextPlan_24, CAST(NULL AS nvarchar(200)) AS NextPlan_25, CAST(NULL AS nvarchar(200)) AS NextPlan_26, CAST(NULL AS nvarchar(200)) AS NextPlan_27, CAST(NULL AS nvarchar(200)) AS NextPlan_28, CAST(NULL AS nvarchar(200)) AS NextPlan_29, CAST(NULL AS nvarchar(200)) AS NextPlan_30
 FROM      gh_unit_list
 GO
 
 -- the materials of an order line with their purchases and stock
 CREATE VIEW gh_material_avaliable AS
-SELECT   gh_prodc_used.gpu_a_id, gh_prodc_used.gmc_a_id AS gmc_a_id, gh_prodc_used.gmc_t_code AS gmc_t_code, gh_material_type.gmt_t_name, gh_prodc_used.gmc_t_type AS gmc_t_type, gh_prodc_used.gmc_t_name AS gmc_t_name, gh_prodc_used.gmc_t_texture AS gmc_t_texture, gh_prodc_used.gmc_t_spec AS gmc_t_spec, gh_prodc_used.gmc_t_color AS gmc_t_color, gh_prodc_used.gmc_t_colorno AS gmc_t_colorNo, gh_prodc_used.gmc_t_unit AS gmc_t_unit, gh_prodc_used.gpu_t_needle, gh_prodc_used.gpu_n_cost, gh_order_info.goi_t_code, gh_order_tech_1.got_n_produceNum, CAST(0 AS decimal(18,4)) AS MaterialNeedNum, CAST(0 AS decimal(18,4)) AS MaterialWasteNum, (SELECT SUM(gsd_d_num) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_d_num, (SELECT MAX(gsd_da_todate) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_da_todate, (SELECT SUM(gsd_n_useinstock) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_n_useinstock, (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_incomedetail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gmid_d_num, CAST(0 AS decimal(18,4)) AS instocknum, CAST(0 AS decimal(18,4)) AS MaterialLockInStockNum, CAST(0 AS decimal(18,4)) AS MaterialPurchaseRate, CAST(0 AS decimal(18,4)) AS MaterialAvaliableRate, gh_order_detail.goi_a_id AS goi_a_id, gh_prodc_used.gpl_a_id AS gpl_a_id
+SELECT   gh_prodc_used.gpu_a_id, gh_prodc_used.gmc_a_id AS gmc_a_id, gh_prodc_used.gmc_t_code AS gmc_t_code, gh_material_type.gmt_t_name, gh_prodc_used.gmc_t_type AS gmc_t_type, gh_prodc_used.gmc_t_name AS gmc_t_name, gh_prodc_used.gmc_t_texture AS gmc_t_texture, gh_prodc_used.gmc_t_spec AS gmc_t_spec, gh_prodc_used.gmc_t_color AS gmc_t_color, gh_prodc_used.gmc_t_colorno AS gmc_t_colorNo, gh_prodc_used.gmc_t_unit AS gmc_t_unit, gh_prodc_used.gpu_t_needle, gh_prodc_used.gpu_n_cost, gh_order_info.goi_t_code, gh_order_tech_1.got_n_produceNum, CAST(0 AS decimal(18,4)) AS MaterialNeedNum, CAST(0 AS decimal(18,4)) AS MaterialWasteNum, (SELECT SUM(gsd_d_num) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_d_num, (SELECT MAX(gsd_da_todate) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_da_todate, (SELECT SUM(gsd_n_useinstock) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_n_useinstock, (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_incomedetail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gmid_d_num, CAST(0 AS decimal(18,4)) AS instocknum, CAST(0 AS decimal(18,4)) AS MaterialLockInStockNum, CAST(0 AS decimal(18,4)) AS MaterialPurchaseRate, CAST(0 AS decimal(18,4)) AS MaterialAvaliableRate, gh_order_detail.goi_a_id AS goi_a_id, gh_prodc_used.gpl_a_id AS gpl_a_id,
+       gh_prodc_used.gpu_n_pieceCardMeter, gh_prodc_used.gpu_n_roleNum, (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_outcomedetail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gmod_d_num, (SELECT MAX(gom_t_planUse_lot) FROM gh_order_material WHERE gh_order_material.goi_a_id = gh_order_detail.goi_a_id AND gh_order_material.gpu_a_id = gh_prodc_used.gpu_a_id) AS gom_t_planUse_lot, CAST(NULL AS decimal(18,4)) AS gom_n_fanActualUseMeter, CAST(NULL AS nvarchar(200)) AS InstockPosition, CAST(NULL AS decimal(18,4)) AS MaterialCalTotalMeter
 FROM      gh_prodc_used
 LEFT OUTER JOIN gh_order_detail ON gh_order_detail.gpl_a_id = gh_prodc_used.gpl_a_id
 LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id

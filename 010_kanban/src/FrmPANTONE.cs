@@ -747,7 +747,7 @@ namespace kanban
             switch (state)
             {
                 // 浏览数据状态
-                case ComButtonState.BasicActive:
+                case ComButtonState.VIEW:
                     com_toolStripLabel.Visible = false;
                     com_comboBox.Visible = false;
                     com_toolStripSeparator1.Visible = false;
@@ -757,7 +757,7 @@ namespace kanban
                     break;
 
                 // 选择数据状态
-                case ComButtonState.BasicFreeze:
+                case ComButtonState.SELECT:
                     com_toolStripLabel.Visible = false;
                     com_comboBox.Visible = false;
                     com_toolStripSeparator1.Visible = false;
@@ -796,13 +796,13 @@ namespace kanban
                     // the grid.
                     if (com_comboBox.SelectedIndex == 0)
                     {
-                        SetButtonState(ComButtonState.BasicActive);
+                        SetButtonState(ComButtonState.VIEW);
                         gridViewBasicData.OptionsView.NewItemRowPosition = NewItemRowPosition.Top;
                         SetGridEditState(gridViewBasicData, true, true);
                     }
                     else
                     {
-                        SetButtonState(ComButtonState.BasicFreeze);
+                        SetButtonState(ComButtonState.SELECT);
                         gridViewBasicData.OptionsView.NewItemRowPosition = NewItemRowPosition.Top;
                         SetGridEditState(gridViewBasicData, false, true);
                     }

@@ -279,11 +279,11 @@ namespace kanban
             if (com_comboBox.SelectedIndex == 0)
             {
                 // Index 0 gets the Normal button set; any other index gets the Inactive set.
-                SetButtonState(ComButtonState.BasicActive);
+                SetButtonState(ComButtonState.Normal);
             }
             else
             {
-                SetButtonState(ComButtonState.BasicFreeze);
+                SetButtonState(ComButtonState.Inactive);
             }
 
             FreshPageData();

@@ -9,12 +9,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
-using BrisaRix.SmartFactory.Common;
 using kanban.Common;
 using DevExpress.XtraGrid.Views.Base;
 

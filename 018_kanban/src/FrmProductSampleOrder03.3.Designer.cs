@@ -9,9 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using kanban.Common;
-using kanban.Common.Db;
-using Cyrarex.Common;
-using Cyrarex.ConvertTool;
 
 using System.Collections.Generic;
 

@@ -22,8 +22,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 
 using System.Data.SqlClient;
 

@@ -13,8 +13,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Timers;
 using kanban.Common;
-using kanban.Common.MaterialModel;
-using BrisaRix.SmartFactory.Common;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 

@@ -11,8 +11,6 @@ using System;
 
 using kanban.Common;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.Drawing.Imaging;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;

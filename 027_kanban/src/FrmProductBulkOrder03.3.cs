@@ -16,21 +16,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 
 using kanban.Common;
-using BrisaRix.SmartFactory.Common.Controls;
-using BrisaRix.SmartFactory.Common.Log;
-using BrisaRix.SmartFactory.Common.Util;
 
 using System.Drawing;
 
 
-using kanban.BrisaRixDataManager;
 
-using BrisaRix.SmartFactory.Common;
 
-using WPF_GetData;
 
-using kanban.Model;
-using kanban.Model.Reports;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using Brisarix.SmartFactory.DataSetting;
 using kanban;
 using DevExpress.XtraEditors.Controls;
-using Brisarix.SmartFactory.Common;
-using kanban.Kanbans;
 
 
 namespace kanban

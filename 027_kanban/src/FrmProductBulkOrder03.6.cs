@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 namespace kanban {
     public partial class FrmProductBulkOrder03 : kanban.Common.ComBaseForm {
@@ -414,14 +413,6 @@ namespace kanban {
                     kanban.Common.GM.ExecuteUpdate("update wk_product_formula set " + sColumnName + " = '" + EscapeSqlText(sValue) + "' where wpf_t_type = '染色配方' and wpl_t_spec = '" + sSpec + "' and wpl_t_itemNo = '" + sItemNo + "' and wpf_t_formulaCode = '" + sFormulaCode + "' ");
                 }
             }
-        }
-
-        /// <summary>
-        /// Doubles every single quote so the text stays one literal inside the surrounding quotes;
-        /// for example, A'B becomes A''B. Null is passed through as null.
-        /// </summary>
-        private static string EscapeSqlText(string sText) {
-            return sText == null ? null : sText.Replace("'", "''");
         }
 
         /// <summary>

@@ -13,85 +13,11 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using kanban.Common;
-using kanban.UC_Controls;
 
 namespace kanban
 {
     public partial class FrmProductBulkOrder03 : ComBaseForm
     {
-        /// <summary>
-        /// Grid of bulk orders whose focused row supplies the id, spec, item number and process
-        /// route used by both handlers, and which receives the new print time after a print.
-        /// </summary>
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraGrid.Columns.GridColumn colwpo_a_id;
-        private DevExpress.XtraGrid.Columns.GridColumn colwpl_t_spec;
-        private DevExpress.XtraGrid.Columns.GridColumn colwpl_t_itemNo;
-        /// <summary>
-        /// Dye-formula material editors filled by the copy handler; each _01_0n material box pairs
-        /// with the _01_0n rate editor below, and the 02 to 06 boxes each hold a single material.
-        /// </summary>
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_01_01_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_01_04_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_01_03_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_01_02_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_01_05_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_02_01_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_03_01_comboBoxEdit;
-        private DevExpress.XtraGrid.Columns.GridColumn colwpo_d_printLabelTime_02;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_sampleFormula;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_lotNumber;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_machineType;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_time_01_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_temperature_01_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_06_01_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_05_01_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_t_material_04_01_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit A_wpf_n_rate_01_01_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit A_wpf_n_rate_01_05_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit A_wpf_n_rate_01_04_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit A_wpf_n_rate_01_03_comboBoxEdit;
-        private DevExpress.XtraEditors.TextEdit A_wpf_n_rate_01_02_comboBoxEdit;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_machineNo;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_colorConfirm;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_phValue;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_testStandard;
-        private DevExpress.XtraEditors.ComboBoxEdit A_wpf_n_rate_02_01_comboBoxEdit;
-        /// <summary>
-        /// Setting editors that the print handler saves to wpo_t_text_21, _22 and _23 (01 to 03)
-        /// and to wpo_t_text_38 and _39 (04 and 05).
-        /// </summary>
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_heatSetting_01;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_heatSetting_02;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_heatSetting_03;
-        private DevExpress.XtraGrid.Columns.GridColumn colwpo_t_techRoad;
-        /// <summary>
-        /// Pre-setting editors saved to wpo_t_text_31 to _33 in the order 01, 02, 03.
-        /// </summary>
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_preHeatSetting_03;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_preHeatSetting_01;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_preHeatSetting_02;
-        /// <summary>
-        /// Water-soluble editors saved to wpo_t_text_34 to _37; only 01 must also match one of its
-        /// listed items.
-        /// </summary>
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_waterSoluble_04;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_waterSoluble_01;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_waterSoluble_03;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_waterSoluble_02;
-        /// <summary>
-        /// When checked, the print handler writes the fixed drying marker into wpo_t_text_40; when
-        /// unchecked it writes an empty string, so the column is overwritten on every print.
-        /// </summary>
-        private DevExpress.XtraEditors.CheckEdit checkEdit_dry_01;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_heatSetting_05;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_heatSetting_04;
-        /// <summary>
-        /// Gets one "id,1" string per confirmed print, for example "57,1" for order id 57, so
-        /// printing the same order twice adds two equal entries.
-        /// </summary>
-        private ArrayList printList;
-
         /// <summary>
         /// Doubles every single quote so the value can sit inside a quoted SQL literal, for example
         /// a'b becomes a''b; a null value becomes an empty string.

@@ -12,14 +12,7 @@ using System.Data;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using BrisaRix.SmartFactory.Common;
-using BrisaRix.SmartFactory.Common.Entities;
-using BrisaRix.SmartFactory.Common.Utils;
-using BrisaRix.SmartFactory.Common.Net;
-using BrisaRix.SmartFactory.Common.Report;
 using kanban.Common;
-using kanban.Common.Entities;
-using kanban.Common.Reports;
 using DevExpress.XtraReports.UI;
 using System.Timers;
 
@@ -475,15 +468,5 @@ namespace kanban
         /// thread, so touching controls from it needs Invoke unless SynchronizingObject is set.
         /// </summary>
         private System.Timers.Timer oTimer = new System.Timers.Timer(1000d);
-
-        /// <summary>
-        /// Field initializers (the DataSet, print list, flag and timer) run before this body, so
-        /// they are ready before InitializeComponent. The control fields have no initializers and
-        /// are null until that call assigns them.
-        /// </summary>
-        public FrmProductBulkOrder03()
-        {
-            InitializeComponent();
-        }
     }
 }

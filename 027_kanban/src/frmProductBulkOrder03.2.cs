@@ -13,11 +13,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -126,39 +124,6 @@ namespace kanban
 
         #region 窗体加载、关闭
 
-        /// <summary>
-        /// 窗体加载
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void FrmProductBulkOrder03_Load(object sender, EventArgs e)
-        {  
-			//设置系统时间
-			dateEdit_startDate.DateTime = DateTime.Now.Date;
-			// Start and end are both today's date, so the first query range covers a single day.
-			dateEdit_endDate.DateTime = DateTime.Now.Date;
-
-			try
-			{
-				string currentMouduleName = mouduleNameString;
-
-				InitializeComponentConfirm(currentMouduleName);
-
-				// maker_time still holds the default DateTime here, so the result is exactly 1970
-				// years and 8 hours after DateTime.MinValue.
-				this.maker_time = this.maker_time.AddYears(1970).AddHours(8);
-            
-			}
-			catch(Exception ex)
-			{
-				// Any failure during permission setup is only shown in a message box; the form
-				// stays open.
-				MessageBox.Show("FrmProductBulkOrder03_Load:" + ex.Message);
-
-			}
-	
-		}
-
 		/// <summary>
 		///赋权
 		/// </summary>
@@ -248,8 +213,7 @@ namespace kanban
 			{
 				// Errors are reported and swallowed; recordDataTable keeps whatever rows it held
 				// before.
-				VtMessageBox.Show("FrmProductBulkOrder_LoadEndingMemoryData:" + ex.Message, kanban.Common.Global.GlVar.SoftName, 
-                                  MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				kanban.Common.GM.ShowMessage("FrmProductBulkOrder_LoadEndingMemoryData:" + ex.Message);
 			}
 			finally
 			{
@@ -451,39 +415,6 @@ namespace kanban
 			gcDataBinding();
 		}
 
-		/// <summary>
-		/// 查看详情
-		/// </summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void gridView1_DoubleClick(object sender, EventArgs e)
-		{
-			if (EditControl != null)
-			{
-				// Negative handles, such as no focused row or the auto filter row this grid shows,
-				// open no edit window.
-				if (gridView1.FocusedRowHandle >= 0)
-				{
-                    FrmProductBulkOrderSingle frmProductBulkOrderSingle 
-					    = new FrmProductBulkOrderSingle(kanban.Common.Global.GlModuleType.Edit);
-
-					// The focused row object is handed to the edit window, which opens in Edit
-					// mode.
-					frmProductBulkOrderSingle.DwRTW = gridView1.GetFocusedRow();
-
-                    // Show is modeless, so the reload below runs at once, before any edits in the
-                    // new window are saved.
-                    frmProductBulkOrderSingle.Show();
-
-                    frmProductBulkOrderSingle.Focus();
-                }
-
-                // The grid reloads on every double-click, even when no row was opened.
-                gcDataBinding();
-			}
-		}
-
-
         #endregion
 
 
@@ -499,24 +430,20 @@ namespace kanban
             if (this.EditControl != null)
             {
                 //新增按钮有效性
-                folderNew.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.NewCommand]);
+                com_btn_new.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.NewCommand]);
 
                 //修改按钮有效性
-                folderModify.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Modify]);
+                com_btn_modify.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Modify]);
 
                 //删除按钮有效性
-                folderDelete.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Delete]);
+                com_btn_delete.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Delete]);
 
                 //打印按钮有效性
-                folderPrinting.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Print]);
+                simpleButton_printProduceFlowCard.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Print]);
             }
         }
 
         #endregion
-
-        private void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
-        {
-        }
 
 
         #region Windows 窗体设计器生成的代码

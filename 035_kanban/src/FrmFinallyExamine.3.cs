@@ -604,11 +604,11 @@ namespace kanban
             // that is not listed changes nothing.
             switch (state)
             {
-                case ComButtonState.List://新增
+                case ComButtonState.Add://新增
 
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
-                    // In the List state the save button is shown but disabled.
+                    // In the Add state the save button is shown but disabled.
                     com_btn_save.Visible = true;
                     com_btn_export_excel.Visible = false;
                     com_btn_new.Enabled = false;
@@ -621,7 +621,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.Detail://编辑
+                case ComButtonState.Edit://编辑
 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -637,7 +637,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.Trace://只读
+                case ComButtonState.ReadOnly://只读
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
@@ -650,7 +650,7 @@ namespace kanban
                     com_btn_deleteDetail.Visible = false;
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
-                    // Only the Trace state shows the refresh-statistics button.
+                    // Only the ReadOnly state shows the refresh-statistics button.
                     com_btn_refreshstatistics.Visible = true;
                     break;
                 default:

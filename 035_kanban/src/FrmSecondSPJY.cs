@@ -2815,15 +2815,15 @@ namespace kanban
 
         /// <summary>
         /// Sets the base toolbar buttons per state. The toolbar itself is hidden in the
-        /// constructor, so these settings only change the base buttons' flags. In Detail, save is made
+        /// constructor, so these settings only change the base buttons' flags. In New, save is made
         /// visible but its Enabled flag is left as it was.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         {
             switch (state)
             {
-                // List shows only the save button, and disabled.
-                case ComButtonState.List:
+                // Browse shows only the save button, and disabled.
+                case ComButtonState.Browse:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = true;
@@ -2840,7 +2840,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case ComButtonState.Detail:
+                case ComButtonState.New:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -2858,7 +2858,7 @@ namespace kanban
 
                 // Modify hides new, delete and save, and shows export and the refresh-statistics
                 // button.
-                case ComButtonState.Trace:
+                case ComButtonState.Modify:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -226,6 +226,26 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Sample_stock_refuses_a_colour_the_sample_does_not_have()
+        {
+            AddSample(13023, "013-U");
+            Db.Exec("delete from gh_sample_incomedetail where gsi_t_sampleCode = '013-U'");
+            FrmMain board = Board("nav_SampleInstock");
+            Form screen = OpenByNav(board, "nav_SampleInstock", "FrmSampleInstock");
+            ShowPage(screen, "xtraTabControl1", "xtraTabPage2");
+
+            TypeAndLeave(screen, "gsl_t_code_textEdit", "013-U");
+            Ui.Field<ComboBoxEdit>(screen, "gsc_t_colorNo_comboBoxEdit").Text = "99";
+            Ui.Field<ComboBoxEdit>(screen, "gsi_t_unit_comboBoxEdit").Text = "M";
+            Ui.Field<TextEdit>(screen, "gsi_n_num_textEdit").Text = "3";
+            var shown = Ui.AnsweringYes(() => Click(screen, "simpleButton_sampleIncome"));
+
+            Assert.Contains("颜色不在范围内", shown);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from gh_sample_incomedetail where gsi_t_sampleCode = '013-U'")));
+            board.Close();
+        }
+
+        [Fact]
         public void New_flower_verify_lists_the_sample_and_records_the_verdict()
         {
             AddSample(13007, "013-G");
@@ -318,6 +338,7 @@ namespace kanban.Tests
             int gsc = AddSample(13013, "013-M");
             Db.Exec("delete from gh_sample_material where gsc_a_id = ?", gsc);
             Db.Exec("insert into gh_sample_material(gsc_a_id, gsl_a_id, gsm_t_item, gsm_t_needle, gmc_t_type, gmc_t_colorNo, gmc_t_color) values (?, 13013, '1', '03#', '表线', 'C13', '红')", gsc);
+            Db.Exec("update gh_sample_list set gsl_a_image_file = 13013 where gsl_a_id = 13013");   // a sample without one gets an image id on its page, which then asks to be saved first
             FrmMain board = Board("nav_0901");
             Form screen = OpenByNav(board, "nav_0901", "FrmZENNORIO");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
@@ -327,9 +348,8 @@ namespace kanban.Tests
             Ui.AnsweringMessageBoxes(() => { tabs.SelectedIndex = 1; Ui.Pump(300); });
 
             object needle3 = null;
-            ShowPage(screen, "xtraTabControl1", "xtraTabPage2");
-            { Control c = Ui.Field<Control>(screen, "simpleButton_neddleColor"); string chain = ""; for (Control p = c; p != null; p = p.Parent) chain += p.Name + ":" + p.Visible + ":" + p.Enabled + " "; Assert.True(false, chain + " id=" + Ui.Field<BaseEdit>(screen, "gsl_a_id_textEdit").EditValue); }
-            Ui.InModal("FrmNeedleColor", () => Click(screen, "simpleButton_neddleColor"), dialog =>
+            // the button stands on the plate-making page, which the designer hides: its click is raised directly
+            Ui.InModal("FrmNeedleColor", () => Ui.Call(Ui.Field<SimpleButton>(screen, "simpleButton_neddleColor"), "OnClick", EventArgs.Empty), dialog =>
             {
                 needle3 = Ui.Field<GridView>(dialog, "gridView1").GetRowCellValue(0, "needle_color_3");
             });
@@ -339,19 +359,58 @@ namespace kanban.Tests
         }
 
         [Fact]
-        public void Sample_material_dialog_from_the_verify_screen_saves_the_colours_materials()
+        public void Sample_info_shows_the_samples_brief_and_price()
         {
-            int gsc = AddSample(13009, "013-I");
+            AddSample(13014, "013-N");
+            Db.Exec("update gh_sample_list set gsl_t_needleDistance = '12G', gsl_n_needlePiece = 1000, gsl_t_designer = '设计员' where gsl_a_id = 13014");
+            FrmMain board = Board();
+            GlobalManager.PriceHashtable = new System.Collections.Hashtable { { "13014", 2.345m } };   // the prices a sample list keeps, which nothing in the given code fills
+            string brief = null, figures = null;
+            try
+            {
+                Form info = FormSimpleFactory.instance.Create(board, "FrmSampleInfo");
+                ((ComSelectFrom)info).FormParameters["gsl_a_id"] = 13014;
+                Ui.InModal("FrmSampleInfo", () => Ui.AnsweringMessageBoxes(() => info.ShowDialog(board)), dialog =>
+                {
+                    brief = Ui.Field<LabelControl>(dialog, "labelControl1").Text;
+                    figures = Ui.Field<LabelControl>(dialog, "labelControl2").Text;
+                });
+            }
+            finally { GlobalManager.PriceHashtable = null; }
+
+            Assert.StartsWith("013-N 材料出售 12G", brief);
+            Assert.Equal("成品宽度:14mm 2条 * 1000针 M $2.345 设计员", figures);
+            board.Close();
+        }
+
+        /// <summary>A sample whose colour has a face thread (with its bottom thread) and a base fabric; returns the colour's id.</summary>
+        static int AddSampleWithMaterials(int gsl_a_id, string code)
+        {
+            int gsc = AddSample(gsl_a_id, code);
             Db.Exec("delete from gh_sample_material where gsc_a_id = ?", gsc);
-            Db.Exec("insert into gh_sample_material(gsc_a_id, gsl_a_id, gsm_t_item, gsm_t_needle, gmc_a_id, gmc_t_type, gmc_t_name, gmc_t_code, gmc_t_color, gmc_t_type_bottom) values (?, 13009, '1', '01#', 13901, '表线', '人丝', '013M1', '红', '底线')", gsc);
-            Db.Exec("insert into gh_sample_material(gsc_a_id, gsl_a_id, gsm_t_item, gmc_a_id, gmc_t_type, gmc_t_name, gmc_t_code) values (?, 13009, '底布', 13902, '底布', '棉布', '013M2')", gsc);
+            Db.Exec("insert into gh_sample_material(gsc_a_id, gsl_a_id, gsm_t_item, gsm_t_needle, gmc_a_id, gmc_t_type, gmc_t_name, gmc_t_code, gmc_t_color, gmc_t_type_bottom) values (?, ?, '1', '01#', 13901, '表线', '人丝', '013M1', '红', '底线')", gsc, gsl_a_id);
+            Db.Exec("insert into gh_sample_material(gsc_a_id, gsl_a_id, gsm_t_item, gmc_a_id, gmc_t_type, gmc_t_name, gmc_t_code) values (?, ?, '底布', 13902, '底布', '棉布', '013M2')", gsc, gsl_a_id);
+            return gsc;
+        }
+
+        /// <summary>Opens the new-flower verify screen, focuses the sample and opens its colour materials; act runs in the dialog.</summary>
+        static void InSampleMaterial(string code, Action<Form> act)
+        {
             FrmMain board = Board("nav_NewFlowerVerify");
             Form screen = OpenByNav(board, "nav_NewFlowerVerify", "FrmNewFlowerVerify");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             Click(screen, "com_btn_query");
-            list.FocusedRowHandle = Row(list, "gsl_t_code", "013-I");
+            list.FocusedRowHandle = Row(list, "gsl_t_code", code);
+            Ui.InModal("FrmSampleMaterial", () => Click(screen, "simpleButton_flowerMaterial"), act);
+            board.Close();
+        }
 
-            Ui.InModal("FrmSampleMaterial", () => Click(screen, "simpleButton_flowerMaterial"), dialog =>
+        [Fact]
+        public void Sample_material_dialog_from_the_verify_screen_saves_the_colours_materials()
+        {
+            int gsc = AddSampleWithMaterials(13009, "013-I");
+
+            InSampleMaterial("013-I", dialog =>
             {
                 GridView materials = Ui.Field<GridView>(dialog, "gridView1");
                 Assert.Equal("013M1", materials.GetRowCellValue(0, "gmc_t_code"));
@@ -360,6 +419,146 @@ namespace kanban.Tests
             });
 
             Assert.Equal("2", Db.Scalar("select gsm_t_item from gh_sample_material where gsc_a_id = ? and gmc_t_code = '013M1'", gsc));
+        }
+
+        [Fact]
+        public void Face_thread_without_a_bottom_thread_is_not_saved()
+        {
+            int gsc = AddSampleWithMaterials(13015, "013-O");
+            Db.Exec("update gh_sample_material set gmc_t_type_bottom = null where gsc_a_id = ?", gsc);
+            List<string> shown = null;
+
+            InSampleMaterial("013-O", dialog =>
+            {
+                Ui.Field<GridView>(dialog, "gridView1").SetRowCellValue(0, "gsm_t_item", "2");
+                shown = Click(dialog, "com_btn_confirm");
+            });
+
+            Assert.Contains("表线必须配底线", shown);
+            Assert.Equal("1", Db.Scalar("select gsm_t_item from gh_sample_material where gsc_a_id = ? and gmc_t_code = '013M1'", gsc));
+        }
+
+        [Fact]
+        public void Bottom_thread_picked_from_the_active_materials_lands_in_the_face_thread_row()
+        {
+            AddSampleWithMaterials(13016, "013-P");
+            Db.Exec("delete from gh_material_catalogue where gmc_t_code = '013BM'");
+            Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_type, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_color, gmc_t_unit, gmc_i_state) values ('013BM', 1, '瑞丽底线', '75D/1', 'B013', '白', 'KG', 0)");
+            object name = null, spec = null;
+
+            InSampleMaterial("013-P", dialog =>
+            {
+                GridView materials = Ui.Field<GridView>(dialog, "gridView1");
+                materials.FocusedRowHandle = 0;
+                Ui.InModal("FrmSelectActiveMaterial", () => Ui.AnsweringMessageBoxes(() => Ui.Field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(dialog, "colgmc_t_name_bottom_ButtonEdit").RaiseButtonClick(dialog, null)), picker =>
+                {
+                    GridView catalogue = Ui.Field<GridView>(picker, "gridView1");
+                    catalogue.FocusedRowHandle = Row(catalogue, "gmc_t_code", "013BM");
+                    Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(picker, "com_btn_confirm").PerformClick());
+                });
+                name = materials.GetRowCellValue(0, "gmc_t_name_bottom");
+                spec = materials.GetRowCellValue(0, "gmc_t_spec_bottom");
+            });
+
+            Assert.Equal("瑞丽底线", name);
+            Assert.Equal("75D/1", spec);
+        }
+
+        [Fact]
+        public void Colour_material_code_picked_in_the_colour_scheme_dialog_reaches_the_materials()
+        {
+            AddSampleWithMaterials(13017, "013-Q");
+            Db.Exec("delete from gh_matchcolor_material where gmcm_t_code = '013CM01'");
+            Db.Exec("insert into gh_matchcolor_material(gmcm_t_code, gmc_a_id, gmcm_t_update_people) values ('013CM01', 13901, '设计员')");
+            string code = null;
+
+            InSampleMaterial("013-Q", dialog =>
+            {
+                // the query button shows in the RL branch only (FactoryName stays null here): its click is raised directly
+                Ui.InModal("FrmColorMaterial", () => Ui.Call(dialog, "simpleButton_colorMaterialCodeQuery_Click", dialog, EventArgs.Empty), colours =>
+                {
+                    GridView saved = Ui.Field<GridView>(colours, "gridView5");
+                    saved.FocusedRowHandle = Row(saved, "gmcm_t_code", "013CM01");
+                    Ui.AnsweringYes(() => Ui.Call(colours, "gridView5_DoubleClick", saved, EventArgs.Empty));
+                });
+                code = Ui.Field<TextEdit>(dialog, "textEdit_colorMaterialCode").Text;
+            });
+
+            Assert.Equal("013CM01", code);
+        }
+
+        [Fact]
+        public void New_fabric_dye_from_the_SR_sample_page_books_the_samples_base_fabric_for_dyeing()
+        {
+            int gsc = AddSample(13019, "013-S");
+            Db.Exec("delete from gh_sample_material where gsc_a_id = ?", gsc);
+            Db.Exec("insert into gh_sample_material(gsc_a_id, gsl_a_id, gsm_t_item, gmc_t_type, gmc_t_name, gmc_t_colorNo, gmc_t_color, gmc_t_spec) values (?, 13019, '底布', '底布', '网布', 'ML13', 'white', '150cm')", gsc);
+            Db.Exec("delete from gh_arrange_detail where gpl_t_code = '013-S'");
+            Db.Exec("delete from gh_coloring_catalogue where gcc_t_name = '示范印染厂'");
+            Db.Exec("insert into gh_coloring_catalogue(gcc_t_name, gcc_i_state) values ('示范印染厂', 0)");
+            FrmMain board = Board();
+            Form screen = OpenByFactory(board, "FrmZENNORIO_SR");
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            Click(screen, "com_btn_query");
+            list.FocusedRowHandle = Row(list, "gsl_t_code", "013-S");
+            TabControl tabs = Ui.Field<TabControl>(screen, "com_tabControl");
+            Ui.AnsweringMessageBoxes(() => { tabs.SelectedIndex = 1; Ui.Pump(300); });
+            ShowPage(screen, "xtraTabControl1", "xtraTabPage3");
+            List<string> shown = null;
+
+            Ui.InModal("FrmNewFabricDye", () => Click(screen, "simpleButton_newFabricDye"), dialog =>
+            {
+                Assert.Equal("WHITE", Ui.Field<ComboBoxEdit>(dialog, "gpl_t_colorNo_comboBoxEdit").Text.ToUpper());
+                Ui.Field<TextEdit>(dialog, "gad_t_numMeter_textEdit").Text = "20";
+                shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(dialog, "simpleButton_input").PerformClick());
+            });
+
+            Assert.Contains("录入成功", shown);
+            Assert.Equal("ML13|WHITE|150", Db.Scalar("select gad_t_ml || '|' || gpl_t_colorNo || '|' || gpl_t_courseLength from gh_arrange_detail where gpl_t_code = '013-S' and gad_t_orderType = '网布样品'"));
+            Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("select gad_t_numMeter from gh_arrange_detail where gpl_t_code = '013-S'")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Dye_orders_and_material_stock_open_in_the_board_from_the_SR_sample_list()
+        {
+            Db.Exec("delete from wk_product_order where wpo_a_id = 13020");
+            Db.Exec("insert into wk_product_order(wpo_a_id, wpo_d_input, wpo_t_type, wpl_t_itemNo, wpo_t_remark) values (13020, ?, '网布样品', '013-T', '')", DateTime.Today);
+            Db.Exec("delete from wk_product_inout where wpio_a_id in (13021, 13022)");
+            Db.Exec("insert into wk_product_inout(wpio_a_id, wpio_t_type, wpio_t_barcode, wpl_t_itemNo, wpio_n_incomeNum) values (13021, '仓库入库', '013B1', '013-T', 10)");
+            Db.Exec("insert into wk_product_inout(wpio_a_id, wpio_t_type, wpio_t_barcode, wpio_n_outcomeNum) values (13022, '仓库出库', '013B1', 4)");
+            FrmMain board = Board();
+            Form screen = OpenByFactory(board, "FrmZENNORIO_SR");
+
+            Click(screen, "simpleButton_dyeFactoryOrderDD");
+            Click(screen, "simpleButton_materialInstockDD");
+
+            GridView orders = Ui.Field<GridView>(board.MdiChildren.First(f => f.GetType().Name == "FrmDyeFactoryOrderDD"), "gridView1");
+            Assert.Equal("网布样品", orders.GetRowCellValue(Row(orders, "wpl_t_itemNo", "013-T"), "wpo_t_type"));
+            GridView stock = Ui.Field<GridView>(board.MdiChildren.First(f => f.GetType().Name == "FrmMaterialInstockDD"), "gridView1");
+            Assert.Equal(6m, Convert.ToDecimal(stock.GetRowCellValue(Row(stock, "wpio_t_barcode", "013B1"), "InstockNum")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Remnant_stock_lists_a_remnant_with_its_standard_meters()
+        {
+            AddSample(13018, "013-R");
+            Db.Exec("update gh_sample_list set gsl_n_needlePiece = 2500 where gsl_a_id = 13018");
+            Db.Exec("delete from gh_product_remaindefective where gpl_t_code = '013-R'");
+            Db.Exec("insert into gh_product_remaindefective(gprd_t_type, gpl_t_code, gpl_t_unit, gprd_n_incomeNum, gprd_d_input) values ('余货', '013-R', 'Y', 5, ?)", DateTime.Today);
+            FrmMain board = Board();
+            object meters = null;
+
+            // FrmZENNORIO's colour-material button opens it in the LC branch (FactoryName stays null here): opened as that branch does
+            Ui.InModal("FrmProductRemainDefective", () => Ui.AnsweringMessageBoxes(() => new FrmProductRemainDefective().ShowDialog(board)), dialog =>
+            {
+                GridView stock = Ui.Field<GridView>(dialog, "gridView1");
+                meters = stock.GetRowCellValue(Row(stock, "gpl_t_code", "013-R"), "StandMeter");
+            });
+
+            Assert.Equal(1.25m, Convert.ToDecimal(meters));
+            Assert.Equal(0.25m, Convert.ToDecimal(Db.Scalar("select grdr_n_standMeter_rate from gh_product_remaindefective where gpl_t_code = '013-R'")));
             board.Close();
         }
     }

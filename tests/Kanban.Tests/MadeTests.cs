@@ -66,6 +66,13 @@ namespace kanban.Tests
             });
         }
 
+        /// <summary>Shows a page of the screen's tab control, as a click on its header does.</summary>
+        static void ShowTab(Form screen, string page)
+        {
+            TabPage tab = Ui.Field<TabPage>(screen, page);
+            Ui.AnsweringMessageBoxes(() => { ((TabControl)tab.Parent).SelectedTab = tab; Ui.Pump(200); });
+        }
+
         static void SetDates(Form screen, DateTime start, DateTime end)
         {
             Ui.Field<DateEdit>(screen, "com_dateEdit_start").EditValue = start;
@@ -229,11 +236,268 @@ namespace kanban.Tests
 
             ComboBoxEdit workshop = Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_workshop");
             Ui.AnsweringMessageBoxes(() => workshop.SelectedIndex = workshop.Properties.Items.IndexOf("005车间"));
+            Click(screen, "com_btn_query");
 
             GridView report = Ui.Field<GridView>(screen, "gridView1");
             Assert.Equal(1, report.DataRowCount);
             Assert.StartsWith("005机B 2.0万针 产值500元", (string)report.GetRowCellValue(0, "gul_t_name"));
             Assert.Equal(4m, Convert.ToDecimal(report.GetRowCellValue(0, "producePiece")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Dye_plan_page_of_the_machine_report_writes_each_vat_s_jobs_under_their_start_day()
+        {
+            DateTime day = DateTime.Today.AddDays(-1);
+            Db.Exec("delete from wk_equipment_list where wel_t_code = '005'");
+            Db.Exec("insert into wk_equipment_list(wel_t_code, wel_t_name, wel_t_workShop) values ('005', '005缸', '染厂大货')");
+            Db.Exec("delete from wk_machine_plan where wmp_a_id = 5001");
+            Db.Exec("insert into wk_machine_plan(wmp_a_id, wel_t_name, wmp_d_planStartDate, wpo_t_customer_purpose, wpl_t_spec, wpl_t_color, wmp_n_planNum, wmp_t_planUnit, wmp_i_finish_state) values (5001, '005缸', ?, '1203', '40S', '红', 100, 'kg', 1)", day);
+            FrmMain board = Board("nav_0202");
+            Form screen = OpenByNav(board, "nav_0202", "FrmDJSCRB");
+
+            // The report shows its dye plan only in the SR branch (the factory name is not set here): shown as that branch shows it, refreshed as its query does.
+            Form dye = Ui.Field<Form>(screen, "oFrmDyePlan");
+            Ui.AnsweringMessageBoxes(() =>
+            {
+                dye.TopLevel = false;
+                dye.Parent = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage11");
+                dye.Show();
+                Ui.Call(dye, "FreshDate", day, day);
+            });
+
+            GridView plan = Ui.Field<GridView>(dye, "gridView1");
+            int row = Row(plan, "wel_t_name", "005缸");
+            Assert.Equal("1203款 40S红 100kg√", plan.GetRowCellValue(row, "BulkDyePlan03"));
+            Assert.Equal("", plan.GetRowCellValue(row, "BulkDyePlan04"));
+            board.Close();
+        }
+
+        /// <summary>A work sheet (gh_worksheet_main) of 10 fans on machine 5003 for order / product 5003, with one used thread (gh_prodc_used) of cost 2 a fan; returns the sheet's id.</summary>
+        static int AddWorksheet(string code, string thread)
+        {
+            AddMachine(5003, "005机C");
+            Db.Exec("delete from gh_worksheet_prepare where gws_a_id in (select gws_a_id from gh_worksheet_main where gpl_t_code = ?)", code);
+            Db.Exec("delete from gh_worksheet_main where gpl_t_code = ?", code);
+            Db.Exec("insert into gh_worksheet_main(gul_a_id, goi_a_id, gpl_a_id, gpl_t_code, gws_n_quantity, gws_t_setState) values (5003, 5003, 5003, ?, 10, '上机中')", code);
+            Db.Exec("delete from gh_prodc_used where gmc_t_code = ?", thread);
+            Db.Exec("insert into gh_prodc_used(gpl_a_id, gmc_t_code, gmc_t_type, gpu_n_cost, gpu_t_needle) values (5003, ?, '表线', 2, '1')", thread);
+            return Convert.ToInt32(Db.Scalar("select gws_a_id from gh_worksheet_main where gpl_t_code = ?", code));
+        }
+
+        /// <summary>A bobbin prepared today for the sheet, of the sheet's thread.</summary>
+        static void AddPrepared(int gws_a_id, string thread, string barcode, decimal count)
+        {
+            Db.Exec("insert into gh_worksheet_prepare(gws_a_id, gpu_a_id, gmc_a_id, gwp_t_barcode, gwp_n_count, gwp_n_sum, gwp_t_people, gwp_d_prepare) values (?, (select gpu_a_id from gh_prodc_used where gmc_t_code = ?), (select gmc_a_id from gh_material_catalogue where gmc_t_code = ?), ?, ?, ?, '005备甲', ?)",
+                gws_a_id, thread, thread, barcode, count, count, DateTime.Now);
+        }
+
+        [Fact]
+        public void Material_preparation_statistics_list_the_day_s_prepared_bobbins_with_the_sheet_s_need()
+        {
+            int sheet = AddWorksheet("005-P1", "005-T1");
+            AddPrepared(sheet, "005-T1", "005-W1", 3);
+            FrmMain board = Board();
+            Form screen = OpenByFactory(board, "FrmCLZBTJ");
+
+            SetDates(screen, DateTime.Today, DateTime.Today);
+            Click(screen, "com_btn_query");
+
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            int row = Row(list, "gpl_t_code", "005-P1");
+            Assert.Equal("005备甲", list.GetRowCellValue(row, "gwp_t_people"));
+            Assert.Equal(20m, Convert.ToDecimal(list.GetRowCellValue(row, "MaterialTotalNeed")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Sales_board_opens_the_list_of_prepared_surface_threads()
+        {
+            int sheet = AddWorksheet("005-P2", "005-T2");
+            Db.Exec("delete from gh_material_catalogue where gmc_t_code = '005-T2'");
+            Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_typeCode, gmc_t_color) values ('005-T2', 'BX01', '红')");
+            AddPrepared(sheet, "005-T2", "005-W2", 4);
+            FrmMain board = Board("nav_0108");
+            Form screen = OpenByNav(board, "nav_0108", "FrmXSCZS");
+
+            ShowTab(screen, "tabPage1");
+            Ui.InModal("FrmMaterialPrepareList", () => Click(screen, "simpleButton_materialPrepareList"), list =>
+            {
+                SetDates(list, DateTime.Today, DateTime.Today.AddDays(1));
+                Click(list, "com_btn_query");
+                GridView rows = Ui.Field<GridView>(list, "gridView1");
+                int row = Row(rows, "gwp_t_barcode", "005-W2");
+                Assert.Equal("005机C", rows.GetRowCellValue(row, "gul_t_name"));
+                Assert.Equal(4m, Convert.ToDecimal(rows.GetRowCellValue(row, "gwp_n_count")));
+            });
+            board.Close();
+        }
+
+        /// <summary>A sheet of 20 left pieces planned from yesterday to next week, 4 of them produced; finished or not.</summary>
+        static int AddPlannedSheet(string code, DateTime? finished)
+        {
+            int sheet = AddWorksheet(code, code + "T");
+            Db.Exec("update gh_worksheet_main set gws_d_startdate = ?, gws_d_enddate = ?, gws_d_finish_date = ?, gws_n_pieceOrderNum = 10, gws_n_pieceOrderNum_reduce = 0, gws_n_leftPieceNum = 20, gws_n_rightPieceNum = 0, gws_n_average = 100 where gws_a_id = ?",
+                DateTime.Today.AddDays(-1), DateTime.Today.AddDays(5), (object)finished ?? DBNull.Value, sheet);
+            Db.Exec("delete from gh_order_tech_1 where goi_a_id = 5003");
+            Db.Exec("insert into gh_order_tech_1(goi_a_id, gpl_a_id, got_n_number_16) values (5003, 5003, 50)");
+            Db.Exec("delete from gh_barcode_produce where gws_a_id = ?", sheet);
+            Db.Exec("insert into gh_barcode_produce(gws_a_id, gul_a_id, gob_t_barcode, gbp_n_leftPiece, gbp_n_rightPiece, gbp_d_date, gbp_d_update) values (?, 5003, ?, 4, 0, ?, ?)", sheet, code + "B", DateTime.Today, DateTime.Now);
+            return sheet;
+        }
+
+        [Fact]
+        public void Production_instructions_list_the_unfinished_sheets_with_output_and_days_left()
+        {
+            int open = AddPlannedSheet("005-S1", null);
+            FrmMain board = Board("nav_0108");
+            Form screen = OpenByNav(board, "nav_0108", "FrmXSCZS");
+
+            SetDates(screen, DateTime.Today, DateTime.Today);
+            Click(screen, "com_btn_query");
+
+            GridView sheets = Ui.Field<GridView>(screen, "gridView1");
+            int row = Row(sheets, "gws_a_id", open);
+            Assert.Equal(40m, Convert.ToDecimal(sheets.GetRowCellValue(row, "ProduceLeftNum")));
+            Assert.Equal(8m, Convert.ToDecimal(sheets.GetRowCellValue(row, "RemainNeedDays")));
+            sheets.FocusedRowHandle = row;
+            Ui.Pump(100);
+            Assert.Equal("005-S1B", Ui.Field<GridView>(screen, "gridView7").GetRowCellValue(0, "gob_t_barcode"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Production_instructions_hide_finished_sheets_until_all_are_asked_for()
+        {
+            int finished = AddPlannedSheet("005-S2", DateTime.Today);
+            FrmMain board = Board("nav_0108");
+            Form screen = OpenByNav(board, "nav_0108", "FrmXSCZS");
+            SetDates(screen, DateTime.Today, DateTime.Today);
+            GridView sheets = Ui.Field<GridView>(screen, "gridView1");
+
+            Click(screen, "com_btn_query");
+            Assert.DoesNotContain(finished, Enumerable.Range(0, sheets.DataRowCount).Select(h => sheets.GetRowCellValue(h, "gws_a_id")));
+
+            Click(screen, "simpleButton_queryAll");
+            Assert.Contains(finished, Enumerable.Range(0, sheets.DataRowCount).Select(h => sheets.GetRowCellValue(h, "gws_a_id")));
+            board.Close();
+        }
+
+        /// <summary>Opens the advance preparation screen from the sales board, queries today's sheets and focuses the sheet's thread; runs the body in it.</summary>
+        static void InMaterialPreparation(FrmMain board, int sheet, Action<Form> body)
+        {
+            Form screen = OpenByNav(board, "nav_0108", "FrmXSCZS");
+            Ui.InModal("FrmCLZB", () => Click(screen, "simpleButton_MaterialPrepare"), prepare =>
+            {
+                SetDates(prepare, DateTime.Today.AddDays(-1), DateTime.Today);
+                Click(prepare, "com_btn_query");
+                GridView list = Ui.Field<GridView>(prepare, "gridView1");
+                list.FocusedRowHandle = Row(list, "gws_a_id", sheet);
+                Ui.Pump(100);
+                body(prepare);
+            });
+        }
+
+        [Fact]
+        public void Advance_preparation_records_the_bobbins_prepared_for_a_sheet_s_thread()
+        {
+            int sheet = AddPlannedSheet("005-S3", null);
+            FrmMain board = Board("nav_0108");
+            List<string> shown = null;
+
+            InMaterialPreparation(board, sheet, prepare =>
+            {
+                Ui.Field<TextEdit>(prepare, "textEdit_num").EditValue = "50";
+                Ui.Field<TextEdit>(prepare, "textEdit_count").EditValue = "4";
+                shown = Ui.AnsweringYes(() => Ui.Field<SimpleButton>(prepare, "simpleButton_prepare").PerformClick());
+                Assert.Equal(1, Ui.Field<GridView>(prepare, "gridView2").DataRowCount);
+            });
+
+            Assert.Contains("准备材料完毕", shown);
+            Assert.Equal(200m, Convert.ToDecimal(Db.Scalar("select gwp_n_sum from gh_worksheet_prepare where gws_a_id = ?", sheet)));
+            Assert.Equal("制造员", Db.Scalar("select gwp_t_people from gh_worksheet_prepare where gws_a_id = ?", sheet));
+            board.Close();
+        }
+
+        [Fact]
+        public void Advance_preparation_needs_the_bobbin_count()
+        {
+            int sheet = AddPlannedSheet("005-S4", null);
+            FrmMain board = Board("nav_0108");
+            List<string> shown = null;
+
+            InMaterialPreparation(board, sheet, prepare =>
+            {
+                Ui.Field<TextEdit>(prepare, "textEdit_num").EditValue = "50";
+                shown = Ui.AnsweringYes(() => Ui.Field<SimpleButton>(prepare, "simpleButton_prepare").PerformClick());
+            });
+
+            Assert.Contains("个数不能为空", shown);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(1) from gh_worksheet_prepare where gws_a_id = ?", sheet)));
+            board.Close();
+        }
+
+        /// <summary>A sheet whose order item already has a complete tech sheet (product 005RS-1, needle 12/3); returns the sheet's id.</summary>
+        static int AddSheetWithTech(string code, int verified)
+        {
+            int sheet = AddPlannedSheet(code, null);
+            Db.Exec("delete from gh_product_list where gpl_a_id = 5003");
+            Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_needleDistance, gpl_t_colorNo) values (5003, '005RS-1', '12/3', '01')");
+            Db.Exec("delete from gh_order_tech_1 where goi_a_id = 5003");
+            Db.Exec("insert into gh_order_tech_1(goi_a_id, gpl_a_id, got_i_check_22, got_t_text_01, got_t_text_02, got_t_text_03, got_t_text_04, got_n_number_01, got_n_number_11, got_n_number_16, got_n_number_02, got_n_number_03, got_n_number_04, got_n_number_05, got_n_machineNum, got_n_number_06, got_n_number_07, goi_i_verify_state) " +
+                "values (5003, 5003, 1, 'R', '无', '7', '大机', 1000, 10, 100, 200, 200, 180, 0.9, 1, 1000, 10, ?)", verified);
+            return sheet;
+        }
+
+        /// <summary>Opens the tech sheet of the board's focused sheet (加工订单) and runs the body in it.</summary>
+        static void InTechSheet(FrmMain board, int sheet, Action<Form> body)
+        {
+            Form screen = OpenByNav(board, "nav_0108", "FrmXSCZS");
+            SetDates(screen, DateTime.Today, DateTime.Today);
+            Click(screen, "com_btn_query");
+            GridView sheets = Ui.Field<GridView>(screen, "gridView1");
+            sheets.FocusedRowHandle = Row(sheets, "gws_a_id", sheet);
+            Ui.InModal("FrmSCGY", () => Click(screen, "simpleButton_orderSheet"), body);
+        }
+
+        static List<string> SaveLength(Form tech, decimal length)
+        {
+            Ui.Field<TextEdit>(tech, "textEdit12").EditValue = length;
+            return Ui.AnsweringYes(() => Ui.Field<ToolStripButton>(tech, "com_btn_save").PerformClick());
+        }
+
+        [Fact]
+        public void Tech_sheet_of_a_sheet_s_order_item_is_edited_and_saved()
+        {
+            int sheet = AddSheetWithTech("005-S5", 0);
+            FrmMain board = Board("nav_0108");
+            List<string> shown = null;
+
+            InTechSheet(board, sheet, tech =>
+            {
+                Assert.Equal("005RS-1", Ui.Field<TextEdit>(tech, "textEdit1").Text);
+                shown = SaveLength(tech, 12m);
+            });
+
+            Assert.Contains("工艺保存成功", shown);
+            Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("select got_n_number_07 from gh_order_tech_1 where goi_a_id = 5003")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Tech_sheet_refuses_a_length_over_15_m_and_any_save_once_verified()
+        {
+            int sheet = AddSheetWithTech("005-S6", 0);
+            FrmMain board = Board("nav_0108");
+            List<string> tooLong = null;
+            InTechSheet(board, sheet, tech => tooLong = SaveLength(tech, 16m));
+            Assert.Contains("成品幅长不能超过15M", tooLong);
+
+            Db.Exec("update gh_order_tech_1 set goi_i_verify_state = 1 where goi_a_id = 5003");
+            List<string> verified = null;
+            InTechSheet(board, sheet, tech => verified = SaveLength(tech, 12m));
+            Assert.Contains("已审核，不能保存", verified);
+            Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("select got_n_number_07 from gh_order_tech_1 where goi_a_id = 5003")));
             board.Close();
         }
 

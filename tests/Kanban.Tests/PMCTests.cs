@@ -923,20 +923,27 @@ namespace kanban.Tests
             Assert.True(Row(Ui.Field<GridView>(screen, "gridView1"), "gkb_t_title", "主题038") >= 0);
         }
 
+        /// <summary>Adds theme 主题038B through the add button's dialog; returns the messages its save showed.</summary>
+        static List<string> AddTheme(Form screen, byte[] picture)
+        {
+            List<string> shown = null;
+            Ui.InModal("FrmNewProductDesignAdd", () => Ui.Field<SimpleButton>(screen, "simpleButton_addTheme").PerformClick(), add =>
+            {
+                Ui.Field<TextEdit>(add, "gkb_t_title_textEdit").Text = "主题038B";
+                Ui.Field<MemoEdit>(add, "gkb_t_content_memoEdit").Text = "描述038";
+                Ui.Field<PictureEdit>(add, "pictureEdit1").EditValue = picture;
+                shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(add, "simpleButton_add").PerformClick());
+            });
+            return shown;
+        }
+
         [Fact]
         public void New_product_design_add_saves_a_theme_of_the_season_with_its_picture()
         {
             AddThemeWithPlan();
             Form screen = Open(Board(null), "nav_NewProductDesign", "FrmNewProductDesign");
 
-            List<string> shown = null;
-            Ui.InModal("FrmNewProductDesignAdd", () => Ui.Field<SimpleButton>(screen, "simpleButton_addTheme").PerformClick(), add =>
-            {
-                Ui.Field<TextEdit>(add, "gkb_t_title_textEdit").Text = "主题038B";
-                Ui.Field<MemoEdit>(add, "gkb_t_content_memoEdit").Text = "描述038";
-                Ui.Field<PictureEdit>(add, "pictureEdit1").EditValue = Picture();
-                shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(add, "simpleButton_add").PerformClick());
-            });
+            var shown = AddTheme(screen, Picture());
 
             Assert.Contains("新增成功", shown);
             Assert.Equal(Season, Convert.ToString(Db.Scalar("select gkb_t_type_02 from gh_knowledge_base where gkb_t_title = '主题038B' and gkb_t_type_01 = '新产品开发主题'")));
@@ -949,13 +956,7 @@ namespace kanban.Tests
             AddThemeWithPlan();
             Form screen = Open(Board(null), "nav_NewProductDesign", "FrmNewProductDesign");
 
-            List<string> shown = null;
-            Ui.InModal("FrmNewProductDesignAdd", () => Ui.Field<SimpleButton>(screen, "simpleButton_addTheme").PerformClick(), add =>
-            {
-                Ui.Field<TextEdit>(add, "gkb_t_title_textEdit").Text = "主题038B";
-                Ui.Field<MemoEdit>(add, "gkb_t_content_memoEdit").Text = "描述038";
-                shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(add, "simpleButton_add").PerformClick());
-            });
+            var shown = AddTheme(screen, null);
 
             Assert.Contains("图片不能为空", shown);
             Assert.Equal(0, Id("select count(1) from gh_knowledge_base where gkb_t_title = '主题038B'"));

@@ -124,8 +124,9 @@ namespace kanban.Tests
         }
 
         /// <summary>Clicks the button of a grid column's editor and, in the picker it opens, confirms the row whose field holds the value.</summary>
-        static void Pick(Form screen, string columnEditor, string picker, string field, object value)
+        static void Pick(Form screen, string grid, string columnEditor, string picker, string field, object value)
         {
+            Ui.Field<Control>(screen, grid).Focus();
             Ui.InModal(picker, () => Ui.Field<RepositoryItemButtonEdit>(screen, columnEditor).RaiseButtonClick(screen, null), dialog =>
             {
                 GridView list = Ui.Field<GridView>(dialog, "gridView1");
@@ -374,16 +375,12 @@ namespace kanban.Tests
             Form screen = Open("nav_0401");
             Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
             Enter(screen, "gpc_a_id_lookUpEdit", 34);
-            var d0 = "afterEnter=" + string.Join(",", Ui.Field<DataSet>(screen, "ds_CLRK").Tables["gh_material_income"].Rows.Cast<DataRow>().Select(r => r.RowState + ":" + r["gmi_a_id"] + ":" + r["gpc_a_id"] + ":" + r.HasVersion(DataRowVersion.Proposed)));
-            Pick(screen, "colgmc_t_name_ButtonEdit", "FrmSelectStockMaterial", "gsd_a_id", 34081);
-            d0 += " afterPick=" + string.Join(",", Ui.Field<DataSet>(screen, "ds_CLRK").Tables["gh_material_income"].Rows.Cast<DataRow>().Select(r => r.RowState + ":" + r["gmi_a_id"] + ":" + r["gpc_a_id"])) + " lines=" + Ui.Field<GridView>(screen, "gridView2").DataRowCount;
+            Pick(screen, "gridControl2", "colgmc_t_name_ButtonEdit", "FrmSelectStockMaterial", "gsd_a_id", 34081);
             GridView lines = Ui.Field<GridView>(screen, "gridView2");
-            lines.SetFocusedRowCellValue("gmid_d_num", 12m);
-            lines.SetFocusedRowCellValue("gmid_t_storePosition", "a-02");
+            lines.SetRowCellValue(0, "gmid_d_num", 12m);
+            lines.SetRowCellValue(0, "gmid_t_storePosition", "a-02");
 
-            var pre = new List<string> { d0, "id=" + Ui.Field<BaseEdit>(screen, "gmi_a_id_textEdit").EditValue, "gpc=" + Ui.Field<BaseEdit>(screen, "gpc_a_id_lookUpEdit").EditValue, "code=" + Ui.Field<BaseEdit>(screen, "gmi_t_code_textEdit").EditValue, "rows=" + string.Join(",", Ui.Field<DataSet>(screen, "ds_CLRK").Tables["gh_material_income"].Rows.Cast<DataRow>().Select(r => r.RowState + ":" + r["gmi_a_id"] + ":" + r["gpc_a_id"])), "drows=" + string.Join(",", Ui.Field<DataSet>(screen, "ds_CLRK").Tables["gh_material_incomedetail"].Rows.Cast<DataRow>().Select(r => r.RowState + ":" + r["gmi_a_id"] + ":" + r["gmc_a_id"])), "bs=" + Ui.Field<BindingSource>(screen, "ghmaterialincomeBindingSource").Count + "/" + Ui.Field<BindingSource>(screen, "ghmaterialincomeBindingSource").Position };
-            var dbg = Ui.AnsweringYes(() => Click(screen, "com_btn_save")); pre.AddRange(dbg); pre.Add("hdr gpc=" + Db.Scalar("select gpc_a_id from gh_material_income where gmi_a_id = (select max(gmi_a_id) from gh_material_income)") + " details=" + Db.Scalar("select count(*) from gh_material_incomedetail")); System.IO.File.WriteAllLines("/tmp/kb/5416w/msg.txt", pre);
-            Assert.Contains("保存成功", dbg);
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
 
             object gmid = Db.Scalar("select gmid_a_id from gh_material_incomedetail where gsd_a_id = 34081");
             Assert.Equal((10000000 + Convert.ToInt32(gmid)).ToString(), Db.Scalar("select gmid_t_incomeBarcode from gh_material_incomedetail where gmid_a_id = ?", gmid));
@@ -391,6 +388,388 @@ namespace kanban.Tests
             Assert.Equal(34, Convert.ToInt32(Db.Scalar("select i.gpc_a_id from gh_material_income i join gh_material_incomedetail d on d.gmi_a_id = i.gmi_a_id where d.gmid_a_id = ?", gmid)));
             Assert.Equal(" L34081", Db.Scalar("select gsd_t_changeOther_10 from gh_stock_detail where gsd_a_id = 34081"));
             Assert.Equal(" A-02", Db.Scalar("select gmc_t_storePosition from gh_material_catalogue where gmc_a_id = 34081"));
+        }
+
+        [Fact]
+        public void Material_receipt_needs_a_supplier_before_its_lines_and_its_save()
+        {
+            object slips = Db.Scalar("select count(*) from gh_material_income");
+            Form screen = Open("nav_0401");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Assert.Contains("请选择供应商", Ui.AnsweringMessageBoxes(() => Ui.Field<RepositoryItemButtonEdit>(screen, "colgmc_t_name_ButtonEdit").RaiseButtonClick(screen, null)));
+            Assert.Contains("供应商不能为空", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+            Assert.Equal(slips, Db.Scalar("select count(*) from gh_material_income"));
+        }
+
+        static void PressEnter(Form screen, string editor)
+        {
+            Ui.Call(Ui.Field<Control>(screen, editor), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Ui.Pump(100);
+        }
+
+        [Fact]
+        public void Material_issue_slip_is_saved_and_a_scanned_barcode_adds_its_line()
+        {
+            Dictionary("部门", "打样34");
+            Receipt(34091, "RK34091", DateTime.Today, 34091, "L34-91", 10m);
+            Form screen = Open("nav_0402");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gmo_t_department_lookUpEdit", "打样34");
+            Enter(screen, "gmo_t_code_textEdit", "样品34");
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+
+            Ui.Field<TextEdit>(screen, "gmid_d_num_textEdit").Text = "4";
+            Ui.Field<Control>(screen, "gmod_t_outcomeBarcode_textEdit").Text = "B34091";
+            Ui.AnsweringMessageBoxes(() => PressEnter(screen, "gmod_t_outcomeBarcode_textEdit"));
+
+            Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("select d.gmod_d_num from gh_material_outcomedetail d join gh_material_outcome o on o.gmo_a_id = d.gmo_a_id where d.gmod_t_outcomeBarcode = 'B34091' and o.gmo_t_department = '打样34' and o.gmo_t_code = '样品34'")));
+            Assert.Contains("B34091", Column(Ui.Field<GridView>(screen, "gridView2"), "gmod_t_outcomeBarcode"));
+        }
+
+        [Fact]
+        public void Material_issue_slip_needs_a_department_and_is_saved_before_a_barcode_is_scanned()
+        {
+            Form screen = Open("nav_0402");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Assert.Contains("领用部门不能为空", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+
+            Receipt(34092, "RK34092", DateTime.Today, 34092, "L34-92", 10m);
+            Ui.Field<Control>(screen, "gmod_t_outcomeBarcode_textEdit").Text = "B34092";
+            Assert.Contains("信息已改变，请保存", Ui.AnsweringMessageBoxes(() => PressEnter(screen, "gmod_t_outcomeBarcode_textEdit")));
+            Assert.Null(Db.Scalar("select gmod_a_id from gh_material_outcomedetail where gmod_t_outcomeBarcode = 'B34092'"));
+        }
+
+        /// <summary>An approved open order with one line of a product that has a worksheet (the lines the order-product picker offers).</summary>
+        static void Order(int goi, string code, int gpl, string product, decimal num)
+        {
+            Db.Exec("delete from gh_order_detail where goi_a_id = ?", goi);
+            Db.Exec("delete from gh_order_info where goi_a_id = ?", goi);
+            Db.Exec("delete from gh_worksheet_main where goi_a_id = ?", goi);
+            Db.Exec("delete from gh_product_list where gpl_a_id = ?", gpl);
+            Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_n_length) values (?, ?, '01', 'M', 30)", gpl, product);
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order, goi_i_verify_state, goi_i_close_state, goi_t_principal, gcl_a_id) values (?, ?, ?, 1, 0, '担当34', 34)", goi, code, DateTime.Today);
+            Db.Exec("insert into gh_order_detail(god_a_id, goi_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, god_d_num, god_t_order_type, gtm_a_id) values (?, ?, ?, ?, '01', ?, '大货', 1)", goi, goi, gpl, product, num);
+            Db.Exec("insert into gh_worksheet_main(goi_a_id, gpl_a_id) values (?, ?)", goi, gpl);
+        }
+
+        [Fact]
+        public void Product_receipt_of_an_order_line_is_saved_with_its_lot_and_quantity()
+        {
+            Db.Exec("delete from gh_dictionary_detail where gdm_a_id = 30 and gdd_t_value = '生产车间'");
+            Db.Exec("insert into gh_dictionary_detail(gdm_a_id, gdd_t_code, gdd_t_value) values (30, '34', '生产车间')");
+            Order(34101, "PO34101", 34101, "P34101", 100m);
+            Form screen = Open("nav_0501");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gpi_t_department_textEdit", "生产车间");
+            Enter(screen, "gpi_t_code_textEdit", "箱34101");
+            Pick(screen, "gridControl2", "colgpl_t_code_ButtonEdit", "FrmSelectOrderProduct", "god_a_id", 34101);
+            GridView lines = Ui.Field<GridView>(screen, "gridView2");
+            lines.SetRowCellValue(0, "gpl_t_RL", "L");
+            lines.SetRowCellValue(0, "gpid_n_incomepiece", 2m);
+            lines.SetRowCellValue(0, "gpid_d_incomeMeter", 60m);
+
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+
+            Assert.Equal(60m, Convert.ToDecimal(Db.Scalar("select d.gpid_d_incomeMeter from gh_product_incomedetail d join gh_product_income i on i.gpi_a_id = d.gpi_a_id where d.goi_a_id = 34101 and i.gpi_t_code = '箱34101'")));
+            Assert.Equal("PO34101", Db.Scalar("select gpid_t_lotNumber from gh_product_incomedetail where goi_a_id = 34101"));
+        }
+
+        [Fact]
+        public void Product_receipt_refuses_a_department_outside_its_list()
+        {
+            Form screen = Open("nav_0501");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gpi_t_department_textEdit", "仓库34");
+            Assert.Contains("入库部门不在范围内", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+        }
+
+        /// <summary>The receipt of a lot of an order line (order, product and slip ids all goi) into the finished-goods store for customer 34, left side, in meters.</summary>
+        static void ProductReceipt(int goi, string lot, decimal meters, DateTime day)
+        {
+            Db.Exec("delete from gh_product_incomedetail where goi_a_id = ?", goi);
+            Db.Exec("delete from gh_product_outcomedetail where goi_a_id = ?", goi);
+            Db.Exec("delete from gh_product_income where gpi_a_id = ?", goi);
+            Db.Exec("insert into gh_product_income(gpi_a_id, gpi_t_code, gpi_da_income, gpi_i_verify_state) values (?, ?, ?, 1)", goi, "箱" + goi, day);
+            Db.Exec("insert into gh_product_incomedetail(gpi_a_id, gcl_a_id, goi_a_id, god_a_id, gpl_a_id, gtm_a_id, gpid_t_lotNumber, gpl_t_RL, gpid_d_incomeMeter) values (?, 34, ?, ?, ?, 1, ?, 'L', ?)", goi, goi, goi, goi, lot, meters);
+        }
+
+        /// <summary>A new product issue slip to customer 34 with one line of the order's received lot, the given meters going out.</summary>
+        Form ProductIssue(int goi, decimal meters)
+        {
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 34");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state) values (34, 'C34', '客户34', 0)");
+            Order(goi, "PO" + goi, goi, "P" + goi, 100m);
+            ProductReceipt(goi, "PO" + goi, 60m, DateTime.Today);
+            Form screen = Open("nav_0502");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gcl_a_id_lookUpEdit", 34);
+            Pick(screen, "gridControl2", "colgpl_t_code_ButtonEdit", "FrmSelectOrderProduct", "god_a_id", goi);
+            GridView lines = Ui.Field<GridView>(screen, "gridView2");
+            lines.SetRowCellValue(0, "gpl_t_RL", "L");
+            Pick(screen, "gridControl2", "colgpod_t_lotNumber_ButtonEdit", "FrmSelectProductLotnumber", "gpid_t_lotNumber", "PO" + goi);
+            Assert.Equal(60m, Convert.ToDecimal(lines.GetRowCellValue(0, "gpod_d_outcomeMeter")));
+            lines.SetRowCellValue(0, "gpod_d_outcomeMeter", meters);
+            lines.SetRowCellValue(0, "gpod_n_actualMeter", meters);
+            return screen;
+        }
+
+        [Fact]
+        public void Product_issue_slip_sends_a_received_lot_of_an_order_line_to_the_customer()
+        {
+            Form screen = ProductIssue(34111, 25m);
+
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+
+            Assert.Equal(25m, Convert.ToDecimal(Db.Scalar("select d.gpod_n_actualMeter from gh_product_outcomedetail d join gh_product_outcome o on o.gpo_a_id = d.gpo_a_id where d.goi_a_id = 34111 and d.gpod_t_lotNumber = 'PO34111' and o.gcl_a_id = 34")));
+        }
+
+        [Fact]
+        public void Product_issue_slip_refuses_more_than_the_lot_holds()
+        {
+            Form screen = ProductIssue(34112, 70m);
+
+            Assert.Contains("PO34112 L 缸号数量不足", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+            Assert.Null(Db.Scalar("select gpod_a_id from gh_product_outcomedetail where goi_a_id = 34112"));
+        }
+
+        /// <summary>A new period-end stock-take dated today: the period the dialog proposes (the day after the last stock-take to yesterday) confirmed, its lines filled from the stock of the period and saved.</summary>
+        static List<string> TakeStock(Form screen, string dateEditor)
+        {
+            Ui.InModal("FrmSelectQMPCDate", () => Click(screen, "com_btn_new"), dialog => Ui.Field<SimpleButton>(dialog, "com_btn_confirm").PerformClick());
+            Enter(screen, dateEditor, DateTime.Today);
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_changedetailfill"));
+            return Ui.AnsweringYes(() => Click(screen, "com_btn_save"));
+        }
+
+        [Fact]
+        public void Material_stock_take_books_each_materials_stock_of_the_period_and_closes_the_period()
+        {
+            Db.Exec("delete from gh_material_catalogue where gmc_a_id = 34121");
+            Db.Exec("insert into gh_material_catalogue(gmc_a_id, gmc_t_code, gmc_t_name, gmc_t_unit, gmc_n_price) values (34121, 'M34121', '纱线34', 'KG', 2)");
+            Db.Exec("delete from gh_material_relation where gmc_a_id = 34121");
+            Db.Exec("insert into gh_material_relation(gmc_a_id, gtm_a_id, gmr_i_state) values (34121, 1, 1)");
+            Receipt(34121, "RK34121", DateTime.Today.AddDays(-2), 34121, "L34-121", 10m);
+            Form screen = Open("nav_0403");
+
+            Assert.Contains("保存成功", TakeStock(screen, "gim_da_inventory_dateEdit"));
+
+            object gim = Db.Scalar("select max(gim_a_id) from gh_inventory_material");
+            try
+            {
+                Assert.Equal(DateTime.Today.AddDays(-1), Db.Scalar("select gim_da_inventoryEnd from gh_inventory_material where gim_a_id = ?", gim));
+                Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("select gimd_d_thisTimeInStockNum from gh_inventory_materialdetail where gim_a_id = ? and gmc_a_id = 34121", gim)));
+                Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("select gimd_d_thisTimeInStockMoney from gh_inventory_materialdetail where gim_a_id = ? and gmc_a_id = 34121", gim)));
+                Assert.Contains("当前日期已盘存", Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new")));
+            }
+            finally
+            {
+                Db.Exec("delete from gh_inventory_materialdetail where gim_a_id = ?", gim);
+                Db.Exec("delete from gh_inventory_material where gim_a_id = ?", gim);
+            }
+        }
+
+        [Fact]
+        public void Product_stock_take_books_each_products_stock_of_the_period()
+        {
+            Order(34131, "PO34131", 34131, "P34131", 100m);
+            Db.Exec("delete from gh_cuspro_relation where gpl_a_id = 34131");
+            Db.Exec("insert into gh_cuspro_relation(gcl_a_id, gpl_a_id, gtm_a_id, gcr_i_state) values (34, 34131, 1, 1)");
+            ProductReceipt(34131, "PO34131", 40m, DateTime.Today.AddDays(-2));
+            Form screen = Open("nav_0503");
+
+            Assert.Contains("保存成功", TakeStock(screen, "gip_da_inventory_dateEdit"));
+
+            object gip = Db.Scalar("select max(gip_a_id) from gh_inventory_product");
+            try
+            {
+                Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("select gipd_d_thisTimeInStockNum from gh_inventory_productdetail where gip_a_id = ? and gpl_a_id = 34131", gip)));
+            }
+            finally
+            {
+                Db.Exec("delete from gh_inventory_productdetail where gip_a_id = ?", gip);
+                Db.Exec("delete from gh_inventory_product where gip_a_id = ?", gip);
+            }
+        }
+
+        [Fact]
+        public void Material_stock_query_lists_the_stock_of_each_material_and_the_lots_of_the_focused_one()
+        {
+            Db.Exec("delete from gh_material_catalogue where gmc_a_id = 34141");
+            Db.Exec("insert into gh_material_catalogue(gmc_a_id, gmc_t_code, gmc_t_name, gmc_t_unit, gmc_n_price) values (34141, 'M34141', '纱线34', 'KG', 2)");
+            Db.Exec("delete from gh_material_relation where gmc_a_id = 34141");
+            Db.Exec("insert into gh_material_relation(gmc_a_id, gtm_a_id, gmr_i_state) values (34141, 1, 1)");
+            Receipt(34141, "RK34141", DateTime.Today, 34141, "L34-141", 10m);
+            Form screen = Open("nav_0404");
+
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            int row = Column(view, "gmc_a_id").IndexOf(34141);
+            Assert.Equal(10m, Convert.ToDecimal(view.GetRowCellValue(row, "instocknum")));
+            Assert.Equal(20m, Convert.ToDecimal(view.GetRowCellValue(row, "totalinstockmoney")));
+            Ui.AnsweringMessageBoxes(() => { view.FocusedRowHandle = row; Ui.Pump(100); });
+            GridView lots = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal(new object[] { "L34-141" }, Column(lots, "gmid_t_lotNumber").ToArray());
+            Assert.Equal(10m, Convert.ToDecimal(lots.GetRowCellValue(0, "barcodeIntockNum")));
+        }
+
+        [Fact]
+        public void Product_stock_query_lists_the_stock_of_each_order_line_and_the_lots_of_the_focused_one()
+        {
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 34");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state) values (34, 'C34', '客户34', 0)");
+            Order(34151, "PO34151", 34151, "P34151", 100m);
+            ProductReceipt(34151, "PO34151", 40m, DateTime.Today);
+            Form screen = Open("nav_0504");
+
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            int row = Column(view, "god_a_id").IndexOf(34151);
+            Assert.Equal(40m, Convert.ToDecimal(view.GetRowCellValue(row, "instocknum")));
+            Ui.AnsweringMessageBoxes(() => { view.FocusedRowHandle = row; Ui.Pump(100); });
+            GridView lots = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal(new object[] { "PO34151" }, Column(lots, "lotnumber").ToArray());
+            Assert.Equal(40m, Convert.ToDecimal(lots.GetRowCellValue(0, "instocknum")));
+        }
+
+        /// <summary>A package of an order line received from the inspection (not yet in a box).</summary>
+        static void Package(string code, int goi, decimal num)
+        {
+            Db.Exec("delete from gh_product_incomepackage where gpip_t_code = ?", code);
+            Db.Exec("insert into gh_product_incomepackage(gpip_t_code, goi_a_id, gpl_a_id, gpip_n_num, gpip_n_totalNum) values (?, ?, ?, ?, ?)", code, goi, goi, num, num + 1);
+        }
+
+        [Fact]
+        public void Box_packing_opens_a_new_box_and_puts_a_scanned_package_into_it()
+        {
+            Dictionary("纸箱类型", "箱A34");
+            Dictionary("纸板类型", "板B34");
+            Order(34161, "PO34161", 34161, "P34161", 100m);
+            Package("PK34161", 34161, 30m);
+            Form screen = Open("nav_IncomeBox");
+            Ui.Field<ComboBoxEdit>(screen, "gpib_t_boxType_comboBoxEdit").Text = "箱A34";
+            Ui.Field<ComboBoxEdit>(screen, "gpib_t_paperType_comboBoxEdit").Text = "板B34";
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_addBoxCode"));
+            string box = Ui.Field<TextEdit>(screen, "gpib_t_boxcode_textEdit").Text;
+            Ui.Field<TextEdit>(screen, "gpip_t_code_textEdit").Text = "PK34161";
+
+            var dbg = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_incomeBox")); System.IO.File.WriteAllLines("/tmp/kb/5416w/msg.txt", dbg);
+
+            Assert.Equal(box, Db.Scalar("select gpib_t_boxcode from gh_product_incomepackage where gpip_t_code = 'PK34161'"));
+            Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("select gpib_n_num from gh_product_incomebox where gpib_t_boxcode = ?", box)));
+            Assert.Equal("箱A34", Db.Scalar("select gpib_t_boxType from gh_product_incomebox where gpib_t_boxcode = ?", box));
+            Assert.Contains("PK34161", Column(Ui.Field<GridView>(screen, "gridView1"), "gpip_t_code"));
+        }
+
+        [Fact]
+        public void Box_packing_refuses_an_unlisted_box_type_and_an_unknown_package()
+        {
+            Dictionary("纸箱类型", "箱A34");
+            Form screen = Open("nav_IncomeBox");
+            Ui.Field<ComboBoxEdit>(screen, "gpib_t_boxType_comboBoxEdit").Text = "箱Z";
+            Assert.Contains("纸箱类型不在范围内", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_addBoxCode")));
+
+            Ui.Field<TextEdit>(screen, "gpib_t_boxcode_textEdit").Text = "34999";
+            Assert.Contains("装箱编号不存在", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_incomeBox")));
+        }
+
+        /// <summary>A greige piece of a product after the final inspection, with its barcode (not rolled yet).</summary>
+        static void Piece(string barcode, int gpl)
+        {
+            Db.Exec("delete from gh_product_examinedetail where gped_t_barcode = ?", barcode);
+            Db.Exec("insert into gh_product_examinedetail(gped_t_barcode, gpl_a_id, gpl_t_code, gped_t_lotnumber) values (?, ?, ?, 'L34')", barcode, gpl, "P" + gpl);
+        }
+
+        [Fact]
+        public void Rolling_puts_the_scanned_pieces_into_the_next_roll()
+        {
+            Piece("34170001", 34171);
+            Piece("34170002", 34171);
+            Form screen = Open("nav_OutcomeRoll");
+            string roll = Ui.Field<TextEdit>(screen, "gped_t_roll_code_textEdit").Text;
+            Ui.Field<MemoEdit>(screen, "gped_t_barcode_memoEdit").Text = "34170001\r\n02";
+
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_outcomeRoll"));
+
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("select count(*) from gh_product_examinedetail where gped_t_barcode in ('34170001', '34170002') and gped_t_roll_code = ? and gped_t_roll_people = '仓管员'", roll)));
+            Assert.Contains("34170002", Column(Ui.Field<GridView>(screen, "gridView1"), "gped_t_barcode"));
+            Assert.Equal((int.Parse(roll) + 1).ToString(), Ui.Field<TextEdit>(screen, "gped_t_roll_code_textEdit").Text);
+        }
+
+        [Fact]
+        public void Rolling_refuses_a_rolled_piece_and_an_unknown_barcode()
+        {
+            Piece("34170003", 34171);
+            Db.Exec("update gh_product_examinedetail set gped_t_roll_code = '9' where gped_t_barcode = '34170003'");
+            Form screen = Open("nav_OutcomeRoll");
+            Ui.Field<MemoEdit>(screen, "gped_t_barcode_memoEdit").Text = "34170003";
+            Assert.Contains("34170003生胚条码已打卷", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_outcomeRoll")));
+
+            Ui.Field<MemoEdit>(screen, "gped_t_barcode_memoEdit").Text = "34179999";
+            Assert.Contains("34179999生胚条码在系统中不存在", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_outcomeRoll")));
+        }
+
+        [Fact]
+        public void Yard_sheet_sends_the_rolled_pieces_of_a_product_colour_to_its_customer()
+        {
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 34");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state) values (34, 'C34', '客户34', 0)");
+            Order(34181, "PO34181", 34181, "P34181", 100m);
+            Piece("34180001", 34181);
+            Db.Exec("update gh_product_examinedetail set gpl_t_colorNo = '01', goi_a_id = 34181, gped_t_roll_code = '1', gped_d_roll_time = ? where gped_t_barcode = '34180001'", DateTime.Now);
+            Form screen = Open("nav_OutcomeYardSheet");
+            ComboBoxEdit product = Ui.Field<ComboBoxEdit>(screen, "gpl_t_code_comboBoxEdit");
+            product.SelectedIndex = product.Properties.Items.IndexOf("P34181");
+            Ui.Pump(100);
+            Assert.Equal("01", Ui.Field<ComboBoxEdit>(screen, "gpl_t_colorNo_comboBoxEdit").Text);
+            Assert.Equal(34, Convert.ToInt32(Ui.Field<LookUpEdit>(screen, "gcl_a_id_sendCustomer_lookUpEdit").EditValue));
+
+            var shown = Ui.AnsweringYes(() => Click(screen, "simpleButton_sendCustomer"));
+
+            Assert.Contains("确定要生成1匹的码单？", shown);
+            Assert.Contains("生产码单成功", shown);
+            Assert.Equal(34, Convert.ToInt32(Db.Scalar("select gcl_a_id_sendCustomer from gh_product_examinedetail where gped_t_barcode = '34180001'")));
+        }
+
+        [Fact]
+        public void Yard_sheet_needs_a_product()
+        {
+            Form screen = Open("nav_OutcomeYardSheet");
+            Assert.Contains("品号不能为空", Ui.AnsweringYes(() => Click(screen, "simpleButton_sendCustomer")));
+        }
+
+        [Fact]
+        public void Package_receipt_takes_the_defects_of_the_pieces_from_its_defects_dialog()
+        {
+            Form screen = Open("nav_IncomePackage");
+            Ui.Field<TextEdit>(screen, "gpip_n_piece_badpoint_1_textEdit").Text = "2";
+            Form defects = Ui.Field<Form>(screen, "oFrmIncomePackageDefects");
+
+            Ui.InModal("FrmIncomePackageDefects", () => PressEnter(screen, "gpip_n_piece_badpoint_2_textEdit"), dialog =>
+            {
+                Ui.Field<TextEdit>(dialog, "textEdit_badpointType").Text = "30";
+                Ui.Field<TextEdit>(dialog, "textEdit_badpointNum").Text = "2";
+                Assert.Contains("疵点类型不在范围内", Ui.AnsweringMessageBoxes(() => Click(dialog, "simpleButton_input")));
+                Ui.Field<TextEdit>(dialog, "textEdit_badpointType").Text = "3";
+                Click(dialog, "simpleButton_input");
+                Assert.Equal("2", Ui.Field<TextEdit>(dialog, "textEdit_badpoint_03").Text);
+            });
+
+            Assert.Equal(2, Ui.Field<int>(defects, "nTotalDefects"));
+            Assert.Equal("2", Ui.Field<string>(defects, "gpip_n_badpoint_03"));
+        }
+
+        [Fact]
+        public void Package_receipt_scans_an_outcome_plan_and_shows_its_order_line()
+        {
+            Order(34191, "PO34191", 34191, "P34191", 100m);
+            Db.Exec("delete from gh_outcome_plan where gop_t_code = 'GOP34191'");
+            Db.Exec("insert into gh_outcome_plan(gop_t_code, goi_a_id, gpl_a_id, gop_n_num, gop_n_leftNum) values ('GOP34191', 34191, 34191, 50, 50)");
+            Form screen = Open("nav_IncomePackage");
+            Ui.Field<TextEdit>(screen, "gop_t_code_textEdit").Text = "GOP34191";
+
+            Ui.AnsweringMessageBoxes(() => PressEnter(screen, "gop_t_code_textEdit"));
+
+            Assert.Equal("P34191", Ui.Field<TextEdit>(screen, "gpl_t_code_textEdit").Text);
+            Assert.Equal("PO34191", Ui.Field<TextEdit>(screen, "goi_t_code_textEdit").Text);
+            Assert.Equal("L", Ui.Field<ComboBoxEdit>(screen, "gpip_t_rl_comboBoxEdit").Text);
         }
     }
 }

@@ -49,7 +49,9 @@ namespace kanban.Common
         // and those of the part 020 (Management) screens.
         stateOnlyNew, stateOnlyCancel, Saved, OnlyAddEnable, stateNomarl, onlyQuery, afterNew, afterEdit, ViewState, UpdateState, OnlyPrintExcel, Normal, NeverEnable, ListNormal, Launch, EditState, DetailNormal, Check, BrowseFromOtherInput, AllOpen, Adding, Added,
         // and those of the part 005 (Made) screens.
-        ADMIN_ROLE, BrowseList, ButtonStateAppend, ButtonStateDelete, ButtonStateView, EditButtonEnabled, EditList, FilterButtonEnabled, FirstDetail, FirstEdit, FirstGrid, Focused_Change, FormEdit, GM_ROLE, Insert, Modified, New_Cancel, SUPER_ROLE, SelectTableInTabControl, Update
+        ADMIN_ROLE, BrowseList, ButtonStateAppend, ButtonStateDelete, ButtonStateView, EditButtonEnabled, EditList, FilterButtonEnabled, FirstDetail, FirstEdit, FirstGrid, Focused_Change, FormEdit, GM_ROLE, Insert, Modified, New_Cancel, SUPER_ROLE, SelectTableInTabControl, Update,
+        // and those of the part 010 (BasicData) and 035 (Quanlity) screens.
+        BrowseDetail, BrowseEmpty, Close, Delete, FreezeState, FreshState, GridHasFocus, GridNoEdit, GridNoFocus, Inactive, Querry, ReadOnly, SELECT, ScanCodeFind, ShowDelete, ShowSave, Verify, basicnew, detailnew
     }
 
     /// <summary>
@@ -111,5 +113,13 @@ namespace kanban.Common
         /// </summary>
         /// <param name="sFormName">窗口名称</param>
         Type GetFormType(string sFormName);
+
+        /// <summary>
+        /// 按模块名称（窗口标题）打开业务窗口
+        /// </summary>
+        /// <param name="sModuleName">模块名称</param>
+        /// <param name="isDialog">true：对话框打开，返回时已关闭；false：作为子窗口打开</param>
+        /// <param name="nQueryId">记录编号，-1 新增</param>
+        void OpenModule(string sModuleName, bool isDialog, int nQueryId);
     }
 }

@@ -59,6 +59,22 @@ namespace kanban.Common
         }
 
         /// <summary>
+        /// 输出大货订单单据
+        /// </summary>
+        public static void OutcomeSingleOrderSheet(int wpo_a_id, bool isPrint, bool isOpen)
+        {
+            OutcomeOrderSheet(wpo_a_id, "大货订单", isPrint, isOpen);
+        }
+
+        /// <summary>
+        /// 数字去掉小数末尾的零，例如 12.50 写成 12.5
+        /// </summary>
+        public static decimal TransferNumber(decimal nValue)
+        {
+            return PNumberAutoPoint(nValue);
+        }
+
+        /// <summary>
         /// Writes the order's title and one caption/value row per column into a workbook saved
         /// under the program's temp folder, then prints the sheet and/or opens the file.
         /// </summary>

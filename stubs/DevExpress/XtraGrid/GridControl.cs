@@ -177,6 +177,13 @@ namespace DevExpress.XtraGrid
             RefreshGrid();
         }
 
+        /// <summary>Focus leaving the grid ends the edit of the row being added, so it becomes a data row.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (mainView is ColumnView view && view.HasNewRow) view.UpdateCurrentRow();
+            base.OnLeave(e);
+        }
+
         // ---- filling the DataGridView ----
 
         private void RefreshGrid()

@@ -108,6 +108,8 @@ namespace kanban.Made.DB {
             }
         }
 
+        public delegate void gh_worksheet_prepareRowChangeEventHandler(object sender, gh_worksheet_prepareRowChangeEvent e);
+
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -535,7 +537,7 @@ namespace kanban.Made.DB {
                 base.Columns.Add(this.columnProduceRemainDays);
                 this.columnMaterialRemainDays = new global::System.Data.DataColumn("MaterialRemainDays", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMaterialRemainDays);
-                this.columnNeedPrepare = new global::System.Data.DataColumn("NeedPrepare", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnNeedPrepare = new global::System.Data.DataColumn("NeedPrepare", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNeedPrepare);
                 this.columnNeedlePrepareNum = new global::System.Data.DataColumn("NeedlePrepareNum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNeedlePrepareNum);
@@ -1101,6 +1103,36 @@ namespace kanban.Made.DB {
                 }
                 set {
                     this[this.tablegh_worksheet_prepare.gwp_d_prepareColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class gh_worksheet_prepareRowChangeEvent : global::System.EventArgs {
+
+            private gh_worksheet_prepareRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public gh_worksheet_prepareRowChangeEvent(gh_worksheet_prepareRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public gh_worksheet_prepareRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

@@ -1360,6 +1360,7 @@ namespace kanban.Made.DB {
             private global::System.Data.DataColumn columngul_t_name;
             private global::System.Data.DataColumn columngpl_t_color;
             private global::System.Data.DataColumn columngws_n_porduce_lineCost;
+            private global::System.Data.DataColumn columngws_d_machineOkTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_worksheet_firstconfirmDataTable() {
@@ -1413,6 +1414,13 @@ namespace kanban.Made.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gws_d_machineOkTimeColumn {
+                get {
+                    return this.columngws_d_machineOkTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1454,6 +1462,7 @@ namespace kanban.Made.DB {
                 this.columngul_t_name = base.Columns["gul_t_name"];
                 this.columngpl_t_color = base.Columns["gpl_t_color"];
                 this.columngws_n_porduce_lineCost = base.Columns["gws_n_porduce_lineCost"];
+                this.columngws_d_machineOkTime = base.Columns["gws_d_machineOkTime"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1464,6 +1473,8 @@ namespace kanban.Made.DB {
                 base.Columns.Add(this.columngpl_t_color);
                 this.columngws_n_porduce_lineCost = new global::System.Data.DataColumn("gws_n_porduce_lineCost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngws_n_porduce_lineCost);
+                this.columngws_d_machineOkTime = new global::System.Data.DataColumn("gws_d_machineOkTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngws_d_machineOkTime);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -2879,6 +2879,20 @@ namespace kanban.Made.DB {
             private global::System.Data.DataColumn columnMaterialPrepareTotal;
             private global::System.Data.DataColumn columnMaterialPrepareRemain;
             private global::System.Data.DataColumn columnMaterialPrepareRemainDays;
+            private global::System.Data.DataColumn columnProduceFan;
+            private global::System.Data.DataColumn columnDailyProduceFan;
+            private global::System.Data.DataColumn columnNeedPrepare_1;
+            private global::System.Data.DataColumn columnNeedPrepare_2;
+            private global::System.Data.DataColumn columnNeedPrepare_3;
+            private global::System.Data.DataColumn columnCustomizeNeedPrepare;
+            private global::System.Data.DataColumn columnServerTime;
+            private global::System.Data.DataColumn columngbp_d_update;
+            private global::System.Data.DataColumn columngsl_t_needleDistance;
+            private global::System.Data.DataColumn columngsl_t_technique;
+            private global::System.Data.DataColumn columngsl_n_totalWidth;
+            private global::System.Data.DataColumn columngws_t_setState;
+            private global::System.Data.DataColumn columngot_n_number_11;
+            private global::System.Data.DataColumn columngws_t_plan_history;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public machine_prepare_materialDataTable() {
@@ -3023,6 +3037,104 @@ namespace kanban.Made.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProduceFanColumn {
+                get {
+                    return this.columnProduceFan;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DailyProduceFanColumn {
+                get {
+                    return this.columnDailyProduceFan;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedPrepare_1Column {
+                get {
+                    return this.columnNeedPrepare_1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedPrepare_2Column {
+                get {
+                    return this.columnNeedPrepare_2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedPrepare_3Column {
+                get {
+                    return this.columnNeedPrepare_3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomizeNeedPrepareColumn {
+                get {
+                    return this.columnCustomizeNeedPrepare;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServerTimeColumn {
+                get {
+                    return this.columnServerTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gbp_d_updateColumn {
+                get {
+                    return this.columngbp_d_update;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gsl_t_needleDistanceColumn {
+                get {
+                    return this.columngsl_t_needleDistance;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gsl_t_techniqueColumn {
+                get {
+                    return this.columngsl_t_technique;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gsl_n_totalWidthColumn {
+                get {
+                    return this.columngsl_n_totalWidth;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gws_t_setStateColumn {
+                get {
+                    return this.columngws_t_setState;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn got_n_number_11Column {
+                get {
+                    return this.columngot_n_number_11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gws_t_plan_historyColumn {
+                get {
+                    return this.columngws_t_plan_history;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3077,6 +3189,20 @@ namespace kanban.Made.DB {
                 this.columnMaterialPrepareTotal = base.Columns["MaterialPrepareTotal"];
                 this.columnMaterialPrepareRemain = base.Columns["MaterialPrepareRemain"];
                 this.columnMaterialPrepareRemainDays = base.Columns["MaterialPrepareRemainDays"];
+                this.columnProduceFan = base.Columns["ProduceFan"];
+                this.columnDailyProduceFan = base.Columns["DailyProduceFan"];
+                this.columnNeedPrepare_1 = base.Columns["NeedPrepare_1"];
+                this.columnNeedPrepare_2 = base.Columns["NeedPrepare_2"];
+                this.columnNeedPrepare_3 = base.Columns["NeedPrepare_3"];
+                this.columnCustomizeNeedPrepare = base.Columns["CustomizeNeedPrepare"];
+                this.columnServerTime = base.Columns["ServerTime"];
+                this.columngbp_d_update = base.Columns["gbp_d_update"];
+                this.columngsl_t_needleDistance = base.Columns["gsl_t_needleDistance"];
+                this.columngsl_t_technique = base.Columns["gsl_t_technique"];
+                this.columngsl_n_totalWidth = base.Columns["gsl_n_totalWidth"];
+                this.columngws_t_setState = base.Columns["gws_t_setState"];
+                this.columngot_n_number_11 = base.Columns["got_n_number_11"];
+                this.columngws_t_plan_history = base.Columns["gws_t_plan_history"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3113,6 +3239,34 @@ namespace kanban.Made.DB {
                 base.Columns.Add(this.columnMaterialPrepareRemain);
                 this.columnMaterialPrepareRemainDays = new global::System.Data.DataColumn("MaterialPrepareRemainDays", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMaterialPrepareRemainDays);
+                this.columnProduceFan = new global::System.Data.DataColumn("ProduceFan", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProduceFan);
+                this.columnDailyProduceFan = new global::System.Data.DataColumn("DailyProduceFan", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDailyProduceFan);
+                this.columnNeedPrepare_1 = new global::System.Data.DataColumn("NeedPrepare_1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNeedPrepare_1);
+                this.columnNeedPrepare_2 = new global::System.Data.DataColumn("NeedPrepare_2", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNeedPrepare_2);
+                this.columnNeedPrepare_3 = new global::System.Data.DataColumn("NeedPrepare_3", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNeedPrepare_3);
+                this.columnCustomizeNeedPrepare = new global::System.Data.DataColumn("CustomizeNeedPrepare", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomizeNeedPrepare);
+                this.columnServerTime = new global::System.Data.DataColumn("ServerTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnServerTime);
+                this.columngbp_d_update = new global::System.Data.DataColumn("gbp_d_update", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngbp_d_update);
+                this.columngsl_t_needleDistance = new global::System.Data.DataColumn("gsl_t_needleDistance", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsl_t_needleDistance);
+                this.columngsl_t_technique = new global::System.Data.DataColumn("gsl_t_technique", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsl_t_technique);
+                this.columngsl_n_totalWidth = new global::System.Data.DataColumn("gsl_n_totalWidth", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsl_n_totalWidth);
+                this.columngws_t_setState = new global::System.Data.DataColumn("gws_t_setState", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngws_t_setState);
+                this.columngot_n_number_11 = new global::System.Data.DataColumn("got_n_number_11", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngot_n_number_11);
+                this.columngws_t_plan_history = new global::System.Data.DataColumn("gws_t_plan_history", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngws_t_plan_history);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3128,6 +3282,54 @@ namespace kanban.Made.DB {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(machine_prepare_materialRow);
+            }
+        }
+
+        public partial class machine_prepare_materialRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime gbp_d_update {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.tablemachine_prepare_material.gbp_d_updateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“machine_prepare_material”中列“gbp_d_update”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablemachine_prepare_material.gbp_d_updateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string gsl_t_needleDistance {
+                get {
+                    try {
+                        return ((string)(this[this.tablemachine_prepare_material.gsl_t_needleDistanceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“machine_prepare_material”中列“gsl_t_needleDistance”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablemachine_prepare_material.gsl_t_needleDistanceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal got_n_number_11 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablemachine_prepare_material.got_n_number_11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“machine_prepare_material”中列“got_n_number_11”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablemachine_prepare_material.got_n_number_11Column] = value;
+                }
             }
         }
 
@@ -3149,6 +3351,7 @@ namespace kanban.Made.DB {
             private global::System.Data.DataColumn columngpu_n_cost;
             private global::System.Data.DataColumn columngpu_n_pieceYarnMeter;
             private global::System.Data.DataColumn columngpu_n_pieceCardMeter;
+            private global::System.Data.DataColumn columngpu_a_id;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_prodc_used_bxDataTable() {
@@ -3272,6 +3475,13 @@ namespace kanban.Made.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gpu_a_idColumn {
+                get {
+                    return this.columngpu_a_id;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3323,6 +3533,7 @@ namespace kanban.Made.DB {
                 this.columngpu_n_cost = base.Columns["gpu_n_cost"];
                 this.columngpu_n_pieceYarnMeter = base.Columns["gpu_n_pieceYarnMeter"];
                 this.columngpu_n_pieceCardMeter = base.Columns["gpu_n_pieceCardMeter"];
+                this.columngpu_a_id = base.Columns["gpu_a_id"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3353,6 +3564,8 @@ namespace kanban.Made.DB {
                 base.Columns.Add(this.columngpu_n_pieceYarnMeter);
                 this.columngpu_n_pieceCardMeter = new global::System.Data.DataColumn("gpu_n_pieceCardMeter", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpu_n_pieceCardMeter);
+                this.columngpu_a_id = new global::System.Data.DataColumn("gpu_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpu_a_id);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3467,6 +3680,21 @@ namespace kanban.Made.DB {
                 }
                 set {
                     this[this.tablegh_prodc_used_bx.gmc_t_typeCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int gpu_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_prodc_used_bx.gpu_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“gh_prodc_used_bx”中列“gpu_a_id”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_prodc_used_bx.gpu_a_idColumn] = value;
                 }
             }
         }

@@ -5613,9 +5613,9 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngci_a_id);
                 this.columnmaterialincomeSum = new global::System.Data.DataColumn("materialincomeSum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmaterialincomeSum);
-                this.columngsd_d_price = new global::System.Data.DataColumn("gsd_d_price", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columngsd_d_price = new global::System.Data.DataColumn("gsd_d_price", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_d_price);
-                this.columngsd_da_todate = new global::System.Data.DataColumn("gsd_da_todate", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columngsd_da_todate = new global::System.Data.DataColumn("gsd_da_todate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsd_da_todate);
             }
 

@@ -519,6 +519,8 @@ namespace kanban.Management.DB.ds_OutcomePlanListTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT gh_product_incomebox.boxcode_select, gh_product_incomebox.gpib_t_boxcode, gh_product_incomebox.gop_t_code, gh_product_incomebox.gop_t_sendToCustomer
         FROM gh_product_incomebox
+        LEFT OUTER JOIN gh_outcome_plan ON gh_outcome_plan.gop_a_id = gh_product_incomebox.gop_a_id
+        LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_outcome_plan.goi_a_id
         WHERE (gh_order_info.goi_t_code = ?) AND (gh_product_incomebox.gpib_t_sendToCustomer = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("goi_t_code", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "goi_t_code", global::System.Data.DataRowVersion.Current, false, null));
@@ -663,9 +665,10 @@ namespace kanban.Management.DB.ds_OutcomePlanListTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_product_incomepackage.gop_t_code, gh_product_incomepackage.gop_t_customerArtNo, gh_product_incomepackage.gop_t_customerPoNo, gh_product_list.gpl_t_unit, gh_product_incomepackage.gpip_n_wastenum, gh_product_incomepackage.gpip_a_id, gh_product_incomepackage.gpip_t_code, gh_product_incomepackage.gpip_t_lotNumber, gh_product_incomepackage.gpip_n_totalNum, gh_product_incomepackage.gpip_n_piece_badpoint, gh_product_incomepackage.gpip_n_num, gh_product_incomepackage.gpip_t_quality, gh_product_list.gpl_t_code, gh_product_incomepackage.gpl_t_colorNo, gh_product_incomepackage.gpib_t_boxcode
+            this._commandCollection[0].CommandText = @"SELECT gh_outcome_plan.gop_t_code, gh_product_incomepackage.gop_t_customerArtNo, gh_product_incomepackage.gop_t_customerPoNo, gh_product_list.gpl_t_unit, gh_product_incomepackage.gpip_n_wastenum, gh_product_incomepackage.gpip_a_id, gh_product_incomepackage.gpip_t_code, gh_product_incomepackage.gpip_t_lotNumber, gh_product_incomepackage.gpip_n_totalNum, gh_product_incomepackage.gpip_n_piece_badpoint, gh_product_incomepackage.gpip_n_num, gh_product_incomepackage.gpip_t_quality, gh_product_list.gpl_t_code, gh_product_incomepackage.gpl_t_colorNo, gh_product_incomepackage.gpib_t_boxcode
         FROM gh_product_incomepackage
         LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_product_incomepackage.gpl_a_id
+        LEFT OUTER JOIN gh_outcome_plan ON gh_outcome_plan.gop_a_id = gh_product_incomepackage.gop_a_id
         WHERE (gh_product_incomepackage.gop_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gop_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gop_a_id", global::System.Data.DataRowVersion.Current, false, null));

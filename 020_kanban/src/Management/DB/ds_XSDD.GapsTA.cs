@@ -795,7 +795,7 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT 
+            this._commandCollection[0].CommandText = @"SELECT c_order_sequence_produce.SEQUENCE_NAME, c_order_sequence_produce.SEQUENCE_SIMPLENAME, c_order_sequence_produce.PRODUCE_NUM
         FROM c_order_sequence_produce";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
@@ -912,7 +912,7 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT 
+            this._commandCollection[0].CommandText = @"SELECT v_order_total.gpl_t_code, v_order_total.god_d_num, v_order_total.god_d_piece, v_order_total.god_d_setProduceFan, v_order_total.order_num, v_order_total.last_delivery
         FROM v_order_total";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
@@ -1157,7 +1157,7 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT 
+            this._commandCollection[0].CommandText = @"SELECT gh_lacing_examine_quality.goi_a_id, gh_lacing_examine_quality.gpl_a_id, gh_lacing_examine_quality.gled_t_quality, gh_lacing_examine_quality.gled_t_quality_num
         FROM gh_lacing_examine_quality
         WHERE (gh_lacing_examine_quality.goi_a_id = ?) AND (gh_lacing_examine_quality.gpl_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
@@ -2201,7 +2201,7 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT 
+            this._commandCollection[0].CommandText = @"SELECT gh_product_backcomedetail.goi_a_id, gh_product_backcomedetail.gpl_a_id
         FROM gh_product_backcomedetail
         WHERE (gh_product_backcomedetail.goi_a_id = ?) AND (gh_product_backcomedetail.gpl_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
@@ -2571,9 +2571,10 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_arrange_senddetail.gcc_t_name, gh_arrange_send.gas_da_send, gh_arrange_senddetail.gasd_t_fan, gh_arrange_senddetail.gbo_t_barcode
+            this._commandCollection[0].CommandText = @"SELECT gh_coloring_catalogue.gcc_t_name, gh_arrange_send.gas_da_send, gh_arrange_senddetail.gasd_t_fan, gh_arrange_senddetail.gbo_t_barcode
         FROM gh_arrange_senddetail
         LEFT OUTER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id
+        LEFT OUTER JOIN gh_coloring_catalogue ON gh_coloring_catalogue.gcc_a_id = gh_arrange_send.gcc_a_id
         WHERE (gh_arrange_senddetail.goi_a_id = ?) AND (gh_arrange_senddetail.gpl_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("goi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "goi_a_id", global::System.Data.DataRowVersion.Current, false, null));
@@ -2866,8 +2867,9 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_qzl_questiondetail.gqqd_d_produceStart, gh_qzl_questiondetail.gqqd_d_produce, gh_qzl_questiondetail.gqqd_n_produceCost, gh_qzl_questiondetail.gqqd_t_people, gh_qzl_questiondetail.gqqd_n_coursePiece_1, gh_qzl_questiondetail.gqqd_t_people_2, gh_qzl_questiondetail.gqqd_n_coursePiece_2, gh_qzl_questiondetail.gqqd_n_leftPiece, gh_qzl_questiondetail.gqqd_n_rightPiece, gh_qzl_questiondetail.gqqd_n_wholebadpiece, gh_qzl_questiondetail.gqqd_n_leftBadPiece, gh_qzl_questiondetail.gqqd_n_rightBadPiece, gh_qzl_questiondetail.gqqd_n_badpointSum, gh_qzl_questiondetail.gped_n_badpoint, gh_qzl_questiondetail.gqqd_t_people_3, gh_qzl_questiondetail.gqqd_t_people_4, gh_qzl_questiondetail.gqqd_n_coursePiece_3, gh_qzl_questiondetail.gqqd_n_coursePiece_4, gh_qzl_questiondetail.gped_t_people, gh_qzl_questiondetail.gped_d_productExamine, gh_qzl_questiondetail.gqqd_t_remark, gh_qzl_questiondetail.gqqd_t_frabic_lot, gh_qzl_questiondetail.gqqd_t_frabic_lot_2, gh_qzl_questiondetail.gqqd_a_id, gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_t_fan, gh_qzl_questiondetail.gped_t_barcode
+            this._commandCollection[0].CommandText = @"SELECT gh_qzl_questiondetail.gqqd_d_produceStart, gh_qzl_questiondetail.gqqd_d_produce, gh_qzl_questiondetail.gqqd_n_produceCost, gh_qzl_questiondetail.gqqd_t_people, gh_qzl_questiondetail.gqqd_n_coursePiece_1, gh_qzl_questiondetail.gqqd_t_people_2, gh_qzl_questiondetail.gqqd_n_coursePiece_2, gh_qzl_questiondetail.gqqd_n_leftPiece, gh_qzl_questiondetail.gqqd_n_rightPiece, gh_qzl_questiondetail.gqqd_n_wholebadpiece, gh_qzl_questiondetail.gqqd_n_leftBadPiece, gh_qzl_questiondetail.gqqd_n_rightBadPiece, gh_qzl_questiondetail.gqqd_n_badpointSum, gh_product_examinedetail.gped_n_badpoint, gh_qzl_questiondetail.gqqd_t_people_3, gh_qzl_questiondetail.gqqd_t_people_4, gh_qzl_questiondetail.gqqd_n_coursePiece_3, gh_qzl_questiondetail.gqqd_n_coursePiece_4, gh_product_examinedetail.gped_t_people, gh_product_examinedetail.gped_d_productExamine, gh_qzl_questiondetail.gqqd_t_remark, gh_qzl_questiondetail.gqqd_t_frabic_lot, gh_qzl_questiondetail.gqqd_t_frabic_lot_2, gh_qzl_questiondetail.gqqd_a_id, gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_t_fan, gh_qzl_questiondetail.gped_t_barcode
         FROM gh_qzl_questiondetail
+        LEFT OUTER JOIN gh_product_examinedetail ON gh_product_examinedetail.gped_t_barcode = gh_qzl_questiondetail.gped_t_barcode
         WHERE (gh_qzl_questiondetail.goi_a_id = ?) AND (gh_qzl_questiondetail.gpl_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("goi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "goi_a_id", global::System.Data.DataRowVersion.Current, false, null));

@@ -93,6 +93,7 @@ namespace kanban.Made.DB.ds_SCGYTableAdapters {
             tableMapping.ColumnMappings.Add("gul_t_name", "gul_t_name");
             tableMapping.ColumnMappings.Add("gpl_t_color", "gpl_t_color");
             tableMapping.ColumnMappings.Add("gws_n_porduce_lineCost", "gws_n_porduce_lineCost");
+            tableMapping.ColumnMappings.Add("gws_d_machineOkTime", "gws_d_machineOkTime");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -107,7 +108,7 @@ namespace kanban.Made.DB.ds_SCGYTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_unit_list.gul_t_name, gh_worksheet_main.gpl_t_color, gh_worksheet_main.gws_n_porduce_lineCost
+            this._commandCollection[0].CommandText = @"SELECT gh_unit_list.gul_t_name, gh_worksheet_main.gpl_t_color, gh_worksheet_main.gws_n_porduce_lineCost, gh_worksheet_main.gws_d_machineOkTime
         FROM gh_worksheet_main LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
         WHERE (gh_worksheet_main.gpl_t_code = ?) AND (gh_worksheet_main.gws_d_firstfan_time IS NOT NULL)
         ORDER BY gh_worksheet_main.gws_d_firstfan_time DESC";

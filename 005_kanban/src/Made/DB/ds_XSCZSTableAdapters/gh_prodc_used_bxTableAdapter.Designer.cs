@@ -103,6 +103,7 @@ namespace kanban.Made.DB.ds_XSCZSTableAdapters {
             tableMapping.ColumnMappings.Add("gpu_n_cost", "gpu_n_cost");
             tableMapping.ColumnMappings.Add("gpu_n_pieceYarnMeter", "gpu_n_pieceYarnMeter");
             tableMapping.ColumnMappings.Add("gpu_n_pieceCardMeter", "gpu_n_pieceCardMeter");
+            tableMapping.ColumnMappings.Add("gpu_a_id", "gpu_a_id");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -117,7 +118,7 @@ namespace kanban.Made.DB.ds_XSCZSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT pu.gmc_a_id AS gmc_a_id, pu.gpu_t_needle, pu.gmc_t_code, pu.gmc_t_colorNo, pu.gpu_n_roleNum, pu.gpu_n_exceptCostRate, pu.gpu_n_interactivelLne, pu.gmc_t_color, mc.gmc_n_lengthWeight AS gmc_n_lengthWeight, mc.gmc_t_typeCode AS gmc_t_typeCode, pu.gpu_n_cost, pu.gpu_n_pieceYarnMeter, pu.gpu_n_pieceCardMeter
+            this._commandCollection[0].CommandText = @"SELECT pu.gmc_a_id AS gmc_a_id, pu.gpu_t_needle, pu.gmc_t_code, pu.gmc_t_colorNo, pu.gpu_n_roleNum, pu.gpu_n_exceptCostRate, pu.gpu_n_interactivelLne, pu.gmc_t_color, mc.gmc_n_lengthWeight AS gmc_n_lengthWeight, mc.gmc_t_typeCode AS gmc_t_typeCode, pu.gpu_n_cost, pu.gpu_n_pieceYarnMeter, pu.gpu_n_pieceCardMeter, pu.gpu_a_id
         FROM gh_prodc_used pu LEFT OUTER JOIN gh_material_catalogue mc ON mc.gmc_a_id = pu.gmc_a_id
         WHERE (pu.gpl_a_id = ?) AND (mc.gmc_t_typeCode LIKE 'BX%')
         ORDER BY pu.gpu_a_id";

@@ -106,6 +106,20 @@ namespace kanban.Made.DB.ds_XSCZSTableAdapters {
             tableMapping.ColumnMappings.Add("MaterialPrepareTotal", "MaterialPrepareTotal");
             tableMapping.ColumnMappings.Add("MaterialPrepareRemain", "MaterialPrepareRemain");
             tableMapping.ColumnMappings.Add("MaterialPrepareRemainDays", "MaterialPrepareRemainDays");
+            tableMapping.ColumnMappings.Add("ProduceFan", "ProduceFan");
+            tableMapping.ColumnMappings.Add("DailyProduceFan", "DailyProduceFan");
+            tableMapping.ColumnMappings.Add("NeedPrepare_1", "NeedPrepare_1");
+            tableMapping.ColumnMappings.Add("NeedPrepare_2", "NeedPrepare_2");
+            tableMapping.ColumnMappings.Add("NeedPrepare_3", "NeedPrepare_3");
+            tableMapping.ColumnMappings.Add("CustomizeNeedPrepare", "CustomizeNeedPrepare");
+            tableMapping.ColumnMappings.Add("ServerTime", "ServerTime");
+            tableMapping.ColumnMappings.Add("gbp_d_update", "gbp_d_update");
+            tableMapping.ColumnMappings.Add("gsl_t_needleDistance", "gsl_t_needleDistance");
+            tableMapping.ColumnMappings.Add("gsl_t_technique", "gsl_t_technique");
+            tableMapping.ColumnMappings.Add("gsl_n_totalWidth", "gsl_n_totalWidth");
+            tableMapping.ColumnMappings.Add("gws_t_setState", "gws_t_setState");
+            tableMapping.ColumnMappings.Add("got_n_number_11", "got_n_number_11");
+            tableMapping.ColumnMappings.Add("gws_t_plan_history", "gws_t_plan_history");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -120,7 +134,7 @@ namespace kanban.Made.DB.ds_XSCZSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT w.gws_a_id AS gws_a_id, w.goi_a_id AS goi_a_id, w.gpl_a_id AS gpl_a_id, w.gul_a_id AS gul_a_id, u.gul_t_name, od.god_a_id, w.gpl_t_code AS gpl_t_code, od.gpl_t_colorNo AS gpl_t_colorNo, ot.got_n_number_01, w.gws_n_average, w.gws_n_quantity, CAST(NULL AS decimal(18, 4)) AS MaterialFanCost, CAST(NULL AS nvarchar(400)) AS MaterialPrepareUnit, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareTotal, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareRemain, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareRemainDays
+            this._commandCollection[0].CommandText = @"SELECT w.gws_a_id AS gws_a_id, w.goi_a_id AS goi_a_id, w.gpl_a_id AS gpl_a_id, w.gul_a_id AS gul_a_id, u.gul_t_name, od.god_a_id, w.gpl_t_code AS gpl_t_code, od.gpl_t_colorNo AS gpl_t_colorNo, ot.got_n_number_01, w.gws_n_average, w.gws_n_quantity, CAST(NULL AS decimal(18, 4)) AS MaterialFanCost, CAST(NULL AS nvarchar(400)) AS MaterialPrepareUnit, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareTotal, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareRemain, CAST(NULL AS decimal(18, 4)) AS MaterialPrepareRemainDays, (SELECT ISNULL(SUM(gbp_n_produceFan), 0) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = w.gws_a_id) AS ProduceFan, CAST(NULL AS decimal(18, 4)) AS DailyProduceFan, CAST(NULL AS decimal(18, 4)) AS NeedPrepare_1, CAST(NULL AS decimal(18, 4)) AS NeedPrepare_2, CAST(NULL AS decimal(18, 4)) AS NeedPrepare_3, CAST(NULL AS decimal(18, 4)) AS CustomizeNeedPrepare, GETDATE() AS ServerTime, (SELECT MAX(gbp_d_update) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = w.gws_a_id) AS gbp_d_update, (SELECT TOP 1 gsl.gsl_t_needleDistance FROM gh_sample_list gsl WHERE gsl.gsl_t_code = w.gpl_t_code) AS gsl_t_needleDistance, (SELECT TOP 1 gsl.gsl_t_technique FROM gh_sample_list gsl WHERE gsl.gsl_t_code = w.gpl_t_code) AS gsl_t_technique, (SELECT TOP 1 gsl.gsl_n_totalWidth FROM gh_sample_list gsl WHERE gsl.gsl_t_code = w.gpl_t_code) AS gsl_n_totalWidth, w.gws_t_setState, ot.got_n_number_11, w.gws_t_plan_history
         FROM gh_worksheet_main w LEFT OUTER JOIN gh_unit_list u ON u.gul_a_id = w.gul_a_id LEFT OUTER JOIN gh_order_info oi ON oi.goi_a_id = w.goi_a_id LEFT OUTER JOIN gh_order_detail od ON od.goi_a_id = w.goi_a_id AND od.gpl_a_id = w.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON c.gcl_a_id = oi.gcl_a_id LEFT OUTER JOIN gh_order_tech_1 ot ON ot.goi_a_id = w.goi_a_id AND ot.gpl_a_id = w.gpl_a_id
         WHERE (w.gws_t_setState = '上机中')
         ORDER BY u.gul_t_name";
