@@ -161,44 +161,6 @@ CREATE TABLE gh_arrange_order (
     gao_t_transportCompany nvarchar(200) NULL,
     gao_t_transportNumber nvarchar(200) NULL,
     goi_a_id int NULL,
-    gcl_a_id int NULL,
-    gcl_t_name nvarchar(200) NULL,
-    goi_t_code nvarchar(200) NULL,
-    gpl_a_id int NULL,
-    gpl_t_code nvarchar(200) NULL,
-    gpl_t_series nvarchar(200) NULL,
-    gpl_t_colorNo nvarchar(200) NULL,
-    gpl_t_unitType nvarchar(200) NULL,
-    gpl_t_unit nvarchar(200) NULL,
-    gtm_a_id int NULL,
-    gad_t_numFan decimal(18,4) NULL,
-    gad_t_numMeter decimal(18,4) NULL,
-    gad_da_deliver datetime NULL,
-    gad_t_principal nvarchar(200) NULL,
-    gci_a_id int NULL,
-    gad_n_price decimal(18,4) NULL,
-    gad_d_sum decimal(18,4) NULL,
-    gad_n_dyerequestsum decimal(18,4) NULL,
-    gad_t_fan_region nvarchar(200) NULL,
-    gad_a_id int NULL,
-    LastArrangeReceiveDate datetime NULL,
-    ArrangeRemainNum decimal(18,4) NULL,
-    gad_t_lotNumber nvarchar(200) NULL,
-    gad_t_machine nvarchar(200) NULL,
-    gad_i_remainSample_state int NULL,
-    gad_t_net_type nvarchar(200) NULL,
-    ArrangeReceiveSum int NULL,
-    gad_t_arrangeTechRoad nvarchar(200) NULL,
-    gad_d_receiveSample datetime NULL,
-    gad_t_sample_remark nvarchar(200) NULL,
-    gsd_i_checkInvoice_state int NULL,
-    gsd_t_checkInvoice_people nvarchar(200) NULL,
-    gsd_d_checkInvoice datetime NULL,
-    BigBarcodeCount int NULL,
-    ArrangeOrderWeight decimal(18,4) NULL,
-    gqqd_n_leftPiece decimal(18,4) NULL,
-    gqqd_n_rightPiece decimal(18,4) NULL,
-    gao_da_arrange datetime NULL,
     gao_a_id int NOT NULL PRIMARY KEY,
     gao_a_code nvarchar(50) NULL,
     gao_da_order datetime NULL,
@@ -1417,7 +1379,7 @@ CREATE TABLE gh_order_barcode (
     gob_d_cm_time datetime NULL,
     gob_d_update datetime NULL,
     gob_n_fan int NULL,
-    gob_n_printcount decimal(18,4) NULL,
+    gob_n_printcount int NULL,
     gob_n_producenum decimal(18,4) NULL,
     gob_t_barcode nvarchar(100) NULL,
     gob_t_barcode_1 nvarchar(200) NULL,
@@ -2544,7 +2506,7 @@ CREATE TABLE gh_qzl_questiondetail (
     gqqd_t_cutthreadend_people_2 nvarchar(200) NULL,
     gqqd_t_cutthreadend_people_3 nvarchar(200) NULL,
     gqqd_t_cutthreadend_update_people nvarchar(200) NULL,
-    gqqd_t_fan nvarchar(100) NULL,
+    gqqd_t_fan int NULL,
     gqqd_t_frabic_lot nvarchar(100) NULL,
     gqqd_t_frabic_lot_2 nvarchar(100) NULL,
     gqqd_t_hfpeople nvarchar(200) NULL,
@@ -5569,9 +5531,6 @@ GO
 -- part 035 (Quanlity): tables
 CREATE TABLE gh_arrange_receive (
     gar_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    -- part 005 (Made)
-    goi_a_id int NULL,
-    gpl_a_id int NULL,
     gar_da_receive datetime NULL
 )
 GO
@@ -6296,6 +6255,7 @@ CREATE TABLE wk_customer_list (
     wcl_t_shortname nvarchar(200) NULL,
     wcl_t_supplyproduct nvarchar(200) NULL,
     wcl_t_taxcode nvarchar(200) NULL,
+    wcl_t_type nvarchar(200) NULL,
     wcl_t_updatepeople nvarchar(200) NULL
 )
 GO
@@ -6323,6 +6283,32 @@ INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'染�
 GO
 
 -- parts 004 006 007 008 009 011 012 014 021 023 026 029 033 (kanban.exe): tables
+
+CREATE TABLE wk_customer_person (
+    wcp_a_id int NOT NULL PRIMARY KEY,
+    wcl_a_id int NULL,
+    wcp_d_input datetime NULL,
+    wcp_d_updatetime datetime NULL,
+    wcp_t_email nvarchar(200) NULL,
+    wcp_t_name nvarchar(200) NULL,
+    wcp_t_phone nvarchar(200) NULL,
+    wcp_t_remark nvarchar(200) NULL,
+    wcp_t_title nvarchar(200) NULL,
+    wcp_t_updatepeople nvarchar(200) NULL
+)
+GO
+
+-- the sheet counters these parts read and move on (machine plan, customer contact, warehouse in/out and colour label sheets)
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'机台计划', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'机台计划')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'客户联系人', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'客户联系人')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'仓库入库单号', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'仓库入库单号')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'仓库出库单号', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'仓库出库单号')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'色标打印单号', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'色标打印单号')
+GO
 
 CREATE VIEW gh_branemp_view AS
 SELECT gh_emp_info.gbi_a_id,
@@ -6671,29 +6657,29 @@ FROM gh_order_info
 
 GO
 
+-- part 034 (Stock): each work order with the materials its product uses (the worksheet picker of the material issue slip)
 CREATE VIEW v_worksheet_material AS
 SELECT gh_prodc_used.gmc_a_id,
        gh_prodc_used.gmt_a_id,
-       CAST(NULL AS int) AS god_a_id,
-       CAST(NULL AS int) AS goi_a_id,
-       gh_prodc_used.gpl_a_id,
-       gh_product_list.gpl_t_code,
-       gh_product_list.gpl_t_color,
+       gh_worksheet_main.god_a_id,
+       gh_worksheet_main.goi_a_id,
+       gh_worksheet_main.gpl_a_id,
+       gh_worksheet_main.gpl_t_code,
+       gh_worksheet_main.gpl_t_color,
        gh_prodc_used.gpu_n_cost,
-       CAST(NULL AS int) AS gul_a_id,
-       CAST(NULL AS nvarchar(200)) AS gul_t_name,
-       CAST(NULL AS int) AS gws_a_id,
-       CAST(NULL AS datetime) AS gws_d_finish_date,
-       CAST(NULL AS datetime) AS gws_d_startdate,
-       CAST(NULL AS nvarchar(200)) AS gws_t_plan_history,
-       CAST(NULL AS nvarchar(200)) AS gws_t_setstate,
+       gh_worksheet_main.gul_a_id,
+       gh_unit_list.gul_t_name,
+       gh_worksheet_main.gws_a_id,
+       gh_worksheet_main.gws_d_finish_date,
+       gh_worksheet_main.gws_d_startdate,
+       gh_worksheet_main.gws_t_plan_history,
+       gh_worksheet_main.gws_t_setstate,
        CAST(NULL AS decimal(18,4)) AS machine_remain_num,
-       CAST(NULL AS decimal(18,4)) AS need_cost_num,
-       CAST(NULL AS decimal(18,4)) AS need_produce_num
-FROM gh_prodc_used
-LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_prodc_used.gpl_a_id
-LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_prodc_used.gmc_a_id
-LEFT JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_prodc_used.gmt_a_id
+       gh_worksheet_main.gws_n_pieceordernum * gh_prodc_used.gpu_n_cost AS need_cost_num,
+       gh_worksheet_main.gws_n_pieceordernum AS need_produce_num
+FROM gh_worksheet_main
+INNER JOIN gh_prodc_used ON gh_prodc_used.gpl_a_id = gh_worksheet_main.gpl_a_id
+LEFT JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
 GO
 
 -- part 003 (DailyReport): views
@@ -7104,10 +7090,21 @@ GO
 
 -- the order line production figures the order screen charts, by order and product
 CREATE VIEW v_gh_order_product_produce_rate AS
-SELECT goi_a_id, gpl_a_id, goi_t_code, gpl_t_code, god_d_piece, productPlanSum, machineProduceSum, productexamineSum,
-       arrangeSendFanSum, arrangeReceiveFanSum, lacingexaminefanSum, productincomepiecefanSum, productincomefanSum,
-       productoutcomefanSum, productintockFan
-FROM v_gh_order_product_produce
+SELECT gh_order_detail.goi_a_id, gh_order_detail.gpl_a_id, gh_order_info.goi_t_code, gh_order_detail.gpl_t_code, gh_order_detail.god_d_piece,
+       gh_order_tech_1.got_n_produceNum AS productPlanSum,
+       (SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id) AS machineProduceSum,
+       (SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productexamineSum,
+       (SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS arrangeSendFanSum,
+       (SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS arrangeReceiveFanSum,
+       (SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS lacingexaminefanSum,
+       (SELECT SUM(gpid_n_incomepiece) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomepiecefanSum,
+       (SELECT COUNT(1) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomefanSum,
+       (SELECT COUNT(1) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productoutcomefanSum,
+       (SELECT COUNT(1) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id)
+         - (SELECT COUNT(1) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productintockFan
+FROM gh_order_detail
+INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
 GO
 
 -- an order line from order through production to stock-in and outcome

@@ -1441,8 +1441,8 @@ namespace kanban
         /// <param name="e"></param>
         private void wpo_t_sheetCode_textEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // A modal picker. On OK, its FormResults hashtable supplies the chosen
-            // wpo_t_sheetCode.
+            // A modal picker. On OK, its FormResults hashtable supplies the chosen sheet code
+            // under its column name gpo_t_code.
             FrmSelectOutcomeProduct selfDialogForm = new FrmSelectOutcomeProduct();
 
             if (DialogResult.OK == selfDialogForm.ShowDialog())
@@ -1450,7 +1450,7 @@ namespace kanban
                 Hashtable wwIOInfo = selfDialogForm.FormResults;
                 // Setting EditValue raises EditValueChanged, which empties the dependent fields.
                 // QueryBarcodeInfo then refills them, so this order must be kept.
-                wpo_t_sheetCode_textEdit.EditValue = wwIOInfo["wpo_t_sheetCode"];
+                wpo_t_sheetCode_textEdit.EditValue = wwIOInfo["gpo_t_code"];
 
                 QueryBarcodeInfo();
 

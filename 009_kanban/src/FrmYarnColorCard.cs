@@ -24,7 +24,6 @@ using DevExpress.XtraPrinting;
 using ThoughtWorks.QRCode.Codec;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;

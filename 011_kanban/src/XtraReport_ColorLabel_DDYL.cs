@@ -3,7 +3,6 @@
  * writes each value into matching fields of both copies, before printing.
  */
 using System.Drawing.Printing;
-using BrisaRix.SmartFactory.Common;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 

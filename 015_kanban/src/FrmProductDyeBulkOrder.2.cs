@@ -10,8 +10,6 @@ using kanban.Common;
 using DevExpress.Data;
 using System.Data.SqlClient;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 
 namespace kanban
 {

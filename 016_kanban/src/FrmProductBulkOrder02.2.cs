@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.Common.Help;
 
 namespace kanban
 {

@@ -15,19 +15,15 @@ using ThoughtWorks.QRCode.Codec;
 using System.Drawing.Printing;
 
 using kanban.Common;
-using kanban.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using kanban.Data;
 using kanban.Common;
 using DevExpress.XtraReports.UI;
 

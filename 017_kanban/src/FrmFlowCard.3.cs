@@ -12,10 +12,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraExport;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraEditors.ViewInfo;
-using kanban.Model;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ThoughtWorks.QRCode.Codec;
 using kanban.Common;
-using BrisaRix.SmartFactory.Common;
 using System.Windows.Forms;
 using System.Drawing.Text;
 using DevExpress.XtraBars;

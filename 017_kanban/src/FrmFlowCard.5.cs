@@ -8,10 +8,7 @@ using System.Drawing.Printing;
 using System.Drawing;
 using System.Windows.Forms;
 
-using kanban.BLL;
-using kanban.Common.Helper;
 using kanban.Common;
-using kanban.Model;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

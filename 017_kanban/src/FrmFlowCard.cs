@@ -18,12 +18,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using kanban;
-using kanban.BLL.NetPlat;
 using kanban.Common;
-using kanban.EntityDAL;
 
-using ProduceFrmFlowCard.BLL;
-using ProduceFrmFlowCard.DAL;
 
 using ThoughtWorks.QRCode.Codec;
 

@@ -632,13 +632,15 @@ namespace kanban
         #region 自定义方法
 
         /// <summary>
-        /// Restores the filter and focus after the form is shown. Both FormParameters keys must be
-        /// present, and FocusedRowHandle must parse as an integer, or this throws.
+        /// Restores the filter and focus after the form is shown, when the opener passes them (the
+        /// sample branches of the stock screens pass the customer only); FocusedRowHandle must
+        /// parse as an integer.
         /// </summary>
         private void FrmSelectRelationProduct_Shown(object sender, EventArgs e)
         {
             // The filter is applied before focus is set, so the row handle refers to the filtered
             // row order.
+            if (FormParameters["ActiveFilterString"] == null) return;
             gridView1.ActiveFilterString = FormParameters["ActiveFilterString"].ToString();
             gridView1.FocusedRowHandle = int.Parse(FormParameters["FocusedRowHandle"].ToString());
         }

@@ -4,8 +4,8 @@
  * six lettered groups (A to F) of material and rate editors, plus heat-setting, pre-heat,
  * water-soluble and drying editors, and buttons to copy a sample formula, import, print and
  * export. Besides the controls it holds a DataSet, an untyped print list, an isPrinting flag and a
- * one-second timer, all created by field initializers. The constructor's only step is
- * InitializeComponent, so the control fields stay null until that call assigns them.
+ * one-second timer, all created by field initializers. The constructors (frmProductBulkOrder03.2.cs)
+ * start with InitializeComponent, so the control fields stay null until that call assigns them.
  */
 using System.Collections;
 using System.Data;

@@ -1,11 +1,11 @@
 /*
- * Lists bulk orders for the current group in a grid and applies the user's permissions when the
- * form loads. On load, the date range is set to today and InitializeComponentConfirm runs one of
- * two paths. For a user named Administrator it binds the browser, user, cell types and button
- * states directly. For any other user it calls FormAccredit and closes the form when no parent
- * browser comes back. Grid rows come from FrmProductBulkOrderSingle03.GetQueryDataTable, and
- * double-clicking a row opens a single-order edit window. Every query opens the shared base.DBConn
- * first and closes it when it finishes.
+ * The screen's designer code, and the permission and grid binding steps of another program
+ * version. InitializeComponentConfirm runs one of two paths. For a user named Administrator it
+ * binds the browser, user, cell types and button states directly. For any other user it calls
+ * FormAccredit and closes the form when no parent browser comes back. Grid rows come from
+ * FrmProductBulkOrderSingle03.GetQueryDataTable. Every query opens the shared base.DBConn first and
+ * closes it when it finishes. The screen's Load and double-click handlers are the ones in
+ * FrmProductBulkOrder03.5.cs.
  */
 using System;
 using System.Drawing;

@@ -23,8 +23,6 @@ using System.Text;
 using System.Timers;
 using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 
 namespace kanban
 {
@@ -1704,14 +1702,14 @@ namespace kanban
 
         private void wpo_t_sheetCode_textEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // The picker dialog returns the chosen card under wpo_t_sheetCode in FormResults;
+            // The picker dialog returns the chosen sheet code under gpo_t_code in FormResults;
             // assigning it clears the old card's fields, and QueryBarcodeInfo then fills them for
             // the new card.
             FrmSelectOutcomeProduct frm = new FrmSelectOutcomeProduct();
             if (DialogResult.OK == frm.ShowDialog())
             {
                 Hashtable results = frm.FormResults;
-                wpo_t_sheetCode_textEdit.EditValue = results["wpo_t_sheetCode"];
+                wpo_t_sheetCode_textEdit.EditValue = results["gpo_t_code"];
                 QueryBarcodeInfo();
             }
         }

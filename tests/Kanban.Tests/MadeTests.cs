@@ -42,7 +42,7 @@ namespace kanban.Tests
             {
                 screen = FormSimpleFactory.instance.Create(board, formName);
                 if (parameters != null)
-                    foreach (var p in parameters) ((ComBaseForm)screen).FormParameters[p.Key] = p.Value;
+                    foreach (var p in parameters) ((ComInputForm)screen).FormParameters[p.Key] = p.Value;
                 screen.MdiParent = board;
                 screen.Show();
                 Ui.Pump(300);
@@ -64,6 +64,14 @@ namespace kanban.Tests
                 if (b is ToolStripButton) ((ToolStripButton)b).PerformClick(); else ((SimpleButton)b).PerformClick();
                 Ui.Pump(200);
             });
+        }
+
+        /// <summary>Enters a value into an editor and leaves it: the binding writes it to the row, as the window's validation does.</summary>
+        static void Enter(Form screen, string editor, object value)
+        {
+            BaseEdit edit = Ui.Field<BaseEdit>(screen, editor);
+            edit.EditValue = value;
+            foreach (Binding b in edit.DataBindings) b.WriteValue();
         }
 
         /// <summary>Shows a page of the screen's tab control, as a click on its header does.</summary>
@@ -462,7 +470,7 @@ namespace kanban.Tests
 
         static List<string> SaveLength(Form tech, decimal length)
         {
-            Ui.Field<TextEdit>(tech, "textEdit12").EditValue = length;
+            Enter(tech, "textEdit12", length);
             return Ui.AnsweringYes(() => Ui.Field<ToolStripButton>(tech, "com_btn_save").PerformClick());
         }
 
@@ -498,6 +506,231 @@ namespace kanban.Tests
             InTechSheet(board, sheet, tech => verified = SaveLength(tech, 12m));
             Assert.Contains("已审核，不能保存", verified);
             Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("select got_n_number_07 from gh_order_tech_1 where goi_a_id = 5003")));
+            board.Close();
+        }
+
+        /// <summary>Opens the LC tech sheet of order item 5005 as the order screens of the LC branch open it (with the order and product ids), for a product of the given series and needle distance.</summary>
+        static Form OpenLcTechSheet(FrmMain board, string series, string needle)
+        {
+            Db.Exec("delete from gh_product_list where gpl_a_id = 5005");
+            Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_series, gpl_t_needleDistance) values (5005, '005-LC', ?, ?)", series, (object)needle ?? DBNull.Value);
+            Db.Exec("delete from gh_order_tech_1 where goi_a_id = 5005");
+            Db.Exec("insert into gh_order_tech_1(goi_a_id, gpl_a_id, got_n_number_07) values (5005, 5005, 10)");
+            return OpenByFactory(board, "FrmSCGY_LC", new Dictionary<string, object> { { "goi_a_id", 5005 }, { "gpl_a_id", 5005 } });
+        }
+
+        [Fact]
+        public void LC_tech_sheet_of_a_material_sale_is_saved_without_the_machine_checks()
+        {
+            FrmMain board = Board();
+            Form tech = OpenLcTechSheet(board, "材料出售", "12/3");
+
+            var shown = SaveLength(tech, 12m);
+
+            Assert.Contains("工艺保存成功", shown);
+            Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("select got_n_number_07 from gh_order_tech_1 where goi_a_id = 5005")));
+            board.Close();
+        }
+
+        [Fact]
+        public void LC_tech_sheet_of_a_machine_product_needs_its_side()
+        {
+            FrmMain board = Board();
+            Form tech = OpenLcTechSheet(board, "网布", "12/3");
+
+            var shown = SaveLength(tech, 12m);
+
+            Assert.Contains("左右不能为空", shown);
+            Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("select got_n_number_07 from gh_order_tech_1 where goi_a_id = 5005")));
+            board.Close();
+        }
+
+        /// <summary>Opens the machine's production record (样机生产) of the board's focused sheet and runs the body in it.</summary>
+        static void InProductionRecord(FrmMain board, int sheet, Action<Form> body)
+        {
+            Form screen = OpenByNav(board, "nav_0108", "FrmXSCZS");
+            SetDates(screen, DateTime.Today, DateTime.Today);
+            Click(screen, "com_btn_query");
+            GridView sheets = Ui.Field<GridView>(screen, "gridView1");
+            sheets.FocusedRowHandle = Row(sheets, "gws_a_id", sheet);
+            Ui.InModal("FrmDJSCJL", () => Click(screen, "simpleButton_sampleProduce"), body);
+        }
+
+        /// <summary>A sheet of order 005-O1 (product 005-S7 colour 01) on machine 005机C, with one fan barcode printed the given number of times.</summary>
+        static int AddOrderedSheet(int printCount)
+        {
+            int sheet = AddPlannedSheet("005-S7", null);
+            Db.Exec("delete from gh_order_info where goi_a_id = 5003");
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code) values (5003, '005-O1')");
+            Db.Exec("delete from gh_order_detail where goi_a_id = 5003");
+            Db.Exec("insert into gh_order_detail(goi_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo) values (5003, 5003, '005-S7', '01')");
+            Db.Exec("delete from gh_order_barcode where goi_a_id = 5003");
+            Db.Exec("insert into gh_order_barcode(goi_a_id, gpl_a_id, gob_t_barcode, gob_n_fan, gob_n_printCount) values (5003, 5003, '005B0001', 1, ?)", printCount);
+            return sheet;
+        }
+
+        [Fact]
+        public void Production_record_of_a_machine_lists_its_day_and_offers_its_sheets_products()
+        {
+            int sheet = AddOrderedSheet(1);
+            FrmMain board = Board("nav_0108");
+
+            InProductionRecord(board, sheet, record =>
+            {
+                Assert.Equal("005机C", Ui.Field<ComboBoxEdit>(record, "machineName_comboBoxEdit").Text);
+                Row(Ui.Field<GridView>(record, "gridView2"), "gob_t_barcode", "005-S7B");
+                Assert.Contains("005-S7", Ui.Field<ComboBoxEdit>(record, "code_comboBoxEdit").Properties.Items.Cast<object>());
+            });
+            board.Close();
+        }
+
+        [Fact]
+        public void Production_record_refuses_a_fan_whose_barcode_was_never_printed()
+        {
+            int sheet = AddOrderedSheet(0);
+            FrmMain board = Board("nav_0108");
+            List<string> shown = null;
+
+            InProductionRecord(board, sheet, record =>
+            {
+                ComboBoxEdit code = Ui.Field<ComboBoxEdit>(record, "code_comboBoxEdit");
+                code.SelectedIndex = code.Properties.Items.IndexOf("005-S7");
+                Assert.Equal("005-O1", Ui.Field<ComboBoxEdit>(record, "orderCode_comboBoxEdit").Text);
+                Ui.Field<ComboBoxEdit>(record, "barCode_comboBoxEdit").SelectedIndex = 0;
+                shown = Click(record, "simpleButton_barcodeInput");
+            });
+
+            Assert.Contains("条码未打印", shown);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(1) from gh_barcode_produce where gob_t_barcode = '005B0001'")));
+            board.Close();
+        }
+
+        /// <summary>Order item 5006 with fans 1 to 3 barcoded and on the quilting list, and an outsourced sheet; opens its barcode screen as the sales order screen does; returns the sheet's id.</summary>
+        static int OpenBarcodes(FrmMain board, out Form screen)
+        {
+            Db.Exec("delete from gh_unit_list where gul_a_id = 5006");
+            Db.Exec("insert into gh_unit_list(gul_a_id, gul_t_name, gul_t_workShop) values (5006, '005外发', '外发')");
+            Db.Exec("delete from gh_worksheet_main where goi_a_id = 5006");
+            Db.Exec("insert into gh_worksheet_main(gul_a_id, goi_a_id, gpl_a_id, gpl_t_code) values (5006, 5006, 5006, '005-W')");
+            int sheet = Convert.ToInt32(Db.Scalar("select gws_a_id from gh_worksheet_main where goi_a_id = 5006"));
+            Db.Exec("delete from gh_order_barcode where goi_a_id = 5006");
+            Db.Exec("delete from gh_qzl_questiondetail where goi_a_id = 5006");
+            for (int fan = 1; fan <= 3; fan++)
+            {
+                Db.Exec("insert into gh_order_barcode(goi_a_id, gpl_a_id, gob_n_fan, gob_t_barcode, gob_n_printCount) values (5006, 5006, ?, ?, 0)", fan, "005L000" + fan);
+                Db.Exec("insert into gh_qzl_questiondetail(goi_a_id, gpl_a_id, gqqd_t_fan, gped_t_barcode) values (5006, 5006, ?, ?)", fan, "005L000" + fan);
+            }
+            screen = OpenByFactory(board, "FrmLZTM", new Dictionary<string, object> { { "goi_a_id", 5006 }, { "gpl_a_id", 5006 } });
+            return sheet;
+        }
+
+        static List<string> SetOutsourcedSheet(Form screen, string from, string to, int sheet)
+        {
+            Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_startNo").Text = from;
+            Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_endNo").Text = to;
+            Ui.Field<ComboBoxEdit>(screen, "gws_a_id_comboBoxEdit").Text = sheet.ToString();
+            return Click(screen, "simpleButton_setWorksheetID");
+        }
+
+        [Fact]
+        public void Barcode_screen_lists_an_order_item_s_fans_and_gives_a_fan_range_to_an_outsourced_sheet()
+        {
+            FrmMain board = Board();
+            Form screen;
+            int sheet = OpenBarcodes(board, out screen);
+            Assert.Equal(3, Ui.Field<GridView>(screen, "gridView1").DataRowCount);
+
+            var shown = SetOutsourcedSheet(screen, "1", "2", sheet);
+
+            Assert.Contains("设置外发指示ID成功", shown);
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("select count(1) from gh_qzl_questiondetail where goi_a_id = 5006 and gws_a_id = ?", sheet)));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gws_a_id from gh_qzl_questiondetail where goi_a_id = 5006 and gqqd_t_fan = 3"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Barcode_screen_refuses_a_fan_range_that_ends_before_it_starts()
+        {
+            FrmMain board = Board();
+            Form screen;
+            int sheet = OpenBarcodes(board, out screen);
+
+            var shown = SetOutsourcedSheet(screen, "3", "1", sheet);
+
+            Assert.Contains("开始匹号不能大于结束匹号", shown);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(1) from gh_qzl_questiondetail where goi_a_id = 5006 and gws_a_id is not null")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Material_page_shows_how_many_fans_the_prepared_surface_thread_still_covers()
+        {
+            int sheet = AddPlannedSheet("005-S8", null);
+            AddMachine(5007, "005机D");
+            Db.Exec("update gh_worksheet_main set gul_a_id = 5007, gws_n_prepareBxFan = 10 where gws_a_id = ?", sheet);
+            Db.Exec("update gh_barcode_produce set gul_a_id = 5007, gbp_n_produceFan = 4 where gws_a_id = ?", sheet);
+            FrmMain board = Board("nav_0108");
+            Form screen = OpenByNav(board, "nav_0108", "FrmXSCZS");
+            ShowTab(screen, "tabPage1");
+
+            ComboBoxEdit type = Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_materialType");
+            Ui.AnsweringMessageBoxes(() => type.SelectedIndex = type.Properties.Items.IndexOf("表线"));
+
+            GridView material = Ui.Field<GridView>(screen, "gridView12");
+            int row = Row(material, "gws_a_id", sheet);
+            Assert.Equal(10m, Convert.ToDecimal(material.GetRowCellValue(row, "MaterialPrepareTotal")));
+            Assert.Equal(6m, Convert.ToDecimal(material.GetRowCellValue(row, "MaterialPrepareRemain")));
+            GridView machines = Ui.Field<GridView>(screen, "gridView14");
+            Assert.Equal(6m, Convert.ToDecimal(machines.GetRowCellValue(Row(machines, "gul_a_id", 5007), "TotalMaterialPrepareRemain")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Maintenance_record_is_entered_with_its_end_time_and_listed()
+        {
+            Db.Exec("delete from gh_equipment_maintain_record where gemr_t_machineNo = '005#'");
+            FrmMain board = Board("nav_0213");
+            Form screen = OpenByNav(board, "nav_0213", "FrmTPM");
+            DateTime start = DateTime.Today.AddHours(8);
+
+            Ui.Field<DateEdit>(screen, "gemr_d_maintain_start_dateEdit").EditValue = start;
+            Ui.Field<TextEdit>(screen, "gemr_n_cost_time_textEdit").Text = "90";
+            Assert.Equal(start.AddMinutes(90), Ui.Field<DateEdit>(screen, "gemr_d_maintain_end_dateEdit").DateTime);
+            Ui.Field<ComboBoxEdit>(screen, "gemr_t_workshop_comboBoxEdit").Text = "大机车间";
+            Ui.Field<TextEdit>(screen, "gemr_t_machineNo_textEdit").Text = "005#";
+            Ui.Field<MemoEdit>(screen, "gemr_t_faultDesc_memoEdit").Text = "断针";
+            Ui.Field<MemoEdit>(screen, "gemr_t_faultReason_memoEdit").Text = "针老化";
+            Ui.Field<MemoEdit>(screen, "gemr_t_faultPrevent_memoEdit").Text = "定期换针";
+            Ui.Field<ComboBoxEdit>(screen, "gemr_t_spareReplace_comboBoxEdit").Text = "未更换";
+            var shown = Click(screen, "simpleButton_input");
+
+            Assert.Contains("录入成功", shown);
+            Assert.Equal(start.AddMinutes(90), Convert.ToDateTime(Db.Scalar("select gemr_d_maintain_end from gh_equipment_maintain_record where gemr_t_machineNo = '005#'")));
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            Assert.Equal("断针", list.GetRowCellValue(Row(list, "gemr_t_machineNo", "005#"), "gemr_t_faultDesc"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Maintenance_record_is_deleted_only_by_the_one_who_entered_it()
+        {
+            Db.Exec("delete from gh_equipment_maintain_record where gemr_t_machineNo = '005#'");
+            Db.Exec("insert into gh_equipment_maintain_record(gemr_t_updatePeople, gemr_d_input, gemr_t_machineNo, gemr_t_faultDesc) values ('别人', ?, '005#', '断针')", DateTime.Today);
+            FrmMain board = Board("nav_0213");
+            Form screen = OpenByNav(board, "nav_0213", "FrmTPM");
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            list.FocusedRowHandle = Row(list, "gemr_t_machineNo", "005#");
+
+            var refused = Ui.AnsweringYes(() => Ui.Call(screen, "gridView1_KeyDown", list, new KeyEventArgs(Keys.Delete)));
+            Assert.Contains("只能由录入人员删除记录", refused);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(1) from gh_equipment_maintain_record where gemr_t_machineNo = '005#'")));
+
+            Db.Exec("update gh_equipment_maintain_record set gemr_t_updatePeople = '制造员' where gemr_t_machineNo = '005#'");
+            Click(screen, "simpleButton_query");
+            list.FocusedRowHandle = Row(list, "gemr_t_machineNo", "005#");
+            var deleted = Ui.AnsweringYes(() => Ui.Call(screen, "gridView1_KeyDown", list, new KeyEventArgs(Keys.Delete)));
+            Assert.Contains("删除成功", deleted);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(1) from gh_equipment_maintain_record where gemr_t_machineNo = '005#'")));
             board.Close();
         }
 

@@ -391,13 +391,14 @@ namespace kanban.Tests
                 id, type, spec, people, DateTime.Today);
         }
 
-        /// <summary>A new yarn bulk order as a person keys it in: customer, item number, spec, colour, fastness, quantity and follower.</summary>
+        /// <summary>A yarn bulk order as a person keys it in: customer, item number, spec, colour, light source, fastness, quantity and follower.</summary>
         static void FillYarnOrder(Form screen, string itemNo)
         {
             Set(screen, "wcl_t_shortName_comboBoxEdit", "C020客户");
             Set(screen, "wpl_t_itemNo_textEdit", itemNo);
             Set(screen, "wpl_t_spec_comboBoxEdit", "Y020规格");
             Set(screen, "wpl_t_color_textEdit", "蓝");
+            Set(screen, "wpo_t_text_08_comboBoxEdit", "D65");
             Set(screen, "wpo_t_text_09_comboBoxEdit", "4");
             Set(screen, "wpo_n_orderNum_textEdit", "50");
             Set(screen, "wpo_t_text_16_comboBoxEdit", "跟单020");

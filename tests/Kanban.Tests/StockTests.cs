@@ -448,7 +448,7 @@ namespace kanban.Tests
             Db.Exec("delete from gh_product_list where gpl_a_id = ?", gpl);
             Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_n_length) values (?, ?, '01', 'M', 30)", gpl, product);
             Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order, goi_i_verify_state, goi_i_close_state, goi_t_principal, gcl_a_id) values (?, ?, ?, 1, 0, '担当34', 34)", goi, code, DateTime.Today);
-            Db.Exec("insert into gh_order_detail(god_a_id, goi_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, god_d_num, god_t_order_type, gtm_a_id) values (?, ?, ?, ?, '01', ?, '大货', 1)", goi, goi, gpl, product, num);
+            Db.Exec("insert into gh_order_detail(god_a_id, goi_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, god_d_num, god_n_increase, god_t_order_type, gtm_a_id) values (?, ?, ?, ?, '01', ?, 0, '大货', 1)", goi, goi, gpl, product, num);
             Db.Exec("insert into gh_worksheet_main(goi_a_id, gpl_a_id) values (?, ?)", goi, gpl);
         }
 
@@ -629,11 +629,20 @@ namespace kanban.Tests
             Assert.Equal(40m, Convert.ToDecimal(lots.GetRowCellValue(0, "instocknum")));
         }
 
-        /// <summary>A package of an order line received from the inspection (not yet in a box).</summary>
+        /// <summary>An outcome plan of 50 of an order line (code "GOP" + goi).</summary>
+        static int OutcomePlan(int goi)
+        {
+            Db.Exec("delete from gh_outcome_plan where gop_t_code = ?", "GOP" + goi);
+            Db.Exec("insert into gh_outcome_plan(gop_t_code, goi_a_id, gpl_a_id, gop_n_num, gop_n_leftNum) values (?, ?, ?, 50, 50)", "GOP" + goi, goi, goi);
+            return Convert.ToInt32(Db.Scalar("select gop_a_id from gh_outcome_plan where gop_t_code = ?", "GOP" + goi));
+        }
+
+        /// <summary>A package of an order line's outcome plan received from the inspection (not yet in a box).</summary>
         static void Package(string code, int goi, decimal num)
         {
+            int gop = OutcomePlan(goi);
             Db.Exec("delete from gh_product_incomepackage where gpip_t_code = ?", code);
-            Db.Exec("insert into gh_product_incomepackage(gpip_t_code, goi_a_id, gpl_a_id, gpip_n_num, gpip_n_totalNum) values (?, ?, ?, ?, ?)", code, goi, goi, num, num + 1);
+            Db.Exec("insert into gh_product_incomepackage(gpip_t_code, goi_a_id, gpl_a_id, gop_a_id, gpip_n_num, gpip_n_totalNum) values (?, ?, ?, ?, ?, ?)", code, goi, goi, gop, num, num + 1);
         }
 
         [Fact]
@@ -650,7 +659,7 @@ namespace kanban.Tests
             string box = Ui.Field<TextEdit>(screen, "gpib_t_boxcode_textEdit").Text;
             Ui.Field<TextEdit>(screen, "gpip_t_code_textEdit").Text = "PK34161";
 
-            var dbg = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_incomeBox")); System.IO.File.WriteAllLines("/tmp/kb/5416w/msg.txt", dbg);
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_incomeBox"));
 
             Assert.Equal(box, Db.Scalar("select gpib_t_boxcode from gh_product_incomepackage where gpip_t_code = 'PK34161'"));
             Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("select gpib_n_num from gh_product_incomebox where gpib_t_boxcode = ?", box)));
@@ -757,19 +766,222 @@ namespace kanban.Tests
         }
 
         [Fact]
-        public void Package_receipt_scans_an_outcome_plan_and_shows_its_order_line()
+        public void Package_receipt_packs_the_pieces_of_a_scanned_outcome_plan()
         {
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 35");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state, gcl_t_printLabelType) values (35, 'C35', '客户35', 0, '标准')");
             Order(34191, "PO34191", 34191, "P34191", 100m);
-            Db.Exec("delete from gh_outcome_plan where gop_t_code = 'GOP34191'");
-            Db.Exec("insert into gh_outcome_plan(gop_t_code, goi_a_id, gpl_a_id, gop_n_num, gop_n_leftNum) values ('GOP34191', 34191, 34191, 50, 50)");
+            int gop = OutcomePlan(34191);
+            Db.Exec("update gh_outcome_plan set gop_t_sendToCustomer = '客户35' where gop_a_id = ?", gop);
             Form screen = Open("nav_IncomePackage");
             Ui.Field<TextEdit>(screen, "gop_t_code_textEdit").Text = "GOP34191";
-
             Ui.AnsweringMessageBoxes(() => PressEnter(screen, "gop_t_code_textEdit"));
-
             Assert.Equal("P34191", Ui.Field<TextEdit>(screen, "gpl_t_code_textEdit").Text);
-            Assert.Equal("PO34191", Ui.Field<TextEdit>(screen, "goi_t_code_textEdit").Text);
             Assert.Equal("L", Ui.Field<ComboBoxEdit>(screen, "gpip_t_rl_comboBoxEdit").Text);
+            Ui.Field<TextEdit>(screen, "gpip_t_lotNumber_textEdit").Text = "L34191";
+            Ui.Field<TextEdit>(screen, "gpip_n_width_textEdit").Text = "150";
+            Ui.Field<TextEdit>(screen, "gpip_t_examinePeople_1_textEdit").Text = "包装34";
+            Ui.Field<TextEdit>(screen, "gpip_n_totalNum_textEdit").Text = "30";
+            Ui.Field<ComboBoxEdit>(screen, "gpip_t_quality_comboBoxEdit").Text = "A";
+
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_package"));
+
+            Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("select gpip_n_totalNum from gh_product_incomepackage where gop_a_id = ? and gpip_t_lotNumber = 'L34191'", gop)));
+        }
+
+        [Fact]
+        public void Machine_rolling_books_the_measured_length_and_prints_the_roll_label()
+        {
+            Order(34201, "PO34201", 34201, "P34201", 100m);
+            Piece("34200001", 34201);
+            Db.Exec("update gh_product_examinedetail set goi_a_id = 34201, gped_t_lotnumber = 'L34201' where gped_t_barcode = '34200001'");
+            Db.Exec("delete from gh_order_barcode where gob_t_barcode = '34200001'");
+            Db.Exec("insert into gh_order_barcode(gob_t_barcode, goi_a_id, gpl_a_id) values ('34200001', 34201, 34201)");
+            string label = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print", "XtraReport_ProductRoll_RL.txt");
+            if (System.IO.File.Exists(label)) System.IO.File.Delete(label);
+            Form screen = Open("nav_OutcomeRoll");
+            Ui.Field<MemoEdit>(screen, "gped_t_barcode_memoEdit").Text = "34200001";
+            Ui.Field<TextEdit>(screen, "textEdit_actualLength").Text = "100";
+
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_packageRoll"));
+
+            Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("select gpl_n_length from gh_product_examinedetail where gped_t_barcode = '34200001'")));
+            string text = System.IO.File.ReadAllText(label);
+            Assert.Contains("P34201", text);
+            Assert.Contains("L34201", text);
+            Assert.Contains("100米", text);
+        }
+
+        [Fact]
+        public void Thread_label_of_a_purchased_thread_is_printed_once_and_marked_on_the_material()
+        {
+            Purchase(34211, "CG34211", new DateTime(2026, 5, 6), 34211, 34211, 5m);
+            Db.Exec("update gh_stock_detail set gmc_t_code = 'M34211', gmc_t_type = '纱线', gmc_t_spec = 'S34' where gsd_a_id = 34211");
+            string label = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print", "XtraReport_SampleColor_LC.txt");
+            if (System.IO.File.Exists(label)) System.IO.File.Delete(label);
+            Form screen = Open("nav_0401");
+            Ui.Field<TextEdit>(screen, "gmc_t_code_textEdit").Text = "M34211";
+
+            Ui.AnsweringMessageBoxes(() => PressEnter(screen, "gmc_t_code_textEdit"));
+
+            string text = System.IO.File.ReadAllText(label);
+            Assert.Contains("M34211", text);
+            Assert.Contains("S34", text);
+            Assert.Contains("26/05/06", text);
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select gmc_i_sampleColor_state from gh_material_catalogue where gmc_a_id = 34211")));
+            Ui.Field<TextEdit>(screen, "gmc_t_code_textEdit").Text = "M34211";
+            Assert.Contains("已打印活动标签，确定重新打印？", Ui.AnsweringMessageBoxes(() => PressEnter(screen, "gmc_t_code_textEdit")));
+        }
+
+        [Fact]
+        public void Daily_shipping_plan_books_the_remaining_quantity_of_an_order_line_for_its_customer()
+        {
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 34");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state) values (34, 'C34', '客户34', 0)");
+            Order(34221, "PO34221", 34221, "P34221", 100m);
+            Db.Exec("update gh_order_detail set god_t_order_type = '新单' where god_a_id = 34221");
+            Db.Exec("delete from gh_daily_plan where god_a_id = 34221");
+            Form screen = Open("nav_0502");
+
+            Ui.InModal("FrmSendCustomerDailyPlan", () => Ui.Call(screen, "simpleButton_sendCustomerDailyPlan_Click", null, EventArgs.Empty), dialog =>
+            {
+                GridView orders = Ui.Field<GridView>(dialog, "gridView1");
+                orders.FocusedRowHandle = Column(orders, "god_a_id").IndexOf(34221);
+                Assert.Equal("100.0", Ui.Field<TextEdit>(dialog, "gdp_n_planNum_textEdit").Text);
+                Assert.Equal("C34", Ui.Field<ComboBoxEdit>(dialog, "gdp_t_destination_comboBoxEdit").Text);
+                Assert.Contains("录入成功", Ui.AnsweringMessageBoxes(() => Click(dialog, "simpleButton_inputDailyPlan")));
+                Assert.Contains(34221, Column(Ui.Field<GridView>(dialog, "gridView2"), "god_a_id").Select(Convert.ToInt32));
+            });
+
+            Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("select gdp_n_planNum from gh_daily_plan where god_a_id = 34221 and gdp_t_destination = 'C34' and gdp_t_planType = '成品出货计划'")));
+        }
+
+        /// <summary>A material in the catalogue with its trade-mode relation (open, as the material pickers list them).</summary>
+        static void Material(int gmc)
+        {
+            Db.Exec("delete from gh_material_catalogue where gmc_a_id = ?", gmc);
+            Db.Exec("insert into gh_material_catalogue(gmc_a_id, gmc_t_code, gmc_t_name, gmc_t_unit, gmc_n_price) values (?, ?, '纱线34', 'KG', 2)", gmc, "M" + gmc);
+            Db.Exec("delete from gh_material_relation where gmc_a_id = ?", gmc);
+            Db.Exec("insert into gh_material_relation(gmc_a_id, gtm_a_id, gmr_i_state) values (?, 1, 0)", gmc);
+        }
+
+        [Fact]
+        public void Material_issue_line_takes_its_material_lot_and_handler_from_the_pickers()
+        {
+            Material(34231);
+            Receipt(34231, "RK34231", DateTime.Today, 34231, "L34-231", 10m);
+            Db.Exec("delete from gh_emp_info where gei_t_code = 'E34'");
+            Db.Exec("delete from gh_branch_info where gbi_t_name = '生产部' and gbi_i_prior = 34");
+            Db.Exec("insert into gh_branch_info(gbi_t_name, gbi_i_prior) values ('生产部', 34)");
+            Db.Exec("insert into gh_emp_info(gei_t_code, gei_t_name, gbi_a_id) values ('E34', '组长34', (select max(gbi_a_id) from gh_branch_info where gbi_i_prior = 34))");
+            Form screen = Open("nav_0402");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+
+            Pick(screen, "gridControl2", "colgmc_t_name_ButtonEdit", "FrmSelectRelationMaterial", "gmc_a_id", 34231);
+            Pick(screen, "gridControl2", "colgmod_t_lotNumber_ButtonEdit", "FrmSelectMaterialLotnumber", "gmid_t_incomeBarcode", "B34231");
+            Ui.InModal("FrmSelectStaff", () => Ui.Field<ButtonEdit>(screen, "gmo_t_handler_textEdit").PerformClick(null), dialog =>
+            {
+                GridView staff = Ui.Field<GridView>(dialog, "gridView1");
+                staff.FocusedRowHandle = Column(staff, "gei_t_name").IndexOf("组长34");
+                Click(dialog, "com_btn_confirm");
+            });
+
+            GridView lines = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal("M34231", lines.GetRowCellValue(0, "gmc_t_code"));
+            Assert.Equal("L34-231", lines.GetRowCellValue(0, "gmod_t_lotNumber"));
+            Assert.Equal("B34231", lines.GetRowCellValue(0, "gmod_t_outcomeBarcode"));
+            Assert.Equal(10m, Convert.ToDecimal(lines.GetRowCellValue(0, "gmod_d_requestnum")));
+            Assert.Equal("组长34", Ui.Field<ButtonEdit>(screen, "gmo_t_handler_textEdit").EditValue);
+        }
+
+        [Fact]
+        public void Sample_issue_line_takes_its_product_and_place_from_the_pickers()
+        {
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 36");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state) values (36, 'C36', '样品', 0)");
+            Db.Exec("delete from gh_product_list where gpl_a_id = 34241");
+            Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit) values (34241, 'P34241', '02', 'M')");
+            Db.Exec("delete from gh_cuspro_relation where gpl_a_id = 34241");
+            Db.Exec("insert into gh_cuspro_relation(gcl_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, gtm_a_id, gcr_i_state) values (36, 34241, 'P34241', '02', 1, 0)");
+            Db.Exec("delete from gh_dictionary_detail where gdm_a_id = 11 and gdd_t_value = '码头34'");
+            Db.Exec("insert into gh_dictionary_detail(gdm_a_id, gdd_t_code, gdd_t_value) values (11, '34', '码头34')");
+            Form screen = Open("nav_0502");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gcl_a_id_lookUpEdit", 36);
+
+            Pick(screen, "gridControl2", "colgpl_t_code_ButtonEdit", "FrmSelectRelationProduct", "gpl_a_id", 34241);
+            Pick(screen, "gridControl2", "colgpod_t_place_ButtonEdit", "FrmSelectQzlQuestion", "gdd_t_value", "码头34");
+
+            GridView lines = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal("P34241", lines.GetRowCellValue(0, "gpl_t_code"));
+            Assert.Equal("样品", lines.GetRowCellValue(0, "gcl_t_name"));
+            Assert.Equal("码头34", lines.GetRowCellValue(0, "gpod_t_place"));
+        }
+
+        [Fact]
+        public void Product_receipt_opens_the_scrapped_piece_and_remainder_lists()
+        {
+            Db.Exec("delete from gh_barcode_produce where gob_t_barcode = '34250001'");
+            Db.Exec("insert into gh_barcode_produce(gob_t_barcode, gpl_t_code, gbp_d_date, gbp_n_leftBadPiece_machine, gbp_t_badPiece_reason) values ('34250001', 'P34251', ?, 1, '断纱34')", DateTime.Today);
+            Db.Exec("delete from gh_product_remaindefective where gpl_t_code = 'P34252'");
+            Db.Exec("insert into gh_product_remaindefective(gprd_t_type, gpl_t_code, gpl_t_colorNo, gprd_n_incomeNum, gprd_d_input) values ('余品', 'P34252', '01', 12, ?)", DateTime.Today);
+            Form screen = Open("nav_0501");
+
+            Ui.InModal("FrmBadPieceReason", () => Ui.Call(screen, "simpleButton_badPiece_reason_Click", null, EventArgs.Empty), dialog =>
+                Assert.Contains("断纱34", Column(Ui.Field<GridView>(dialog, "gridView1"), "BadPieceReason")));
+            Ui.InModal("FrmProductRemainDefective", () => Ui.Call(screen, "simpleButton_ProductRemainDefective_Click", null, EventArgs.Empty), dialog =>
+            {
+                GridView stock = Ui.Field<GridView>(dialog, "gridView1");
+                Assert.Equal(12m, Convert.ToDecimal(stock.GetRowCellValue(Column(stock, "gpl_t_code").IndexOf("P34252"), "InstockNum")));
+            });
+        }
+
+        [Fact]
+        public void Fabric_inspection_shows_the_defects_of_a_reel_in_the_defects_dialog()
+        {
+            Receipt(34261, "RK34261", DateTime.Today, 34261, "L34-261", 100m);
+            object gmid = Db.Scalar("select gmid_a_id from gh_material_incomedetail where gmi_a_id = 34261");
+            Db.Exec("delete from gh_stock_examine_detail where gmid_a_id = ?", gmid);
+            Db.Exec("insert into gh_stock_examine_detail(gmid_a_id, gsed_t_reelNumber) values (?, 'R34')", gmid);
+            object gsed = Db.Scalar("select gsed_a_id from gh_stock_examine_detail where gmid_a_id = ?", gmid);
+            Db.Exec("insert into gh_stock_examine_badpoint(gsed_a_id, gmid_a_id, gseb_t_badpointType, gseb_n_badpoint_num) values (?, ?, '破洞', 1)", gsed, gmid);
+            Form screen = Open("nav_0401");
+            Click(screen, "com_btn_query");
+            GridView fabrics = Ui.Field<GridView>(screen, "gridView3");
+            Ui.AnsweringMessageBoxes(() => { fabrics.FocusedRowHandle = Column(fabrics, "gmid_a_id").IndexOf(gmid); Ui.Pump(100); });
+            GridView reels = Ui.Field<GridView>(screen, "gridView7");
+            reels.FocusedRowHandle = Column(reels, "gsed_t_reelNumber").IndexOf("R34");
+
+            Ui.InModal("FrmStockExamineDefects", () => Ui.Call(screen, "gridView7_DoubleClick", reels, EventArgs.Empty), dialog =>
+            {
+                Ui.Pump(200);
+                Assert.Equal("破洞", Ui.Field<GridView>(dialog, "gridView1").GetRowCellValue(0, "gseb_t_badpointType"));
+            });
+        }
+
+        [Fact]
+        public void Production_issue_line_takes_its_order_from_the_worksheet_picker()
+        {
+            Dictionary("部门", "外发加工");
+            Material(34271);
+            Order(34271, "PO34271", 34271, "P34271", 100m);
+            Db.Exec("update gh_worksheet_main set god_a_id = 34271, gpl_t_code = 'P34271', gws_n_pieceordernum = 10, gws_t_setState = '上机中' where goi_a_id = 34271");
+            Db.Exec("delete from gh_prodc_used where gpl_a_id = 34271");
+            Db.Exec("insert into gh_prodc_used(gpl_a_id, gmc_a_id, gpu_n_cost) values (34271, 34271, 2)");
+            Form screen = Open("nav_0402");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gmo_t_department_lookUpEdit", "外发加工");
+            Pick(screen, "gridControl2", "colgmc_t_name_ButtonEdit", "FrmSelectRelationMaterial", "gmc_a_id", 34271);
+            GridView lines = Ui.Field<GridView>(screen, "gridView2");
+            lines.UpdateCurrentRow();
+            lines.FocusedRowHandle = 0;
+
+            // the only work order of the material in production is taken as soon as the picker opens
+            Ui.AnsweringMessageBoxes(() => Ui.Field<RepositoryItemButtonEdit>(screen, "colgpl_t_code_ButtonEdit").RaiseButtonClick(screen, null));
+
+            Assert.Equal("PO34271", lines.GetRowCellValue(0, "goi_t_code"));
+            Assert.Equal("P34271", lines.GetRowCellValue(0, "gpl_t_code"));
+            Assert.Equal("M34271", lines.GetRowCellValue(0, "gmc_t_code"));
         }
     }
 }

@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 
 namespace kanban.Common
 {
-    public class GM : GlobalManager
+    public partial class GM : GlobalManager
     {
         private static string department = string.Empty;
 
@@ -22,6 +22,12 @@ namespace kanban.Common
         {
             get { return department; }
             set { department = value; }
+        }
+
+        // 本机安装的打印机
+        public static ArrayList printerList
+        {
+            get { return new ArrayList(System.Drawing.Printing.PrinterSettings.InstalledPrinters); }
         }
 
         // 数据库连接字符串（密码部分由使用者替换）
@@ -72,6 +78,26 @@ namespace kanban.Common
         public static decimal TransferNumber(decimal nValue)
         {
             return PNumberAutoPoint(nValue);
+        }
+
+        /// <summary>
+        /// 空值写成 SQL 的 null，否则原样返回文字，用于不加引号拼入语句的数字栏位
+        /// </summary>
+        public static string PStrNull(Object oObject)
+        {
+            return IsObjectNullOrEmpty(oObject) ? "null" : PStr(oObject);
+        }
+
+        /// <summary>
+        /// 输出汇总样品单：isPrint 时打印，isOpen 时打印后也打开另存的文件（不打印时总是打开）
+        /// </summary>
+        public static void OutcomeGroupSampleSheetExcel(string sFileSaveAsName, int nCustomerId, DateTime oInputDate, string sProductCode, string sCondition, bool isPrint, bool isOpen)
+        {
+            OutcomeGroupSampleSheetExcel(sFileSaveAsName, nCustomerId, oInputDate, sProductCode, sCondition, isPrint);
+            if (isPrint && isOpen)
+            {
+                System.Diagnostics.Process.Start(sFileSaveAsName);
+            }
         }
 
         /// <summary>
@@ -148,6 +174,14 @@ namespace kanban.Common
         public static string GetSheetNewMonthDayCode(string sSheetName)
         {
             return GetSheetNewDateCode(sSheetName, GetServerTime().ToString("yyMMdd"), 10000);
+        }
+
+        /// <summary>
+        /// 取得单据新编号：前缀加上 yyyy 和当年六位序号，例如 S2026000001
+        /// </summary>
+        public static string GetSheetNewYearCode(string sSheetName)
+        {
+            return GetSheetNewDateCode(sSheetName, GetServerTime().ToString("yyyy"), 1000000);
         }
 
         // The stored number continues while it starts with the date part, and restarts at 1 after.

@@ -35,7 +35,10 @@ namespace DevExpress.XtraLayout
                 Control control = layoutItem.Control;
                 if (control == null || !control.Visible || control.Parent != this) continue;
                 Size text = TextRenderer.MeasureText(layoutItem.Text, Font);
-                Point at = layoutItem.TextLocation == DevExpress.Utils.Locations.Top
+                // the control stands where the designer's layout put it: a caption with no room on its left goes above it
+                bool top = layoutItem.TextLocation == DevExpress.Utils.Locations.Top
+                    || (control.Left - layoutItem.Location.X < text.Width && control.Top - layoutItem.Location.Y >= text.Height);
+                Point at = top
                     ? new Point(control.Left, control.Top - text.Height - 2)
                     : new Point(control.Left - text.Width - layoutItem.TextToControlDistance - 2, control.Top + (control.Height - text.Height) / 2);
                 TextRenderer.DrawText(g, layoutItem.Text, Font, at, ForeColor);

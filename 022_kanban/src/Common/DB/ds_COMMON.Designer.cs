@@ -1413,8 +1413,6 @@ namespace kanban.Common.DB {
             
             private global::System.Data.DataColumn columngdd_t_value;
             
-            private global::System.Data.DataColumn columngdd_t_forfeit;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_dictionary_detailDataTable() {
                 this.TableName = "gh_dictionary_detail";
@@ -1468,7 +1466,6 @@ namespace kanban.Common.DB {
                 this.columngdm_a_id = base.Columns["gdm_a_id"];
                 this.columngdd_t_code = base.Columns["gdd_t_code"];
                 this.columngdd_t_value = base.Columns["gdd_t_value"];
-                this.columngdd_t_forfeit = base.Columns["gdd_t_forfeit"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1481,8 +1478,6 @@ namespace kanban.Common.DB {
                 base.Columns.Add(this.columngdd_t_code);
                 this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngdd_t_value);
-                this.columngdd_t_forfeit = new global::System.Data.DataColumn("gdd_t_forfeit", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngdd_t_forfeit);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columngdd_a_id}, true));
                 this.columngdd_a_id.AutoIncrement = true;

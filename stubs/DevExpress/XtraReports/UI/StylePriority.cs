@@ -8,5 +8,6 @@ namespace DevExpress.XtraReports.UI
         public bool UseBackColor { get; set; } = true;
         public bool UseBorders { get; set; } = true;
         public bool UseTextAlignment { get; set; } = true;
+        public bool UsePadding { get; set; } = true;
     }
 }

@@ -122,7 +122,7 @@ namespace kanban.Made.DB.ds_CFQRTableAdapters {
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT od.goi_a_id AS goi_a_id, od.gpl_a_id AS gpl_a_id, od.god_a_id, od.god_t_order_type, oi.goi_t_code, od.gpl_t_code, od.gpl_t_colorNo, oi.goi_t_principal, ot.got_n_produceNum, ar.gar_da_receive, od.god_d_firstFanArrange_time, od.god_t_firstFanArrange_people, od.god_t_firstFanArrange_questionRecord, od.god_d_firstFanArrangeSales_time, od.god_t_firstFanArrangeSales_people, od.god_t_firstFanArrangeSales_questionRecord, od.god_n_jm_minite
-        FROM gh_arrange_receive ar INNER JOIN gh_order_detail od ON od.goi_a_id = ar.goi_a_id AND od.gpl_a_id = ar.gpl_a_id LEFT OUTER JOIN gh_order_info oi ON oi.goi_a_id = od.goi_a_id LEFT OUTER JOIN gh_order_tech_1 ot ON ot.goi_a_id = od.goi_a_id AND ot.gpl_a_id = od.gpl_a_id
+        FROM gh_arrange_receive ar INNER JOIN (SELECT DISTINCT gar_a_id, goi_a_id, gpl_a_id FROM gh_arrange_receivedetail) ard ON ard.gar_a_id = ar.gar_a_id INNER JOIN gh_order_detail od ON od.goi_a_id = ard.goi_a_id AND od.gpl_a_id = ard.gpl_a_id LEFT OUTER JOIN gh_order_info oi ON oi.goi_a_id = od.goi_a_id LEFT OUTER JOIN gh_order_tech_1 ot ON ot.goi_a_id = od.goi_a_id AND ot.gpl_a_id = od.gpl_a_id
         WHERE (ar.gar_da_receive >= ?) AND (ar.gar_da_receive < ?)
         ORDER BY ar.gar_da_receive";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;

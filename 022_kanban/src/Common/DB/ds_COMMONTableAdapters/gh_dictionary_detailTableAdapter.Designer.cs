@@ -92,7 +92,6 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
             tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
-            tableMapping.ColumnMappings.Add("gdd_t_forfeit", "gdd_t_forfeit");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -107,7 +106,7 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value, gdd_t_forfeit
+            this._commandCollection[0].CommandText = @"SELECT gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value
 FROM gh_dictionary_detail
 WHERE (gdm_a_id = ?)
 ORDER BY gdd_t_code";

@@ -138,19 +138,19 @@ namespace kanban.Stock.DB.ds_CLRKTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT gsed_a_id, gsed_d_updateTime, gsed_n_actualNum, gsed_n_actualWidth, gsed_n_areaWeight, gsed_n_netWeight, gsed_n_supplyNum, gsed_n_supplyWidth, gsed_t_defects_01, gsed_t_defects_02, gsed_t_defects_03, gsed_t_defects_04, gsed_t_defects_05, gsed_t_defects_06, gsed_t_defects_07, gsed_t_defects_08, gsed_t_defects_09, gsed_t_defects_10, gsed_t_defects_11, gsed_t_defects_12, gsed_t_defects_13, gsed_t_defects_14, gsed_t_defects_15, gsed_t_defects_16, gsed_t_defects_17, gsed_t_defects_18, gsed_t_defects_19, gsed_t_defects_other, gsed_t_reelNumber, gsed_t_remark, gsed_t_result, gsed_t_updatePeople, gsd_a_id, gmid_a_id
 FROM gh_stock_examine_detail
-WHERE (gsd_a_id = ?)
+WHERE (gmid_a_id = ?)
 ORDER BY gsed_a_id";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsd_a_id", global::System.Data.OleDb.OleDbType.Integer, 4, global::System.Data.ParameterDirection.Input, 0, 0, "gsd_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmid_a_id", global::System.Data.OleDb.OleDbType.Integer, 4, global::System.Data.ParameterDirection.Input, 0, 0, "gmid_a_id", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ds_CLRK.gh_stock_examine_detailDataTable dataTable, global::System.Nullable<int> gsd_a_id) {
+        public virtual int Fill(ds_CLRK.gh_stock_examine_detailDataTable dataTable, global::System.Nullable<int> gmid_a_id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((gsd_a_id.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gsd_a_id.Value));
+            if ((gmid_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmid_a_id.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
