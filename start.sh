@@ -4,6 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 bash db/setup.sh
+bash stubs/Printer/setup.sh
 cd bin
 export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then exec mono kanban.exe; else exec xvfb-run -a mono kanban.exe; fi

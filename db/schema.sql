@@ -64,7 +64,6 @@ CREATE TABLE c_factory_calendar (
 GO
 
 CREATE TABLE gh_arrange_detail (
-    gcc_t_name nvarchar(200) NULL,
     gad_n_price_1 decimal(18,4) NULL,
     gad_n_price_2 decimal(18,4) NULL,
     gad_n_price_3 decimal(18,4) NULL,
@@ -194,7 +193,22 @@ CREATE TABLE gh_arrange_send (
     gas_da_send datetime NULL,
     gas_i_verify_state int NULL,
     gas_t_minister nvarchar(100) NULL,
-    gcc_a_id int NULL
+    gcc_a_id int NULL,
+    -- part 019 (Dye)
+    gao_a_id int NULL,
+    gas_t_code nvarchar(200) NULL,
+    gcc_t_linkman nvarchar(200) NULL,
+    gcc_t_phone nvarchar(200) NULL,
+    gcc_t_fax nvarchar(200) NULL,
+    gas_t_factory_do nvarchar(200) NULL,
+    gas_t_factory_confirm nvarchar(200) NULL,
+    gsl_a_id int NULL,
+    gas_t_charge nvarchar(200) NULL,
+    gas_t_accounts nvarchar(200) NULL,
+    gas_t_storager nvarchar(200) NULL,
+    gas_t_handler nvarchar(200) NULL,
+    gas_t_principal nvarchar(200) NULL,
+    gas_t_remark1 nvarchar(200) NULL
 )
 GO
 
@@ -219,7 +233,49 @@ CREATE TABLE gh_arrange_senddetail (
     gpl_t_colorno nvarchar(100) NULL,
     gpl_t_series nvarchar(100) NULL,
     gpl_t_unit nvarchar(100) NULL,
-    gpl_t_unittype nvarchar(100) NULL
+    gpl_t_unittype nvarchar(100) NULL,
+    -- part 019 (Dye)
+    gtm_a_id int NULL,
+    gasd_t_numFan decimal(18,4) NULL,
+    gasd_t_numMeter decimal(18,4) NULL,
+    gasd_da_deliver datetime NULL,
+    gasd_t_sendMeter decimal(18,4) NULL,
+    gasd_t_outsideLine_texture nvarchar(200) NULL,
+    gasd_t_insideLine_texture nvarchar(200) NULL,
+    gasd_t_insideCloth_texture nvarchar(200) NULL,
+    gasd_t_waterPaper nvarchar(200) NULL,
+    gasd_t_temperature nvarchar(200) NULL,
+    gpl_t_width nvarchar(200) NULL,
+    gpl_t_courseLength nvarchar(200) NULL,
+    gpl_t_flowerDistance nvarchar(200) NULL,
+    gpl_t_length nvarchar(200) NULL,
+    gcl_a_id int NULL,
+    gcl_t_name nvarchar(200) NULL,
+    gasd_t_rl nvarchar(200) NULL,
+    gasd_t_faceline_lotnumber nvarchar(200) NULL,
+    gasd_t_negativeline_lotnumber nvarchar(200) NULL,
+    gasd_t_sendRemark nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_1 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_2 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_3 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_4 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_5 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_6 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_7 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_8 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_9 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_10 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_11 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_12 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_13 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_14 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_15 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_16 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_17 nvarchar(200) NULL,
+    gasd_t_dyeexamine_item_18 nvarchar(200) NULL,
+    gasd_t_dyeRemark nvarchar(200) NULL,
+    gasd_dyeC_NO nvarchar(200) NULL,
+    gasd_t_sendFan decimal(18,4) NULL
 )
 GO
 
@@ -655,12 +711,6 @@ CREATE TABLE gh_diy_gridview (
     gdd_t_gridview nvarchar(200) NULL,
     gdd_t_page nvarchar(200) NULL,
     gei_a_id int NULL
-)
-GO
-
-CREATE TABLE gh_dye_sendproduct (
-    gasd_d_dyesenddate datetime NULL,
-    gcc_a_id int NULL
 )
 GO
 
@@ -1736,18 +1786,6 @@ CREATE TABLE gh_order_tech_1 (
 GO
 
 CREATE TABLE gh_outcome_plan (
-    gpip_d_box datetime NULL,
-    gpip_n_num decimal(18,4) NULL,
-    gpib_d_outcome datetime NULL,
-    gpip_n_num_outcome decimal(18,4) NULL,
-    InStockNum decimal(18,4) NULL,
-    god_n_reduce decimal(18,4) NULL,
-    god_n_increase decimal(18,4) NULL,
-    god_d_price decimal(18,4) NULL,
-    InStockRate decimal(18,4) NULL,
-    InStockMoney decimal(18,4) NULL,
-    god_d_num decimal(18,4) NULL,
-    god_n_price_rmb decimal(18,4) NULL,
     gop_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gop_d_outcome datetime NULL,
     gop_d_planpackage datetime NULL,
@@ -2290,7 +2328,6 @@ CREATE TABLE gh_product_outcome (
 GO
 
 CREATE TABLE gh_product_outcomedetail (
-    god_d_price datetime NULL,
     gpod_C_NO nvarchar(200) NULL,
     gpod_a_MP int NULL,
     gpod_n_LENGTH decimal(18,4) NULL,
@@ -2337,6 +2374,7 @@ CREATE TABLE gh_product_outcomedetail (
     gcl_a_id int NULL,
     gcl_t_name nvarchar(100) NULL,
     gcr_a_id int NULL,
+    gcd_a_id int NULL,
     god_a_id_surcharge int NULL,
     goi_a_id int NULL,
     goi_t_code nvarchar(100) NULL,
@@ -3407,7 +3445,8 @@ CREATE TABLE gh_stock_input (
 GO
 
 CREATE TABLE gh_stock_input_seq (
-    id int NULL
+    id int NULL,
+    PAGE_CODE nvarchar(100) NULL
 )
 GO
 
@@ -3519,7 +3558,7 @@ CREATE TABLE gh_worksheet_main (
     gws_d_firstfansales_time datetime NULL,
     gws_d_machineoktime datetime NULL,
     gws_d_mlprepareok datetime NULL,
-    gws_d_operatedate decimal(18,4) NULL,
+    gws_d_operatedate datetime NULL,
     gws_d_setstate_date datetime NULL,
     gws_d_startdate datetime NULL,
     gws_da_afterdealconfirm datetime NULL,
@@ -4088,6 +4127,52 @@ CREATE TABLE wk_sheet_code (
 GO
 
 -- part 003 (DailyReport): tables
+-- the month's factory report rows of FrmMonthFactory (one list per month number yyyyMM)
+CREATE TABLE gh_month_factory (
+    gmf_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gmf_n_monthNum int NULL,
+    gmf_d_monthStart datetime NULL,
+    gmf_d_monthEnd datetime NULL,
+    gmf_n_index int NULL,
+    gmf_t_item nvarchar(200) NULL,
+    gmf_t_unit nvarchar(100) NULL,
+    gmf_n_startTimeNum decimal(18,4) NULL,
+    gmf_n_addNum decimal(18,4) NULL,
+    gmf_n_reduceNum decimal(18,4) NULL,
+    gmf_n_endTimeNum decimal(18,4) NULL,
+    gmf_t_remark nvarchar(400) NULL,
+    gmf_t_inputPeople nvarchar(100) NULL,
+    gmf_d_inputTime datetime NULL,
+    gmf_t_type nvarchar(100) NULL
+)
+GO
+
+-- the month's department KPI rows of FrmMonthKpi (one list per month number yyyyMM)
+CREATE TABLE gh_department_kpi (
+    gdk_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gdk_n_monthNum int NULL,
+    gdk_i_uncomplete_state int NULL,
+    gdk_n_index int NULL,
+    gdk_t_people nvarchar(100) NULL,
+    gdk_t_kpi_desc_1 nvarchar(400) NULL,
+    gdk_n_kpi_target_1 decimal(18,4) NULL,
+    gdk_n_kpi_value_1 decimal(18,4) NULL,
+    gdk_n_kpi_score_1 decimal(18,4) NULL,
+    gdk_t_kpi_desc_2 nvarchar(400) NULL,
+    gdk_n_kpi_target_2 decimal(18,4) NULL,
+    gdk_n_kpi_value_2 decimal(18,4) NULL,
+    gdk_n_kpi_score_2 decimal(18,4) NULL,
+    gdk_t_kpi_desc_3 nvarchar(400) NULL,
+    gdk_n_kpi_target_3 decimal(18,4) NULL,
+    gdk_n_kpi_value_3 decimal(18,4) NULL,
+    gdk_n_kpi_score_3 decimal(18,4) NULL,
+    gdk_n_total_score decimal(18,4) NULL,
+    gdk_t_remark nvarchar(400) NULL,
+    gdk_t_inputPeople nvarchar(100) NULL,
+    gdk_d_inputTime datetime NULL
+)
+GO
+
 
 -- part 005 (Made): tables
 
@@ -4700,6 +4785,79 @@ GO
 
 -- part 019 (Dye): tables
 
+-- the counters GetNewRelationKeyCode of the dye-works delivery and receipt screens reads and moves on
+CREATE TABLE gh_arrange_send_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+INSERT INTO gh_arrange_send_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_arrange_send_seq)
+GO
+
+CREATE TABLE gh_arrange_receive_seq (
+    ID int NULL,
+    PAGE_CODE nvarchar(100) NULL
+)
+GO
+
+INSERT INTO gh_arrange_receive_seq (ID, PAGE_CODE) SELECT 0, '' WHERE NOT EXISTS (SELECT 1 FROM gh_arrange_receive_seq)
+GO
+
+-- the month sheet of the dye-works deliveries: the screen fills it for its columns and adds its own rows
+CREATE TABLE c_dye_send_month (
+    SEND_DATE nvarchar(50) NULL,
+    SEND_1 nvarchar(max) NULL,
+    SEND_2 nvarchar(max) NULL
+)
+GO
+
+-- the fabric sent out to contract processors (FrmOutsourceProduceSend)
+CREATE TABLE gh_outsource_send (
+    gos_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gos_t_updatePeople nvarchar(100) NULL,
+    gos_d_updateTime datetime NULL,
+    gos_d_send datetime NULL,
+    gos_d_receive datetime NULL,
+    gos_t_factory nvarchar(200) NULL,
+    gos_t_process nvarchar(200) NULL,
+    gos_t_tech nvarchar(200) NULL,
+    gos_t_orderType nvarchar(50) NULL,
+    gos_t_orderCode nvarchar(100) NULL,
+    gos_a_orderID int NULL,
+    gpl_t_code nvarchar(100) NULL,
+    gpl_t_colorNo nvarchar(100) NULL,
+    gos_n_fan decimal(18,4) NULL,
+    gos_n_length decimal(18,4) NULL,
+    gos_n_num decimal(18,4) NULL,
+    gos_t_unit nvarchar(50) NULL,
+    gos_t_remark nvarchar(400) NULL
+)
+GO
+
+-- the samples the dye works returns for a material dye-send code (FrmMaterialDyeSend)
+CREATE TABLE gh_material_dye_receive (
+    gmdr_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gmdd_t_code nvarchar(200) NULL,
+    gmdr_d_receiveSample datetime NULL,
+    gmdr_n_receiveNum decimal(18,4) NULL,
+    gmdr_n_receiveWeight decimal(18,4) NULL,
+    gmdr_t_confirm_result_1 nvarchar(200) NULL,
+    gmdr_d_confirm_1 datetime NULL,
+    gmdr_t_confirm_result_2 nvarchar(200) NULL,
+    gmdr_d_confirm_2 datetime NULL,
+    gmdr_t_confirm_result_3 nvarchar(200) NULL,
+    gmdr_d_confirm_3 datetime NULL,
+    gmdr_t_confirm_result_4 nvarchar(200) NULL,
+    gmdr_d_confirm_4 datetime NULL,
+    gmdr_t_remark nvarchar(200) NULL,
+    gmdr_t_inputPeople nvarchar(200) NULL,
+    gmdr_d_input datetime NULL,
+    gmdr_d_receiveRequest datetime NULL
+)
+GO
+
+
 -- part 020 (Management): tables
 
 CREATE TABLE gh_bug_dealwith (
@@ -4784,6 +4942,11 @@ GO
 
 CREATE TABLE gh_product_incomedetail (
     gpid_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- part 003 (DailyReport)
+    gpid_n_yardNum decimal(18,4) NULL,
+    gpid_n_pieceNum decimal(18,4) NULL,
+    gpid_n_fanNum decimal(18,4) NULL,
+    gpid_n_financePrice decimal(18,4) NULL,
     gpid_n_badmeter decimal(18,4) NULL,
     gpid_t_queryCode nvarchar(200) NULL,
     gpid_t_fan int NULL,
@@ -4809,15 +4972,14 @@ CREATE TABLE gh_product_incomedetail (
     gpid_t_C_NO nvarchar(200) NULL,
     gpid_t_inboxPeople nvarchar(200) NULL,
     gpid_t_place nvarchar(200) NULL,
-    gpi_da_income nvarchar(200) NULL,
     gpid_t_lotNumber nvarchar(200) NULL,
     gpl_t_RL nvarchar(200) NULL,
     gpid_n_incomepiece decimal(18,4) NULL,
     gpl_n_length decimal(18,4) NULL,
     gpid_d_incomeMeter decimal(18,4) NULL,
-    gpi_t_department nvarchar(200) NULL,
     goi_a_id int NULL,
-    gpl_a_id int NULL
+    gpl_a_id int NULL,
+    gop_a_id int NULL
 )
 GO
 
@@ -4854,7 +5016,7 @@ GO
 -- the material lots a worksheet uses
 CREATE TABLE gh_worksheet_material (
     gwm_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    gws_a_id int NULL,
+    gws_a_material_link int NULL,
     god_a_id int NULL,
     goi_a_id int NULL,
     gpl_a_id int NULL,
@@ -5165,7 +5327,10 @@ CREATE TABLE gh_order_material (
     gom_t_planuse_lot nvarchar(200) NULL,
     -- part 005 (Made)
     gpu_a_id int NULL,
-    god_a_id int NULL
+    god_a_id int NULL,
+    gom_d_update datetime NULL,
+    gom_t_updatePeople nvarchar(200) NULL,
+    gom_n_fanActualUseMeter decimal(18,4) NULL
 )
 GO
 
@@ -5291,6 +5456,34 @@ INSERT INTO gh_sample_find_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM gh_
 GO
 
 -- part 031 (Customs): tables
+CREATE TABLE gh_outcomedetail_cash (
+    goc_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gpod_a_id int NULL,
+    gcr_a_id int NULL,
+    gcd_a_id int NULL,
+    goc_d_distribution datetime NULL,
+    goc_n_money decimal(18,4) NULL,
+    goc_t_remark nvarchar(200) NULL,
+    goc_t_updatePeople nvarchar(50) NULL,
+    goc_d_update datetime NULL
+)
+GO
+
+CREATE TABLE gh_machine_dailydetail (
+    gmdd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gul_a_id int NULL,
+    gmd_d_report datetime NULL,
+    gmdd_n_runRate decimal(18,4) NULL
+)
+GO
+
+CREATE TABLE kanban_pin_counts (
+    kpc_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gul_a_id int NULL,
+    kpc_d_date datetime NULL,
+    kpc_n_counts decimal(18,4) NULL
+)
+GO
 
 -- part 034 (Stock): tables
 
@@ -5531,7 +5724,26 @@ GO
 -- part 035 (Quanlity): tables
 CREATE TABLE gh_arrange_receive (
     gar_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    gar_da_receive datetime NULL
+    gar_da_receive datetime NULL,
+    gar_t_code nvarchar(200) NULL,
+    gcc_a_id int NULL,
+    gcc_t_linkman nvarchar(200) NULL,
+    gcc_t_phone nvarchar(200) NULL,
+    gcc_t_fax nvarchar(200) NULL,
+    gsl_a_id int NULL,
+    gar_t_principal nvarchar(200) NULL,
+    gar_t_minister nvarchar(200) NULL,
+    gar_i_verify_state int NULL,
+    gar_t_remark nvarchar(200) NULL,
+    -- part 019 (Dye)
+    gao_a_id int NULL,
+    gar_t_factory_do nvarchar(200) NULL,
+    gar_t_factory_confirm nvarchar(200) NULL,
+    gar_t_charge nvarchar(200) NULL,
+    gar_t_accounts nvarchar(200) NULL,
+    gar_t_storager nvarchar(200) NULL,
+    gar_t_handler nvarchar(200) NULL,
+    gar_i_downdata_state int NULL
 )
 GO
 CREATE TABLE gh_arrange_receivedetail (
@@ -5541,9 +5753,42 @@ CREATE TABLE gh_arrange_receivedetail (
     gpl_a_id int NULL,
     -- part 038 (PMC)
     gbo_t_barcode nvarchar(100) NULL,
-    gard_t_fan nvarchar(200) NULL,
+    gard_t_fan int NULL,
     gcc_t_name nvarchar(200) NULL,
-    gad_a_id int NULL
+    gad_a_id int NULL,
+    gcl_a_id int NULL,
+    gcl_t_name nvarchar(200) NULL,
+    goi_t_code nvarchar(200) NULL,
+    gpl_t_code nvarchar(200) NULL,
+    gpl_t_series nvarchar(200) NULL,
+    gpl_t_colorNo nvarchar(200) NULL,
+    gpl_t_unitType nvarchar(200) NULL,
+    gpl_t_unit nvarchar(200) NULL,
+    gtm_a_id int NULL,
+    gard_t_principal nvarchar(200) NULL,
+    gard_t_receiveFan decimal(18,4) NULL,
+    gard_t_lotNumber nvarchar(200) NULL,
+    gard_i_cut_state int NULL,
+    gard_i_examine_state int NULL,
+    gard_i_pack_state int NULL,
+    -- part 019 (Dye)
+    gard_t_numFan decimal(18,4) NULL,
+    gard_t_numMeter decimal(18,4) NULL,
+    gard_da_deliver datetime NULL,
+    gard_t_receiveMeter decimal(18,4) NULL,
+    gard_t_outsideLine_texture nvarchar(200) NULL,
+    gard_t_insideLine_texture nvarchar(200) NULL,
+    gard_t_insideCloth_texture nvarchar(200) NULL,
+    gard_t_waterPaper nvarchar(200) NULL,
+    gard_t_temperature nvarchar(200) NULL,
+    gpl_t_width nvarchar(200) NULL,
+    gpl_t_courseLength nvarchar(200) NULL,
+    gpl_t_flowerDistance nvarchar(200) NULL,
+    gpl_t_length nvarchar(200) NULL,
+    gard_t_needle_detect nvarchar(200) NULL,
+    gard_d_detect datetime NULL,
+    gard_t_detect_people nvarchar(200) NULL,
+    gard_t_detect_remark nvarchar(200) NULL
 )
 GO
 CREATE TABLE gh_badpoint_record_1 (
@@ -5637,9 +5882,6 @@ CREATE TABLE gh_barcode_ineffective_time (
     gbit_n_costminute decimal(18,4) NULL,
     gul_n_capcity decimal(18,4) NULL,
     gbit_n_ineffectiveneedle decimal(18,4) NULL,
-    gbp_t_class nvarchar(100) NULL,
-    gbp_t_group nvarchar(100) NULL,
-    gbp_t_producepeople nvarchar(100) NULL,
     gbit_t_bugtype nvarchar(200) NULL,
     gbit_t_bugdescription nvarchar(400) NULL,
     gbit_t_solvemethod nvarchar(400) NULL,
@@ -5910,7 +6152,14 @@ CREATE TABLE gh_bug_trace (
     gbt_t_standard nvarchar(max) NULL,
     gbt_t_target nvarchar(max) NULL,
     gbt_t_title nvarchar(200) NULL,
-    gbt_t_tracesate nvarchar(200) NULL
+    gbt_t_tracesate nvarchar(200) NULL,
+    gbt_t_contractCode nvarchar(200) NULL,
+    gbt_t_customer nvarchar(200) NULL,
+    gbt_n_num decimal(18,4) NULL,
+    gbt_t_unit nvarchar(50) NULL,
+    gbt_n_price decimal(18,4) NULL,
+    gbt_n_money decimal(18,4) NULL,
+    gbt_t_dealDepartment nvarchar(200) NULL
 )
 GO
 
@@ -5968,7 +6217,12 @@ CREATE TABLE gh_cash_distribution (
     gcd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gcr_a_id int NULL,
     goi_t_code nvarchar(200) NULL,
-    gcd_n_money decimal(18,4) NULL
+    gcd_n_money decimal(18,4) NULL,
+    gcd_d_distribution datetime NULL,
+    goi_a_id int NULL,
+    gcd_t_remark nvarchar(200) NULL,
+    gcd_t_updatePeople nvarchar(50) NULL,
+    gcd_d_update datetime NULL
 )
 GO
 
@@ -5980,7 +6234,11 @@ CREATE TABLE gh_cash_receipt (
     gcr_t_remark nvarchar(200) NULL,
     goi_t_principal nvarchar(200) NULL,
     gcl_t_code nvarchar(200) NULL,
-    gci_n_exchange_rate decimal(18,4) NULL
+    gci_n_exchange_rate decimal(18,4) NULL,
+    gcl_a_id int NULL,
+    gci_a_id int NULL,
+    gcr_t_updatePeople nvarchar(50) NULL,
+    gcr_d_update datetime NULL
 )
 GO
 
@@ -6762,7 +7020,7 @@ SELECT gh_product_examinedetail.gpl_a_id, gh_product_examinedetail.gpl_t_code, g
        CAST(NULL AS decimal(18,4)) AS gled_n_badpoint, CAST(NULL AS decimal(18,4)) AS gled_n_badmeter,
        gh_product_examinedetail.goi_t_principal, gh_qzl_questiondetail.gqqd_t_record16, gh_qzl_questiondetail.gqqd_t_record17,
        gh_qzl_questiondetail.gqqd_t_record9, gh_product_examinedetail.gped_d_productExamine, gh_product_examinedetail.gped_t_people,
-       CAST(NULL AS int) AS gled_n_badpoint1, CAST(NULL AS int) AS gled_n_badmeter1, gh_qzl_questiondetail.gqqd_t_remark,
+       0 AS gled_n_badpoint1, 0 AS gled_n_badmeter1, gh_qzl_questiondetail.gqqd_t_remark,
        gh_order_info.goi_i_close_state, 0 AS need_spjy_num, gh_product_list.gpl_t_waterPaper,
        gh_qzl_questiondetail.gqqd_t_people_2, gh_qzl_questiondetail.gqqd_t_people_3, gh_qzl_questiondetail.gqqd_t_people_4,
        gh_qzl_questiondetail.gqqd_n_coursePiece_1, gh_qzl_questiondetail.gqqd_n_coursePiece_2,
@@ -6820,6 +7078,13 @@ GO
 -- part 013 (Design): views
 
 -- part 019 (Dye): views
+
+-- the dye works and dates of the rolls sent to the dye works, that the receipt screen copies (FrmSelectDyeSendProduct)
+CREATE VIEW gh_dye_sendproduct AS
+SELECT gh_arrange_senddetail.gasd_d_dyesenddate, gh_arrange_send.gcc_a_id
+FROM gh_arrange_senddetail
+INNER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id
+GO
 
 -- part 020 (Management): views
 
@@ -7136,6 +7401,296 @@ FROM v_material_barcode_intock
 GO
 
 -- part 031 (Customs): views
+-- each material income line with its purchase, order and payment state (FrmAccountPayable, per line)
+CREATE VIEW gh_material_incomesum_query AS
+SELECT gmid.gmc_t_colorNo,
+       gmid.gmc_t_unit,
+       gh_trade_mode.gtm_t_name,
+       gmid.gmid_t_lotNumber,
+       gmid.gmid_d_num,
+       gmid.gmid_d_paynum,
+       gh_stock_detail.gsd_d_num,
+       gh_stock_detail.gsd_d_price,
+       ISNULL(gmid.gmid_d_paynum, gmid.gmid_d_num) * gh_stock_detail.gsd_d_price - ISNULL(gmid.gmid_n_reduceMoney, 0) - ISNULL(gmid.gmid_n_cashMoney, 0) AS NeedPayMoney,
+       DATEDIFF(day, gh_material_income.gmi_da_income, gh_stock_detail.gsd_da_todate) AS AheadDays,
+       gh_material_income.gmi_a_id,
+       gmid.gmid_a_id,
+       gh_stock_detail.gsd_da_todate,
+       gmid.gmid_n_reduceMoney,
+       gmid.gmid_t_invoiceNumber,
+       gmid.gmid_n_invoiceMoney,
+       gmid.gmid_t_invoicePeople,
+       gmid.gmid_d_invoiceTime,
+       gmid.gmid_n_cashMoney,
+       gmid.gmid_t_cashPeople,
+       gmid.gmid_d_cashTime,
+       gmid.gmid_t_remark,
+       gh_stock_input.gsi_t_code,
+       gh_stock_input.gsi_da_purchase,
+       DATEDIFF(day, gh_stock_input.gsi_da_purchase, gh_material_income.gmi_da_income) AS CostDays,
+       gmid.gmc_t_code,
+       gh_stock_input.gsi_t_principal,
+       gh_order_info.goi_da_order,
+       DATEDIFF(day, gh_stock_input.gsi_da_purchase, gh_stock_detail.gsd_da_todate) AS ToComeDays,
+       DATEDIFF(day, gh_order_info.goi_da_order, gh_material_income.gmi_da_income) AS TotalActualDays,
+       DATEDIFF(day, gh_order_info.goi_da_order, gh_stock_detail.gsd_da_todate) AS TotalAheadDays,
+       DATEDIFF(day, gh_order_info.goi_da_order, gh_stock_input.gsi_da_purchase) AS PurchaseOrderDays,
+       gh_order_detail.god_d_receive_time,
+       DATEDIFF(day, gh_order_info.goi_da_order, gh_order_detail.god_d_receive_time) AS ReceiveOrderDays,
+       gh_material_income.gpc_a_id,
+       gmid.gci_a_id,
+       gmid.gmc_a_id,
+       gh_material_income.gmi_da_income,
+       gh_provide_catalogue.gpc_t_name,
+       gmid.gmc_t_type,
+       gmid.gmc_t_name,
+       gh_currency_info.gci_t_name,
+       gmid.gmc_t_spec,
+       gmid.gmc_t_texture
+FROM gh_material_incomedetail AS gmid
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gmid.gmi_a_id
+LEFT OUTER JOIN gh_stock_detail ON gh_stock_detail.gsd_a_id = gmid.gsd_a_id
+LEFT OUTER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gmid.goi_a_id
+LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gmid.goi_a_id AND gh_order_detail.gpl_a_id = gmid.gpl_a_id
+LEFT OUTER JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_material_income.gpc_a_id
+LEFT OUTER JOIN gh_currency_info ON gh_currency_info.gci_a_id = gmid.gci_a_id
+LEFT OUTER JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gmid.gtm_a_id
+GO
+
+-- the same lines for the supplier statement of FrmAccountPayable (check and invoice per line)
+CREATE VIEW gh_material_income_total_query AS
+SELECT gh_material_income.gmi_a_id,
+       gh_provide_catalogue.gpc_t_name,
+       gh_material_income.gmi_da_income,
+       gmid.gmc_a_id,
+       gmid.gmc_t_code,
+       gmid.gmc_t_colorNo,
+       gmid.gsd_a_id,
+       gmid.gmid_d_num,
+       gmid.gmid_d_paynum,
+       gh_stock_detail.gsd_d_num,
+       gh_stock_detail.gsd_d_price,
+       ISNULL(gmid.gmid_d_paynum, gmid.gmid_d_num) * gh_stock_detail.gsd_d_price - ISNULL(gmid.gmid_n_reduceMoney, 0) - ISNULL(gmid.gmid_n_cashMoney, 0) AS NeedPayMoney,
+       gh_material_income.gmi_t_code,
+       gmid.gmc_t_spec,
+       gh_material_income.gmi_d_checkInvoice,
+       gh_material_income.gmi_t_checkInvoice_people,
+       gmid.gmid_n_reduceMoney,
+       gmid.gmc_t_color,
+       gmid.gmid_n_returnNum,
+       gh_stock_detail.gsd_t_unionCode,
+       1 AS deal_select,
+       gmid.gmid_t_invoiceNumber,
+       gmid.gmid_d_num AS barcodeIntockNum,
+       gmid.gmid_t_invoiceRemark
+FROM gh_material_incomedetail AS gmid
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gmid.gmi_a_id
+LEFT OUTER JOIN gh_stock_detail ON gh_stock_detail.gsd_a_id = gmid.gsd_a_id
+LEFT OUTER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gmid.goi_a_id
+LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gmid.goi_a_id AND gh_order_detail.gpl_a_id = gmid.gpl_a_id
+LEFT OUTER JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_material_income.gpc_a_id
+LEFT OUTER JOIN gh_currency_info ON gh_currency_info.gci_a_id = gmid.gci_a_id
+LEFT OUTER JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gmid.gtm_a_id
+GO
+
+-- each order line with its customer, outcome and cost totals (FrmHXTJYLB)
+CREATE VIEW gh_order_info_query AS
+SELECT CAST(NULL AS decimal(18,4)) AS got_n_number_12,
+       gh_customer_list.gcl_t_code,
+       gh_trade_mode.gtm_t_name,
+       gh_order_detail.god_t_order_type,
+       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_d_outcomeMeter,
+       CAST(NULL AS decimal(18,4)) AS product_outcome_money_rmb,
+       (SELECT MAX(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail INNER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome_last,
+       CAST(NULL AS int) AS product_outcome_ahead_days,
+       (SELECT SUM(gpod_n_reduceMoney) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_n_reduceMoney,
+       gh_order_detail.god_i_sendFinish_state,
+       gh_order_detail.god_t_sendFinish_remark,
+       gh_order_detail.god_t_finishDeal_result,
+       gh_order_detail.god_n_otherCost_money,
+       gh_order_detail.god_t_otherCost_item,
+       gh_order_detail.god_a_id,
+       CAST(NULL AS decimal(18,4)) AS gpid_d_incomeMeter,
+       CAST(NULL AS decimal(18,4)) AS ProductInStockNum,
+       CAST(NULL AS decimal(18,4)) AS ProductOutcomeRate,
+       gh_order_detail.goi_a_id,
+       gh_order_info.goi_t_code,
+       gh_order_info.goi_t_contract,
+       gh_order_info.goi_da_order,
+       gh_order_info.gcl_a_id,
+       gh_customer_list.gcl_t_name,
+       gh_customer_list.gcl_t_person,
+       gh_customer_list.gcl_t_phone,
+       gh_customer_list.gcl_t_fax,
+       gh_order_info.goi_t_customer_do,
+       gh_order_info.goi_t_customer_confirm,
+       gh_order_info.goi_t_principal,
+       gh_order_info.goi_t_minister,
+       gh_order_info.goi_i_verify_state,
+       gh_order_info.goi_i_close_state,
+       gh_order_info.goi_t_remark,
+       gh_order_detail.gpl_a_id,
+       gh_order_detail.gpl_t_code,
+       gh_order_detail.gpl_t_series,
+       gh_order_detail.gpl_t_colorNo,
+       gh_order_detail.gpl_t_unitType,
+       gh_order_detail.gpl_t_unit,
+       gh_order_detail.gtm_a_id,
+       gh_order_detail.god_d_piece,
+       gh_order_detail.god_d_num,
+       gh_order_detail.gci_a_id,
+       gh_order_detail.god_d_price,
+       gh_order_detail.god_d_sum,
+       gh_order_detail.god_da_delivery,
+       CAST(NULL AS decimal(18,4)) AS gpl_n_length,
+       gh_order_detail.gci_n_exchange_rate,
+       gh_order_detail.god_d_sum * ISNULL(gh_order_detail.gci_n_exchange_rate, 1) AS god_d_sum_rmb,
+       gh_order_detail.god_n_price_rmb AS god_d_price_rmb,
+       CAST(NULL AS decimal(18,4)) AS gpl_n_needlePiece,
+       CAST(NULL AS decimal(18,4)) AS material_need_cost_money,
+       CAST(NULL AS decimal(18,4)) AS material_plan_cost_money,
+       CAST(NULL AS decimal(18,4)) AS material_plan_outmoney,
+       CAST(NULL AS decimal(18,4)) AS salaryMoneySum,
+       CAST(NULL AS decimal(18,4)) AS gad_d_sum,
+       gh_order_detail.gpl_n_coursePiece,
+       gh_order_detail.god_d_setProduceFan,
+       CAST(NULL AS decimal(18,4)) AS total_cost,
+       CAST(NULL AS decimal(18,4)) AS total_profit,
+       CAST(NULL AS decimal(18,4)) AS total_profit_rate,
+       CAST(NULL AS decimal(18,4)) AS estimate_total_cost,
+       CAST(NULL AS decimal(18,4)) AS estimate_total_profit,
+       CAST(NULL AS decimal(18,4)) AS estimate_total_profit_rate,
+       CAST(NULL AS int) AS estimate_cost_hours,
+       CAST(NULL AS decimal(18,4)) AS estimate_share_total_cost,
+       gh_order_detail.god_d_stockNum
+FROM gh_order_detail
+INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+LEFT OUTER JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_order_detail.gtm_a_id
+GO
+
+-- the cost and profit totals of one order line (FrmHXTJYLB)
+CREATE VIEW v_gh_order_product_total_cost AS
+SELECT gh_order_detail.god_d_sum * ISNULL(gh_order_detail.gci_n_exchange_rate, 1) AS god_d_sum_rmb,
+       CAST(NULL AS decimal(18,4)) AS material_plan_cost_money,
+       CAST(NULL AS decimal(18,4)) AS salaryMoneySum,
+       CAST(NULL AS decimal(18,4)) AS gad_d_sum,
+       CAST(NULL AS decimal(18,4)) AS profit_sum_rmb,
+       N'销售额' AS sum_rmb_name,
+       N'材料' AS material_cost_name,
+       N'人工' AS salary_cost_name,
+       N'外发' AS arrange_cost_name,
+       N'利润' AS profit_rmb_name,
+       N'分摊' AS share_cost_name,
+       CAST(NULL AS decimal(18,4)) AS share_total_cost,
+       CAST(NULL AS decimal(18,4)) AS estimate_material_cost_money,
+       CAST(NULL AS decimal(18,4)) AS estimate_salaryMoneySum,
+       CAST(NULL AS decimal(18,4)) AS estimate_gad_d_sum,
+       CAST(NULL AS decimal(18,4)) AS estimate_share_total_cost,
+       CAST(NULL AS decimal(18,4)) AS estimate_profit_sum_rmb,
+       CAST(NULL AS decimal(18,4)) AS product_outcome_money_rmb,
+       N'税' AS tax_cost_name,
+       N'扣款' AS debit_cost_name,
+       N'其他' AS other_cost_name,
+       CAST(NULL AS decimal(18,4)) AS order_money_tax_rmb,
+       CAST(NULL AS decimal(18,4)) AS outcome_money_tax_rmb,
+       (SELECT SUM(gpod_n_reduceMoney) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_n_reduceMoney,
+       gh_order_detail.god_n_otherCost_money,
+       gh_order_detail.goi_a_id,
+       gh_order_detail.gpl_a_id
+FROM gh_order_detail
+GO
+
+-- the materials bought for an order line (FrmHXTJYLB)
+CREATE VIEW v_gh_order_product_material_cost AS
+SELECT gh_stock_detail.goi_a_id,
+       gh_stock_detail.gpl_a_id,
+       gh_material_catalogue.gmc_a_id,
+       gh_material_catalogue.gmc_t_type AS gmt_t_name,
+       gh_material_catalogue.gmc_t_name,
+       gh_material_catalogue.gmc_t_texture,
+       gh_material_catalogue.gmc_t_spec,
+       gh_material_catalogue.gmc_t_colorNo,
+       gh_material_catalogue.gmc_t_unit,
+       CAST(NULL AS decimal(18,4)) AS gpu_n_cost,
+       CAST(NULL AS decimal(18,4)) AS god_d_setProduceFan,
+       CAST(NULL AS decimal(18,4)) AS material_need_cost,
+       gh_stock_detail.gsd_d_num,
+       gh_stock_detail.gsd_n_useinstock,
+       CAST(NULL AS decimal(18,4)) AS material_average_price,
+       CAST(NULL AS decimal(18,4)) AS material_need_cost_money,
+       gh_stock_detail.gsd_d_sum,
+       CAST(NULL AS decimal(18,4)) AS material_useinstock_money,
+       CAST(NULL AS decimal(18,4)) AS material_plan_cost,
+       CAST(NULL AS decimal(18,4)) AS material_plan_outnum,
+       CAST(NULL AS decimal(18,4)) AS material_plan_cost_money,
+       CAST(NULL AS decimal(18,4)) AS material_plan_outmoney,
+       gh_stock_detail.gsd_d_price
+FROM gh_stock_detail
+INNER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id
+GO
+
+-- the labour cost items of an order line (FrmHXTJYLB; no file records them)
+CREATE VIEW v_gh_order_product_labor_cost AS
+SELECT gh_order_detail.goi_a_id,
+       gh_order_detail.gpl_a_id,
+       CAST(NULL AS nvarchar(200)) AS sequenceName,
+       CAST(NULL AS nvarchar(200)) AS salaryItem,
+       CAST(NULL AS decimal(18,4)) AS salaryMoney,
+       CAST(NULL AS decimal(18,4)) AS salaryCalNum,
+       CAST(NULL AS decimal(18,4)) AS salaryMoneySum
+FROM gh_order_detail WHERE 1 = 0
+GO
+
+-- the outsourced work of an order line (FrmHXTJYLB; no file records it)
+CREATE VIEW v_gh_order_product_arrange_cost AS
+SELECT CAST(NULL AS nvarchar(200)) AS gcc_t_name,
+       CAST(NULL AS datetime) AS gao_da_order,
+       CAST(NULL AS nvarchar(200)) AS gad_t_lotnumber,
+       CAST(NULL AS decimal(18,4)) AS gad_t_numFan,
+       CAST(NULL AS decimal(18,4)) AS gad_t_numMeter,
+       CAST(NULL AS decimal(18,4)) AS gad_n_price,
+       CAST(NULL AS decimal(18,4)) AS gad_d_sum,
+       gh_order_detail.goi_a_id,
+       gh_order_detail.gpl_a_id
+FROM gh_order_detail WHERE 1 = 0
+GO
+
+-- the machine time shared out to an order line, per work sheet (FrmHXTJYLB)
+CREATE VIEW v_gh_order_product_share_cost AS
+SELECT gh_worksheet_main.goi_a_id,
+       gh_worksheet_main.gpl_a_id,
+       gh_worksheet_main.gws_a_id,
+       gh_worksheet_main.gul_a_id,
+       gh_unit_list.gul_t_name,
+       CAST(NULL AS decimal(18,4)) AS gws_n_quantity,
+       CAST(NULL AS int) AS dj_produce_num,
+       CAST(NULL AS decimal(18,4)) AS dj_wholebadpiece_num,
+       CAST(NULL AS datetime) AS badpoint_start_time,
+       CAST(NULL AS datetime) AS badpoint_end_time,
+       CAST(NULL AS decimal(18,4)) AS badpoint_cost_hours,
+       CAST(NULL AS decimal(18,4)) AS guc_n_cost,
+       CAST(NULL AS decimal(18,4)) AS guc_n_cost_1,
+       CAST(NULL AS decimal(18,4)) AS guc_n_cost_2,
+       CAST(NULL AS decimal(18,4)) AS guc_n_cost_3,
+       CAST(NULL AS decimal(18,4)) AS guc_n_cost_4,
+       CAST(NULL AS decimal(18,4)) AS guc_n_cost_5,
+       CAST(NULL AS decimal(18,4)) AS guc_n_cost_6,
+       CAST(NULL AS decimal(18,4)) AS guc_n_cost_7,
+       CAST(NULL AS decimal(18,4)) AS share_total_cost,
+       CAST(NULL AS decimal(18,4)) AS share_cost_1,
+       CAST(NULL AS decimal(18,4)) AS share_cost_2,
+       CAST(NULL AS decimal(18,4)) AS share_cost_3,
+       CAST(NULL AS decimal(18,4)) AS share_cost_4,
+       CAST(NULL AS decimal(18,4)) AS share_cost_5,
+       CAST(NULL AS decimal(18,4)) AS share_cost_6,
+       CAST(NULL AS decimal(18,4)) AS share_cost_7
+FROM gh_worksheet_main
+LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
+GO
+
 
 -- part 034 (Stock): views
 
@@ -8151,7 +8706,7 @@ GO
 
 CREATE VIEW gh_product_remainPackage AS
 SELECT gh_product_incomepackage.gpip_n_num * gh_order_detail.god_n_price_rmb AS RemainWorthMoneyRMB,
-       gh_outcome_plan.god_n_price_rmb,
+       gh_order_detail.god_n_price_rmb,
        gh_product_incomepackage.gpib_t_boxcode,
        gh_product_incomepackage.gpip_a_id,
        gh_product_incomepackage.gpip_d_box AS gpip_d_box,
@@ -8181,7 +8736,7 @@ GO
 
 CREATE VIEW gh_product_defectivePackage AS
 SELECT gh_product_incomepackage.gpip_n_num * gh_order_detail.god_n_price_rmb AS DefectiveWorthMoneyRMB,
-       gh_outcome_plan.god_n_price_rmb,
+       gh_order_detail.god_n_price_rmb,
        gh_product_incomepackage.gpib_t_boxcode,
        gh_product_incomepackage.gpip_a_id,
        gh_product_incomepackage.gpip_d_box AS gpip_d_box,
@@ -8501,20 +9056,37 @@ SELECT gbr_a_id,
        isnull(gbr_n_badpoint_01,0) * 1.00 + isnull(gbr_n_badpoint_02,0) * 1.00 + isnull(gbr_n_badpoint_03,0) * 1.00 + isnull(gbr_n_badpoint_04,0) * 0.05 + isnull(gbr_n_badpoint_05,0) * 0.05 + isnull(gbr_n_badpoint_06,0) * 1.00 + isnull(gbr_n_badpoint_07,0) * 1.00 + isnull(gbr_n_badpoint_08,0) * 1.00 + isnull(gbr_n_badpoint_09,0) * 1.00 + isnull(gbr_n_badpoint_10,0) * 1.00 + isnull(gbr_n_badpoint_11,0) * 0.05 + isnull(gbr_n_badpoint_12,0) * 0.02 + isnull(gbr_n_badpoint_13,0) * 0.02 + isnull(gbr_n_badpoint_14,0) * 1.00 + isnull(gbr_n_badpoint_15,0) * 0.02 + isnull(gbr_n_badpoint_16,0) * 1.00 + isnull(gbr_n_badpoint_17,0) * 1.00 + isnull(gbr_n_badpoint_18,0) * 1.00 + isnull(gbr_n_badpoint_19,0) * 3.00 + isnull(gbr_n_badpoint_20,0) * 1.00 + isnull(gbr_n_badpoint_21,0) * 1.00 + isnull(gbr_n_badpoint_22,0) * 0.80 + isnull(gbr_n_badpoint_23,0) * 0.80 + isnull(gbr_n_badpoint_24,0) * 1.00 + isnull(gbr_n_badpoint_25,0) * 1.00 + isnull(gbr_n_badpoint_26,0) * 1.00 + isnull(gbr_n_badpoint_28,0) * 0.20 + isnull(gbr_n_badpoint_29,0) * 0.20 + isnull(gbr_n_badpoint_32,0) * 0.00 + isnull(gbr_n_badpoint_34,0) * 1.00 AS examinecalbadpoint
 FROM gh_badpoint_record_1
 GO
--- the same totals for a whole piece (order, product, fan), all classes together
+-- the same totals for a whole piece (order, product, fan), all classes together; part 003 (DailyReport): with the
+-- piece's three examines (people, day, weighted fans, first examine pay) for the inspectors' pay (FrmDailySalarySPJY_LC)
 CREATE VIEW v_gh_badpoint_fan_record AS
-SELECT goi_a_id,
-       gpl_a_id,
-       gob_n_fan,
-       sum(machinepeoplebadpoint) AS machinepeoplebadpoint,
-       sum(machineleaderbadpoint) AS machineleaderbadpoint,
-       sum(otherbadpoint) AS otherbadpoint,
-       sum(totalbadpoint) AS totalbadpoint,
-       sum(toreparbadpoint) AS toreparbadpoint,
-       sum(unreparbadpoint) AS unreparbadpoint,
-       sum(examinecalbadpoint) AS examinecalbadpoint
-FROM v_gh_badpoint_record
-GROUP BY goi_a_id, gpl_a_id, gob_n_fan
+SELECT coalesce(B.goi_a_id, E.goi_a_id) AS goi_a_id,
+       coalesce(B.gpl_a_id, E.gpl_a_id) AS gpl_a_id,
+       coalesce(B.gob_n_fan, E.gob_n_fan) AS gob_n_fan,
+       B.machinepeoplebadpoint, B.machineleaderbadpoint, B.otherbadpoint, B.totalbadpoint, B.toreparbadpoint, B.unreparbadpoint, B.examinecalbadpoint,
+       E.gped_t_people, E.gped_d_productExamine, E.gped_t_middle_examinePeople, E.gped_d_middle_examine,
+       E.gped_t_last_examinePeople, E.gped_d_last_examine, E.ExamineCalFan, E.FirstExamineCalMoney,
+       CAST(NULL AS decimal(18,4)) AS SecondExamineCalMoney
+FROM (SELECT goi_a_id,
+             gpl_a_id,
+             gob_n_fan,
+             sum(machinepeoplebadpoint) AS machinepeoplebadpoint,
+             sum(machineleaderbadpoint) AS machineleaderbadpoint,
+             sum(otherbadpoint) AS otherbadpoint,
+             sum(totalbadpoint) AS totalbadpoint,
+             sum(toreparbadpoint) AS toreparbadpoint,
+             sum(unreparbadpoint) AS unreparbadpoint,
+             sum(examinecalbadpoint) AS examinecalbadpoint
+      FROM v_gh_badpoint_record
+      GROUP BY goi_a_id, gpl_a_id, gob_n_fan) B
+FULL OUTER JOIN
+     (SELECT goi_a_id, gpl_a_id, gped_t_fan AS gob_n_fan,
+             max(gped_t_people) AS gped_t_people, max(CAST(gped_d_productExamine AS date)) AS gped_d_productExamine,
+             max(gped_t_middle_examinePeople) AS gped_t_middle_examinePeople, max(CAST(gped_d_middle_examine AS date)) AS gped_d_middle_examine,
+             max(gped_t_last_examinePeople) AS gped_t_last_examinePeople, max(CAST(gped_d_last_examine AS date)) AS gped_d_last_examine,
+             sum(gped_n_examineCalFan) AS ExamineCalFan, sum(isnull(gped_n_examineCalFan, 0) * isnull(gped_n_firstExaminePrice, 0)) AS FirstExamineCalMoney
+      FROM gh_product_examinedetail
+      GROUP BY goi_a_id, gpl_a_id, gped_t_fan) E
+  ON E.goi_a_id = B.goi_a_id AND E.gpl_a_id = B.gpl_a_id AND E.gob_n_fan = B.gob_n_fan
 GO
 -- one row per worker (class) of a sample barcode's first examine, with its defect counts and the same split
 -- as v_gh_badpoint_record
@@ -8578,7 +9150,7 @@ SELECT gh_order_detail.god_a_id,
        gh_order_detail.gpl_a_id,
        gh_order_detail.gpl_t_code,
        gh_order_detail.gpl_t_colorno,
-       gh_product_list.gpl_t_pattern, gh_product_list.gpl_t_needleNo, gh_product_list.gpl_t_needleDistance, gh_product_list.gpl_n_needlePiece, gh_product_list.gpl_n_width, gh_product_list.gpl_n_courseWidth, gh_product_list.gpl_n_length, gh_product_list.gpl_n_courseLength, gh_product_list.gpl_n_flowerDistance, gh_product_list.gpl_t_waterPaper, gh_product_list.gpl_t_paperStrength, gh_product_list.gpl_t_outsideLineStrength, gh_product_list.gpl_t_shuttleStrength, gh_product_list.gpl_t_flowerType, gh_product_list.gpl_d_produceDate, gh_product_list.gpl_t_technique, gh_product_list.gpl_t_designer, gh_product_list.gpl_t_maker, gh_product_list.gpl_i_state, gh_unit_type.gut_t_name, gh_order_detail.gtm_a_id, gh_trade_mode.gtm_t_name, gh_order_detail.god_d_piece, gh_order_detail.god_d_num, gh_order_detail.god_d_setDadRate, gh_order_detail.gci_a_id, gh_order_detail.god_d_price, gh_order_detail.god_da_delivery, gh_order_detail.god_d_setDadNum, gh_order_detail.god_d_setDadFan, gh_order_info.goi_da_order, gh_order_info.gcl_a_id, gh_customer_list.gcl_t_name, gh_order_detail.gpl_t_series, gh_product_list.gpl_t_name, gh_product_list.gut_a_id, gh_order_detail.gpl_t_unit, gh_product_list.gpl_n_coursePiece, gh_order_info.goi_t_principal, gh_order_detail.god_d_stockNum, CAST((SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeSendFanSum, CAST((SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeReceiveFanSum, (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomeMeterSum, (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productoutcomeMeterSum, CAST(NULL AS int) AS machineProduceSum, CAST(NULL AS int) AS productexamineSum, CAST(NULL AS int) AS gh_orderproduct_selection, CAST(NULL AS decimal(18,4)) AS machineProducemeterSum, CAST(NULL AS decimal(18,4)) AS machineProduceBadNum, CAST(NULL AS decimal(18,4)) AS productexaminemeterSum, CAST(NULL AS decimal(18,4)) AS productexamineBadSum, CAST(NULL AS decimal(18,4)) AS productexaminebadmeterSum, CAST(NULL AS decimal(18,4)) AS productexaminebadRate, CAST(NULL AS decimal(18,4)) AS arrangeOrderFanSum, CAST(NULL AS decimal(18,4)) AS arrangeOrderMeterSum, CAST(NULL AS decimal(18,4)) AS arrangeSendMeterSum, CAST(NULL AS decimal(18,4)) AS arrangeReceiveMeterSum, CAST(NULL AS decimal(18,4)) AS lacingexamineSum, CAST(NULL AS decimal(18,4)) AS lacingexaminemeterSum, CAST(NULL AS decimal(18,4)) AS lacingexamineBadSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRate, CAST(NULL AS decimal(18,4)) AS productPlanSum, CAST(NULL AS decimal(18,4)) AS productintockMeter, CAST(NULL AS decimal(18,4)) AS productexaminebadfunSum, CAST(NULL AS decimal(18,4)) AS arrangeinroadFan, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadRate, CAST(NULL AS decimal(18,4)) AS remainProductexaminebadRate, CAST(NULL AS decimal(18,4)) AS lacingexaminefanSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadfanSum, CAST(NULL AS decimal(18,4)) AS productincomefanSum, CAST(NULL AS decimal(18,4)) AS productoutcomefanSum, CAST(NULL AS decimal(18,4)) AS productintockFan, CAST(NULL AS decimal(18,4)) AS orderProductRemainNum, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadMeter, CAST(NULL AS decimal(18,4)) AS machineProduceBadFanNum, CAST(NULL AS decimal(18,4)) AS machineProduceBadRate, CAST(NULL AS decimal(18,4)) AS remainMachineProduceBadRate, CAST(NULL AS decimal(18,4)) AS remainMachineProduceBadFan, CAST(NULL AS decimal(18,4)) AS remainProductexaminebadFan, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadFan, CAST(NULL AS decimal(18,4)) AS productexamineAboveMachineProduce, CAST(NULL AS decimal(18,4)) AS lacingexamineAboveMachineProduce, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSumR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRateR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSumNR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRateNR, CAST(NULL AS decimal(18,4)) AS productincomepiecefanSum, CAST(NULL AS decimal(18,4)) AS productincomePieceSum, CAST(NULL AS decimal(18,4)) AS productincomeBadMeterSum, CAST(NULL AS decimal(18,4)) AS productincomeBadRate, CAST(NULL AS decimal(18,4)) AS remainProductincomebadRate, CAST(NULL AS decimal(18,4)) AS remainProductincomebadFan, CAST(NULL AS decimal(18,4)) AS totalBadNumCompare, CAST(NULL AS decimal(18,4)) AS totalBadRateCompare, CAST(NULL AS decimal(18,4)) AS machineProduceBadmeterSum
+       gh_product_list.gpl_t_pattern, gh_product_list.gpl_t_needleNo, gh_product_list.gpl_t_needleDistance, gh_product_list.gpl_n_needlePiece, gh_product_list.gpl_n_width, gh_product_list.gpl_n_courseWidth, gh_product_list.gpl_n_length, gh_product_list.gpl_n_courseLength, gh_product_list.gpl_n_flowerDistance, gh_product_list.gpl_t_waterPaper, gh_product_list.gpl_t_paperStrength, gh_product_list.gpl_t_outsideLineStrength, gh_product_list.gpl_t_shuttleStrength, gh_product_list.gpl_t_flowerType, gh_product_list.gpl_d_produceDate, gh_product_list.gpl_t_technique, gh_product_list.gpl_t_designer, gh_product_list.gpl_t_maker, gh_product_list.gpl_i_state, gh_unit_type.gut_t_name, gh_order_detail.gtm_a_id, gh_trade_mode.gtm_t_name, gh_order_detail.god_d_piece, gh_order_detail.god_d_num, gh_order_detail.god_d_setDadRate, gh_order_detail.gci_a_id, gh_order_detail.god_d_price, gh_order_detail.god_da_delivery, gh_order_detail.god_d_setDadNum, gh_order_detail.god_d_setDadFan, gh_order_info.goi_da_order, gh_order_info.gcl_a_id, gh_customer_list.gcl_t_name, gh_order_detail.gpl_t_series, gh_product_list.gpl_t_name, gh_product_list.gut_a_id, gh_order_detail.gpl_t_unit, gh_product_list.gpl_n_coursePiece, gh_order_info.goi_t_principal, gh_order_detail.god_d_stockNum, CAST((SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeSendFanSum, CAST((SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeReceiveFanSum, (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomeMeterSum, (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productoutcomeMeterSum, CAST(NULL AS int) AS machineProduceSum, CAST(NULL AS int) AS productexamineSum, CAST(NULL AS int) AS gh_orderproduct_selection, CAST(NULL AS decimal(18,4)) AS machineProducemeterSum, CAST(NULL AS decimal(18,4)) AS machineProduceBadNum, CAST(NULL AS decimal(18,4)) AS productexaminemeterSum, CAST(NULL AS int) AS productexamineBadSum, CAST(NULL AS decimal(18,4)) AS productexaminebadmeterSum, CAST(NULL AS decimal(18,4)) AS productexaminebadRate, CAST(NULL AS decimal(18,4)) AS arrangeOrderFanSum, CAST(NULL AS decimal(18,4)) AS arrangeOrderMeterSum, CAST(NULL AS decimal(18,4)) AS arrangeSendMeterSum, CAST(NULL AS decimal(18,4)) AS arrangeReceiveMeterSum, CAST(NULL AS int) AS lacingexamineSum, CAST(NULL AS decimal(18,4)) AS lacingexaminemeterSum, CAST(NULL AS int) AS lacingexamineBadSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRate, CAST(NULL AS decimal(18,4)) AS productPlanSum, CAST(NULL AS decimal(18,4)) AS productintockMeter, CAST(NULL AS decimal(18,4)) AS productexaminebadfunSum, CAST(NULL AS decimal(18,4)) AS arrangeinroadFan, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadRate, CAST(NULL AS decimal(18,4)) AS remainProductexaminebadRate, CAST(NULL AS decimal(18,4)) AS lacingexaminefanSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadfanSum, CAST(NULL AS decimal(18,4)) AS productincomefanSum, CAST(NULL AS decimal(18,4)) AS productoutcomefanSum, CAST(NULL AS decimal(18,4)) AS productintockFan, CAST(NULL AS decimal(18,4)) AS orderProductRemainNum, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadMeter, CAST(NULL AS decimal(18,4)) AS machineProduceBadFanNum, CAST(NULL AS decimal(18,4)) AS machineProduceBadRate, CAST(NULL AS decimal(18,4)) AS remainMachineProduceBadRate, CAST(NULL AS decimal(18,4)) AS remainMachineProduceBadFan, CAST(NULL AS decimal(18,4)) AS remainProductexaminebadFan, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadFan, CAST(NULL AS int) AS productexamineAboveMachineProduce, CAST(NULL AS decimal(18,4)) AS lacingexamineAboveMachineProduce, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSumR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRateR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSumNR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRateNR, CAST(NULL AS decimal(18,4)) AS productincomepiecefanSum, CAST(NULL AS decimal(18,4)) AS productincomePieceSum, CAST(NULL AS decimal(18,4)) AS productincomeBadMeterSum, CAST(NULL AS decimal(18,4)) AS productincomeBadRate, CAST(NULL AS decimal(18,4)) AS remainProductincomebadRate, CAST(NULL AS decimal(18,4)) AS remainProductincomebadFan, CAST(NULL AS decimal(18,4)) AS totalBadNumCompare, CAST(NULL AS decimal(18,4)) AS totalBadRateCompare, CAST(NULL AS decimal(18,4)) AS machineProduceBadmeterSum
 FROM gh_order_detail
      INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
      LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
@@ -8999,22 +9571,24 @@ GO
 
 -- the lost needles of changing the product on a machine
 CREATE VIEW machine_change_product_query AS
-SELECT gh_barcode_ineffective_time.gbit_d_date, gh_unit_list.gul_t_workshop, gh_barcode_ineffective_time.gbp_t_group, gh_barcode_ineffective_time.gbp_t_producePeople,
+SELECT gh_barcode_ineffective_time.gbit_d_date, gh_unit_list.gul_t_workshop, gh_barcode_produce.gbp_t_group, gh_barcode_produce.gbp_t_producePeople,
        gh_barcode_ineffective_time.gpl_t_code, gh_barcode_ineffective_time.gpl_t_colorNo, gh_barcode_ineffective_time.gob_t_barcode,
        gh_barcode_ineffective_time.gbit_n_costMinute, gh_barcode_ineffective_time.gbit_n_ineffectiveNeedle, gh_barcode_ineffective_time.gbit_t_workName, gh_unit_list.gul_t_name
 FROM gh_barcode_ineffective_time LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_barcode_ineffective_time.gul_a_id
+     LEFT OUTER JOIN gh_barcode_produce ON gh_barcode_produce.gbp_a_id = gh_barcode_ineffective_time.gbp_a_id
 WHERE gh_barcode_ineffective_time.gbit_t_workName = '换产'
 GO
 
 -- the lost needles of the machines standing still
 CREATE VIEW machine_halt_query AS
-SELECT gh_barcode_ineffective_time.gbit_d_date, gh_unit_list.gul_t_workshop, gh_barcode_ineffective_time.gbp_t_group, gh_barcode_ineffective_time.gbp_t_producePeople,
+SELECT gh_barcode_ineffective_time.gbit_d_date, gh_unit_list.gul_t_workshop, gh_barcode_produce.gbp_t_group, gh_barcode_produce.gbp_t_producePeople,
        gh_barcode_ineffective_time.gpl_t_code, gh_barcode_ineffective_time.gpl_t_colorNo, gh_barcode_ineffective_time.gob_t_barcode,
        gh_barcode_ineffective_time.gbit_n_costMinute, gh_barcode_ineffective_time.gbit_n_ineffectiveNeedle, gh_barcode_ineffective_time.gbit_t_workName, gh_unit_list.gul_t_name,
        gh_barcode_ineffective_time.gbit_t_bugType, gh_barcode_ineffective_time.gbit_t_bugDescription, gh_barcode_ineffective_time.gbit_t_solveMethod,
        gh_barcode_ineffective_time.gbit_t_precaution, gh_barcode_ineffective_time.gbit_t_dealWith_peple, gh_barcode_ineffective_time.gbit_d_dealWith_time,
        gh_barcode_ineffective_time.gbit_a_id
 FROM gh_barcode_ineffective_time LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_barcode_ineffective_time.gul_a_id
+     LEFT OUTER JOIN gh_barcode_produce ON gh_barcode_produce.gbp_a_id = gh_barcode_ineffective_time.gbp_a_id
 WHERE gh_barcode_ineffective_time.gbit_t_workName <> '换产'
 GO
 

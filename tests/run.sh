@@ -4,11 +4,12 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash db/setup.sh reset
+bash stubs/Printer/setup.sh
 dotnet build kanban.slnx -nologo -v q -clp:ErrorsOnly
 cd bin
 export MONO_IOMAP=all
 set +e
-xvfb-run -a mono xunit.console.exe Kanban.Tests.dll -parallel none -noshadow -noappdomain 2>&1 | tee ../obj/tests.out
+timeout -k 30 3600 xvfb-run -a mono xunit.console.exe Kanban.Tests.dll -parallel none -noshadow -noappdomain 2>&1 | tee ../obj/tests.out
 rc=${PIPESTATUS[0]}
 set -e
 totals=$(grep -oE "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+" ../obj/tests.out | tail -1)

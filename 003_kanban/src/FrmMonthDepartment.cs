@@ -12,12 +12,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using kanban.IBLL;
-using kanban.IBLL.Common;
 
 using kanban.Common;
-using kanban.Public;
-using kanban.Common.UserControls;
 
 using DevExpress.Data;
 using DevExpress.Utils;

@@ -12,7 +12,6 @@ namespace kanban
 {
     using DevExpress.Data;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;

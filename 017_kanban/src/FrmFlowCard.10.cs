@@ -298,11 +298,11 @@ namespace kanban
                                 wpo_t_text_37,
                                 wpo_t_text_40,
                                 wpo_t_sheetCode,
-                                image,
-                                printLeft,
-                                printTop
+                                image
 
                                 );
+                            // SetPrintInfo takes no offsets: they move the card as its left and top margins.
+                            xtraReport.Margins = new System.Drawing.Printing.Margins(printLeft, 0, printTop, 0);
                             // CreateDocument must run after SetPrintInfo so that the layout uses
                             // these values. The two flags keep the print loop from raising margin
                             // and status dialogs.

@@ -22,7 +22,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Repository;
 using kanban.Common;
 
 namespace kanban

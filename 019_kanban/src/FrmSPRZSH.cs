@@ -17,10 +17,8 @@ using kanban.Common;
 
 using System.Data.SqlClient;
 using kanban.Dye.DB;
-using kanban.Plan;
 using System.Collections;
 using DevExpress.XtraGrid.Columns;
-using BrisaRix.SmartFactory.Common;
 
 namespace kanban
 {

@@ -1034,7 +1034,7 @@ namespace kanban
             this.panel1.Name = "panel1";
             this.panel1.Controls.Add(this.groupBox1);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel1.Size = new System.Drawing.Size(1000, 220);
+            this.panel1.Size = new System.Drawing.Size(1000, 330);
             // 
             // groupBox1
             // 
@@ -1077,8 +1077,8 @@ namespace kanban
             // 
             this.panel2.Name = "panel2";
             this.panel2.Controls.Add(this.layoutControl2);
-            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel2.Size = new System.Drawing.Size(1000, 220);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel2.Size = new System.Drawing.Size(300, 100);
             // 
             // vgharrangeproductoutincomeBindingSource
             // 
@@ -1275,8 +1275,8 @@ namespace kanban
             this.panel3.Controls.Add(this.gridControl4);
             this.panel3.Controls.Add(this.btn_showGraph);
             this.panel3.Padding = new System.Windows.Forms.Padding(0, 39, 0, 0);
-            this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel3.Size = new System.Drawing.Size(1000, 220);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel3.Size = new System.Drawing.Size(420, 100);
             // 
             // btn_showGraph
             // 
@@ -1885,7 +1885,7 @@ namespace kanban
             this.panel9.Controls.Add(this.groupControl3);
             this.panel9.Controls.Add(this.groupControl4);
             this.panel9.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel9.Size = new System.Drawing.Size(1000, 220);
+            this.panel9.Size = new System.Drawing.Size(1000, 120);
             // 
             // groupControl1
             // 

@@ -1532,7 +1532,7 @@ namespace kanban
             this.com_panel3.Controls.Add(this.layoutControl1);
             this.com_panel3.Controls.Add(this.goi_a_id_textEdit);
             this.com_panel3.Padding = new System.Windows.Forms.Padding(0, 36, 0, 0);
-            this.com_panel3.Size = new System.Drawing.Size(1000, 294);
+            this.com_panel3.Size = new System.Drawing.Size(1000, 254);
             // 
             // com_panel4
             // 
@@ -2138,7 +2138,7 @@ namespace kanban
             this.goi_o_picture_pictureEdit.Name = "goi_o_picture_pictureEdit";
             this.goi_o_picture_pictureEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.ghorderinfoBindingSource, "goi_o_picture", true));
             this.goi_o_picture_pictureEdit.Location = new System.Drawing.Point(112, 126);
-            this.goi_o_picture_pictureEdit.Size = new System.Drawing.Size(200, 60);
+            this.goi_o_picture_pictureEdit.Size = new System.Drawing.Size(200, 22);
             // 
             // layoutControlItem15
             // 
@@ -7968,15 +7968,15 @@ namespace kanban
             // 
             this.panel24.Name = "panel24";
             this.panel24.Controls.Add(this.pictureEdit1);
-            this.panel24.Padding = new System.Windows.Forms.Padding(0, 74, 0, 0);
+            this.panel24.Padding = new System.Windows.Forms.Padding(0, 36, 0, 0);
             this.panel24.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel24.Size = new System.Drawing.Size(1000, 74);
+            this.panel24.Size = new System.Drawing.Size(1000, 36);
             // 
             // pictureEdit1
             // 
             this.pictureEdit1.Name = "pictureEdit1";
             this.pictureEdit1.Location = new System.Drawing.Point(8, 6);
-            this.pictureEdit1.Size = new System.Drawing.Size(80, 60);
+            this.pictureEdit1.Size = new System.Drawing.Size(80, 22);
             // 
             // xtraTabPage23
             // 

@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Collections;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using kanban.Common;

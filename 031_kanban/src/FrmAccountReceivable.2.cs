@@ -6,21 +6,15 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors.DXErrorProvider;
 using kanban.Customs.DB;
 using DevExpress.XtraEditors.Repository;
-using BrisaRix.SmartFactory.Common;
 using kanban.Common;
-using kanban.Customs.DB.ds_ProductOutcomeTableAdapters;
 using System.Data.SqlClient;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using kanban.Production.DB;
 using DevExpress.XtraPrinting;
-using kanban.ProductionNeedsMaterial.DB;
 using Excel = Microsoft.Office.Interop.Excel;
-using BrisaRix.SmartFactory.Common.with_kanban;
 
 namespace kanban
 {

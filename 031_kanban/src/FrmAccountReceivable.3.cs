@@ -5,14 +5,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BrisaRix.SmartFactory.Common.DataAccess.Common;
 using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
-using BrisaRix.SmartFactory.Common.DataAccess.Production;
 using DevExpress.XtraCharts;
 using Excel = Microsoft.Office.Interop.Excel;
 

@@ -13,7 +13,6 @@ using System.Data;
 using System.Windows.Forms;
 using kanban.Common;
 using kanban.Customs.DB;
-using kanban.Customs.DB.dsOrderInfoTableAdapters;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;

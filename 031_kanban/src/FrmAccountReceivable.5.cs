@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using kanban.Common;
-using kanban.Class;
 using DevExpress.XtraGrid.Columns;
 
 namespace kanban

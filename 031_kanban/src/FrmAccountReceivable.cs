@@ -18,11 +18,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using Excel;
 
 using kanban.Common;
 using kanban.Customs.DB;
-using kanban.Customs.Util;
 using DevExpress.XtraEditors.Repository;
 
 #endregion

@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraCharts;
 
 using kanban.Common;
-using kanban.Common.BLL;
 
 namespace kanban
 {

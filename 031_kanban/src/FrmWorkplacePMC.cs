@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BrisaRix.SmartFactory.Common;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -1,6 +1,9 @@
 // Stand-in for System.Data.OleDb.OleDbDataReader: reads a PostgreSQL result (Npgsql).
 // Whole numbers that PostgreSQL computes as bigint (count, sum of int) come back as Int32, as SQL Server gives them.
+// Column names come back as the statement spells them, as SQL Server gives them.
 using System.Collections;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using System.Data.Common;
 using Npgsql;
 
@@ -47,7 +50,21 @@ namespace System.Data.OleDb
         public override short GetInt16(int ordinal) => Convert.ToInt16(GetValue(ordinal));
         public override int GetInt32(int ordinal) => Convert.ToInt32(GetValue(ordinal));
         public override long GetInt64(int ordinal) => Convert.ToInt64(GetValue(ordinal));
-        public override string GetName(int ordinal) => inner.GetName(ordinal);
+        public override string GetName(int ordinal)
+        {
+            // SQL Server names a column as the statement spells it; PostgreSQL folds unquoted names to lower case.
+            string name = inner.GetName(ordinal);
+            if (spellings == null)
+            {
+                spellings = new Dictionary<string, string>();
+                foreach (Match word in Regex.Matches(command.CommandText, "[A-Za-z_][A-Za-z0-9_]*"))
+                    if (!spellings.ContainsKey(word.Value.ToLowerInvariant())) spellings.Add(word.Value.ToLowerInvariant(), word.Value);
+            }
+            string spelled;
+            return name == name.ToLowerInvariant() && spellings.TryGetValue(name, out spelled) ? spelled : name;
+        }
+
+        private Dictionary<string, string> spellings;
         public override int GetOrdinal(string name) => inner.GetOrdinal(name);
         public override string GetString(int ordinal) => Convert.ToString(GetValue(ordinal));
 

@@ -5,7 +5,8 @@
 //   dateadd/datediff/datepart(part, ...) -> the shims with the part as text
 //   catalog.dbo.table -> catalog.table (each catalog is a schema)   with (nolock) -> dropped
 //   like -> ilike (SQL Server compares case-insensitively)          @@identity / scope_identity() -> lastval()
-//   char(n) / nchar(n) as a function -> chr(n)
+//   char(n) / nchar(n) as a function -> chr(n)        x = 'text  ' in a condition -> x = 'text' (SQL Server ignores trailing spaces)
+//   x = '' in a condition -> x = ''::text (a number compared with '' reads it as 0, through shims.sql)
 //   exec procedure args -> select * from procedure(args) (the schema holds the procedures as functions)
 // isnull, getdate, len, charindex, + on text and the T-SQL type names live in shims.sql.
 using System.Collections.Generic;
@@ -263,9 +264,34 @@ namespace System.Data.OleDb
                 {
                     continue;
                 }
+                // SQL Server ignores trailing spaces when it compares strings ('a' = 'a '): a compared literal drops them
+                if (node.Kind == Kind.Str && node.Text.EndsWith(" '", StringComparison.Ordinal) && IsComparedInCondition(result))
+                {
+                    result.Add(new Node(Kind.Str, node.Text.Substring(0, node.Text.Length - 1).TrimEnd(' ') + "'"));
+                    continue;
+                }
+                // SQL Server reads '' compared with a number as 0 (gqqd_t_fan = ''): typed as text it meets the number = text operators of shims.sql
+                if (node.Kind == Kind.Str && node.Text == "''" && IsComparedInCondition(result))
+                {
+                    result.Add(new Node(Kind.Raw, "''::text"));
+                    continue;
+                }
                 result.Add(node);
             }
             return RewriteTop(result);
+        }
+
+        // A literal right of =, <> or != in a condition; not one assigned in an update's set list.
+        private static bool IsComparedInCondition(List<Node> result)
+        {
+            int last = PreviousNonSpace(result, result.Count - 1);
+            if (last < 0 || result[last].Kind != Kind.Punct || (result[last].Text != "=" && result[last].Text != "<>" && result[last].Text != "!=")) return false;
+            for (int j = last - 1; j >= 0; j--)
+            {
+                if (result[j].Is("set")) return false;
+                if (result[j].Is("where") || result[j].Is("on") || result[j].Is("when") || result[j].Is("having")) return true;
+            }
+            return true;
         }
 
         private static bool IsTableHint(List<Node> children)

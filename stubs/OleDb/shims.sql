@@ -166,7 +166,7 @@ CREATE OR REPLACE FUNCTION public.tsql_sub_days(timestamp, integer) RETURNS time
 CREATE OR REPLACE FUNCTION public.tsql_cmp(timestamp, text) RETURNS integer
     LANGUAGE sql IMMUTABLE AS $$ SELECT CASE WHEN $1 < $2::timestamp THEN -1 WHEN $1 > $2::timestamp THEN 1 ELSE 0 END $$;
 CREATE OR REPLACE FUNCTION public.tsql_cmp(numeric, text) RETURNS integer
-    LANGUAGE sql IMMUTABLE AS $$ SELECT CASE WHEN $1 < $2::numeric THEN -1 WHEN $1 > $2::numeric THEN 1 ELSE 0 END $$;
+    LANGUAGE sql IMMUTABLE AS $$ SELECT CASE WHEN $1 < coalesce(nullif(btrim($2), ''), '0')::numeric THEN -1 WHEN $1 > coalesce(nullif(btrim($2), ''), '0')::numeric THEN 1 ELSE 0 END $$;
 
 DO $$
 DECLARE

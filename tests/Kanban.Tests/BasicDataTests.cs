@@ -14,17 +14,8 @@ namespace kanban.Tests
         /// <summary>Logs in a user who holds the navigation key, opens the board and the key's screen; returns the screen.</summary>
         static Form OpenByNav(string nav, string formName, out FrmMain board)
         {
-            int id = Db.AddEmployee("T_010", "基础员", "pw");
-            Db.Exec("delete from gh_system_function where gei_a_id = ?", id);
-            Db.Exec("insert into gh_system_function(gei_a_id, gsf_t_name) values (?, ?)", id, nav);
-            Login.As("T_010", "基础员", id);
-            FrmMain main = new FrmMain();
-            Ui.AnsweringMessageBoxes(() => main.Show());
-            Ui.AnsweringMessageBoxes(() => { main.ChooseOpenMDIChild(nav); Ui.Pump(300); });
-            board = main;
-            Form screen = main.MdiChildren.FirstOrDefault(f => f.GetType().Name == formName);
-            Assert.NotNull(screen);
-            return screen;
+            board = Board("T_010", "基础员", nav);
+            return Open(board, nav, formName);
         }
 
         static int Row(GridView view, string field, object value)

@@ -16,37 +16,7 @@ namespace kanban.Tests
         /// <summary>Logs in a user who holds the navigation key and opens the board; returns it.</summary>
         static FrmMain Board(params string[] navs)
         {
-            int id = Db.AddEmployee("T_013", "设计员", "pw");
-            Db.Exec("delete from gh_system_function where gei_a_id = ?", id);
-            foreach (string nav in navs) Db.Exec("insert into gh_system_function(gei_a_id, gsf_t_name) values (?, ?)", id, nav);
-            Login.As("T_013", "设计员", id);
-            FrmMain board = new FrmMain();
-            Ui.AnsweringMessageBoxes(() => board.Show());
-            return board;
-        }
-
-        /// <summary>Opens the screen of a navigation key from the board.</summary>
-        static Form OpenByNav(FrmMain board, string nav, string formName)
-        {
-            Ui.AnsweringMessageBoxes(() => { board.ChooseOpenMDIChild(nav); Ui.Pump(300); });
-            Form screen = board.MdiChildren.FirstOrDefault(f => f.GetType().Name == formName);
-            Assert.NotNull(screen);
-            return screen;
-        }
-
-        /// <summary>Opens a screen that only a factory branch opens, as that branch does (FormSimpleFactory), in the board.</summary>
-        static Form OpenByFactory(FrmMain board, string formName)
-        {
-            Form screen = null;
-            Ui.AnsweringMessageBoxes(() =>
-            {
-                screen = FormSimpleFactory.instance.Create(board, formName);
-                screen.MdiParent = board;
-                screen.Show();
-                Ui.Pump(300);
-            });
-            Assert.Equal(formName, screen.GetType().Name);
-            return screen;
+            return WindowTests.Board("T_013", "设计员", navs);
         }
 
         /// <summary>Queries the list, opens the sample's page, renames it and saves; returns the messages of the save.</summary>
@@ -121,7 +91,7 @@ namespace kanban.Tests
         {
             AddSample(13001, "013-A");
             FrmMain board = Board("nav_0901");
-            Form screen = OpenByNav(board, "nav_0901", "FrmZENNORIO");
+            Form screen = Open(board, "nav_0901", "FrmZENNORIO");
 
             var shown = RenameSample(screen, "013-A", "改名样品");
 
@@ -136,7 +106,7 @@ namespace kanban.Tests
         {
             AddSample(13002, "013-B");
             FrmMain board = Board();
-            Form screen = OpenByFactory(board, "FrmZENNORIO_RL");
+            Form screen = Create(board, "FrmZENNORIO_RL");
 
             var shown = RenameSample(screen, "013-B", "RL样品");
 
@@ -150,7 +120,7 @@ namespace kanban.Tests
         {
             AddSample(13003, "013-C");
             FrmMain board = Board();
-            Form screen = OpenByFactory(board, "FrmZENNORIO_SR");
+            Form screen = Create(board, "FrmZENNORIO_SR");
 
             var shown = RenameSample(screen, "013-C", "SR样品");
 
@@ -164,7 +134,7 @@ namespace kanban.Tests
         {
             AddSample(13004, "013-D");
             FrmMain board = Board("nav_0902");
-            Form screen = OpenByNav(board, "nav_0902", "FrmQHZB_LC");
+            Form screen = Open(board, "nav_0902", "FrmQHZB_LC");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
 
             Click(screen, "com_btn_query");
@@ -184,7 +154,7 @@ namespace kanban.Tests
             AddSample(13005, "013-E");
             Db.Exec("delete from gh_sample_make where gsl_a_id = 13005");
             FrmMain board = Board();
-            Form screen = OpenByFactory(board, "FrmQHZB_FR");
+            Form screen = Create(board, "FrmQHZB_FR");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             Click(screen, "com_btn_query");
             Ui.AnsweringMessageBoxes(() => { list.FocusedRowHandle = Row(list, "gsl_t_code", "013-E"); Ui.Pump(200); });
@@ -207,7 +177,7 @@ namespace kanban.Tests
             AddSample(13006, "013-F");
             Db.Exec("delete from gh_sample_incomedetail where gsi_t_sampleCode = '013-F'");
             FrmMain board = Board("nav_SampleInstock");
-            Form screen = OpenByNav(board, "nav_SampleInstock", "FrmSampleInstock");
+            Form screen = Open(board, "nav_SampleInstock", "FrmSampleInstock");
             ShowPage(screen, "xtraTabControl1", "xtraTabPage2");
 
             TypeAndLeave(screen, "gsl_t_code_textEdit", "013-F");
@@ -231,7 +201,7 @@ namespace kanban.Tests
             AddSample(13023, "013-U");
             Db.Exec("delete from gh_sample_incomedetail where gsi_t_sampleCode = '013-U'");
             FrmMain board = Board("nav_SampleInstock");
-            Form screen = OpenByNav(board, "nav_SampleInstock", "FrmSampleInstock");
+            Form screen = Open(board, "nav_SampleInstock", "FrmSampleInstock");
             ShowPage(screen, "xtraTabControl1", "xtraTabPage2");
 
             TypeAndLeave(screen, "gsl_t_code_textEdit", "013-U");
@@ -250,7 +220,7 @@ namespace kanban.Tests
         {
             AddSample(13007, "013-G");
             FrmMain board = Board("nav_NewFlowerVerify");
-            Form screen = OpenByNav(board, "nav_NewFlowerVerify", "FrmNewFlowerVerify");
+            Form screen = Open(board, "nav_NewFlowerVerify", "FrmNewFlowerVerify");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             Click(screen, "com_btn_query");
             list.FocusedRowHandle = Row(list, "gsl_t_code", "013-G");
@@ -270,7 +240,7 @@ namespace kanban.Tests
         {
             AddSample(13008, "013-H");
             FrmMain board = Board("nav_NewFlowerVerify");
-            Form screen = OpenByNav(board, "nav_NewFlowerVerify", "FrmNewFlowerVerify");
+            Form screen = Open(board, "nav_NewFlowerVerify", "FrmNewFlowerVerify");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             Click(screen, "com_btn_query");
             list.FocusedRowHandle = Row(list, "gsl_t_code", "013-H");
@@ -287,7 +257,7 @@ namespace kanban.Tests
         static void InSamplePrice(string code, Action<Form> act)
         {
             FrmMain board = Board("nav_0901");
-            Form screen = OpenByNav(board, "nav_0901", "FrmZENNORIO");
+            Form screen = Open(board, "nav_0901", "FrmZENNORIO");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             Click(screen, "com_btn_query");
             list.FocusedRowHandle = Row(list, "gsl_t_code", code);
@@ -299,7 +269,7 @@ namespace kanban.Tests
         public void Sample_price_from_the_sample_list_saves_the_colours_cost_estimate()
         {
             int gsc = AddSample(13010, "013-J");
-            Db.Exec("update gh_sample_color set gsc_t_code = 'RS013J' where gsc_a_id = ?", gsc);
+            Db.Exec("update gh_sample_color set gsc_t_code = 'RS013J' where gsc_a_id = ?", gsc);   // an RS colour code needs no machine figures to be saved
             List<string> shown = null;
 
             InSamplePrice("013-J", dialog =>
@@ -340,7 +310,7 @@ namespace kanban.Tests
             Db.Exec("insert into gh_sample_material(gsc_a_id, gsl_a_id, gsm_t_item, gsm_t_needle, gmc_t_type, gmc_t_colorNo, gmc_t_color) values (?, 13013, '1', '03#', '表线', 'C13', '红')", gsc);
             Db.Exec("update gh_sample_list set gsl_a_image_file = 13013 where gsl_a_id = 13013");   // a sample without one gets an image id on its page, which then asks to be saved first
             FrmMain board = Board("nav_0901");
-            Form screen = OpenByNav(board, "nav_0901", "FrmZENNORIO");
+            Form screen = Open(board, "nav_0901", "FrmZENNORIO");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             Click(screen, "com_btn_query");
             list.FocusedRowHandle = Row(list, "gsl_t_code", "013-M");
@@ -397,7 +367,7 @@ namespace kanban.Tests
         static void InSampleMaterial(string code, Action<Form> act)
         {
             FrmMain board = Board("nav_NewFlowerVerify");
-            Form screen = OpenByNav(board, "nav_NewFlowerVerify", "FrmNewFlowerVerify");
+            Form screen = Open(board, "nav_NewFlowerVerify", "FrmNewFlowerVerify");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             Click(screen, "com_btn_query");
             list.FocusedRowHandle = Row(list, "gsl_t_code", code);
@@ -497,7 +467,7 @@ namespace kanban.Tests
             Db.Exec("delete from gh_coloring_catalogue where gcc_t_name = '示范印染厂'");
             Db.Exec("insert into gh_coloring_catalogue(gcc_t_name, gcc_i_state) values ('示范印染厂', 0)");
             FrmMain board = Board();
-            Form screen = OpenByFactory(board, "FrmZENNORIO_SR");
+            Form screen = Create(board, "FrmZENNORIO_SR");
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             Click(screen, "com_btn_query");
             list.FocusedRowHandle = Row(list, "gsl_t_code", "013-S");
@@ -505,15 +475,19 @@ namespace kanban.Tests
             Ui.AnsweringMessageBoxes(() => { tabs.SelectedIndex = 1; Ui.Pump(300); });
             ShowPage(screen, "xtraTabControl1", "xtraTabPage3");
             List<string> shown = null;
+            object listed = null;
 
             Ui.InModal("FrmNewFabricDye", () => Click(screen, "simpleButton_newFabricDye"), dialog =>
             {
                 Assert.Equal("WHITE", Ui.Field<ComboBoxEdit>(dialog, "gpl_t_colorNo_comboBoxEdit").Text.ToUpper());
                 Ui.Field<TextEdit>(dialog, "gad_t_numMeter_textEdit").Text = "20";
                 shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(dialog, "simpleButton_input").PerformClick());
+                GridView orders = Ui.Field<GridView>(dialog, "gridView1");
+                listed = orders.GetRowCellValue(Row(orders, "gpl_t_code", "013-S"), "gad_t_numMeter");
             });
 
             Assert.Contains("录入成功", shown);
+            Assert.Equal(20m, Convert.ToDecimal(listed));
             Assert.Equal("ML13|WHITE|150", Db.Scalar("select gad_t_ml || '|' || gpl_t_colorNo || '|' || gpl_t_courseLength from gh_arrange_detail where gpl_t_code = '013-S' and gad_t_orderType = '网布样品'"));
             Assert.Equal(20m, Convert.ToDecimal(Db.Scalar("select gad_t_numMeter from gh_arrange_detail where gpl_t_code = '013-S'")));
             board.Close();
@@ -528,7 +502,7 @@ namespace kanban.Tests
             Db.Exec("insert into wk_product_inout(wpio_a_id, wpio_t_type, wpio_t_barcode, wpl_t_itemNo, wpio_n_incomeNum) values (13021, '仓库入库', '013B1', '013-T', 10)");
             Db.Exec("insert into wk_product_inout(wpio_a_id, wpio_t_type, wpio_t_barcode, wpio_n_outcomeNum) values (13022, '仓库出库', '013B1', 4)");
             FrmMain board = Board();
-            Form screen = OpenByFactory(board, "FrmZENNORIO_SR");
+            Form screen = Create(board, "FrmZENNORIO_SR");
 
             Click(screen, "simpleButton_dyeFactoryOrderDD");
             Click(screen, "simpleButton_materialInstockDD");

@@ -14,43 +14,6 @@ namespace kanban.Tests
     [Collection("windows")]
     public class MarketTests : WindowTests
     {
-        /// <summary>A logged-in employee with the screen's key granted, and the main board.</summary>
-        static FrmMain BoardFor(string code, string name, params string[] navKeys)
-        {
-            int id = Db.AddEmployee(code, name, "pw");
-            Db.Exec("delete from gh_system_function where gei_a_id = ?", id);
-            foreach (string key in navKeys)
-                Db.Exec("insert into gh_system_function(gei_a_id, gsf_t_name) values (?, ?)", id, key);
-            Login.As(code, name, id);
-            FrmMain board = new FrmMain();
-            Ui.AnsweringMessageBoxes(() => board.Show());
-            return board;
-        }
-
-        static Form Open(FrmMain board, string navKey, string formName)
-        {
-            Ui.AnsweringMessageBoxes(() => board.ChooseOpenMDIChild(navKey));
-            Ui.Pump(300);
-            Form screen = board.MdiChildren.FirstOrDefault(f => f.GetType().Name == formName);
-            Assert.NotNull(screen);
-            return screen;
-        }
-
-        /// <summary>A screen only a factory branch opens, created as that branch does.</summary>
-        static Form OpenByName(FrmMain board, string formName)
-        {
-            Ui.AnsweringMessageBoxes(() =>
-            {
-                Form f = FormSimpleFactory.instance.Create(board, formName);
-                f.MdiParent = board;
-                f.Show();
-            });
-            Ui.Pump(300);
-            Form screen = board.MdiChildren.FirstOrDefault(f => f.GetType().Name == formName);
-            Assert.NotNull(screen);
-            return screen;
-        }
-
         /// <summary>A modal window the action opens: read while it is open, then closed.</summary>
         static T WhileOpen<T>(string formName, Action open, Func<Form, T> read)
         {
@@ -116,7 +79,7 @@ namespace kanban.Tests
         {
             int customer = AddCustomer("M024C1", "市场甲");
             Db.Exec("delete from gh_customer_person where gcl_a_id = ?", customer);
-            FrmMain board = BoardFor("M024_CRM", "市场甲", "nav_0301");
+            FrmMain board = Board("M024_CRM", "市场甲", "nav_0301");
             Form screen = Open(board, "nav_0301", "FrmCRM");
             GridView customers = Ui.Field<GridView>(screen, "gridView1");
             Focus(customers, "gcl_t_code", "M024C1");
@@ -138,7 +101,7 @@ namespace kanban.Tests
             int customer = AddCustomer("M024C2", "市场乙");
             Db.Exec("delete from gh_customer_person where gcl_a_id = ?", customer);
             Db.Exec("delete from gh_regular_remind where grr_t_remind_people = '市场乙'");
-            FrmMain board = BoardFor("M024_CRM2", "市场乙", "nav_0301");
+            FrmMain board = Board("M024_CRM2", "市场乙", "nav_0301");
             Form screen = Open(board, "nav_0301", "FrmCRM");
             Focus(Ui.Field<GridView>(screen, "gridView1"), "gcl_t_code", "M024C2");
             Ui.Field<TextEdit>(screen, "gcp_t_name_textEdit").Text = "赵六";
@@ -163,8 +126,8 @@ namespace kanban.Tests
         {
             AddSample(2400001, "M024PX");
             Db.Exec("update gh_sample_list set gsl_t_proxyCode_01 = 'UK-024' where gsl_t_code = 'M024PX'");
-            FrmMain board = BoardFor("M024_PX", "市场丙");
-            Form quote = OpenByName(board, "FrmBusinessQuote");
+            FrmMain board = Board("M024_PX", "市场丙");
+            Form quote = Create(board, "FrmBusinessQuote");
 
             object[] codes = WhileOpen("FrmProxyCode", () => Ui.Call(quote, "simpleButton_queryProxyCode_Click", null, EventArgs.Empty),
                 dialog => Column(Ui.Field<GridView>(dialog, "gridView1"), "gsl_t_proxyCode_01"));
@@ -192,7 +155,7 @@ namespace kanban.Tests
             int customer = AddCustomer("M024F1", "市场丁");
             Db.Exec("delete from gh_business_findsample where gcl_a_id = ?", customer);
             AddSample(2400011, "M024FS");
-            FrmMain board = BoardFor("M024_FS", "市场丁", "nav_FindSample");
+            FrmMain board = Board("M024_FS", "市场丁", "nav_FindSample");
             Form screen = FindSampleFor(board, customer, "M024FS C1");
             string requestCode = Ui.Field<TextEdit>(screen, "gbf_t_code_textEdit").Text;
 
@@ -211,7 +174,7 @@ namespace kanban.Tests
         {
             int customer = AddCustomer("M024F2", "市场戊");
             Db.Exec("delete from gh_business_findsample where gcl_a_id = ?", customer);
-            FrmMain board = BoardFor("M024_FS2", "市场戊", "nav_FindSample");
+            FrmMain board = Board("M024_FS2", "市场戊", "nav_FindSample");
             Form screen = FindSampleFor(board, customer, "M024NONE");
 
             var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_batchPriceInput"));
@@ -233,7 +196,7 @@ namespace kanban.Tests
             Db.Exec("update gh_sample_list set gut_a_id = 2, gsl_b_smallPicture = ? where gsl_a_id = 2400021", new byte[] { 1, 2, 3 });
             Db.Exec("delete from gh_sample_color where gsl_a_id = 2400021");
             Db.Exec("insert into gh_sample_color(gsl_a_id, gsc_t_colorNo, gsc_n_calMeterPrice) values (2400021, 'C1', 12.5)");
-            FrmMain board = BoardFor("M024_FL", "市场己", "nav_FlowerFind");
+            FrmMain board = Board("M024_FL", "市场己", "nav_FlowerFind");
             Form screen = Open(board, "nav_FlowerFind", "FrmFlowerFind");
             CheckedListBoxControl colours = Ui.Field<CheckedListBoxControl>(screen, "checkedListBoxControl1");
             colours.SetItemChecked(colours.Items.IndexOf(colours.Items.First(i => "彩色".Equals(i.Value))), true);
@@ -252,7 +215,7 @@ namespace kanban.Tests
         [Fact]
         public void Flower_find_asks_for_a_condition_before_searching()
         {
-            FrmMain board = BoardFor("M024_FL2", "市场庚", "nav_FlowerFind");
+            FrmMain board = Board("M024_FL2", "市场庚", "nav_FlowerFind");
             Form screen = Open(board, "nav_FlowerFind", "FrmFlowerFind");
 
             var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_query"));
@@ -274,7 +237,7 @@ namespace kanban.Tests
             Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_d_input, gbi_t_productCode) values (2400031, 'M024MT', ?, 'M024MTP')", day.AddHours(10));
             Db.Exec("delete from gh_business_quote where gbq_t_code = 'M024MTQ'");
             Db.Exec("insert into gh_business_quote(gbq_t_code, gbq_d_trace, gbq_n_quote, gbi_t_productCode) values ('M024MTQ', ?, 8.8, 'M024MTP')", day);
-            FrmMain board = BoardFor("M024_MT", "市场辛", "nav_1101");
+            FrmMain board = Board("M024_MT", "市场辛", "nav_1101");
             Form screen = Open(board, "nav_1101", "FrmMarketTrace");
             Ui.Field<DateEdit>(screen, "com_dateEdit_start").EditValue = day;
             Ui.Field<DateEdit>(screen, "com_dateEdit_end").EditValue = day;
@@ -318,7 +281,7 @@ namespace kanban.Tests
         public void Material_dye_lists_the_months_purchases_and_stores_a_colour_number_typed_into_the_list()
         {
             int detail = AddPurchase(2400041, "24000041");
-            FrmMain board = BoardFor("M024_MD", "市场壬", "nav_MaterialDye");
+            FrmMain board = Board("M024_MD", "市场壬", "nav_MaterialDye");
             Form screen;
             GridView list = MaterialDyeList(board, out screen, detail);
             Assert.Equal("CG2400041", list.GetFocusedRowCellValue("gsi_t_code"));
@@ -334,7 +297,7 @@ namespace kanban.Tests
         {
             int detail = AddPurchase(2400042, "24000042");
             Db.Exec("update gh_stock_input set gsi_t_principal = '别人' where gsi_a_id = 2400042");
-            FrmMain board = BoardFor("M024_MD2", "市场癸", "nav_MaterialDye");
+            FrmMain board = Board("M024_MD2", "市场癸", "nav_MaterialDye");
             Form screen;
             GridView list = MaterialDyeList(board, out screen, detail);
 
@@ -360,7 +323,7 @@ namespace kanban.Tests
             Db.Exec("delete from gh_order_material where goi_a_id = 2400051");
             Db.Exec("insert into gh_order_material(goi_a_id, gpl_a_id, gmc_a_id, gom_t_planUse_lot) values (2400051, 2400052, 2400053, 'PLAN-024')");
             Db.Exec("delete from gh_material_request where god_a_id = ?", orderDetail);
-            FrmMain board = BoardFor("M024_MR", "市场子", "nav_MaterialRequest");
+            FrmMain board = Board("M024_MR", "市场子", "nav_MaterialRequest");
             Form screen = Open(board, "nav_MaterialRequest", "FrmMaterialRequest");
             Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
             GridView requests = Ui.Field<GridView>(screen, "gridView1");
@@ -387,7 +350,7 @@ namespace kanban.Tests
         public void Sample_dye_records_the_receive_date_of_the_focused_sample_and_its_dye_days()
         {
             AddBusinessInfo(2400061, "M024SD", "市场丑");
-            FrmMain board = BoardFor("M024_SD", "市场丑", "nav_SampleDye");
+            FrmMain board = Board("M024_SD", "市场丑", "nav_SampleDye");
             Form screen = Open(board, "nav_SampleDye", "FrmSampleDye");
             Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
             GridView samples = Ui.Field<GridView>(screen, "gridView1");
@@ -405,7 +368,7 @@ namespace kanban.Tests
         public void Sample_dye_lets_only_the_sender_change_the_send_remark()
         {
             AddBusinessInfo(2400062, "M024SD2", "别人");
-            FrmMain board = BoardFor("M024_SD2", "市场寅", "nav_SampleDye");
+            FrmMain board = Board("M024_SD2", "市场寅", "nav_SampleDye");
             Form screen = Open(board, "nav_SampleDye", "FrmSampleDye");
             Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
             GridView samples = Ui.Field<GridView>(screen, "gridView1");
@@ -424,7 +387,7 @@ namespace kanban.Tests
         public void Sample_plan_lists_the_days_plans_of_all_machines_and_stores_the_material_position()
         {
             AddBusinessInfo(2400071, "M024SP", "市场卯");
-            FrmMain board = BoardFor("M024_SP", "市场卯", "nav_SamplePlan");
+            FrmMain board = Board("M024_SP", "市场卯", "nav_SamplePlan");
             Form screen = Open(board, "nav_SamplePlan", "FrmSamplePlan");
             Ui.Field<ComboBoxEdit>(screen, "gbi_t_machine_comboBoxEdit").Text = "所有机台";
             Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
@@ -464,7 +427,7 @@ namespace kanban.Tests
         public void Sample_produce_records_the_pieces_made_on_a_scanned_barcode_for_the_users_shift()
         {
             AddSampleBarcode("2400000081", 2400081, 2400082, "M024BP");
-            FrmMain board = BoardFor("M024_BP", "市场辰", "nav_SampleProduce");
+            FrmMain board = Board("M024_BP", "市场辰", "nav_SampleProduce");
             GlobalManager.UserGroup = "A";
             Form screen = ScannedSample(board, "2400000081");
             Assert.Equal("M024BP", Ui.Field<TextEdit>(screen, "gbi_t_productCode_textEdit").Text);
@@ -486,7 +449,7 @@ namespace kanban.Tests
         public void Sample_produce_refuses_an_unknown_barcode_a_user_without_shift_and_more_pieces_than_the_sample_has()
         {
             AddSampleBarcode("2400000091", 2400091, 2400092, "M024BP2");
-            FrmMain board = BoardFor("M024_BP2", "市场巳", "nav_SampleProduce");
+            FrmMain board = Board("M024_BP2", "市场巳", "nav_SampleProduce");
             Form screen = ScannedSample(board, "2400009999");
             var shown = new List<string>(Ui.AnsweringMessageBoxes(() => { }));
             Assert.Equal(string.Empty, Ui.Field<TextEdit>(screen, "gbb_t_barcode_textEdit").Text);
@@ -522,7 +485,7 @@ namespace kanban.Tests
             Db.Exec("delete from gh_sample_incomepackage where gbi_a_id = 2400101");
             Db.Exec("delete from gh_business_info where gbi_a_id = 2400101");
             Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_d_input, gbi_t_productCode) values (2400101, '24010101', ?, 'M024PL')", DateTime.Today);
-            FrmMain board = BoardFor("M024_PL", "市场午", "nav_SamplePrintLabel");
+            FrmMain board = Board("M024_PL", "市场午", "nav_SamplePrintLabel");
             Form screen = Open(board, "nav_SamplePrintLabel", "FrmSamplePrintLabel");
 
             ScanSampleOrder(screen, "24010101");
@@ -547,7 +510,7 @@ namespace kanban.Tests
 
         static Form QuoteOpened(FrmMain board, string code)
         {
-            Form screen = OpenByName(board, "FrmBusinessQuote");
+            Form screen = Create(board, "FrmBusinessQuote");
             Ui.Field<DateEdit>(screen, "com_dateEdit_end").EditValue = DateTime.Today.AddDays(1);
             Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
             GridView quotes = Ui.Field<GridView>(screen, "gridView1");
@@ -564,7 +527,7 @@ namespace kanban.Tests
         {
             int customer = AddCustomer("M024Q", "市场未");
             AddQuote("BJ024001", customer, 12m);
-            FrmMain board = BoardFor("M024_BQ", "市场未");
+            FrmMain board = Board("M024_BQ", "市场未");
             Form screen = QuoteOpened(board, "BJ024001");
             GridView lines = Ui.Field<GridView>(screen, "gridView3");
             Assert.Contains("M024QP", Column(lines, "gbi_t_productCode"));
@@ -583,7 +546,7 @@ namespace kanban.Tests
         {
             int customer = AddCustomer("M024Q2", "市场申");
             AddQuote("BJ024002", customer, 0m);
-            FrmMain board = BoardFor("M024_BQ2", "市场申");
+            FrmMain board = Board("M024_BQ2", "市场申");
             Form screen = QuoteOpened(board, "BJ024002");
             Ui.Field<GridView>(screen, "gridView3").FocusedRowHandle = 0;
             Ui.Field<GridView>(screen, "gridView3").SetFocusedRowCellValue("gbq_t_remark", "改");
@@ -599,7 +562,7 @@ namespace kanban.Tests
 
         static Form QuoteSrFilled(FrmMain board, int customer, string quote)
         {
-            Form screen = OpenByName(board, "FrmBusinessQuoteSR");
+            Form screen = Create(board, "FrmBusinessQuoteSR");
             Ui.Field<LookUpEdit>(screen, "gcl_a_id_lookUpEdit").EditValue = customer;
             Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_createQuoteCode"));
             Ui.Field<TextEdit>(screen, "gbi_t_productCode_textEdit").Text = "M024SRP";
@@ -618,7 +581,7 @@ namespace kanban.Tests
         {
             int customer = AddCustomer("M024SR", "市场酉");
             Db.Exec("delete from gh_business_quote where gcl_a_id = ?", customer);
-            FrmMain board = BoardFor("M024_SR", "市场酉");
+            FrmMain board = Board("M024_SR", "市场酉");
             if (Convert.ToInt32(Db.Scalar("select count(*) from gh_currency_info where gci_t_name = 'RMB'")) == 0)
                 Db.Exec("insert into gh_currency_info(gci_t_name, gci_n_exchange_rate, gci_i_state) values ('RMB', 1, 0)");
             Form screen = QuoteSrFilled(board, customer, "10.5");
@@ -638,7 +601,7 @@ namespace kanban.Tests
         {
             int customer = AddCustomer("M024SR2", "市场戌");
             Db.Exec("delete from gh_business_quote where gcl_a_id = ?", customer);
-            FrmMain board = BoardFor("M024_SR2", "市场戌");
+            FrmMain board = Board("M024_SR2", "市场戌");
             Form screen = QuoteSrFilled(board, customer, "0");
 
             var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_inputQuote"));

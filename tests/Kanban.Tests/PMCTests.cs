@@ -14,52 +14,14 @@ namespace kanban.Tests
 {
     /// <summary>The planning screens of part 038 (BrisaRix.SmartFactory.PMC.dll), opened from the main board.</summary>
     [Collection("windows")]
-    public class PMCTests : WindowTests, IDisposable
+    public class PMCTests : WindowTests
     {
         const string User = "计划员038";
-
-        /// <summary>The boards a test opened; closed after it, with the screens in them.</summary>
-        static readonly List<Form> boards = new List<Form>();
-
-        public void Dispose()
-        {
-            foreach (Form board in boards)
-                if (!board.IsDisposed) Ui.AnsweringMessageBoxes(() => board.Close());
-            boards.Clear();
-        }
 
         /// <summary>The planner logged in, with the screen's key granted, and the main board shown.</summary>
         static FrmMain Board(string navKey)
         {
-            int id = Db.AddEmployee("T_P038", User, "pw");
-            Db.Exec("delete from gh_system_function where gei_a_id = ?", id);
-            Db.Exec("insert into gh_system_function(gei_a_id, gsf_t_name) values (?, ?)", id, navKey ?? "");
-            Login.As("T_P038", User, id);
-            FrmMain board = new FrmMain();
-            boards.Add(board);
-            Ui.AnsweringMessageBoxes(() => board.Show());
-            return board;
-        }
-
-        /// <summary>The screen the board opens for the key.</summary>
-        static Form Open(FrmMain board, string navKey, string formName)
-        {
-            Ui.AnsweringMessageBoxes(() => board.ChooseOpenMDIChild(navKey));
-            Ui.Pump(200);
-            Form screen = board.MdiChildren.FirstOrDefault(f => f.GetType().Name == formName);
-            Assert.NotNull(screen);
-            return screen;
-        }
-
-        /// <summary>A screen only a factory branch opens: created by the factory, as that branch does, in the board.</summary>
-        static Form Create(FrmMain board, string formName)
-        {
-            Form screen = FormSimpleFactory.instance.Create(board, formName);
-            Assert.Equal(formName, screen.GetType().Name);
-            screen.MdiParent = board;
-            Ui.AnsweringMessageBoxes(() => screen.Show());
-            Ui.Pump(200);
-            return screen;
+            return WindowTests.Board("T_P038", User, navKey ?? "");
         }
 
         /// <summary>Sets the date range of an input screen and runs its query button.</summary>

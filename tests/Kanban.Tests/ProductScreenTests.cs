@@ -23,31 +23,7 @@ namespace kanban.Tests
 
         static FrmMain Board()
         {
-            int id = Db.AddEmployee("T_021", User, "pw");
-            Login.As("T_021", User, id);
-            FrmMain board = new FrmMain();
-            Ui.AnsweringMessageBoxes(() => board.Show());
-            return board;
-        }
-
-        static void Close(FrmMain board)
-        {
-            Ui.AnsweringYes(() => board.Close());
-        }
-
-        /// <summary>The screen built by the factory as a child of the board.</summary>
-        static Form Open(FrmMain board, string formName)
-        {
-            Form screen = null;
-            Ui.AnsweringMessageBoxes(() =>
-            {
-                screen = FormSimpleFactory.instance.Create(board, formName);
-                screen.MdiParent = board;
-                screen.Show();
-                Ui.Pump(300);
-            });
-            Assert.Equal(formName, screen.GetType().Name);
-            return screen;
+            return WindowTests.Board("T_021", User);
         }
 
         static List<string> Click(Form screen, string button)
@@ -146,7 +122,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmProductDyeIn");
+                Form screen = Create(board, "FrmProductDyeIn");
                 Scan(screen, "textEdit_scanBarcode", "DI021-1");
                 Assert.Equal("染色进缸成功", Ui.Field<LabelControl>(screen, "labelControl_scanMsg").Text);
                 Assert.Equal(12.5m, Convert.ToDecimal(Value("select wpio_n_incomeNum from wk_product_inout where wpo_a_id = 21041 and wpio_t_type = '染色进缸'")));
@@ -166,7 +142,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmProductDyeIn");
+                Form screen = Create(board, "FrmProductDyeIn");
                 Assert.Contains("扫码单号在系统中不存在，请核查", Scan(screen, "textEdit_scanBarcode", "DI021-none"));
                 Assert.Contains("AB样不用进缸，请核查", Scan(screen, "textEdit_scanBarcode", "DI021-3"));
                 Scan(screen, "textEdit_scanBarcode", "DI021-2");
@@ -201,7 +177,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmMachinePlan");
+                Form screen = Create(board, "FrmMachinePlan");
                 Set(screen, "wel_t_name_comboBoxEdit", "缸021A");
                 Set(screen, "wmp_t_produceMethod_comboBoxEdit", "染色");
                 Scan(screen, "wpo_t_sheetCode_textEdit", "MP021-1");
@@ -222,7 +198,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmMachinePlan");
+                Form screen = Create(board, "FrmMachinePlan");
                 Set(screen, "wmp_t_produceMethod_comboBoxEdit", "染色");
                 Assert.Contains("染缸不能为空", Click(screen, "simpleButton_input"));
                 Set(screen, "wel_t_name_comboBoxEdit", "缸021B");
@@ -245,7 +221,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmMachinePlan");
+                Form screen = Create(board, "FrmMachinePlan");
                 Focus(screen, "wel_t_name", "缸021C");
                 Grid(screen).FocusedColumn = Ui.Field<GridColumn>(screen, "colBulkDyePlan03");
                 Ui.InModal("FrmModifyMachinePlan", () => Ui.Call(screen, "gridView1_DoubleClick", null, EventArgs.Empty), dialog =>
@@ -272,7 +248,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmMachinePlan");
+                Form screen = Create(board, "FrmMachinePlan");
                 Set(screen, "wmp_t_produceMethod_comboBoxEdit", "染色");
                 Ui.InModal("FrmSelectOutcomeProduct", () => Ui.Call(screen, "wpo_t_sheetCode_textEdit_ButtonClick", null, null), dialog =>
                 {
@@ -302,7 +278,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmEmbroideryPrepare");
+                Form screen = Create(board, "FrmEmbroideryPrepare");
                 Assert.Single(Column(screen, "gbi_t_productCode").Where(c => "P021-7".Equals(c)));
                 Focus(screen, "gbi_t_productCode", "P021-7");
                 Assert.Contains("确定修改花型 P021-7 的状态？", Edit(screen, "colgbi_t_material_prepare_state", "齐料"));
@@ -322,7 +298,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmEmbroideryPrepareML");
+                Form screen = Create(board, "FrmEmbroideryPrepareML");
                 Assert.DoesNotContain("P021-27", Column(screen, "gbi_t_productCode"));
                 Focus(screen, "gbi_t_productCode", "P021-26");
                 Assert.Equal("B021 白 12", Grid(screen).GetFocusedRowCellValue("DyeFabricDetail"));
@@ -343,7 +319,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmCustomer");
+                Form screen = Create(board, "FrmCustomer");
                 Focus(screen, "wcl_a_id", 21121);
                 Set(screen, "wcp_t_name_textEdit", "李四");
                 Set(screen, "wcp_t_title_comboBoxEdit", "经理");
@@ -370,7 +346,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmProductOutcome");
+                Form screen = Create(board, "FrmProductOutcome");
                 Scan(screen, "textEdit_scanBarcode", "B021-8");
                 Assert.Equal("100", Ui.Field<BaseEdit>(screen, "wpio_n_outcomeNum_textEdit").Text.Split('.')[0]);
                 Set(screen, "wpio_t_receiveDepartment_comboBoxEdit", "织造");
@@ -395,7 +371,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmProductOutcome");
+                Form screen = Create(board, "FrmProductOutcome");
                 Ui.InModal("FrmSelectInstockProduct", () => Ui.Call(screen, "textEdit_scanBarcode_ButtonClick", null, null), dialog =>
                 {
                     Focus(dialog, "wpio_a_id", 21082);
@@ -420,7 +396,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmProductInstock");
+                Form screen = Create(board, "FrmProductInstock");
                 Assert.DoesNotContain(21213, Column(screen, "wpio_a_id").Select(Convert.ToInt32));
                 Focus(screen, "wpio_a_id", 21211);
                 Assert.Equal(70m, Convert.ToDecimal(Grid(screen).GetFocusedRowCellValue("InstockNum")));
@@ -438,7 +414,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmProductIncome");
+                Form screen = Create(board, "FrmProductIncome");
                 Set(screen, "wpl_t_spec_comboBoxEdit", "s021-23");
                 Set(screen, "wpl_t_itemNo_comboBoxEdit", "I021");
                 Set(screen, "wpl_t_color_comboBoxEdit", "蓝");
@@ -463,7 +439,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmYarnColorCard");
+                Form screen = Create(board, "FrmYarnColorCard");
                 Focus(screen, "wpo_a_id", 21091);
                 Assert.Contains("染厂色号必须以YLR-开头", Edit(screen, "colwpl_t_itemNo", "X-9"));
                 Assert.Equal("I021", Value("select wpl_t_itemno from wk_product_order where wpo_a_id = 21091"));
@@ -485,7 +461,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmPrintColorLabel");
+                Form screen = Create(board, "FrmPrintColorLabel");
                 Scan(screen, "textEdit_scanBarcode", "CL021-1");
                 Assert.Equal("LOT7", Ui.Field<BaseEdit>(screen, "comboBoxEdit_lotNumber").Text);
                 Set(screen, "textEdit_printCount", "");
@@ -503,6 +479,28 @@ namespace kanban.Tests
             finally { Close(board); }
         }
 
+        [Fact]
+        public void Colour_label_of_the_sample_customer_prints_on_the_three_copy_label_with_customer_and_date()
+        {
+            AddOrder(21112, "纱线大货", "CL021-2", 10m, "S112");
+            Db.Exec("update wk_product_order set wcl_t_shortname = '示例客户', wpo_t_text_12 = 'LOT8' where wpo_a_id = 21112");
+            Db.Exec("delete from wk_product_inout where wpl_t_spec = 'S112'");
+            string label = PrintFile("XtraReport_ColorLabel_LC");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Create(board, "FrmPrintColorLabel");
+                Scan(screen, "textEdit_scanBarcode", "CL021-2");
+                Assert.Equal("示例客户", Ui.Field<BaseEdit>(screen, "wcl_t_shortName_textEdit").Text);
+                Set(screen, "textEdit_printCount", "2");
+                Click(screen, "simpleButton_printLabel");
+                string printed = WaitPrinted(label);
+                Assert.Contains("S112 LOT8", printed);
+                Assert.Contains(DateTime.Today.ToString("yyyy.MM.dd"), printed);
+            }
+            finally { Close(board); }
+        }
+
         // ---------------------------------------------------------------- 014 FrmShelfLabelPrint
 
         [Fact]
@@ -516,7 +514,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmShelfLabelPrint");
+                Form screen = Create(board, "FrmShelfLabelPrint");
                 Set(screen, "comboBoxEdit_shelfType", "放布");
                 Set(screen, "comboBoxEdit_shelfNo", "10");
                 Assert.Contains("确定打印2张标签？", Click(screen, "simpleButton_printShelfLabel"));
@@ -543,7 +541,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmOrderOutcome");
+                Form screen = Create(board, "FrmOrderOutcome");
                 Set(screen, "wcl_t_shortName_comboBoxEdit", "C021");
                 Scan(screen, "wpo_t_sheetCode_textEdit", "OO021-1");
                 Assert.Equal("S029", Ui.Field<BaseEdit>(screen, "wpl_t_spec_comboBoxEdit").Text);
@@ -572,7 +570,7 @@ namespace kanban.Tests
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmHeatSettingPrepare");
+                Form screen = Create(board, "FrmHeatSettingPrepare");
                 Focus(screen, "goi_a_id", 21331);
                 Assert.Equal(2, Convert.ToInt32(Grid(screen).GetFocusedRowCellValue("AfterDealNum")));
                 Assert.Equal(3m, Convert.ToDecimal(Grid(screen).GetFocusedRowCellValue("RemainNum")));

@@ -25,15 +25,6 @@ namespace kanban.Tests
             return board;
         }
 
-        static Form Open(FrmMain board, string navKey, string formName)
-        {
-            Ui.AnsweringMessageBoxes(() => board.ChooseOpenMDIChild(navKey));
-            Ui.Pump(200);
-            Form screen = board.MdiChildren.FirstOrDefault(f => f.GetType().Name == formName);
-            Assert.NotNull(screen);
-            return screen;
-        }
-
         /// <summary>A scan: the barcode typed into the box and Enter pressed (the box's KeyDown handler).</summary>
         static System.Collections.Generic.List<string> Scan(Form screen, string box, string handler, string barcode)
         {

@@ -22,16 +22,7 @@ namespace kanban.Tests
 
         static FrmMain Board()
         {
-            int id = Db.AddEmployee("T_020S", User, "pw");
-            Login.As("T_020S", User, id);
-            FrmMain board = new FrmMain();
-            Ui.AnsweringMessageBoxes(() => board.Show());
-            return board;
-        }
-
-        static void Close(FrmMain board)
-        {
-            Ui.AnsweringYes(() => board.Close());
+            return WindowTests.Board("T_020S", User);
         }
 
         /// <summary>The screen built by the factory as a child of the board, given the record id as OpenModule gives it.</summary>

@@ -744,10 +744,22 @@ namespace kanban.Tests
             Assert.Contains("品号不能为空", Ui.AnsweringYes(() => Click(screen, "simpleButton_sendCustomer")));
         }
 
+        /// <summary>
+        /// Opens the package receipt. No printer is installed here, so its OnLoad stops where it reads the printer's paper sizes
+        /// (InvalidPrinterException); the user continues past the error dialog, as done here.
+        /// </summary>
+        Form OpenPackageReceipt()
+        {
+            System.Threading.ThreadExceptionEventHandler go = (s, e) => Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(e.Exception);
+            Application.ThreadException += go;
+            try { return Open("nav_IncomePackage"); }
+            finally { Application.ThreadException -= go; }
+        }
+
         [Fact]
         public void Package_receipt_takes_the_defects_of_the_pieces_from_its_defects_dialog()
         {
-            Form screen = Open("nav_IncomePackage");
+            Form screen = OpenPackageReceipt();
             Ui.Field<TextEdit>(screen, "gpip_n_piece_badpoint_1_textEdit").Text = "2";
             Form defects = Ui.Field<Form>(screen, "oFrmIncomePackageDefects");
 
@@ -773,7 +785,7 @@ namespace kanban.Tests
             Order(34191, "PO34191", 34191, "P34191", 100m);
             int gop = OutcomePlan(34191);
             Db.Exec("update gh_outcome_plan set gop_t_sendToCustomer = '客户35' where gop_a_id = ?", gop);
-            Form screen = Open("nav_IncomePackage");
+            Form screen = OpenPackageReceipt();
             Ui.Field<TextEdit>(screen, "gop_t_code_textEdit").Text = "GOP34191";
             Ui.AnsweringMessageBoxes(() => PressEnter(screen, "gop_t_code_textEdit"));
             Assert.Equal("P34191", Ui.Field<TextEdit>(screen, "gpl_t_code_textEdit").Text);

@@ -50,8 +50,14 @@ namespace kanban.Common
         stateOnlyNew, stateOnlyCancel, Saved, OnlyAddEnable, stateNomarl, onlyQuery, afterNew, afterEdit, ViewState, UpdateState, OnlyPrintExcel, Normal, NeverEnable, ListNormal, Launch, EditState, DetailNormal, Check, BrowseFromOtherInput, AllOpen, Adding, Added,
         // and those of the part 005 (Made) screens.
         ADMIN_ROLE, BrowseList, ButtonStateAppend, ButtonStateDelete, ButtonStateView, EditButtonEnabled, EditList, FilterButtonEnabled, FirstDetail, FirstEdit, FirstGrid, Focused_Change, FormEdit, GM_ROLE, Insert, Modified, New_Cancel, SUPER_ROLE, SelectTableInTabControl, Update,
+        // and those of the part 019 (Dye) screens.
+        DISPLAY, Initial, InputEdit, ListPageState, ListSelected, Lock, RelationPageState, RelationVerifyState,
         // and those of the part 010 (BasicData) and 035 (Quanlity) screens.
-        BrowseDetail, BrowseEmpty, Close, Delete, FreezeState, FreshState, GridHasFocus, GridNoEdit, GridNoFocus, Inactive, Querry, ReadOnly, SELECT, ScanCodeFind, ShowDelete, ShowSave, Verify, basicnew, detailnew
+        BrowseDetail, BrowseEmpty, Close, Delete, FreezeState, FreshState, GridHasFocus, GridNoEdit, GridNoFocus, Inactive, Querry, ReadOnly, SELECT, ScanCodeFind, ShowDelete, ShowSave, Verify, basicnew, detailnew,
+        // and those of the part 031 (Customs) screens.
+        AddUpd, Do, Export, Other,
+        // and those of the part 003 (DailyReport) screens.
+        Blank, Browser, DetailFocused, IsBrowsing, ListFocused, Readonly, Relatain, Select
     }
 
     /// <summary>

@@ -8,5 +8,8 @@ namespace DevExpress.XtraCharts
         public string VisibleInPanesSerializable { get; set; } = "";
         public bool Visible { get; set; } = true;
         public NumericOptions NumericOptions { get; } = new NumericOptions();
+        public DateTimeOptions DateTimeOptions { get; } = new DateTimeOptions();
+        public DateTimeMeasurementUnit DateTimeMeasureUnit { get; set; }
+        public DateTimeMeasurementUnit DateTimeGridAlignment { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace DevExpress.XtraCharts
     {
         public int Angle { get; set; }
         public bool Antialiasing { get; set; }
+        public string EndText { get; set; } = "";
     }
 }

@@ -4,5 +4,6 @@ namespace DevExpress.XtraCharts
     public class AxisRange
     {
         public bool SideMarginsEnabled { get; set; }
+        public bool AlwaysShowZeroLevel { get; set; } = true;
     }
 }

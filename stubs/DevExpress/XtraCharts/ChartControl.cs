@@ -91,10 +91,12 @@ namespace DevExpress.XtraCharts
                 foreach (object g in groups) { names.Add(Convert.ToString(g)); argumentMembers.Add(SeriesTemplate.ArgumentDataMember); valueMembers.Add(SeriesTemplate.ValueDataMembersSerializable.Split(';')[0]); }
             }
             foreach (object row in rows)
-            {
-                string argument = Convert.ToString(GetValue(row, argumentMembers.Count > 0 ? argumentMembers[0] : ""));
-                if (!arguments.Contains(argument)) arguments.Add(argument);
-            }
+                foreach (string member in argumentMembers.Count > 0 ? argumentMembers : new List<string> { "" })
+                {
+                    // each series may take its argument from its own member (a pie of cost names, one series per name)
+                    string argument = Convert.ToString(GetValue(row, member));
+                    if (!arguments.Contains(argument)) arguments.Add(argument);
+                }
             for (int s = 0; s < names.Count; s++)
             {
                 double[] values = new double[arguments.Count];

@@ -4,5 +4,6 @@ namespace DevExpress.XtraCharts
     public class ChartTitle
     {
         public string Text { get; set; } = "";
+        public bool Visible { get; set; } = true;
     }
 }

@@ -4,5 +4,6 @@ namespace DevExpress.XtraCharts
     public class OverlappingOptions
     {
         public bool ResolveOverlapping { get; set; }
+        public int Indent { get; set; }
     }
 }

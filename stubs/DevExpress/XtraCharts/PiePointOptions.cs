@@ -3,5 +3,6 @@ namespace DevExpress.XtraCharts
 {
     public class PiePointOptions : PointOptions
     {
+        public PercentOptions PercentOptions { get; } = new PercentOptions();
     }
 }

@@ -5,5 +5,6 @@ namespace DevExpress.XtraCharts
     {
         public PointView PointView { get; set; } = PointView.Values;
         public NumericOptions ValueNumericOptions { get; } = new NumericOptions();
+        public DateTimeOptions ArgumentDateTimeOptions { get; } = new DateTimeOptions();
     }
 }

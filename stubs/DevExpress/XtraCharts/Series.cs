@@ -13,6 +13,7 @@ namespace DevExpress.XtraCharts
         public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
         public SeriesViewBase View { get; set; }
         public PointOptions PointOptions { get; set; } = new PointOptions();
+        public ScaleType ArgumentScaleType { get; set; }
         /// <summary>Points added by code (kept; the chart draws from its data source).</summary>
         public SeriesPointCollection Points { get; } = new SeriesPointCollection();
 

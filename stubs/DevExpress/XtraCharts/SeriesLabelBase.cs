@@ -5,5 +5,6 @@ namespace DevExpress.XtraCharts
     {
         public OverlappingOptions OverlappingOptions { get; set; } = new OverlappingOptions();
         public string OverlappingOptionsTypeName { get; set; } = "";
+        public bool Visible { get; set; } = true;
     }
 }

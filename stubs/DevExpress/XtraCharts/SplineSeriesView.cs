@@ -5,6 +5,7 @@ namespace DevExpress.XtraCharts
 {
     public class SplineSeriesView : SeriesViewBase, ISupportInitialize
     {
+        public Marker LineMarkerOptions { get; } = new Marker();
         public void BeginInit() { }
         public void EndInit() { }
     }

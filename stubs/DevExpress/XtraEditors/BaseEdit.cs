@@ -22,7 +22,11 @@ namespace DevExpress.XtraEditors
             {
                 Binding binding = e.Element as Binding;
                 if (e.Action == CollectionChangeAction.Add && binding != null && binding.PropertyName == "EditValue")
+                {
                     binding.Format += (bs, be) => boundUpdating = true;
+                    // an emptied editor gives its non-text field no value (mono's binding would refuse "" and block validation)
+                    binding.Parse += (bs, be) => { if ("".Equals(be.Value) && be.DesiredType != typeof(string)) be.Value = DBNull.Value; };
+                }
             };
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;

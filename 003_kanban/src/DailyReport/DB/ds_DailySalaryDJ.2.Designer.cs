@@ -301,7 +301,6 @@ namespace kanban.DailyReport.DB {
         /// <summary>
         ///表示强类型 DataRow 。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class daily_salary_dj_queryRow : global::System.Data.DataRow {
             
             private daily_salary_dj_queryDataTable tabledaily_salary_dj_query;

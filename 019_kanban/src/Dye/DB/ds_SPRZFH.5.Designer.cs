@@ -154,7 +154,7 @@ namespace kanban.Dye.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_send_seqRow : global::System.Data.DataRow {
+        public partial class gh_arrange_send_seqRow : global::System.Data.DataRow {
             private gh_arrange_send_seqDataTable tablegh_arrange_send_seq;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -225,7 +225,7 @@ namespace kanban.Dye.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class c_dye_send_monthRow : global::System.Data.DataRow {
+        public partial class c_dye_send_monthRow : global::System.Data.DataRow {
             private c_dye_send_monthDataTable tablec_dye_send_month;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -8,10 +8,7 @@ namespace kanban.Dye.DB {
         /// <summary>
         ///表示强类型数据行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_arrange_receivedetailRow : global::System.Data.DataRow {
-            
-            private gh_arrange_receivedetailDataTable tablegh_arrange_receivedetail;
             
             /// <summary>
             ///获取或设置 gpl_t_flowerDistance 值。
@@ -932,7 +929,7 @@ namespace kanban.Dye.DB {
         ///表示强类型数据行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_receive_seqRow : global::System.Data.DataRow {
+        public partial class gh_arrange_receive_seqRow : global::System.Data.DataRow {
             
             private gh_arrange_receive_seqDataTable tablegh_arrange_receive_seq;
             
@@ -1028,7 +1025,7 @@ namespace kanban.Dye.DB {
         ///表示 ds_SPRZSH 中 gh_arrange_receive_query 行中的行更改事件的强类型事件。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_receive_queryRowChangeEvent : global::System.EventArgs {
+        public partial class gh_arrange_receive_queryRowChangeEvent : global::System.EventArgs {
             private gh_arrange_receive_queryRow eventRow;
             private global::System.Data.DataRowAction eventAction;
             
@@ -1057,7 +1054,7 @@ namespace kanban.Dye.DB {
         ///表示 ds_SPRZSH 中 gh_arrange_receive 行中的行更改事件的强类型事件。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_receiveRowChangeEvent : global::System.EventArgs {
+        public partial class gh_arrange_receiveRowChangeEvent : global::System.EventArgs {
             private gh_arrange_receiveRow eventRow;
             private global::System.Data.DataRowAction eventAction;
             
@@ -1086,7 +1083,7 @@ namespace kanban.Dye.DB {
         ///表示 ds_SPRZSH 中 gh_arrange_receivedetail 行中的行更改事件的强类型事件。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_receivedetailRowChangeEvent : global::System.EventArgs {
+        public partial class gh_arrange_receivedetailRowChangeEvent : global::System.EventArgs {
             private gh_arrange_receivedetailRow eventRow;
             private global::System.Data.DataRowAction eventAction;
             

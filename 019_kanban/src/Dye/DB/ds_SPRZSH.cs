@@ -108,7 +108,7 @@ namespace kanban.Dye.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_arrange_receiveRow : global::System.Data.DataRow {
+        public partial class gh_arrange_receiveRow : global::System.Data.DataRow {
             
             /// <summary>
             /// The row's own typed table, cast once in the constructor. Every property and null

@@ -557,7 +557,7 @@ namespace kanban.Management.DB {
             private void InitClass() {
                 this.columngip_a_id = new global::System.Data.DataColumn("gip_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_a_id);
-                this.columngip_da_ON_OR_ABOUT = new global::System.Data.DataColumn("gip_da_ON_OR_ABOUT", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngip_da_ON_OR_ABOUT = new global::System.Data.DataColumn("gip_da_ON_OR_ABOUT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_da_ON_OR_ABOUT);
                 this.columngip_t_code = new global::System.Data.DataColumn("gip_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_t_code);
@@ -571,9 +571,9 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngcl_t_name);
                 this.columngip_t_TO = new global::System.Data.DataColumn("gip_t_TO", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_t_TO);
-                this.columngip_da_input = new global::System.Data.DataColumn("gip_da_input", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngip_da_input = new global::System.Data.DataColumn("gip_da_input", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_da_input);
-                this.columngip_da_ETA = new global::System.Data.DataColumn("gip_da_ETA", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngip_da_ETA = new global::System.Data.DataColumn("gip_da_ETA", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_da_ETA);
                 this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcl_a_id);
@@ -695,10 +695,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gip_da_ON_OR_ABOUT {
+            public global::System.DateTime gip_da_ON_OR_ABOUT {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_invoice_packing_query.gip_da_ON_OR_ABOUTColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_invoice_packing_query.gip_da_ON_OR_ABOUTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_invoice_packing_query”中列“gip_da_ON_OR_ABOUT”的值为 DBNull。", e);
@@ -800,10 +800,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gip_da_input {
+            public global::System.DateTime gip_da_input {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_invoice_packing_query.gip_da_inputColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_invoice_packing_query.gip_da_inputColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_invoice_packing_query”中列“gip_da_input”的值为 DBNull。", e);
@@ -815,10 +815,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gip_da_ETA {
+            public global::System.DateTime gip_da_ETA {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_invoice_packing_query.gip_da_ETAColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_invoice_packing_query.gip_da_ETAColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_invoice_packing_query”中列“gip_da_ETA”的值为 DBNull。", e);
@@ -1878,10 +1878,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime gpod_d_outcomeMeter {
+            public decimal gpod_d_outcomeMeter {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tablegh_product_outcome_query.gpod_d_outcomeMeterColumn]));
+                        return ((decimal)(this[this.tablegh_product_outcome_query.gpod_d_outcomeMeterColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_product_outcome_query”中列“gpod_d_outcomeMeter”的值为 DBNull。", e);
@@ -1908,10 +1908,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime god_d_price {
+            public decimal god_d_price {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tablegh_product_outcome_query.god_d_priceColumn]));
+                        return ((decimal)(this[this.tablegh_product_outcome_query.god_d_priceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_product_outcome_query”中列“god_d_price”的值为 DBNull。", e);
@@ -1923,10 +1923,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime god_d_moneyAmount {
+            public decimal god_d_moneyAmount {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tablegh_product_outcome_query.god_d_moneyAmountColumn]));
+                        return ((decimal)(this[this.tablegh_product_outcome_query.god_d_moneyAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_product_outcome_query”中列“god_d_moneyAmount”的值为 DBNull。", e);
@@ -2923,7 +2923,7 @@ namespace kanban.Management.DB {
             private void InitClass() {
                 this.columngip_a_id = new global::System.Data.DataColumn("gip_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_a_id);
-                this.columngip_da_ON_OR_ABOUT = new global::System.Data.DataColumn("gip_da_ON_OR_ABOUT", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngip_da_ON_OR_ABOUT = new global::System.Data.DataColumn("gip_da_ON_OR_ABOUT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_da_ON_OR_ABOUT);
                 this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcl_a_id);
@@ -3011,10 +3011,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gip_da_ON_OR_ABOUT {
+            public global::System.DateTime gip_da_ON_OR_ABOUT {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_invoice_packing_money.gip_da_ON_OR_ABOUTColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_invoice_packing_money.gip_da_ON_OR_ABOUTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_invoice_packing_money”中列“gip_da_ON_OR_ABOUT”的值为 DBNull。", e);

@@ -665,10 +665,11 @@ namespace kanban.Management.DB.ds_HKQQSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_product_outcome.gpo_da_outcome, gh_product_outcomedetail.gpl_t_code, gh_product_outcomedetail.gpl_t_colorNo, gh_product_outcomedetail.gpod_d_outcomeMeter, gh_currency_info.gci_t_name, gh_product_outcomedetail.god_d_price, gh_product_outcomedetail.god_d_moneyAmount, gh_customer_list.gcl_t_code, gh_product_outcomedetail.gpod_n_reduceMoney, gh_product_outcomedetail.gpod_t_invoiceNumber, gh_product_outcomedetail.gpod_n_invoiceMoney, gh_product_outcomedetail.gpod_n_cashMoney, gh_product_outcomedetail.gpod_t_remark, gh_product_outcomedetail.gpl_t_unit, gh_product_outcomedetail.goi_t_code
+            this._commandCollection[0].CommandText = @"SELECT gh_product_outcome.gpo_da_outcome, gh_product_outcomedetail.gpl_t_code, gh_product_outcomedetail.gpl_t_colorNo, gh_product_outcomedetail.gpod_d_outcomeMeter, gh_currency_info.gci_t_name, gh_order_detail.god_d_price, gh_product_outcomedetail.god_d_moneyAmount, gh_customer_list.gcl_t_code, gh_product_outcomedetail.gpod_n_reduceMoney, gh_product_outcomedetail.gpod_t_invoiceNumber, gh_product_outcomedetail.gpod_n_invoiceMoney, gh_product_outcomedetail.gpod_n_cashMoney, gh_product_outcomedetail.gpod_t_remark, gh_product_outcomedetail.gpl_t_unit, gh_product_outcomedetail.goi_t_code
         FROM gh_product_outcomedetail
         LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id
         LEFT OUTER JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_product_outcomedetail.gci_a_id
+        LEFT OUTER JOIN gh_order_detail ON gh_order_detail.god_a_id = gh_product_outcomedetail.god_a_id
         LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_product_outcomedetail.gcl_a_id
         WHERE (gh_product_outcome.gpo_da_outcome >= ?) AND (gh_product_outcome.gpo_da_outcome <= ?) AND (gh_product_outcomedetail.gci_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;

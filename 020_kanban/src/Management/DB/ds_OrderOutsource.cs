@@ -2868,10 +2868,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime gpid_d_incomeMeter {
+            public decimal gpid_d_incomeMeter {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tablegh_product_incomedetail.gpid_d_incomeMeterColumn]));
+                        return ((decimal)(this[this.tablegh_product_incomedetail.gpid_d_incomeMeterColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_product_incomedetail”中列“gpid_d_incomeMeter”的值为 DBNull。", e);

@@ -426,8 +426,9 @@ namespace kanban.Management.DB.ds_OrderOutsourceTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_product_incomedetail.gpi_da_income, gh_product_incomedetail.gpid_t_lotNumber, gh_product_incomedetail.gpl_t_RL, gh_product_incomedetail.gpid_n_incomepiece, gh_product_incomedetail.gpl_n_length, gh_product_incomedetail.gpid_d_incomeMeter, gh_product_incomedetail.gpi_t_department
+            this._commandCollection[0].CommandText = @"SELECT gh_product_income.gpi_da_income, gh_product_incomedetail.gpid_t_lotNumber, gh_product_incomedetail.gpl_t_RL, gh_product_incomedetail.gpid_n_incomepiece, gh_product_incomedetail.gpl_n_length, gh_product_incomedetail.gpid_d_incomeMeter, gh_product_income.gpi_t_department
         FROM gh_product_incomedetail
+        LEFT OUTER JOIN gh_product_income ON gh_product_income.gpi_a_id = gh_product_incomedetail.gpi_a_id
         WHERE (gh_product_incomedetail.goi_a_id = ?) AND (gh_product_incomedetail.gpl_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("goi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "goi_a_id", global::System.Data.DataRowVersion.Current, false, null));

@@ -10941,10 +10941,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime gpid_d_incomeMeter {
+            public decimal gpid_d_incomeMeter {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tablegh_product_incomedetail.gpid_d_incomeMeterColumn]));
+                        return ((decimal)(this[this.tablegh_product_incomedetail.gpid_d_incomeMeterColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_product_incomedetail”中列“gpid_d_incomeMeter”的值为 DBNull。", e);
@@ -14542,10 +14542,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.DateTime god_t_customerMaterial_plan {
+            public string god_t_customerMaterial_plan {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tablegh_order_detail.god_t_customerMaterial_planColumn]));
+                        return ((string)(this[this.tablegh_order_detail.god_t_customerMaterial_planColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_order_detail”中列“god_t_customerMaterial_plan”的值为 DBNull。", e);

@@ -1891,8 +1891,9 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_product_incomedetail.gpid_a_id, gh_product_incomedetail.gpi_da_income, gh_product_incomedetail.gpid_t_lotNumber, gh_product_incomedetail.gpl_t_RL, gh_product_incomedetail.gpid_n_incomepiece, gh_product_incomedetail.gpl_n_length, gh_product_incomedetail.gpid_d_incomeMeter, gh_product_incomedetail.gpi_t_department, gh_product_incomedetail.goi_a_id, gh_product_incomedetail.gpl_a_id
+            this._commandCollection[0].CommandText = @"SELECT gh_product_incomedetail.gpid_a_id, gh_product_income.gpi_da_income, gh_product_incomedetail.gpid_t_lotNumber, gh_product_incomedetail.gpl_t_RL, gh_product_incomedetail.gpid_n_incomepiece, gh_product_incomedetail.gpl_n_length, gh_product_incomedetail.gpid_d_incomeMeter, gh_product_income.gpi_t_department, gh_product_incomedetail.goi_a_id, gh_product_incomedetail.gpl_a_id
         FROM gh_product_incomedetail
+        LEFT OUTER JOIN gh_product_income ON gh_product_income.gpi_a_id = gh_product_incomedetail.gpi_a_id
         WHERE (gh_product_incomedetail.goi_a_id = ?) AND (gh_product_incomedetail.gpl_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("goi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "goi_a_id", global::System.Data.DataRowVersion.Current, false, null));
@@ -4104,7 +4105,7 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT gh_worksheet_material.gwm_a_id, gh_worksheet_material.god_a_id, gh_worksheet_material.goi_a_id, gh_worksheet_material.gpl_a_id, gh_worksheet_material.gpu_a_id, gh_worksheet_material.gmc_a_id, gh_worksheet_material.gmc_t_code, gh_worksheet_material.gmc_t_spec, gh_worksheet_material.gmc_t_colorNo, gh_worksheet_material.gwm_t_use_lot, gh_worksheet_material.gwm_t_hfyarn_color, gh_worksheet_material.gwm_d_update, gh_worksheet_material.gwm_t_updatePeople
         FROM gh_worksheet_material
-        WHERE (gh_worksheet_material.gws_a_id = ?)";
+        WHERE (gh_worksheet_material.gws_a_material_link = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gws_a_material_link", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gws_a_material_link", global::System.Data.DataRowVersion.Current, false, null));
         }

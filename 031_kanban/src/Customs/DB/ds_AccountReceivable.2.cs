@@ -14,12 +14,6 @@ namespace kanban.Customs.DB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("ds_AccountReceivable")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ds_AccountReceivable : DataSet {
         
         /// <summary>
@@ -315,7 +309,7 @@ namespace kanban.Customs.DB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class gh_cash_receiptRow : DataRow {
+        public partial class gh_cash_receiptRow : DataRow {
             /// <summary>
             /// Typed table, cast once in the constructor so every accessor can use its column
             /// properties without casting Table again; it never has to be refreshed, because a

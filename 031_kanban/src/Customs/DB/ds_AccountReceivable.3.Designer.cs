@@ -4,17 +4,8 @@ namespace kanban.Customs.DB {
     /// <summary>
     ///表示强类型的 DataSet。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_AccountReceivable")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_AccountReceivable : global::System.Data.DataSet {
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_product_outcomesum_queryRow : global::System.Data.DataRow {
-            private gh_product_outcomesum_queryDataTable tablegh_product_outcomesum_query;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string goi_t_code {
                 get {

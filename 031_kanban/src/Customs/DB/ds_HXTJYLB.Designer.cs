@@ -138,32 +138,32 @@ namespace kanban.Customs.DB {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.o != null)) {
-                    this.o(this, new v_gh_order_product_total_costRowChangeEvent(((v_gh_order_product_total_costRow)(e.Row)), e.Action));
+                if ((this.v_gh_order_product_total_costRowChanged != null)) {
+                    this.v_gh_order_product_total_costRowChanged(this, new v_gh_order_product_total_costRowChangeEvent(((v_gh_order_product_total_costRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.n != null)) {
-                    this.n(this, new v_gh_order_product_total_costRowChangeEvent(((v_gh_order_product_total_costRow)(e.Row)), e.Action));
+                if ((this.v_gh_order_product_total_costRowChanging != null)) {
+                    this.v_gh_order_product_total_costRowChanging(this, new v_gh_order_product_total_costRowChangeEvent(((v_gh_order_product_total_costRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.q != null)) {
-                    this.q(this, new v_gh_order_product_total_costRowChangeEvent(((v_gh_order_product_total_costRow)(e.Row)), e.Action));
+                if ((this.v_gh_order_product_total_costRowDeleted != null)) {
+                    this.v_gh_order_product_total_costRowDeleted(this, new v_gh_order_product_total_costRowChangeEvent(((v_gh_order_product_total_costRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.p != null)) {
-                    this.p(this, new v_gh_order_product_total_costRowChangeEvent(((v_gh_order_product_total_costRow)(e.Row)), e.Action));
+                if ((this.v_gh_order_product_total_costRowDeleting != null)) {
+                    this.v_gh_order_product_total_costRowDeleting(this, new v_gh_order_product_total_costRowChangeEvent(((v_gh_order_product_total_costRow)(e.Row)), e.Action));
                 }
             }
             
@@ -238,7 +238,7 @@ namespace kanban.Customs.DB {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Runtime.Serialization.SerializableAttribute()]
+        [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class v_gh_order_product_share_costDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {

@@ -115,18 +115,18 @@ namespace kanban.Made.DB.ds_DJSCRBTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gul_t_name AS machine, CAST(NULL AS nvarchar(400)) AS date_01, CAST(NULL AS nvarchar(400)) AS date_02, CAST(NULL AS nvarchar(400)) AS date_03, CAST(NULL AS nvarchar(400)) AS date_04, CAST(NULL AS nvarchar(400)) AS date_05, CAST(NULL AS nvarchar(400)) AS date_06, CAST(NULL AS nvarchar(400)) AS date_07, CAST(NULL AS nvarchar(400)) AS date_08, CAST(NULL AS nvarchar(400)) AS date_09, CAST(NULL AS nvarchar(400)) AS date_10 FROM gh_unit_list WHERE (gut_a_id = ?) ORDER BY gul_t_name";
+            this._commandCollection[0].CommandText = "SELECT gul_t_name AS machine, CAST(NULL AS nvarchar(400)) AS date_01, CAST(NULL AS nvarchar(400)) AS date_02, CAST(NULL AS nvarchar(400)) AS date_03, CAST(NULL AS nvarchar(400)) AS date_04, CAST(NULL AS nvarchar(400)) AS date_05, CAST(NULL AS nvarchar(400)) AS date_06, CAST(NULL AS nvarchar(400)) AS date_07, CAST(NULL AS nvarchar(400)) AS date_08, CAST(NULL AS nvarchar(400)) AS date_09, CAST(NULL AS nvarchar(400)) AS date_10 FROM gh_unit_list WHERE (gsi_a_id = ?) ORDER BY gul_t_name";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gut_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gut_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsi_a_id", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ds_DJSCRB.sample_machine_planDataTable dataTable, global::System.Nullable<int> gut_a_id) {
+        public virtual int Fill(ds_DJSCRB.sample_machine_planDataTable dataTable, global::System.Nullable<int> gsi_a_id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((gut_a_id.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gut_a_id.Value));
+            if ((gsi_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gsi_a_id.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -141,10 +141,10 @@ namespace kanban.Made.DB.ds_DJSCRBTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual ds_DJSCRB.sample_machine_planDataTable GetData(global::System.Nullable<int> gut_a_id) {
+        public virtual ds_DJSCRB.sample_machine_planDataTable GetData(global::System.Nullable<int> gsi_a_id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((gut_a_id.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gut_a_id.Value));
+            if ((gsi_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gsi_a_id.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;

@@ -20,5 +20,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         /// <summary>Header rows the band takes; the plain grid here shows one header row.</summary>
         public int RowCount { get; set; } = 1;
+        /// <summary>Bands nested under this one; the plain grid here shows only the columns.</summary>
+        public GridBandCollection Children { get; } = new GridBandCollection();
     }
 }

@@ -9,5 +9,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
         public bool AllowRowSizing { get; set; }
+        public bool ShowBandsInCustomizationForm { get; set; } = true;
     }
 }
