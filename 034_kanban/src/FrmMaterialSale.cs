@@ -4,11 +4,13 @@
  * its toolbar. OnLoad fills the customer combo from dictionary rows with gdm_a_id 3.
  * FreshListPageData reads the base form's start and end date editors and refills the bound table,
  * so gridControl1 redraws through its BindingSource. The sale button checks customer, lot number
- * and quantity in turn, warning and returning at the first failure.
+ * and quantity in turn, warning and returning at the first failure, then writes a material outcome
+ * to the customer with one line of the focused purchase line's material and refreshes the list.
  */
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.OleDb;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -845,6 +847,68 @@ namespace kanban
                 return;
             }
 
+            if (IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgsd_a_id)))
+            {
+                ShowWarninggMessage("请选择一条记录");
+                return;
+            }
+            decimal num = decimal.Parse(gmod_d_num_textEdit.Text);
+            decimal salePrice = 0;
+            if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgsd_n_salePrice)))
+            {
+                salePrice = decimal.Parse(gridView1.GetFocusedRowCellValue(colgsd_n_salePrice).ToString());
+            }
+
+            // The outcome takes its id and its number (the day and a three-digit counter) from the
+            // counter of the material outcomes, as 材料出库单 does.
+            kanban.Stock.DB.ds_CLCKTableAdapters.gh_material_outcome_seqTableAdapter seqAdapter = new kanban.Stock.DB.ds_CLCKTableAdapters.gh_material_outcome_seqTableAdapter();
+            DataTable seqTable = seqAdapter.GetData();
+            int id = int.Parse(seqTable.Rows[0]["ID"].ToString());
+            DateTime serverDate = (DateTime)seqTable.Rows[0]["SERVER_DATE"];
+            string nowDate = serverDate.ToString("yyyyMMdd");
+            string oldPageCode = seqTable.Rows[0]["PAGE_CODE"].ToString();
+            string newPageCode = nowDate + "001";
+            if (oldPageCode.Length >= 11 && nowDate.Equals(oldPageCode.Substring(0, 8)))
+            {
+                string numberStr = "000" + (int.Parse(oldPageCode.Substring(8, 3)) + 1).ToString();
+                newPageCode = nowDate + numberStr.Substring(numberStr.Length - 3, 3);
+            }
+            if (seqAdapter.UpdateID(id + 1, newPageCode, id) != 1)
+            {
+                ShowErrorMessage("获取数据库主键错误");
+                return;
+            }
+
+            // The customer's outcome, and its line of the focused purchase line's material with the
+            // lot, the quantity and the purchase line's sale price.
+            using (OleDbConnection conn = new OleDbConnection(kanban.Properties.Settings.Default.ConnectionString))
+            {
+                conn.Open();
+                OleDbCommand cmd = new OleDbCommand("insert into gh_material_outcome(gmo_a_id,gsi_a_id,gmo_t_department,gmo_t_code,gmo_da_outcome,gsl_a_id,gmo_t_principal,gmo_t_minister,gmo_i_verify_state) values (?,?,?,?,?,1,?,?,1)", conn);
+                cmd.Parameters.AddWithValue("?", id + 1);
+                cmd.Parameters.AddWithValue("?", gridView1.GetFocusedRowCellValue(colgsi_a_id));
+                cmd.Parameters.AddWithValue("?", gmo_t_department_comboBoxEdit.Text);
+                cmd.Parameters.AddWithValue("?", newPageCode);
+                cmd.Parameters.AddWithValue("?", serverDate.Date);
+                cmd.Parameters.AddWithValue("?", GlobalManager.UserName);
+                cmd.Parameters.AddWithValue("?", GlobalManager.UserName);
+                cmd.ExecuteNonQuery();
+                cmd = new OleDbCommand("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_code,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_n_salePrice,gmod_n_saleMoney) "
+                    + "select ?,gmc_a_id,gmc_t_code,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,?,?,?,?,? from gh_stock_detail where gsd_a_id = ?", conn);
+                cmd.Parameters.AddWithValue("?", id + 1);
+                cmd.Parameters.AddWithValue("?", gmod_t_lotNumber_textEdit.Text);
+                cmd.Parameters.AddWithValue("?", num);
+                cmd.Parameters.AddWithValue("?", num);
+                cmd.Parameters.AddWithValue("?", salePrice);
+                cmd.Parameters.AddWithValue("?", salePrice * num);
+                cmd.Parameters.AddWithValue("?", gridView1.GetFocusedRowCellValue(colgsd_a_id));
+                cmd.ExecuteNonQuery();
+            }
+            //更新库存
+            ExecuteUpdate("exec UpdatePMaterialInventory");
+
+            FreshListPageData();
+            ShowMessage("出售成功");
         }
     }
 }

@@ -8,6 +8,7 @@
 //   char(n) / nchar(n) as a function -> chr(n)        x = 'text  ' in a condition -> x = 'text' (SQL Server ignores trailing spaces)
 //   x = '' in a condition -> x = ''::text (a number compared with '' reads it as 0, through shims.sql)
 //   exec procedure args -> select * from procedure(args) (the schema holds the procedures as functions)
+//   delete table where ... -> delete from table where ... (T-SQL's FROM is optional)
 // isnull, getdate, len, charindex, + on text and the T-SQL type names live in shims.sql.
 using System.Collections.Generic;
 using System.Globalization;
@@ -237,6 +238,12 @@ namespace System.Data.OleDb
                     if (word == "with" && following != null && following.Kind == Kind.Group && IsTableHint(following.Children))
                     {
                         i = next;
+                        continue;
+                    }
+                    if (word == "delete" && following != null && (following.Kind == Kind.Ident || (following.Kind == Kind.Word && !following.Is("from"))))
+                    {
+                        result.Add(node);
+                        result.Add(new Node(Kind.Raw, " from"));
                         continue;
                     }
                     if (word == "like")

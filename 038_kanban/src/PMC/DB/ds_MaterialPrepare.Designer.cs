@@ -685,7 +685,7 @@ namespace kanban.PMC.DB {
                 base.Columns.Add(this.columnbxRemainNum);
                 this.columnavalibleUseDays = new global::System.Data.DataColumn("avalibleUseDays", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnavalibleUseDays);
-                this.columnadvicePrepareNum = new global::System.Data.DataColumn("advicePrepareNum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnadvicePrepareNum = new global::System.Data.DataColumn("advicePrepareNum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnadvicePrepareNum);
                 this.columngws_t_bxPrepareOk_state = new global::System.Data.DataColumn("gws_t_bxPrepareOk_state", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngws_t_bxPrepareOk_state);
