@@ -9,8 +9,7 @@ set -e
 here=$(cd "$(dirname "$0")" && pwd)
 root=$(dirname "$here")
 catalog=${KANBAN_CATALOG:-barcx}
-catalogs="$catalog $(echo "$catalog" | sed 's/barcx/barcxfile/') $(echo "$catalog" | sed 's/barcx/pdmfile/') barcxfile pdmfile"
-catalogs=$(printf '%s\n' $catalogs | awk '!seen[$0]++' | tr '\n' ' ')
+catalogs="$catalog $(echo "$catalog" | sed 's/barcx/barcxfile/') $(echo "$catalog" | sed 's/barcx/pdmfile/')"
 
 if ! ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1; then
     apt-get update
@@ -45,12 +44,13 @@ done
 as_sa -f "$root/stubs/OleDb/shims.sql"
 
 # schema.sql is written as SQL Server holds it; the T-SQL DDL forms become PostgreSQL's here.
-# "USE name" switches the catalog (schema); the first part belongs to the main catalog.
+# "USE name" switches the catalog (schema); the first part belongs to the main catalog. With KANBAN_CATALOG set,
+# "USE barcxfile" loads into the catalog's own barcxfile schema, the one ReSetOleDbConnection switches it to.
 {
     echo "SET search_path = $catalog, public;"
     perl -pe '
         s/^\s*GO\s*$/;/i;
-        s/^\s*USE\s+\[?(\w+)\]?\s*;?\s*$/";\nSET search_path = " . lc($1) . ", public;\n"/ie;
+        s{^\s*USE\s+\[?(\w+)\]?\s*;?\s*$}{my $n = lc($1); (my $s = $ENV{KANBAN_CATALOG} || "barcx") =~ s/barcx/$n/; ";\nSET search_path = $s, public;\n"}ie;
         s/\[(\w+)\]/$1/g;
         s/\bdbo\.//gi;
         s/\bN(?=\x27)//g;
