@@ -1115,6 +1115,22 @@ namespace kanban.Common.DB {
             
             private global::System.Data.DataColumn columngcl_i_state;
             
+            private global::System.Data.DataColumn columngcl_t_person;
+            
+            private global::System.Data.DataColumn columngcl_t_phone;
+            
+            private global::System.Data.DataColumn columngcl_t_fax;
+            
+            private global::System.Data.DataColumn columngcl_t_address;
+            
+            private global::System.Data.DataColumn columngcl_n_orderReduce;
+            
+            private global::System.Data.DataColumn columngcl_n_orderIncrease;
+            
+            private global::System.Data.DataColumn columngqc_t_name;
+            
+            private global::System.Data.DataColumn columngqc_t_content;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_customer_listDataTable() {
                 this.TableName = "gh_customer_list";
@@ -1168,6 +1184,14 @@ namespace kanban.Common.DB {
                 this.columngcl_t_code = base.Columns["gcl_t_code"];
                 this.columngcl_t_name = base.Columns["gcl_t_name"];
                 this.columngcl_i_state = base.Columns["gcl_i_state"];
+                this.columngcl_t_person = base.Columns["gcl_t_person"];
+                this.columngcl_t_phone = base.Columns["gcl_t_phone"];
+                this.columngcl_t_fax = base.Columns["gcl_t_fax"];
+                this.columngcl_t_address = base.Columns["gcl_t_address"];
+                this.columngcl_n_orderReduce = base.Columns["gcl_n_orderReduce"];
+                this.columngcl_n_orderIncrease = base.Columns["gcl_n_orderIncrease"];
+                this.columngqc_t_name = base.Columns["gqc_t_name"];
+                this.columngqc_t_content = base.Columns["gqc_t_content"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1180,6 +1204,22 @@ namespace kanban.Common.DB {
                 base.Columns.Add(this.columngcl_t_name);
                 this.columngcl_i_state = new global::System.Data.DataColumn("gcl_i_state", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcl_i_state);
+                this.columngcl_t_person = new global::System.Data.DataColumn("gcl_t_person", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_person);
+                this.columngcl_t_phone = new global::System.Data.DataColumn("gcl_t_phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_phone);
+                this.columngcl_t_fax = new global::System.Data.DataColumn("gcl_t_fax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_fax);
+                this.columngcl_t_address = new global::System.Data.DataColumn("gcl_t_address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_address);
+                this.columngcl_n_orderReduce = new global::System.Data.DataColumn("gcl_n_orderReduce", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_n_orderReduce);
+                this.columngcl_n_orderIncrease = new global::System.Data.DataColumn("gcl_n_orderIncrease", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_n_orderIncrease);
+                this.columngqc_t_name = new global::System.Data.DataColumn("gqc_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngqc_t_name);
+                this.columngqc_t_content = new global::System.Data.DataColumn("gqc_t_content", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngqc_t_content);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columngcl_a_id}, true));
                 this.columngcl_a_id.AutoIncrement = true;
@@ -1767,6 +1807,12 @@ namespace kanban.Common.DB {
             
             private global::System.Data.DataColumn columngpc_i_state;
             
+            private global::System.Data.DataColumn columngpc_t_linkman;
+            
+            private global::System.Data.DataColumn columngpc_t_phone;
+            
+            private global::System.Data.DataColumn columngpc_t_fax;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_provide_catalogueDataTable() {
                 this.TableName = "gh_provide_catalogue";
@@ -1820,6 +1866,9 @@ namespace kanban.Common.DB {
                 this.columngpc_t_code = base.Columns["gpc_t_code"];
                 this.columngpc_t_name = base.Columns["gpc_t_name"];
                 this.columngpc_i_state = base.Columns["gpc_i_state"];
+                this.columngpc_t_linkman = base.Columns["gpc_t_linkman"];
+                this.columngpc_t_phone = base.Columns["gpc_t_phone"];
+                this.columngpc_t_fax = base.Columns["gpc_t_fax"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1832,6 +1881,12 @@ namespace kanban.Common.DB {
                 base.Columns.Add(this.columngpc_t_name);
                 this.columngpc_i_state = new global::System.Data.DataColumn("gpc_i_state", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpc_i_state);
+                this.columngpc_t_linkman = new global::System.Data.DataColumn("gpc_t_linkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_t_linkman);
+                this.columngpc_t_phone = new global::System.Data.DataColumn("gpc_t_phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_t_phone);
+                this.columngpc_t_fax = new global::System.Data.DataColumn("gpc_t_fax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_t_fax);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columngpc_a_id}, true));
                 this.columngpc_a_id.AutoIncrement = true;
@@ -2719,6 +2774,14 @@ namespace kanban.Common.DB {
             
             private global::System.Data.DataColumn columngcc_i_state;
             
+            private global::System.Data.DataColumn columngcc_t_linkman;
+            
+            private global::System.Data.DataColumn columngcc_t_phone;
+            
+            private global::System.Data.DataColumn columngcc_t_fax;
+            
+            private global::System.Data.DataColumn columngcc_t_address;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_coloring_catalogueDataTable() {
                 this.TableName = "gh_coloring_catalogue";
@@ -2771,6 +2834,10 @@ namespace kanban.Common.DB {
                 this.columngcc_a_id = base.Columns["gcc_a_id"];
                 this.columngcc_t_name = base.Columns["gcc_t_name"];
                 this.columngcc_i_state = base.Columns["gcc_i_state"];
+                this.columngcc_t_linkman = base.Columns["gcc_t_linkman"];
+                this.columngcc_t_phone = base.Columns["gcc_t_phone"];
+                this.columngcc_t_fax = base.Columns["gcc_t_fax"];
+                this.columngcc_t_address = base.Columns["gcc_t_address"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2781,6 +2848,14 @@ namespace kanban.Common.DB {
                 base.Columns.Add(this.columngcc_t_name);
                 this.columngcc_i_state = new global::System.Data.DataColumn("gcc_i_state", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcc_i_state);
+                this.columngcc_t_linkman = new global::System.Data.DataColumn("gcc_t_linkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_t_linkman);
+                this.columngcc_t_phone = new global::System.Data.DataColumn("gcc_t_phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_t_phone);
+                this.columngcc_t_fax = new global::System.Data.DataColumn("gcc_t_fax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_t_fax);
+                this.columngcc_t_address = new global::System.Data.DataColumn("gcc_t_address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_t_address);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columngcc_a_id}, true));
                 this.columngcc_a_id.AutoIncrement = true;

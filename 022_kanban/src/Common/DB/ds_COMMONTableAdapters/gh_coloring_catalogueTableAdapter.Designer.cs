@@ -91,6 +91,10 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             tableMapping.ColumnMappings.Add("gcc_a_id", "gcc_a_id");
             tableMapping.ColumnMappings.Add("gcc_t_name", "gcc_t_name");
             tableMapping.ColumnMappings.Add("gcc_i_state", "gcc_i_state");
+            tableMapping.ColumnMappings.Add("gcc_t_linkman", "gcc_t_linkman");
+            tableMapping.ColumnMappings.Add("gcc_t_phone", "gcc_t_phone");
+            tableMapping.ColumnMappings.Add("gcc_t_fax", "gcc_t_fax");
+            tableMapping.ColumnMappings.Add("gcc_t_address", "gcc_t_address");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -105,7 +109,7 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gcc_a_id, gcc_t_name, gcc_i_state
+            this._commandCollection[0].CommandText = @"SELECT gcc_a_id, gcc_t_name, gcc_i_state, gcc_t_linkman, gcc_t_phone, gcc_t_fax, gcc_t_address
 FROM gh_coloring_catalogue
 WHERE (gcc_i_state = ?)
 ORDER BY gcc_t_name";

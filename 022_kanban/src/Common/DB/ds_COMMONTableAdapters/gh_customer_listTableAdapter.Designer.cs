@@ -92,6 +92,14 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             tableMapping.ColumnMappings.Add("gcl_t_code", "gcl_t_code");
             tableMapping.ColumnMappings.Add("gcl_t_name", "gcl_t_name");
             tableMapping.ColumnMappings.Add("gcl_i_state", "gcl_i_state");
+            tableMapping.ColumnMappings.Add("gcl_t_person", "gcl_t_person");
+            tableMapping.ColumnMappings.Add("gcl_t_phone", "gcl_t_phone");
+            tableMapping.ColumnMappings.Add("gcl_t_fax", "gcl_t_fax");
+            tableMapping.ColumnMappings.Add("gcl_t_address", "gcl_t_address");
+            tableMapping.ColumnMappings.Add("gcl_n_orderReduce", "gcl_n_orderReduce");
+            tableMapping.ColumnMappings.Add("gcl_n_orderIncrease", "gcl_n_orderIncrease");
+            tableMapping.ColumnMappings.Add("gqc_t_name", "gqc_t_name");
+            tableMapping.ColumnMappings.Add("gqc_t_content", "gqc_t_content");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -106,7 +114,9 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state
+            this._commandCollection[0].CommandText = @"SELECT gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state, gcl_t_person, gcl_t_phone, gcl_t_fax, gcl_t_address, gcl_n_orderReduce, gcl_n_orderIncrease,
+    (SELECT TOP 1 gqc_t_name FROM gh_quality_check WHERE gqc_t_code = gh_customer_list.gcl_t_quality) AS gqc_t_name,
+    (SELECT TOP 1 gqc_t_content FROM gh_quality_check WHERE gqc_t_code = gh_customer_list.gcl_t_quality) AS gqc_t_content
 FROM gh_customer_list
 WHERE (gcl_i_state = ?)
 ORDER BY gcl_t_name";

@@ -92,6 +92,9 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             tableMapping.ColumnMappings.Add("gpc_t_code", "gpc_t_code");
             tableMapping.ColumnMappings.Add("gpc_t_name", "gpc_t_name");
             tableMapping.ColumnMappings.Add("gpc_i_state", "gpc_i_state");
+            tableMapping.ColumnMappings.Add("gpc_t_linkman", "gpc_t_linkman");
+            tableMapping.ColumnMappings.Add("gpc_t_phone", "gpc_t_phone");
+            tableMapping.ColumnMappings.Add("gpc_t_fax", "gpc_t_fax");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -106,7 +109,7 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gpc_a_id, gpc_t_code, gpc_t_name, gpc_i_state
+            this._commandCollection[0].CommandText = @"SELECT gpc_a_id, gpc_t_code, gpc_t_name, gpc_i_state, gpc_t_linkman, gpc_t_phone, gpc_t_fax
 FROM gh_provide_catalogue
 WHERE (gpc_i_state = ?)
 ORDER BY gpc_t_name";

@@ -116,7 +116,7 @@ namespace kanban.PMC.DB.ds_MaterialPrepareTableAdapters {
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT   gwp_a_id, gws_a_id, gpu_a_id, gwp_t_lotNumber, gwp_n_times, gwp_n_num, gwp_n_count, gwp_n_sum, gwp_t_people, gwp_d_prepare
 FROM      gh_worksheet_prepare
-WHERE   (gws_a_id = ?) AND (gpu_a_id IS NULL)
+WHERE   (gws_a_id = ?) AND (gpu_a_id = -1)
 ORDER BY gwp_d_prepare";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gws_a_id", global::System.Data.OleDb.OleDbType.Integer, 4, global::System.Data.ParameterDirection.Input, 0, 0, "gws_a_id", global::System.Data.DataRowVersion.Current, false, null));
