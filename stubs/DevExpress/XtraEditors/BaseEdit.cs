@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors
         private object editValue;
         private bool showing;
         private bool boundUpdating;
+        private bool writing;
 
         public BaseEdit()
         {
@@ -105,6 +106,8 @@ namespace DevExpress.XtraEditors
         {
             bool bound = boundUpdating;
             boundUpdating = false;
+            // the row re-read while this editor writes to it keeps the editor's own value (a text still being typed)
+            if (bound && writing) return;
             if (Equals(editValue, value)) { if (showValue) ShowValue(); return; }
             ChangingEventArgs args = new ChangingEventArgs(editValue, value);
             if (!bound && !properties.RaiseEditValueChanging(this, args)) { ShowValue(); return; }
@@ -113,6 +116,26 @@ namespace DevExpress.XtraEditors
             if (showValue || !Equals(args.NewValue, value)) ShowValue();
             IsModified = true;
             OnEditValueChanged();
+            if (!bound) WriteToBinding();
+        }
+
+        /// <summary>
+        /// Hands a value typed or set by code to the bound row, as the .NET pull at EndEdit finds it (mono's EndEdit
+        /// pulls nothing and its Validate does nothing); a value that does not convert leaves the row as it is.
+        /// </summary>
+        private void WriteToBinding()
+        {
+            bool wasWriting = writing;
+            writing = true;
+            try
+            {
+                foreach (Binding binding in DataBindings)
+                    if (binding.PropertyName == "EditValue" && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation
+                        && binding.BindingManagerBase != null && binding.BindingManagerBase.Position >= 0)
+                        try { binding.WriteValue(); }
+                        catch (Exception) { } // mono ignores formattingEnabled and throws what .NET's binding reports and leaves unwritten
+            }
+            finally { writing = wasWriting; }
         }
 
         protected virtual void OnEditValueChanged()
