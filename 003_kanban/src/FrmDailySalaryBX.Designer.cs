@@ -659,7 +659,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.Readonly:
+                case ComButtonState.List:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -674,7 +674,7 @@ namespace kanban
                         com_btn_changedetailfill.Visible = false;
                         break;
                     }
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -688,7 +688,7 @@ namespace kanban
                         com_btn_changedetailfill.Visible = false;
                         break;
                     }
-                case ComButtonState.Select:
+                case ComButtonState.Trace:
                     {
                         com_btn_new.Visible = false;
                         com_btn_delete.Visible = false;

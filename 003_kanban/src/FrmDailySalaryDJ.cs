@@ -500,7 +500,7 @@ namespace kanban
             ComButtonState com_btn_state = state;
             switch (com_btn_state)
             {
-                case ComButtonState.Add:
+                case ComButtonState.List:
                     //明细 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -516,7 +516,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.List:
+                case ComButtonState.Detail:
                     //明细 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -531,7 +531,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Edit:
+                case ComButtonState.Trace:
                     //明细 
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

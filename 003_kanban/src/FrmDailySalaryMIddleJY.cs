@@ -617,7 +617,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.ListFocused:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -632,7 +632,7 @@ namespace kanban
                     break;
                 // Save's Enabled value is left untouched here, so it keeps whatever an earlier
                 // state set.
-                case ComButtonState.DetailFocused:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -644,7 +644,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Query:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -1673,7 +1673,7 @@ namespace kanban
             {
                 // The form only reads data, so new, delete and save stay visible but disabled, and
                 // the base export button is hidden because this form has its own export button.
-                case ComButtonState.Query:
+                case ComButtonState.List:
                     base.com_btn_new.Visible = true;
                     base.com_btn_delete.Visible = true;
                     base.com_btn_save.Visible = true;
@@ -1689,7 +1689,7 @@ namespace kanban
 
                 // Unlike the other cases, this case never sets the save button's Enabled, so save
                 // keeps whatever enabled state it had before.
-                case ComButtonState.AddNew:
+                case ComButtonState.Detail:
                     base.com_btn_new.Visible = true;
                     base.com_btn_delete.Visible = true;
                     base.com_btn_save.Visible = true;
@@ -1704,7 +1704,7 @@ namespace kanban
 
                 // The relation view hides the editing buttons and shows an enabled base export
                 // button.
-                case ComButtonState.Relatain:
+                case ComButtonState.Trace:
                     base.com_btn_new.Visible = false;
                     base.com_btn_delete.Visible = false;
                     base.com_btn_save.Visible = false;

@@ -646,7 +646,7 @@ namespace kanban
             switch (state)
             {
                 //修改状态
-                case ComButtonState.Update:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -663,7 +663,7 @@ namespace kanban
                     break;
 
                 //新增状态
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -679,7 +679,7 @@ namespace kanban
                     break;
 
                 //列表状态
-                case ComButtonState.List:
+                case ComButtonState.Trace:
                     // The list state is the only one that shows and enables the inherited Excel
                     // export button.
                     this.com_btn_new.Visible = false;

@@ -581,7 +581,7 @@ namespace kanban
         {
             switch (state)
             {
-                case kanban.Common.ComButtonState.view:
+                case kanban.Common.ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -597,7 +597,7 @@ namespace kanban
                     break;
                 // Save keeps whatever Enabled state it had before, because this branch does not
                 // set it.
-                case kanban.Common.ComButtonState.edit:
+                case kanban.Common.ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -610,7 +610,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.List:
+                case kanban.Common.ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -28,7 +28,7 @@ namespace kanban
             switch (state)
             {
                 // Query shows the edit buttons but leaves all of them disabled and hides export.
-                case ComButtonState.Query:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -44,7 +44,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
                 // Insert enables only new. Save keeps whatever enabled state it had before.
-                case ComButtonState.Insert:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -59,7 +59,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
                 // Browser, the report view, hides editing and offers only the export button.
-                case ComButtonState.Browser:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -181,7 +181,7 @@ namespace kanban
             // States not named here leave every button as it was.
             switch (state)
             {
-                case ComButtonState.Update:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -196,7 +196,7 @@ namespace kanban
                     break;
                 // Unlike Update and List, this case does not touch com_btn_save.Enabled, so the
                 // save button keeps its previous enabled state.
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -210,7 +210,7 @@ namespace kanban
                     break;
                 // The list view shows only the export button, and that button is left disabled
                 // here.
-                case ComButtonState.List:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -578,7 +578,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.EditList:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -594,7 +594,7 @@ namespace kanban
                     break;
                 // Unlike the other cases, this one does not touch com_btn_save.Enabled, so save
                 // keeps whatever enabled state it already had.
-                case ComButtonState.EditState:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -610,7 +610,7 @@ namespace kanban
                     break;
                 // Browsing shows export and hides new, delete and save, yet export is still set
                 // disabled here.
-                case ComButtonState.BrowseList:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -204,7 +204,7 @@ namespace kanban
             {
                 // In insert mode Save is shown but disabled, and every other toolbar button is
                 // hidden.
-                case ComButtonState.Insert:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = true;
@@ -220,7 +220,7 @@ namespace kanban
                     break;
                 // List mode enables New and Export, keeps Delete disabled and leaves Save's
                 // enabled flag as it was before.
-                case ComButtonState.List:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -235,7 +235,7 @@ namespace kanban
                     break;
                 // Form-edit mode hides New, Delete and Save, leaving only Export and the
                 // refresh-statistics button.
-                case ComButtonState.FormEdit:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

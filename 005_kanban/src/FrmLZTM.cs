@@ -2266,7 +2266,7 @@ namespace kanban
             switch (state)
             {
                 // 首列表  
-                case ComButtonState.FirstGrid:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = true;
@@ -2282,7 +2282,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
                 // 第一编辑页：单精度和多精度都有 头编辑 
-                case ComButtonState.FirstEdit:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -2297,7 +2297,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
                 // 第一编辑页：单精度和多精度都有 明细编辑 
-                case ComButtonState.FirstDetail:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -275,7 +275,7 @@ namespace kanban
             {
             // Append mode allows only saving and exporting; new, delete and all detail buttons are
             // hidden.
-            case ComButtonState.ButtonStateAppend:
+            case ComButtonState.List:
                 this.com_btn_new.Visible = false;
                 this.com_btn_delete.Visible = false;
                 this.com_btn_save.Visible = true;
@@ -292,7 +292,7 @@ namespace kanban
 
             // New and delete are shown but delete stays disabled; save is made visible without
             // changing its enabled state.
-            case ComButtonState.ButtonStateDelete:
+            case ComButtonState.Detail:
                 this.com_btn_new.Visible = true;
                 this.com_btn_delete.Visible = true;
                 this.com_btn_save.Visible = true;
@@ -308,7 +308,7 @@ namespace kanban
 
             // View mode is read-only: save is hidden and disabled, and only export and refresh
             // statistics remain.
-            case ComButtonState.ButtonStateView:
+            case ComButtonState.Trace:
                 this.com_btn_new.Visible = false;
                 this.com_btn_delete.Visible = false;
                 this.com_btn_save.Visible = false;

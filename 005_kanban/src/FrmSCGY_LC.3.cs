@@ -543,7 +543,7 @@ namespace kanban
             switch (state)
             {
                 // Modify hides new and delete and leaves save and export enabled.
-                case ComButtonState.Modify:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = true;
@@ -561,7 +561,7 @@ namespace kanban
                     break;
                 // Add shows new, delete and save but keeps delete disabled, and leaves save's
                 // Enabled value as it was.
-                case ComButtonState.Add:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -577,7 +577,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
                 // View is read-only: only export and refresh statistics remain visible.
-                case ComButtonState.View:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -835,7 +835,7 @@ namespace kanban
             // changes nothing here.
             switch (state)
             {
-                case ComButtonState.SUPER_ROLE:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -848,7 +848,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.ADMIN_ROLE:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -861,7 +861,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_copydetail.Visible = false;
                     break;
-                case ComButtonState.GM_ROLE:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

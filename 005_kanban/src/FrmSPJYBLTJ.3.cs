@@ -398,11 +398,11 @@ namespace kanban
                 //点击过新增按钮，则允许切换到列表
                 if (this.afterClickNewButton)
                 {
-                    SetButtonState(ComButtonState.SelectTableInTabControl);
+                    SetButtonState(ComButtonState.Detail);
                 }
                 else
                 {
-                    SetButtonState(ComButtonState.EditButtonEnabled);
+                    SetButtonState(ComButtonState.Trace);
                 }
                 return;
             }
@@ -443,7 +443,7 @@ namespace kanban
                 // Focus is set back to the saved handle after the group expansion.
                 this.gridViewListData.FocusedRowHandle = tempfoucesedrowhandle;
 
-                this.SetButtonState(ComButtonState.FilterButtonEnabled);
+                this.SetButtonState(ComButtonState.List);
             }
             else if (1 == this.com_tabControl.SelectedIndex)
             {
@@ -459,7 +459,7 @@ namespace kanban
                 // Detail data is reloaded for the focused list record's key before the buttons are
                 // set and the source data is checked.
                 this.FreshRelationPageData(this.GetListPageRelationKeyCode());
-                this.SetButtonState(ComButtonState.SelectTableInTabControl);
+                this.SetButtonState(ComButtonState.Detail);
                 //检查源数据
                 if (this.isCheckSourceData)
                 {
@@ -473,7 +473,7 @@ namespace kanban
                 //刷新跟踪记录页面数据
                 this.FreshTracePageData();
                 // The trace tab gets fresh data and the edit-enabled button state.
-                this.SetButtonState(ComButtonState.EditButtonEnabled);
+                this.SetButtonState(ComButtonState.Trace);
             }
 
             // Keyboard focus always returns to the list grid, whichever tab was chosen.

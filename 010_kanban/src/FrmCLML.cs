@@ -539,7 +539,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.FreshState:
+                case ComButtonState.BasicActive:
                     this.com_toolStripLabel.Visible = true;
                     this.com_comboBox.Visible = true;
                     this.com_toolStripSeparator1.Visible = true;
@@ -563,7 +563,7 @@ namespace kanban
                     }
 
                     break;
-                case ComButtonState.FreezeState:
+                case ComButtonState.BasicFreeze:
                     this.com_toolStripLabel.Visible = true;
                     this.com_comboBox.Visible = true;
                     this.com_toolStripSeparator1.Visible = true;
@@ -580,7 +580,7 @@ namespace kanban
                     this.com_btn_initStock.Visible = false;
 
                     break;
-                case ComButtonState.EditState:
+                case ComButtonState.Detail:
                     this.com_toolStripLabel.Visible = false;
                     this.com_comboBox.Visible = false;
                     this.com_toolStripSeparator1.Visible = false;
@@ -1186,7 +1186,7 @@ namespace kanban
 
             if (com_comboBox.SelectedIndex == 0)
             {
-                SetButtonState(ComButtonState.FreshState);
+                SetButtonState(ComButtonState.BasicActive);
                 this.gridViewBasicData.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
                 this.SetGridEditState(this.gridViewBasicData, true, true);
 
@@ -1197,7 +1197,7 @@ namespace kanban
             }
             else
             {
-                SetButtonState(ComButtonState.FreezeState);
+                SetButtonState(ComButtonState.BasicFreeze);
                 this.gridViewBasicData.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
                 this.SetGridEditState(this.gridViewBasicData, false, true);
             }

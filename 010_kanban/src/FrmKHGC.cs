@@ -278,7 +278,7 @@ namespace kanban
             // Edit and View get the same toolbar; other states leave the buttons as they are.
             switch (btnState)
             {
-                case ComButtonState.Edit:
+                case ComButtonState.BasicActive:
                     com_toolStripLabel.Visible = false;
                     com_comboBox.Visible = false;
 
@@ -288,7 +288,7 @@ namespace kanban
 
                     com_btn_savebasic.Visible = true;
                     break;
-                case ComButtonState.View:
+                case ComButtonState.BasicFreeze:
                     com_toolStripLabel.Visible = false;
                     com_comboBox.Visible = false;
 

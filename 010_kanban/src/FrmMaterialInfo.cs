@@ -98,7 +98,7 @@ namespace kanban
         {
             switch (state)
             {
-                case (kanban.Common.ComButtonState.Browse):
+                case (kanban.Common.ComButtonState.List):
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;
@@ -116,7 +116,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case (kanban.Common.ComButtonState.Edit):
+                case (kanban.Common.ComButtonState.Detail):
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -132,7 +132,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case (kanban.Common.ComButtonState.New):
+                case (kanban.Common.ComButtonState.Trace):
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

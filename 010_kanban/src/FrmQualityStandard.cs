@@ -114,7 +114,7 @@ namespace kanban
             {
                 // Both new states show the same toolbar: only save stays visible. Other states
                 // leave the buttons unchanged.
-                case ComButtonState.basicnew:
+                case ComButtonState.BasicActive:
 
                     com_toolStripLabel.Visible = false;
                     com_comboBox.Visible = false;
@@ -123,7 +123,7 @@ namespace kanban
                     com_btn_active.Visible = false;
                     com_btn_savebasic.Visible = true;
                     break;
-                case ComButtonState.detailnew:
+                case ComButtonState.BasicFreeze:
 
                     com_toolStripLabel.Visible = false;
                     com_comboBox.Visible = false;

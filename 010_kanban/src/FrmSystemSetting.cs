@@ -1679,7 +1679,7 @@ namespace kanban
             if (com_comboBox.SelectedIndex == 0)
             {
                 //有效
-                SetButtonState(Common.ComButtonState.ShowSave);
+                SetButtonState(Common.ComButtonState.BasicActive);
                 // Opens the coefficient view for editing; the same call with false as the second
                 // argument is used for the other state.
                 SetGridEditState(gridViewBasicData, true, true);
@@ -1687,7 +1687,7 @@ namespace kanban
             else
             {
                 //无效
-                SetButtonState(Common.ComButtonState.ShowDelete);
+                SetButtonState(Common.ComButtonState.BasicFreeze);
                 // Locks the coefficient view so the selected records can only be viewed.
                 SetGridEditState(gridViewBasicData, false, true);
             }
@@ -1708,7 +1708,7 @@ namespace kanban
                 // The first lines show the filter label, combo, separator and freeze button, and
                 // the later lines hide them again. The net result is that the save button is the
                 // only one of these items left visible, and com_btn_active stays hidden.
-                case kanban.Common.ComButtonState.ShowSave:
+                case kanban.Common.ComButtonState.BasicActive:
                     com_toolStripLabel.Visible = true;
                     com_comboBox.Visible = true;
                     com_toolStripSeparator1.Visible = true;
@@ -1723,7 +1723,7 @@ namespace kanban
                     break;
                 // Shows the filter controls and the reactivate button, and hides freeze and save,
                 // so a read-only selection cannot be saved from this toolbar.
-                case kanban.Common.ComButtonState.ShowDelete:
+                case kanban.Common.ComButtonState.BasicFreeze:
                     com_toolStripLabel.Visible = true;
                     com_comboBox.Visible = true;
                     com_toolStripSeparator1.Visible = true;

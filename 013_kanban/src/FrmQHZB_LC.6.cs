@@ -264,12 +264,12 @@ namespace kanban
             {
                 if (afterClickNewButton)
                 {
-                    SetButtonState(ComButtonState.AfterNew);
+                    SetButtonState(ComButtonState.Detail);
                     return;
                 }
                 else
                 {
-                    SetButtonState(ComButtonState.BeforeNew);
+                    SetButtonState(ComButtonState.Trace);
                     return;
                 } 
             }
@@ -296,7 +296,7 @@ namespace kanban
             // AfterNew, trace → BeforeNew.
             if (this.com_listTabPage == this.com_tabControl.SelectedTab)
             {
-                SetButtonState(ComButtonState.AfterWindowOpen);
+                SetButtonState(ComButtonState.List);
             }
             else if (this.com_relationTabPage == this.com_tabControl.SelectedTab)
             {
@@ -310,7 +310,7 @@ namespace kanban
                 }
                 FreshRelationPageData(this.GetListPageRelationKeyCode());
 
-                SetButtonState(ComButtonState.AfterNew);
+                SetButtonState(ComButtonState.Detail);
 
                 //刷新数据
                 if (this.isCheckSourceData)
@@ -326,7 +326,7 @@ namespace kanban
             else if(this.com_traceTabPage == this.com_tabControl.SelectedTab)
             {
                 FreshTracePageData();
-                SetButtonState(ComButtonState.BeforeNew);
+                SetButtonState(ComButtonState.Trace);
             }
             // Reached only when the switch was not cancelled or short-circuited above.
             gridViewListData.Focus();

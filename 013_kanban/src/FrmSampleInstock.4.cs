@@ -443,7 +443,7 @@ namespace kanban
             // nothing.
             switch (state)
             {
-                case ComButtonState.New:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -456,7 +456,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.ListNoData:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -468,7 +468,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.ListHasData:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

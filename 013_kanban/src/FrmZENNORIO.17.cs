@@ -625,7 +625,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.ComButtonState_new:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -641,7 +641,7 @@ namespace kanban
 
                 // Edit mode does not touch com_btn_save.Enabled, so save keeps whatever state it
                 // had before.
-                case ComButtonState.ComButtonState_edit:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -654,7 +654,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     return;
 
-                case ComButtonState.ComButtonState_view:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

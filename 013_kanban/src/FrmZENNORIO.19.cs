@@ -61,10 +61,10 @@ namespace kanban
                 if (this.afterClickNewButton)
                 {
                     //设置按钮状态为修改
-                    this.SetButtonState(ComButtonState.Edit);
+                    this.SetButtonState(ComButtonState.Detail);
                 }
                 else  //设置按钮状态为浏览
-                    this.SetButtonState(ComButtonState.Browse);
+                    this.SetButtonState(ComButtonState.Trace);
             }
             else  //非新建
             {
@@ -97,7 +97,7 @@ namespace kanban
                 // 1 the detail page and 2 the tracking page.
                 if (this.com_tabControl.SelectedIndex == 0)  //主表页
                 {
-                    this.SetButtonState(ComButtonState.MasterTable);
+                    this.SetButtonState(ComButtonState.List);
                 }
                 else if (1 == this.com_tabControl.SelectedIndex) //从表页
                 {
@@ -112,7 +112,7 @@ namespace kanban
                     // Reloads the detail page for the focused list record before the source data
                     // checks run against it.
                     FreshRelationPageData(GetListPageRelationKeyCode());
-                    this.SetButtonState(ComButtonState.Edit);
+                    this.SetButtonState(ComButtonState.Detail);
                     if (this.isCheckSourceData)
                     {
                         GetSourceData();
@@ -124,7 +124,7 @@ namespace kanban
                 {
                     // The tracking page is read-only, so the buttons are set to browse.
                     FreshTracePageData();
-                    this.SetButtonState(ComButtonState.Browse);
+                    this.SetButtonState(ComButtonState.Trace);
                 }
                 this.gridViewListData.Focus();
             }

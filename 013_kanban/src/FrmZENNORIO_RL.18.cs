@@ -719,7 +719,7 @@ namespace kanban
             ComButtonState bs = state;
             switch (bs)
             {
-                case ComButtonState.btAdd:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -736,7 +736,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
                 // btEdit does not set save's Enabled, so save keeps whatever value it had before.
-                case ComButtonState.btEdit:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -751,7 +751,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.btViewsOnly:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

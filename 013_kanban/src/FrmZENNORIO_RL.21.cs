@@ -54,11 +54,11 @@ namespace kanban
             {
                 if (afterClickNewButton)
                 {
-                    SetButtonState(Common.ComButtonState.SaveDelete);
+                    SetButtonState(Common.ComButtonState.Detail);
                 }
                 else
                 {
-                    SetButtonState(Common.ComButtonState.AddNew);
+                    SetButtonState(Common.ComButtonState.Trace);
                 }
                 return;
             }
@@ -93,7 +93,7 @@ namespace kanban
             // reloads the trace data.
             if (com_tabControl.SelectedIndex == 0)
             {
-                SetButtonState(ComButtonState.BrowseOnly);
+                SetButtonState(ComButtonState.List);
             }
             else if (com_tabControl.SelectedIndex == 1)
             {
@@ -106,7 +106,7 @@ namespace kanban
                     return;
                 }
                 FreshRelationPageData(GetListPageRelationKeyCode());
-                SetButtonState(ComButtonState.SaveDelete);
+                SetButtonState(ComButtonState.Detail);
 
                 if (isCheckSourceData)
                 {
@@ -119,7 +119,7 @@ namespace kanban
             else if (com_tabControl.SelectedIndex == 2)
             {
                 FreshTracePageData();
-                SetButtonState(Common.ComButtonState.AddNew);
+                SetButtonState(Common.ComButtonState.Trace);
             }
             // Focus goes back to the list grid after every switch that is not cancelled.
             gridViewListData.Focus();

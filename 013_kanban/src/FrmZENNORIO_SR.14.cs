@@ -681,7 +681,7 @@ namespace kanban{
              {
                  // Browse: the new, delete and save buttons are shown. New follows canCreate,
                  // delete is enabled, save is disabled and export is hidden.
-                 case ComButtonState.Browse:
+                 case ComButtonState.List:
                      com_btn_new.Visible = true;
                      com_btn_delete.Visible = true;
                      com_btn_save.Visible = true;
@@ -698,7 +698,7 @@ namespace kanban{
                      return;
                  // New: delete is disabled and export is hidden. Save keeps its enabled state from
                  // before.
-                 case ComButtonState.New:
+                 case ComButtonState.Detail:
                      com_btn_new.Visible = true;
                      com_btn_delete.Visible = true;
                      com_btn_save.Visible = true;
@@ -714,7 +714,7 @@ namespace kanban{
                      return;
                  // Query: the editing buttons are hidden and disabled, and only export to Excel is
                  // shown and enabled.
-                 case ComButtonState.Query:
+                 case ComButtonState.Trace:
                      com_btn_new.Visible = false;
                      com_btn_delete.Visible = false;
                      com_btn_save.Visible = false;

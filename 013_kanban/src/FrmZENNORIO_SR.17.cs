@@ -69,11 +69,11 @@ namespace kanban
             {
                 if (afterClickNewButton)
                 {
-                    SetButtonState(ComButtonState.canNewSearchModify);
+                    SetButtonState(ComButtonState.Detail);
                 }
                 else
                 {
-                    SetButtonState(ComButtonState.canNewSearch);
+                    SetButtonState(ComButtonState.Trace);
                 }
                 return;
             }
@@ -107,7 +107,7 @@ namespace kanban
 
             if (com_tabControl.SelectedIndex == 0)
             {
-                SetButtonState(ComButtonState.canSearchModify);
+                SetButtonState(ComButtonState.List);
             }
             else if (1 == com_tabControl.SelectedIndex)
             {
@@ -124,7 +124,7 @@ namespace kanban
                 // data checks run on it.
                 FreshRelationPageData(GetListPageRelationKeyCode());
 
-                SetButtonState(ComButtonState.canNewSearchModify);
+                SetButtonState(ComButtonState.Detail);
                 if (isCheckSourceData)
                 {
                     GetSourceData();
@@ -137,7 +137,7 @@ namespace kanban
                 // The trace page is refreshed on every switch to it; it offers new and search but
                 // not modify.
                 FreshTracePageData();
-                SetButtonState(ComButtonState.canNewSearch);
+                SetButtonState(ComButtonState.Trace);
             }
 
             gridViewListData.Focus();

@@ -631,7 +631,7 @@ namespace kanban
 			switch (state)
 			{
 				//列表页
-				case ComButtonState.ListPageState:
+				case ComButtonState.List:
 					com_btn_new.Visible = true;
 					com_btn_delete.Visible = true;
 					com_btn_save.Visible = true;
@@ -646,7 +646,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
 					break;
 				//关联页
-				case ComButtonState.RelationPageState:
+				case ComButtonState.Detail:
 					com_btn_new.Visible = true;
 					com_btn_delete.Visible = true;
 					com_btn_save.Visible = true;
@@ -661,7 +661,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
 					break;
 				//关联审核状态
-				case ComButtonState.RelationVerifyState:
+				case ComButtonState.Trace:
 					// A verified note hides new, delete and save, and only the export button stays
 					// visible, though disabled.
 					com_btn_new.Visible = false;

@@ -478,7 +478,7 @@ namespace kanban
             // enabled export button. The detail buttons are hidden in every listed state.
             switch (state)
             {
-                case ComButtonState.Initial:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -492,7 +492,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.ListSelected:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -505,7 +505,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.InputEdit:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

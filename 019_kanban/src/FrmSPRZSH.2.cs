@@ -601,7 +601,7 @@ namespace kanban
             // these keep whatever state they had before.
             switch (state)
             {
-                case ComButtonState.MODIFY:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -621,7 +621,7 @@ namespace kanban
                     this.com_btn_statistics.Visible = false;
 
                     break;
-                case ComButtonState.ADD:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -636,10 +636,10 @@ namespace kanban
                     this.com_btn_copydetail.Visible = true;
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_savestatistics.Visible = false;
-                    this.com_btn_statistics.Visible = false;
+                    this.com_btn_statistics.Visible = true;
 
                     break;
-                case ComButtonState.DISPLAY:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

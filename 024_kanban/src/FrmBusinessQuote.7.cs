@@ -195,7 +195,7 @@ namespace kanban {
             switch (state) {
                 // Query mode and edit mode are set up the same way: only Excel export is shown and
                 // enabled.
-                case (ComButtonState.查询未提交): {
+                case (ComButtonState.List): {
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
@@ -212,7 +212,7 @@ namespace kanban {
                 }
                 // New mode shows New, Delete and Save but disables Delete. The Enabled setting of
                 // Save is not changed here.
-                case (ComButtonState.新增): {
+                case (ComButtonState.Detail): {
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -225,7 +225,7 @@ namespace kanban {
                     com_btn_changedetailfill.Visible = false;
                     break;
                 }
-                case (ComButtonState.编辑): {
+                case (ComButtonState.Trace): {
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

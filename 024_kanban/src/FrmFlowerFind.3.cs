@@ -151,7 +151,7 @@ namespace kanban
         {
             ComButtonState state2 = state;
             // In the add state only save is visible, and it is disabled.
-            if (state2 == ComButtonState.BS_DBFROMADD)
+            if (state2 == ComButtonState.List)
             {
                 this.com_btn_new.Visible = false;
                 this.com_btn_delete.Visible = false;
@@ -169,9 +169,9 @@ namespace kanban
             // The update state shows new, delete, save and export with delete disabled, and leaves
             // save's enabled flag unchanged; the delete state shows only export and refresh
             // statistics.
-            if (state2 != ComButtonState.BS_DBFROMUPDATE)
+            if (state2 != ComButtonState.Detail)
             {
-                if (state2 == ComButtonState.BS_DELETE)
+                if (state2 == ComButtonState.Trace)
                 {
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;

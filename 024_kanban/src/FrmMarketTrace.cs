@@ -206,7 +206,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.NewAndInput:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -222,7 +222,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
 
                     return;
-                case ComButtonState.ChangeAndInput:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -237,7 +237,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
 
                     return;
-                case ComButtonState.QueryAndList:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -2048,7 +2048,7 @@ namespace kanban
             switch (state)
             {
                 // List page: only export is shown and enabled.
-                case ComButtonState.listPage:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
@@ -2063,7 +2063,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
                 // New status shows new, delete, save and export, with delete disabled.
-                case ComButtonState.newStatus:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -2077,7 +2077,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
                 // Detail state is like the list page but also shows the refresh-statistics button.
-                case ComButtonState.insertDetail:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

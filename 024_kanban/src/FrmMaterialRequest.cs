@@ -1979,7 +1979,7 @@ namespace kanban
             {
                 // RecordStatic and Static differ only in the refresh-statistics button, which only
                 // Static shows.
-                case ComButtonState.RecordStatic:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
@@ -1995,7 +1995,7 @@ namespace kanban
                     break;
                 // In the New state, new, delete and save are shown and delete is disabled. The
                 // save button's Enabled flag is left as it was.
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -2008,7 +2008,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.Static:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

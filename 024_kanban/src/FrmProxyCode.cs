@@ -19,7 +19,7 @@ namespace kanban {
 		protected override void SetButtonState(ComButtonState state) {
 			switch (state) {
 			// Save stays visible here but is disabled.
-			case ComButtonState.view:
+			case ComButtonState.List:
 				com_btn_new.Visible = false;
 				com_btn_delete.Visible = false;
 				com_btn_save.Visible = true;
@@ -37,7 +37,7 @@ namespace kanban {
 				break;
 			// Save's Enabled is not set in this case, so it keeps the value the previous state
 			// left.
-			case ComButtonState.add_new:
+			case ComButtonState.Detail:
 				com_btn_new.Visible = true;
 				com_btn_delete.Visible = true;
 				com_btn_save.Visible = true;
@@ -53,7 +53,7 @@ namespace kanban {
 				com_btn_refreshstatistics.Visible = false;
 				break;
 			// Export and the statistics refresh are the only buttons left visible.
-			case ComButtonState.edit:
+			case ComButtonState.Trace:
 				com_btn_new.Visible = false;
 				com_btn_delete.Visible = false;
 				com_btn_save.Visible = false;

@@ -2313,7 +2313,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.Query:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;
@@ -2330,7 +2330,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case ComButtonState.NewUpdate:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -2346,7 +2346,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case ComButtonState.Print:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -128,7 +128,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.LIST:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;
@@ -145,7 +145,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case ComButtonState.ADD:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -161,7 +161,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case ComButtonState.MODIFY:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -467,7 +467,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.load:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = true;
@@ -485,7 +485,7 @@ namespace kanban
                     break;
                 // The save button's Enabled is not touched in this state, so it keeps whatever an
                 // earlier state or caller set.
-                case ComButtonState.normal:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -500,7 +500,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.tableview:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

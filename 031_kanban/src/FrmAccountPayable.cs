@@ -1896,7 +1896,7 @@ namespace kanban
             switch (state)
             {
                 //若是浏览状态
-                case ComButtonState.Browse:
+                case ComButtonState.List:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -1914,7 +1914,7 @@ namespace kanban
                         break;
                     }
                 //若是新增或编辑状态
-                case ComButtonState.AddUpd:
+                case ComButtonState.Detail:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -1933,7 +1933,7 @@ namespace kanban
                         break;
                     }
                 //若是列表页查询
-                case ComButtonState.List:
+                case ComButtonState.Trace:
                     {
                         com_btn_new.Visible = false;
                         com_btn_delete.Visible = false;

@@ -416,7 +416,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.Add:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -432,7 +432,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     break;
                 // Modify enables New but leaves Save's enabled state as it already was.
-                case ComButtonState.Modify:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -447,7 +447,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     break;
                 // List mode shows only Excel export, and enables it.
-                case ComButtonState.List:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

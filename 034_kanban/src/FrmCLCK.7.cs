@@ -255,7 +255,7 @@ namespace kanban
             // before.
             switch (state)
             {
-                case ComButtonState.ReadWrite:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -268,7 +268,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -280,7 +280,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = true;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Query:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -641,7 +641,7 @@ namespace kanban
             // export is shown. The detail-level buttons are hidden in every case.
             switch (state)
             {
-                case ComButtonState.InputPage:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -656,7 +656,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.ListRelationPage:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -670,7 +670,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.DetailPage:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -829,7 +829,7 @@ namespace kanban
             switch (state)
             {
                 // List state: export is the only visible, enabled action.
-                case ComButtonState.INIT:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
@@ -844,7 +844,7 @@ namespace kanban
                     break;
                 // Edit state shows new, delete and save but disables new and delete. It does not
                 // change whether save is enabled.
-                case ComButtonState.EDIT:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -857,7 +857,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     break;
                 // Export is visible but disabled in this state.
-                case ComButtonState.NEW_EDIT_BEFEBORE_INIT:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

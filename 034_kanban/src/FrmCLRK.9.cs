@@ -481,7 +481,7 @@ select " + MaxValue.ToString() + @" as gmo_a_id,gmc_a_id, gmc_t_name, gmc_t_code
             ComButtonState comState = state;
             switch (comState)
             {
-                case ComButtonState.New:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -499,7 +499,7 @@ select " + MaxValue.ToString() + @" as gmo_a_id,gmc_a_id, gmc_t_name, gmc_t_code
 
 
                     break;
-                case ComButtonState.Edit:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -516,7 +516,7 @@ select " + MaxValue.ToString() + @" as gmo_a_id,gmc_a_id, gmc_t_name, gmc_t_code
                     com_btn_copydetail.Visible = true;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Approve:
+                case ComButtonState.Trace:
                     // Approve mode hides New, Delete and Save and leaves only Excel export
                     // available.
                     com_btn_new.Visible = false;

@@ -844,7 +844,7 @@ namespace kanban
             // button.
             switch (state)
             {
-                case ComButtonState.View:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;
@@ -861,7 +861,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case ComButtonState.Edit:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -877,7 +877,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case ComButtonState.Browse:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

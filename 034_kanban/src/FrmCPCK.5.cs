@@ -498,7 +498,7 @@ namespace kanban
             {
                 // After loading, Save is visible but disabled and Export is hidden, while New and
                 // Delete stay usable.
-                case ComButtonState.Load:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -515,7 +515,7 @@ namespace kanban
                     break;
                 // While editing, Delete is disabled and Export is shown. Save's enabled flag is
                 // not set in this case.
-                case ComButtonState.StartEdit:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -531,7 +531,7 @@ namespace kanban
                     break;
                 // When editing stops, only Export stays visible and enabled; New, Delete and Save
                 // are hidden and disabled.
-                case ComButtonState.StopEdit:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -1787,7 +1787,7 @@ namespace kanban
             {
                 // In new mode, save and export start disabled; the detail delete, copy and fill
                 // buttons stay hidden in every mode.
-                case kanban.Common.ComButtonState.新增状态:
+                case kanban.Common.ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -1802,7 +1802,7 @@ namespace kanban
                     break;
                 // Edit mode leaves the enabled state of save untouched, so the lock that
                 // FreshRelationPageData applies to a verified entry still holds.
-                case kanban.Common.ComButtonState.修改状态:
+                case kanban.Common.ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -1815,7 +1815,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
                 // View-only mode hides new, delete and save but keeps export available.
-                case kanban.Common.ComButtonState.只能查看状态:
+                case kanban.Common.ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

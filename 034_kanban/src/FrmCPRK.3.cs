@@ -223,7 +223,7 @@ namespace kanban
         {
             switch (state)
             {
-                case kanban.Common.ComButtonState.add:
+                case kanban.Common.ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -240,7 +240,7 @@ namespace kanban
                     break;
                 // In edit mode the Save button's Enabled flag is left as it was, and the
                 // copy-detail button ends up visible because the later assignment wins.
-                case kanban.Common.ComButtonState.edit:
+                case kanban.Common.ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -257,7 +257,7 @@ namespace kanban
 
                     break;
 
-                case kanban.Common.ComButtonState.browse:
+                case kanban.Common.ComButtonState.Trace:
 
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

@@ -153,7 +153,7 @@ namespace kanban
             switch (state)
             {
                 // Creating shows Save but disables it and hides every other action.
-                case ComButtonState.ADD:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = true;
@@ -168,7 +168,7 @@ namespace kanban
 
                 // The start state sets Save's visibility but not its enabled flag, and Delete is
                 // visible but disabled.
-                case ComButtonState.INIT:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -181,7 +181,7 @@ namespace kanban
                     break;
 
                 // The view state is read-only: it shows only export and refresh statistics.
-                case ComButtonState.VIEW:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -353,7 +353,7 @@ namespace kanban
             {
                 // View shows the save button but disables it, and hides and disables new, delete
                 // and export.
-                case ComButtonState.View:								//查看
+                case ComButtonState.List:								//查看
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = true;
@@ -372,7 +372,7 @@ namespace kanban
                     break;
                 // Add shows new, delete, save and export, with delete disabled. Save's Enabled is
                 // not set here, so it keeps whatever the previous state left.
-                case ComButtonState.Add: 							//新增
+                case ComButtonState.Detail: 							//新增
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -389,7 +389,7 @@ namespace kanban
 
                     break;
                 // Modify hides new, delete and save, leaving only export visible and enabled.
-                case ComButtonState.Modify:   						//修改
+                case ComButtonState.Trace:   						//修改
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -279,7 +279,7 @@ namespace kanban
             switch (state)
             {
                 //清空状态
-                case ComButtonState.Clean:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = false;
@@ -296,7 +296,7 @@ namespace kanban
                     break;
 
                 //新增状态
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -312,7 +312,7 @@ namespace kanban
                     break;
 
                 //不可操作状态
-                case ComButtonState.Unable:
+                case ComButtonState.Trace:
                     // In the Unable state, export to Excel is the only visible and enabled main
                     // button.
                     this.com_btn_new.Visible = false;

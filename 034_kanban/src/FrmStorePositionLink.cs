@@ -2450,7 +2450,7 @@ namespace kanban
             {
                 // Records are only viewed and exported here, so new, delete, save and the detail
                 // buttons are hidden and only Excel export stays active.
-                case ComButtonState.CheckWait:                    
+                case ComButtonState.List:                    
                     {
                         this.com_btn_new.Visible = false;
                         this.com_btn_delete.Visible = false;
@@ -2467,7 +2467,7 @@ namespace kanban
                     break;
                 // Shows new, delete and save and hides export; delete stays disabled, and the save
                 // button's enabled state is left unchanged.
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     {
                         this.com_btn_new.Visible = true;
                         this.com_btn_delete.Visible = true;
@@ -2483,7 +2483,7 @@ namespace kanban
                     }
                     break;
                 // Same layout as CheckWait: export only.
-                case ComButtonState.Closed:
+                case ComButtonState.Trace:
                     {
                         this.com_btn_new.Visible = false;
                         this.com_btn_delete.Visible = false;

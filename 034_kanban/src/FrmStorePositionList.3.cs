@@ -730,7 +730,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.Detail_Insert:
+                case ComButtonState.Detail:
 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -747,7 +747,7 @@ namespace kanban
 
                     break;
 
-                case ComButtonState.Detail_Update:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
@@ -765,7 +765,7 @@ namespace kanban
 
 
                     break;
-                case ComButtonState.Page_Query:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

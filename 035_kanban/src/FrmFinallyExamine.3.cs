@@ -604,7 +604,7 @@ namespace kanban
             // that is not listed changes nothing.
             switch (state)
             {
-                case ComButtonState.Add://新增
+                case ComButtonState.List://新增
 
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
@@ -621,7 +621,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.Edit://编辑
+                case ComButtonState.Detail://编辑
 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -637,7 +637,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.ReadOnly://只读
+                case ComButtonState.Trace://只读
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -415,7 +415,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.Browse:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = true;
@@ -432,7 +432,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
 
                     break;
-                case ComButtonState.BrowseEmpty:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -447,7 +447,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.Edit:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -303,7 +303,7 @@ namespace kanban
             switch (state)
             {
                 // Save stays visible but disabled while the grid has focus.
-                case ComButtonState.GridHasFocus:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = true;
@@ -323,7 +323,7 @@ namespace kanban
                     return;
                 // Save's Enabled flag is not set in this state, so it keeps whatever the previous
                 // state left.
-                case ComButtonState.GridNoFocus:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -341,7 +341,7 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     return;
                 // In read-only mode only export and refresh-statistics remain visible.
-                case ComButtonState.GridNoEdit:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

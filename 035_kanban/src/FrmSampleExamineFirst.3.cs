@@ -354,7 +354,7 @@ namespace kanban
             switch (state)
             {
                 // In the List state Save is shown but disabled, and every other button is hidden.
-                case ComButtonState.Query:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = true;
@@ -371,7 +371,7 @@ namespace kanban
                     break;
                 // In add-new state, Save's Enabled value is not changed here, so it keeps whatever
                 // value it had before.
-                case ComButtonState.AddNew:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -386,7 +386,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
                 // In delete state only export and refresh statistics are shown.
-                case ComButtonState.Delete:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

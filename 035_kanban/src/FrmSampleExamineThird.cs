@@ -2086,7 +2086,7 @@ namespace kanban
         {
             switch (state)
             {
-                case kanban.Common.ComButtonState.Query:
+                case kanban.Common.ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = true;
@@ -2102,7 +2102,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.Close:
+                case kanban.Common.ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -2117,7 +2117,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.Verify:
+                case kanban.Common.ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

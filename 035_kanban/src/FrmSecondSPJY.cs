@@ -2823,7 +2823,7 @@ namespace kanban
             switch (state)
             {
                 // Browse shows only the save button, and disabled.
-                case ComButtonState.Browse:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = true;
@@ -2840,7 +2840,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
 
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -2858,7 +2858,7 @@ namespace kanban
 
                 // Modify hides new, delete and save, and shows export and the refresh-statistics
                 // button.
-                case ComButtonState.Modify:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -496,7 +496,7 @@ namespace kanban
 
             switch (s)
             {
-                case kanban.Common.ComButtonState.BrowseMode:                                   /* 列表模式 */
+                case kanban.Common.ComButtonState.List:                                   /* 列表模式 */
                     {
                         this.com_btn_new.Visible = false;
                         this.com_btn_delete.Visible = false;
@@ -515,7 +515,7 @@ namespace kanban
                         break;
                     }
 
-                case kanban.Common.ComButtonState.EditMode:                                /* 编辑模式 */
+                case kanban.Common.ComButtonState.Detail:                                /* 编辑模式 */
                     {
                         this.com_btn_new.Visible = true;
                         this.com_btn_delete.Visible = true;
@@ -532,7 +532,7 @@ namespace kanban
 
                         break;
                     }
-                case kanban.Common.ComButtonState.NewMode:                                      /* 新建模式 */
+                case kanban.Common.ComButtonState.Trace:                                      /* 新建模式 */
                     {
                         this.com_btn_new.Visible = false;
                         this.com_btn_delete.Visible = false;

@@ -1788,7 +1788,7 @@ namespace kanban
 			{
 				// The list and query-done states are identical: only Excel export is shown and
 				// enabled, and new, delete, save and the detail buttons are hidden.
-				case ComButtonState.ListPage:
+				case ComButtonState.List:
 					this.com_btn_new.Visible = false;
 					this.com_btn_delete.Visible = false;
 					this.com_btn_save.Visible = false;
@@ -1806,7 +1806,7 @@ namespace kanban
 					break;
 				// The input-page state shows new, delete and save, enables only new, and hides
 				// export and the detail buttons.
-				case ComButtonState.InputPage:
+				case ComButtonState.Detail:
 					this.com_btn_new.Visible = true;
 					this.com_btn_delete.Visible = true;
 					this.com_btn_save.Visible = true;
@@ -1820,7 +1820,7 @@ namespace kanban
 					this.com_btn_copydetail.Visible = false;
 					this.com_btn_changedetailfill.Visible = false;
 					break;
-				case ComButtonState.QueryOk:
+				case ComButtonState.Trace:
 					this.com_btn_new.Visible = false;
 					this.com_btn_delete.Visible = false;
 					this.com_btn_save.Visible = false;

@@ -37,27 +37,10 @@ namespace kanban.Common
         /// 追溯过程状态  
         /// </summary>  
         Trace,
-        // The states that the part 024 (Market) screens' SetButtonState overrides switch on; the base forms pass only the
-        // five above.
-        ADD, AStatus, BS_DBFROMADD, BS_DBFROMUPDATE, BS_DELETE, BStatus, CStatus, ChangeAndInput, LIST, MODIFY, New, NewAndInput, NewUpdate, Print, Query, QueryAndList, RecordStatic, Static, add_new, edit, insertDetail, listPage, load, newStatus, normal, tableview, view, 新增, 查询未提交, 编辑,
-        // and those of the part 038 (PMC) screens.
-        BrowseMode, EditMode, NewMode, ListPage, InputPage, QueryOk,
-        // and those of the part 013 (Design) screens.
-        AddNew, AfterNew, AfterWindowOpen, BeforeNew, Browse, BrowseOnly, COPY, ComButtonState_edit, ComButtonState_new, ComButtonState_view, EDIT, Edit, ListHasData, ListNoData, MasterTable, NEW, NewState, SaveDelete, Verified, btAdd, btEdit, btViewsOnly, canNewSearch, canNewSearchModify, canSearchModify,
-        // and those of the part 034 (Stock) screens.
-        Add, Approve, CheckWait, Clean, Closed, DetailPage, Detail_Insert, Detail_Update, INIT, Init, ListRelationPage, Load, Modify, NEW_EDIT_BEFEBORE_INIT, Page_Query, ReadWrite, RelationMode, StartEdit, StopEdit, Unable, VIEW, View, ViewDataBaseMode, add, browse, 修改状态, 只能查看状态, 新增状态, 浏览,
-        // and those of the part 020 (Management) screens.
-        stateOnlyNew, stateOnlyCancel, Saved, OnlyAddEnable, stateNomarl, onlyQuery, afterNew, afterEdit, ViewState, UpdateState, OnlyPrintExcel, Normal, NeverEnable, ListNormal, Launch, EditState, DetailNormal, Check, BrowseFromOtherInput, AllOpen, Adding, Added,
-        // and those of the part 005 (Made) screens.
-        ADMIN_ROLE, BrowseList, ButtonStateAppend, ButtonStateDelete, ButtonStateView, EditButtonEnabled, EditList, FilterButtonEnabled, FirstDetail, FirstEdit, FirstGrid, Focused_Change, FormEdit, GM_ROLE, Insert, Modified, New_Cancel, SUPER_ROLE, SelectTableInTabControl, Update,
-        // and those of the part 019 (Dye) screens.
-        DISPLAY, Initial, InputEdit, ListPageState, ListSelected, Lock, RelationPageState, RelationVerifyState,
-        // and those of the part 010 (BasicData) and 035 (Quanlity) screens.
-        BrowseDetail, BrowseEmpty, Close, Delete, FreezeState, FreshState, GridHasFocus, GridNoEdit, GridNoFocus, Inactive, Querry, ReadOnly, SELECT, ScanCodeFind, ShowDelete, ShowSave, Verify, basicnew, detailnew,
-        // and those of the part 031 (Customs) screens.
-        AddUpd, Do, Export, Other,
-        // and those of the part 003 (DailyReport) screens.
-        Blank, Browser, DetailFocused, IsBrowsing, ListFocused, Readonly, Relatain, Select
+        // The states that some screens of parts 005, 010, 020 and 031 pass to SetButtonState themselves; the base forms
+        // pass only the five above.
+        New, Edit, VIEW, OnlyAddEnable, Normal, NeverEnable, AllOpen, Focused_Change, New_Cancel, Inactive, SELECT, Do,
+        Export, Other
     }
 
     /// <summary>
