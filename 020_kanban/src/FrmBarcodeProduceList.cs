@@ -2878,15 +2878,15 @@ namespace kanban
         }
 
         /// <summary>
-        /// In ViewState and EditState only export stays visible and enabled, EditState also shows
-        /// the refresh-statistics button; UpdateState shows new, delete and save, keeps delete
+        /// In List and Trace only export stays visible and enabled, Trace also shows
+        /// the refresh-statistics button; Detail shows new, delete and save, keeps delete
         /// disabled and leaves save's Enabled as it was.
         /// </summary>
         protected override void SetButtonState(kanban.Common.ComButtonState state)
         {
             switch (state)
             {
-                case kanban.Common.ComButtonState.ViewState:
+                case kanban.Common.ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;
@@ -2900,7 +2900,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.UpdateState:
+                case kanban.Common.ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -2913,7 +2913,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.EditState:
+                case kanban.Common.ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -502,9 +502,9 @@ namespace kanban
             // hidden. Any other state leaves every button as it is.
             switch (state)
             {
-                // A newly added order can be deleted but not yet saved or exported: save is
+                // On the list page an order can be deleted but not saved or exported: save is
                 // visible but disabled and export is hidden.
-                case ComButtonState.Added:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -517,9 +517,9 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                // A saved order can be exported but not deleted. Save's enabled state is not set
-                // here, so it keeps its previous value.
-                case ComButtonState.Saved:
+                // On the relation page an order can be exported but not deleted. Save's enabled state
+                // is not set here, so it keeps its previous value.
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -539,7 +539,7 @@ namespace kanban
                     break;
                 // Only export stays visible and enabled; new, delete and save are hidden and
                 // disabled.
-                case ComButtonState.Launch:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -2166,10 +2166,12 @@ namespace kanban
             // colgsd_n_reduce_ComboBox
             // 
             this.colgsd_n_reduce_ComboBox.Name = "colgsd_n_reduce_ComboBox";
+            this.colgsd_n_reduce_ComboBox.Items.AddRange(new object[] {"0", "-0.01", "-0.02", "-0.03", "-0.04", "-0.05", "-0.06", "-0.07", "-0.08", "-0.09", "-0.10", "-0.11", "-0.12", "-0.13", "-0.14", "-0.15", "-0.16", "-0.17", "-0.18", "-0.19", "-0.20"});
             // 
             // colgsd_n_increase_ComboBox
             // 
             this.colgsd_n_increase_ComboBox.Name = "colgsd_n_increase_ComboBox";
+            this.colgsd_n_increase_ComboBox.Items.AddRange(new object[] {"0", "0.01", "0.02", "0.03", "0.04", "0.05", "0.06", "0.07", "0.08", "0.09", "0.10", "0.11", "0.12", "0.13", "0.14", "0.15", "0.16", "0.17", "0.18", "0.19", "0.20"});
             // 
             // gsi_t_code_textEdit
             // 
@@ -3056,7 +3058,7 @@ namespace kanban
             // colgsd_t_changeOther_011
             // 
             this.colgsd_t_changeOther_011.Caption = "gsd_t_changeOther_011";
-            this.colgsd_t_changeOther_011.FieldName = "gsd_t_changeOther_011";
+            this.colgsd_t_changeOther_011.FieldName = "gsd_t_changeOther_01";
             this.colgsd_t_changeOther_011.Name = "colgsd_t_changeOther_011";
             this.colgsd_t_changeOther_011.Visible = true;
             this.colgsd_t_changeOther_011.VisibleIndex = 10;
@@ -3064,7 +3066,7 @@ namespace kanban
             // colgsd_t_changeOther_021
             // 
             this.colgsd_t_changeOther_021.Caption = "gsd_t_changeOther_021";
-            this.colgsd_t_changeOther_021.FieldName = "gsd_t_changeOther_021";
+            this.colgsd_t_changeOther_021.FieldName = "gsd_t_changeOther_02";
             this.colgsd_t_changeOther_021.Name = "colgsd_t_changeOther_021";
             this.colgsd_t_changeOther_021.Visible = true;
             this.colgsd_t_changeOther_021.VisibleIndex = 11;
@@ -3072,7 +3074,7 @@ namespace kanban
             // colgsd_t_changeOther_031
             // 
             this.colgsd_t_changeOther_031.Caption = "gsd_t_changeOther_031";
-            this.colgsd_t_changeOther_031.FieldName = "gsd_t_changeOther_031";
+            this.colgsd_t_changeOther_031.FieldName = "gsd_t_changeOther_03";
             this.colgsd_t_changeOther_031.Name = "colgsd_t_changeOther_031";
             this.colgsd_t_changeOther_031.Visible = true;
             this.colgsd_t_changeOther_031.VisibleIndex = 12;
@@ -3080,7 +3082,7 @@ namespace kanban
             // colgsd_t_changeOther_041
             // 
             this.colgsd_t_changeOther_041.Caption = "gsd_t_changeOther_041";
-            this.colgsd_t_changeOther_041.FieldName = "gsd_t_changeOther_041";
+            this.colgsd_t_changeOther_041.FieldName = "gsd_t_changeOther_04";
             this.colgsd_t_changeOther_041.Name = "colgsd_t_changeOther_041";
             this.colgsd_t_changeOther_041.Visible = true;
             this.colgsd_t_changeOther_041.VisibleIndex = 13;
@@ -3088,7 +3090,7 @@ namespace kanban
             // colgsd_t_changeOther_051
             // 
             this.colgsd_t_changeOther_051.Caption = "gsd_t_changeOther_051";
-            this.colgsd_t_changeOther_051.FieldName = "gsd_t_changeOther_051";
+            this.colgsd_t_changeOther_051.FieldName = "gsd_t_changeOther_05";
             this.colgsd_t_changeOther_051.Name = "colgsd_t_changeOther_051";
             this.colgsd_t_changeOther_051.Visible = true;
             this.colgsd_t_changeOther_051.VisibleIndex = 14;
@@ -3096,7 +3098,7 @@ namespace kanban
             // colgsd_t_changeOther_061
             // 
             this.colgsd_t_changeOther_061.Caption = "gsd_t_changeOther_061";
-            this.colgsd_t_changeOther_061.FieldName = "gsd_t_changeOther_061";
+            this.colgsd_t_changeOther_061.FieldName = "gsd_t_changeOther_06";
             this.colgsd_t_changeOther_061.Name = "colgsd_t_changeOther_061";
             this.colgsd_t_changeOther_061.Visible = true;
             this.colgsd_t_changeOther_061.VisibleIndex = 15;
@@ -3104,7 +3106,7 @@ namespace kanban
             // colgsd_t_changeOther_071
             // 
             this.colgsd_t_changeOther_071.Caption = "gsd_t_changeOther_071";
-            this.colgsd_t_changeOther_071.FieldName = "gsd_t_changeOther_071";
+            this.colgsd_t_changeOther_071.FieldName = "gsd_t_changeOther_07";
             this.colgsd_t_changeOther_071.Name = "colgsd_t_changeOther_071";
             this.colgsd_t_changeOther_071.Visible = true;
             this.colgsd_t_changeOther_071.VisibleIndex = 16;
@@ -3112,7 +3114,7 @@ namespace kanban
             // colgsd_t_changeOther_081
             // 
             this.colgsd_t_changeOther_081.Caption = "gsd_t_changeOther_081";
-            this.colgsd_t_changeOther_081.FieldName = "gsd_t_changeOther_081";
+            this.colgsd_t_changeOther_081.FieldName = "gsd_t_changeOther_08";
             this.colgsd_t_changeOther_081.Name = "colgsd_t_changeOther_081";
             this.colgsd_t_changeOther_081.Visible = true;
             this.colgsd_t_changeOther_081.VisibleIndex = 17;
@@ -3120,7 +3122,7 @@ namespace kanban
             // colgsd_t_changeOther_091
             // 
             this.colgsd_t_changeOther_091.Caption = "gsd_t_changeOther_091";
-            this.colgsd_t_changeOther_091.FieldName = "gsd_t_changeOther_091";
+            this.colgsd_t_changeOther_091.FieldName = "gsd_t_changeOther_09";
             this.colgsd_t_changeOther_091.Name = "colgsd_t_changeOther_091";
             this.colgsd_t_changeOther_091.Visible = true;
             this.colgsd_t_changeOther_091.VisibleIndex = 18;
@@ -3128,10 +3130,12 @@ namespace kanban
             // colgsd_t_changeOther_01_ComboBox
             // 
             this.colgsd_t_changeOther_01_ComboBox.Name = "colgsd_t_changeOther_01_ComboBox";
+            this.colgsd_t_changeOther_01_ComboBox.Items.AddRange(new object[] {"D65", "TL84", "CWF"});
             // 
             // colgsd_t_changeOther_02_ComboBox
             // 
             this.colgsd_t_changeOther_02_ComboBox.Name = "colgsd_t_changeOther_02_ComboBox";
+            this.colgsd_t_changeOther_02_ComboBox.Items.AddRange(new object[] {"单层网对单层网", "双层网对双层网", "三层网对三层网", "四层网对四层网", "六层网对六层网", "八层网对八层网", "单层网对色", "双层网对色", "三层网对色", "四层网对色", "六层网对色", "八层网对色"});
             // 
             // colgsd_t_remark2
             // 
@@ -3176,6 +3180,7 @@ namespace kanban
             // gsi_t_type_comboBoxEdit
             // 
             this.gsi_t_type_comboBoxEdit.Name = "gsi_t_type_comboBoxEdit";
+            this.gsi_t_type_comboBoxEdit.Properties.Items.AddRange(new object[] {"大货按单采购", "样品按单采购", "样品提前采购", "库存采购", "材料出售", "设备零件采购", "其他采购"});
             this.gsi_t_type_comboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.ghstockinputBindingSource, "gsi_t_type", true));
             this.gsi_t_type_comboBoxEdit.Location = new System.Drawing.Point(112, 156);
             this.gsi_t_type_comboBoxEdit.Size = new System.Drawing.Size(200, 22);
@@ -3305,7 +3310,7 @@ namespace kanban
             // colgsd_t_changeOther_092
             // 
             this.colgsd_t_changeOther_092.Caption = "gsd_t_changeOther_092";
-            this.colgsd_t_changeOther_092.FieldName = "gsd_t_changeOther_092";
+            this.colgsd_t_changeOther_092.FieldName = "gsd_t_changeOther_09";
             this.colgsd_t_changeOther_092.Name = "colgsd_t_changeOther_092";
             this.colgsd_t_changeOther_092.Visible = true;
             this.colgsd_t_changeOther_092.VisibleIndex = 45;
@@ -3402,6 +3407,7 @@ namespace kanban
             // gsd_n_increase_comboBoxEdit
             // 
             this.gsd_n_increase_comboBoxEdit.Name = "gsd_n_increase_comboBoxEdit";
+            this.gsd_n_increase_comboBoxEdit.Properties.Items.AddRange(new object[] {"0", "0.01", "0.02", "0.03", "0.04", "0.05", "0.06", "0.07", "0.08", "0.09", "0.10", "0.11", "0.12", "0.13", "0.14", "0.15", "0.16", "0.17", "0.18", "0.19", "0.20"});
             this.gsd_n_increase_comboBoxEdit.Location = new System.Drawing.Point(242, 6);
             this.gsd_n_increase_comboBoxEdit.Size = new System.Drawing.Size(120, 22);
             // 
@@ -3415,6 +3421,7 @@ namespace kanban
             // gsd_n_reduce_comboBoxEdit
             // 
             this.gsd_n_reduce_comboBoxEdit.Name = "gsd_n_reduce_comboBoxEdit";
+            this.gsd_n_reduce_comboBoxEdit.Properties.Items.AddRange(new object[] {"0", "-0.01", "-0.02", "-0.03", "-0.04", "-0.05", "-0.06", "-0.07", "-0.08", "-0.09", "-0.10", "-0.11", "-0.12", "-0.13", "-0.14", "-0.15", "-0.16", "-0.17", "-0.18", "-0.19", "-0.20"});
             this.gsd_n_reduce_comboBoxEdit.Location = new System.Drawing.Point(476, 6);
             this.gsd_n_reduce_comboBoxEdit.Size = new System.Drawing.Size(120, 22);
             // 

@@ -214,9 +214,9 @@ namespace kanban
         {
             switch (state)
             {
-                case kanban.Common.ComButtonState.Browse:
+                case kanban.Common.ComButtonState.List:
 
-                    // In Browse mode the new, delete and save buttons are shown but disabled, and
+                    // In List the new, delete and save buttons are shown but disabled, and
                     // the export button is hidden.
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -233,14 +233,14 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.Edit:
+                case kanban.Common.ComButtonState.Detail:
 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
                     com_btn_export_excel.Visible = false;
 
-                    // In Edit mode only New is enabled. Save keeps whatever enabled state it had
+                    // In Detail only New is enabled. Save keeps whatever enabled state it had
                     // before.
                     com_btn_new.Enabled = true;
                     com_btn_delete.Enabled = false;
@@ -251,9 +251,9 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.Check:
+                case kanban.Common.ComButtonState.Trace:
 
-                    // In Check mode the editing buttons are hidden, and only the inherited export
+                    // In Trace the editing buttons are hidden, and only the inherited export
                     // button is shown and enabled.
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

@@ -488,15 +488,15 @@ namespace kanban
         #region 设置按钮状态
 
         /// <summary>
-        /// In Normal state only Excel export is shown and enabled. ListNormal shows new, delete and
-        /// save and enables new and export, with delete disabled. DetailNormal shows export but
+        /// In List state only Excel export is shown and enabled. Detail shows new, delete and
+        /// save and enables new and export, with delete disabled. Trace shows export but
         /// disables it. In every state the detail buttons stay hidden.
         /// </summary>
         protected override void SetButtonState(Common.ComButtonState state)
         {
             switch (state)
             {
-                case kanban.Common.ComButtonState.Normal:
+                case kanban.Common.ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
@@ -512,7 +512,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.ListNormal:
+                case kanban.Common.ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -527,7 +527,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.DetailNormal:
+                case kanban.Common.ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

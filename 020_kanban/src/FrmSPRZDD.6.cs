@@ -117,9 +117,9 @@ namespace kanban
         {
             switch (state)
             {
-                // Browse: new and delete are usable, save is shown but disabled, Excel export is
+                // List: new and delete are usable, save is shown but disabled, Excel export is
                 // hidden.
-                case ComButtonState.Browse:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -134,7 +134,7 @@ namespace kanban
                     break;
                 // This mode does not set the save button's enabled state, so save keeps whatever
                 // an earlier state gave it.
-                case ComButtonState.BrowseFromOtherInput:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -146,9 +146,9 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // Print-only mode hides every editing button and leaves Excel export as the one
+                // Trace hides every editing button and leaves Excel export as the one
                 // usable action.
-                case ComButtonState.OnlyPrintExcel:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -613,6 +613,7 @@ namespace kanban
             // gdo_t_remark_textEdit
             // 
             this.gdo_t_remark_textEdit.Name = "gdo_t_remark_textEdit";
+            this.gdo_t_remark_textEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.gharrangeorderBindingSource, "gao_t_remark", true));
             this.gdo_t_remark_textEdit.Location = new System.Drawing.Point(442, 96);
             this.gdo_t_remark_textEdit.Size = new System.Drawing.Size(200, 22);
             // 
@@ -628,18 +629,21 @@ namespace kanban
             // gdo_t_minister_textEdit
             // 
             this.gdo_t_minister_textEdit.Name = "gdo_t_minister_textEdit";
+            this.gdo_t_minister_textEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.gharrangeorderBindingSource, "gao_t_minister", true));
             this.gdo_t_minister_textEdit.Location = new System.Drawing.Point(772, 66);
             this.gdo_t_minister_textEdit.Size = new System.Drawing.Size(200, 22);
             // 
             // gdo_t_principal_textEdit
             // 
             this.gdo_t_principal_textEdit.Name = "gdo_t_principal_textEdit";
+            this.gdo_t_principal_textEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.gharrangeorderBindingSource, "gao_t_principal", true));
             this.gdo_t_principal_textEdit.Location = new System.Drawing.Point(442, 66);
             this.gdo_t_principal_textEdit.Size = new System.Drawing.Size(200, 22);
             // 
             // gdo_t_factory_do_textEdit
             // 
             this.gdo_t_factory_do_textEdit.Name = "gdo_t_factory_do_textEdit";
+            this.gdo_t_factory_do_textEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.gharrangeorderBindingSource, "gao_t_factory_do", true));
             this.gdo_t_factory_do_textEdit.Location = new System.Drawing.Point(112, 66);
             this.gdo_t_factory_do_textEdit.Size = new System.Drawing.Size(200, 22);
             // 
@@ -2218,6 +2222,7 @@ namespace kanban
             // comboBoxEdit_lotNumber
             // 
             this.comboBoxEdit_lotNumber.Name = "comboBoxEdit_lotNumber";
+            this.comboBoxEdit_lotNumber.Properties.Items.AddRange(new object[] {"LOT1", "LOT2", "LOT3", "LOT4", "LOT5", "LOT6", "LOT7", "LOT8", "LOT9", "LOT10", "LOT11", "LOT12", "LOT13", "LOT14", "LOT15", "LOT16", "LOT17", "LOT18", "LOT19", "LOT20", "LOT21", "LOT22", "LOT23", "LOT24", "LOT25", "LOT26", "LOT27", "LOT28", "LOT29", "LOT30", "LOT31", "LOT32", "LOT33", "LOT34", "LOT35", "LOT36", "LOT37", "LOT38", "LOT39", "LOT40", "LOT41", "LOT42", "LOT43", "LOT44", "LOT45", "LOT46", "LOT47", "LOT48", "LOT49", "LOT50"});
             this.comboBoxEdit_lotNumber.Location = new System.Drawing.Point(437, 34);
             this.comboBoxEdit_lotNumber.Size = new System.Drawing.Size(120, 22);
             // 

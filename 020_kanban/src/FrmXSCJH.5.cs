@@ -115,9 +115,9 @@ namespace kanban
         }
 
         /// <summary>
-        /// Maps the inherited button-state enum onto the toolbar: Saved shows new, delete and save
-        /// but disables them, Adding enables only new and leaves save's Enabled as it was, and
-        /// ListPage hides the edit buttons and shows only an enabled Excel export. The detail
+        /// Maps the inherited button-state enum onto the toolbar: List shows new, delete and save
+        /// but disables them, Detail enables only new and leaves save's Enabled as it was, and
+        /// Trace hides the edit buttons and shows only an enabled Excel export. The detail
         /// buttons are hidden in all three states, and any other state leaves the toolbar
         /// unchanged.
         /// </summary>
@@ -125,7 +125,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.Saved:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -139,7 +139,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Adding:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -153,7 +153,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
 
                     break;
-                case ComButtonState.ListPage:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

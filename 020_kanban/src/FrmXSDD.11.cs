@@ -173,16 +173,16 @@ namespace kanban
         {
             switch (state)
             {
-                // After an edit, new, delete and export are enabled and all detail and statistics
+                // In List, new, delete and export are enabled and all detail and statistics
                 // buttons are hidden.
-                case ComButtonState.afterEdit:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
                     this.com_btn_export_excel.Visible = true;
                     this.com_btn_new.Enabled = true;
                     this.com_btn_delete.Enabled = true;
-                    this.com_btn_save.Enabled = false; //编辑之后的保存按钮始终为false，不让点击
+                    this.com_btn_save.Enabled = false; //列表页的保存按钮始终为false，不让点击
                     this.com_btn_export_excel.Enabled = true;
                     this.com_btn_deleteDetail.Visible = false;
                     this.com_btn_copydetail.Visible = false;
@@ -190,9 +190,8 @@ namespace kanban
                     this.com_btn_refreshstatistics.Visible = false;
                     this.com_btn_statistics.Visible = false;
                     break;
-                // After New, delete is disabled because the record is not stored yet, and
-                // statistics is the only extra button shown.
-                case ComButtonState.afterNew:
+                // In Detail, delete is disabled, and statistics is the only extra button shown.
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     // The save button is made visible here, but its Enabled flag is not set, so it
@@ -209,9 +208,9 @@ namespace kanban
                     this.com_btn_statistics.Visible = true;
 
                     break;
-                // Query-only mode leaves just export visible; statistics visibility is not touched
+                // Trace leaves just export visible; statistics visibility is not touched
                 // here, so it keeps its previous value.
-                case ComButtonState.onlyQuery:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -506,14 +506,14 @@ namespace kanban
 			//增加信息时，不能切换标签
 			if( clickNewButton )
 			{
-				// afterClickNewButton decides which limited button set stays active while a new
-				// record is being added. Either way the handler returns before any page is
-				// refreshed.
+				// afterClickNewButton decides whether the Detail or the Trace buttons stay active
+				// while a new record is being added. Either way the handler returns before any page
+				// is refreshed.
 				if( afterClickNewButton )
-					this.SetButtonState(ComButtonState.stateOnlyNew);
+					this.SetButtonState(ComButtonState.Detail);
 				else
 					//父窗口有错误信息提示
-					this.SetButtonState(ComButtonState.stateOnlyCancel);
+					this.SetButtonState(ComButtonState.Trace);
 				return ;
 			}
 
@@ -554,7 +554,7 @@ namespace kanban
 					this.gridViewListData.FocusedRowHandle = rowHandle ;
 					isSaveOrder = false;
 				}
-				SetButtonState(ComButtonState.stateNomarl);
+				SetButtonState(ComButtonState.List);
 			}
 			else if( com_tabControl.SelectedTab == this.com_relationTabPage ) //详细表
 			{
@@ -568,7 +568,7 @@ namespace kanban
 				}
 				this.FreshRelationPageData(GetListPageRelationKeyCode());
 				
-				SetButtonState(ComButtonState.stateOnlyNew);
+				SetButtonState(ComButtonState.Detail);
 				//增加原始数据比较的动作
 				if(this.isCheckSourceData)
 				{
@@ -583,8 +583,8 @@ namespace kanban
 			{
 				this.FreshTracePageData();
 				
-				// The trace page only allows Cancel.
-				SetButtonState(ComButtonState.stateOnlyCancel);
+				// The trace page only allows export.
+				SetButtonState(ComButtonState.Trace);
 			}
 
 			this.gridViewListData.Focus();

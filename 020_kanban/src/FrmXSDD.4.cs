@@ -51,6 +51,7 @@ namespace kanban
             // The change table is filled up to the day after end, while the order queries below
             // are given end itself.
             gh_producenum_changeTableAdapter.Fill(ds_XSDD.gh_producenum_change, start, end.AddDays(1));
+            oFrmForecastOrder.FreshDate(start, end);
 
             TimeSpan timeSpan = end.Subtract(start);
             // Ranges longer than 400 days use FillBySimple. Shorter ranges use Fill for the LC

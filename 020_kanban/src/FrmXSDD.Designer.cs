@@ -3747,6 +3747,7 @@ namespace kanban
             // goi_t_confirm_comboBoxEdit
             // 
             this.goi_t_confirm_comboBoxEdit.Name = "goi_t_confirm_comboBoxEdit";
+            this.goi_t_confirm_comboBoxEdit.Properties.Items.AddRange(new object[] {"未确认", "已确认"});
             this.goi_t_confirm_comboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.ghorderinfoBindingSource, "goi_t_confirm", true));
             this.goi_t_confirm_comboBoxEdit.Location = new System.Drawing.Point(442, 126);
             this.goi_t_confirm_comboBoxEdit.Size = new System.Drawing.Size(200, 22);
@@ -6999,12 +7000,14 @@ namespace kanban
             // gsd_n_reduce_comboBoxEdit
             // 
             this.gsd_n_reduce_comboBoxEdit.Name = "gsd_n_reduce_comboBoxEdit";
+            this.gsd_n_reduce_comboBoxEdit.Properties.Items.AddRange(new object[] {"0", "-0.01", "-0.02", "-0.03", "-0.04", "-0.05", "-0.06", "-0.07", "-0.08", "-0.09", "-0.10", "-0.11", "-0.12", "-0.13", "-0.14", "-0.15", "-0.16", "-0.17", "-0.18", "-0.19", "-0.20"});
             this.gsd_n_reduce_comboBoxEdit.Location = new System.Drawing.Point(232, 96);
             this.gsd_n_reduce_comboBoxEdit.Size = new System.Drawing.Size(120, 22);
             // 
             // gsd_n_increase_comboBoxEdit
             // 
             this.gsd_n_increase_comboBoxEdit.Name = "gsd_n_increase_comboBoxEdit";
+            this.gsd_n_increase_comboBoxEdit.Properties.Items.AddRange(new object[] {"0", "0.01", "0.02", "0.03", "0.04", "0.05", "0.06", "0.07", "0.08", "0.09", "0.10", "0.11", "0.12", "0.13", "0.14", "0.15", "0.16", "0.17", "0.18", "0.19", "0.20"});
             this.gsd_n_increase_comboBoxEdit.Location = new System.Drawing.Point(358, 96);
             this.gsd_n_increase_comboBoxEdit.Size = new System.Drawing.Size(120, 22);
             // 
@@ -7133,6 +7136,7 @@ namespace kanban
             // gsd_t_changeOther_02_comboBoxEdit
             // 
             this.gsd_t_changeOther_02_comboBoxEdit.Name = "gsd_t_changeOther_02_comboBoxEdit";
+            this.gsd_t_changeOther_02_comboBoxEdit.Properties.Items.AddRange(new object[] {"单层网对单层网", "双层网对双层网", "三层网对三层网", "四层网对四层网", "六层网对六层网", "八层网对八层网", "单层网对色", "双层网对色", "三层网对色", "四层网对色", "六层网对色", "八层网对色"});
             this.gsd_t_changeOther_02_comboBoxEdit.Location = new System.Drawing.Point(389, 127);
             this.gsd_t_changeOther_02_comboBoxEdit.Size = new System.Drawing.Size(120, 22);
             // 
@@ -7146,6 +7150,7 @@ namespace kanban
             // gsd_t_changeOther_01_comboBoxEdit
             // 
             this.gsd_t_changeOther_01_comboBoxEdit.Name = "gsd_t_changeOther_01_comboBoxEdit";
+            this.gsd_t_changeOther_01_comboBoxEdit.Properties.Items.AddRange(new object[] {"D65", "TL84", "CWF"});
             this.gsd_t_changeOther_01_comboBoxEdit.Location = new System.Drawing.Point(577, 127);
             this.gsd_t_changeOther_01_comboBoxEdit.Size = new System.Drawing.Size(120, 22);
             // 
@@ -7168,6 +7173,7 @@ namespace kanban
             // colgod_t_order_type_ComboBox
             // 
             this.colgod_t_order_type_ComboBox.Name = "colgod_t_order_type_ComboBox";
+            this.colgod_t_order_type_ComboBox.Items.AddRange(new object[] {"新单", "翻单", "配套网", "补货", "样品订单", "发库存", "材料出售", "订单减数", "订单取消"});
             // 
             // colgod_t_order_type1
             // 
@@ -7849,6 +7855,7 @@ namespace kanban
             // colgpl_t_unit_ComboBox
             // 
             this.colgpl_t_unit_ComboBox.Name = "colgpl_t_unit_ComboBox";
+            this.colgpl_t_unit_ComboBox.Items.AddRange(new object[] {"M", "码", "朵", "对", "KG", "项"});
             // 
             // colgot_n_number_04
             // 
@@ -9536,10 +9543,12 @@ namespace kanban
             // colgod_t_priceItem_01_ComboBox
             // 
             this.colgod_t_priceItem_01_ComboBox.Name = "colgod_t_priceItem_01_ComboBox";
+            this.colgod_t_priceItem_01_ComboBox.Items.AddRange(new object[] {"是", "否"});
             // 
             // colgod_t_priceItem_02_ComboBox
             // 
             this.colgod_t_priceItem_02_ComboBox.Name = "colgod_t_priceItem_02_ComboBox";
+            this.colgod_t_priceItem_02_ComboBox.Items.AddRange(new object[] {"是", "否"});
             // 
             // colgws_n_needleNumRate
             // 

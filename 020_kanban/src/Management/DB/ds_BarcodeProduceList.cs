@@ -774,7 +774,7 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngbp_a_id);
                 this.columngbp_t_remark = new global::System.Data.DataColumn("gbp_t_remark", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngbp_t_remark);
-                this.columnproducePieceRate = new global::System.Data.DataColumn("producePieceRate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnproducePieceRate = new global::System.Data.DataColumn("producePieceRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnproducePieceRate);
                 this.columngbr_n_badpoint_01 = new global::System.Data.DataColumn("gbr_n_badpoint_01", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngbr_n_badpoint_01);
@@ -844,11 +844,11 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngbr_n_badpoint_33);
                 this.columngbr_n_badpoint_34 = new global::System.Data.DataColumn("gbr_n_badpoint_34", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngbr_n_badpoint_34);
-                this.columnMachinePeopleBadpoint = new global::System.Data.DataColumn("MachinePeopleBadpoint", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMachinePeopleBadpoint = new global::System.Data.DataColumn("MachinePeopleBadpoint", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMachinePeopleBadpoint);
-                this.columnMachineLeaderBadpoint = new global::System.Data.DataColumn("MachineLeaderBadpoint", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMachineLeaderBadpoint = new global::System.Data.DataColumn("MachineLeaderBadpoint", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMachineLeaderBadpoint);
-                this.columnotherBadpoint = new global::System.Data.DataColumn("otherBadpoint", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnotherBadpoint = new global::System.Data.DataColumn("otherBadpoint", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnotherBadpoint);
                 this.columngsl_t_type = new global::System.Data.DataColumn("gsl_t_type", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsl_t_type);
@@ -1157,10 +1157,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string producePieceRate {
+            public decimal producePieceRate {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_barcode_produce.producePieceRateColumn]));
+                        return ((decimal)(this[this.tablegh_barcode_produce.producePieceRateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_barcode_produce”中列“producePieceRate”的值为 DBNull。", e);
@@ -1682,10 +1682,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MachinePeopleBadpoint {
+            public decimal MachinePeopleBadpoint {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_barcode_produce.MachinePeopleBadpointColumn]));
+                        return ((decimal)(this[this.tablegh_barcode_produce.MachinePeopleBadpointColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_barcode_produce”中列“MachinePeopleBadpoint”的值为 DBNull。", e);
@@ -1697,10 +1697,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MachineLeaderBadpoint {
+            public decimal MachineLeaderBadpoint {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_barcode_produce.MachineLeaderBadpointColumn]));
+                        return ((decimal)(this[this.tablegh_barcode_produce.MachineLeaderBadpointColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_barcode_produce”中列“MachineLeaderBadpoint”的值为 DBNull。", e);
@@ -1712,10 +1712,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string otherBadpoint {
+            public decimal otherBadpoint {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_barcode_produce.otherBadpointColumn]));
+                        return ((decimal)(this[this.tablegh_barcode_produce.otherBadpointColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_barcode_produce”中列“otherBadpoint”的值为 DBNull。", e);

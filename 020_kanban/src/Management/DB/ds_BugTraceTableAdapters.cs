@@ -295,8 +295,9 @@ namespace kanban.Management.DB.ds_BugTraceTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_bug_dealwith.gbt_a_id, gh_bug_dealwith.gbt_t_inputPeople, gh_bug_dealwith.gbt_d_inputTime, gh_bug_dealwith.gbt_t_productCode, gh_bug_dealwith.gbt_t_productColorNo, gh_bug_dealwith.gbt_t_bugType, gh_bug_dealwith.gbt_t_bugContent, gh_bug_dealwith.gbt_t_traceSate, gh_bug_dealwith.gbt_t_closePeople, gh_bug_dealwith.gbt_d_closeTime, gh_bug_dealwith.gbt_t_solveSate, gh_bug_dealwith.gbt_t_solveMethod, gh_bug_dealwith.gbd_t_inputPeople, gh_bug_dealwith.gbd_d_inputTime, gh_bug_dealwith.gbd_t_dealwithContent, gh_bug_dealwith.gbd_a_id, gh_bug_dealwith.gbd_t_setDealwithPeople
+            this._commandCollection[0].CommandText = @"SELECT gh_bug_dealwith.gbt_a_id, gh_bug_trace.gbt_t_inputPeople, gh_bug_trace.gbt_d_inputTime, gh_bug_trace.gbt_t_productCode, gh_bug_trace.gbt_t_productColorNo, gh_bug_trace.gbt_t_bugType, gh_bug_trace.gbt_t_bugContent, gh_bug_trace.gbt_t_traceSate, gh_bug_trace.gbt_t_closePeople, gh_bug_trace.gbt_d_closeTime, gh_bug_trace.gbt_t_solveSate, gh_bug_trace.gbt_t_solveMethod, gh_bug_dealwith.gbd_t_inputPeople, gh_bug_dealwith.gbd_d_inputTime, gh_bug_dealwith.gbd_t_dealwithContent, gh_bug_dealwith.gbd_a_id, gh_bug_dealwith.gbd_t_setDealwithPeople
         FROM gh_bug_dealwith
+        LEFT OUTER JOIN gh_bug_trace ON gh_bug_trace.gbt_a_id = gh_bug_dealwith.gbt_a_id
         WHERE (gh_bug_dealwith.gbd_d_inputTime >= ?) AND (gh_bug_dealwith.gbd_d_inputTime <= ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gbd_d_inputTime", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gbd_d_inputTime", global::System.Data.DataRowVersion.Current, false, null));
@@ -440,9 +441,8 @@ namespace kanban.Management.DB.ds_BugTraceTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_bug_dealwith.gbt_t_traceSate, gh_bug_trace.gbt_t_solveSate, gh_bug_trace.gbt_i_reConfirm, gh_bug_trace.gbt_a_id, gh_bug_dealwith.gbt_t_inputPeople, gh_bug_dealwith.gbt_d_inputTime, gh_bug_trace.gbt_t_productCode, gh_bug_trace.gbt_t_productColorNo, gh_bug_dealwith.gbt_t_bugType, gh_bug_dealwith.gbt_t_bugContent, gh_bug_dealwith.gbt_t_closePeople, gh_bug_dealwith.gbt_d_closeTime, gh_bug_dealwith.gbt_t_solveMethod, gh_bug_trace.gbt_t_precaution
+            this._commandCollection[0].CommandText = @"SELECT gh_bug_trace.gbt_t_traceSate, gh_bug_trace.gbt_t_solveSate, gh_bug_trace.gbt_i_reConfirm, gh_bug_trace.gbt_a_id, gh_bug_trace.gbt_t_inputPeople, gh_bug_trace.gbt_d_inputTime, gh_bug_trace.gbt_t_productCode, gh_bug_trace.gbt_t_productColorNo, gh_bug_trace.gbt_t_bugType, gh_bug_trace.gbt_t_bugContent, gh_bug_trace.gbt_t_closePeople, gh_bug_trace.gbt_d_closeTime, gh_bug_trace.gbt_t_solveMethod, gh_bug_trace.gbt_t_precaution
         FROM gh_bug_trace
-        LEFT OUTER JOIN gh_bug_dealwith ON gh_bug_dealwith.gbt_a_id = gh_bug_trace.gbt_a_id
         WHERE (gh_bug_trace.gbt_d_inputTime >= ?) AND (gh_bug_trace.gbt_d_inputTime <= ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gbt_d_inputTime", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gbt_d_inputTime", global::System.Data.DataRowVersion.Current, false, null));

@@ -6596,7 +6596,7 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngmid_n_invoicemoney);
                 this.columngmid_n_pirnnum = new global::System.Data.DataColumn("gmid_n_pirnnum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmid_n_pirnnum);
-                this.columngmid_n_qualitylevel = new global::System.Data.DataColumn("gmid_n_qualitylevel", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngmid_n_qualitylevel = new global::System.Data.DataColumn("gmid_n_qualitylevel", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmid_n_qualitylevel);
                 this.columngmid_n_qualityscore = new global::System.Data.DataColumn("gmid_n_qualityscore", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmid_n_qualityscore);
@@ -7221,10 +7221,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal gmid_n_qualitylevel {
+            public string gmid_n_qualitylevel {
                 get {
                     try {
-                        return ((decimal)(this[this.tablegh_material_incomedetail.gmid_n_qualitylevelColumn]));
+                        return ((string)(this[this.tablegh_material_incomedetail.gmid_n_qualitylevelColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_material_incomedetail”中列“gmid_n_qualitylevel”的值为 DBNull。", e);

@@ -1136,9 +1136,9 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngmc_t_color);
                 this.columngpu_n_cost = new global::System.Data.DataColumn("gpu_n_cost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpu_n_cost);
-                this.columnProduceFan = new global::System.Data.DataColumn("ProduceFan", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnProduceFan = new global::System.Data.DataColumn("ProduceFan", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProduceFan);
-                this.columnMaterialNeedNum = new global::System.Data.DataColumn("MaterialNeedNum", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMaterialNeedNum = new global::System.Data.DataColumn("MaterialNeedNum", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMaterialNeedNum);
                 this.columngmc_t_unit = new global::System.Data.DataColumn("gmc_t_unit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_unit);
@@ -1368,10 +1368,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ProduceFan {
+            public decimal ProduceFan {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_prodc_used.ProduceFanColumn]));
+                        return ((decimal)(this[this.tablegh_prodc_used.ProduceFanColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_prodc_used”中列“ProduceFan”的值为 DBNull。", e);
@@ -1383,10 +1383,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MaterialNeedNum {
+            public decimal MaterialNeedNum {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_prodc_used.MaterialNeedNumColumn]));
+                        return ((decimal)(this[this.tablegh_prodc_used.MaterialNeedNumColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_prodc_used”中列“MaterialNeedNum”的值为 DBNull。", e);

@@ -120,8 +120,9 @@ namespace kanban.Management.DB.ds_ForecastOrderTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_order_forecast.gof_a_id, gh_order_forecast.gcl_a_id, gh_order_forecast.gpl_a_id, gh_order_forecast.gpl_t_code, gh_order_forecast.gpl_t_colorNo, gh_order_forecast.gof_d_forecast_order, gh_order_forecast.gof_n_forecast_num, gh_order_forecast.gpl_t_unit, gh_order_forecast.gof_n_forecast_price, gh_order_forecast.gof_n_forecast_money, gh_order_forecast.gof_d_input, gh_order_forecast.gof_t_inputPeople, gh_order_forecast.gof_t_buyer_deal, gh_order_forecast.gof_d_update, gh_order_forecast.gof_t_updatePeople, gh_order_forecast.gcl_t_code, gh_order_forecast.gcl_t_name
+            this._commandCollection[0].CommandText = @"SELECT gh_order_forecast.gof_a_id, gh_order_forecast.gcl_a_id, gh_order_forecast.gpl_a_id, gh_order_forecast.gpl_t_code, gh_order_forecast.gpl_t_colorNo, gh_order_forecast.gof_d_forecast_order, gh_order_forecast.gof_n_forecast_num, gh_order_forecast.gpl_t_unit, gh_order_forecast.gof_n_forecast_price, gh_order_forecast.gof_n_forecast_money, gh_order_forecast.gof_d_input, gh_order_forecast.gof_t_inputPeople, gh_order_forecast.gof_t_buyer_deal, gh_order_forecast.gof_d_update, gh_order_forecast.gof_t_updatePeople, gh_customer_list.gcl_t_code, gh_customer_list.gcl_t_name
         FROM gh_order_forecast
+        LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_forecast.gcl_a_id
         WHERE (gh_order_forecast.gof_d_forecast_order >= ?) AND (gh_order_forecast.gof_d_forecast_order <= ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gof_d_forecast_order", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gof_d_forecast_order", global::System.Data.DataRowVersion.Current, false, null));
@@ -265,7 +266,7 @@ namespace kanban.Management.DB.ds_ForecastOrderTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_prodc_used.gpu_a_id, gh_prodc_used.gpl_a_id, gh_prodc_used.gmc_a_id, gh_prodc_used.gmc_t_code, gh_prodc_used.gmc_t_name, gh_prodc_used.gmc_t_type, gh_prodc_used.gmc_t_texture, gh_prodc_used.gmc_t_spec, gh_prodc_used.gmc_t_colorNo, gh_prodc_used.gmc_t_color, gh_prodc_used.gpu_n_cost, gh_prodc_used.ProduceFan, gh_prodc_used.MaterialNeedNum, gh_prodc_used.gmc_t_unit
+            this._commandCollection[0].CommandText = @"SELECT gh_prodc_used.gpu_a_id, gh_prodc_used.gpl_a_id, gh_prodc_used.gmc_a_id, gh_prodc_used.gmc_t_code, gh_prodc_used.gmc_t_name, gh_prodc_used.gmc_t_type, gh_prodc_used.gmc_t_texture, gh_prodc_used.gmc_t_spec, gh_prodc_used.gmc_t_colorNo, gh_prodc_used.gmc_t_color, gh_prodc_used.gpu_n_cost, CAST(NULL AS decimal(18,4)) AS ProduceFan, CAST(NULL AS decimal(18,4)) AS MaterialNeedNum, gh_prodc_used.gmc_t_unit
         FROM gh_prodc_used
         WHERE (gh_prodc_used.gpl_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;

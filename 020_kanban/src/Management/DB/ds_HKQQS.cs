@@ -1748,13 +1748,13 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngpl_t_code);
                 this.columngpl_t_colorNo = new global::System.Data.DataColumn("gpl_t_colorNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_t_colorNo);
-                this.columngpod_d_outcomeMeter = new global::System.Data.DataColumn("gpod_d_outcomeMeter", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngpod_d_outcomeMeter = new global::System.Data.DataColumn("gpod_d_outcomeMeter", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpod_d_outcomeMeter);
                 this.columngci_t_name = new global::System.Data.DataColumn("gci_t_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngci_t_name);
-                this.columngod_d_price = new global::System.Data.DataColumn("god_d_price", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngod_d_price = new global::System.Data.DataColumn("god_d_price", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_d_price);
-                this.columngod_d_moneyAmount = new global::System.Data.DataColumn("god_d_moneyAmount", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngod_d_moneyAmount = new global::System.Data.DataColumn("god_d_moneyAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngod_d_moneyAmount);
                 this.columngcl_t_code = new global::System.Data.DataColumn("gcl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcl_t_code);
@@ -2933,7 +2933,7 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngip_n_AMOUNT);
                 this.columngip_n_ACTUAL_AMOUNT = new global::System.Data.DataColumn("gip_n_ACTUAL_AMOUNT", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngip_n_ACTUAL_AMOUNT);
-                this.columnNeedCashMoney = new global::System.Data.DataColumn("NeedCashMoney", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnNeedCashMoney = new global::System.Data.DataColumn("NeedCashMoney", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNeedCashMoney);
             }
 
@@ -3086,10 +3086,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string NeedCashMoney {
+            public decimal NeedCashMoney {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_invoice_packing_money.NeedCashMoneyColumn]));
+                        return ((decimal)(this[this.tablegh_invoice_packing_money.NeedCashMoneyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_invoice_packing_money”中列“NeedCashMoney”的值为 DBNull。", e);

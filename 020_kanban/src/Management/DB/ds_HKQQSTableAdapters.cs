@@ -356,8 +356,9 @@ namespace kanban.Management.DB.ds_HKQQSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_invoice_packing.gip_a_id, gh_invoice_packing.gip_da_ON_OR_ABOUT, gh_invoice_packing.gcl_a_id, gh_invoice_packing.gcl_t_name, gh_invoice_packing.gip_n_AMOUNT, gh_invoice_packing.gip_n_ACTUAL_AMOUNT, gh_invoice_packing.NeedCashMoney
+            this._commandCollection[0].CommandText = @"SELECT gh_invoice_packing.gip_a_id, gh_invoice_packing.gip_da_ON_OR_ABOUT, gh_invoice_packing.gcl_a_id, gh_customer_list.gcl_t_name, gh_invoice_packing.gip_n_AMOUNT, gh_invoice_packing.gip_n_ACTUAL_AMOUNT, isnull(gh_invoice_packing.gip_n_AMOUNT, 0) - isnull(gh_invoice_packing.gip_n_ACTUAL_AMOUNT, 0) AS NeedCashMoney
         FROM gh_invoice_packing
+        LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_invoice_packing.gcl_a_id
         WHERE (gh_invoice_packing.gip_da_ON_OR_ABOUT >= ?) AND (gh_invoice_packing.gip_da_ON_OR_ABOUT <= ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gip_da_ON_OR_ABOUT", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gip_da_ON_OR_ABOUT", global::System.Data.DataRowVersion.Current, false, null));
@@ -519,8 +520,9 @@ namespace kanban.Management.DB.ds_HKQQSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT gh_invoice_packing.gip_a_id, gh_invoice_packing.gip_da_ON_OR_ABOUT, gh_invoice_packing.gip_t_code, gh_invoice_packing.gip_n_TOTAL, gh_invoice_packing.gip_a_MP, gh_invoice_packing.gip_n_AMOUNT, gh_invoice_packing.gcl_t_name, gh_invoice_packing.gip_t_TO, gh_invoice_packing.gip_da_input, gh_invoice_packing.gip_da_ETA, gh_invoice_packing.gcl_a_id, gh_invoice_packing.gcl_t_person, gh_invoice_packing.gcl_t_phone, gh_invoice_packing.gcl_t_fax, gh_invoice_packing.gip_t_SHIPPED_PER, gh_invoice_packing.gip_t_FROM, gh_invoice_packing.gip_t_GOODS_DESCR, gh_invoice_packing.gip_n_TOTAL_CARTONS, gh_invoice_packing.gip_n_M_MENT, gh_invoice_packing.gip_i_requestmoney_state, gh_invoice_packing.gip_t_principal, gh_invoice_packing.gip_t_minister, gh_invoice_packing.gip_i_verify_state, gh_invoice_packing.gip_t_remark, gh_invoice_packing.gip_t_MESSRS, gh_invoice_packing.gip_t_COUNTRY_ORIGIN, gh_invoice_packing.gip_t_MESSRS_ADDRESS, gh_invoice_packing.gip_t_MESSRS_FAX, gh_invoice_packing.gip_t_MESSRS_TEL, gh_invoice_packing.gip_t_FREIGHT_COLLECT, gh_invoice_packing.gip_t_MATERIAL_NO, gh_invoice_packing.gip_t_SHIPPING_MARK
+            this._commandCollection[0].CommandText = @"SELECT gh_invoice_packing.gip_a_id, gh_invoice_packing.gip_da_ON_OR_ABOUT, gh_invoice_packing.gip_t_code, gh_invoice_packing.gip_n_TOTAL, gh_invoice_packing.gip_a_MP, gh_invoice_packing.gip_n_AMOUNT, gh_customer_list.gcl_t_name, gh_invoice_packing.gip_t_TO, gh_invoice_packing.gip_da_input, gh_invoice_packing.gip_da_ETA, gh_invoice_packing.gcl_a_id, gh_customer_list.gcl_t_person, gh_customer_list.gcl_t_phone, gh_customer_list.gcl_t_fax, gh_invoice_packing.gip_t_SHIPPED_PER, gh_invoice_packing.gip_t_FROM, gh_invoice_packing.gip_t_GOODS_DESCR, gh_invoice_packing.gip_n_TOTAL_CARTONS, gh_invoice_packing.gip_n_M_MENT, gh_invoice_packing.gip_i_requestmoney_state, gh_invoice_packing.gip_t_principal, gh_invoice_packing.gip_t_minister, gh_invoice_packing.gip_i_verify_state, gh_invoice_packing.gip_t_remark, gh_invoice_packing.gip_t_MESSRS, gh_invoice_packing.gip_t_COUNTRY_ORIGIN, gh_invoice_packing.gip_t_MESSRS_ADDRESS, gh_invoice_packing.gip_t_MESSRS_FAX, gh_invoice_packing.gip_t_MESSRS_TEL, gh_invoice_packing.gip_t_FREIGHT_COLLECT, gh_invoice_packing.gip_t_MATERIAL_NO, gh_invoice_packing.gip_t_SHIPPING_MARK
         FROM gh_invoice_packing
+        LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_invoice_packing.gcl_a_id
         WHERE (gh_invoice_packing.gip_da_ON_OR_ABOUT >= ?) AND (gh_invoice_packing.gip_da_ON_OR_ABOUT <= ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gip_da_ON_OR_ABOUT", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gip_da_ON_OR_ABOUT", global::System.Data.DataRowVersion.Current, false, null));
@@ -671,16 +673,16 @@ namespace kanban.Management.DB.ds_HKQQSTableAdapters {
         LEFT OUTER JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_product_outcomedetail.gci_a_id
         LEFT OUTER JOIN gh_order_detail ON gh_order_detail.god_a_id = gh_product_outcomedetail.god_a_id
         LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_product_outcomedetail.gcl_a_id
-        WHERE (gh_product_outcome.gpo_da_outcome >= ?) AND (gh_product_outcome.gpo_da_outcome <= ?) AND (gh_product_outcomedetail.gci_a_id = ?)";
+        WHERE (gh_product_outcome.gpo_da_outcome >= ?) AND (gh_product_outcome.gpo_da_outcome <= ?) AND (gh_product_outcomedetail.gcl_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpo_da_outcome", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpo_da_outcome", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpo_da_outcome1", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpo_da_outcome1", global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gci_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gci_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gcl_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gcl_a_id", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(ds_HKQQS.gh_product_outcome_queryDataTable dataTable, global::System.Nullable<global::System.DateTime> gpo_da_outcome, global::System.Nullable<global::System.DateTime> gpo_da_outcome1, global::System.Nullable<int> gci_a_id) {
+        public virtual int Fill(ds_HKQQS.gh_product_outcome_queryDataTable dataTable, global::System.Nullable<global::System.DateTime> gpo_da_outcome, global::System.Nullable<global::System.DateTime> gpo_da_outcome1, global::System.Nullable<int> gcl_a_id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((gpo_da_outcome.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(gpo_da_outcome.Value));
@@ -694,8 +696,8 @@ namespace kanban.Management.DB.ds_HKQQSTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
-            if ((gci_a_id.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(gci_a_id.Value));
+            if ((gcl_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(gcl_a_id.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;

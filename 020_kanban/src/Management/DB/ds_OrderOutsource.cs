@@ -661,7 +661,7 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngoi_a_id);
                 this.columngoi_t_code = new global::System.Data.DataColumn("goi_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngoi_t_code);
-                this.columngoi_da_order = new global::System.Data.DataColumn("goi_da_order", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngoi_da_order = new global::System.Data.DataColumn("goi_da_order", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngoi_da_order);
                 this.columngoi_t_principal = new global::System.Data.DataColumn("goi_t_principal", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngoi_t_principal);
@@ -866,10 +866,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string goi_da_order {
+            public global::System.DateTime goi_da_order {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_order_outsource_query.goi_da_orderColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_order_outsource_query.goi_da_orderColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_order_outsource_query”中列“goi_da_order”的值为 DBNull。", e);
@@ -2178,7 +2178,7 @@ namespace kanban.Management.DB {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columngmo_da_outcome = new global::System.Data.DataColumn("gmo_da_outcome", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngmo_da_outcome = new global::System.Data.DataColumn("gmo_da_outcome", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmo_da_outcome);
                 this.columngmc_t_name = new global::System.Data.DataColumn("gmc_t_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_name);
@@ -2261,10 +2261,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gmo_da_outcome {
+            public global::System.DateTime gmo_da_outcome {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_material_outcomedetail.gmo_da_outcomeColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_material_outcomedetail.gmo_da_outcomeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_material_outcomedetail”中列“gmo_da_outcome”的值为 DBNull。", e);
@@ -2718,7 +2718,7 @@ namespace kanban.Management.DB {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columngpi_da_income = new global::System.Data.DataColumn("gpi_da_income", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngpi_da_income = new global::System.Data.DataColumn("gpi_da_income", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpi_da_income);
                 this.columngpid_t_lotNumber = new global::System.Data.DataColumn("gpid_t_lotNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpid_t_lotNumber);
@@ -2728,7 +2728,7 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngpid_n_incomepiece);
                 this.columngpl_n_length = new global::System.Data.DataColumn("gpl_n_length", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_n_length);
-                this.columngpid_d_incomeMeter = new global::System.Data.DataColumn("gpid_d_incomeMeter", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngpid_d_incomeMeter = new global::System.Data.DataColumn("gpid_d_incomeMeter", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpid_d_incomeMeter);
                 this.columngpi_t_department = new global::System.Data.DataColumn("gpi_t_department", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpi_t_department);
@@ -2793,10 +2793,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gpi_da_income {
+            public global::System.DateTime gpi_da_income {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_product_incomedetail.gpi_da_incomeColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_product_incomedetail.gpi_da_incomeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_product_incomedetail”中列“gpi_da_income”的值为 DBNull。", e);

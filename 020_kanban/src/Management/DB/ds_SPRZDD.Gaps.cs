@@ -3553,9 +3553,9 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngpl_t_unit);
                 this.columngtm_a_id = new global::System.Data.DataColumn("gtm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngtm_a_id);
-                this.columngad_t_numFan = new global::System.Data.DataColumn("gad_t_numFan", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngad_t_numFan = new global::System.Data.DataColumn("gad_t_numFan", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngad_t_numFan);
-                this.columngad_t_numMeter = new global::System.Data.DataColumn("gad_t_numMeter", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngad_t_numMeter = new global::System.Data.DataColumn("gad_t_numMeter", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngad_t_numMeter);
                 this.columngad_da_deliver = new global::System.Data.DataColumn("gad_da_deliver", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngad_da_deliver);

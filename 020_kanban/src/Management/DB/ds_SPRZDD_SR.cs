@@ -645,7 +645,7 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngad_i_finish_state);
                 this.columngad_a_id = new global::System.Data.DataColumn("gad_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngad_a_id);
-                this.columngao_da_order = new global::System.Data.DataColumn("gao_da_order", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngao_da_order = new global::System.Data.DataColumn("gao_da_order", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngao_da_order);
                 this.columngcc_a_id = new global::System.Data.DataColumn("gcc_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcc_a_id);
@@ -659,9 +659,9 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngpl_t_code);
                 this.columngpl_t_colorNo = new global::System.Data.DataColumn("gpl_t_colorNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_t_colorNo);
-                this.columngad_t_numFan = new global::System.Data.DataColumn("gad_t_numFan", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngad_t_numFan = new global::System.Data.DataColumn("gad_t_numFan", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngad_t_numFan);
-                this.columngad_t_numMeter = new global::System.Data.DataColumn("gad_t_numMeter", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngad_t_numMeter = new global::System.Data.DataColumn("gad_t_numMeter", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngad_t_numMeter);
                 this.columngad_da_deliver = new global::System.Data.DataColumn("gad_da_deliver", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngad_da_deliver);
@@ -830,10 +830,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gao_da_order {
+            public global::System.DateTime gao_da_order {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_arrange_detail_query.gao_da_orderColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_arrange_detail_query.gao_da_orderColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_arrange_detail_query”中列“gao_da_order”的值为 DBNull。", e);
@@ -935,10 +935,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gad_t_numFan {
+            public decimal gad_t_numFan {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_arrange_detail_query.gad_t_numFanColumn]));
+                        return ((decimal)(this[this.tablegh_arrange_detail_query.gad_t_numFanColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_arrange_detail_query”中列“gad_t_numFan”的值为 DBNull。", e);
@@ -950,10 +950,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gad_t_numMeter {
+            public decimal gad_t_numMeter {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_arrange_detail_query.gad_t_numMeterColumn]));
+                        return ((decimal)(this[this.tablegh_arrange_detail_query.gad_t_numMeterColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_arrange_detail_query”中列“gad_t_numMeter”的值为 DBNull。", e);

@@ -10412,7 +10412,7 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngmid_d_paynum);
                 this.columngmc_t_code = new global::System.Data.DataColumn("gmc_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_code);
-                this.columngmi_da_income = new global::System.Data.DataColumn("gmi_da_income", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngmi_da_income = new global::System.Data.DataColumn("gmi_da_income", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmi_da_income);
                 this.columngmc_t_name = new global::System.Data.DataColumn("gmc_t_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_name);
@@ -10483,10 +10483,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gmi_da_income {
+            public global::System.DateTime gmi_da_income {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_material_incomedetail.gmi_da_incomeColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_material_incomedetail.gmi_da_incomeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_material_incomedetail”中列“gmi_da_income”的值为 DBNull。", e);
@@ -10772,7 +10772,7 @@ namespace kanban.Management.DB {
             private void InitClass() {
                 this.columngpid_a_id = new global::System.Data.DataColumn("gpid_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpid_a_id);
-                this.columngpi_da_income = new global::System.Data.DataColumn("gpi_da_income", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngpi_da_income = new global::System.Data.DataColumn("gpi_da_income", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpi_da_income);
                 this.columngpid_t_lotNumber = new global::System.Data.DataColumn("gpid_t_lotNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpid_t_lotNumber);
@@ -10782,7 +10782,7 @@ namespace kanban.Management.DB {
                 base.Columns.Add(this.columngpid_n_incomepiece);
                 this.columngpl_n_length = new global::System.Data.DataColumn("gpl_n_length", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_n_length);
-                this.columngpid_d_incomeMeter = new global::System.Data.DataColumn("gpid_d_incomeMeter", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columngpid_d_incomeMeter = new global::System.Data.DataColumn("gpid_d_incomeMeter", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpid_d_incomeMeter);
                 this.columngpi_t_department = new global::System.Data.DataColumn("gpi_t_department", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpi_t_department);
@@ -10866,10 +10866,10 @@ namespace kanban.Management.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string gpi_da_income {
+            public global::System.DateTime gpi_da_income {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_product_incomedetail.gpi_da_incomeColumn]));
+                        return ((global::System.DateTime)(this[this.tablegh_product_incomedetail.gpi_da_incomeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“gh_product_incomedetail”中列“gpi_da_income”的值为 DBNull。", e);
