@@ -492,8 +492,8 @@ namespace kanban
         }
 
         /// <summary>
-        /// The base form's own export button is hidden in the Add and List states and shown only in
-        /// Edit, while the list page relies on the separate export button wired in the designer.
+        /// The base form's own export button is hidden in the List and Detail states and shown only in
+        /// Trace, while the list page relies on the separate export button wired in the designer.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         {

@@ -647,8 +647,8 @@ namespace kanban
         protected override void SetButtonState(ComButtonState state)
         {
             // Sets the inherited toolbar buttons. The list page shows new, delete and save but
-            // disables them. Browsing hides those three and shows only the inherited export
-            // button. The Initial case leaves the save button's enabled state as it was.
+            // disables them. Trace hides those three and shows only the inherited export
+            // button. The Detail case leaves the save button's enabled state as it was.
             switch (state)
             {
                 case ComButtonState.List:

@@ -609,7 +609,7 @@ namespace kanban
 
         #region 设置按钮状态
         /// <summary>
-        /// In Query state only the base export button is shown and enabled. In the two focused
+        /// In Trace state only the base export button is shown and enabled. In the List and Detail
         /// states New, Delete and Save are shown: all three stay disabled for the list, and New is
         /// enabled for the detail.
         /// </summary>

@@ -716,8 +716,8 @@ namespace kanban
         /// <param name="state">当前按钮状态</param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // This report only reads data. In the Saved state only the export button of these four
-            // is visible. Blank shows new, delete and save but disables them. New enables only new
+            // This report only reads data. In the Trace state only the export button of these four
+            // is visible. List shows new, delete and save but disables them. Detail enables only new
             // and leaves save's Enabled as it was. Any other state changes nothing.
             switch (state)
             {

@@ -1702,7 +1702,7 @@ namespace kanban
                     base.com_btn_changedetailfill.Visible = false;
                     return;
 
-                // The relation view hides the editing buttons and shows an enabled base export
+                // The trace page hides the editing buttons and shows an enabled base export
                 // button.
                 case ComButtonState.Trace:
                     base.com_btn_new.Visible = false;

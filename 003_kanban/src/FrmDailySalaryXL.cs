@@ -645,7 +645,7 @@ namespace kanban
             // new, delete, save and inherited export buttons.
             switch (state)
             {
-                //修改状态
+                //列表状态
                 case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
@@ -662,7 +662,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
 
-                //新增状态
+                //详细资料状态
                 case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
@@ -678,9 +678,9 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
 
-                //列表状态
+                //追溯过程状态
                 case ComButtonState.Trace:
-                    // The list state is the only one that shows and enables the inherited Excel
+                    // The trace state is the only one that shows and enables the inherited Excel
                     // export button.
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;

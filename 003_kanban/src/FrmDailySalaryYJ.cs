@@ -574,7 +574,7 @@ namespace kanban
             }
         }
         /// <summary>
-        /// This report is read-only. The new, delete and save buttons are hidden in list state, and
+        /// This report is read-only. The new, delete and save buttons are hidden in trace state, and
         /// the base class's export button is shown only there.
         /// </summary>
         protected override void SetButtonState(kanban.Common.ComButtonState state)

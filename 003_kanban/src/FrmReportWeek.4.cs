@@ -27,7 +27,7 @@ namespace kanban
         {
             switch (state)
             {
-                // Query shows the edit buttons but leaves all of them disabled and hides export.
+                // List shows the edit buttons but leaves all of them disabled and hides export.
                 case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
@@ -43,7 +43,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                // Insert enables only new. Save keeps whatever enabled state it had before.
+                // Detail enables only new. Save keeps whatever enabled state it had before.
                 case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
@@ -58,7 +58,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                // Browser, the report view, hides editing and offers only the export button.
+                // Trace hides editing and offers only the export button.
                 case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;

@@ -194,7 +194,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // Unlike Update and List, this case does not touch com_btn_save.Enabled, so the
+                // Unlike List and Trace, this case does not touch com_btn_save.Enabled, so the
                 // save button keeps its previous enabled state.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
@@ -208,7 +208,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // The list view shows only the export button, and that button is left disabled
+                // The trace view shows only the export button, and that button is left disabled
                 // here.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;

@@ -608,7 +608,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // Browsing shows export and hides new, delete and save, yet export is still set
+                // Trace shows export and hides new, delete and save, yet export is still set
                 // disabled here.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;

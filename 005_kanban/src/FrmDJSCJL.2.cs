@@ -202,7 +202,7 @@ namespace kanban
             // without changing the buttons.
             switch (state)
             {
-                // In insert mode Save is shown but disabled, and every other toolbar button is
+                // In List Save is shown but disabled, and every other toolbar button is
                 // hidden.
                 case ComButtonState.List:
                     this.com_btn_new.Visible = false;
@@ -218,7 +218,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                // List mode enables New and Export, keeps Delete disabled and leaves Save's
+                // Detail enables New and Export, keeps Delete disabled and leaves Save's
                 // enabled flag as it was before.
                 case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
@@ -233,7 +233,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                // Form-edit mode hides New, Delete and Save, leaving only Export and the
+                // Trace hides New, Delete and Save, leaving only Export and the
                 // refresh-statistics button.
                 case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;

@@ -2258,7 +2258,7 @@ namespace kanban
 
 
         /// <summary>
-        /// Only the grid state matters on this form. It shows the save and export buttons, which
+        /// Only the List state matters on this form. It shows the save and export buttons, which
         /// act as single and all print, and hides new, delete and the detail buttons.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
@@ -2281,7 +2281,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                // 第一编辑页：单精度和多精度都有 头编辑 
+                // 关联页 
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -2296,7 +2296,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                // 第一编辑页：单精度和多精度都有 明细编辑 
+                // 追溯页 
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

@@ -6,7 +6,7 @@
  * date from the stored delivery date. For the RL factory it also rebuilds the stored machine-file
  * archive from the stored copy plus the files listed in textEdit_filePath, records each file in
  * gh_flower_path and writes an operation log. SetButtonState shows or hides the save, new, delete,
- * export and statistics buttons for the append, delete and view states.
+ * export and statistics buttons for the List, Detail and Trace states.
  */
 namespace kanban
 {
@@ -273,7 +273,7 @@ namespace kanban
             ComButtonState buttonState = state;
             switch (buttonState)
             {
-            // Append mode allows only saving and exporting; new, delete and all detail buttons are
+            // List allows only saving and exporting; new, delete and all detail buttons are
             // hidden.
             case ComButtonState.List:
                 this.com_btn_new.Visible = false;
@@ -306,7 +306,7 @@ namespace kanban
                 this.com_btn_refreshstatistics.Visible = false;
                 return;
 
-            // View mode is read-only: save is hidden and disabled, and only export and refresh
+            // Trace is read-only: save is hidden and disabled, and only export and refresh
             // statistics remain.
             case ComButtonState.Trace:
                 this.com_btn_new.Visible = false;

@@ -5,8 +5,8 @@
  * text with materials whose per-piece usage moved more than 10% from the stored value. SaveGy then
  * writes the bound tables through their adapters and copies the tech row's non-empty columns back
  * by order and plan keys. It also stores the planned pieces and last machine-finish date and posts
- * sMaterialChange as a message. SetButtonState shows or hides toolbar buttons for the Modify, Add
- * and View modes.
+ * sMaterialChange as a message. SetButtonState shows or hides toolbar buttons for the List, Detail
+ * and Trace modes.
  */
 using System;
 using System.Data;
@@ -536,13 +536,13 @@ namespace kanban
         /// <summary>
         /// Sets the toolbar for the form mode. The delete-detail, copy-detail and
         /// change-detail-fill buttons stay hidden in every mode, and refresh statistics shows only
-        /// in View.
+        /// in Trace.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         {
             switch (state)
             {
-                // Modify hides new and delete and leaves save and export enabled.
+                // List hides new and delete and leaves save and export enabled.
                 case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
@@ -559,7 +559,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                // Add shows new, delete and save but keeps delete disabled, and leaves save's
+                // Detail shows new, delete and save but keeps delete disabled, and leaves save's
                 // Enabled value as it was.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
@@ -576,7 +576,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                // View is read-only: only export and refresh statistics remain visible.
+                // Trace is read-only: only export and refresh statistics remain visible.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

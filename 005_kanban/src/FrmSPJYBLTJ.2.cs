@@ -825,13 +825,13 @@ namespace kanban
 
         #region 权限设置
         /// <summary>
-        /// 设置按钮权限
+        /// 设置按钮状态
         /// </summary>
-        /// <param name="state">权限集</param>
+        /// <param name="state">状态</param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // SUPER and GM roles disable save, while ADMIN leaves save's enabled state as it was.
-            // All three hide the detail delete, copy and change buttons, and any other role
+            // List and Trace disable save, while Detail leaves save's enabled state as it was.
+            // All three hide the detail delete, copy and change buttons, and any other state
             // changes nothing here.
             switch (state)
             {

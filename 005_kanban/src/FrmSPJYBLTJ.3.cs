@@ -472,7 +472,7 @@ namespace kanban
             {
                 //刷新跟踪记录页面数据
                 this.FreshTracePageData();
-                // The trace tab gets fresh data and the edit-enabled button state.
+                // The trace tab gets fresh data and the Trace button state.
                 this.SetButtonState(ComButtonState.Trace);
             }
 

@@ -275,7 +275,8 @@ namespace kanban
         protected override void SetButtonState(ComButtonState state)
         {
             ComButtonState btnState = state;
-            // Edit and View get the same toolbar; other states leave the buttons as they are.
+            // BasicActive and BasicFreeze get the same toolbar; other states leave the buttons as
+            // they are.
             switch (btnState)
             {
                 case ComButtonState.BasicActive:

@@ -112,8 +112,8 @@ namespace kanban
 
             switch (sta)
             {
-                // Both new states show the same toolbar: only save stays visible. Other states
-                // leave the buttons unchanged.
+                // BasicActive and BasicFreeze show the same toolbar: only save stays visible. Other
+                // states leave the buttons unchanged.
                 case ComButtonState.BasicActive:
 
                     com_toolStripLabel.Visible = false;

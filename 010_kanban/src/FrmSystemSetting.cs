@@ -1702,7 +1702,7 @@ namespace kanban
         /// <param name="state"></param>
         protected override void SetButtonState(Common.ComButtonState state)
         {
-            // Only ShowSave and ShowDelete change the toolbar; any other state leaves it as it is.
+            // Only BasicActive and BasicFreeze change the toolbar; any other state leaves it as it is.
             switch (state)
             {
                 // The first lines show the filter label, combo, separator and freeze button, and

@@ -624,14 +624,14 @@ namespace kanban
             // delete stay disabled and the detail-page buttons stay hidden.
             switch (state)
             {
-                // 新单据
+                // 列表页
                 case ComButtonState.List:
                     com_btn_new.Visible = true; com_btn_delete.Visible = true; com_btn_save.Visible = true; com_btn_export_excel.Visible = false;
                     com_btn_new.Enabled = false; com_btn_delete.Enabled = false; com_btn_save.Enabled = false; com_btn_export_excel.Enabled = false;
                     com_btn_deleteDetail.Visible = false; com_btn_copydetail.Visible = false; com_btn_changedetailfill.Visible = false;  // 单据明细页按钮
                     break;
 
-                // 编辑状态
+                // 关联页
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true; com_btn_delete.Visible = true; com_btn_save.Visible = true; com_btn_export_excel.Visible = false;
                     // Here the save button's Enabled value is not set, so it keeps whatever value
@@ -640,9 +640,9 @@ namespace kanban
                     com_btn_deleteDetail.Visible = false; com_btn_copydetail.Visible = false; com_btn_changedetailfill.Visible = false;  // 单据明细页按钮
                     break;
 
-                // 单据已经审核
+                // 追溯页
                 case ComButtonState.Trace:
-                    // Once verified, new, save and delete are hidden and export is shown, but
+                    // On the trace page, new, save and delete are hidden and export is shown, but
                     // export is still disabled.
                     com_btn_new.Visible = false; com_btn_delete.Visible = false; com_btn_save.Visible = false; com_btn_export_excel.Visible = true;
                     com_btn_new.Enabled = false; com_btn_delete.Enabled = false; com_btn_save.Enabled = false; com_btn_export_excel.Enabled = false;

@@ -130,7 +130,7 @@ namespace kanban
         }
 
         /// <summary>
-        /// NEW shows new/delete/save but disables all three. EDIT enables only new. COPY hides
+        /// List shows new/delete/save but disables all three. Detail enables only new. Trace hides
         /// new/delete/save and shows an enabled export. Detail buttons are hidden in all three
         /// cases, and any other state leaves the buttons unchanged.
         /// </summary>
@@ -157,7 +157,7 @@ namespace kanban
                     this.com_btn_save.Visible = true;
                     this.com_btn_export_excel.Visible = false;
                     this.com_btn_new.Enabled = true;
-                    // Save's Enabled flag is not set in EDIT, so it keeps whatever value it had
+                    // Save's Enabled flag is not set in Detail, so it keeps whatever value it had
                     // before.
                     this.com_btn_delete.Enabled = false;
                     this.com_btn_export_excel.Enabled = false;

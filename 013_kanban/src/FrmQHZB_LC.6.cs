@@ -292,8 +292,8 @@ namespace kanban
                 }
             }
 
-            // Each target page sets its own button state: list → AfterWindowOpen, relation →
-            // AfterNew, trace → BeforeNew.
+            // Each target page sets its own button state: list → List, relation →
+            // Detail, trace → Trace.
             if (this.com_listTabPage == this.com_tabControl.SelectedTab)
             {
                 SetButtonState(ComButtonState.List);

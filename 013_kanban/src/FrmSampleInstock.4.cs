@@ -437,8 +437,8 @@ namespace kanban
         /// <param name="state"></param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // New shows the main buttons but disables them all; ListNoData enables only New and
-            // leaves Save's enabled state as it was; ListHasData hides them and shows only export.
+            // List shows the main buttons but disables them all; Detail enables only New and
+            // leaves Save's enabled state as it was; Trace hides them and shows only export.
             // The detail buttons are hidden in every handled state, and other states change
             // nothing.
             switch (state)

@@ -617,7 +617,7 @@ namespace kanban
         }
 
         /// <summary>
-        /// Chooses the toolbar for each form mode. New and edit show new, delete and save. View
+        /// Chooses the toolbar for each form mode. List and Detail show new, delete and save. Trace
         /// shows only Excel export. The detail buttons stay hidden in every mode. The new button
         /// follows canCreate.
         /// </summary>
@@ -639,7 +639,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     return;
 
-                // Edit mode does not touch com_btn_save.Enabled, so save keeps whatever state it
+                // Detail does not touch com_btn_save.Enabled, so save keeps whatever state it
                 // had before.
                 case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;

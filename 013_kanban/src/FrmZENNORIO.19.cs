@@ -60,10 +60,10 @@ namespace kanban
             {
                 if (this.afterClickNewButton)
                 {
-                    //设置按钮状态为修改
+                    //设置按钮状态为Detail
                     this.SetButtonState(ComButtonState.Detail);
                 }
-                else  //设置按钮状态为浏览
+                else  //设置按钮状态为Trace
                     this.SetButtonState(ComButtonState.Trace);
             }
             else  //非新建
@@ -122,7 +122,7 @@ namespace kanban
                 }
                 else if (2 == this.com_tabControl.SelectedIndex) //跟踪页
                 {
-                    // The tracking page is read-only, so the buttons are set to browse.
+                    // The tracking page is read-only, so the buttons are set to Trace.
                     FreshTracePageData();
                     this.SetButtonState(ComButtonState.Trace);
                 }

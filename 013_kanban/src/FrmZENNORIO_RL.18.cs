@@ -713,7 +713,7 @@ namespace kanban
         /// <param name="state"></param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // btAdd and btEdit show new, delete and save and hide Excel export, while btViewsOnly
+            // List and Detail show new, delete and save and hide Excel export, while Trace
             // shows only export; detail-delete, copy-detail and change-detail-fill stay hidden in
             // every state, and new is enabled only as canCreate allows.
             ComButtonState bs = state;
@@ -735,7 +735,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                // btEdit does not set save's Enabled, so save keeps whatever value it had before.
+                // Detail does not set save's Enabled, so save keeps whatever value it had before.
                 case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;

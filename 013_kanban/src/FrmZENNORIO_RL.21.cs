@@ -48,7 +48,7 @@ namespace kanban
             }
 
             // While a new record is being entered, a tab change only resets the buttons:
-            // SaveDelete once afterClickNewButton is set, AddNew before that. No reload or
+            // Detail once afterClickNewButton is set, Trace before that. No reload or
             // unsaved-data check runs.
             if (clickNewButton)
             {

@@ -679,7 +679,7 @@ namespace kanban{
 
              switch (state)
              {
-                 // Browse: the new, delete and save buttons are shown. New follows canCreate,
+                 // List: the new, delete and save buttons are shown. New follows canCreate,
                  // delete is enabled, save is disabled and export is hidden.
                  case ComButtonState.List:
                      com_btn_new.Visible = true;
@@ -696,7 +696,7 @@ namespace kanban{
                      com_btn_copydetail.Visible = false;
                      com_btn_changedetailfill.Visible = false;
                      return;
-                 // New: delete is disabled and export is hidden. Save keeps its enabled state from
+                 // Detail: delete is disabled and export is hidden. Save keeps its enabled state from
                  // before.
                  case ComButtonState.Detail:
                      com_btn_new.Visible = true;
@@ -712,7 +712,7 @@ namespace kanban{
                      com_btn_copydetail.Visible = false;
                      com_btn_changedetailfill.Visible = false;
                      return;
-                 // Query: the editing buttons are hidden and disabled, and only export to Excel is
+                 // Trace: the editing buttons are hidden and disabled, and only export to Excel is
                  // shown and enabled.
                  case ComButtonState.Trace:
                      com_btn_new.Visible = false;

@@ -134,8 +134,7 @@ namespace kanban
             }
             else if (2 == com_tabControl.SelectedIndex)
             {
-                // The trace page is refreshed on every switch to it; it offers new and search but
-                // not modify.
+                // The trace page is refreshed on every switch to it; it offers only export.
                 FreshTracePageData();
                 SetButtonState(ComButtonState.Trace);
             }

@@ -660,9 +660,9 @@ namespace kanban
                     com_btn_copydetail.Visible = true;
                     com_btn_changedetailfill.Visible = false;
 					break;
-				//关联审核状态
+				//追溯页
 				case ComButtonState.Trace:
-					// A verified note hides new, delete and save, and only the export button stays
+					// The trace page hides new, delete and save, and only the export button stays
 					// visible, though disabled.
 					com_btn_new.Visible = false;
 					com_btn_delete.Visible = false;

@@ -473,8 +473,8 @@ namespace kanban
         /// <param name="state"></param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // Initial shows new, delete and save but disables them. ListSelected enables only new
-            // and leaves save's enabled state unchanged. InputEdit hides those three and shows an
+            // List shows new, delete and save but disables them. Detail enables only new
+            // and leaves save's enabled state unchanged. Trace hides those three and shows an
             // enabled export button. The detail buttons are hidden in every listed state.
             switch (state)
             {

@@ -2509,7 +2509,7 @@ namespace kanban
         }
 
         /// <summary>
-        /// View and Lock hide new, delete and save and leave only export. Modify shows new, delete
+        /// List and Trace hide new, delete and save and leave only export. Detail shows new, delete
         /// and save with delete disabled, hides export, and leaves save's Enabled state as it was.
         /// The detail buttons are hidden in every handled state, and other states change nothing.
         /// </summary>

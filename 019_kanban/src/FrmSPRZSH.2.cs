@@ -596,9 +596,9 @@ namespace kanban
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         { 
-            // In MODIFY and DISPLAY the detail buttons are hidden, and ADD shows only copy among
-            // them. ADD sets no enabled state for save, refresh-statistics or save-statistics, so
-            // these keep whatever state they had before.
+            // In List and Trace the detail buttons are hidden, and Detail shows only copy and
+            // statistics among them. Detail sets no enabled state for save, refresh-statistics or
+            // save-statistics, so these keep whatever state they had before.
             switch (state)
             {
                 case ComButtonState.List:

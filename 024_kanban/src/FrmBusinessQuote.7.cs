@@ -193,7 +193,7 @@ namespace kanban {
         /// </summary>
         protected override void SetButtonState(ComButtonState state) {
             switch (state) {
-                // Query mode and edit mode are set up the same way: only Excel export is shown and
+                // List and Trace are set up the same way: only Excel export is shown and
                 // enabled.
                 case (ComButtonState.List): {
                     com_btn_new.Visible = false;
@@ -210,7 +210,7 @@ namespace kanban {
                     com_btn_changedetailfill.Visible = false;
                     break;
                 }
-                // New mode shows New, Delete and Save but disables Delete. The Enabled setting of
+                // Detail shows New, Delete and Save but disables Delete. The Enabled setting of
                 // Save is not changed here.
                 case (ComButtonState.Detail): {
                     com_btn_new.Visible = true;

@@ -145,12 +145,12 @@ namespace kanban
 
         /// <summary>
         /// Sets visibility and enabled state of the toolbar buttons for three states; states other
-        /// than BS_DBFROMADD, BS_DBFROMUPDATE and BS_DELETE leave the buttons as they are.
+        /// than List, Detail and Trace leave the buttons as they are.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         {
             ComButtonState state2 = state;
-            // In the add state only save is visible, and it is disabled.
+            // In the List state only save is visible, and it is disabled.
             if (state2 == ComButtonState.List)
             {
                 this.com_btn_new.Visible = false;
@@ -166,8 +166,8 @@ namespace kanban
                 this.com_btn_changedetailfill.Visible = false;
                 this.com_btn_refreshstatistics.Visible = false;
             }
-            // The update state shows new, delete, save and export with delete disabled, and leaves
-            // save's enabled flag unchanged; the delete state shows only export and refresh
+            // The Detail state shows new, delete, save and export with delete disabled, and leaves
+            // save's enabled flag unchanged; the Trace state shows only export and refresh
             // statistics.
             if (state2 != ComButtonState.Detail)
             {

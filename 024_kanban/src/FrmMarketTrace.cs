@@ -197,8 +197,8 @@ namespace kanban
         }
 
         /// <summary>
-        /// In the two input states, new, delete and save are shown but nothing useful is enabled
-        /// (ChangeAndInput enables only new and leaves save's Enabled as it was). In the list state
+        /// In the List and Detail states, new, delete and save are shown but nothing useful is enabled
+        /// (Detail enables only new and leaves save's Enabled as it was). In the Trace state
         /// only the export button is visible and enabled. The three detail buttons are hidden in
         /// every state.
         /// </summary>

@@ -2062,7 +2062,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                // New status shows new, delete, save and export, with delete disabled.
+                // Detail shows new, delete, save and export, with delete disabled.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -2076,7 +2076,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                // Detail state is like the list page but also shows the refresh-statistics button.
+                // Trace is like the list page but also shows the refresh-statistics button.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

@@ -1969,7 +1969,7 @@ namespace kanban
         }
 
         /// <summary>
-        /// The list page only views and exports here. In the static states, new, delete and save
+        /// The list page only views and exports here. In the List and Trace states, new, delete and save
         /// stay hidden, and export stays visible and enabled.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
@@ -1977,8 +1977,8 @@ namespace kanban
             ComButtonState sState = state;
             switch (sState)
             {
-                // RecordStatic and Static differ only in the refresh-statistics button, which only
-                // Static shows.
+                // List and Trace differ only in the refresh-statistics button, which only
+                // Trace shows.
                 case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
@@ -1993,7 +1993,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                // In the New state, new, delete and save are shown and delete is disabled. The
+                // In the Detail state, new, delete and save are shown and delete is disabled. The
                 // save button's Enabled flag is left as it was.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;

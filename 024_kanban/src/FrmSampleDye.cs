@@ -2305,8 +2305,8 @@ namespace kanban
 
         #region ■ 改变功能按钮状态 ■
         /// <summary>
-        /// Limits this screen to export in the Query and Print states; NewUpdate shows new, delete
-        /// and save but keeps delete disabled and leaves save's enabled state as it was. Only Print
+        /// Limits this screen to export in the List and Trace states; Detail shows new, delete
+        /// and save but keeps delete disabled and leaves save's enabled state as it was. Only Trace
         /// shows the refresh-statistics button, and states not listed change nothing.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)

@@ -35,7 +35,7 @@ namespace kanban
         /// <summary>
         /// Maps the three ComButtonState values to the visibility and enabled state of the toolbar
         /// buttons. The detail-grid buttons stay hidden in every state except refresh statistics in
-        /// CStatus.
+        /// Trace.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         {
@@ -44,7 +44,7 @@ namespace kanban
                 case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
-                    // In AStatus the save button is shown but disabled.
+                    // In List the save button is shown but disabled.
                     com_btn_save.Visible = true;
                     com_btn_export_excel.Visible = false;
                     com_btn_new.Enabled = false;
@@ -63,7 +63,7 @@ namespace kanban
                     com_btn_save.Visible = true;
                     com_btn_export_excel.Visible = true;
                     com_btn_new.Enabled = true;
-                    // BStatus never sets com_btn_save.Enabled, so save keeps whatever enabled
+                    // Detail never sets com_btn_save.Enabled, so save keeps whatever enabled
                     // state it had before. Delete is visible here but stays disabled.
                     com_btn_delete.Enabled = false;
                     com_btn_export_excel.Enabled = true;
@@ -86,7 +86,7 @@ namespace kanban
                     com_btn_deleteDetail.Visible = false;
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
-                    // Only CStatus shows the refresh statistics button.
+                    // Only Trace shows the refresh statistics button.
                     com_btn_refreshstatistics.Visible = true;
                     break;
             }

@@ -118,10 +118,10 @@ namespace kanban
         }
         
         /// <summary>
-        /// Sets toolbar visibility and enablement for each state. In LIST the new, delete and save
-        /// buttons are hidden and export is shown but disabled. In ADD all four are shown, new and
+        /// Sets toolbar visibility and enablement for each state. In List the new, delete and save
+        /// buttons are hidden and export is shown but disabled. In Detail all four are shown, new and
         /// export are enabled and delete is disabled, while save keeps whatever Enabled value it
-        /// had. MODIFY shows only export, enabled, plus the refresh-statistics button. The other
+        /// had. Trace shows only export, enabled, plus the refresh-statistics button. The other
         /// detail buttons stay hidden in every state.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)

@@ -459,9 +459,9 @@ namespace kanban
         }
 
         /// <summary>
-        /// Sets visibility and enablement of the shared toolbar buttons for three states. Load
-        /// shows only a disabled save button. Normal shows new, save, delete and export, with
-        /// delete kept disabled. Tableview shows only export and the statistics refresh.
+        /// Sets visibility and enablement of the shared toolbar buttons for three states. List
+        /// shows only a disabled save button. Detail shows new, save, delete and export, with
+        /// delete kept disabled. Trace shows only export and the statistics refresh.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         {

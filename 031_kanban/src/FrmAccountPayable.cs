@@ -1890,12 +1890,12 @@ namespace kanban
         /// <param name="state"></param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // The inherited new, delete and save buttons are never usable from the list: Browse
-            // shows them disabled, AddUpd enables only "new", and List hides them and offers only
+            // The inherited new, delete and save buttons are never usable from the list: List
+            // shows them disabled, Detail enables only "new", and Trace hides them and offers only
             // the inherited export.
             switch (state)
             {
-                //若是浏览状态
+                //若是列表页
                 case ComButtonState.List:
                     {
                         com_btn_new.Visible = true;
@@ -1913,7 +1913,7 @@ namespace kanban
                         com_btn_changedetailfill.Visible = false;
                         break;
                     }
-                //若是新增或编辑状态
+                //若是关联页
                 case ComButtonState.Detail:
                     {
                         com_btn_new.Visible = true;
@@ -1922,7 +1922,7 @@ namespace kanban
                         com_btn_export_excel.Visible = false;
 
                         com_btn_new.Enabled = true;
-                        // Save's Enabled flag is not touched in AddUpd, so it keeps whatever the
+                        // Save's Enabled flag is not touched in Detail, so it keeps whatever the
                         // previous state left.
                         com_btn_delete.Enabled = false;
                         com_btn_export_excel.Enabled = false;
@@ -1932,7 +1932,7 @@ namespace kanban
                         com_btn_changedetailfill.Visible = false;
                         break;
                     }
-                //若是列表页查询
+                //若是追溯页
                 case ComButtonState.Trace:
                     {
                         com_btn_new.Visible = false;

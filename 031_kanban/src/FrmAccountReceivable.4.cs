@@ -431,7 +431,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // Modify enables New but leaves Save's enabled state as it already was.
+                // Detail enables New but leaves Save's enabled state as it already was.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -446,7 +446,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // List mode shows only Excel export, and enables it.
+                // Trace shows only Excel export, and enables it.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

@@ -243,14 +243,14 @@ namespace kanban
         }
 
         /// <summary>
-        /// 设置按钮的状态，按新增、保存、删除分为三种状态
+        /// 设置按钮的状态，按列表页、关联页、追溯页分为三种状态
         /// </summary>
         /// <param name="state"></param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // In ReadWrite mode Save is visible but disabled and Export is hidden. In Query mode
-            // only Export is shown of the four main buttons. Copy-detail appears only in New mode,
-            // while delete-detail and change-detail-fill are hidden in all three modes. The New
+            // In List mode Save is visible but disabled and Export is hidden. In Trace mode only
+            // Export is shown of the four main buttons. Copy-detail appears only in Detail mode,
+            // while delete-detail and change-detail-fill are hidden in all three modes. The Detail
             // case does not set com_btn_save.Enabled, so Save keeps whatever enabled state it had
             // before.
             switch (state)

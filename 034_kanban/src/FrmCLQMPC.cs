@@ -635,9 +635,9 @@ namespace kanban
         // 工具栏按钮状态控制
         protected override void SetButtonState(ComButtonState state)
         {
-            // InputPage: new and delete are enabled, save is shown but disabled, and export is
-            // hidden. ListRelationPage: export is enabled and delete is off, while save keeps the
-            // enabled state FreshRelationPageData set from the verify state. DetailPage: only
+            // List: new and delete are enabled, save is shown but disabled, and export is
+            // hidden. Detail: export is enabled and delete is off, while save keeps the
+            // enabled state FreshRelationPageData set from the verify state. Trace: only
             // export is shown. The detail-level buttons are hidden in every case.
             switch (state)
             {

@@ -842,7 +842,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // Edit state shows new, delete and save but disables new and delete. It does not
+                // Detail state shows new, delete and save but disables new and delete. It does not
                 // change whether save is enabled.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;

@@ -489,7 +489,7 @@ select " + MaxValue.ToString() + @" as gmo_a_id,gmc_a_id, gmc_t_name, gmc_t_code
 
                     com_btn_new.Enabled = true;
                     com_btn_delete.Enabled = true;
-                    // In New mode Save is shown but disabled, and Excel export is hidden.
+                    // In List mode Save is shown but disabled, and Excel export is hidden.
                     com_btn_save.Enabled = false; 
                     com_btn_export_excel.Enabled = false;
 
@@ -506,7 +506,7 @@ select " + MaxValue.ToString() + @" as gmo_a_id,gmc_a_id, gmc_t_name, gmc_t_code
                     com_btn_export_excel.Visible = true ;
 
                     com_btn_new.Enabled = true;
-                    // Edit mode disables Delete and shows copy-detail. Save's Enabled state is not
+                    // Detail mode disables Delete and shows copy-detail. Save's Enabled state is not
                     // set here, so it keeps whatever an earlier state gave it.
                     com_btn_delete.Enabled = false;
                     com_btn_export_excel.Enabled = true;
@@ -517,7 +517,7 @@ select " + MaxValue.ToString() + @" as gmo_a_id,gmc_a_id, gmc_t_name, gmc_t_code
                     com_btn_changedetailfill.Visible = false;
                     break;
                 case ComButtonState.Trace:
-                    // Approve mode hides New, Delete and Save and leaves only Excel export
+                    // Trace mode hides New, Delete and Save and leaves only Excel export
                     // available.
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

@@ -839,8 +839,8 @@ namespace kanban
         /// <param name="state"></param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // In View new, delete and save are hidden and export is shown but disabled; Edit shows
-            // them and leaves save's Enabled as it was; Browse also shows the refresh-statistics
+            // In List new, delete and save are hidden and export is shown but disabled; Detail shows
+            // them and leaves save's Enabled as it was; Trace also shows the refresh-statistics
             // button.
             switch (state)
             {

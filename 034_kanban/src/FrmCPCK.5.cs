@@ -496,7 +496,7 @@ namespace kanban
         {
             switch (state)
             {
-                // After loading, Save is visible but disabled and Export is hidden, while New and
+                // On the list page, Save is visible but disabled and Export is hidden, while New and
                 // Delete stay usable.
                 case ComButtonState.List:
                     com_btn_new.Visible = true;
@@ -513,7 +513,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // While editing, Delete is disabled and Export is shown. Save's enabled flag is
+                // On the relation page, Delete is disabled and Export is shown. Save's enabled flag is
                 // not set in this case.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
@@ -529,7 +529,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // When editing stops, only Export stays visible and enabled; New, Delete and Save
+                // On the trace page, only Export stays visible and enabled; New, Delete and Save
                 // are hidden and disabled.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;

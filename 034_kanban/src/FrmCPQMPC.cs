@@ -1785,7 +1785,7 @@ namespace kanban
         {
             switch (state)
             {
-                // In new mode, save and export start disabled; the detail delete, copy and fill
+                // In List mode, save and export start disabled; the detail delete, copy and fill
                 // buttons stay hidden in every mode.
                 case kanban.Common.ComButtonState.List:
                     this.com_btn_new.Visible = true;
@@ -1800,7 +1800,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                // Edit mode leaves the enabled state of save untouched, so the lock that
+                // Detail mode leaves the enabled state of save untouched, so the lock that
                 // FreshRelationPageData applies to a verified entry still holds.
                 case kanban.Common.ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
@@ -1814,7 +1814,7 @@ namespace kanban
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                // View-only mode hides new, delete and save but keeps export available.
+                // Trace mode hides new, delete and save but keeps export available.
                 case kanban.Common.ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;

@@ -216,8 +216,8 @@ namespace kanban
 
 
         /// <summary>
-        /// Sets button visibility and enablement for the form mode. In add mode Save is visible but
-        /// disabled; in browse mode only export is shown.
+        /// Sets button visibility and enablement for the form mode. In List mode Save is visible but
+        /// disabled; in Trace mode only export is shown.
         /// </summary>
         protected override void SetButtonState(kanban.Common.ComButtonState state)
         {
@@ -234,11 +234,11 @@ namespace kanban
                     com_btn_save.Enabled = false;
                     com_btn_export_excel.Enabled = false;
 
-                    com_btn_deleteDetail.Visible = false;   //新建不显示删除明细按钮
+                    com_btn_deleteDetail.Visible = false;   //列表页不显示删除明细按钮
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // In edit mode the Save button's Enabled flag is left as it was, and the
+                // In Detail mode the Save button's Enabled flag is left as it was, and the
                 // copy-detail button ends up visible because the later assignment wins.
                 case kanban.Common.ComButtonState.Detail:
                     com_btn_new.Visible = true;

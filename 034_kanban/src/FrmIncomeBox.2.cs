@@ -152,7 +152,7 @@ namespace kanban
         {
             switch (state)
             {
-                // Creating shows Save but disables it and hides every other action.
+                // List shows Save but disables it and hides every other action.
                 case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
@@ -166,7 +166,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false; com_btn_refreshstatistics.Visible = false;
                     break;
 
-                // The start state sets Save's visibility but not its enabled flag, and Delete is
+                // The Detail state sets Save's visibility but not its enabled flag, and Delete is
                 // visible but disabled.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
@@ -180,7 +180,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false; com_btn_refreshstatistics.Visible = false;
                     break;
 
-                // The view state is read-only: it shows only export and refresh statistics.
+                // The Trace state is read-only: it shows only export and refresh statistics.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

@@ -347,13 +347,13 @@ namespace kanban
         protected override void SetButtonState(ComButtonState state)
         {
             // The delete-detail, copy-detail and change-detail-fill buttons are hidden in every
-            // handled state, and refresh statistics shows only in Modify. States not listed here
+            // handled state, and refresh statistics shows only in Trace. States not listed here
             // leave the buttons as they are.
             switch (state)
             {
-                // View shows the save button but disables it, and hides and disables new, delete
+                // List shows the save button but disables it, and hides and disables new, delete
                 // and export.
-                case ComButtonState.List:								//查看
+                case ComButtonState.List:								//列表页
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = true;
@@ -370,9 +370,9 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
 
                     break;
-                // Add shows new, delete, save and export, with delete disabled. Save's Enabled is
+                // Detail shows new, delete, save and export, with delete disabled. Save's Enabled is
                 // not set here, so it keeps whatever the previous state left.
-                case ComButtonState.Detail: 							//新增
+                case ComButtonState.Detail: 							//关联页
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -388,8 +388,8 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
 
                     break;
-                // Modify hides new, delete and save, leaving only export visible and enabled.
-                case ComButtonState.Trace:   						//修改
+                // Trace hides new, delete and save, leaving only export visible and enabled.
+                case ComButtonState.Trace:   						//追溯页
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

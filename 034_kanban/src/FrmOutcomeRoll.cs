@@ -482,8 +482,8 @@ namespace kanban
         /// <param name="state">按钮的状态</param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // Edit state shows new, delete and save but disables them; new state enables only New;
-            // browse hides the editing buttons and enables Excel export. Detail buttons are hidden
+            // List state shows new, delete and save but disables them; Detail state enables only New;
+            // Trace hides the editing buttons and enables Excel export. Detail buttons are hidden
             // in every state, and unlisted states change nothing.
             switch (state)
             {

@@ -278,7 +278,7 @@ namespace kanban
         {
             switch (state)
             {
-                //清空状态
+                //列表页
                 case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = true;
@@ -295,7 +295,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
 
-                //新增状态
+                //关联页
                 case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
@@ -311,9 +311,9 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
 
-                //不可操作状态
+                //追溯页
                 case ComButtonState.Trace:
-                    // In the Unable state, export to Excel is the only visible and enabled main
+                    // In the Trace state, export to Excel is the only visible and enabled main
                     // button.
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;

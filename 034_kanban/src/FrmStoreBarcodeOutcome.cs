@@ -1116,8 +1116,8 @@ namespace kanban
         }
 
         /// <summary>
-        /// Init and ListPage give the same layout: new, delete and save are hidden and Excel export
-        /// is shown. New shows new, delete and save but leaves the enabled state of save unchanged.
+        /// List and Trace give the same layout: new, delete and save are hidden and Excel export
+        /// is shown. Detail shows new, delete and save but leaves the enabled state of save unchanged.
         /// Detail buttons are hidden in every state.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)

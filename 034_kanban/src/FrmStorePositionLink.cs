@@ -2482,7 +2482,7 @@ namespace kanban
 
                     }
                     break;
-                // Same layout as CheckWait: export only.
+                // Same layout as List: export only.
                 case ComButtonState.Trace:
                     {
                         this.com_btn_new.Visible = false;

@@ -723,8 +723,8 @@ namespace kanban
 
 
         /// <summary>
-        /// In insert mode the new, delete and save buttons show and export hides. Both update and
-        /// query modes show only export. Any other state leaves the buttons unchanged.
+        /// In Detail mode the new, delete and save buttons show and export hides. Both Trace and
+        /// List modes show only export. Any other state leaves the buttons unchanged.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         {

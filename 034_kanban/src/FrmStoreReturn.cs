@@ -158,7 +158,7 @@ namespace kanban
 
         /// <summary>
         /// Sets which shared toolbar buttons are visible. The base form's New, Delete and Save are
-        /// hidden in view and relation modes, because returns are created and deleted through this
+        /// hidden in List and Trace modes, because returns are created and deleted through this
         /// form's own buttons and key handler.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)

@@ -604,11 +604,11 @@ namespace kanban
             // that is not listed changes nothing.
             switch (state)
             {
-                case ComButtonState.List://新增
+                case ComButtonState.List://列表页
 
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
-                    // In the Add state the save button is shown but disabled.
+                    // In the List state the save button is shown but disabled.
                     com_btn_save.Visible = true;
                     com_btn_export_excel.Visible = false;
                     com_btn_new.Enabled = false;
@@ -621,14 +621,14 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.Detail://编辑
+                case ComButtonState.Detail://关联页
 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
                     com_btn_export_excel.Visible = true;
                     com_btn_new.Enabled = true;
-                    // In Edit the delete button is visible but disabled. The save button's Enabled
+                    // In Detail the delete button is visible but disabled. The save button's Enabled
                     // flag is not set in this branch, so it keeps its previous value.
                     com_btn_delete.Enabled = false;
                     com_btn_export_excel.Enabled = true;
@@ -637,7 +637,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                case ComButtonState.Trace://只读
+                case ComButtonState.Trace://追溯页
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
@@ -650,7 +650,7 @@ namespace kanban
                     com_btn_deleteDetail.Visible = false;
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
-                    // Only the ReadOnly state shows the refresh-statistics button.
+                    // Only the Trace state shows the refresh-statistics button.
                     com_btn_refreshstatistics.Visible = true;
                     break;
                 default:

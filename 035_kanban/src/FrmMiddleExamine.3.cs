@@ -295,14 +295,14 @@ namespace kanban
 
 
         /// <summary>
-        /// Sets button visibility and enablement for the three grid states; any other state value
-        /// leaves the buttons as they were.
+        /// Sets button visibility and enablement for the List, Detail and Trace states; any other
+        /// state value leaves the buttons as they were.
         /// </summary>
         protected override void SetButtonState(kanban.Common.ComButtonState state)
         {
             switch (state)
             {
-                // Save stays visible but disabled while the grid has focus.
+                // Save stays visible but disabled in List.
                 case ComButtonState.List:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
@@ -340,7 +340,7 @@ namespace kanban
 
                     this.com_btn_refreshstatistics.Visible = false;
                     return;
-                // In read-only mode only export and refresh-statistics remain visible.
+                // In Trace only export and refresh-statistics remain visible.
                 case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;

@@ -369,7 +369,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false; 
                     break;
-                // In add-new state, Save's Enabled value is not changed here, so it keeps whatever
+                // In the Detail state, Save's Enabled value is not changed here, so it keeps whatever
                 // value it had before.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
@@ -385,7 +385,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     com_btn_refreshstatistics.Visible = false;
                     break;
-                // In delete state only export and refresh statistics are shown.
+                // In the Trace state only export and refresh statistics are shown.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

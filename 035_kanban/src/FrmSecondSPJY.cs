@@ -2815,14 +2815,14 @@ namespace kanban
 
         /// <summary>
         /// Sets the base toolbar buttons per state. The toolbar itself is hidden in the
-        /// constructor, so these settings only change the base buttons' flags. In New, save is made
+        /// constructor, so these settings only change the base buttons' flags. In Detail, save is made
         /// visible but its Enabled flag is left as it was.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
         {
             switch (state)
             {
-                // Browse shows only the save button, and disabled.
+                // List shows only the save button, and disabled.
                 case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
@@ -2856,7 +2856,7 @@ namespace kanban
                     com_btn_refreshstatistics.Visible = false;
                     break;
 
-                // Modify hides new, delete and save, and shows export and the refresh-statistics
+                // Trace hides new, delete and save, and shows export and the refresh-statistics
                 // button.
                 case ComButtonState.Trace:
                     com_btn_new.Visible = false;

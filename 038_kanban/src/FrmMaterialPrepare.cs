@@ -486,8 +486,8 @@ namespace kanban
 
   
         /// <summary>
-        /// Sets the inherited toolbar buttons for each mode. Browse and new mode are identical:
-        /// only Excel export is offered. Edit mode shows new, delete and save, enables only new,
+        /// Sets the inherited toolbar buttons for each mode. List and Trace mode are identical:
+        /// only Excel export is offered. Detail mode shows new, delete and save, enables only new,
         /// and leaves the save button's enabled state unchanged.
         /// </summary>
         protected override void SetButtonState(kanban.Common.ComButtonState state)
@@ -515,7 +515,7 @@ namespace kanban
                         break;
                     }
 
-                case kanban.Common.ComButtonState.Detail:                                /* 编辑模式 */
+                case kanban.Common.ComButtonState.Detail:                                /* 关联模式 */
                     {
                         this.com_btn_new.Visible = true;
                         this.com_btn_delete.Visible = true;
@@ -532,7 +532,7 @@ namespace kanban
 
                         break;
                     }
-                case kanban.Common.ComButtonState.Trace:                                      /* 新建模式 */
+                case kanban.Common.ComButtonState.Trace:                                      /* 追溯模式 */
                     {
                         this.com_btn_new.Visible = false;
                         this.com_btn_delete.Visible = false;

@@ -1786,7 +1786,7 @@ namespace kanban
 		{
 			switch (state)
 			{
-				// The list and query-done states are identical: only Excel export is shown and
+				// The List and Trace states are identical: only Excel export is shown and
 				// enabled, and new, delete, save and the detail buttons are hidden.
 				case ComButtonState.List:
 					this.com_btn_new.Visible = false;
@@ -1804,7 +1804,7 @@ namespace kanban
 					this.com_btn_changedetailfill.Visible = false;
 
 					break;
-				// The input-page state shows new, delete and save, enables only new, and hides
+				// The Detail state shows new, delete and save, enables only new, and hides
 				// export and the detail buttons.
 				case ComButtonState.Detail:
 					this.com_btn_new.Visible = true;

@@ -1326,7 +1326,7 @@ namespace kanban.DailyReport.DB {
                 base.Columns.Add(this.columngped_t_fan);
                 this.columngped_t_barcode = new global::System.Data.DataColumn("gped_t_barcode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_t_barcode);
-                this.columngped_n_middle_remark = new global::System.Data.DataColumn("gped_n_middle_remark", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngped_n_middle_remark = new global::System.Data.DataColumn("gped_n_middle_remark", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_n_middle_remark);
                 this.columngped_t_middle_examinePeople = new global::System.Data.DataColumn("gped_t_middle_examinePeople", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_t_middle_examinePeople);
@@ -1466,10 +1466,10 @@ namespace kanban.DailyReport.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal gped_n_middle_remark {
+            public string gped_n_middle_remark {
                 get {
                     try {
-                        return ((decimal)(this[this.tabledaily_salary_spjy_second.gped_n_middle_remarkColumn]));
+                        return ((string)(this[this.tabledaily_salary_spjy_second.gped_n_middle_remarkColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“daily_salary_spjy_second”中列“gped_n_middle_remark”的值为 DBNull。", e);
@@ -1967,7 +1967,7 @@ namespace kanban.DailyReport.DB {
                 base.Columns.Add(this.columngped_t_fan);
                 this.columngped_t_barcode = new global::System.Data.DataColumn("gped_t_barcode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_t_barcode);
-                this.columngped_n_last_remark = new global::System.Data.DataColumn("gped_n_last_remark", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngped_n_last_remark = new global::System.Data.DataColumn("gped_n_last_remark", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_n_last_remark);
                 this.columngped_t_last_examinePeople = new global::System.Data.DataColumn("gped_t_last_examinePeople", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_t_last_examinePeople);
@@ -2113,10 +2113,10 @@ namespace kanban.DailyReport.DB {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal gped_n_last_remark {
+            public string gped_n_last_remark {
                 get {
                     try {
-                        return ((decimal)(this[this.tabledaily_salary_spjy_third.gped_n_last_remarkColumn]));
+                        return ((string)(this[this.tabledaily_salary_spjy_third.gped_n_last_remarkColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“daily_salary_spjy_third”中列“gped_n_last_remark”的值为 DBNull。", e);

@@ -694,7 +694,7 @@ namespace kanban.Market.DB {
                 base.Columns.Add(this.columngot_n_number_01);
                 this.columngws_t_oprator = new global::System.Data.DataColumn("gws_t_oprator", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngws_t_oprator);
-                this.columngws_d_operatedate = new global::System.Data.DataColumn("gws_d_operatedate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngws_d_operatedate = new global::System.Data.DataColumn("gws_d_operatedate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngws_d_operatedate);
                 this.columngul_t_name = new global::System.Data.DataColumn("gul_t_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngul_t_name);

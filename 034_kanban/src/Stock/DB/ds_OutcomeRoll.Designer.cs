@@ -229,7 +229,7 @@ namespace kanban.Stock.DB {
                 base.Columns.Add(this.columngped_d_package_time);
                 this.columngped_d_roll_time = new global::System.Data.DataColumn("gped_d_roll_time", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_d_roll_time);
-                this.columngped_n_last_remark = new global::System.Data.DataColumn("gped_n_last_remark", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngped_n_last_remark = new global::System.Data.DataColumn("gped_n_last_remark", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_n_last_remark);
                 this.columngped_t_barcode = new global::System.Data.DataColumn("gped_t_barcode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_t_barcode);

@@ -391,7 +391,7 @@ namespace kanban.Stock.DB {
                 base.Columns.Add(this.columngped_n_lastBadpoint19);
                 this.columngped_n_lastWidth = new global::System.Data.DataColumn("gped_n_lastWidth", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_n_lastWidth);
-                this.columngped_n_last_remark = new global::System.Data.DataColumn("gped_n_last_remark", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngped_n_last_remark = new global::System.Data.DataColumn("gped_n_last_remark", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_n_last_remark);
                 this.columngped_n_qualityScore = new global::System.Data.DataColumn("gped_n_qualityScore", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngped_n_qualityScore);

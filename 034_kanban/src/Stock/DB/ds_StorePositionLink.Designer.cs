@@ -236,7 +236,7 @@ namespace kanban.Stock.DB {
                 base.Columns.Add(this.columngmc_t_spec);
                 this.columngmc_t_texture = new global::System.Data.DataColumn("gmc_t_texture", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_texture);
-                this.columngmc_t_type = new global::System.Data.DataColumn("gmc_t_type", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columngmc_t_type = new global::System.Data.DataColumn("gmc_t_type", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_type);
                 this.columngmc_t_unit = new global::System.Data.DataColumn("gmc_t_unit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmc_t_unit);
