@@ -63,6 +63,14 @@ CREATE TABLE c_factory_calendar (
 )
 GO
 
+-- the factory calendar as FrmCLML's 导入期初库存 fills it when empty: 20000 days from 1980-01-01, year '1980年',
+-- month '1980年01月', month number '01月' and week (day index + 1) / 7 + 1
+INSERT INTO c_factory_calendar (factory_calendar_date, factory_calendar_year, factory_calendar_month, factory_calendar_month_num, factory_calendar_week)
+SELECT d, to_char(d, 'YYYY') || '年', to_char(d, 'YYYY') || '年' || to_char(d, 'MM') || '月', to_char(d, 'MM') || '月', CAST((i + 1) / 7 + 1 AS varchar(20))
+FROM generate_series(0, 19999) AS i, LATERAL (SELECT CAST('1980-01-01' AS date) + i AS d) AS x
+WHERE NOT EXISTS (SELECT 1 FROM c_factory_calendar)
+GO
+
 CREATE TABLE gh_arrange_detail (
     gad_n_price_1 decimal(18,4) NULL,
     gad_n_price_2 decimal(18,4) NULL,
@@ -179,7 +187,6 @@ GO
 
 CREATE TABLE gh_arrange_order_seq (
     PAGE_CODE nvarchar(200) NULL,
-    SERVER_DATE datetime NULL,
     id int NULL
 )
 GO
@@ -280,47 +287,6 @@ CREATE TABLE gh_arrange_senddetail (
 GO
 
 CREATE TABLE gh_barcode_produce (
-    producePieceRate nvarchar(200) NULL,
-    gbr_n_badpoint_01 decimal(18,4) NULL,
-    gbr_n_badpoint_02 decimal(18,4) NULL,
-    gbr_n_badpoint_03 decimal(18,4) NULL,
-    gbr_n_badpoint_04 decimal(18,4) NULL,
-    gbr_n_badpoint_05 decimal(18,4) NULL,
-    gbr_n_badpoint_06 decimal(18,4) NULL,
-    gbr_n_badpoint_07 decimal(18,4) NULL,
-    gbr_n_badpoint_08 decimal(18,4) NULL,
-    gbr_n_badpoint_09 decimal(18,4) NULL,
-    gbr_n_badpoint_10 decimal(18,4) NULL,
-    gbr_n_badpoint_11 decimal(18,4) NULL,
-    gbr_n_badpoint_12 decimal(18,4) NULL,
-    gbr_n_badpoint_13 decimal(18,4) NULL,
-    gbr_n_badpoint_14 decimal(18,4) NULL,
-    gbr_n_badpoint_15 decimal(18,4) NULL,
-    gbr_n_badpoint_16 decimal(18,4) NULL,
-    gbr_n_badpoint_17 decimal(18,4) NULL,
-    gbr_n_badpoint_18 decimal(18,4) NULL,
-    gbr_n_badpoint_19 decimal(18,4) NULL,
-    gbr_n_badpoint_20 decimal(18,4) NULL,
-    gbr_n_badpoint_21 decimal(18,4) NULL,
-    gbr_n_badpoint_22 decimal(18,4) NULL,
-    gbr_n_badpoint_23 decimal(18,4) NULL,
-    gbr_n_badpoint_24 decimal(18,4) NULL,
-    gbr_n_badpoint_25 decimal(18,4) NULL,
-    gbr_n_badpoint_26 decimal(18,4) NULL,
-    gbr_n_badpoint_27 decimal(18,4) NULL,
-    gbr_n_badpoint_28 decimal(18,4) NULL,
-    gbr_n_badpoint_29 decimal(18,4) NULL,
-    gbr_n_badpoint_30 decimal(18,4) NULL,
-    gbr_n_badpoint_31 decimal(18,4) NULL,
-    gbr_n_badpoint_32 decimal(18,4) NULL,
-    gbr_n_badpoint_33 decimal(18,4) NULL,
-    gbr_n_badpoint_34 decimal(18,4) NULL,
-    MachinePeopleBadpoint nvarchar(200) NULL,
-    MachineLeaderBadpoint nvarchar(200) NULL,
-    otherBadpoint nvarchar(200) NULL,
-    gsl_t_type nvarchar(200) NULL,
-    gsl_t_technique nvarchar(200) NULL,
-    gqqd_t_frabic_lot nvarchar(200) NULL,
     gbp_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gbp_d_date datetime NULL,
     gbp_d_endtime datetime NULL,
@@ -636,7 +602,7 @@ CREATE TABLE gh_customer_list (
     gcl_n_badpointmeter decimal(18,4) NULL,
     gcl_n_salefee decimal(18,4) NULL,
     gcl_n_shopnum decimal(18,4) NULL,
-    gcl_n_website decimal(18,4) NULL,
+    gcl_n_website nvarchar(200) NULL,
     gcl_t_address nvarchar(200) NULL,
     gcl_t_bankaccount nvarchar(200) NULL,
     gcl_t_bankname nvarchar(200) NULL,
@@ -677,7 +643,7 @@ CREATE TABLE gh_customer_list (
     gcl_d_update datetime NULL,
     gcl_t_market_area nvarchar(200) NULL,
     -- part 024 (Market)
-    gcl_n_description decimal(18,4) NULL
+    gcl_n_description nvarchar(max) NULL
 )
 GO
 
@@ -694,11 +660,27 @@ CREATE TABLE gh_dictionary_detail (
 GO
 
 CREATE TABLE gh_dictonary_main (
-    gdm_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gdm_a_id int IDENTITY(36,1) NOT NULL PRIMARY KEY,
     gdm_i_state int NULL,
     gdm_t_code nvarchar(200) NULL,
     gdm_t_name nvarchar(200) NULL
 )
+GO
+
+-- the groups the screens read by their number (gdm_a_id = 3, GDM_A_ID 6, FrmLogin's 34 ...), under those numbers and
+-- named for what the screens take them for; 通用字典 (FrmTYZD) adds their values, and the groups it adds number from 36
+SET IDENTITY_INSERT gh_dictonary_main ON
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state)
+SELECT v.id, v.code, v.name, 0
+FROM (VALUES (1, '01', N'材料成分'), (2, '02', N'材料颜色'), (3, '03', N'部门'), (6, '06', N'绗缝问题反馈'),
+             (7, '07', N'环缝问题反馈'), (8, '08', N'卷表线问题反馈'), (9, '09', N'卷底线问题反馈'), (10, '10', N'装梭问题反馈'),
+             (11, '11', N'出荷地点'), (12, '12', N'花型类型'), (15, '15', N'剪毛问题反馈'), (16, '16', N'切边问题反馈'),
+             (19, '19', N'车间班组'), (20, '20', N'大机生产问题反馈'), (21, '21', N'补绣问题反馈'), (22, '22', N'生胚检验问题反馈'),
+             (23, '23', N'材料厂商'), (24, '24', N'材料规格'), (25, '25', N'车间'), (26, '26', N'面料编码'), (27, '27', N'表线编码'),
+             (28, '28', N'运输公司'), (29, '29', N'刺绣方式'), (30, '30', N'入库部门'), (31, '31', N'水溶纸编码'),
+             (32, '32', N'特殊工艺'), (33, '33', N'底线类型'), (34, '34', N'编辑颜色'), (35, '35', N'只读颜色')) AS v(id, code, name)
+WHERE NOT EXISTS (SELECT 1 FROM gh_dictonary_main WHERE gh_dictonary_main.gdm_a_id = v.id)
+SET IDENTITY_INSERT gh_dictonary_main OFF
 GO
 
 CREATE TABLE gh_diy_gridview (
@@ -1497,7 +1479,7 @@ CREATE TABLE gh_order_detail (
     god_i_customerconfirm_people int NULL,
     god_i_customerconfirm_state int NULL,
     god_i_customerconfirm_time datetime NULL,
-    god_i_firstconfirm_people int NULL,
+    god_i_firstconfirm_people nvarchar(200) NULL,
     god_i_firstconfirm_state int NULL,
     god_i_firstconfirm_time datetime NULL,
     god_i_lacingexamine_state int NULL,
@@ -1542,7 +1524,7 @@ CREATE TABLE gh_order_detail (
     god_t_colorconfirm_people nvarchar(200) NULL,
     god_t_confirmmachinefinish_people nvarchar(200) NULL,
     god_t_confirmmachinefinish_time datetime NULL,
-    god_t_customermaterial_plan nvarchar(200) NULL,
+    god_t_customermaterial_plan datetime NULL,
     god_t_finishdeal_people nvarchar(200) NULL,
     god_t_finishdeal_result nvarchar(400) NULL,
     god_t_firstfanarrange_people nvarchar(200) NULL,
@@ -1605,7 +1587,7 @@ CREATE TABLE gh_order_detail (
 GO
 
 CREATE TABLE gh_order_info (
-    goi_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    goi_a_id int NOT NULL PRIMARY KEY,
     goi_d_look_time datetime NULL,
     goi_d_verify_time datetime NULL,
     goi_da_close datetime NULL,
@@ -1839,8 +1821,6 @@ CREATE TABLE gh_pantone_tpx (
 GO
 
 CREATE TABLE gh_prodc_used (
-    ProduceFan nvarchar(200) NULL,
-    MaterialNeedNum nvarchar(200) NULL,
     gpu_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gpu_d_meterinputtime datetime NULL,
     gpu_i_fixedmargin int NULL,
@@ -2125,12 +2105,9 @@ CREATE TABLE gh_product_incomebox (
     gpi_a_id int NULL,
     gpo_a_id int NULL,
     gop_a_id int NULL,
-    boxcode_select int NULL,
-    gop_t_code nvarchar(200) NULL,
-    gop_t_sendToCustomer nvarchar(200) NULL,
     gpib_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gpib_d_outcome datetime NULL,
-    gpib_d_outcomepeople datetime NULL,
+    gpib_d_outcomepeople nvarchar(200) NULL,
     gpib_d_print datetime NULL,
     gpib_d_update datetime NULL,
     gpib_n_badpoint decimal(18,4) NULL,
@@ -2186,7 +2163,7 @@ CREATE TABLE gh_product_incomepackage (
     gpip_n_num decimal(18,4) NULL,
     gpip_n_num_l decimal(18,4) NULL,
     gpip_n_num_r decimal(18,4) NULL,
-    gpip_n_packageindex decimal(18,4) NULL,
+    gpip_n_packageindex int NULL,
     gpip_n_piece_badpoint_1 decimal(18,4) NULL,
     gpip_n_piece_badpoint_2 decimal(18,4) NULL,
     gpip_n_piece_badpoint_l decimal(18,4) NULL,
@@ -2333,12 +2310,8 @@ CREATE TABLE gh_product_outcomedetail (
     gpod_n_LENGTH decimal(18,4) NULL,
     gpod_t_queryCode nvarchar(200) NULL,
     gpod_t_returnReason nvarchar(200) NULL,
-    god_d_moneyAmount datetime NULL,
-    gop_t_sendToCustomer nvarchar(200) NULL,
-    SendToCustomerCode nvarchar(200) NULL,
-    gpo_t_sendNo nvarchar(200) NULL,
+    god_d_moneyAmount decimal(18,4) NULL,
     god_a_id int NULL,
-    gpo_d_customerInvoice datetime NULL,
     gpod_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gpo_a_id int NULL,
     gpod_d_cashtime datetime NULL,
@@ -2639,7 +2612,7 @@ CREATE TABLE gh_sample_color (
     gsc_a_smallimageid int NULL,
     gsc_a_smallimageid_02 int NULL,
     gsc_d_colorstop_time datetime NULL,
-    gsc_d_price_update decimal(18,4) NULL,
+    gsc_d_price_update datetime NULL,
     gsc_d_samplecard datetime NULL,
     gsc_d_samplecard_2 datetime NULL,
     gsc_d_samplecard_3 datetime NULL,
@@ -2996,9 +2969,9 @@ CREATE TABLE gh_sample_list (
     gsl_n_leftaxls decimal(18,4) NULL,
     gsl_n_length decimal(18,4) NULL,
     gsl_n_makefilesize decimal(18,4) NULL,
-    gsl_n_mlcount decimal(18,4) NULL,
+    gsl_n_mlcount int NULL,
     gsl_n_needlepiece decimal(18,4) NULL,
-    gsl_n_needlesize decimal(18,4) NULL,
+    gsl_n_needlesize int NULL,
     gsl_n_needlewidth decimal(18,4) NULL,
     gsl_n_otherneedle decimal(18,4) NULL,
     gsl_n_pmcfanprice decimal(18,4) NULL,
@@ -4783,6 +4756,31 @@ CREATE TABLE gh_sample_outcomedetail (
 )
 GO
 
+-- the hang cards the sample room sends out (FrmSampleInstock)
+CREATE TABLE gh_hangcard_inout (
+    ghio_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ghio_d_input datetime NULL,
+    ghio_t_updatePeople nvarchar(200) NULL,
+    ghio_d_updateTime datetime NULL,
+    ghio_t_source nvarchar(200) NULL,
+    ghio_t_destination nvarchar(200) NULL,
+    ghio_t_productCode nvarchar(200) NULL,
+    ghio_t_productColorNo nvarchar(200) NULL,
+    ghio_n_outcomeNum decimal(18,4) NULL,
+    ghio_t_unit nvarchar(50) NULL,
+    ghio_t_item_01 nvarchar(200) NULL,
+    ghio_t_item_02 nvarchar(200) NULL,
+    ghio_t_item_03 nvarchar(200) NULL,
+    ghio_t_item_04 nvarchar(200) NULL,
+    ghio_t_item_05 nvarchar(200) NULL,
+    ghio_t_item_06 nvarchar(200) NULL,
+    ghio_t_item_07 nvarchar(200) NULL,
+    ghio_t_item_08 nvarchar(200) NULL,
+    ghio_t_remark nvarchar(400) NULL,
+    ghio_t_barcode nvarchar(200) NULL
+)
+GO
+
 -- part 019 (Dye): tables
 
 -- the counters GetNewRelationKeyCode of the dye-works delivery and receipt screens reads and moves on
@@ -4857,27 +4855,49 @@ CREATE TABLE gh_material_dye_receive (
 )
 GO
 
+-- the product codes and planned pieces 花边验收 (FrmSPRZSH) 看板下发 sends to each inspection board (kdd_i_flag 3 new,
+-- 1 updated, 0 on the board, 2 withdrawn by 看板删除)
+CREATE TABLE kanban_download_data (
+    kdd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kdd_d_loaddate datetime NULL,
+    gsi_a_id int NULL,
+    gul_a_id int NULL,
+    kdl_t_no nvarchar(200) NULL,
+    kdd_d_startdate datetime NULL,
+    gpl_a_id int NULL,
+    gpl_t_code nvarchar(100) NULL,
+    kdd_n_plannums int NULL,
+    kdd_n_actnums int NULL,
+    kdd_n_badnums int NULL,
+    kdd_i_startno int NULL,
+    kdd_i_enable int NULL,
+    kdd_i_flag int NULL,
+    kdd_d_todate datetime NULL,
+    kdd_bill_no nvarchar(100) NULL
+)
+GO
+
+-- the good and bad pieces the boards report per unit and product code (FrmSPRZSH reads the latest)
+CREATE TABLE kanban_upload_data (
+    kud_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gul_a_id int NULL,
+    gpl_t_code nvarchar(100) NULL,
+    kud_n_nums int NULL,
+    kud_n_badnums int NULL,
+    kud_d_date datetime NULL
+)
+GO
+
 
 -- part 020 (Management): tables
 
 CREATE TABLE gh_bug_dealwith (
-    gbt_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    gbd_a_id int NULL,
+    gbd_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    gbt_a_id int NULL,
     gbd_t_inputPeople nvarchar(200) NULL,
     gbd_d_inputTime datetime NULL,
     gbd_t_dealwithContent nvarchar(200) NULL,
-    gbd_t_setDealwithPeople nvarchar(200) NULL,
-    gbt_t_inputPeople nvarchar(200) NULL,
-    gbt_d_inputTime datetime NULL,
-    gbt_t_productCode nvarchar(200) NULL,
-    gbt_t_productColorNo nvarchar(200) NULL,
-    gbt_t_bugType nvarchar(200) NULL,
-    gbt_t_bugContent nvarchar(200) NULL,
-    gbt_t_traceSate nvarchar(200) NULL,
-    gbt_t_closePeople nvarchar(200) NULL,
-    gbt_d_closeTime datetime NULL,
-    gbt_t_solveSate nvarchar(200) NULL,
-    gbt_t_solveMethod nvarchar(200) NULL
+    gbd_t_setDealwithPeople nvarchar(200) NULL
 )
 GO
 
@@ -4896,29 +4916,22 @@ CREATE TABLE gh_order_forecast (
     gof_t_inputPeople nvarchar(200) NULL,
     gof_t_buyer_deal nvarchar(200) NULL,
     gof_d_update datetime NULL,
-    gof_t_updatePeople nvarchar(200) NULL,
-    gcl_t_code nvarchar(200) NULL,
-    gcl_t_name nvarchar(200) NULL
+    gof_t_updatePeople nvarchar(200) NULL
 )
 GO
 
 CREATE TABLE gh_invoice_packing (
     gip_a_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    gip_da_ON_OR_ABOUT nvarchar(200) NULL,
+    gip_da_ON_OR_ABOUT datetime NULL,
     gcl_a_id int NULL,
-    gcl_t_name nvarchar(200) NULL,
     gip_n_AMOUNT decimal(18,4) NULL,
     gip_n_ACTUAL_AMOUNT decimal(18,4) NULL,
-    NeedCashMoney nvarchar(200) NULL,
     gip_t_code nvarchar(200) NULL,
     gip_n_TOTAL decimal(18,4) NULL,
     gip_a_MP nvarchar(200) NULL,
     gip_t_TO nvarchar(200) NULL,
-    gip_da_input nvarchar(200) NULL,
-    gip_da_ETA nvarchar(200) NULL,
-    gcl_t_person nvarchar(200) NULL,
-    gcl_t_phone nvarchar(200) NULL,
-    gcl_t_fax nvarchar(200) NULL,
+    gip_da_input datetime NULL,
+    gip_da_ETA datetime NULL,
     gip_t_SHIPPED_PER nvarchar(200) NULL,
     gip_t_FROM nvarchar(200) NULL,
     gip_t_GOODS_DESCR nvarchar(200) NULL,
@@ -5030,6 +5043,15 @@ CREATE TABLE gh_worksheet_material (
     gwm_d_update datetime NULL,
     gwm_t_updatePeople nvarchar(200) NULL
 )
+GO
+
+-- the counter of the material links the order screen gives its worksheet material lines (gws_a_material_link)
+CREATE TABLE worksheet_material_link_seq (
+    ID int NULL
+)
+GO
+
+INSERT INTO worksheet_material_link_seq (ID) SELECT 0 WHERE NOT EXISTS (SELECT 1 FROM worksheet_material_link_seq)
 GO
 
 -- materials returned from an order line
@@ -5362,7 +5384,7 @@ CREATE TABLE gh_sample_incomepackage (
     gpip_n_piece_reducemeter_l decimal(18,4) NULL,
     gpip_n_piece_reducemeter_r decimal(18,4) NULL,
     gpip_t_rl nvarchar(200) NULL,
-    gpip_n_packageindex decimal(18,4) NULL,
+    gpip_n_packageindex int NULL,
     gpip_d_package datetime NULL,
     gpip_t_packagepeople nvarchar(200) NULL,
     gpip_n_piecenum decimal(18,4) NULL,
@@ -5430,7 +5452,35 @@ CREATE TABLE gh_sample_picture_histogram (
     gsph_n_value_25 decimal(18,4) NULL,
     gsph_n_value_26 decimal(18,4) NULL,
     gsph_n_colorcirclevalue_01 decimal(18,4) NULL,
-    gsph_n_colorcirclevalue_02 decimal(18,4) NULL
+    gsph_n_colorcirclevalue_02 decimal(18,4) NULL,
+    gsph_n_sortBin_01 decimal(18,4) NULL,
+    gsph_n_sortBin_02 decimal(18,4) NULL,
+    gsph_n_sortBin_03 decimal(18,4) NULL,
+    gsph_n_sortBin_04 decimal(18,4) NULL,
+    gsph_n_sortBin_05 decimal(18,4) NULL,
+    gsph_n_sortBin_06 decimal(18,4) NULL,
+    gsph_n_sortBin_07 decimal(18,4) NULL,
+    gsph_n_sortBin_08 decimal(18,4) NULL,
+    gsph_n_sortBin_09 decimal(18,4) NULL,
+    gsph_n_sortBin_10 decimal(18,4) NULL,
+    gsph_n_sortBin_11 decimal(18,4) NULL,
+    gsph_n_sortBin_12 decimal(18,4) NULL,
+    gsph_n_sortBin_13 decimal(18,4) NULL,
+    gsph_n_sortBin_14 decimal(18,4) NULL,
+    gsph_n_sortBin_15 decimal(18,4) NULL,
+    gsph_n_sortBin_16 decimal(18,4) NULL,
+    gsph_n_sortBin_17 decimal(18,4) NULL,
+    gsph_n_sortBin_18 decimal(18,4) NULL,
+    gsph_n_sortBin_19 decimal(18,4) NULL,
+    gsph_n_sortBin_20 decimal(18,4) NULL,
+    gsph_n_sortBin_21 decimal(18,4) NULL,
+    gsph_n_sortBin_22 decimal(18,4) NULL,
+    gsph_n_sortBin_23 decimal(18,4) NULL,
+    gsph_n_sortBin_24 decimal(18,4) NULL,
+    gsph_n_sortBin_25 decimal(18,4) NULL,
+    gsph_n_sortBin_26 decimal(18,4) NULL,
+    gsph_t_updatePeople nvarchar(200) NULL,
+    gsph_d_updateTime datetime NULL
 )
 GO
 
@@ -5887,7 +5937,8 @@ CREATE TABLE gh_barcode_ineffective_time (
     gbit_t_solvemethod nvarchar(400) NULL,
     gbit_t_precaution nvarchar(400) NULL,
     gbit_t_dealwith_peple nvarchar(200) NULL,
-    gbit_d_dealwith_time datetime NULL
+    gbit_d_dealwith_time datetime NULL,
+    gped_a_id int NULL
 )
 GO
 CREATE TABLE gh_business_barcode (
@@ -6436,7 +6487,9 @@ CREATE TABLE gh_stock_examine_detail (
     gsed_t_defects_18 nvarchar(200) NULL,
     gsed_t_defects_19 nvarchar(200) NULL,
     gsed_n_standardscore decimal(18,4) NULL,
-    gsed_d_standardscore_time datetime NULL
+    gsed_d_standardscore_time datetime NULL,
+    gmc_t_spec nvarchar(200) NULL,
+    gmc_t_colorNo nvarchar(200) NULL
 )
 GO
 
@@ -6539,6 +6592,13 @@ INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'产�
 GO
 INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'染色进缸单号', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'染色进缸单号')
 GO
+-- the sample order sheet codes and the material and colour-material numbers Common's screens give
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'打样订单单号', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'打样订单单号')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'物料', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'物料')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'配色材料', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'配色材料')
+GO
 
 -- parts 004 006 007 008 009 011 012 014 021 023 026 029 033 (kanban.exe): tables
 
@@ -6637,47 +6697,71 @@ SELECT gh_material_relation.gmc_a_id,
        gh_material_relation.gmr_i_state,
        gh_material_relation.gtm_a_id,
        gh_trade_mode.gtm_t_name,
-       CAST(NULL AS int) AS ipm_a_id,
+       (SELECT MAX(ipm_a_id) FROM gh_inventory_pmaterial) AS ipm_a_id,
        CAST(NULL AS int) AS ipmd_a_id,
-       CAST(NULL AS decimal(18,4)) AS ipmd_d_instockdays,
-       CAST(NULL AS datetime) AS ipmd_d_lasttimeinstocknum,
-       CAST(NULL AS datetime) AS ipmd_d_thistimeincomenum,
-       CAST(NULL AS datetime) AS ipmd_d_thistimeinstock_nottreat,
-       CAST(NULL AS datetime) AS ipmd_d_thistimeinstock_treat,
-       CAST(NULL AS datetime) AS ipmd_d_thistimeinstocknum,
-       CAST(NULL AS datetime) AS ipmd_d_thistimeoutcomenum,
-       CAST(NULL AS nvarchar(200)) AS ipmd_t_department,
-       CAST(NULL AS nvarchar(200)) AS ipmd_t_lotnumber
+       CAST(DATEDIFF(day, workshop.firstIssue, getdate()) AS decimal(18,4)) AS ipmd_d_instockdays,
+       workshop.lastTimeNum AS ipmd_d_lasttimeinstocknum,
+       workshop.issueNum AS ipmd_d_thistimeincomenum,
+       CAST(NULL AS decimal(18,4)) AS ipmd_d_thistimeinstock_nottreat,
+       CAST(NULL AS decimal(18,4)) AS ipmd_d_thistimeinstock_treat,
+       workshop.lastTimeNum + workshop.issueNum - workshop.returnNum AS ipmd_d_thistimeinstocknum,
+       workshop.returnNum AS ipmd_d_thistimeoutcomenum,
+       workshop.gmo_t_department AS ipmd_t_department,
+       workshop.gmod_t_lotNumber AS ipmd_t_lotnumber
 FROM gh_material_relation
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_relation.gmc_a_id
 LEFT JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_material_relation.gtm_a_id
+-- the material each department holds by lot, from the issue slips: what had been issued to it by the end of the last
+-- workshop stock-take (gh_inventory_pmaterial), what was issued to it since and what it gave back (lines with a negative quantity)
+LEFT JOIN (SELECT d.gmc_a_id, d.gtm_a_id, h.gmo_t_department, d.gmod_t_lotNumber,
+                  SUM(CASE WHEN h.gmo_da_outcome <= p.lastEnd THEN d.gmod_d_num ELSE 0 END) AS lastTimeNum,
+                  SUM(CASE WHEN h.gmo_da_outcome > p.lastEnd AND d.gmod_d_num > 0 THEN d.gmod_d_num ELSE 0 END) AS issueNum,
+                  SUM(CASE WHEN h.gmo_da_outcome > p.lastEnd AND d.gmod_d_num < 0 THEN -d.gmod_d_num ELSE 0 END) AS returnNum,
+                  MIN(h.gmo_da_outcome) AS firstIssue
+           FROM gh_material_outcomedetail d
+           INNER JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
+           CROSS JOIN (SELECT ISNULL(MAX(ipm_da_inventoryEnd), CAST('1900-01-01' AS datetime)) AS lastEnd FROM gh_inventory_pmaterial) p
+           GROUP BY d.gmc_a_id, d.gtm_a_id, h.gmo_t_department, d.gmod_t_lotNumber) workshop
+     ON workshop.gmc_a_id = gh_material_relation.gmc_a_id AND workshop.gtm_a_id = gh_material_relation.gtm_a_id
 GO
 
+-- the pieces each order line produced per machine and day (production records), with the day's machine daily report
 CREATE VIEW v_gh_machine_daily AS
-SELECT CAST(NULL AS datetime) AS gmd_d_report,
-       gh_material_dye_detail.gmdd_n_badnum,
-       gh_material_dye_detail.gmdd_n_num,
-       CAST(NULL AS int) AS goi_a_id,
-       CAST(NULL AS int) AS gpl_a_id
-FROM gh_material_dye_detail
-
+SELECT gh_machine_dailydetail.gmd_d_report,
+       SUM(ISNULL(gh_qzl_questiondetail.gqqd_n_leftBadPiece, 0) + ISNULL(gh_qzl_questiondetail.gqqd_n_rightBadPiece, 0)) AS gmdd_n_badnum,
+       SUM(ISNULL(gh_qzl_questiondetail.gqqd_n_leftPiece, 0) + ISNULL(gh_qzl_questiondetail.gqqd_n_rightPiece, 0)) AS gmdd_n_num,
+       gh_qzl_questiondetail.goi_a_id,
+       gh_qzl_questiondetail.gpl_a_id
+FROM gh_qzl_questiondetail
+LEFT JOIN gh_machine_dailydetail ON gh_machine_dailydetail.gul_a_id = gh_qzl_questiondetail.gul_a_id AND CAST(gh_machine_dailydetail.gmd_d_report AS date) = CAST(gh_qzl_questiondetail.gqqd_d_produce AS date)
+GROUP BY gh_machine_dailydetail.gmd_d_report, gh_qzl_questiondetail.goi_a_id, gh_qzl_questiondetail.gpl_a_id
 GO
 
+-- each receipt and issue of a material lot, with the change it makes to the lot's stock
 CREATE VIEW v_gh_materia_lotnumber_inout AS
-SELECT CAST(NULL AS datetime) AS dodate,
+SELECT inout.dodate,
        gh_material_catalogue.gmc_a_id,
        gh_material_catalogue.gmc_t_colorno,
        gh_material_catalogue.gmc_t_name,
        gh_material_catalogue.gmc_t_spec,
        gh_material_catalogue.gmc_t_texture,
-       CAST(NULL AS int) AS gtm_a_id,
-       CAST(NULL AS nvarchar(200)) AS gtm_t_name,
-       CAST(NULL AS decimal(18,4)) AS incomenum,
-       CAST(NULL AS decimal(18,4)) AS instocknum,
-       CAST(NULL AS nvarchar(200)) AS lotnumber,
-       CAST(NULL AS decimal(18,4)) AS outcomenum
-FROM gh_material_catalogue
-
+       inout.gtm_a_id,
+       gh_trade_mode.gtm_t_name,
+       inout.incomenum,
+       inout.incomenum - inout.outcomenum AS instocknum,
+       inout.lotnumber,
+       inout.outcomenum
+FROM (SELECT gh_material_incomedetail.gmc_a_id, gh_material_income.gmi_da_income AS dodate, gh_material_incomedetail.gtm_a_id,
+             gh_material_incomedetail.gmid_t_lotNumber AS lotnumber, ISNULL(gh_material_incomedetail.gmid_d_num, 0) AS incomenum, 0 AS outcomenum
+      FROM gh_material_incomedetail
+      INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+      UNION ALL
+      SELECT gh_material_outcomedetail.gmc_a_id, gh_material_outcome.gmo_da_outcome, gh_material_outcomedetail.gtm_a_id,
+             gh_material_outcomedetail.gmod_t_lotNumber, 0, ISNULL(gh_material_outcomedetail.gmod_d_num, 0)
+      FROM gh_material_outcomedetail
+      INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id) AS inout
+INNER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = inout.gmc_a_id
+LEFT JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = inout.gtm_a_id
 GO
 
 CREATE VIEW v_gh_material_catalogue AS
@@ -6689,9 +6773,9 @@ SELECT gh_material_catalogue.gmc_a_id,
        gh_material_catalogue.gmc_t_spec,
        gh_material_catalogue.gmc_t_texture,
        gh_material_catalogue.gmc_t_unit,
-       CAST(NULL AS nvarchar(100)) AS gmt_t_name
+       gh_material_type.gmt_t_name
 FROM gh_material_catalogue
-
+LEFT JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
 GO
 
 CREATE VIEW v_gh_order_product AS
@@ -6741,14 +6825,15 @@ SELECT gh_order_detail.gci_a_id,
        gh_product_list.gpl_t_technique,
        gh_order_detail.gpl_t_unit,
        gh_product_list.gpl_t_waterpaper,
-       CAST(NULL AS datetime) AS gpo_da_outcome,
+       (SELECT MAX(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail INNER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome,
        gh_order_detail.gtm_a_id,
        gh_trade_mode.gtm_t_name,
        gh_product_list.gut_a_id,
        gh_unit_type.gut_t_name,
-       CAST(NULL AS decimal(18,4)) AS productincomenum,
-       CAST(NULL AS decimal(18,4)) AS productinstocknum,
-       CAST(NULL AS decimal(18,4)) AS productoutcomenum
+       (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomenum,
+       ISNULL((SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0)
+         - ISNULL((SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS productinstocknum,
+       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productoutcomenum
 FROM gh_order_detail
 LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
 LEFT JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
@@ -6758,16 +6843,21 @@ LEFT JOIN gh_unit_type ON gh_unit_type.gut_a_id = gh_product_list.gut_a_id
 LEFT JOIN gh_currency_info ON gh_currency_info.gci_a_id = gh_order_detail.gci_a_id
 GO
 
+-- per product and lot: what came into the product store, what went out and what is in stock
 CREATE VIEW v_gh_product_lotnumber_intock AS
-SELECT gh_product_list.gpl_a_id,
-       CAST(NULL AS decimal(18,4)) AS incomenum,
-       CAST(NULL AS decimal(18,4)) AS instocknum,
-       CAST(NULL AS nvarchar(200)) AS lotnumber,
-       CAST(NULL AS decimal(18,4)) AS outcomenum
-FROM gh_product_list
-
+SELECT inout.gpl_a_id,
+       SUM(inout.incomenum) AS incomenum,
+       SUM(inout.incomenum - inout.outcomenum) AS instocknum,
+       inout.lotnumber,
+       SUM(inout.outcomenum) AS outcomenum
+FROM (SELECT gpl_a_id, gpid_t_lotNumber AS lotnumber, ISNULL(gpid_d_incomeMeter, 0) AS incomenum, 0 AS outcomenum FROM gh_product_incomedetail
+      UNION ALL
+      SELECT gpl_a_id, gpod_t_lotNumber, 0, ISNULL(gpod_d_outcomeMeter, 0) FROM gh_product_outcomedetail) AS inout
+GROUP BY inout.gpl_a_id, inout.lotnumber
 GO
 
+-- each production record; the need_ columns count, for its order line, the pieces still to make on the big
+-- machines (set pieces less those recorded) and the records still without their 环绗缝, 剪毛 and 切边 dates
 CREATE VIEW v_gh_qzl_question AS
 SELECT gh_qzl_questiondetail.gcl_a_id,
        gh_customer_list.gcl_t_name,
@@ -6790,11 +6880,11 @@ SELECT gh_qzl_questiondetail.gcl_a_id,
        gh_qzl_question.gqq_i_verify_state,
        gh_qzl_question.gqq_t_minister,
        gh_qzl_question.gqq_t_principal,
-       CAST(NULL AS nvarchar(400)) AS gqq_t_remark,
+       gh_qzl_question.gqq_t_remark,
        gh_qzl_questiondetail.gqqd_a_id,
-       CAST(NULL AS datetime) AS gqqd_d_bz,
-       CAST(NULL AS datetime) AS gqqd_d_hf,
-       CAST(NULL AS datetime) AS gqqd_d_jm,
+       gh_qzl_questiondetail.gqqd_d_bz,
+       gh_qzl_questiondetail.gqqd_d_hf,
+       gh_qzl_questiondetail.gqqd_d_jm,
        gh_qzl_questiondetail.gqqd_d_produce,
        gh_qzl_questiondetail.gqqd_d_qb,
        gh_qzl_questiondetail.gqqd_n_badpoint1,
@@ -6851,10 +6941,11 @@ SELECT gh_qzl_questiondetail.gcl_a_id,
        gh_qzl_questiondetail.gqqd_t_rl,
        gh_qzl_questiondetail.gtm_a_id,
        gh_qzl_questiondetail.gul_a_id,
-       CAST(NULL AS decimal(18,4)) AS need_dj_num,
-       CAST(NULL AS decimal(18,4)) AS need_hyf_num,
-       CAST(NULL AS decimal(18,4)) AS need_jm_num,
-       CAST(NULL AS decimal(18,4)) AS need_qb_num
+       CAST(ISNULL((SELECT SUM(god_d_setProduceFan) FROM gh_order_detail WHERE gh_order_detail.goi_a_id = gh_qzl_questiondetail.goi_a_id AND gh_order_detail.gpl_a_id = gh_qzl_questiondetail.gpl_a_id), 0)
+         - (SELECT COUNT(1) FROM gh_qzl_questiondetail AS produced WHERE produced.goi_a_id = gh_qzl_questiondetail.goi_a_id AND produced.gpl_a_id = gh_qzl_questiondetail.gpl_a_id) AS int) AS need_dj_num,
+       CAST((SELECT COUNT(1) FROM gh_qzl_questiondetail AS produced WHERE produced.goi_a_id = gh_qzl_questiondetail.goi_a_id AND produced.gpl_a_id = gh_qzl_questiondetail.gpl_a_id AND produced.gqqd_d_hf IS NULL) AS int) AS need_hyf_num,
+       CAST((SELECT COUNT(1) FROM gh_qzl_questiondetail AS produced WHERE produced.goi_a_id = gh_qzl_questiondetail.goi_a_id AND produced.gpl_a_id = gh_qzl_questiondetail.gpl_a_id AND produced.gqqd_d_jm IS NULL) AS int) AS need_jm_num,
+       CAST((SELECT COUNT(1) FROM gh_qzl_questiondetail AS produced WHERE produced.goi_a_id = gh_qzl_questiondetail.goi_a_id AND produced.gpl_a_id = gh_qzl_questiondetail.gpl_a_id AND produced.gqqd_d_qb IS NULL) AS int) AS need_qb_num
 FROM gh_qzl_questiondetail
 LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_qzl_questiondetail.gpl_a_id
 LEFT JOIN gh_qzl_question ON gh_qzl_question.gqq_a_id = gh_qzl_questiondetail.gqq_a_id
@@ -6864,10 +6955,12 @@ LEFT JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_qzl_questiondetail.gtm_a_
 LEFT JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_qzl_questiondetail.gul_a_id
 GO
 
+-- each received barcode with what is left of it in stock; OutcomeMoney_01/02/03: the value of its issues within the
+-- last year, one to two and two to three years ago (issued quantity times the material's price)
 CREATE VIEW v_material_barcode_intock AS
-SELECT CAST(NULL AS nvarchar(200)) AS OutcomeMoney_01,
-       CAST(NULL AS nvarchar(200)) AS OutcomeMoney_02,
-       CAST(NULL AS nvarchar(200)) AS OutcomeMoney_03,
+SELECT CAST((SELECT SUM(gh_material_outcomedetail.gmod_d_num) FROM gh_material_outcomedetail INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode AND gh_material_outcome.gmo_da_outcome > DATEADD(year, -1, GETDATE())) * gh_material_catalogue.gmc_n_price AS nvarchar(200)) AS OutcomeMoney_01,
+       CAST((SELECT SUM(gh_material_outcomedetail.gmod_d_num) FROM gh_material_outcomedetail INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode AND gh_material_outcome.gmo_da_outcome > DATEADD(year, -2, GETDATE()) AND gh_material_outcome.gmo_da_outcome <= DATEADD(year, -1, GETDATE())) * gh_material_catalogue.gmc_n_price AS nvarchar(200)) AS OutcomeMoney_02,
+       CAST((SELECT SUM(gh_material_outcomedetail.gmod_d_num) FROM gh_material_outcomedetail INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode AND gh_material_outcome.gmo_da_outcome > DATEADD(year, -3, GETDATE()) AND gh_material_outcome.gmo_da_outcome <= DATEADD(year, -2, GETDATE())) * gh_material_catalogue.gmc_n_price AS nvarchar(200)) AS OutcomeMoney_03,
        gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0) AS barcodeActualIntockNum,
        (gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0)) * gh_material_catalogue.gmc_n_price AS barcodeIntockMoney,
        gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0) AS barcodeIntockNum,
@@ -6907,15 +7000,20 @@ LEFT JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_income
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_incomedetail.gmc_a_id
 GO
 
+-- per order line: what was bought for it of materials whose type code is not yarn (纱线)
 CREATE VIEW v_order_cost AS
-SELECT gh_order_info.goi_a_id,
-       CAST(NULL AS int) AS gpl_a_id,
-       CAST(NULL AS decimal(18,4)) AS noyarncostmoney
-FROM gh_order_info
-
+SELECT gh_order_detail.goi_a_id,
+       gh_order_detail.gpl_a_id,
+       ISNULL((SELECT SUM(gh_stock_detail.gsd_d_num * gh_stock_detail.gsd_d_price) FROM gh_stock_detail
+               INNER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id
+               LEFT JOIN gh_material_type_code ON gh_material_type_code.gmtc_t_code = gh_material_catalogue.gmc_t_typeCode
+               WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gpl_a_id = gh_order_detail.gpl_a_id
+                 AND ISNULL(gh_material_type_code.gmtc_t_type, '') <> N'纱线'), 0) AS noyarncostmoney
+FROM gh_order_detail
 GO
 
--- part 034 (Stock): each work order with the materials its product uses (the worksheet picker of the material issue slip)
+-- part 034 (Stock): each work order with the materials its product uses (the worksheet picker of the material issue slip);
+-- machine_remain_num: what was issued to the work order less what its produced pieces used
 CREATE VIEW v_worksheet_material AS
 SELECT gh_prodc_used.gmc_a_id,
        gh_prodc_used.gmt_a_id,
@@ -6932,7 +7030,8 @@ SELECT gh_prodc_used.gmc_a_id,
        gh_worksheet_main.gws_d_startdate,
        gh_worksheet_main.gws_t_plan_history,
        gh_worksheet_main.gws_t_setstate,
-       CAST(NULL AS decimal(18,4)) AS machine_remain_num,
+       ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gws_a_id = gh_worksheet_main.gws_a_id AND gh_material_outcomedetail.gmc_a_id = gh_prodc_used.gmc_a_id), 0)
+         - ISNULL((SELECT SUM(gbp_n_produceFan) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id), 0) * gh_prodc_used.gpu_n_cost AS machine_remain_num,
        gh_worksheet_main.gws_n_pieceordernum * gh_prodc_used.gpu_n_cost AS need_cost_num,
        gh_worksheet_main.gws_n_pieceordernum AS need_produce_num
 FROM gh_worksheet_main
@@ -6941,6 +7040,20 @@ LEFT JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
 GO
 
 -- part 003 (DailyReport): views
+
+-- each purchase line with its supplier, principal and material type, once per receipt booked against it (the supplier
+-- list of 月部门统计 FrmMonthDepartment's purchase reports: purchased by gsi_da_purchase, received by gmi_da_income)
+CREATE VIEW v_gh_stock_material AS
+SELECT gh_stock_input.gsi_a_id, gh_stock_input.gsi_da_purchase, gh_stock_input.gsi_t_principal, gh_provide_catalogue.gpc_t_name,
+       gh_stock_detail.gsd_a_id, gh_stock_detail.gmc_a_id, gh_material_type.gmt_t_name, gh_material_income.gmi_da_income
+FROM gh_stock_detail
+INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+LEFT OUTER JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_stock_input.gpc_a_id
+LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id
+LEFT OUTER JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
+LEFT OUTER JOIN gh_material_incomedetail ON gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id
+LEFT OUTER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+GO
 
 -- part 005 (Made): views
 
@@ -6983,6 +7096,7 @@ SELECT gh_worksheet_main.gws_a_id, gh_worksheet_main.gul_a_id, gh_worksheet_main
 FROM gh_worksheet_main
 GO
 
+-- each lace inspection line; need_hbjy_num: the pieces of its order line back from the dye works and not yet inspected
 CREATE VIEW v_gh_lacing_examine AS
 SELECT gh_lacing_examinedetail.gled_a_id, gh_lacing_examinedetail.gpl_a_id, gh_lacing_examinedetail.gpl_t_code,
        gh_lacing_examinedetail.gpl_t_series, gh_lacing_examinedetail.gpl_t_colorNo, gh_lacing_examinedetail.gled_t_lotNumber,
@@ -6997,7 +7111,9 @@ SELECT gh_lacing_examinedetail.gled_a_id, gh_lacing_examinedetail.gpl_a_id, gh_l
        gh_lacing_examinedetail.gled_i_outexamine_state, gh_lacing_examinedetail.gled_d_repairBadpoint,
        gh_lacing_examinedetail.goi_t_principal, gh_lacing_examinedetail.gled_d_lacingExamine, gh_lacing_examinedetail.gled_t_machine,
        gh_lacing_examinedetail.gled_t_fan, gh_order_detail.god_da_delivery, gh_product_list.gpl_n_courseWidth,
-       gh_product_list.gpl_n_flowerDistance, gh_order_info.goi_i_close_state, 0 AS need_hbjy_num,
+       gh_product_list.gpl_n_flowerDistance, gh_order_info.goi_i_close_state,
+       CAST((SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_lacing_examinedetail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_lacing_examinedetail.gpl_a_id)
+         - (SELECT COUNT(1) FROM gh_lacing_examinedetail AS examined WHERE examined.goi_a_id = gh_lacing_examinedetail.goi_a_id AND examined.gpl_a_id = gh_lacing_examinedetail.gpl_a_id) AS int) AS need_hbjy_num,
        gh_lacing_examinedetail.gled_t_outexamine_people, gh_lacing_examinedetail.gled_d_outexamine,
        gh_lacing_examinedetail.gled_i_package_state, gh_lacing_examinedetail.gled_t_package_people,
        gh_lacing_examinedetail.gled_d_package, gh_lacing_examinedetail.gled_i_package_index, gh_lacing_examinedetail.gped_t_barcode,
@@ -7009,6 +7125,9 @@ LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_lacing_examinedetai
 LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_lacing_examinedetail.gpl_a_id
 GO
 
+-- each product inspection line with its production record and the lace inspection of the same barcode (gled_n_badpoint1 /
+-- gled_n_badmeter1: lace inspections that found bad points / bad metres); need_spjy_num: pieces of its order line made and
+-- not yet inspected; arrange_send_num: pieces of its order line sent to the dye works
 CREATE VIEW v_gh_product_examine AS
 SELECT gh_product_examinedetail.gpl_a_id, gh_product_examinedetail.gpl_t_code, gh_product_examinedetail.gpl_t_colorNo,
        gh_product_examinedetail.gped_t_fan, gh_product_examinedetail.gped_n_forfeit, gh_product_examinedetail.gped_n_badpoint,
@@ -7017,14 +7136,20 @@ SELECT gh_product_examinedetail.gpl_a_id, gh_product_examinedetail.gpl_t_code, g
        gh_product_examinedetail.gcl_a_id, gh_product_examinedetail.goi_a_id, gh_product_examine.gpe_i_verify_state,
        gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_t_people, gh_qzl_questiondetail.gqqd_d_produce,
        gh_qzl_questiondetail.gqqd_n_badpointSum, gh_product_examinedetail.gped_d_repairBadpoint,
-       CAST(NULL AS decimal(18,4)) AS gled_n_badpoint, CAST(NULL AS decimal(18,4)) AS gled_n_badmeter,
+       (SELECT SUM(gled_n_badpoint) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.gped_t_barcode = gh_product_examinedetail.gped_t_barcode) AS gled_n_badpoint,
+       (SELECT SUM(gled_n_badmeter) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.gped_t_barcode = gh_product_examinedetail.gped_t_barcode) AS gled_n_badmeter,
        gh_product_examinedetail.goi_t_principal, gh_qzl_questiondetail.gqqd_t_record16, gh_qzl_questiondetail.gqqd_t_record17,
        gh_qzl_questiondetail.gqqd_t_record9, gh_product_examinedetail.gped_d_productExamine, gh_product_examinedetail.gped_t_people,
-       0 AS gled_n_badpoint1, 0 AS gled_n_badmeter1, gh_qzl_questiondetail.gqqd_t_remark,
-       gh_order_info.goi_i_close_state, 0 AS need_spjy_num, gh_product_list.gpl_t_waterPaper,
+       CAST((SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.gped_t_barcode = gh_product_examinedetail.gped_t_barcode AND gh_lacing_examinedetail.gled_n_badpoint > 0) AS int) AS gled_n_badpoint1,
+       CAST((SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.gped_t_barcode = gh_product_examinedetail.gped_t_barcode AND gh_lacing_examinedetail.gled_n_badmeter > 0) AS int) AS gled_n_badmeter1,
+       gh_qzl_questiondetail.gqqd_t_remark, gh_order_info.goi_i_close_state,
+       CAST((SELECT COUNT(1) FROM gh_qzl_questiondetail AS produced WHERE produced.goi_a_id = gh_product_examinedetail.goi_a_id AND produced.gpl_a_id = gh_product_examinedetail.gpl_a_id)
+         - (SELECT COUNT(1) FROM gh_product_examinedetail AS examined WHERE examined.goi_a_id = gh_product_examinedetail.goi_a_id AND examined.gpl_a_id = gh_product_examinedetail.gpl_a_id) AS int) AS need_spjy_num,
+       gh_product_list.gpl_t_waterPaper,
        gh_qzl_questiondetail.gqqd_t_people_2, gh_qzl_questiondetail.gqqd_t_people_3, gh_qzl_questiondetail.gqqd_t_people_4,
        gh_qzl_questiondetail.gqqd_n_coursePiece_1, gh_qzl_questiondetail.gqqd_n_coursePiece_2,
-       gh_qzl_questiondetail.gqqd_n_coursePiece_3, gh_qzl_questiondetail.gqqd_n_coursePiece_4, 0 AS arrange_send_num,
+       gh_qzl_questiondetail.gqqd_n_coursePiece_3, gh_qzl_questiondetail.gqqd_n_coursePiece_4,
+       CAST((SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_product_examinedetail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_product_examinedetail.gpl_a_id) AS int) AS arrange_send_num,
        gh_product_examinedetail.gped_d_repairBadpoint_1, gh_product_examinedetail.gped_d_repairBadpoint_2,
        gh_product_examinedetail.gped_d_repairBadpoint_3, gh_product_examinedetail.gped_d_repairBadpoint_4,
        gh_product_examinedetail.gcl_t_name, gh_product_examinedetail.gpl_t_unit, gh_product_examinedetail.gped_d_repair,
@@ -7054,25 +7179,46 @@ FROM gh_dictionary_detail
 WHERE gdm_a_id = 2
 GO
 
+-- each material with the store positions holding it ("position:quantity ..."), and the strip number of its colour sample request
 CREATE VIEW v_gh_materia_total_instock AS
 SELECT gh_material_catalogue.gmc_a_id, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name,
        gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorno,
        gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmc_t_storeposition,
        gh_material_catalogue.gpt_t_color_code, gh_material_catalogue.gpt_t_color_number, gh_material_type.gmt_t_name,
        gh_jf_color.gjf_t_color, gh_jf_color.gjf_t_type_code,
-       CAST(NULL AS nvarchar(200)) AS instockposition, CAST(NULL AS nvarchar(200)) AS gpma_t_position_01
+       positions.instockposition,
+       (SELECT MAX(gpma_t_position_01) FROM gh_purchasematerial_apply WHERE gh_purchasematerial_apply.gmc_a_id = gh_material_catalogue.gmc_a_id) AS gpma_t_position_01
 FROM gh_material_catalogue
 LEFT OUTER JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
 LEFT OUTER JOIN gh_jf_color ON gh_jf_color.gjf_t_colorno = gh_material_catalogue.gmc_t_colorno
+LEFT OUTER JOIN (SELECT stock.gmc_a_id, STRING_AGG(stock.gmid_t_storePosition + ':' + CAST(ROUND(stock.instocknum, 1) AS nvarchar(50)), ' ') AS instockposition
+                 FROM (SELECT gh_material_incomedetail.gmc_a_id, gh_material_incomedetail.gmid_t_storePosition,
+                              SUM(gh_material_incomedetail.gmid_d_num - ISNULL(issued.gmod_d_num, 0)) AS instocknum
+                       FROM gh_material_incomedetail
+                       LEFT OUTER JOIN (SELECT gmod_t_outcomeBarcode, SUM(gmod_d_num) AS gmod_d_num FROM gh_material_outcomedetail GROUP BY gmod_t_outcomeBarcode) AS issued
+                         ON issued.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode
+                       GROUP BY gh_material_incomedetail.gmc_a_id, gh_material_incomedetail.gmid_t_storePosition) AS stock
+                 WHERE stock.instocknum > 0
+                 GROUP BY stock.gmc_a_id) AS positions ON positions.gmc_a_id = gh_material_catalogue.gmc_a_id
 GO
 
+-- each receipt (from its supplier) and issue (to its department) of a material lot at a store position, with the change to the stock
 CREATE VIEW v_material_lot_store_inout AS
-SELECT gh_material_incomedetail.gmid_da_todate AS dodate, gh_material_incomedetail.gmc_a_id,
+SELECT gh_material_income.gmi_da_income AS dodate, gh_material_incomedetail.gmc_a_id,
        gh_material_incomedetail.gmid_t_lotnumber AS lotnumber, gh_material_incomedetail.gmid_t_storeposition AS storeposition,
-       gh_material_incomedetail.gmid_d_num AS incomenum, CAST(NULL AS nvarchar(200)) AS incomedepartment,
+       gh_material_incomedetail.gmid_d_num AS incomenum, gh_provide_catalogue.gpc_t_name AS incomedepartment,
        gh_material_incomedetail.gmid_t_lotnumberquestion AS lotnumberquestion, CAST(NULL AS decimal(18,4)) AS outcomenum,
        CAST(NULL AS nvarchar(200)) AS outcomedepartment, gh_material_incomedetail.gmid_d_num AS instockchangenum
 FROM gh_material_incomedetail
+INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_material_income.gpc_a_id
+UNION ALL
+SELECT gh_material_outcome.gmo_da_outcome, gh_material_outcomedetail.gmc_a_id,
+       gh_material_outcomedetail.gmod_t_lotNumber, gh_material_outcomedetail.gmod_t_storePosition,
+       NULL, NULL, NULL, gh_material_outcomedetail.gmod_d_num,
+       gh_material_outcome.gmo_t_department, 0 - gh_material_outcomedetail.gmod_d_num
+FROM gh_material_outcomedetail
+INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
 GO
 
 -- part 013 (Design): views
@@ -7084,6 +7230,20 @@ CREATE VIEW gh_dye_sendproduct AS
 SELECT gh_arrange_senddetail.gasd_d_dyesenddate, gh_arrange_send.gcc_a_id
 FROM gh_arrange_senddetail
 INNER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id
+GO
+
+-- the board lines 花边验收 (FrmSPRZSH) 看板下发 and 看板删除 look up by board type, product code and flag
+CREATE VIEW v_kanban_download AS
+SELECT kdd_a_id, gsi_a_id, gul_a_id, gpl_t_code, kdd_n_plannums, kdd_n_actnums, kdd_n_badnums, kdd_i_flag
+FROM kanban_download_data
+GO
+
+-- per unit of a board type: the lines its board holds, not withdrawn (FrmSPRZSH allows 13 a board)
+CREATE VIEW v_kanban_download_valid_num AS
+SELECT gh_unit_list.gsi_a_id, gh_unit_list.gul_a_id,
+       (SELECT COUNT(1) FROM kanban_download_data WHERE kanban_download_data.gul_a_id = gh_unit_list.gul_a_id
+        AND kanban_download_data.gsi_a_id = gh_unit_list.gsi_a_id AND kanban_download_data.kdd_i_flag <> 2) AS valid_num
+FROM gh_unit_list
 GO
 
 -- part 020 (Management): views
@@ -7142,7 +7302,9 @@ LEFT OUTER JOIN gh_product_income ON gh_product_income.gpi_a_id = gh_product_inc
 LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_incomebox.gpo_a_id
 GO
 
--- dyeing orders per order line, with what was sent to and received from the dye works and what was examined
+-- dyeing orders per order line, with what was sent to and received from the dye works and what was examined; the
+-- remain columns count the pieces waiting at a step: made and not inspected, inspected and not edge-cut (切边),
+-- back from the dye works and not lace-inspected
 CREATE VIEW v_gh_arrange_product_outincome AS
 SELECT gh_arrange_detail.gcl_a_id, gh_arrange_detail.gcl_t_name, gh_arrange_detail.goi_a_id, gh_arrange_detail.goi_t_code,
        gh_arrange_detail.gpl_a_id, gh_arrange_detail.gpl_t_code, gh_arrange_detail.gpl_t_series, gh_arrange_detail.gpl_t_colorNo,
@@ -7182,12 +7344,13 @@ INNER JOIN gh_arrange_order ON gh_arrange_order.gao_a_id = gh_arrange_detail.gao
 UNION ALL
 SELECT gh_arrange_senddetail.goi_a_id, gh_arrange_senddetail.gpl_a_id,
        gh_arrange_senddetail.goi_t_code + ' - ' + gh_arrange_senddetail.gpl_t_code, gh_arrange_send.gas_da_send,
-       NULL, 1, NULL
+       NULL, CAST(ISNULL(gh_arrange_senddetail.gasd_t_sendFan, 1) AS decimal(18,4)), NULL
 FROM gh_arrange_senddetail
 INNER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id
 UNION ALL
-SELECT gh_arrange_receivedetail.goi_a_id, gh_arrange_receivedetail.gpl_a_id, NULL, gh_arrange_receive.gar_da_receive,
-       NULL, NULL, 1
+SELECT gh_arrange_receivedetail.goi_a_id, gh_arrange_receivedetail.gpl_a_id,
+       gh_arrange_receivedetail.goi_t_code + ' - ' + gh_arrange_receivedetail.gpl_t_code, gh_arrange_receive.gar_da_receive,
+       NULL, NULL, CAST(ISNULL(gh_arrange_receivedetail.gard_t_receiveFan, 1) AS decimal(18,4))
 FROM gh_arrange_receivedetail
 INNER JOIN gh_arrange_receive ON gh_arrange_receive.gar_a_id = gh_arrange_receivedetail.gar_a_id
 GO
@@ -7242,21 +7405,28 @@ LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_sto
 WHERE gh_stock_detail.gmc_a_id_change IS NOT NULL OR gh_stock_detail.gsd_n_changeNum <> 0
 GO
 
--- each purchase line for an order, traced from purchase through stock-in, production start and issue
+-- each purchase line for an order, traced from purchase through stock-in, production start and issue; MaterialTraceState
+-- labels its arrival against the due date the way the purchase order screen does (FrmCGDD)
 CREATE VIEW material_use_trace AS
 SELECT gh_stock_input.gsi_t_code, gh_stock_detail.gpl_t_code, gh_stock_input.gsi_da_purchase, gh_stock_detail.gmc_a_id,
        gh_stock_detail.gmc_t_code, gh_stock_detail.gmc_t_type, gh_stock_detail.gmc_t_name, gh_stock_detail.gmc_t_colorNo,
        gh_stock_detail.gmc_t_texture, gh_stock_detail.gmc_t_spec, gh_stock_detail.gmc_t_unit, gh_stock_detail.gsd_d_num,
-       (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id) AS gmid_d_num,
+       received.gmid_d_num,
        gh_stock_detail.goi_a_id, gh_stock_detail.gpl_a_id, gh_stock_detail.gsd_da_todate,
-       (SELECT MAX(gh_material_income.gmi_da_income) FROM gh_material_incomedetail INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id WHERE gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id) AS gmi_da_income,
+       received.gmi_da_income,
        gh_order_detail.god_d_receive_time, gh_order_tech_1.got_d_update,
        (SELECT MIN(gws_d_startdate) FROM gh_worksheet_main WHERE gh_worksheet_main.goi_a_id = gh_stock_detail.goi_a_id AND gh_worksheet_main.gpl_a_id = gh_stock_detail.gpl_a_id) AS gws_d_startdate,
        (SELECT MIN(gqqd_d_produce) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_stock_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_stock_detail.gpl_a_id) AS gqqd_d_produce,
        gh_stock_detail.gpu_n_cost, gh_order_tech_1.got_n_produceNum,
        gh_stock_detail.gpu_n_cost * gh_order_tech_1.got_n_produceNum AS MaterialNeed,
        (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.goi_a_id = gh_stock_detail.goi_a_id AND gh_material_outcomedetail.gmc_a_id = gh_stock_detail.gmc_a_id) AS gmod_d_num,
-       CAST(NULL AS nvarchar(200)) AS MaterialTraceState,
+       CASE WHEN received.gmi_da_income IS NULL OR ISNULL(gh_stock_detail.gsd_d_num, 0) * 0.7 > ISNULL(received.gmid_d_num, 0)
+            THEN CASE WHEN GETDATE() >= DATEADD(day, -2, ISNULL(gh_stock_detail.gsd_da_todate, '1901-01-01')) AND GETDATE() <= DATEADD(day, 1, ISNULL(gh_stock_detail.gsd_da_todate, '1901-01-01'))
+                      THEN ISNULL(NULLIF(gh_stock_detail.gsd_t_dye_type, ''), N'临期未到')
+                      WHEN GETDATE() > DATEADD(day, 1, ISNULL(gh_stock_detail.gsd_da_todate, '1901-01-01'))
+                      THEN ISNULL(NULLIF(gh_stock_detail.gsd_t_dye_type, ''), N'超期未到') END
+            WHEN received.gmi_da_income <= gh_stock_detail.gsd_da_todate THEN N'正常入库'
+            ELSE N'超期入库' END AS MaterialTraceState,
        gh_stock_detail.gsd_a_id, gh_order_detail.god_a_id,
        gh_stock_detail.gsd_d_keyProcessTrace_01, gh_stock_detail.gsd_d_keyProcessTrace_02, gh_stock_detail.gsd_d_keyProcessTrace_03,
        gh_stock_detail.gsd_i_keyProcessState_01, gh_stock_detail.gsd_i_keyProcessState_02, gh_stock_detail.gsd_i_keyProcessState_03,
@@ -7266,6 +7436,10 @@ FROM gh_stock_detail
 INNER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
 LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_stock_detail.goi_a_id AND gh_order_detail.gpl_a_id = gh_stock_detail.gpl_a_id
 LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_stock_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_stock_detail.gpl_a_id
+LEFT OUTER JOIN (SELECT gh_material_incomedetail.gsd_a_id, SUM(gh_material_incomedetail.gmid_d_num) AS gmid_d_num, MAX(gh_material_income.gmi_da_income) AS gmi_da_income
+                 FROM gh_material_incomedetail
+                 INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incomedetail.gmi_a_id
+                 GROUP BY gh_material_incomedetail.gsd_a_id) AS received ON received.gsd_a_id = gh_stock_detail.gsd_a_id
 WHERE gh_stock_detail.goi_a_id IS NOT NULL
 GO
 
@@ -7335,17 +7509,21 @@ INNER JOIN gh_material_income ON gh_material_income.gmi_a_id = gh_material_incom
 WHERE gh_material_incomedetail.gsd_a_id IS NOT NULL
 GO
 
--- each worksheet on its machine with the machine's speed and the inspection figures of what it produced
+-- each worksheet on its machine with the machine's speed and the inspection figures of what it produced;
+-- MachineProduceRate: needles run over the machine's capacity for the worksheet's days (needles per minute x rows x
+-- 1440 x days, as the machine daily report works out its rate); BadPointNeedleNum: needles run per bad point
 CREATE VIEW Machine_Flower_ProduceRate AS
 SELECT gh_worksheet_main.gws_a_id, gh_worksheet_main.gul_a_id, gh_worksheet_main.goi_a_id, gh_worksheet_main.gpl_a_id,
        gh_worksheet_main.gpl_t_code, gh_worksheet_main.gpl_t_color, gh_worksheet_main.gws_n_quantity, gh_worksheet_main.gws_d_startdate,
        gh_worksheet_main.gws_d_enddate, gh_worksheet_main.gws_n_costday, gh_worksheet_main.gws_n_average, gh_unit_list.gul_t_name,
        gh_unit_list.gul_n_minuteNeedle,
-       CAST(NULL AS decimal(18,4)) AS MachineProduceRate,
+       (SELECT SUM(gbp_n_runNeedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id)
+         / NULLIF(gh_unit_list.gul_n_minuteNeedle * gh_unit_list.gul_n_rowNum * 60 * 24 * gh_worksheet_main.gws_n_costday, 0) AS MachineProduceRate,
        gh_worksheet_main.gws_t_setState,
        (SELECT SUM(gbp_n_badpoint) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id) AS ExamineBadPointNum,
        (SELECT SUM(gbp_n_runNeedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id) AS ExamineRunNeedleNum,
-       CAST(NULL AS decimal(18,4)) AS BadPointNeedleNum,
+       (SELECT SUM(gbp_n_runNeedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id)
+         / NULLIF((SELECT SUM(gbp_n_badpoint) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id), 0) AS BadPointNeedleNum,
        gh_product_list.gpl_t_needleDistance,
        gh_worksheet_main.gws_d_startdate AS gws_d_produce
 FROM gh_worksheet_main
@@ -7495,26 +7673,186 @@ LEFT OUTER JOIN gh_currency_info ON gh_currency_info.gci_a_id = gmid.gci_a_id
 LEFT OUTER JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gmid.gtm_a_id
 GO
 
--- each order line with its customer, outcome and cost totals (FrmHXTJYLB)
+-- the materials bought for an order line (FrmHXTJYLB): the use per piece of its product times the pieces set to produce
+-- (理论), what was bought and taken from stock for it (计划) and how far that goes past the need (超出); the money at the
+-- material's average purchase price (its catalogue price when never bought with a price)
+CREATE VIEW v_gh_order_product_material_cost AS
+SELECT gh_stock_detail.goi_a_id,
+       gh_stock_detail.gpl_a_id,
+       gh_material_catalogue.gmc_a_id,
+       gh_material_type.gmt_t_name,
+       gh_material_catalogue.gmc_t_name,
+       gh_material_catalogue.gmc_t_texture,
+       gh_material_catalogue.gmc_t_spec,
+       gh_material_catalogue.gmc_t_colorNo,
+       gh_material_catalogue.gmc_t_unit,
+       used.gpu_n_cost,
+       gh_order_detail.god_d_setProduceFan,
+       used.gpu_n_cost * gh_order_detail.god_d_setProduceFan AS material_need_cost,
+       gh_stock_detail.gsd_d_num,
+       gh_stock_detail.gsd_n_useinstock,
+       ISNULL(bought.material_average_price, gh_material_catalogue.gmc_n_price) AS material_average_price,
+       used.gpu_n_cost * gh_order_detail.god_d_setProduceFan * ISNULL(bought.material_average_price, gh_material_catalogue.gmc_n_price) AS material_need_cost_money,
+       gh_stock_detail.gsd_d_sum,
+       ISNULL(gh_stock_detail.gsd_n_useinstock, 0) * ISNULL(bought.material_average_price, gh_material_catalogue.gmc_n_price) AS material_useinstock_money,
+       ISNULL(gh_stock_detail.gsd_d_num, 0) + ISNULL(gh_stock_detail.gsd_n_useinstock, 0) AS material_plan_cost,
+       ISNULL(gh_stock_detail.gsd_d_num, 0) + ISNULL(gh_stock_detail.gsd_n_useinstock, 0) - ISNULL(used.gpu_n_cost * gh_order_detail.god_d_setProduceFan, 0) AS material_plan_outnum,
+       ISNULL(gh_stock_detail.gsd_d_sum, ISNULL(gh_stock_detail.gsd_d_num * gh_stock_detail.gsd_d_price, 0))
+         + ISNULL(gh_stock_detail.gsd_n_useinstock, 0) * ISNULL(bought.material_average_price, gh_material_catalogue.gmc_n_price) AS material_plan_cost_money,
+       (ISNULL(gh_stock_detail.gsd_d_num, 0) + ISNULL(gh_stock_detail.gsd_n_useinstock, 0) - ISNULL(used.gpu_n_cost * gh_order_detail.god_d_setProduceFan, 0))
+         * ISNULL(bought.material_average_price, gh_material_catalogue.gmc_n_price) AS material_plan_outmoney,
+       gh_stock_detail.gsd_d_price
+FROM gh_stock_detail
+INNER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id
+LEFT JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
+LEFT JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_stock_detail.goi_a_id AND gh_order_detail.gpl_a_id = gh_stock_detail.gpl_a_id
+LEFT JOIN (SELECT gpl_a_id, gmc_a_id, SUM(gpu_n_cost) AS gpu_n_cost FROM gh_prodc_used GROUP BY gpl_a_id, gmc_a_id) AS used
+  ON used.gpl_a_id = gh_stock_detail.gpl_a_id AND used.gmc_a_id = gh_stock_detail.gmc_a_id
+LEFT JOIN (SELECT gmc_a_id, SUM(gsd_d_num * gsd_d_price) / NULLIF(SUM(CASE WHEN gsd_d_price IS NULL THEN 0 ELSE gsd_d_num END), 0) AS material_average_price
+           FROM gh_stock_detail GROUP BY gmc_a_id) AS bought ON bought.gmc_a_id = gh_stock_detail.gmc_a_id
+GO
+
+-- the finishing work done on an order line (FrmHXTJYLB, 整理成本): each item recorded for it (FrmAfterDealJM) with its
+-- quantity and price, under the process of the worker who did it
+CREATE VIEW v_gh_order_product_labor_cost AS
+SELECT gh_order_afterdeal.goi_a_id,
+       gh_order_afterdeal.gpl_a_id,
+       (SELECT MAX(gh_sequence_ing.gsi_t_sequence_name) FROM gh_emp_info INNER JOIN gh_sequence_ing ON gh_sequence_ing.gsi_a_id = gh_emp_info.gsi_a_id WHERE gh_emp_info.gei_t_name = gh_order_afterdeal.goa_t_people) AS sequenceName,
+       gh_order_afterdeal.goa_t_item AS salaryItem,
+       gh_order_afterdeal.goa_n_trialPrice AS salaryMoney,
+       gh_order_afterdeal.goa_n_num AS salaryCalNum,
+       gh_order_afterdeal.goa_n_num * gh_order_afterdeal.goa_n_trialPrice AS salaryMoneySum
+FROM gh_order_afterdeal
+GO
+
+-- the dyeing ordered for an order line (FrmHXTJYLB, 染整成本): each dyeing order line with its dye works
+CREATE VIEW v_gh_order_product_arrange_cost AS
+SELECT gh_coloring_catalogue.gcc_t_name,
+       gh_arrange_order.gao_da_order,
+       gh_arrange_detail.gad_t_lotnumber,
+       gh_arrange_detail.gad_t_numFan,
+       gh_arrange_detail.gad_t_numMeter,
+       gh_arrange_detail.gad_n_price,
+       gh_arrange_detail.gad_d_sum,
+       gh_arrange_detail.goi_a_id,
+       gh_arrange_detail.gpl_a_id
+FROM gh_arrange_detail
+INNER JOIN gh_arrange_order ON gh_arrange_order.gao_a_id = gh_arrange_detail.gao_a_id
+LEFT JOIN gh_coloring_catalogue ON gh_coloring_catalogue.gcc_a_id = gh_arrange_order.gcc_a_id
+GO
+
+-- the machine time shared out to an order line, per work sheet (FrmHXTJYLB): the pieces its machine produced, from the first
+-- production start to the last end, the hours between, and those hours times the machine's costs per hour for the work
+-- sheet's year (gh_unit_cost, FrmGXJTML)
+CREATE VIEW v_gh_order_product_share_cost AS
+SELECT gh_worksheet_main.goi_a_id,
+       gh_worksheet_main.gpl_a_id,
+       gh_worksheet_main.gws_a_id,
+       gh_worksheet_main.gul_a_id,
+       gh_unit_list.gul_t_name,
+       gh_worksheet_main.gws_n_quantity,
+       CAST(produced.dj_produce_num AS int) AS dj_produce_num,
+       produced.dj_wholebadpiece_num,
+       produced.badpoint_start_time,
+       produced.badpoint_end_time,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 AS badpoint_cost_hours,
+       gh_unit_cost.guc_n_cost,
+       gh_unit_cost.guc_n_cost_1,
+       gh_unit_cost.guc_n_cost_2,
+       gh_unit_cost.guc_n_cost_3,
+       gh_unit_cost.guc_n_cost_4,
+       gh_unit_cost.guc_n_cost_5,
+       gh_unit_cost.guc_n_cost_6,
+       gh_unit_cost.guc_n_cost_7,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 * gh_unit_cost.guc_n_cost AS share_total_cost,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 * gh_unit_cost.guc_n_cost_1 AS share_cost_1,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 * gh_unit_cost.guc_n_cost_2 AS share_cost_2,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 * gh_unit_cost.guc_n_cost_3 AS share_cost_3,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 * gh_unit_cost.guc_n_cost_4 AS share_cost_4,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 * gh_unit_cost.guc_n_cost_5 AS share_cost_5,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 * gh_unit_cost.guc_n_cost_6 AS share_cost_6,
+       DATEDIFF(minute, produced.badpoint_start_time, produced.badpoint_end_time) / 60.0 * gh_unit_cost.guc_n_cost_7 AS share_cost_7
+FROM gh_worksheet_main
+LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
+LEFT OUTER JOIN (SELECT gws_a_id, SUM(gbp_n_produceFan) AS dj_produce_num,
+                        SUM(ISNULL(gbp_n_leftBadPiece, 0) + ISNULL(gbp_n_rightBadPiece, 0)) AS dj_wholebadpiece_num,
+                        MIN(ISNULL(gbp_d_startTime, gbp_d_date)) AS badpoint_start_time,
+                        MAX(ISNULL(gbp_d_endTime, gbp_d_date)) AS badpoint_end_time
+                 FROM gh_barcode_produce GROUP BY gws_a_id) AS produced ON produced.gws_a_id = gh_worksheet_main.gws_a_id
+LEFT OUTER JOIN gh_unit_cost ON gh_unit_cost.gul_a_id = gh_worksheet_main.gul_a_id AND gh_unit_cost.guc_t_year = CAST(YEAR(gh_worksheet_main.gws_d_startdate) AS nvarchar(4))
+GO
+
+-- the cost and profit totals of one order line (FrmHXTJYLB): order and shipped money in RMB (price x exchange rate / 100, as
+-- the reports count it), the costs of the four views above, the 13% tax in the money (13/113) and the profit after them;
+-- the estimates take the material need and the per-piece prices of the order's process sheet (gh_order_tech_1)
+CREATE VIEW v_gh_order_product_total_cost AS
+SELECT gh_order_detail.god_d_sum * gh_order_detail.gci_n_exchange_rate / 100 AS god_d_sum_rmb,
+       material.material_plan_cost_money,
+       labor.salaryMoneySum,
+       arrange.gad_d_sum,
+       ISNULL(shipped.gpod_d_outcomeMeter * gh_order_detail.god_d_price * gh_order_detail.gci_n_exchange_rate / 100, 0) * 100 / 113
+         - ISNULL(material.material_plan_cost_money, 0) - ISNULL(labor.salaryMoneySum, 0) - ISNULL(arrange.gad_d_sum, 0) - ISNULL(machine.share_total_cost, 0) AS profit_sum_rmb,
+       N'销售额' AS sum_rmb_name,
+       N'材料' AS material_cost_name,
+       N'人工' AS salary_cost_name,
+       N'外发' AS arrange_cost_name,
+       N'利润' AS profit_rmb_name,
+       N'分摊' AS share_cost_name,
+       machine.share_total_cost,
+       material.material_need_cost_money AS estimate_material_cost_money,
+       gh_order_detail.god_d_setProduceFan * gh_order_tech_1.got_n_afterDealFanPrice AS estimate_salaryMoneySum,
+       gh_order_detail.god_d_setProduceFan * gh_order_tech_1.got_n_arrangeFanPrice AS estimate_gad_d_sum,
+       gh_order_detail.god_d_setProduceFan * gh_order_tech_1.got_n_machineFanPrice AS estimate_share_total_cost,
+       ISNULL(gh_order_detail.god_d_sum * gh_order_detail.gci_n_exchange_rate / 100, 0) * 100 / 113 - ISNULL(material.material_need_cost_money, 0)
+         - ISNULL(gh_order_detail.god_d_setProduceFan * (ISNULL(gh_order_tech_1.got_n_afterDealFanPrice, 0) + ISNULL(gh_order_tech_1.got_n_arrangeFanPrice, 0) + ISNULL(gh_order_tech_1.got_n_machineFanPrice, 0)), 0) AS estimate_profit_sum_rmb,
+       shipped.gpod_d_outcomeMeter * gh_order_detail.god_d_price * gh_order_detail.gci_n_exchange_rate / 100 AS product_outcome_money_rmb,
+       N'税' AS tax_cost_name,
+       N'扣款' AS debit_cost_name,
+       N'其他' AS other_cost_name,
+       gh_order_detail.god_d_sum * gh_order_detail.gci_n_exchange_rate / 100 * 13 / 113 AS order_money_tax_rmb,
+       shipped.gpod_d_outcomeMeter * gh_order_detail.god_d_price * gh_order_detail.gci_n_exchange_rate / 100 * 13 / 113 AS outcome_money_tax_rmb,
+       shipped.gpod_n_reduceMoney,
+       gh_order_detail.god_n_otherCost_money,
+       gh_order_detail.goi_a_id,
+       gh_order_detail.gpl_a_id
+FROM gh_order_detail
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN (SELECT gh_product_outcomedetail.goi_a_id, gh_product_outcomedetail.gpl_a_id, SUM(gh_product_outcomedetail.gpod_d_outcomeMeter) AS gpod_d_outcomeMeter,
+                        SUM(gh_product_outcomedetail.gpod_n_reduceMoney) AS gpod_n_reduceMoney
+                 FROM gh_product_outcomedetail GROUP BY gh_product_outcomedetail.goi_a_id, gh_product_outcomedetail.gpl_a_id) AS shipped
+  ON shipped.goi_a_id = gh_order_detail.goi_a_id AND shipped.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN (SELECT goi_a_id, gpl_a_id, SUM(material_need_cost_money) AS material_need_cost_money, SUM(material_plan_cost_money) AS material_plan_cost_money
+                 FROM v_gh_order_product_material_cost GROUP BY goi_a_id, gpl_a_id) AS material
+  ON material.goi_a_id = gh_order_detail.goi_a_id AND material.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN (SELECT goi_a_id, gpl_a_id, SUM(salaryMoneySum) AS salaryMoneySum FROM v_gh_order_product_labor_cost GROUP BY goi_a_id, gpl_a_id) AS labor
+  ON labor.goi_a_id = gh_order_detail.goi_a_id AND labor.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN (SELECT goi_a_id, gpl_a_id, SUM(gad_d_sum) AS gad_d_sum FROM v_gh_order_product_arrange_cost GROUP BY goi_a_id, gpl_a_id) AS arrange
+  ON arrange.goi_a_id = gh_order_detail.goi_a_id AND arrange.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN (SELECT goi_a_id, gpl_a_id, SUM(share_total_cost) AS share_total_cost FROM v_gh_order_product_share_cost GROUP BY goi_a_id, gpl_a_id) AS machine
+  ON machine.goi_a_id = gh_order_detail.goi_a_id AND machine.gpl_a_id = gh_order_detail.gpl_a_id
+GO
+
+-- each order line with its customer, outcome and cost totals (FrmHXTJYLB): the totals of v_gh_order_product_total_cost
+-- before tax, deductions and other costs, which the screen adds itself
 CREATE VIEW gh_order_info_query AS
-SELECT CAST(NULL AS decimal(18,4)) AS got_n_number_12,
+SELECT gh_order_tech_1.got_n_number_12,
        gh_customer_list.gcl_t_code,
        gh_trade_mode.gtm_t_name,
        gh_order_detail.god_t_order_type,
-       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_d_outcomeMeter,
-       CAST(NULL AS decimal(18,4)) AS product_outcome_money_rmb,
-       (SELECT MAX(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail INNER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome_last,
-       CAST(NULL AS int) AS product_outcome_ahead_days,
-       (SELECT SUM(gpod_n_reduceMoney) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_n_reduceMoney,
+       shipped.gpod_d_outcomeMeter,
+       totals.product_outcome_money_rmb,
+       shipped.gpo_da_outcome_last,
+       DATEDIFF(day, shipped.gpo_da_outcome_last, gh_order_detail.god_da_delivery) AS product_outcome_ahead_days,
+       shipped.gpod_n_reduceMoney,
        gh_order_detail.god_i_sendFinish_state,
        gh_order_detail.god_t_sendFinish_remark,
        gh_order_detail.god_t_finishDeal_result,
        gh_order_detail.god_n_otherCost_money,
        gh_order_detail.god_t_otherCost_item,
        gh_order_detail.god_a_id,
-       CAST(NULL AS decimal(18,4)) AS gpid_d_incomeMeter,
-       CAST(NULL AS decimal(18,4)) AS ProductInStockNum,
-       CAST(NULL AS decimal(18,4)) AS ProductOutcomeRate,
+       stocked.gpid_d_incomeMeter,
+       ISNULL(stocked.gpid_d_incomeMeter, 0) - ISNULL(shipped.gpod_d_outcomeMeter, 0) AS ProductInStockNum,
+       totals.product_outcome_money_rmb / NULLIF(totals.god_d_sum_rmb, 0) AS ProductOutcomeRate,
        gh_order_detail.goi_a_id,
        gh_order_info.goi_t_code,
        gh_order_info.goi_t_contract,
@@ -7544,155 +7882,60 @@ SELECT CAST(NULL AS decimal(18,4)) AS got_n_number_12,
        gh_order_detail.god_d_price,
        gh_order_detail.god_d_sum,
        gh_order_detail.god_da_delivery,
-       CAST(NULL AS decimal(18,4)) AS gpl_n_length,
+       gh_product_list.gpl_n_length,
        gh_order_detail.gci_n_exchange_rate,
-       gh_order_detail.god_d_sum * ISNULL(gh_order_detail.gci_n_exchange_rate, 1) AS god_d_sum_rmb,
+       totals.god_d_sum_rmb,
        gh_order_detail.god_n_price_rmb AS god_d_price_rmb,
-       CAST(NULL AS decimal(18,4)) AS gpl_n_needlePiece,
-       CAST(NULL AS decimal(18,4)) AS material_need_cost_money,
-       CAST(NULL AS decimal(18,4)) AS material_plan_cost_money,
-       CAST(NULL AS decimal(18,4)) AS material_plan_outmoney,
-       CAST(NULL AS decimal(18,4)) AS salaryMoneySum,
-       CAST(NULL AS decimal(18,4)) AS gad_d_sum,
+       gh_product_list.gpl_n_needlePiece,
+       totals.estimate_material_cost_money AS material_need_cost_money,
+       totals.material_plan_cost_money,
+       (SELECT SUM(material_plan_outmoney) FROM v_gh_order_product_material_cost WHERE v_gh_order_product_material_cost.goi_a_id = gh_order_detail.goi_a_id AND v_gh_order_product_material_cost.gpl_a_id = gh_order_detail.gpl_a_id) AS material_plan_outmoney,
+       totals.salaryMoneySum,
+       totals.gad_d_sum,
        gh_order_detail.gpl_n_coursePiece,
        gh_order_detail.god_d_setProduceFan,
-       CAST(NULL AS decimal(18,4)) AS total_cost,
-       CAST(NULL AS decimal(18,4)) AS total_profit,
-       CAST(NULL AS decimal(18,4)) AS total_profit_rate,
-       CAST(NULL AS decimal(18,4)) AS estimate_total_cost,
-       CAST(NULL AS decimal(18,4)) AS estimate_total_profit,
-       CAST(NULL AS decimal(18,4)) AS estimate_total_profit_rate,
-       CAST(NULL AS int) AS estimate_cost_hours,
-       CAST(NULL AS decimal(18,4)) AS estimate_share_total_cost,
+       ISNULL(totals.material_plan_cost_money, 0) + ISNULL(totals.salaryMoneySum, 0) + ISNULL(totals.gad_d_sum, 0) + ISNULL(totals.share_total_cost, 0) AS total_cost,
+       ISNULL(totals.product_outcome_money_rmb, 0)
+         - (ISNULL(totals.material_plan_cost_money, 0) + ISNULL(totals.salaryMoneySum, 0) + ISNULL(totals.gad_d_sum, 0) + ISNULL(totals.share_total_cost, 0)) AS total_profit,
+       (ISNULL(totals.product_outcome_money_rmb, 0)
+         - (ISNULL(totals.material_plan_cost_money, 0) + ISNULL(totals.salaryMoneySum, 0) + ISNULL(totals.gad_d_sum, 0) + ISNULL(totals.share_total_cost, 0))) / NULLIF(totals.product_outcome_money_rmb, 0) AS total_profit_rate,
+       ISNULL(totals.estimate_material_cost_money, 0) + ISNULL(totals.estimate_salaryMoneySum, 0) + ISNULL(totals.estimate_gad_d_sum, 0) + ISNULL(totals.estimate_share_total_cost, 0) AS estimate_total_cost,
+       ISNULL(totals.god_d_sum_rmb, 0)
+         - (ISNULL(totals.estimate_material_cost_money, 0) + ISNULL(totals.estimate_salaryMoneySum, 0) + ISNULL(totals.estimate_gad_d_sum, 0) + ISNULL(totals.estimate_share_total_cost, 0)) AS estimate_total_profit,
+       (ISNULL(totals.god_d_sum_rmb, 0)
+         - (ISNULL(totals.estimate_material_cost_money, 0) + ISNULL(totals.estimate_salaryMoneySum, 0) + ISNULL(totals.estimate_gad_d_sum, 0) + ISNULL(totals.estimate_share_total_cost, 0))) / NULLIF(totals.god_d_sum_rmb, 0) AS estimate_total_profit_rate,
+       CAST((SELECT SUM(gws_n_costday) FROM gh_worksheet_main WHERE gh_worksheet_main.goi_a_id = gh_order_detail.goi_a_id AND gh_worksheet_main.gpl_a_id = gh_order_detail.gpl_a_id) * 24 AS int) AS estimate_cost_hours,
+       totals.estimate_share_total_cost,
        gh_order_detail.god_d_stockNum
 FROM gh_order_detail
 INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
 LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
 LEFT OUTER JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_order_detail.gtm_a_id
-GO
-
--- the cost and profit totals of one order line (FrmHXTJYLB)
-CREATE VIEW v_gh_order_product_total_cost AS
-SELECT gh_order_detail.god_d_sum * ISNULL(gh_order_detail.gci_n_exchange_rate, 1) AS god_d_sum_rmb,
-       CAST(NULL AS decimal(18,4)) AS material_plan_cost_money,
-       CAST(NULL AS decimal(18,4)) AS salaryMoneySum,
-       CAST(NULL AS decimal(18,4)) AS gad_d_sum,
-       CAST(NULL AS decimal(18,4)) AS profit_sum_rmb,
-       N'销售额' AS sum_rmb_name,
-       N'材料' AS material_cost_name,
-       N'人工' AS salary_cost_name,
-       N'外发' AS arrange_cost_name,
-       N'利润' AS profit_rmb_name,
-       N'分摊' AS share_cost_name,
-       CAST(NULL AS decimal(18,4)) AS share_total_cost,
-       CAST(NULL AS decimal(18,4)) AS estimate_material_cost_money,
-       CAST(NULL AS decimal(18,4)) AS estimate_salaryMoneySum,
-       CAST(NULL AS decimal(18,4)) AS estimate_gad_d_sum,
-       CAST(NULL AS decimal(18,4)) AS estimate_share_total_cost,
-       CAST(NULL AS decimal(18,4)) AS estimate_profit_sum_rmb,
-       CAST(NULL AS decimal(18,4)) AS product_outcome_money_rmb,
-       N'税' AS tax_cost_name,
-       N'扣款' AS debit_cost_name,
-       N'其他' AS other_cost_name,
-       CAST(NULL AS decimal(18,4)) AS order_money_tax_rmb,
-       CAST(NULL AS decimal(18,4)) AS outcome_money_tax_rmb,
-       (SELECT SUM(gpod_n_reduceMoney) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_n_reduceMoney,
-       gh_order_detail.god_n_otherCost_money,
-       gh_order_detail.goi_a_id,
-       gh_order_detail.gpl_a_id
-FROM gh_order_detail
-GO
-
--- the materials bought for an order line (FrmHXTJYLB)
-CREATE VIEW v_gh_order_product_material_cost AS
-SELECT gh_stock_detail.goi_a_id,
-       gh_stock_detail.gpl_a_id,
-       gh_material_catalogue.gmc_a_id,
-       gh_material_catalogue.gmc_t_type AS gmt_t_name,
-       gh_material_catalogue.gmc_t_name,
-       gh_material_catalogue.gmc_t_texture,
-       gh_material_catalogue.gmc_t_spec,
-       gh_material_catalogue.gmc_t_colorNo,
-       gh_material_catalogue.gmc_t_unit,
-       CAST(NULL AS decimal(18,4)) AS gpu_n_cost,
-       CAST(NULL AS decimal(18,4)) AS god_d_setProduceFan,
-       CAST(NULL AS decimal(18,4)) AS material_need_cost,
-       gh_stock_detail.gsd_d_num,
-       gh_stock_detail.gsd_n_useinstock,
-       CAST(NULL AS decimal(18,4)) AS material_average_price,
-       CAST(NULL AS decimal(18,4)) AS material_need_cost_money,
-       gh_stock_detail.gsd_d_sum,
-       CAST(NULL AS decimal(18,4)) AS material_useinstock_money,
-       CAST(NULL AS decimal(18,4)) AS material_plan_cost,
-       CAST(NULL AS decimal(18,4)) AS material_plan_outnum,
-       CAST(NULL AS decimal(18,4)) AS material_plan_cost_money,
-       CAST(NULL AS decimal(18,4)) AS material_plan_outmoney,
-       gh_stock_detail.gsd_d_price
-FROM gh_stock_detail
-INNER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id
-GO
-
--- the labour cost items of an order line (FrmHXTJYLB; no file records them)
-CREATE VIEW v_gh_order_product_labor_cost AS
-SELECT gh_order_detail.goi_a_id,
-       gh_order_detail.gpl_a_id,
-       CAST(NULL AS nvarchar(200)) AS sequenceName,
-       CAST(NULL AS nvarchar(200)) AS salaryItem,
-       CAST(NULL AS decimal(18,4)) AS salaryMoney,
-       CAST(NULL AS decimal(18,4)) AS salaryCalNum,
-       CAST(NULL AS decimal(18,4)) AS salaryMoneySum
-FROM gh_order_detail WHERE 1 = 0
-GO
-
--- the outsourced work of an order line (FrmHXTJYLB; no file records it)
-CREATE VIEW v_gh_order_product_arrange_cost AS
-SELECT CAST(NULL AS nvarchar(200)) AS gcc_t_name,
-       CAST(NULL AS datetime) AS gao_da_order,
-       CAST(NULL AS nvarchar(200)) AS gad_t_lotnumber,
-       CAST(NULL AS decimal(18,4)) AS gad_t_numFan,
-       CAST(NULL AS decimal(18,4)) AS gad_t_numMeter,
-       CAST(NULL AS decimal(18,4)) AS gad_n_price,
-       CAST(NULL AS decimal(18,4)) AS gad_d_sum,
-       gh_order_detail.goi_a_id,
-       gh_order_detail.gpl_a_id
-FROM gh_order_detail WHERE 1 = 0
-GO
-
--- the machine time shared out to an order line, per work sheet (FrmHXTJYLB)
-CREATE VIEW v_gh_order_product_share_cost AS
-SELECT gh_worksheet_main.goi_a_id,
-       gh_worksheet_main.gpl_a_id,
-       gh_worksheet_main.gws_a_id,
-       gh_worksheet_main.gul_a_id,
-       gh_unit_list.gul_t_name,
-       CAST(NULL AS decimal(18,4)) AS gws_n_quantity,
-       CAST(NULL AS int) AS dj_produce_num,
-       CAST(NULL AS decimal(18,4)) AS dj_wholebadpiece_num,
-       CAST(NULL AS datetime) AS badpoint_start_time,
-       CAST(NULL AS datetime) AS badpoint_end_time,
-       CAST(NULL AS decimal(18,4)) AS badpoint_cost_hours,
-       CAST(NULL AS decimal(18,4)) AS guc_n_cost,
-       CAST(NULL AS decimal(18,4)) AS guc_n_cost_1,
-       CAST(NULL AS decimal(18,4)) AS guc_n_cost_2,
-       CAST(NULL AS decimal(18,4)) AS guc_n_cost_3,
-       CAST(NULL AS decimal(18,4)) AS guc_n_cost_4,
-       CAST(NULL AS decimal(18,4)) AS guc_n_cost_5,
-       CAST(NULL AS decimal(18,4)) AS guc_n_cost_6,
-       CAST(NULL AS decimal(18,4)) AS guc_n_cost_7,
-       CAST(NULL AS decimal(18,4)) AS share_total_cost,
-       CAST(NULL AS decimal(18,4)) AS share_cost_1,
-       CAST(NULL AS decimal(18,4)) AS share_cost_2,
-       CAST(NULL AS decimal(18,4)) AS share_cost_3,
-       CAST(NULL AS decimal(18,4)) AS share_cost_4,
-       CAST(NULL AS decimal(18,4)) AS share_cost_5,
-       CAST(NULL AS decimal(18,4)) AS share_cost_6,
-       CAST(NULL AS decimal(18,4)) AS share_cost_7
-FROM gh_worksheet_main
-LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN (SELECT gh_product_outcomedetail.goi_a_id, gh_product_outcomedetail.gpl_a_id, SUM(gh_product_outcomedetail.gpod_d_outcomeMeter) AS gpod_d_outcomeMeter,
+                        SUM(gh_product_outcomedetail.gpod_n_reduceMoney) AS gpod_n_reduceMoney, MAX(gh_product_outcome.gpo_da_outcome) AS gpo_da_outcome_last
+                 FROM gh_product_outcomedetail
+                 LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id
+                 GROUP BY gh_product_outcomedetail.goi_a_id, gh_product_outcomedetail.gpl_a_id) AS shipped
+  ON shipped.goi_a_id = gh_order_detail.goi_a_id AND shipped.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN (SELECT goi_a_id, gpl_a_id, SUM(gpid_d_incomeMeter) AS gpid_d_incomeMeter FROM gh_product_incomedetail GROUP BY goi_a_id, gpl_a_id) AS stocked
+  ON stocked.goi_a_id = gh_order_detail.goi_a_id AND stocked.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN v_gh_order_product_total_cost AS totals ON totals.goi_a_id = gh_order_detail.goi_a_id AND totals.gpl_a_id = gh_order_detail.gpl_a_id
 GO
 
 
 -- part 034 (Stock): views
+
+-- each lace-inspected piece packed under a package barcode, with the order line the inspection recorded; actualMeter:
+-- its length less its scrapped metres (成品入库 FrmCPRK books a scanned package from these)
+CREATE VIEW v_gh_lacing_package_barcode AS
+SELECT gled_t_package_barcode, gcl_a_id, gcl_t_name, goi_a_id, goi_t_code, gpl_a_id, gpl_t_code, gpl_t_series, gpl_t_colorNo,
+       gpl_t_unitType AS gut_t_name, gpl_t_unit, gtm_a_id, goi_t_principal, gpl_n_length, gled_t_lotNumber, gled_t_rl,
+       isnull(gpl_n_length, 0) - isnull(gled_n_badmeter, 0) AS actualMeter
+FROM gh_lacing_examinedetail
+WHERE gled_t_package_barcode IS NOT NULL
+GO
 
 CREATE VIEW gh_material_income_query AS
 SELECT gh_material_income.gmi_a_id,
@@ -7826,7 +8069,9 @@ SELECT gh_material_outcomedetail.gmc_a_id,
        gh_material_outcomedetail.gmod_d_num * gh_material_catalogue.gmc_n_price AS MaterialOutcomeMoney,
        gh_material_outcomedetail.gmod_n_salePrice,
        gh_material_outcomedetail.gmod_n_saleMoney,
-       CAST(NULL AS decimal(18,4)) AS ReleaseNum,
+       (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail AS issued WHERE issued.goi_a_id = gh_material_outcomedetail.goi_a_id AND issued.gmc_a_id = gh_material_outcomedetail.gmc_a_id)
+         - (SELECT SUM(gpu_n_cost) FROM gh_prodc_used WHERE gh_prodc_used.gpl_a_id = gh_material_outcomedetail.gpl_a_id AND gh_prodc_used.gmc_a_id = gh_material_outcomedetail.gmc_a_id)
+         * (SELECT MAX(got_n_produceNum) FROM gh_order_tech_1 WHERE gh_order_tech_1.goi_a_id = gh_material_outcomedetail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_material_outcomedetail.gpl_a_id) AS ReleaseNum,
        gh_material_catalogue.gjf_t_color,
        gh_material_catalogue.gjf_t_type_code,
        gh_material_outcomedetail.link_god_a_id,
@@ -7836,6 +8081,8 @@ INNER JOIN gh_material_outcomedetail ON gh_material_outcomedetail.gmo_a_id = gh_
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_outcomedetail.gmc_a_id
 GO
 
+-- each issue line with what was made of its product code (big machines, or outsourced work for 外发加工), the use per piece
+-- of the material, the use that production comes to and the difference to the issue, as the issue screen reckons them (FrmCLCK)
 CREATE VIEW order_material_outcome_query AS
 SELECT gh_material_outcome.gmo_t_department,
        gh_material_outcomedetail.gmc_a_id,
@@ -7846,16 +8093,36 @@ SELECT gh_material_outcome.gmo_t_department,
        gh_material_outcomedetail.gpl_t_code,
        gh_material_outcome.gmo_da_outcome,
        gh_material_outcomedetail.gmod_d_num,
-       CAST(NULL AS decimal(18,4)) AS gbp_n_produceFan,
-       CAST(NULL AS decimal(18,4)) AS gpu_n_cost,
-       CAST(NULL AS decimal(18,4)) AS OrderMaterialCalCost,
-       CAST(NULL AS decimal(18,4)) AS BalanceNum,
-       gh_material_outcome.gmo_da_outcome AS ProduceDate,
+       CASE WHEN gh_material_outcome.gmo_t_department = N'外发加工' THEN outsourced.produceFan ELSE produced.produceFan END AS gbp_n_produceFan,
+       CASE WHEN gh_material_outcome.gmo_t_department = N'外发加工' THEN outsourcedUse.gpu_n_cost ELSE producedUse.gpu_n_cost END AS gpu_n_cost,
+       CASE WHEN gh_material_outcome.gmo_t_department = N'外发加工' THEN outsourcedUse.calCost ELSE producedUse.calCost END AS OrderMaterialCalCost,
+       gh_material_outcomedetail.gmod_d_num
+         - ISNULL(CASE WHEN gh_material_outcome.gmo_t_department = N'外发加工' THEN outsourcedUse.calCost ELSE producedUse.calCost END, 0) AS BalanceNum,
+       CASE WHEN gh_material_outcome.gmo_t_department = N'外发加工' THEN outsourced.produceDate ELSE produced.produceDate END AS ProduceDate,
        gh_order_material.gom_t_trace_remark,
-       CAST(NULL AS nvarchar(200)) AS OutsourceFactory
+       ISNULL(gh_material_outcomedetail.gpc_t_name, gh_provide_catalogue.gpc_t_name) AS OutsourceFactory
 FROM gh_material_outcome
 INNER JOIN gh_material_outcomedetail ON gh_material_outcomedetail.gmo_a_id = gh_material_outcome.gmo_a_id
 LEFT JOIN gh_order_material ON gh_order_material.gmo_t_department = gh_material_outcome.gmo_t_department AND gh_order_material.gpl_t_code = gh_material_outcomedetail.gpl_t_code AND gh_order_material.gmc_a_id = gh_material_outcomedetail.gmc_a_id
+LEFT JOIN gh_provide_catalogue ON gh_provide_catalogue.gpc_a_id = gh_material_outcome.gpc_a_id
+LEFT JOIN (SELECT gpl_t_code, SUM(gbp_n_produceFan) AS produceFan, MAX(gbp_d_date) AS produceDate FROM gh_barcode_produce GROUP BY gpl_t_code) AS produced
+  ON produced.gpl_t_code = gh_material_outcomedetail.gpl_t_code
+LEFT JOIN (SELECT gh_barcode_produce.gpl_t_code, used.gmc_a_id, MAX(used.gpu_n_cost) AS gpu_n_cost, SUM(gh_barcode_produce.gbp_n_produceFan * used.gpu_n_cost) AS calCost
+           FROM gh_barcode_produce
+           INNER JOIN (SELECT gpl_a_id, gmc_a_id, SUM(gpu_n_cost) AS gpu_n_cost FROM gh_prodc_used GROUP BY gpl_a_id, gmc_a_id) AS used ON used.gpl_a_id = gh_barcode_produce.gpl_a_id
+           GROUP BY gh_barcode_produce.gpl_t_code, used.gmc_a_id) AS producedUse
+  ON producedUse.gpl_t_code = gh_material_outcomedetail.gpl_t_code AND producedUse.gmc_a_id = gh_material_outcomedetail.gmc_a_id
+LEFT JOIN (SELECT gh_order_detail.gpl_t_code, SUM(gh_order_outsource.goo_n_produceFanNum) AS produceFan, MAX(gh_order_outsource.goo_d_delivery) AS produceDate
+           FROM gh_order_outsource
+           LEFT JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_order_outsource.goi_a_id AND gh_order_detail.gpl_a_id = gh_order_outsource.gpl_a_id
+           GROUP BY gh_order_detail.gpl_t_code) AS outsourced
+  ON outsourced.gpl_t_code = gh_material_outcomedetail.gpl_t_code
+LEFT JOIN (SELECT gh_order_detail.gpl_t_code, used.gmc_a_id, MAX(used.gpu_n_cost) AS gpu_n_cost, SUM(gh_order_outsource.goo_n_produceFanNum * used.gpu_n_cost) AS calCost
+           FROM gh_order_outsource
+           LEFT JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_order_outsource.goi_a_id AND gh_order_detail.gpl_a_id = gh_order_outsource.gpl_a_id
+           INNER JOIN (SELECT gpl_a_id, gmc_a_id, SUM(gpu_n_cost) AS gpu_n_cost FROM gh_prodc_used GROUP BY gpl_a_id, gmc_a_id) AS used ON used.gpl_a_id = gh_order_outsource.gpl_a_id
+           GROUP BY gh_order_detail.gpl_t_code, used.gmc_a_id) AS outsourcedUse
+  ON outsourcedUse.gpl_t_code = gh_material_outcomedetail.gpl_t_code AND outsourcedUse.gmc_a_id = gh_material_outcomedetail.gmc_a_id
 GO
 
 CREATE VIEW day_material_incomedetail AS
@@ -7941,6 +8208,8 @@ LEFT JOIN gh_stock_detail ON gh_stock_detail.gsd_a_id = gh_material_incomedetail
 LEFT JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
 GO
 
+-- each purchase line with its receipts; MaterialTraceState labels the arrival against the due date the way the material
+-- receipt screen does (FrmCLRK)
 CREATE VIEW material_purchase_income AS
 SELECT gh_stock_detail.gsd_a_id,
        gh_stock_input.gsi_da_purchase,
@@ -7959,7 +8228,11 @@ SELECT gh_stock_detail.gsd_a_id,
        gh_stock_detail.gsd_da_todate,
        gh_material_income.gmi_da_income,
        gh_material_incomedetail.gmid_d_num,
-       CAST(NULL AS nvarchar(200)) AS MaterialTraceState,
+       CASE WHEN gh_material_income.gmi_da_income IS NULL OR ISNULL(gh_stock_detail.gsd_d_num, 0) * 0.7 > ISNULL(gh_material_incomedetail.gmid_d_num, 0)
+            THEN CASE WHEN GETDATE() >= DATEADD(day, -2, ISNULL(gh_stock_detail.gsd_da_todate, '1901-01-01')) AND GETDATE() <= DATEADD(day, 1, ISNULL(gh_stock_detail.gsd_da_todate, '1901-01-01')) THEN N'临期未到'
+                      WHEN GETDATE() > DATEADD(day, 1, ISNULL(gh_stock_detail.gsd_da_todate, '1901-01-01')) THEN N'超期未到' END
+            WHEN gh_material_income.gmi_da_income <= gh_stock_detail.gsd_da_todate THEN N'正常入库'
+            ELSE N'超期入库' END AS MaterialTraceState,
        gh_stock_input.gsi_t_principal,
        gh_material_catalogue.gjf_t_color,
        gh_material_catalogue.gjf_t_type_code,
@@ -8179,8 +8452,8 @@ SELECT gh_product_examinedetail.gcl_a_id_sendCustomer,
        gh_product_examinedetail.gpl_n_length,
        gh_product_examinedetail.gpl_t_code,
        gh_product_examinedetail.gpl_t_colorNo,
-       CAST(NULL AS nvarchar(200)) AS gpl_t_printCode,
-       CAST(NULL AS nvarchar(200)) AS gpl_t_printInfo,
+       (SELECT MAX(gh_order_detail.gpl_t_printCode) FROM gh_order_detail WHERE gh_order_detail.goi_a_id = gh_product_examinedetail.goi_a_id AND gh_order_detail.gpl_a_id = gh_product_examinedetail.gpl_a_id) AS gpl_t_printCode,
+       (SELECT MAX(gh_order_detail.gpl_t_printInfo) FROM gh_order_detail WHERE gh_order_detail.goi_a_id = gh_product_examinedetail.goi_a_id AND gh_order_detail.gpl_a_id = gh_product_examinedetail.gpl_a_id) AS gpl_t_printInfo,
        gh_product_examinedetail.gpl_t_series,
        gh_product_examinedetail.gpl_t_unit
 FROM gh_product_examinedetail
@@ -8251,7 +8524,7 @@ SELECT gh_inventory_productdetail.gci_a_id AS gci_a_id,
        gh_currency_info.gci_t_name,
        gh_inventory_productdetail.gcl_a_id AS gcl_a_id,
        gh_customer_list.gcl_t_name,
-       CAST(NULL AS int) AS gcr_i_state,
+       (SELECT MAX(gh_cuspro_relation.gcr_i_state) FROM gh_cuspro_relation WHERE gh_cuspro_relation.gcl_a_id = gh_inventory_productdetail.gcl_a_id AND gh_cuspro_relation.gpl_a_id = gh_inventory_productdetail.gpl_a_id AND gh_cuspro_relation.gtm_a_id = gh_inventory_productdetail.gtm_a_id) AS gcr_i_state,
        gh_inventory_productdetail.gip_a_id,
        gh_inventory_productdetail.gipd_a_id,
        gh_inventory_productdetail.gipd_d_lastTimeInStockMoney,
@@ -8488,11 +8761,12 @@ SELECT gh_currency_info.gci_t_name,
        gh_order_detail.gpl_t_colorNo,
        gh_order_detail.gpl_t_unit,
        gh_order_detail.gtm_a_id,
-       (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.god_a_id = gh_order_detail.god_a_id) AS incomenum,
-       (ISNULL((SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.god_a_id = gh_order_detail.god_a_id), 0) - ISNULL((SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.god_a_id = gh_order_detail.god_a_id), 0)) * gh_order_detail.god_d_price AS instockmoney,
-       ISNULL((SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.god_a_id = gh_order_detail.god_a_id), 0) - ISNULL((SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.god_a_id = gh_order_detail.god_a_id), 0) AS instocknum,
-       (SELECT SUM(gpod_n_lossMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.god_a_id = gh_order_detail.god_a_id) AS lossnum,
-       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.god_a_id = gh_order_detail.god_a_id) AS outcomenum
+       -- receipts and outcomes counted by order and product (FrmCPRK saves its receipt lines without god_a_id)
+       (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS incomenum,
+       (ISNULL((SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) - ISNULL((SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0)) * gh_order_detail.god_d_price AS instockmoney,
+       ISNULL((SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) - ISNULL((SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS instocknum,
+       (SELECT SUM(gpod_n_lossMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS lossnum,
+       (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS outcomenum
 FROM gh_order_detail
 INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
 LEFT JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
@@ -8586,6 +8860,8 @@ FROM gh_material_outcomedetail
 INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
 GO
 
+-- each received barcode with its stock, its latest count (FrmBarcodeInstockInventory), the issues dated after the count's day
+-- and the difference the screen works out (count less stock, less those issues when the count differs from the stock)
 CREATE VIEW gh_BarcodeInstockInventory_query AS
 SELECT gh_material_incomedetail.gmc_a_id AS gmc_a_id,
        gh_material_incomedetail.gmid_t_incomeBarcode,
@@ -8593,19 +8869,28 @@ SELECT gh_material_incomedetail.gmc_a_id AS gmc_a_id,
        gh_material_incomedetail.gmid_d_num,
        (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode) AS gmod_d_num,
        gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0) AS BarcodeInstockNum,
-       gh_material_catalogue.gmc_t_type AS gmt_t_name,
+       gh_material_type.gmt_t_name,
        gh_material_catalogue.gmc_t_code AS gmc_t_code,
        gh_material_incomedetail.gmc_t_name,
        gh_material_incomedetail.gmc_t_spec,
        gh_material_incomedetail.gmc_t_colorNo,
        gh_material_incomedetail.gmc_t_unit,
-       (SELECT MAX(gmbi_n_inventoryNum) FROM gh_material_barcode_inventory WHERE gh_material_barcode_inventory.gmid_t_incomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode) AS gmbi_n_inventoryNum,
-       (SELECT MAX(gmbi_d_updateTime) FROM gh_material_barcode_inventory WHERE gh_material_barcode_inventory.gmid_t_incomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode) AS gmbi_d_updateTime,
-       CAST(0 AS decimal(18,4)) AS BarcodeInstockDiffNum,
+       counted.gmbi_n_inventoryNum,
+       counted.gmbi_d_updateTime,
+       ISNULL(counted.gmbi_n_inventoryNum, 0)
+         - (gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0))
+         - CASE WHEN counted.gmbi_n_inventoryNum > 0
+                 AND counted.gmbi_n_inventoryNum <> gh_material_incomedetail.gmid_d_num - ISNULL((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode), 0)
+                THEN ISNULL((SELECT SUM(gh_material_outcomedetail.gmod_d_num) FROM gh_material_outcomedetail INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
+                             WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode AND gh_material_outcome.gmo_da_outcome > CAST(counted.gmbi_d_updateTime AS date)), 0)
+                ELSE 0 END AS BarcodeInstockDiffNum,
        gh_material_incomedetail.gmid_t_lotNumber,
-       CAST(0 AS decimal(18,4)) AS AfterInventoryOutcomeNum
+       (SELECT SUM(gh_material_outcomedetail.gmod_d_num) FROM gh_material_outcomedetail INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
+        WHERE gh_material_outcomedetail.gmod_t_outcomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode AND gh_material_outcome.gmo_da_outcome > CAST(counted.gmbi_d_updateTime AS date)) AS AfterInventoryOutcomeNum
 FROM gh_material_incomedetail
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_incomedetail.gmc_a_id
+LEFT JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
+LEFT JOIN gh_material_barcode_inventory AS counted ON counted.gmbi_a_id = (SELECT MAX(gmbi_a_id) FROM gh_material_barcode_inventory WHERE gh_material_barcode_inventory.gmc_a_id = gh_material_incomedetail.gmc_a_id AND gh_material_barcode_inventory.gmid_t_incomeBarcode = gh_material_incomedetail.gmid_t_incomeBarcode)
 GO
 
 CREATE VIEW gh_material_barcode_inventory_query AS
@@ -8688,8 +8973,8 @@ SELECT gh_order_info.goi_t_code,
        gh_product_incomebox.gpib_n_totalWeight,
        gh_product_incomebox.gpib_n_weight,
        ISNULL(gh_product_incomepackage.gpip_n_piece_reducemeter_1, 0) + ISNULL(gh_product_incomepackage.gpip_n_piece_reducemeter_2, 0) AS gpip_n_piece_reduceMeter,
-       CAST(NULL AS nvarchar(200)) AS gsl_t_type,
-       CAST(NULL AS nvarchar(200)) AS gsl_t_technique,
+       (SELECT MAX(gh_sample_list.gsl_t_type) FROM gh_sample_list WHERE gh_sample_list.gsl_t_code = gh_product_list.gpl_t_code) AS gsl_t_type,
+       (SELECT MAX(gh_sample_list.gsl_t_technique) FROM gh_sample_list WHERE gh_sample_list.gsl_t_code = gh_product_list.gpl_t_code) AS gsl_t_technique,
        gh_product_incomepackage.gpip_d_box AS gpip_d_box,
        gh_customer_list.gcl_t_name,
        gh_product_incomepackage.goi_a_id AS goi_a_id,
@@ -8904,16 +9189,21 @@ RETURNS TABLE (gmc_a_id int, gmc_t_code nvarchar(200), gmc_t_name nvarchar(200),
 LANGUAGE sql AS $$
 SELECT m.gmc_a_id, m.gmc_t_code, m.gmc_t_name, m.gmc_t_type, m.gmc_t_texture, m.gmc_t_spec, m.gmc_t_colorno, m.gmc_t_color,
        m.gmc_t_unit, m.gtm_a_id, m.gtm_t_name, m.gmc_i_state, m.gmr_i_state, m.gmc_n_price,
-       m.income0 - m.outcome0, m.income, m.outcome, m.back, m.income0 - m.outcome0 + m.income - m.outcome - m.back
+       m.first + m.income0 - m.outcome0 - m.back0, m.income, m.outcome, m.back, m.first + m.income0 - m.outcome0 - m.back0 + m.income - m.outcome - m.back
 FROM (SELECT r.gmc_a_id, c.gmc_t_code::varchar(200) AS gmc_t_code, c.gmc_t_name::varchar(200) AS gmc_t_name, c.gmc_t_type::varchar(200) AS gmc_t_type,
              c.gmc_t_texture::varchar(200) AS gmc_t_texture, c.gmc_t_spec::varchar(200) AS gmc_t_spec, c.gmc_t_colorno::varchar(200) AS gmc_t_colorno,
              c.gmc_t_color::varchar(200) AS gmc_t_color, c.gmc_t_unit::varchar(200) AS gmc_t_unit, r.gtm_a_id, t.gtm_t_name::varchar(200) AS gtm_t_name,
              c.gmc_i_state, r.gmr_i_state, c.gmc_n_price::decimal(18,4) AS gmc_n_price,
-             COALESCE((SELECT SUM(d.gmid_d_num) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
+             -- the opening stock of the material catalogue (FrmCLML); a receipt line keeps what is left after the returns to the
+             -- supplier (FrmStoreReturn takes them off gmid_d_num into gmid_n_returnNum), so receipts count gross here
+             COALESCE(r.gmr_d_firstaccount, 0)::decimal(18,4) AS first,
+             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE(d.gmid_n_returnNum, 0)) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmi_da_income < p_start::timestamp), 0)::decimal(18,4) AS income0,
+             COALESCE((SELECT SUM(s.gsr_n_returnNum) FROM gh_store_retrun s JOIN gh_material_incomedetail d ON d.gmid_t_incomeBarcode = s.gsr_t_returnBarcode
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND s.gsr_d_input < p_start::timestamp), 0)::decimal(18,4) AS back0,
              COALESCE((SELECT SUM(d.gmod_d_num) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmo_da_outcome < p_start::timestamp), 0)::decimal(18,4) AS outcome0,
-             COALESCE((SELECT SUM(d.gmid_d_num) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
+             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE(d.gmid_n_returnNum, 0)) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmi_da_income >= p_start::timestamp
                          AND h.gmi_da_income < p_end::timestamp + interval '1 day'), 0)::decimal(18,4) AS income,
              COALESCE((SELECT SUM(d.gmod_d_num) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
@@ -8965,7 +9255,8 @@ $$
 GO
 
 -- the stock of each material relation on a day, its materials' names matching a pattern; the _All form keeps the
--- materials with nothing in stock too (the material stock query)
+-- materials with nothing in stock too (the material stock query): opening stock + received - issued, in transit
+-- (opening in transit + purchased - received on the open purchases), the workshop stock and the days since the last issue
 CREATE OR REPLACE FUNCTION MaterialInStockByDate_All(p_date nvarchar(20), p_name nvarchar(200))
 RETURNS TABLE (gmt_a_id int, gmt_t_name nvarchar(200), gmc_a_id int, gmc_t_name nvarchar(200), gmc_t_texture nvarchar(200),
     gmc_t_spec nvarchar(200), gmc_t_colorNo nvarchar(200), gmc_t_color nvarchar(200), gmc_t_unit nvarchar(200), gtm_a_id int,
@@ -8978,10 +9269,10 @@ RETURNS TABLE (gmt_a_id int, gmt_t_name nvarchar(200), gmc_a_id int, gmc_t_name 
     gmc_n_width decimal(18,4), gmc_i_sample_state int, gmc_i_sampleColor_state int)
 LANGUAGE sql AS $$
 SELECT g.gmt_a_id, g.gmt_t_name, g.gmc_a_id, g.gmc_t_name, g.gmc_t_texture, g.gmc_t_spec, g.gmc_t_colorno, g.gmc_t_color, g.gmc_t_unit,
-       g.gtm_a_id, g.gtm_t_name, 0::decimal(18,4), 0::decimal(18,4), 0::decimal(18,4), g.income, g.outcome,
-       (g.income - g.outcome)::decimal(18,4), ((g.income - g.outcome) * COALESCE(g.gmc_n_price, 0))::decimal(18,4), 0::decimal(18,4),
-       (g.income - g.outcome)::decimal(18,4), 0::decimal(18,4), g.gmc_i_state, g.gmr_i_state,
-       (p_date::date - g.firstincome::date), g.gmc_t_storeposition, g.gmc_n_price, NULL::varchar(400), NULL::varchar(400), g.gpt_t_color_code,
+       g.gtm_a_id, g.gtm_t_name, g.initnum, g.inittocomenum, g.ordernum, g.income, g.outcome,
+       (g.initnum + g.income - g.outcome)::decimal(18,4), ((g.initnum + g.income - g.outcome) * COALESCE(g.gmc_n_price, 0))::decimal(18,4),
+       g.workshop, (g.initnum + g.income - g.outcome)::decimal(18,4), (g.inittocomenum + g.openordernum - g.purchaseincome)::decimal(18,4),
+       g.gmc_i_state, g.gmr_i_state, (p_date::date - g.lastoutcome::date), g.gmc_t_storeposition, g.gmc_n_price, g.gpl_t_codes, g.goi_t_principals, g.gpt_t_color_code,
        g.gpt_t_color_number, g.gjf_t_color, g.gmc_i_stocks, ''::varchar(200), g.gmc_t_code, g.gmc_t_typecode, g.gmc_t_code_bottom,
        g.gmc_t_code_change, g.gmc_n_lengthweight, g.gmc_n_width, g.gmc_i_sample_state, g.gmc_i_samplecolor_state
 FROM (SELECT mt.gmt_a_id, mt.gmt_t_name::varchar(200) AS gmt_t_name, r.gmc_a_id, c.gmc_t_name::varchar(200) AS gmc_t_name,
@@ -8997,11 +9288,29 @@ FROM (SELECT mt.gmt_a_id, mt.gmt_t_name::varchar(200) AS gmt_t_name, r.gmc_a_id,
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmi_da_income < p_date::timestamp + interval '1 day'), 0)::decimal(18,4) AS income,
              COALESCE((SELECT SUM(d.gmod_d_num) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmo_da_outcome < p_date::timestamp + interval '1 day'), 0)::decimal(18,4) AS outcome,
-             (SELECT MIN(h.gmi_da_income) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
-              WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id) AS firstincome
+             (SELECT MAX(h.gmo_da_outcome) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
+              WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmo_da_outcome < p_date::timestamp + interval '1 day') AS lastoutcome,
+             -- the opening stock and opening in-transit quantity entered in the material catalogue (FrmCLML)
+             COALESCE(r.gmr_d_firstaccount, 0)::decimal(18,4) AS initnum, COALESCE(r.gmr_d_firstsurplus, 0)::decimal(18,4) AS inittocomenum,
+             -- purchased in all, and on the purchases not closed: purchased and received against them (gross of the returns to the supplier)
+             COALESCE((SELECT SUM(s.gsd_d_num) FROM gh_stock_detail s JOIN gh_stock_input h ON h.gsi_a_id = s.gsi_a_id
+                       WHERE s.gmc_a_id = r.gmc_a_id AND s.gtm_a_id = r.gtm_a_id AND h.gsi_da_purchase < p_date::timestamp + interval '1 day'), 0)::decimal(18,4) AS ordernum,
+             COALESCE((SELECT SUM(s.gsd_d_num) FROM gh_stock_detail s JOIN gh_stock_input h ON h.gsi_a_id = s.gsi_a_id
+                       WHERE s.gmc_a_id = r.gmc_a_id AND s.gtm_a_id = r.gtm_a_id AND h.gsi_da_purchase < p_date::timestamp + interval '1 day'
+                         AND COALESCE(h.gsi_i_close_state, 0) <> 1), 0)::decimal(18,4) AS openordernum,
+             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE(d.gmid_n_returnNum, 0)) FROM gh_material_incomedetail d JOIN gh_stock_input h ON h.gsi_a_id = d.gsi_a_id
+                       WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND COALESCE(h.gsi_i_close_state, 0) <> 1), 0)::decimal(18,4) AS purchaseincome,
+             -- what the departments hold of it (the workshop stock)
+             COALESCE((SELECT SUM(w.ipmd_d_thisTimeInStockNum) FROM v_gh_inventory_pmaterialdetail_query w
+                       WHERE w.gmc_a_id = r.gmc_a_id AND w.gtm_a_id = r.gtm_a_id), 0)::decimal(18,4) AS workshop,
+             -- the products and principals its receipts were booked for
+             (SELECT string_agg(DISTINCT d.gpl_t_code, ',') FROM gh_material_incomedetail d
+              WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND d.gpl_t_code <> '')::varchar(400) AS gpl_t_codes,
+             (SELECT string_agg(DISTINCT d.goi_t_principal, ',') FROM gh_material_incomedetail d
+              WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND d.goi_t_principal <> '')::varchar(400) AS goi_t_principals
       FROM gh_material_relation r
       INNER JOIN gh_material_catalogue c ON c.gmc_a_id = r.gmc_a_id
-      LEFT JOIN gh_material_type mt ON mt.gmt_t_name = c.gmc_t_type
+      LEFT JOIN gh_material_type mt ON mt.gmt_a_id = c.gmc_t_type
       LEFT JOIN gh_trade_mode t ON t.gtm_a_id = r.gtm_a_id
       WHERE c.gmc_t_name LIKE p_name) g
 ORDER BY g.gmt_t_name, g.gmc_t_name, g.gmc_t_spec, g.gmc_t_colorno
@@ -9023,8 +9332,8 @@ SELECT * FROM MaterialInStockByDate_All(p_date, p_name) a WHERE a.instocknum <> 
 $$
 GO
 
--- the receipt and issue slips call it after each save; the material stock is read straight from the slips here
--- (MaterialInStockByDate), so there is no stock table to bring up to date
+-- the receipt and issue slips call it after each save; the store stock (MaterialInStockByDate) and the workshop stock
+-- (v_gh_inventory_pmaterialdetail_query) are computed straight from the slips, so there is no stock table to bring up to date
 CREATE OR REPLACE FUNCTION UpdatePMaterialInventory()
 RETURNS TABLE (updated int)
 LANGUAGE sql AS $$
@@ -9057,15 +9366,14 @@ SELECT gbr_a_id,
 FROM gh_badpoint_record_1
 GO
 -- the same totals for a whole piece (order, product, fan), all classes together; part 003 (DailyReport): with the
--- piece's three examines (people, day, weighted fans, first examine pay) for the inspectors' pay (FrmDailySalarySPJY_LC)
+-- piece's three examines (people, day, weighted fans, first and middle examine pay) for the inspectors' pay (FrmDailySalarySPJY_LC)
 CREATE VIEW v_gh_badpoint_fan_record AS
 SELECT coalesce(B.goi_a_id, E.goi_a_id) AS goi_a_id,
        coalesce(B.gpl_a_id, E.gpl_a_id) AS gpl_a_id,
        coalesce(B.gob_n_fan, E.gob_n_fan) AS gob_n_fan,
        B.machinepeoplebadpoint, B.machineleaderbadpoint, B.otherbadpoint, B.totalbadpoint, B.toreparbadpoint, B.unreparbadpoint, B.examinecalbadpoint,
        E.gped_t_people, E.gped_d_productExamine, E.gped_t_middle_examinePeople, E.gped_d_middle_examine,
-       E.gped_t_last_examinePeople, E.gped_d_last_examine, E.ExamineCalFan, E.FirstExamineCalMoney,
-       CAST(NULL AS decimal(18,4)) AS SecondExamineCalMoney
+       E.gped_t_last_examinePeople, E.gped_d_last_examine, E.ExamineCalFan, E.FirstExamineCalMoney, E.SecondExamineCalMoney
 FROM (SELECT goi_a_id,
              gpl_a_id,
              gob_n_fan,
@@ -9079,13 +9387,16 @@ FROM (SELECT goi_a_id,
       FROM v_gh_badpoint_record
       GROUP BY goi_a_id, gpl_a_id, gob_n_fan) B
 FULL OUTER JOIN
-     (SELECT goi_a_id, gpl_a_id, gped_t_fan AS gob_n_fan,
+     (SELECT gh_product_examinedetail.goi_a_id, gh_product_examinedetail.gpl_a_id, gped_t_fan AS gob_n_fan,
              max(gped_t_people) AS gped_t_people, max(CAST(gped_d_productExamine AS date)) AS gped_d_productExamine,
              max(gped_t_middle_examinePeople) AS gped_t_middle_examinePeople, max(CAST(gped_d_middle_examine AS date)) AS gped_d_middle_examine,
              max(gped_t_last_examinePeople) AS gped_t_last_examinePeople, max(CAST(gped_d_last_examine AS date)) AS gped_d_last_examine,
-             sum(gped_n_examineCalFan) AS ExamineCalFan, sum(isnull(gped_n_examineCalFan, 0) * isnull(gped_n_firstExaminePrice, 0)) AS FirstExamineCalMoney
+             sum(gped_n_examineCalFan) AS ExamineCalFan, sum(isnull(gped_n_examineCalFan, 0) * isnull(gped_n_firstExaminePrice, 0)) AS FirstExamineCalMoney,
+             -- the middle examine's pay as FrmDailySalaryMIddleJY counts it: the piece's needles times its price
+             sum(CASE WHEN isnull(gped_t_middle_examinePeople, '') <> '' THEN isnull(gh_order_tech_1.got_n_number_01, 0) * isnull(gped_n_firstExaminePrice, 0) ELSE 0 END) AS SecondExamineCalMoney
       FROM gh_product_examinedetail
-      GROUP BY goi_a_id, gpl_a_id, gped_t_fan) E
+      LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_product_examinedetail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_product_examinedetail.gpl_a_id
+      GROUP BY gh_product_examinedetail.goi_a_id, gh_product_examinedetail.gpl_a_id, gped_t_fan) E
   ON E.goi_a_id = B.goi_a_id AND E.gpl_a_id = B.gpl_a_id AND E.gob_n_fan = B.gob_n_fan
 GO
 -- one row per worker (class) of a sample barcode's first examine, with its defect counts and the same split
@@ -9140,9 +9451,34 @@ SELECT gbbp_a_id,
        isnull(gbbp_n_badpoint_first_01,0) * 1.00 + isnull(gbbp_n_badpoint_first_02,0) * 1.00 + isnull(gbbp_n_badpoint_first_03,0) * 1.00 + isnull(gbbp_n_badpoint_first_04,0) * 0.05 + isnull(gbbp_n_badpoint_first_05,0) * 0.05 + isnull(gbbp_n_badpoint_first_06,0) * 1.00 + isnull(gbbp_n_badpoint_first_07,0) * 1.00 + isnull(gbbp_n_badpoint_first_08,0) * 1.00 + isnull(gbbp_n_badpoint_first_09,0) * 1.00 + isnull(gbbp_n_badpoint_first_10,0) * 1.00 + isnull(gbbp_n_badpoint_first_11,0) * 0.05 + isnull(gbbp_n_badpoint_first_12,0) * 0.02 + isnull(gbbp_n_badpoint_first_13,0) * 0.02 + isnull(gbbp_n_badpoint_first_14,0) * 1.00 + isnull(gbbp_n_badpoint_first_15,0) * 0.02 + isnull(gbbp_n_badpoint_first_16,0) * 1.00 + isnull(gbbp_n_badpoint_first_17,0) * 1.00 + isnull(gbbp_n_badpoint_first_18,0) * 1.00 + isnull(gbbp_n_badpoint_first_19,0) * 3.00 + isnull(gbbp_n_badpoint_first_20,0) * 1.00 + isnull(gbbp_n_badpoint_first_21,0) * 1.00 + isnull(gbbp_n_badpoint_first_22,0) * 0.80 + isnull(gbbp_n_badpoint_first_23,0) * 0.80 + isnull(gbbp_n_badpoint_first_24,0) * 1.00 + isnull(gbbp_n_badpoint_first_25,0) * 1.00 + isnull(gbbp_n_badpoint_first_26,0) * 1.00 + isnull(gbbp_n_badpoint_first_28,0) * 0.20 + isnull(gbbp_n_badpoint_first_29,0) * 0.20 + isnull(gbbp_n_badpoint_first_32,0) * 0.00 + isnull(gbbp_n_badpoint_first_34,0) * 1.00 AS examinecalbadpoint
 FROM gh_business_barcode_produce
 GO
--- the order products, with their order's verify and close states
+-- the order products, with their order's verify and close states, and what each stage did with the line: fans produced
+-- on the machines (self-check records, their defects and bad strips), examined (defects, bad metres), dyed (ordered,
+-- sent, received), lace-examined (defects, bad metres, of the right-hand pieces and the others), received into stock
+-- and shipped; metres of a count of fans are fans times the order's quantity per fan (got_n_fanPerNum), rates are bad
+-- metres over metres, and the remaining rates, fans and metres are the order's set bad rate, fans and quantity less them
 CREATE VIEW v_gh_order_product_produce AS
-SELECT gh_order_detail.god_a_id,
+SELECT P.*,
+       P.productexaminebadmeterSum / NULLIF(P.productexaminemeterSum, 0) AS productexaminebadRate,
+       P.lacingexaminebadmeterSum / NULLIF(P.lacingexaminemeterSum, 0) AS lacingexaminebadRate,
+       P.machineProduceBadmeterSum / NULLIF(P.machineProducemeterSum, 0) AS machineProduceBadRate,
+       P.productincomeBadMeterSum / NULLIF(isnull(P.productincomeMeterSum, 0), 0) AS productincomeBadRate,
+       P.lacingexaminebadmeterSumR / NULLIF(P.lacingexaminemeterSum, 0) AS lacingexaminebadRateR,
+       P.lacingexaminebadmeterSumNR / NULLIF(P.lacingexaminemeterSum, 0) AS lacingexaminebadRateNR,
+       isnull(P.god_d_setDadRate, 0) - isnull(P.machineProduceBadmeterSum / NULLIF(P.machineProducemeterSum, 0), 0) AS remainMachineProduceBadRate,
+       isnull(P.god_d_setDadRate, 0) - isnull(P.productexaminebadmeterSum / NULLIF(P.productexaminemeterSum, 0), 0) AS remainProductexaminebadRate,
+       isnull(P.god_d_setDadRate, 0) - isnull(P.lacingexaminebadmeterSum / NULLIF(P.lacingexaminemeterSum, 0), 0) AS remainLacingexaminebadRate,
+       isnull(P.god_d_setDadRate, 0) - isnull(P.productincomeBadMeterSum / NULLIF(isnull(P.productincomeMeterSum, 0), 0), 0) AS remainProductincomebadRate,
+       isnull(P.god_d_setDadNum, 0) - P.lacingexaminebadmeterSum AS remainLacingexaminebadMeter,
+       isnull(P.productincomeMeterSum, 0) - isnull(P.productoutcomeMeterSum, 0) AS productintockMeter,
+       P.productincomefanSum - P.productoutcomefanSum AS productintockFan,
+       P.arrangeSendFanSum - P.arrangeReceiveFanSum AS arrangeinroadFan,
+       isnull(P.god_d_num, 0) - isnull(P.productoutcomeMeterSum, 0) AS orderProductRemainNum,
+       P.productexamineSum - P.machineProduceSum AS productexamineAboveMachineProduce,
+       P.lacingexaminefanSum - P.machineProduceSum AS lacingexamineAboveMachineProduce,
+       CAST(CAST(round(isnull(P.god_d_setDadNum, 0), 2) AS decimal(18,2)) AS nvarchar(50)) + ' / ' + CAST(CAST(round(P.lacingexaminebadmeterSum, 2) AS decimal(18,2)) AS nvarchar(50)) AS totalBadNumCompare,
+       CAST(CAST(round(isnull(P.god_d_setDadRate, 0) * 100, 2) AS decimal(18,2)) AS nvarchar(50)) + '% / ' + CAST(CAST(round(isnull(P.lacingexaminebadmeterSum / NULLIF(P.lacingexaminemeterSum, 0), 0) * 100, 2) AS decimal(18,2)) AS nvarchar(50)) + '%' AS totalBadRateCompare,
+       0 AS gh_orderproduct_selection
+FROM (SELECT gh_order_detail.god_a_id,
        gh_order_detail.goi_a_id,
        gh_order_info.goi_t_code,
        gh_order_info.goi_i_verify_state,
@@ -9150,21 +9486,83 @@ SELECT gh_order_detail.god_a_id,
        gh_order_detail.gpl_a_id,
        gh_order_detail.gpl_t_code,
        gh_order_detail.gpl_t_colorno,
-       gh_product_list.gpl_t_pattern, gh_product_list.gpl_t_needleNo, gh_product_list.gpl_t_needleDistance, gh_product_list.gpl_n_needlePiece, gh_product_list.gpl_n_width, gh_product_list.gpl_n_courseWidth, gh_product_list.gpl_n_length, gh_product_list.gpl_n_courseLength, gh_product_list.gpl_n_flowerDistance, gh_product_list.gpl_t_waterPaper, gh_product_list.gpl_t_paperStrength, gh_product_list.gpl_t_outsideLineStrength, gh_product_list.gpl_t_shuttleStrength, gh_product_list.gpl_t_flowerType, gh_product_list.gpl_d_produceDate, gh_product_list.gpl_t_technique, gh_product_list.gpl_t_designer, gh_product_list.gpl_t_maker, gh_product_list.gpl_i_state, gh_unit_type.gut_t_name, gh_order_detail.gtm_a_id, gh_trade_mode.gtm_t_name, gh_order_detail.god_d_piece, gh_order_detail.god_d_num, gh_order_detail.god_d_setDadRate, gh_order_detail.gci_a_id, gh_order_detail.god_d_price, gh_order_detail.god_da_delivery, gh_order_detail.god_d_setDadNum, gh_order_detail.god_d_setDadFan, gh_order_info.goi_da_order, gh_order_info.gcl_a_id, gh_customer_list.gcl_t_name, gh_order_detail.gpl_t_series, gh_product_list.gpl_t_name, gh_product_list.gut_a_id, gh_order_detail.gpl_t_unit, gh_product_list.gpl_n_coursePiece, gh_order_info.goi_t_principal, gh_order_detail.god_d_stockNum, CAST((SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeSendFanSum, CAST((SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeReceiveFanSum, (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomeMeterSum, (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productoutcomeMeterSum, CAST(NULL AS int) AS machineProduceSum, CAST(NULL AS int) AS productexamineSum, CAST(NULL AS int) AS gh_orderproduct_selection, CAST(NULL AS decimal(18,4)) AS machineProducemeterSum, CAST(NULL AS decimal(18,4)) AS machineProduceBadNum, CAST(NULL AS decimal(18,4)) AS productexaminemeterSum, CAST(NULL AS int) AS productexamineBadSum, CAST(NULL AS decimal(18,4)) AS productexaminebadmeterSum, CAST(NULL AS decimal(18,4)) AS productexaminebadRate, CAST(NULL AS decimal(18,4)) AS arrangeOrderFanSum, CAST(NULL AS decimal(18,4)) AS arrangeOrderMeterSum, CAST(NULL AS decimal(18,4)) AS arrangeSendMeterSum, CAST(NULL AS decimal(18,4)) AS arrangeReceiveMeterSum, CAST(NULL AS int) AS lacingexamineSum, CAST(NULL AS decimal(18,4)) AS lacingexaminemeterSum, CAST(NULL AS int) AS lacingexamineBadSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRate, CAST(NULL AS decimal(18,4)) AS productPlanSum, CAST(NULL AS decimal(18,4)) AS productintockMeter, CAST(NULL AS decimal(18,4)) AS productexaminebadfunSum, CAST(NULL AS decimal(18,4)) AS arrangeinroadFan, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadRate, CAST(NULL AS decimal(18,4)) AS remainProductexaminebadRate, CAST(NULL AS decimal(18,4)) AS lacingexaminefanSum, CAST(NULL AS decimal(18,4)) AS lacingexaminebadfanSum, CAST(NULL AS decimal(18,4)) AS productincomefanSum, CAST(NULL AS decimal(18,4)) AS productoutcomefanSum, CAST(NULL AS decimal(18,4)) AS productintockFan, CAST(NULL AS decimal(18,4)) AS orderProductRemainNum, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadMeter, CAST(NULL AS decimal(18,4)) AS machineProduceBadFanNum, CAST(NULL AS decimal(18,4)) AS machineProduceBadRate, CAST(NULL AS decimal(18,4)) AS remainMachineProduceBadRate, CAST(NULL AS decimal(18,4)) AS remainMachineProduceBadFan, CAST(NULL AS decimal(18,4)) AS remainProductexaminebadFan, CAST(NULL AS decimal(18,4)) AS remainLacingexaminebadFan, CAST(NULL AS int) AS productexamineAboveMachineProduce, CAST(NULL AS decimal(18,4)) AS lacingexamineAboveMachineProduce, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSumR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRateR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadmeterSumNR, CAST(NULL AS decimal(18,4)) AS lacingexaminebadRateNR, CAST(NULL AS decimal(18,4)) AS productincomepiecefanSum, CAST(NULL AS decimal(18,4)) AS productincomePieceSum, CAST(NULL AS decimal(18,4)) AS productincomeBadMeterSum, CAST(NULL AS decimal(18,4)) AS productincomeBadRate, CAST(NULL AS decimal(18,4)) AS remainProductincomebadRate, CAST(NULL AS decimal(18,4)) AS remainProductincomebadFan, CAST(NULL AS decimal(18,4)) AS totalBadNumCompare, CAST(NULL AS decimal(18,4)) AS totalBadRateCompare, CAST(NULL AS decimal(18,4)) AS machineProduceBadmeterSum
+       gh_product_list.gpl_t_pattern, gh_product_list.gpl_t_needleNo, gh_product_list.gpl_t_needleDistance, gh_product_list.gpl_n_needlePiece, gh_product_list.gpl_n_width, gh_product_list.gpl_n_courseWidth, gh_product_list.gpl_n_length, gh_product_list.gpl_n_courseLength, gh_product_list.gpl_n_flowerDistance, gh_product_list.gpl_t_waterPaper, gh_product_list.gpl_t_paperStrength, gh_product_list.gpl_t_outsideLineStrength, gh_product_list.gpl_t_shuttleStrength, gh_product_list.gpl_t_flowerType, gh_product_list.gpl_d_produceDate, gh_product_list.gpl_t_technique, gh_product_list.gpl_t_designer, gh_product_list.gpl_t_maker, gh_product_list.gpl_i_state, gh_unit_type.gut_t_name, gh_order_detail.gtm_a_id, gh_trade_mode.gtm_t_name, gh_order_detail.god_d_piece, gh_order_detail.god_d_num, gh_order_detail.god_d_setDadRate, gh_order_detail.gci_a_id, gh_order_detail.god_d_price, gh_order_detail.god_da_delivery, gh_order_detail.god_d_setDadNum, gh_order_detail.god_d_setDadFan, gh_order_info.goi_da_order, gh_order_info.gcl_a_id, gh_customer_list.gcl_t_name, gh_order_detail.gpl_t_series, gh_product_list.gpl_t_name, gh_product_list.gut_a_id, gh_order_detail.gpl_t_unit, gh_product_list.gpl_n_coursePiece, gh_order_info.goi_t_principal, gh_order_detail.god_d_stockNum, CAST((SELECT COUNT(1) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeSendFanSum, CAST((SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS arrangeReceiveFanSum, (SELECT SUM(gpid_d_incomeMeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomeMeterSum, (SELECT SUM(gpod_d_outcomeMeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productoutcomeMeterSum,
+             (SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id) AS machineProduceSum,
+             CAST((SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id) * isnull(gh_order_tech_1.got_n_fanPerNum, 0) AS decimal(18,4)) AS machineProducemeterSum,
+             CAST(isnull((SELECT SUM(gqqd_n_badpointSum) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS machineProduceBadNum,
+             CAST((SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id AND gh_qzl_questiondetail.gqqd_n_wholebadpiece > 0) AS decimal(18,4)) AS machineProduceBadFanNum,
+             CAST(isnull((SELECT SUM(isnull(gqqd_n_wholebadpiece, 0) * isnull(gh_qzl_questiondetail.gpl_n_length, 0)) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS machineProduceBadmeterSum,
+             (SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productexamineSum,
+             CAST((SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id) * isnull(gh_order_tech_1.got_n_fanPerNum, 0) AS decimal(18,4)) AS productexaminemeterSum,
+             CAST(isnull((SELECT SUM(gped_n_badpoint) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS int) AS productexamineBadSum,
+             CAST(isnull((SELECT SUM(gped_n_badmeter) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS productexaminebadmeterSum,
+             CAST((SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id AND gh_product_examinedetail.gped_n_badmeter > 0) AS decimal(18,4)) AS productexaminebadfunSum,
+             CAST(isnull((SELECT SUM(gad_t_numFan) FROM gh_arrange_detail WHERE gh_arrange_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_detail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS arrangeOrderFanSum,
+             CAST(isnull((SELECT SUM(gad_t_numMeter) FROM gh_arrange_detail WHERE gh_arrange_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_detail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS arrangeOrderMeterSum,
+             CAST(isnull((SELECT SUM(gasd_t_numMeter) FROM gh_arrange_senddetail WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS arrangeSendMeterSum,
+             CAST(isnull((SELECT SUM(gard_t_numMeter) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS arrangeReceiveMeterSum,
+             (SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS lacingexamineSum,
+             CAST((SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS lacingexaminefanSum,
+             CAST((SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id) * isnull(gh_order_tech_1.got_n_fanPerNum, 0) AS decimal(18,4)) AS lacingexaminemeterSum,
+             CAST(isnull((SELECT SUM(gled_n_badpoint) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS int) AS lacingexamineBadSum,
+             CAST(isnull((SELECT SUM(gled_n_badmeter) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS lacingexaminebadmeterSum,
+             CAST((SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id AND gh_lacing_examinedetail.gled_n_badmeter > 0) AS decimal(18,4)) AS lacingexaminebadfanSum,
+             CAST(isnull((SELECT SUM(gled_n_badmeter) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id AND gh_lacing_examinedetail.gled_t_rl = 'R'), 0) AS decimal(18,4)) AS lacingexaminebadmeterSumR,
+             CAST(isnull((SELECT SUM(gled_n_badmeter) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id AND isnull(gh_lacing_examinedetail.gled_t_rl, '') <> 'R'), 0) AS decimal(18,4)) AS lacingexaminebadmeterSumNR,
+             gh_order_tech_1.got_n_produceNum AS productPlanSum,
+             CAST((SELECT COUNT(1) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS productincomefanSum,
+             CAST((SELECT COUNT(1) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS decimal(18,4)) AS productoutcomefanSum,
+             (SELECT SUM(gpid_n_incomepiece) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS productincomepiecefanSum,
+             CAST(isnull((SELECT SUM(gpid_n_pieceNum) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS productincomePieceSum,
+             CAST(isnull((SELECT SUM(gpid_n_badmeter) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS productincomeBadMeterSum,
+             isnull(gh_order_detail.god_d_setDadFan, 0) - (SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_order_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_order_detail.gpl_a_id AND gh_qzl_questiondetail.gqqd_n_wholebadpiece > 0) AS remainMachineProduceBadFan,
+             isnull(gh_order_detail.god_d_setDadFan, 0) - (SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id AND gh_product_examinedetail.gped_n_badmeter > 0) AS remainProductexaminebadFan,
+             isnull(gh_order_detail.god_d_setDadFan, 0) - (SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_order_detail.gpl_a_id AND gh_lacing_examinedetail.gled_n_badmeter > 0) AS remainLacingexaminebadFan,
+             isnull(gh_order_detail.god_d_setDadFan, 0) - (SELECT COUNT(1) FROM gh_product_incomedetail WHERE gh_product_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_incomedetail.gpl_a_id = gh_order_detail.gpl_a_id AND gh_product_incomedetail.gpid_n_badmeter > 0) AS remainProductincomebadFan
 FROM gh_order_detail
      INNER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
      LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
      LEFT OUTER JOIN gh_unit_type ON gh_unit_type.gut_a_id = gh_product_list.gut_a_id
      LEFT OUTER JOIN gh_trade_mode ON gh_trade_mode.gtm_a_id = gh_order_detail.gtm_a_id
      LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+     LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id) P
 GO
 
 -- part 038 (PMC): views
 
--- safe stock per material; the in-stock, coming, needed and roll figures are worked out by the screen
+-- each examined bulk piece with its machine and people, the needles examined, its self-check and examine defects, and
+-- the factory month of its last examine (the 万针疵点数 charts of FrmAnalysisGraphics, 业务伙伴 FrmCareerPartner)
+CREATE VIEW v_product_badpoint AS
+SELECT gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_t_people, gh_qzl_questiondetail.gpl_t_code,
+       gh_barcode_produce.gbp_n_runneedle / NULLIF(gh_product_list.gpl_n_needlesize, 0) AS ExamineNeedleNum,
+       gh_barcode_produce.gbp_n_machineDefect_total, gh_product_examinedetail.gped_n_badpoint1, gh_product_examinedetail.gped_n_badpoint2,
+       gh_product_examinedetail.gped_n_lastBadpoint09, gh_product_examinedetail.gped_d_last_examine,
+       c_factory_calendar.factory_calendar_year, c_factory_calendar.factory_calendar_month_num
+FROM gh_qzl_questiondetail
+INNER JOIN gh_product_examinedetail ON gh_product_examinedetail.gped_t_barcode = gh_qzl_questiondetail.gped_t_barcode
+LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_qzl_questiondetail.gpl_a_id
+LEFT OUTER JOIN gh_barcode_produce ON gh_barcode_produce.gob_t_barcode = gh_qzl_questiondetail.gped_t_barcode
+LEFT OUTER JOIN c_factory_calendar ON c_factory_calendar.factory_calendar_date = CAST(gh_product_examinedetail.gped_d_last_examine AS date)
+GO
+
+-- safe stock per material, with the figures FrmSafeStock works out from the same slips: in stock (all receipts less
+-- all issues), to come (what the open purchase lines still wait for), still to use (the material per order of the open
+-- orders that have had no issue), the purchase needed to reach the safe stock, and for 水溶纸 the rolls (320 a roll,
+-- 210 for material 7048)
 CREATE VIEW gh_material_safe_stock_query AS
-SELECT   gh_material_safe_stock.gmss_a_id, gh_material_safe_stock.gmc_a_id, gh_material_safe_stock.gmc_t_code, gh_material_safe_stock.gmc_t_type, gh_material_safe_stock.gmc_t_texture, gh_material_safe_stock.gmc_t_spec, gh_material_safe_stock.gmc_t_colorNo, gh_material_safe_stock.gmc_t_name, gh_material_safe_stock.gmss_n_provideDay, gh_material_safe_stock.gmss_n_minOrderNum, gh_material_safe_stock.gmss_n_safeStockNum, gh_material_safe_stock.gmss_t_updatePeople, gh_material_safe_stock.gmss_d_update, CAST(0 AS decimal(18,4)) AS instockNum, CAST(0 AS decimal(18,4)) AS tocomeNum, CAST(0 AS decimal(18,4)) AS touseNum, CAST(0 AS decimal(18,4)) AS needPurchaseNum, CAST(0 AS decimal(18,4)) AS SafeStockRollNum, CAST(0 AS decimal(18,4)) AS InstockRollNum
-FROM      gh_material_safe_stock
+SELECT   S.gmss_a_id, S.gmc_a_id, S.gmc_t_code, S.gmc_t_type, S.gmc_t_texture, S.gmc_t_spec, S.gmc_t_colorNo, S.gmc_t_name, S.gmss_n_provideDay, S.gmss_n_minOrderNum, S.gmss_n_safeStockNum, S.gmss_t_updatePeople, S.gmss_d_update, S.instockNum, S.tocomeNum, S.touseNum,
+         CASE WHEN isnull(S.gmss_n_safeStockNum, 0) + S.touseNum > S.instockNum + S.tocomeNum THEN isnull(S.gmss_n_safeStockNum, 0) + S.touseNum - S.instockNum - S.tocomeNum ELSE 0 END AS needPurchaseNum,
+         CASE WHEN S.gmc_t_type = '水溶纸' THEN isnull(S.gmss_n_safeStockNum, 0) / CASE WHEN S.gmc_t_code = '7048' THEN 210 ELSE 320 END END AS SafeStockRollNum,
+         CASE WHEN S.gmc_t_type = '水溶纸' THEN S.instockNum / CASE WHEN S.gmc_t_code = '7048' THEN 210 ELSE 320 END END AS InstockRollNum
+FROM (SELECT gh_material_safe_stock.gmss_a_id, gh_material_safe_stock.gmc_a_id, gh_material_safe_stock.gmc_t_code, gh_material_safe_stock.gmc_t_type, gh_material_safe_stock.gmc_t_texture, gh_material_safe_stock.gmc_t_spec, gh_material_safe_stock.gmc_t_colorNo, gh_material_safe_stock.gmc_t_name, gh_material_safe_stock.gmss_n_provideDay, gh_material_safe_stock.gmss_n_minOrderNum, gh_material_safe_stock.gmss_n_safeStockNum, gh_material_safe_stock.gmss_t_updatePeople, gh_material_safe_stock.gmss_d_update,
+             CAST(isnull((SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.gmc_a_id = gh_material_safe_stock.gmc_a_id), 0) - isnull((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmc_a_id = gh_material_safe_stock.gmc_a_id), 0) AS decimal(18,4)) AS instockNum,
+             CAST(isnull((SELECT SUM(T.gsd_d_num - T.gmid_d_num) FROM (SELECT isnull(gh_stock_detail.gsd_d_num, 0) AS gsd_d_num, isnull((SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.gsi_a_id = gh_stock_detail.gsi_a_id AND gh_material_incomedetail.gmc_a_id = gh_stock_detail.gmc_a_id), 0) AS gmid_d_num
+                                                                   FROM gh_stock_detail LEFT OUTER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
+                                                                   WHERE gh_stock_detail.gmc_a_id = gh_material_safe_stock.gmc_a_id AND gh_stock_input.gsi_i_close_state = 0) T
+                                WHERE T.gsd_d_num > T.gmid_d_num), 0) AS decimal(18,4)) AS tocomeNum,
+             CAST(isnull((SELECT SUM(round(gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum, 3)) FROM gh_order_info LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_order_info.goi_a_id LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id LEFT OUTER JOIN gh_prodc_used ON gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id
+                          WHERE gh_prodc_used.gmc_a_id = gh_material_safe_stock.gmc_a_id AND gh_order_info.goi_i_close_state = 0 AND dateadd(month, 6, gh_order_info.goi_da_order) < getdate() AND gh_order_detail.god_t_order_type <> '配套网' AND gh_order_detail.god_t_order_type <> '样品订单' AND gh_order_detail.god_t_order_type <> '发库存' AND gh_order_info.goi_t_code NOT IN (SELECT gmo_t_code FROM gh_material_outcome)), 0) AS decimal(18,4)) AS touseNum
+      FROM gh_material_safe_stock) S
 GO
 
 -- stock of a material per lot: income less outcome
@@ -9189,7 +9587,7 @@ GO
 
 -- the issues of a material to orders
 CREATE VIEW material_order_outcome AS
-SELECT   gh_material_outcomedetail.gmod_a_id, CAST(NULL AS int) AS gsi_a_id, gh_material_outcome.gmo_t_code, gh_material_outcome.gmo_da_outcome, gh_material_outcome.gmo_t_department, gh_material_outcomedetail.gmc_a_id, gh_material_outcomedetail.gmc_t_code, gh_material_outcomedetail.gmc_t_type, gh_material_outcomedetail.gmc_t_texture, gh_material_outcomedetail.gmc_t_spec, gh_material_outcomedetail.gmc_t_colorNo, gh_material_outcomedetail.gmc_t_name, gh_material_outcomedetail.gmod_t_lotNumber, gh_material_outcomedetail.gmod_d_num, gh_material_outcomedetail.gpl_t_code, gh_material_outcomedetail.gpl_t_colorNo
+SELECT   gh_material_outcomedetail.gmod_a_id, gh_material_outcome.gsi_a_id, gh_material_outcome.gmo_t_code, gh_material_outcome.gmo_da_outcome, gh_material_outcome.gmo_t_department, gh_material_outcomedetail.gmc_a_id, gh_material_outcomedetail.gmc_t_code, gh_material_outcomedetail.gmc_t_type, gh_material_outcomedetail.gmc_t_texture, gh_material_outcomedetail.gmc_t_spec, gh_material_outcomedetail.gmc_t_colorNo, gh_material_outcomedetail.gmc_t_name, gh_material_outcomedetail.gmod_t_lotNumber, gh_material_outcomedetail.gmod_d_num, gh_material_outcomedetail.gpl_t_code, gh_material_outcomedetail.gpl_t_colorNo
 FROM      gh_material_outcomedetail
 LEFT OUTER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
 GO
@@ -9256,11 +9654,18 @@ FROM      gh_knowledge_base
 WHERE   1 = 0
 GO
 
--- the base colours of a theme (filled by the screen)
+-- the base colours of a theme: its main and fashion colours that have a colour value (the depth, hue, saturation,
+-- brightness and swatch are worked out by the screen from the value)
 CREATE VIEW ml_color_select AS
-SELECT   CAST(NULL AS nvarchar(200)) AS ColorTypeML, CAST(NULL AS nvarchar(200)) AS ColorCodeML, CAST(NULL AS image) AS ColorImageML, CAST(NULL AS decimal(18,4)) AS ColorHue, CAST(NULL AS decimal(18,4)) AS ColorSaturation, CAST(NULL AS decimal(18,4)) AS ColorBrightness, gh_knowledge_base.gkb_a_id AS gkb_a_id
-FROM      gh_knowledge_base
-WHERE   1 = 0
+SELECT   CAST(NULL AS nvarchar(200)) AS ColorTypeML, C.ColorCodeML, CAST(NULL AS image) AS ColorImageML, CAST(NULL AS decimal(18,4)) AS ColorHue, CAST(NULL AS decimal(18,4)) AS ColorSaturation, CAST(NULL AS decimal(18,4)) AS ColorBrightness, C.gkb_a_id
+FROM (SELECT gkb_a_id, gkb_t_mainColor AS ColorCodeML FROM gh_knowledge_base WHERE isnull(gkb_t_mainColorValue, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_01 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColorValue_01, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_02 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColorValue_02, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_03 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColorValue_03, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_04 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColorValue_04, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_05 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColorValue_05, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_06 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColorValue_06, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_07 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColorValue_07, '') <> '') C
 GO
 
 -- the matching colours of a base colour (filled by the screen)
@@ -9283,21 +9688,47 @@ FROM      gh_knowledge_base
 WHERE   1 = 0
 GO
 
--- the machine plans with their base fabric preparation
+-- the machine plans with their base fabric preparation: the fans the machine produced on the plan, the fans prepared in
+-- the fabric batches (FrmMaterialPrepare writes them with gpu_a_id -1), what remains, the days it lasts at the plan's
+-- daily output and the batch to prepare next, as FrmMaterialPrepare works them out (for its default of 3 days)
 CREATE VIEW material_prepare_ml_query AS
-SELECT   gh_worksheet_main.gws_a_id, gh_worksheet_main.gul_a_id, gh_unit_list.gul_t_name, gh_worksheet_main.goi_a_id AS goi_a_id, gh_worksheet_main.goi_t_code AS goi_t_code, gh_worksheet_main.god_a_id AS god_a_id, gh_worksheet_main.gpl_a_id AS gpl_a_id, gh_worksheet_main.gpl_t_code AS gpl_t_code, gh_worksheet_main.gpl_t_color AS gpl_t_color, gh_worksheet_main.gws_d_startdate, gh_worksheet_main.gws_d_enddate, gh_worksheet_main.gws_n_costday, gh_worksheet_main.gws_n_quantity, gh_worksheet_main.gws_n_average AS dailyProduceFan, CAST(0 AS decimal(18,4)) AS MachineProduceFan, CAST(0 AS decimal(18,4)) AS mlPrepareNum, CAST(0 AS decimal(18,4)) AS mlRemainNum, CAST(0 AS decimal(18,4)) AS avalibleUseDays, CAST(0 AS decimal(18,4)) AS advicePrepareNum, gh_worksheet_main.gws_t_mlPrepareOk_state, gh_worksheet_main.gws_t_mlPrepareOk_remark, gh_worksheet_main.gws_t_mlPrepareOk_people, gh_worksheet_main.gws_d_mlPrepareOk
-FROM      gh_worksheet_main
-LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
+SELECT   M.gws_a_id, M.gul_a_id, M.gul_t_name, M.goi_a_id, M.goi_t_code, M.god_a_id, M.gpl_a_id, M.gpl_t_code, M.gpl_t_color, M.gws_d_startdate, M.gws_d_enddate, M.gws_n_costday, M.gws_n_quantity, M.dailyProduceFan, M.MachineProduceFan, M.mlPrepareNum,
+         M.mlPrepareNum - M.MachineProduceFan AS mlRemainNum,
+         CASE WHEN M.gws_n_costday > 0 THEN (M.mlPrepareNum - M.MachineProduceFan) / NULLIF(isnull(M.gws_n_quantity, 0) / M.gws_n_costday, 0) END AS avalibleUseDays,
+         CASE WHEN M.gws_n_costday > 0 THEN CASE WHEN ceiling(3 * isnull(M.gws_n_quantity, 0) / M.gws_n_costday - (M.mlPrepareNum - M.MachineProduceFan)) > isnull(M.gws_n_quantity, 0) - M.mlPrepareNum
+                                                 THEN ceiling(isnull(M.gws_n_quantity, 0) - M.mlPrepareNum)
+                                                 ELSE ceiling(3 * isnull(M.gws_n_quantity, 0) / M.gws_n_costday - (M.mlPrepareNum - M.MachineProduceFan)) END END AS advicePrepareNum,
+         M.gws_t_mlPrepareOk_state, M.gws_t_mlPrepareOk_remark, M.gws_t_mlPrepareOk_people, M.gws_d_mlPrepareOk
+FROM (SELECT gh_worksheet_main.gws_a_id, gh_worksheet_main.gul_a_id, gh_unit_list.gul_t_name, gh_worksheet_main.goi_a_id AS goi_a_id, gh_worksheet_main.goi_t_code AS goi_t_code, gh_worksheet_main.god_a_id AS god_a_id, gh_worksheet_main.gpl_a_id AS gpl_a_id, gh_worksheet_main.gpl_t_code AS gpl_t_code, gh_worksheet_main.gpl_t_color AS gpl_t_color, gh_worksheet_main.gws_d_startdate, gh_worksheet_main.gws_d_enddate, gh_worksheet_main.gws_n_costday, gh_worksheet_main.gws_n_quantity, gh_worksheet_main.gws_n_average AS dailyProduceFan,
+             CAST(isnull((SELECT SUM(gbp_n_produceFan) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id), 0) AS decimal(18,4)) AS MachineProduceFan,
+             CAST(isnull((SELECT SUM(gwp_n_count) FROM gh_worksheet_prepare WHERE gh_worksheet_prepare.gws_a_id = gh_worksheet_main.gws_a_id AND gh_worksheet_prepare.gpu_a_id = -1), 0) AS decimal(18,4)) AS mlPrepareNum,
+             gh_worksheet_main.gws_t_mlPrepareOk_state, gh_worksheet_main.gws_t_mlPrepareOk_remark, gh_worksheet_main.gws_t_mlPrepareOk_people, gh_worksheet_main.gws_d_mlPrepareOk
+      FROM gh_worksheet_main
+      LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id) M
 GO
 
--- the machine plans with the surface yarn each needs
+-- the machine plans with the surface yarn each needs: the yarn per fan times the plan's daily fans, the fans produced
+-- and the yarn they used, the plan's yarn, the yarn prepared in the batches of that yarn (in kg), what remains, the
+-- days it lasts, and the batch to prepare next with its allowance, as FrmMaterialPrepare works them out (for 3 days)
 CREATE VIEW material_prepare_bx_query AS
-SELECT   gh_worksheet_main.gws_a_id, gh_prodc_used.gpu_a_id, gh_worksheet_main.gul_a_id, gh_unit_list.gul_t_name, gh_worksheet_main.goi_a_id AS goi_a_id, gh_worksheet_main.goi_t_code AS goi_t_code, gh_worksheet_main.gpl_a_id AS gpl_a_id, gh_worksheet_main.gpl_t_code AS gpl_t_code, gh_worksheet_main.gpl_t_color AS gpl_t_color, gh_prodc_used.gmc_t_spec AS gmc_t_spec, gh_prodc_used.gmc_t_color AS gmc_t_color, gh_prodc_used.gmc_t_colorno AS gmc_t_colorNo, gh_material_catalogue.gmc_n_lengthWeight, gh_prodc_used.gpu_n_cost, gh_prodc_used.gpu_n_exceptCostRate, gh_prodc_used.gpu_n_needlePiece, gh_prodc_used.gpu_n_roleNum, gh_worksheet_main.gws_d_startdate, gh_worksheet_main.gws_d_enddate, gh_worksheet_main.gws_n_costday, gh_worksheet_main.gws_n_quantity, gh_worksheet_main.gws_n_average AS dailyProduceFan, CAST(0 AS decimal(18,4)) AS dailyUseNum, CAST(0 AS decimal(18,4)) AS MachineProduceFan, CAST(0 AS decimal(18,4)) AS MachineProduceUseNum, CAST(0 AS decimal(18,4)) AS bxPlanUseNum, CAST(0 AS decimal(18,4)) AS bxPrepareNum, CAST(0 AS decimal(18,4)) AS bxRemainNum, CAST(0 AS decimal(18,4)) AS avalibleUseDays, CAST(0 AS decimal(18,4)) AS advicePrepareNum, gh_worksheet_main.gws_t_bxPrepareOk_state, gh_worksheet_main.gws_t_bxPrepareOk_remark, gh_worksheet_main.gws_t_bxPrepareOk_people, gh_worksheet_main.gws_d_bxPrepareOk
-FROM      gh_worksheet_main
-LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
-LEFT OUTER JOIN gh_prodc_used ON gh_prodc_used.gpl_a_id = gh_worksheet_main.gpl_a_id
-LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_prodc_used.gmc_a_id
-WHERE   gh_prodc_used.gmc_t_type = '表线'
+SELECT   C.gws_a_id, C.gpu_a_id, C.gul_a_id, C.gul_t_name, C.goi_a_id, C.goi_t_code, C.gpl_a_id, C.gpl_t_code, C.gpl_t_color, C.gmc_t_spec, C.gmc_t_color, C.gmc_t_colorNo, C.gmc_n_lengthWeight, C.gpu_n_cost, C.gpu_n_exceptCostRate, C.gpu_n_needlePiece, C.gpu_n_roleNum, C.gws_d_startdate, C.gws_d_enddate, C.gws_n_costday, C.gws_n_quantity, C.dailyProduceFan,
+         C.dailyUseNum, C.MachineProduceFan, C.MachineProduceUseNum, C.bxPlanUseNum, C.bxPrepareNum, C.bxRemainNum,
+         CASE WHEN C.cost > 0 AND C.daily > 0 THEN C.bxRemainNum / (C.cost * C.daily) END AS avalibleUseDays,
+         CASE WHEN 3 * C.dailyUseNum - C.bxRemainNum > C.bxPlanUseNum - C.bxPrepareNum THEN C.bxPlanUseNum - C.bxPrepareNum ELSE 3 * C.dailyUseNum - C.bxRemainNum END
+           + isnull(C.gpu_n_needlePiece, 0) * CASE WHEN C.gpu_n_needlePiece > 0 AND (C.bxPlanUseNum - C.bxPrepareNum) * 1000 / C.gpu_n_needlePiece < 80 THEN 50 + 150 * ((C.bxPlanUseNum - C.bxPrepareNum) * 1000 / C.gpu_n_needlePiece) / 80 ELSE 200 END * isnull(C.gmc_n_lengthWeight, 0) / 9000 / 1000 AS advicePrepareNum,
+         C.gws_t_bxPrepareOk_state, C.gws_t_bxPrepareOk_remark, C.gws_t_bxPrepareOk_people, C.gws_d_bxPrepareOk
+FROM (SELECT B.*, B.cost * B.daily AS dailyUseNum, B.cost * B.MachineProduceFan AS MachineProduceUseNum, B.cost * isnull(B.gws_n_quantity, 0) AS bxPlanUseNum, B.bxPrepareNum - B.cost * B.MachineProduceFan AS bxRemainNum
+      FROM (SELECT gh_worksheet_main.gws_a_id, gh_prodc_used.gpu_a_id, gh_worksheet_main.gul_a_id, gh_unit_list.gul_t_name, gh_worksheet_main.goi_a_id AS goi_a_id, gh_worksheet_main.goi_t_code AS goi_t_code, gh_worksheet_main.gpl_a_id AS gpl_a_id, gh_worksheet_main.gpl_t_code AS gpl_t_code, gh_worksheet_main.gpl_t_color AS gpl_t_color, gh_prodc_used.gmc_t_spec AS gmc_t_spec, gh_prodc_used.gmc_t_color AS gmc_t_color, gh_prodc_used.gmc_t_colorno AS gmc_t_colorNo, gh_material_catalogue.gmc_n_lengthWeight, gh_prodc_used.gpu_n_cost, gh_prodc_used.gpu_n_exceptCostRate, gh_prodc_used.gpu_n_needlePiece, gh_prodc_used.gpu_n_roleNum, gh_worksheet_main.gws_d_startdate, gh_worksheet_main.gws_d_enddate, gh_worksheet_main.gws_n_costday, gh_worksheet_main.gws_n_quantity, gh_worksheet_main.gws_n_average AS dailyProduceFan,
+                   isnull(gh_prodc_used.gpu_n_cost, 0) AS cost,
+                   CASE WHEN gh_worksheet_main.gws_n_costday > 0 THEN isnull(gh_worksheet_main.gws_n_quantity, 0) / gh_worksheet_main.gws_n_costday ELSE 0 END AS daily,
+                   CAST(isnull((SELECT SUM(gbp_n_produceFan) FROM gh_barcode_produce WHERE gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id), 0) AS decimal(18,4)) AS MachineProduceFan,
+                   CAST(isnull((SELECT SUM(gwp_n_sum) FROM gh_worksheet_prepare WHERE gh_worksheet_prepare.gws_a_id = gh_worksheet_main.gws_a_id AND gh_worksheet_prepare.gpu_a_id = gh_prodc_used.gpu_a_id), 0) AS decimal(18,4)) AS bxPrepareNum,
+                   gh_worksheet_main.gws_t_bxPrepareOk_state, gh_worksheet_main.gws_t_bxPrepareOk_remark, gh_worksheet_main.gws_t_bxPrepareOk_people, gh_worksheet_main.gws_d_bxPrepareOk
+            FROM      gh_worksheet_main
+            LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id
+            LEFT OUTER JOIN gh_prodc_used ON gh_prodc_used.gpl_a_id = gh_worksheet_main.gpl_a_id
+            LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_prodc_used.gmc_a_id
+            WHERE   gh_prodc_used.gmc_t_type = '表线') B) C
 GO
 
 -- the order lines with the times of their steps (filled by the screen)
@@ -9311,14 +9742,34 @@ LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.go
 WHERE 1 = 0
 GO
 
--- the order lines with the dates of their key steps
+-- the order lines with the dates of their key steps, the day their pre-production sample was made, the pieces the
+-- machines made (and the machines), the quantity that makes and its share of the order, and the line's trace state as
+-- FrmOrderKeyProcessTrace works it out (none for 配套网, 发库存 and 外发台湾 lines)
 CREATE VIEW order_keyProcess_trace AS
-SELECT   gh_order_detail.god_a_id, gh_order_detail.goi_a_id AS goi_a_id, gh_order_detail.gpl_a_id AS gpl_a_id, gh_order_info.goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_d_verify_time, gh_order_info.goi_t_principal, gh_customer_list.gcl_t_name, gh_order_detail.god_t_order_type, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_leftNum, gh_order_detail.god_n_rightNum, gh_order_detail.god_n_increase, gh_order_detail.god_n_reduce, gh_order_detail.god_d_stockNum, gh_order_detail.god_da_delivery, gh_order_detail.god_da_arrive_customer, gh_order_detail.god_i_needBeforeProduce, gh_order_detail.god_d_beforeProduceSamplePlan, gh_order_detail.god_d_beforeProduceSampleStart, gh_order_detail.god_d_beforeProduceOkTime, CAST(NULL AS datetime) AS gbbp_d_produce_beforeProduce, gh_order_detail.god_d_shippingSamplePlan, (SELECT MIN(gcc_d_sendsample) FROM gh_customer_confirm WHERE gh_customer_confirm.god_a_id = gh_order_detail.god_a_id) AS gcc_d_sendSample, gh_order_detail.god_d_techniquePakage_time, gh_order_detail.god_d_purchaseStart_time, gh_order_detail.god_d_materialPrepare_time, gh_order_detail.god_d_startProducePlan, (SELECT MIN(gbp_d_update) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_update_start, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, CAST(0 AS decimal(18,4)) AS gbp_n_leftPiece, CAST(0 AS decimal(18,4)) AS gbp_n_rightPiece, CAST(0 AS decimal(18,4)) AS gbp_n_leftBadPiece, CAST(0 AS decimal(18,4)) AS gbp_n_rightBadPiece, gh_order_tech_1.got_n_fanPerNum, gh_order_tech_1.got_n_number_11, gh_order_tech_1.got_n_number_16, gh_order_tech_1.got_t_text_04, CAST(0 AS decimal(18,4)) AS PiecePerNum, CAST(NULL AS nvarchar(200)) AS ProduceMachine, CAST(0 AS decimal(18,4)) AS ProduceLeftNum, CAST(0 AS decimal(18,4)) AS ProduceRightNum, CAST(0 AS decimal(18,4)) AS ProduceLeftRate, CAST(0 AS decimal(18,4)) AS ProduceRightRate, CAST(NULL AS nvarchar(200)) AS TraceState
-FROM      gh_order_detail
-LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
-LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
-LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
-LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+SELECT   K.*,
+         CASE WHEN K.got_n_number_11 > 0 THEN K.got_n_fanPerNum / K.got_n_number_11 END AS PiecePerNum,
+         CASE WHEN K.got_n_number_11 > 0 AND K.gbp_n_leftPiece * K.got_n_fanPerNum / K.got_n_number_11 > 0 THEN K.gbp_n_leftPiece * K.got_n_fanPerNum / K.got_n_number_11 END AS ProduceLeftNum,
+         CASE WHEN K.got_n_number_11 > 0 AND K.gbp_n_rightPiece * K.got_n_fanPerNum / K.got_n_number_11 > 0 THEN K.gbp_n_rightPiece * K.got_n_fanPerNum / K.got_n_number_11 END AS ProduceRightNum,
+         CASE WHEN K.got_n_number_11 > 0 AND K.gbp_n_leftPiece * K.got_n_fanPerNum / K.got_n_number_11 > 0 AND K.god_n_leftNum > 0 THEN K.gbp_n_leftPiece * K.got_n_fanPerNum / K.got_n_number_11 / K.god_n_leftNum END AS ProduceLeftRate,
+         CASE WHEN K.got_n_number_11 > 0 AND K.gbp_n_rightPiece * K.got_n_fanPerNum / K.got_n_number_11 > 0 AND K.god_n_rightNum > 0 THEN K.gbp_n_rightPiece * K.got_n_fanPerNum / K.got_n_number_11 / K.god_n_rightNum END AS ProduceRightRate,
+         CASE WHEN K.god_t_order_type LIKE '%配套网%' OR K.god_t_order_type LIKE '%发库存%' OR K.god_t_order_type LIKE '%外发台湾%' THEN NULL
+              WHEN K.gbp_d_update_start IS NOT NULL THEN '已上机'
+              WHEN K.god_d_techniquePakage_time IS NOT NULL AND K.god_d_purchaseStart_time IS NOT NULL AND K.god_d_materialPrepare_time IS NOT NULL THEN CASE WHEN getdate() > isnull(K.god_d_startProducePlan, '1901-01-01') THEN '超期未上机' ELSE '待上机' END
+              WHEN K.god_d_techniquePakage_time IS NOT NULL AND K.god_d_purchaseStart_time IS NOT NULL THEN CASE WHEN getdate() > dateadd(day, 14, isnull(K.goi_d_verify_time, '1901-01-01')) THEN '超期未齐料' ELSE '待齐料' END
+              WHEN K.god_d_techniquePakage_time IS NOT NULL THEN CASE WHEN getdate() > isnull(K.goi_d_verify_time, '1901-01-01') THEN '超期未采购' ELSE '待采购' END
+              ELSE CASE WHEN getdate() > isnull(K.goi_d_verify_time, '1901-01-01') THEN '超期未确认米长' ELSE '待确认米长' END END AS TraceState
+FROM (SELECT gh_order_detail.god_a_id, gh_order_detail.goi_a_id AS goi_a_id, gh_order_detail.gpl_a_id AS gpl_a_id, gh_order_info.goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_d_verify_time, gh_order_info.goi_t_principal, gh_customer_list.gcl_t_name, gh_order_detail.god_t_order_type, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_leftNum, gh_order_detail.god_n_rightNum, gh_order_detail.god_n_increase, gh_order_detail.god_n_reduce, gh_order_detail.god_d_stockNum, gh_order_detail.god_da_delivery, gh_order_detail.god_da_arrive_customer, gh_order_detail.god_i_needBeforeProduce, gh_order_detail.god_d_beforeProduceSamplePlan, gh_order_detail.god_d_beforeProduceSampleStart, gh_order_detail.god_d_beforeProduceOkTime, (SELECT MIN(gh_business_barcode_produce.gbbp_d_produce) FROM gh_business_barcode_produce INNER JOIN gh_business_info ON gh_business_info.gbi_a_id = gh_business_barcode_produce.gbi_a_id WHERE gh_business_info.gbi_t_code = gh_order_detail.god_t_beforeProduceCode) AS gbbp_d_produce_beforeProduce, gh_order_detail.god_d_shippingSamplePlan, (SELECT MIN(gcc_d_sendsample) FROM gh_customer_confirm WHERE gh_customer_confirm.god_a_id = gh_order_detail.god_a_id) AS gcc_d_sendSample, gh_order_detail.god_d_techniquePakage_time, gh_order_detail.god_d_purchaseStart_time, gh_order_detail.god_d_materialPrepare_time, gh_order_detail.god_d_startProducePlan, (SELECT MIN(gbp_d_update) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_update_start, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date,
+             CAST(isnull((SELECT SUM(gbp_n_leftPiece) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS gbp_n_leftPiece,
+             CAST(isnull((SELECT SUM(gbp_n_rightPiece) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS gbp_n_rightPiece,
+             CAST(isnull((SELECT SUM(gbp_n_leftBadPiece) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS gbp_n_leftBadPiece,
+             CAST(isnull((SELECT SUM(gbp_n_rightBadPiece) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id), 0) AS decimal(18,4)) AS gbp_n_rightBadPiece,
+             gh_order_tech_1.got_n_fanPerNum, gh_order_tech_1.got_n_number_11, gh_order_tech_1.got_n_number_16, gh_order_tech_1.got_t_text_04,
+             (SELECT STRING_AGG(M.gul_t_name, ' ') FROM (SELECT DISTINCT gh_unit_list.gul_t_name FROM gh_barcode_produce INNER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id AND gh_unit_list.gul_t_name IS NOT NULL) M) AS ProduceMachine
+      FROM      gh_order_detail
+      LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
+      LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
+      LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
+      LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id) K
 GO
 
 -- the sample orders with their cost times (filled by the screen)
@@ -9328,17 +9779,68 @@ FROM      gh_business_info
 WHERE   1 = 0
 GO
 
--- the machines with their plans (the plan texts are filled by the screen)
+-- the machines with their plans (gh_worksheet_main): the product and colour each machine makes today, its next three
+-- plans to start after today, and what it makes on each of the next 30 days
 CREATE VIEW Machine_Produce_Plan AS
-SELECT   gh_unit_list.gul_a_id, gh_unit_list.gul_t_name, CAST(NULL AS nvarchar(200)) AS CurrentPlan, CAST(NULL AS nvarchar(200)) AS NextPlan_1, CAST(NULL AS nvarchar(200)) AS NextPlan_2, CAST(NULL AS nvarchar(200)) AS NextPlan_3,
-       CAST(NULL AS nvarchar(200)) AS NextPlan_01, CAST(NULL AS nvarchar(200)) AS NextPlan_02, CAST(NULL AS nvarchar(200)) AS NextPlan_03, CAST(NULL AS nvarchar(200)) AS NextPlan_04, CAST(NULL AS nvarchar(200)) AS NextPlan_05, CAST(NULL AS nvarchar(200)) AS NextPlan_06, CAST(NULL AS nvarchar(200)) AS NextPlan_07, CAST(NULL AS nvarchar(200)) AS NextPlan_08, CAST(NULL AS nvarchar(200)) AS NextPlan_09, CAST(NULL AS nvarchar(200)) AS NextPlan_10, CAST(NULL AS nvarchar(200)) AS NextPlan_11, CAST(NULL AS nvarchar(200)) AS NextPlan_12, CAST(NULL AS nvarchar(200)) AS NextPlan_13, CAST(NULL AS nvarchar(200)) AS NextPlan_14, CAST(NULL AS nvarchar(200)) AS NextPlan_15, CAST(NULL AS nvarchar(200)) AS NextPlan_16, CAST(NULL AS nvarchar(200)) AS NextPlan_17, CAST(NULL AS nvarchar(200)) AS NextPlan_18, CAST(NULL AS nvarchar(200)) AS NextPlan_19, CAST(NULL AS nvarchar(200)) AS NextPlan_20, CAST(NULL AS nvarchar(200)) AS NextPlan_21, CAST(NULL AS nvarchar(200)) AS NextPlan_22, CAST(NULL AS nvarchar(200)) AS NextPlan_23, CAST(NULL AS nvarchar(200)) AS NextPlan_24, CAST(NULL AS nvarchar(200)) AS NextPlan_25, CAST(NULL AS nvarchar(200)) AS NextPlan_26, CAST(NULL AS nvarchar(200)) AS NextPlan_27, CAST(NULL AS nvarchar(200)) AS NextPlan_28, CAST(NULL AS nvarchar(200)) AS NextPlan_29, CAST(NULL AS nvarchar(200)) AS NextPlan_30
+SELECT   gh_unit_list.gul_a_id, gh_unit_list.gul_t_name, MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 1, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 0, CAST(getdate() AS date)) THEN W.PlanText END) AS CurrentPlan,
+         MAX(CASE WHEN W.NextOrder = 1 THEN W.PlanText END) AS NextPlan_1, MAX(CASE WHEN W.NextOrder = 2 THEN W.PlanText END) AS NextPlan_2, MAX(CASE WHEN W.NextOrder = 3 THEN W.PlanText END) AS NextPlan_3,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 2, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 1, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_01,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 3, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 2, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_02,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 4, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 3, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_03,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 5, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 4, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_04,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 6, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 5, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_05,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 7, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 6, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_06,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 8, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 7, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_07,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 9, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 8, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_08,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 10, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 9, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_09,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 11, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 10, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_10,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 12, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 11, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_11,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 13, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 12, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_12,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 14, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 13, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_13,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 15, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 14, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_14,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 16, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 15, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_15,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 17, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 16, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_16,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 18, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 17, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_17,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 19, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 18, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_18,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 20, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 19, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_19,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 21, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 20, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_20,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 22, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 21, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_21,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 23, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 22, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_22,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 24, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 23, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_23,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 25, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 24, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_24,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 26, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 25, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_25,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 27, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 26, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_26,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 28, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 27, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_27,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 29, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 28, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_28,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 30, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 29, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_29,
+         MAX(CASE WHEN W.gws_d_startdate < dateadd(day, 31, CAST(getdate() AS date)) AND W.gws_d_enddate >= dateadd(day, 30, CAST(getdate() AS date)) THEN W.PlanText END) AS NextPlan_30
 FROM      gh_unit_list
+LEFT OUTER JOIN (SELECT gh_worksheet_main.gul_a_id, gh_worksheet_main.gpl_t_code + ' ' + isnull(gh_worksheet_main.gpl_t_color, '') AS PlanText, gh_worksheet_main.gws_d_startdate, gh_worksheet_main.gws_d_enddate,
+                        CASE WHEN gh_worksheet_main.gws_d_startdate >= dateadd(day, 1, CAST(getdate() AS date)) THEN ROW_NUMBER() OVER (PARTITION BY gh_worksheet_main.gul_a_id, CASE WHEN gh_worksheet_main.gws_d_startdate >= dateadd(day, 1, CAST(getdate() AS date)) THEN 1 ELSE 0 END ORDER BY gh_worksheet_main.gws_d_startdate, gh_worksheet_main.gws_a_id) END AS NextOrder
+                 FROM gh_worksheet_main) W ON W.gul_a_id = gh_unit_list.gul_a_id
+GROUP BY gh_unit_list.gul_a_id, gh_unit_list.gul_t_name
 GO
 
--- the materials of an order line with their purchases and stock
+-- the materials of an order line with their purchases and stock: the need with its expected waste (surface yarn by
+-- its needles per piece, bottom yarn to a 70% yield, as FrmThreeDaysPlan works it out), the material's stock, the stock
+-- locked by the last 30 days' purchases, the purchase and readiness percentages, the metres per fan the line recorded,
+-- the stock per store position and the metres of the whole line
 CREATE VIEW gh_material_avaliable AS
-SELECT   gh_prodc_used.gpu_a_id, gh_prodc_used.gmc_a_id AS gmc_a_id, gh_prodc_used.gmc_t_code AS gmc_t_code, gh_material_type.gmt_t_name, gh_prodc_used.gmc_t_type AS gmc_t_type, gh_prodc_used.gmc_t_name AS gmc_t_name, gh_prodc_used.gmc_t_texture AS gmc_t_texture, gh_prodc_used.gmc_t_spec AS gmc_t_spec, gh_prodc_used.gmc_t_color AS gmc_t_color, gh_prodc_used.gmc_t_colorno AS gmc_t_colorNo, gh_prodc_used.gmc_t_unit AS gmc_t_unit, gh_prodc_used.gpu_t_needle, gh_prodc_used.gpu_n_cost, gh_order_info.goi_t_code, gh_order_tech_1.got_n_produceNum, CAST(0 AS decimal(18,4)) AS MaterialNeedNum, CAST(0 AS decimal(18,4)) AS MaterialWasteNum, (SELECT SUM(gsd_d_num) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_d_num, (SELECT MAX(gsd_da_todate) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_da_todate, (SELECT SUM(gsd_n_useinstock) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_n_useinstock, (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_incomedetail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gmid_d_num, CAST(0 AS decimal(18,4)) AS instocknum, CAST(0 AS decimal(18,4)) AS MaterialLockInStockNum, CAST(0 AS decimal(18,4)) AS MaterialPurchaseRate, CAST(0 AS decimal(18,4)) AS MaterialAvaliableRate, gh_order_detail.goi_a_id AS goi_a_id, gh_prodc_used.gpl_a_id AS gpl_a_id,
-       gh_prodc_used.gpu_n_pieceCardMeter, gh_prodc_used.gpu_n_roleNum, (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_outcomedetail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gmod_d_num, (SELECT MAX(gom_t_planUse_lot) FROM gh_order_material WHERE gh_order_material.goi_a_id = gh_order_detail.goi_a_id AND gh_order_material.gpu_a_id = gh_prodc_used.gpu_a_id) AS gom_t_planUse_lot, CAST(NULL AS decimal(18,4)) AS gom_n_fanActualUseMeter, CAST(NULL AS nvarchar(200)) AS InstockPosition, CAST(NULL AS decimal(18,4)) AS MaterialCalTotalMeter
+SELECT   gh_prodc_used.gpu_a_id, gh_prodc_used.gmc_a_id AS gmc_a_id, gh_prodc_used.gmc_t_code AS gmc_t_code, gh_material_type.gmt_t_name, gh_material_catalogue.gmc_t_type AS gmc_t_type, gh_prodc_used.gmc_t_name AS gmc_t_name, gh_prodc_used.gmc_t_texture AS gmc_t_texture, gh_prodc_used.gmc_t_spec AS gmc_t_spec, gh_prodc_used.gmc_t_color AS gmc_t_color, gh_prodc_used.gmc_t_colorno AS gmc_t_colorNo, gh_prodc_used.gmc_t_unit AS gmc_t_unit, gh_prodc_used.gpu_t_needle, gh_prodc_used.gpu_n_cost, gh_order_info.goi_t_code, gh_order_tech_1.got_n_produceNum,
+         isnull(gh_prodc_used.gpu_n_cost, 0) + CASE WHEN gh_prodc_used.gpu_n_cost > 0 AND gh_material_type.gmt_t_name = '表线' THEN isnull((SELECT SUM(U.gpu_n_needlePiece) FROM gh_prodc_used U WHERE U.gpl_a_id = gh_prodc_used.gpl_a_id AND U.gmc_a_id = gh_prodc_used.gmc_a_id), 0) * 0.015 * isnull(gh_order_tech_1.got_n_machinePiece, 0) * isnull(gh_order_tech_1.got_n_machineNum, 0)
+                                                    WHEN gh_prodc_used.gpu_n_cost > 0 AND gh_material_type.gmt_t_name = '底线' THEN gh_prodc_used.gpu_n_cost / 0.7 - gh_prodc_used.gpu_n_cost ELSE 0 END AS MaterialNeedNum,
+         round(CASE WHEN gh_prodc_used.gpu_n_cost > 0 AND gh_material_type.gmt_t_name = '表线' THEN isnull((SELECT SUM(U.gpu_n_needlePiece) FROM gh_prodc_used U WHERE U.gpl_a_id = gh_prodc_used.gpl_a_id AND U.gmc_a_id = gh_prodc_used.gmc_a_id), 0) * 0.015 * isnull(gh_order_tech_1.got_n_machinePiece, 0) * isnull(gh_order_tech_1.got_n_machineNum, 0)
+                    WHEN gh_prodc_used.gpu_n_cost > 0 AND gh_material_type.gmt_t_name = '底线' THEN gh_prodc_used.gpu_n_cost / 0.7 - gh_prodc_used.gpu_n_cost ELSE 0 END, 1) AS MaterialWasteNum,
+         (SELECT SUM(gsd_d_num) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_d_num, (SELECT MAX(gsd_da_todate) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_da_todate, (SELECT SUM(gsd_n_useinstock) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gsd_n_useinstock, (SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_incomedetail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gmid_d_num,
+         CAST(isnull((SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.gmc_a_id = gh_prodc_used.gmc_a_id), 0) - isnull((SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.gmc_a_id = gh_prodc_used.gmc_a_id), 0) AS decimal(18,4)) AS instocknum,
+         CAST(isnull((SELECT SUM(gh_stock_detail.gsd_n_useinstock) FROM gh_stock_input LEFT OUTER JOIN gh_stock_detail ON gh_stock_detail.gsi_a_id = gh_stock_input.gsi_a_id WHERE gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id AND gh_stock_input.gsi_da_purchase > dateadd(day, -30, getdate()) AND isnull(gh_stock_detail.gsd_n_useinstock, 0) > 0 AND NOT EXISTS (SELECT gmo_t_code FROM gh_material_outcome WHERE gh_material_outcome.gmo_t_code = gh_stock_input.gsi_t_code)), 0) AS decimal(18,4)) AS MaterialLockInStockNum,
+         CASE WHEN gh_prodc_used.gpu_n_cost > 0 THEN floor(100 * isnull((SELECT SUM(gsd_d_num) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id), 0) / gh_prodc_used.gpu_n_cost) END AS MaterialPurchaseRate,
+         CASE WHEN gh_prodc_used.gpu_n_cost > 0 THEN floor(100 * (isnull((SELECT SUM(gsd_n_useinstock) FROM gh_stock_detail WHERE gh_stock_detail.goi_a_id = gh_order_detail.goi_a_id AND gh_stock_detail.gmc_a_id = gh_prodc_used.gmc_a_id), 0) + isnull((SELECT SUM(gmid_d_num) FROM gh_material_incomedetail WHERE gh_material_incomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_incomedetail.gmc_a_id = gh_prodc_used.gmc_a_id), 0)) / gh_prodc_used.gpu_n_cost) END AS MaterialAvaliableRate,
+         gh_order_detail.goi_a_id AS goi_a_id, gh_prodc_used.gpl_a_id AS gpl_a_id,
+       gh_prodc_used.gpu_n_pieceCardMeter, gh_prodc_used.gpu_n_roleNum, (SELECT SUM(gmod_d_num) FROM gh_material_outcomedetail WHERE gh_material_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_material_outcomedetail.gmc_a_id = gh_prodc_used.gmc_a_id) AS gmod_d_num, (SELECT MAX(gom_t_planUse_lot) FROM gh_order_material WHERE gh_order_material.goi_a_id = gh_order_detail.goi_a_id AND gh_order_material.gpu_a_id = gh_prodc_used.gpu_a_id) AS gom_t_planUse_lot,
+       (SELECT MAX(gom_n_fanActualUseMeter) FROM gh_order_material WHERE gh_order_material.goi_a_id = gh_order_detail.goi_a_id AND gh_order_material.gpu_a_id = gh_prodc_used.gpu_a_id) AS gom_n_fanActualUseMeter,
+       (SELECT STRING_AGG(P.gmid_t_storePosition + ':' + CAST(CAST(round(P.barcodeIntockNum, 1) AS decimal(18,1)) AS nvarchar(50)), ' ') FROM (SELECT gmid_t_storePosition, SUM(barcodeIntockNum) AS barcodeIntockNum FROM v_material_lot_position_intock WHERE v_material_lot_position_intock.gmc_a_id = gh_prodc_used.gmc_a_id AND barcodeIntockNum > 0 AND gmid_t_storePosition IS NOT NULL GROUP BY gmid_t_storePosition) P) AS InstockPosition,
+       isnull(gh_prodc_used.gpu_n_pieceCardMeter, 0) * isnull(gh_order_tech_1.got_n_produceNum, 0) AS MaterialCalTotalMeter
 FROM      gh_prodc_used
 LEFT OUTER JOIN gh_order_detail ON gh_order_detail.gpl_a_id = gh_prodc_used.gpl_a_id
 LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
@@ -9347,17 +9849,17 @@ LEFT OUTER JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_pro
 LEFT OUTER JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_prodc_used.gmt_a_id
 GO
 
--- the purchases of sample materials with the hours since they were asked for
+-- the purchases of sample materials with who asked for them and when, and the hours from the request to the purchase
 CREATE VIEW gh_traceSampleTime_Purchase_query AS
-SELECT   gh_stock_detail.gsd_a_id, gh_stock_detail.gsi_a_id, gh_stock_input.gsi_t_code, gh_stock_input.gsi_da_purchase, gh_stock_detail.gci_a_id, gh_stock_input.gpc_a_id AS gpc_a_id, gh_stock_detail.gmc_a_id, gh_stock_detail.gmc_t_type, gh_stock_detail.gmc_t_name, gh_stock_detail.gmc_t_texture, gh_stock_detail.gmc_t_spec, gh_stock_detail.gmc_t_color, gh_stock_detail.gmc_t_colorNo, gh_stock_detail.gmc_t_unit, gh_stock_detail.gsd_d_num, gh_stock_detail.gsd_d_price, gh_stock_detail.gsd_d_sum, gh_stock_detail.gsd_da_todate, CAST(NULL AS nvarchar(200)) AS gsd_t_purchaseRequest_people, CAST(NULL AS nvarchar(200)) AS gsd_t_purchaseRequest_time, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS purchaseCostTime
+SELECT   gh_stock_detail.gsd_a_id, gh_stock_detail.gsi_a_id, gh_stock_input.gsi_t_code, gh_stock_input.gsi_da_purchase, gh_stock_detail.gci_a_id, gh_stock_input.gpc_a_id AS gpc_a_id, gh_stock_detail.gmc_a_id, gh_stock_detail.gmc_t_type, gh_stock_detail.gmc_t_name, gh_stock_detail.gmc_t_texture, gh_stock_detail.gmc_t_spec, gh_stock_detail.gmc_t_color, gh_stock_detail.gmc_t_colorNo, gh_stock_detail.gmc_t_unit, gh_stock_detail.gsd_d_num, gh_stock_detail.gsd_d_price, gh_stock_detail.gsd_d_sum, gh_stock_detail.gsd_da_todate, gh_stock_detail.gsd_t_purchaseRequest_people, CAST(gh_stock_detail.gsd_t_purchaseRequest_time AS nvarchar(50)) AS gsd_t_purchaseRequest_time, getdate() AS ServerDate, CAST(DATEDIFF(minute, gh_stock_detail.gsd_t_purchaseRequest_time, gh_stock_input.gsi_da_purchase) / 60.0 AS decimal(18,4)) AS purchaseCostTime
 FROM      gh_stock_detail
 LEFT OUTER JOIN gh_stock_input ON gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id
 WHERE   gh_stock_input.gsi_i_sample_state = 1
 GO
 
--- the sample orders whose fabrics were set, with the hours since
+-- the sample orders whose fabrics were set, with the hours since they were set
 CREATE VIEW gh_traceSampleTime_PurchaseRequest_query AS
-SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_productQuanitity, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_business_info.gbi_d_setFrabricsNeedNum, gh_business_info.gbi_n_frabricsNeedNum, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_sample_list.gsl_t_needleDistance, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
+SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_productQuanitity, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_business_info.gbi_d_setFrabricsNeedNum, gh_business_info.gbi_n_frabricsNeedNum, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_sample_list.gsl_t_needleDistance, getdate() AS ServerDate, CAST(DATEDIFF(minute, gh_business_info.gbi_d_setFrabricsNeedNum, getdate()) / 60.0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
 FROM      gh_business_info
 LEFT OUTER JOIN gh_sample_list ON gh_sample_list.gsl_t_code = gh_business_info.gbi_t_productcode
 LEFT OUTER JOIN gh_sample_color ON gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id AND gh_sample_color.gsc_t_colorno = gh_business_info.gbi_t_productcolorno
@@ -9365,7 +9867,7 @@ GO
 
 -- the sample orders waiting for their fabrics to be set, with the hours since the sheet was downloaded
 CREATE VIEW gh_traceSampleTime_SetFrabrics_query AS
-SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_sample_list.gsl_t_needleDistance, getdate() AS ServerDate, CAST(0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
+SELECT   gh_business_info.gbi_a_id, gh_business_info.gbi_t_code, gh_business_info.gbi_t_innerCode, gh_business_info.gbi_t_principal, gh_business_info.gbi_t_productCode, gh_business_info.gbi_t_productColorNo, gh_business_info.gbi_t_settlement, gh_business_info.gbi_t_urgency, gh_business_info.gbi_d_downloadSampleSheet, gh_sample_list.gsl_a_id AS gsl_a_id, gh_sample_color.gsc_a_id AS gsc_a_id, gh_sample_list.gsl_n_estimate_width, gh_sample_list.gsl_t_dyeSequence, gh_sample_list.gsl_t_needleDistance, getdate() AS ServerDate, CAST(DATEDIFF(minute, gh_business_info.gbi_d_downloadSampleSheet, isnull(gh_business_info.gbi_d_setFrabricsNeedNum, getdate())) / 60.0 AS decimal(18,4)) AS SetFrabricsNeedNumCostTime
 FROM      gh_business_info
 LEFT OUTER JOIN gh_sample_list ON gh_sample_list.gsl_t_code = gh_business_info.gbi_t_productcode
 LEFT OUTER JOIN gh_sample_color ON gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id AND gh_sample_color.gsc_t_colorno = gh_business_info.gbi_t_productcolorno
@@ -9449,11 +9951,17 @@ SELECT   gh_sample_list.gsl_a_id, gh_sample_list.gsl_t_code, gh_sample_list.gsl_
 FROM      gh_sample_list
 GO
 
--- the colours of a theme (filled by the screen)
+-- the colours of a theme: its main and fashion colours (the swatch is drawn by the screen)
 CREATE VIEW theme_color_query AS
-SELECT   CAST(NULL AS nvarchar(200)) AS ColorCode, CAST(NULL AS image) AS ColorImage, gh_knowledge_base.gkb_a_id AS gkb_a_id
-FROM      gh_knowledge_base
-WHERE   1 = 0
+SELECT   C.ColorCode, CAST(NULL AS image) AS ColorImage, C.gkb_a_id
+FROM (SELECT gkb_a_id, gkb_t_mainColor AS ColorCode FROM gh_knowledge_base WHERE isnull(gkb_t_mainColor, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_01 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColor_01, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_02 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColor_02, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_03 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColor_03, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_04 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColor_04, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_05 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColor_05, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_06 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColor_06, '') <> ''
+      UNION ALL SELECT gkb_a_id, gkb_t_fashionColor_07 FROM gh_knowledge_base WHERE isnull(gkb_t_fashionColor_07, '') <> '') C
 GO
 
 -- the materials of a colour with their stock
@@ -9472,31 +9980,56 @@ LEFT OUTER JOIN gh_knowledge_base ON gh_knowledge_base.gkb_a_id = gh_knowledge_d
 WHERE   gh_knowledge_deal.gkd_t_type = '企划选料'
 GO
 
--- the flowers of a theme plan (filled by the screen)
+-- the flowers chosen (花型精选) for a theme plan (gkb_a_id: the plan): the flower entries of the plan's season, theme
+-- and plan, with their design code and who entered them (the picture is decrypted by the screen)
 CREATE VIEW themeplan_flower_choose_query AS
-SELECT   CAST(NULL AS int) AS gsl_a_id, CAST(NULL AS nvarchar(200)) AS gsl_t_code, CAST(NULL AS image) AS gsl_b_smallPicture, gh_knowledge_base.gkb_a_id AS gkb_a_id
-FROM      gh_knowledge_base
-WHERE   1 = 0
+SELECT   F.gkb_a_id AS gsl_a_id, isnull(F.gkb_t_designCode, '') + ' ' + isnull(F.gkb_t_updatePeople, '') AS gsl_t_code, CAST(NULL AS image) AS gsl_b_smallPicture, P.gkb_a_id AS gkb_a_id
+FROM      gh_knowledge_base P
+INNER JOIN gh_knowledge_base T ON T.gkb_a_id = P.gkb_a_id_prior
+INNER JOIN gh_knowledge_base F ON F.gkb_t_type_01 = '新产品开发花型海选' AND F.gkb_t_type_02 = P.gkb_t_type_02 AND F.gkb_t_theme = T.gkb_t_title AND F.gkb_t_plan = P.gkb_t_title AND F.gkb_t_grade = '花型精选'
+WHERE   P.gkb_t_type_01 = '新产品开发企划'
 GO
 
--- the flowers of a theme plan (filled by the screen)
+-- the flowers of a theme plan not yet graded, with their title and who entered them (the picture is decrypted by the
+-- screen)
 CREATE VIEW themeplan_flower_unchoose_query AS
-SELECT   CAST(NULL AS int) AS gsl_a_id, CAST(NULL AS nvarchar(200)) AS gsl_t_code, CAST(NULL AS image) AS gsl_b_smallPicture, gh_knowledge_base.gkb_a_id AS gkb_a_id
-FROM      gh_knowledge_base
-WHERE   1 = 0
+SELECT   F.gkb_a_id AS gsl_a_id, isnull(F.gkb_t_title, '') + ' ' + isnull(F.gkb_t_updatePeople, '') AS gsl_t_code, CAST(NULL AS image) AS gsl_b_smallPicture, P.gkb_a_id AS gkb_a_id
+FROM      gh_knowledge_base P
+INNER JOIN gh_knowledge_base T ON T.gkb_a_id = P.gkb_a_id_prior
+INNER JOIN gh_knowledge_base F ON F.gkb_t_type_01 = '新产品开发花型海选' AND F.gkb_t_type_02 = P.gkb_t_type_02 AND F.gkb_t_theme = T.gkb_t_title AND F.gkb_t_plan = P.gkb_t_title AND isnull(F.gkb_t_grade, '') = ''
+WHERE   P.gkb_t_type_01 = '新产品开发企划'
 GO
 
--- the run needles of the A and B shifts per workshop and day, with the workshop salary
+-- the run needles of the A and B shifts per workshop and day, with the workshop salary, the needles of both shifts,
+-- their money at the workshop's rate per ten thousand needles (FrmCareerPartner's rates) and the bonus pool it leaves
 CREATE VIEW machine_produce_query AS
-SELECT   SUM((SELECT SUM(gbp_n_runneedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gul_a_id = gh_unit_list.gul_a_id AND gh_barcode_produce.gbp_d_date = c_factory_calendar.factory_calendar_date AND gh_barcode_produce.gbp_t_class = 'A')) AS runNeedle_A, SUM((SELECT SUM(gbp_n_runneedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gul_a_id = gh_unit_list.gul_a_id AND gh_barcode_produce.gbp_d_date = c_factory_calendar.factory_calendar_date AND gh_barcode_produce.gbp_t_class = 'B')) AS runNeedle_B, c_factory_calendar.factory_calendar_date AS factory_calendar_date, gh_unit_list.gul_t_workshop AS gul_t_workShop, CAST(0 AS decimal(18,4)) AS runNeedle, CAST(0 AS decimal(18,4)) AS runNeedleMoney, (SELECT SUM(gwo_n_daily_salary) FROM gh_workshop_onwork WHERE gh_workshop_onwork.factory_calendar_date = c_factory_calendar.factory_calendar_date AND gh_workshop_onwork.gei_t_workshop = gh_unit_list.gul_t_workshop AND gh_workshop_onwork.gwo_i_onwork_state = 1) AS workShopSalary, CAST(0 AS decimal(18,4)) AS bonusPool
+SELECT   Q.runNeedle_A, Q.runNeedle_B, Q.factory_calendar_date, Q.gul_t_workShop,
+         isnull(Q.runNeedle_A, 0) + isnull(Q.runNeedle_B, 0) AS runNeedle,
+         CASE Q.gul_t_workShop WHEN '一车间' THEN 19.65 WHEN '二车间' THEN 19.65 WHEN '三车间' THEN 12.96 WHEN 'A1车间' THEN 9.45 WHEN 'A2车间' THEN 9.45 ELSE 0 END * (isnull(Q.runNeedle_A, 0) + isnull(Q.runNeedle_B, 0)) / 10000 AS runNeedleMoney,
+         Q.workShopSalary,
+         CASE Q.gul_t_workShop WHEN '一车间' THEN 19.65 WHEN '二车间' THEN 19.65 WHEN '三车间' THEN 12.96 WHEN 'A1车间' THEN 9.45 WHEN 'A2车间' THEN 9.45 ELSE 0 END * (isnull(Q.runNeedle_A, 0) + isnull(Q.runNeedle_B, 0)) / 10000 - isnull(Q.workShopSalary, 0) AS bonusPool
+FROM (SELECT   SUM((SELECT SUM(gbp_n_runneedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gul_a_id = gh_unit_list.gul_a_id AND gh_barcode_produce.gbp_d_date = c_factory_calendar.factory_calendar_date AND gh_barcode_produce.gbp_t_class = 'A')) AS runNeedle_A, SUM((SELECT SUM(gbp_n_runneedle) FROM gh_barcode_produce WHERE gh_barcode_produce.gul_a_id = gh_unit_list.gul_a_id AND gh_barcode_produce.gbp_d_date = c_factory_calendar.factory_calendar_date AND gh_barcode_produce.gbp_t_class = 'B')) AS runNeedle_B, c_factory_calendar.factory_calendar_date AS factory_calendar_date, gh_unit_list.gul_t_workshop AS gul_t_workShop, (SELECT SUM(gwo_n_daily_salary) FROM gh_workshop_onwork WHERE gh_workshop_onwork.factory_calendar_date = c_factory_calendar.factory_calendar_date AND gh_workshop_onwork.gei_t_workshop = gh_unit_list.gul_t_workshop AND gh_workshop_onwork.gwo_i_onwork_state = 1) AS workShopSalary
 FROM      c_factory_calendar
 LEFT OUTER JOIN gh_unit_list ON 1 = 1
-WHERE   1 = 1 GROUP BY c_factory_calendar.factory_calendar_date, gh_unit_list.gul_t_workshop
+WHERE   1 = 1 GROUP BY c_factory_calendar.factory_calendar_date, gh_unit_list.gul_t_workshop) Q
 GO
 
--- the A and B shifts' output of each machine per day (as machine_produce_pk gives it for a range)
+-- the A and B shifts' output of each machine per day (as machine_produce_pk gives it for a range), with the needle
+-- money at the machine's price per thousand needles, the goods' value of the needles run (the given daily PK query of
+-- FrmShowCareerPartnerDailyPK), and the shifts' PK as FrmCareerPartner scores it: more needles (run and lost) wins
+-- output, fewer defects per needle wins quality, and the defects per ten thousand needles
 CREATE VIEW workshop_machine_produce AS
-SELECT A.factory_calendar_date, A.gul_a_id, A.gul_t_name, A.gul_n_capcity, A.gul_t_provider, A.gul_t_workShop, A.gbp_t_needleDistance, A.gws_n_average,
+SELECT X.*,
+       CASE WHEN isnull(X.productivity_pk_A, 0) + isnull(X.quality_pk_score_A, 0) > 0 OR isnull(X.productivity_pk_B, 0) + isnull(X.quality_pk_score_B, 0) > 0 THEN isnull(X.productivity_pk_A, 0) + isnull(X.quality_pk_score_A, 0) END AS pk_score_A,
+       CASE WHEN isnull(X.productivity_pk_A, 0) + isnull(X.quality_pk_score_A, 0) > 0 OR isnull(X.productivity_pk_B, 0) + isnull(X.quality_pk_score_B, 0) > 0 THEN isnull(X.productivity_pk_B, 0) + isnull(X.quality_pk_score_B, 0) END AS pk_score_B,
+       CASE WHEN X.gbp_n_runNeedle_A > 0 AND X.gbp_n_badpoint_A > 0 THEN 10000 * X.gbp_n_badpoint_A / X.gbp_n_runNeedle_A END AS badpoint_Rate_A,
+       CASE WHEN X.gbp_n_runNeedle_B > 0 AND X.gbp_n_badpoint_B > 0 THEN 10000 * X.gbp_n_badpoint_B / X.gbp_n_runNeedle_B END AS badpoint_Rate_B
+FROM (SELECT W.*,
+             CASE WHEN isnull(W.gbp_n_runNeedle_A, 0) <> 0 AND isnull(W.gbp_n_runNeedle_B, 0) <> 0 THEN CASE WHEN W.gbp_n_runNeedle_A + isnull(W.gbit_n_ineffectiveNeedle_A, 0) > W.gbp_n_runNeedle_B + isnull(W.gbit_n_ineffectiveNeedle_B, 0) THEN 1 ELSE 0 END END AS productivity_pk_A,
+             CASE WHEN isnull(W.gbp_n_runNeedle_A, 0) <> 0 AND isnull(W.gbp_n_runNeedle_B, 0) <> 0 THEN CASE WHEN W.gbp_n_runNeedle_A + isnull(W.gbit_n_ineffectiveNeedle_A, 0) < W.gbp_n_runNeedle_B + isnull(W.gbit_n_ineffectiveNeedle_B, 0) THEN 1 ELSE 0 END END AS productivity_pk_B,
+             CASE WHEN isnull(W.gbp_n_runNeedle_A, 0) <> 0 AND isnull(W.gbp_n_runNeedle_B, 0) <> 0 THEN CASE WHEN isnull(W.gbp_n_badpoint_A, 0) / W.gbp_n_runNeedle_A < isnull(W.gbp_n_badpoint_B, 0) / W.gbp_n_runNeedle_B THEN 1 WHEN isnull(W.gbp_n_badpoint_A, 0) / W.gbp_n_runNeedle_A > isnull(W.gbp_n_badpoint_B, 0) / W.gbp_n_runNeedle_B THEN 0 END END AS quality_pk_score_A,
+             CASE WHEN isnull(W.gbp_n_runNeedle_A, 0) <> 0 AND isnull(W.gbp_n_runNeedle_B, 0) <> 0 THEN CASE WHEN isnull(W.gbp_n_badpoint_A, 0) / W.gbp_n_runNeedle_A > isnull(W.gbp_n_badpoint_B, 0) / W.gbp_n_runNeedle_B THEN 1 WHEN isnull(W.gbp_n_badpoint_A, 0) / W.gbp_n_runNeedle_A < isnull(W.gbp_n_badpoint_B, 0) / W.gbp_n_runNeedle_B THEN 0 END END AS quality_pk_score_B
+FROM (SELECT A.factory_calendar_date, A.gul_a_id, A.gul_t_name, A.gul_n_capcity, A.gul_t_provider, A.gul_t_workShop, A.gbp_t_needleDistance, A.gws_n_average,
        gh_needledistance_salary.gns_n_salary_money,
        runNeedle_1.gbp_t_group AS gbp_t_group_A, runNeedle_1.gbp_t_producePeople AS gbp_t_producePeople_A, runNeedle_1.gbp_n_runNeedle AS gbp_n_runNeedle_A,
        runNeedle_1.gbp_n_badpoint AS gbp_n_badpoint_A, runNeedle_1.gbit_n_ineffectiveNeedle AS gbit_n_ineffectiveNeedle_A, runNeedle_1.gbp_t_planStandBy AS gbp_t_planStandBy_A,
@@ -9504,9 +10037,7 @@ SELECT A.factory_calendar_date, A.gul_a_id, A.gul_t_name, A.gul_n_capcity, A.gul
        runNeedle_2.gbp_n_badpoint AS gbp_n_badpoint_B, runNeedle_2.gbit_n_ineffectiveNeedle AS gbit_n_ineffectiveNeedle_B, runNeedle_2.gbp_t_planStandBy AS gbp_t_planStandBy_B,
        ISNULL(runNeedle_1.gbp_n_runNeedle, 0) + ISNULL(runNeedle_2.gbp_n_runNeedle, 0) AS gbp_n_runNeedle_All,
        ISNULL(runNeedle_1.gbit_n_ineffectiveNeedle, 0) + ISNULL(runNeedle_2.gbit_n_ineffectiveNeedle, 0) AS gbit_n_ineffectiveNeedle_All,
-       A.gul_n_needlePrice, CAST(0 AS decimal(18,4)) AS NeedleMoney, CAST(NULL AS decimal(18,4)) AS SaleMoney,
-       0 AS productivity_pk_A, 0 AS quality_pk_score_A, 0 AS productivity_pk_B, 0 AS quality_pk_score_B, 0 AS pk_score_A, 0 AS pk_score_B,
-       CAST(0 AS decimal(18,4)) AS badpoint_Rate_A, CAST(0 AS decimal(18,4)) AS badpoint_Rate_B
+       A.gul_n_needlePrice, A.gul_n_needlePrice * (ISNULL(runNeedle_1.gbp_n_runNeedle, 0) + ISNULL(runNeedle_2.gbp_n_runNeedle, 0)) / 1000 AS NeedleMoney, B.SaleMoney
 FROM (SELECT c_factory_calendar.factory_calendar_date, gh_unit_list.gul_a_id, gh_unit_list.gul_t_name, gh_unit_list.gul_n_capcity, gh_unit_list.gul_t_provider,
              gh_unit_list.gul_t_workShop, gh_unit_list.gul_n_needlePrice, C.gbp_t_needleDistance, C.gws_n_average
       FROM gh_unit_list CROSS JOIN c_factory_calendar
@@ -9522,6 +10053,11 @@ LEFT OUTER JOIN (SELECT gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople, 
                         SUM(gbp_n_ineffectiveNeedle) AS gbit_n_ineffectiveNeedle, MAX(gbp_t_planStandBy) AS gbp_t_planStandBy
                  FROM gh_barcode_produce WHERE (gbp_t_group LIKE '%B班%') GROUP BY gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople) AS runNeedle_2
      ON runNeedle_2.gul_a_id = A.gul_a_id AND runNeedle_2.gbp_d_date = A.factory_calendar_date
+LEFT OUTER JOIN (SELECT gh_barcode_produce.gul_a_id, gh_barcode_produce.gbp_d_date, SUM((gh_barcode_produce.gbp_n_runNeedle * gh_order_detail.god_d_sum) / (gh_order_tech_1.got_n_number_01 * gh_order_tech_1.got_n_produceNum)) AS SaleMoney
+                 FROM gh_barcode_produce LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_barcode_produce.goi_a_id AND gh_order_detail.gpl_a_id = gh_barcode_produce.gpl_a_id
+                 LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_barcode_produce.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_barcode_produce.gpl_a_id
+                 WHERE (gh_order_tech_1.got_n_number_01 > 0) AND (gh_order_tech_1.got_n_produceNum > 0)
+                 GROUP BY gh_barcode_produce.gul_a_id, gh_barcode_produce.gbp_d_date) AS B ON B.gul_a_id = A.gul_a_id AND B.gbp_d_date = A.factory_calendar_date) W) X
 GO
 
 -- the machine-defect bonus of each production record
@@ -9553,19 +10089,21 @@ SELECT CAST(NULL AS nvarchar(200)) AS gul_t_workshop, CAST(NULL AS nvarchar(200)
 FROM c_factory_calendar WHERE 1 = 0
 GO
 
--- the production records with their examined needles and defect rate
+-- the production records with their examined needles and defect rate (defects per ten thousand examined needles), and
+-- the limit FrmCareerPartner sets for the workshop
 CREATE VIEW machine_produce_needleNum_query AS
 SELECT gh_unit_list.gul_t_workshop, gh_barcode_produce.gbp_t_group, gh_barcode_produce.gbp_t_producePeople, gh_barcode_produce.gbp_n_runNeedle,
        gh_barcode_produce.gbp_n_machineDefect_total, gh_barcode_produce.gbp_n_runNeedle / NULLIF(gh_product_list.gpl_n_NeedleSize, 0) AS ExamineNeedleNum,
-       CAST(NULL AS decimal(18,4)) AS DefectRate, CAST(NULL AS decimal(18,4)) AS StandardDefectRate, gh_barcode_produce.gpl_t_code, gh_barcode_produce.gpl_t_colorNo,
+       10000 * gh_barcode_produce.gbp_n_badpoint / NULLIF(gh_barcode_produce.gbp_n_runNeedle / NULLIF(gh_product_list.gpl_n_NeedleSize, 0), 0) AS DefectRate,
+       CASE gh_unit_list.gul_t_workshop WHEN '一车间' THEN 12 WHEN '二车间' THEN 12 WHEN '三车间' THEN 6 WHEN 'A1车间' THEN 2 END AS StandardDefectRate, gh_barcode_produce.gpl_t_code, gh_barcode_produce.gpl_t_colorNo,
        gh_barcode_produce.gob_t_barcode, gh_unit_list.gul_t_name, gh_barcode_produce.gbp_n_badpoint, gh_barcode_produce.gbp_d_date
 FROM gh_barcode_produce LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id
 LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_barcode_produce.gpl_a_id
 GO
 
--- the run needles of each operator per day (the machine count is worked out by the screen)
+-- the run needles of each operator per day, and the machines he worked on that day
 CREATE VIEW people_day_produce_query AS
-SELECT gbp_d_date, gbp_t_producePeople, CAST(NULL AS int) AS PeopleDayMachineNum, SUM(gbp_n_runNeedle) AS gbp_n_runNeedle
+SELECT gbp_d_date, gbp_t_producePeople, COUNT(DISTINCT gul_a_id) AS PeopleDayMachineNum, SUM(gbp_n_runNeedle) AS gbp_n_runNeedle
 FROM gh_barcode_produce GROUP BY gbp_d_date, gbp_t_producePeople
 GO
 
@@ -9592,14 +10130,15 @@ FROM gh_barcode_ineffective_time LEFT OUTER JOIN gh_unit_list ON gh_unit_list.gu
 WHERE gh_barcode_ineffective_time.gbit_t_workName <> '换产'
 GO
 
--- the cash receipts with the money not yet given to invoices
+-- the cash receipts with the money not yet given to invoices, and the money given to each invoice
 CREATE VIEW gh_cash_receipt_query AS
 SELECT gh_cash_receipt.gcr_a_id, gh_cash_receipt.gcr_d_receipt, gh_cash_receipt.gcr_n_money, gh_cash_receipt.gcr_t_receiptType, gh_cash_receipt.gcr_t_remark,
        gh_cash_receipt.goi_t_principal, gh_cash_receipt.gcl_t_code,
        (SELECT SUM(gcd_n_money) FROM gh_cash_distribution WHERE gh_cash_distribution.gcr_a_id = gh_cash_receipt.gcr_a_id) AS gpod_n_cashMoney,
        gh_cash_receipt.gcr_n_money - ISNULL((SELECT SUM(gcd_n_money) FROM gh_cash_distribution WHERE gh_cash_distribution.gcr_a_id = gh_cash_receipt.gcr_a_id), 0) AS UnDistributionMoney,
        (SELECT MAX(gh_emp_info.gei_t_workshop) FROM gh_emp_info WHERE gh_emp_info.gei_t_name = gh_cash_receipt.goi_t_principal) AS PeopleDepartment,
-       CAST(NULL AS nvarchar(2000)) AS DistributionMoneyDetail
+       (SELECT STRING_AGG('发票' + D.goi_t_code + '分配' + CAST(CAST(round(D.gcd_n_money, 2) AS decimal(18,2)) AS nvarchar(50)) + '元 ', '')
+        FROM (SELECT goi_t_code, SUM(gcd_n_money) AS gcd_n_money FROM gh_cash_distribution WHERE gh_cash_distribution.gcr_a_id = gh_cash_receipt.gcr_a_id AND isnull(gh_cash_distribution.goi_t_code, '') <> '' GROUP BY goi_t_code) D) AS DistributionMoneyDetail
 FROM gh_cash_receipt
 GO
 
@@ -9631,19 +10170,40 @@ FROM      c_factory_calendar
 WHERE   1 = 0
 GO
 
--- the order lines with their shipments, for the delivery rates (the traces are worked out by the screen)
+-- the order lines with their shipments, for the delivery rates, judged as FrmCareerPartner does for its default of 45
+-- days: a line is done on its manual finish date, or on the shipment that brings 80% of its net quantity (more than half
+-- for sample orders); done within 45 days of the order is on time, an open line past its 45 days late; materials are
+-- due 14 days and the last production 35 days after the order; with the dye receipt date and the machines planned
 CREATE VIEW order_outcome_trace_query AS
-SELECT   (SELECT SUM(gpod_d_outcomemeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_d_outcomeMeter, (SELECT MIN(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome, (SELECT COUNT(1) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS OutcomeCount, CAST(NULL AS int) AS OutcomeUseDays, gh_order_detail.god_t_trace_remark, gh_order_detail.god_t_trace_remarkPeople, gh_order_detail.god_d_trace_remarkTime, 45 - DATEDIFF(day, gh_order_info.goi_da_order, getdate()) AS RemainDays, gh_order_detail.god_da_delivery, DATEDIFF(day, getdate(), gh_order_detail.god_da_delivery) AS DeliveryRemainDays, DATEDIFF(day, gh_order_info.goi_da_order, gh_order_detail.god_da_delivery) AS DeliveryDays, gh_order_detail.god_d_materialPrepare_time, DATEDIFF(day, gh_order_info.goi_da_order, gh_order_detail.god_d_materialPrepare_time) AS MaterialPrepareDays, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, CAST(NULL AS int) AS FinallyProduceDays, gh_customer_list.gcl_t_code AS gcl_t_code, CAST(NULL AS nvarchar(200)) AS MaterialPrepareTrace, CAST(NULL AS nvarchar(200)) AS FinallyProduceTrace, gh_order_detail.god_n_reduceNum, gh_order_info.goi_t_principal, gh_order_detail.god_t_materialPurchaseType, gh_order_detail.god_d_manualSetOrderFinish, gh_order_detail.god_t_order_type, gh_order_info.goi_t_code, (SELECT MIN(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date_start, (SELECT MIN(gh_arrange_send.gas_da_send) FROM gh_arrange_senddetail LEFT OUTER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gas_da_send, CAST(NULL AS datetime) AS gar_da_receive, gh_order_tech_1.got_n_produceNum, gh_order_tech_1.got_t_text_04, gh_order_detail.god_i_sendFinish_state, CAST(NULL AS int) AS AfterDealUseDays, gh_order_detail.god_d_materialPrepare_plan, CAST(NULL AS nvarchar(200)) AS PlanProduceMachine, gh_order_detail.god_a_id, gh_order_detail.goi_a_id AS goi_a_id, gh_order_detail.gpl_a_id AS gpl_a_id, CAST(NULL AS nvarchar(200)) AS OutcomeTrace, gh_order_info.goi_da_order, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.god_d_num, gh_order_detail.gpl_t_unit
+SELECT   D.gpod_d_outcomeMeter, D.gpo_da_outcome, D.OutcomeCount, DATEDIFF(day, D.goi_da_order, D.CompletionDate) AS OutcomeUseDays, D.god_t_trace_remark, D.god_t_trace_remarkPeople, D.god_d_trace_remarkTime, D.RemainDays, D.god_da_delivery, D.DeliveryRemainDays, D.DeliveryDays, D.god_d_materialPrepare_time, D.MaterialPrepareDays, D.gbp_d_date, D.FinallyProduceDays, D.gcl_t_code,
+         CASE WHEN D.god_d_materialPrepare_time IS NOT NULL THEN CASE WHEN CAST(D.god_d_materialPrepare_time AS date) > dateadd(day, 14, D.goi_da_order) THEN '超期' ELSE '按期' END
+              WHEN CAST(getdate() AS date) > dateadd(day, 14, D.goi_da_order) THEN '超期' ELSE '未到期' END AS MaterialPrepareTrace,
+         CASE WHEN D.gbp_d_date IS NOT NULL THEN CASE WHEN CAST(D.gbp_d_date AS date) > dateadd(day, 35, D.goi_da_order) THEN '超期' ELSE '按期' END
+              WHEN CAST(getdate() AS date) > dateadd(day, 35, D.goi_da_order) THEN '超期' ELSE '未到期' END AS FinallyProduceTrace,
+         D.god_n_reduceNum, D.goi_t_principal, D.god_t_materialPurchaseType, D.god_d_manualSetOrderFinish, D.god_t_order_type, D.goi_t_code, D.gbp_d_date_start, D.gas_da_send, D.gar_da_receive, D.got_n_produceNum, D.got_t_text_04, D.god_i_sendFinish_state,
+         DATEDIFF(day, CAST(D.gbp_d_date AS date), D.CompletionDate) AS AfterDealUseDays, D.god_d_materialPrepare_plan, D.PlanProduceMachine, D.god_a_id, D.goi_a_id, D.gpl_a_id,
+         CASE WHEN D.CompletionDate IS NOT NULL THEN CASE WHEN DATEDIFF(day, D.goi_da_order, D.CompletionDate) BETWEEN 0 AND 45 THEN '按期' ELSE '超期' END
+              WHEN D.RemainDays >= 0 THEN '未到期' ELSE '超期' END AS OutcomeTrace,
+         D.goi_da_order, D.gpl_t_code, D.gpl_t_colorNo, D.god_d_num, D.gpl_t_unit
+FROM (SELECT   (SELECT SUM(gpod_d_outcomemeter) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpod_d_outcomeMeter, (SELECT MIN(gh_product_outcome.gpo_da_outcome) FROM gh_product_outcomedetail LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gpo_da_outcome, (SELECT COUNT(1) FROM gh_product_outcomedetail WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS OutcomeCount, gh_order_detail.god_t_trace_remark, gh_order_detail.god_t_trace_remarkPeople, gh_order_detail.god_d_trace_remarkTime, 45 - DATEDIFF(day, gh_order_info.goi_da_order, getdate()) AS RemainDays, gh_order_detail.god_da_delivery, DATEDIFF(day, getdate(), gh_order_detail.god_da_delivery) AS DeliveryRemainDays, DATEDIFF(day, gh_order_info.goi_da_order, gh_order_detail.god_da_delivery) AS DeliveryDays, gh_order_detail.god_d_materialPrepare_time, DATEDIFF(day, gh_order_info.goi_da_order, gh_order_detail.god_d_materialPrepare_time) AS MaterialPrepareDays, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date, DATEDIFF(day, gh_order_info.goi_da_order, (SELECT MAX(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id)) AS FinallyProduceDays, gh_customer_list.gcl_t_code AS gcl_t_code, gh_order_detail.god_n_reduceNum, gh_order_info.goi_t_principal, gh_order_detail.god_t_materialPurchaseType, gh_order_detail.god_d_manualSetOrderFinish, gh_order_detail.god_t_order_type, gh_order_info.goi_t_code, (SELECT MIN(gbp_d_date) FROM gh_barcode_produce WHERE gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id AND gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) AS gbp_d_date_start, (SELECT MIN(gh_arrange_send.gas_da_send) FROM gh_arrange_senddetail LEFT OUTER JOIN gh_arrange_send ON gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id WHERE gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gas_da_send, (SELECT MAX(gh_arrange_receive.gar_da_receive) FROM gh_arrange_receivedetail LEFT OUTER JOIN gh_arrange_receive ON gh_arrange_receive.gar_a_id = gh_arrange_receivedetail.gar_a_id WHERE gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id) AS gar_da_receive, gh_order_tech_1.got_n_produceNum, gh_order_tech_1.got_t_text_04, gh_order_detail.god_i_sendFinish_state, gh_order_detail.god_d_materialPrepare_plan, (SELECT STRING_AGG(M.gul_t_name, ' ') FROM (SELECT DISTINCT gh_unit_list.gul_t_name FROM gh_worksheet_main INNER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id WHERE gh_worksheet_main.goi_a_id = gh_order_detail.goi_a_id AND gh_worksheet_main.gpl_a_id = gh_order_detail.gpl_a_id AND gh_unit_list.gul_t_name IS NOT NULL) M) AS PlanProduceMachine, gh_order_detail.god_a_id, gh_order_detail.goi_a_id AS goi_a_id, gh_order_detail.gpl_a_id AS gpl_a_id, CASE WHEN gh_order_detail.god_d_manualSetOrderFinish IS NOT NULL THEN gh_order_detail.god_d_manualSetOrderFinish
+              ELSE (SELECT MIN(O.gpo_da_outcome) FROM (SELECT gh_product_outcome.gpo_da_outcome, (SELECT SUM(S.gpod_d_outcomeMeter) FROM gh_product_outcomedetail S INNER JOIN gh_product_outcome P ON P.gpo_a_id = S.gpo_a_id WHERE S.goi_a_id = gh_order_detail.goi_a_id AND S.gpl_a_id = gh_order_detail.gpl_a_id AND P.gpo_da_outcome <= gh_product_outcome.gpo_da_outcome) AS Shipped
+                                                       FROM gh_product_outcomedetail INNER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_outcomedetail.gpo_a_id
+                                                       WHERE gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id AND gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) O
+                    WHERE O.Shipped >= 0.8 * (isnull(gh_order_detail.god_d_num, 0) - isnull(gh_order_detail.god_n_reduceNum, 0)) OR (gh_order_detail.god_t_order_type = '样品订单' AND O.Shipped > 0.5 * (isnull(gh_order_detail.god_d_num, 0) - isnull(gh_order_detail.god_n_reduceNum, 0)))) END AS CompletionDate, gh_order_info.goi_da_order, gh_order_detail.gpl_t_code, gh_order_detail.gpl_t_colorNo, gh_order_detail.god_d_num, gh_order_detail.gpl_t_unit
 FROM      gh_order_detail
 LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_detail.goi_a_id
 LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id
 LEFT OUTER JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_order_detail.gpl_a_id
-LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id
+LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id) D
 GO
 
--- each barcode of an order with its plan, production, examination and sending dates and its defect record
+-- each barcode of an order with its plan (the order's pieces and needles per fan; the machine type, left and right
+-- pieces and quantity of the machine plan it was produced on), production, examination and sending dates and its
+-- defect record
 CREATE VIEW v_order_barcode_trace AS
-SELECT   gh_order_barcode.gob_a_id AS gob_a_id, gh_order_barcode.gob_t_barcode AS gob_t_barcode, gh_order_barcode.goi_a_id AS goi_a_id, gh_order_barcode.gpl_a_id AS gpl_a_id, gh_order_barcode.gob_n_fan AS gob_n_fan, gh_order_info.goi_t_code AS goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_t_principal, gh_order_info.gcl_a_id AS gcl_a_id, gh_customer_list.gcl_t_code, gh_order_detail.god_a_id AS god_a_id, gh_order_barcode.gpl_t_code AS gpl_t_code, gh_order_barcode.gpl_t_colorno AS gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_leftNum, gh_order_detail.god_n_rightNum, gh_order_detail.god_da_delivery, gh_order_detail.god_t_order_type, gh_sample_list.gsl_t_needleDistance, gh_sample_list.gsl_n_coursePiece, gh_sample_list.gsl_n_courseWidth, gh_sample_list.gsl_t_rl, gh_sample_list.gsl_t_type, gh_sample_list.gsl_t_technique, CAST(NULL AS decimal(18,4)) AS planCoursePiece, CAST(NULL AS nvarchar(200)) AS planMachineType, gh_order_tech_1.got_n_produceNum, CAST(NULL AS decimal(18,4)) AS planProduceLeftPiece, CAST(NULL AS decimal(18,4)) AS planProduceRightPiece, CAST(NULL AS decimal(18,4)) AS planProduceNum, gh_qzl_questiondetail.gqqd_d_addCloth, gh_qzl_questiondetail.gqqd_d_produce, gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_n_leftPiece, gh_qzl_questiondetail.gqqd_n_rightPiece, gh_qzl_questiondetail.gqqd_d_removeCloth, gh_qzl_questiondetail.gqqd_d_cutThreadEnd, gh_product_examinedetail.gped_d_productExamine, gh_product_examinedetail.gped_d_middle_examine, gh_product_examinedetail.gped_d_bigBarcode_time, gh_arrange_send.gas_da_send, gh_arrange_senddetail.gasd_d_receiveDate, gh_product_examinedetail.gped_d_last_examine, CAST(NULL AS decimal(18,4)) AS planFanNeedle, gh_badpoint_record_1.gbr_n_badpoint_01, gh_badpoint_record_1.gbr_n_badpoint_02, gh_badpoint_record_1.gbr_n_badpoint_03, gh_badpoint_record_1.gbr_n_badpoint_04, gh_badpoint_record_1.gbr_n_badpoint_05, gh_badpoint_record_1.gbr_n_badpoint_06, gh_badpoint_record_1.gbr_n_badpoint_07, gh_badpoint_record_1.gbr_n_badpoint_08, gh_badpoint_record_1.gbr_n_badpoint_09, gh_badpoint_record_1.gbr_n_badpoint_10, gh_badpoint_record_1.gbr_n_badpoint_11, gh_badpoint_record_1.gbr_n_badpoint_12, gh_badpoint_record_1.gbr_n_badpoint_13, gh_badpoint_record_1.gbr_n_badpoint_14, gh_badpoint_record_1.gbr_n_badpoint_15, gh_badpoint_record_1.gbr_n_badpoint_16, gh_badpoint_record_1.gbr_n_badpoint_17, gh_badpoint_record_1.gbr_n_badpoint_18, gh_badpoint_record_1.gbr_n_badpoint_19, gh_badpoint_record_1.gbr_n_badpoint_20, gh_badpoint_record_1.gbr_n_badpoint_21, gh_badpoint_record_1.gbr_n_badpoint_22, gh_badpoint_record_1.gbr_n_badpoint_23, gh_badpoint_record_1.gbr_n_badpoint_24, gh_badpoint_record_1.gbr_n_badpoint_25, gh_badpoint_record_1.gbr_n_badpoint_26, gh_badpoint_record_1.gbr_n_badpoint_27, gh_badpoint_record_1.gbr_n_badpoint_28, gh_badpoint_record_1.gbr_n_badpoint_29, gh_badpoint_record_1.gbr_n_badpoint_30, gh_badpoint_record_1.gbr_n_badpoint_31, gh_badpoint_record_1.gbr_n_badpoint_32, gh_badpoint_record_1.gbr_n_badpoint_33, gh_badpoint_record_1.gbr_n_badpoint_34, gh_badpoint_record_1.gbr_n_badpoint_35, gh_badpoint_record_1.gbr_n_badpoint_36
+SELECT   gh_order_barcode.gob_a_id AS gob_a_id, gh_order_barcode.gob_t_barcode AS gob_t_barcode, gh_order_barcode.goi_a_id AS goi_a_id, gh_order_barcode.gpl_a_id AS gpl_a_id, gh_order_barcode.gob_n_fan AS gob_n_fan, gh_order_info.goi_t_code AS goi_t_code, gh_order_info.goi_da_order, gh_order_info.goi_t_principal, gh_order_info.gcl_a_id AS gcl_a_id, gh_customer_list.gcl_t_code, gh_order_detail.god_a_id AS god_a_id, gh_order_barcode.gpl_t_code AS gpl_t_code, gh_order_barcode.gpl_t_colorno AS gpl_t_colorNo, gh_order_detail.gpl_t_unit, gh_order_detail.god_d_num, gh_order_detail.god_n_leftNum, gh_order_detail.god_n_rightNum, gh_order_detail.god_da_delivery, gh_order_detail.god_t_order_type, gh_sample_list.gsl_t_needleDistance, gh_sample_list.gsl_n_coursePiece, gh_sample_list.gsl_n_courseWidth, gh_sample_list.gsl_t_rl, gh_sample_list.gsl_t_type, gh_sample_list.gsl_t_technique, gh_order_tech_1.got_n_number_11 AS planCoursePiece, (SELECT MAX(gh_unit_type.gut_t_name) FROM gh_worksheet_main INNER JOIN gh_unit_list ON gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id INNER JOIN gh_unit_type ON gh_unit_type.gut_a_id = gh_unit_list.gut_a_id WHERE gh_worksheet_main.gws_a_id = (SELECT MAX(gh_barcode_produce.gws_a_id) FROM gh_barcode_produce WHERE gh_barcode_produce.gob_t_barcode = gh_order_barcode.gob_t_barcode)) AS planMachineType, gh_order_tech_1.got_n_produceNum, (SELECT MAX(gh_worksheet_main.gws_n_leftPieceNum) FROM gh_worksheet_main WHERE gh_worksheet_main.gws_a_id = (SELECT MAX(gh_barcode_produce.gws_a_id) FROM gh_barcode_produce WHERE gh_barcode_produce.gob_t_barcode = gh_order_barcode.gob_t_barcode)) AS planProduceLeftPiece,
+         (SELECT MAX(gh_worksheet_main.gws_n_rightPieceNum) FROM gh_worksheet_main WHERE gh_worksheet_main.gws_a_id = (SELECT MAX(gh_barcode_produce.gws_a_id) FROM gh_barcode_produce WHERE gh_barcode_produce.gob_t_barcode = gh_order_barcode.gob_t_barcode)) AS planProduceRightPiece,
+         (SELECT MAX(gh_worksheet_main.gws_n_quantity) FROM gh_worksheet_main WHERE gh_worksheet_main.gws_a_id = (SELECT MAX(gh_barcode_produce.gws_a_id) FROM gh_barcode_produce WHERE gh_barcode_produce.gob_t_barcode = gh_order_barcode.gob_t_barcode)) AS planProduceNum, gh_qzl_questiondetail.gqqd_d_addCloth, gh_qzl_questiondetail.gqqd_d_produce, gh_qzl_questiondetail.gqqd_t_machine, gh_qzl_questiondetail.gqqd_n_leftPiece, gh_qzl_questiondetail.gqqd_n_rightPiece, gh_qzl_questiondetail.gqqd_d_removeCloth, gh_qzl_questiondetail.gqqd_d_cutThreadEnd, gh_product_examinedetail.gped_d_productExamine, gh_product_examinedetail.gped_d_middle_examine, gh_product_examinedetail.gped_d_bigBarcode_time, gh_arrange_send.gas_da_send, gh_arrange_senddetail.gasd_d_receiveDate, gh_product_examinedetail.gped_d_last_examine, gh_order_tech_1.got_n_number_01 AS planFanNeedle, gh_badpoint_record_1.gbr_n_badpoint_01, gh_badpoint_record_1.gbr_n_badpoint_02, gh_badpoint_record_1.gbr_n_badpoint_03, gh_badpoint_record_1.gbr_n_badpoint_04, gh_badpoint_record_1.gbr_n_badpoint_05, gh_badpoint_record_1.gbr_n_badpoint_06, gh_badpoint_record_1.gbr_n_badpoint_07, gh_badpoint_record_1.gbr_n_badpoint_08, gh_badpoint_record_1.gbr_n_badpoint_09, gh_badpoint_record_1.gbr_n_badpoint_10, gh_badpoint_record_1.gbr_n_badpoint_11, gh_badpoint_record_1.gbr_n_badpoint_12, gh_badpoint_record_1.gbr_n_badpoint_13, gh_badpoint_record_1.gbr_n_badpoint_14, gh_badpoint_record_1.gbr_n_badpoint_15, gh_badpoint_record_1.gbr_n_badpoint_16, gh_badpoint_record_1.gbr_n_badpoint_17, gh_badpoint_record_1.gbr_n_badpoint_18, gh_badpoint_record_1.gbr_n_badpoint_19, gh_badpoint_record_1.gbr_n_badpoint_20, gh_badpoint_record_1.gbr_n_badpoint_21, gh_badpoint_record_1.gbr_n_badpoint_22, gh_badpoint_record_1.gbr_n_badpoint_23, gh_badpoint_record_1.gbr_n_badpoint_24, gh_badpoint_record_1.gbr_n_badpoint_25, gh_badpoint_record_1.gbr_n_badpoint_26, gh_badpoint_record_1.gbr_n_badpoint_27, gh_badpoint_record_1.gbr_n_badpoint_28, gh_badpoint_record_1.gbr_n_badpoint_29, gh_badpoint_record_1.gbr_n_badpoint_30, gh_badpoint_record_1.gbr_n_badpoint_31, gh_badpoint_record_1.gbr_n_badpoint_32, gh_badpoint_record_1.gbr_n_badpoint_33, gh_badpoint_record_1.gbr_n_badpoint_34, gh_badpoint_record_1.gbr_n_badpoint_35, gh_badpoint_record_1.gbr_n_badpoint_36
 FROM      gh_order_barcode
 LEFT OUTER JOIN gh_order_info ON gh_order_info.goi_a_id = gh_order_barcode.goi_a_id
 LEFT OUTER JOIN gh_customer_list ON gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id

@@ -115,6 +115,28 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void A_value_added_to_the_department_dictionary_is_offered_as_a_customer_by_the_material_sale()
+        {
+            Db.Exec("delete from gh_dictionary_detail where gdd_t_value = '客户010'");
+            FrmMain board = Board("T_010", "基础员", "nav_0705", "nav_MaterialSale");
+            Form screen = Open(board, "nav_0705", "FrmTYZD");
+            GridView groups = Ui.Field<GridView>(screen, "gridView1");
+            groups.FocusedRowHandle = Row(groups, "gdm_t_name", "部门");
+            TabControl tabs = Ui.Field<TabControl>(screen, "com_tabControl");
+            Ui.AnsweringMessageBoxes(() => { tabs.SelectedTab = Ui.Field<TabPage>(screen, "com_detailTabPage"); Ui.Pump(100); });
+            GridView values = Ui.Field<GridView>(screen, "bandedGridView1");
+            values.AddNewRow();
+            values.SetFocusedRowCellValue("gdd_t_code", "010");
+            values.SetFocusedRowCellValue("gdd_t_value", "客户010");
+            values.UpdateCurrentRow();
+            Assert.Contains("保存成功", Ui.AnsweringMessageBoxes(() => Ui.Field<ToolStripButton>(screen, "com_btn_saveDetail").PerformClick()));
+
+            Form sale = Open(board, "nav_MaterialSale", "FrmMaterialSale");
+            Assert.Contains("客户010", Ui.Field<DevExpress.XtraEditors.ComboBoxEdit>(sale, "gmo_t_department_comboBoxEdit").Properties.Items.Cast<object>());
+            board.Close();
+        }
+
+        [Fact]
         public void Processes_are_listed_and_an_edit_is_saved()
         {
             Db.Exec("delete from gh_sequence_ing where gsi_t_sequence_code like '010%'");

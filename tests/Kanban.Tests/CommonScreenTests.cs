@@ -85,5 +85,32 @@ namespace kanban.Tests
 
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("select gdd_i_outcome_state from gh_diy_gridview where gei_a_id = 77 and gdd_t_columnName = 'c1'")));
         }
+
+        [Fact]
+        public void Screens_of_the_parts_show_the_buttons_their_own_case_sets_for_the_page()
+        {
+            FrmMain board = Board("T022_BS", "按钮员", "nav_0211", "nav_0901", "nav_MaterialDye");
+            Func<Form, string, ToolStripItem> button = (screen, name) => Ui.Field<ToolStripItem>(screen, name);
+
+            // 花边验收 (019): a new receipt's relation page offers 复制染厂发货 beside 复制明细; the list offers neither.
+            Form receipt = Open(board, "nav_0211", "FrmSPRZSH");
+            Assert.False(button(receipt, "com_btn_statistics").Visible);
+            Ui.AnsweringMessageBoxes(() => button(receipt, "com_btn_new").PerformClick());
+            Assert.True(button(receipt, "com_btn_statistics").Visible && button(receipt, "com_btn_statistics").Enabled);
+            Assert.True(button(receipt, "com_btn_copydetail").Visible);
+
+            // 样品录入 (013) passes its own states on its page changes: a new sample's page can't be deleted, the list can.
+            Form sample = Open(board, "nav_0901", "FrmZENNORIO");
+            Ui.AnsweringMessageBoxes(() => button(sample, "com_btn_new").PerformClick());
+            Assert.False(button(sample, "com_btn_delete").Enabled);
+            Ui.AnsweringYes(() => { Ui.Field<TabControl>(sample, "com_tabControl").SelectedIndex = 0; Ui.Pump(200); });
+            Assert.True(button(sample, "com_btn_delete").Enabled);
+            Assert.False(button(sample, "com_btn_save").Enabled);
+
+            // 材料染整 (024) is a list alone: it offers the Excel export it writes, and no new record.
+            Form dye = Open(board, "nav_MaterialDye", "FrmMaterialDye");
+            Assert.True(button(dye, "com_btn_export_excel").Visible && button(dye, "com_btn_export_excel").Enabled);
+            Assert.False(button(dye, "com_btn_new").Visible);
+        }
     }
 }

@@ -48,7 +48,7 @@ namespace kanban.Tests
         {
             Db.Exec("delete from gh_order_detail where goi_a_id in (select goi_a_id from gh_order_info where goi_t_code = ?)", code);
             Db.Exec("delete from gh_order_info where goi_t_code = ?", code);
-            Db.Exec("insert into gh_order_info(goi_t_code, goi_da_order, gcl_a_id, goi_t_salesman, goi_t_principal, goi_t_remark) values (?, ?, ?, ?, 'P031', '')", code, day, customer, salesman);
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order, gcl_a_id, goi_t_salesman, goi_t_principal, goi_t_remark) values (?, ?, ?, ?, ?, 'P031', '')", Db.NextOrderId(), code, day, customer, salesman);
             int goi = Convert.ToInt32(Db.Scalar("select goi_a_id from gh_order_info where goi_t_code = ?", code));
             Db.Exec("insert into gh_order_detail(goi_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, god_d_num, god_d_price, god_n_price_rmb, gci_a_id, god_da_delivery) values (?, ?, ?, ?, 'M', ?, ?, ?, 1, ?)",
                 goi, goi, product, color, num, price, price, day);
@@ -195,7 +195,8 @@ namespace kanban.Tests
             DateTime day = new DateTime(2003, 2, 11);
             int customer = Customer("C031H");
             int sent = Order("C031-H1", day, customer, "P031H", "K1", 50, 2);
-            Db.Exec("update gh_order_detail set god_i_sendFinish_state = 1 where goi_a_id = ?", sent);
+            Db.Exec("update gh_order_detail set god_i_sendFinish_state = 1, gci_n_exchange_rate = 100 where goi_a_id = ?", sent);
+            Shipment(31004, day, customer, sent, "P031H", 20);
             Order("C031-H2", day, customer, "P031H", "K2", 50, 2);
             Form screen = Open("nav_1003", "FrmHXTJYLB");
             Ui.Field<DateEdit>(screen, "com_dateEdit_start").EditValue = day;
@@ -206,6 +207,7 @@ namespace kanban.Tests
             GridView view = Ui.Field<GridView>(screen, "gridView1");
             Assert.Equal(new object[] { "C031-H1" }, Column(view, "goi_t_code").ToArray());
             Assert.Equal("C031H", view.GetRowCellValue(0, "gcl_t_code"));
+            Assert.Equal(40m, Convert.ToDecimal(view.GetRowCellValue(0, "product_outcome_money_rmb")));
         }
         // ---------------------------------------------------------------- 应付款界面 FrmAccountPayable (nav_1001)
 

@@ -149,14 +149,17 @@ namespace kanban.Tests
         {
             AddPiece(61, "gped_d_productExamine = ?, gped_t_people = 'T003检验', gped_n_examineCalFan = 1.5, gped_n_firstExaminePrice = 2", Day.AddHours(8));
             AddPiece(62, "gped_d_last_examine = ?, gped_t_last_examinePeople = 'T003检验'", Day.AddHours(16));
+            AddPiece(63, "gped_d_middle_examine = ?, gped_t_middle_examinePeople = 'T003检验'", Day.AddHours(12));
 
             Form screen = Query("nav_0605", "FrmDailySalarySPJY_LC");
             int h = Pick(screen, "gei_t_name", "T003检验");
 
             Assert.Equal(1, Cell(screen, "gridView1", h, "FirstExamineFan"));
             Assert.Equal(3, Cell(screen, "gridView1", h, "FirstExamineCalMoney"));
+            Assert.Equal(1, Cell(screen, "gridView1", h, "SecondExamineFan"));
+            Assert.Equal(5, Cell(screen, "gridView1", h, "SecondExamineCalMoney"));
             Assert.Equal(1, Cell(screen, "gridView1", h, "ThirdExamineFan"));
-            Assert.Equal(3.8m, Cell(screen, "gridView1", h, "TotalExamineMoney"));
+            Assert.Equal(8.8m, Cell(screen, "gridView1", h, "TotalExamineMoney"));
             Assert.Equal(new object[] { "T003-61" }, Column(screen, "gridView2", "gped_t_barcode"));
             Assert.Equal(new object[] { "T003-62" }, Column(screen, "gridView4", "gped_t_barcode"));
         }
@@ -223,7 +226,7 @@ namespace kanban.Tests
             Db.Exec("insert into gh_customer_list(gcl_t_code) values ('T003客')");
             int customer = Convert.ToInt32(Db.Scalar("select gcl_a_id from gh_customer_list where gcl_t_code = 'T003客'"));
             Db.Exec("delete from gh_order_info where goi_t_code = 'T003-O'");
-            Db.Exec("insert into gh_order_info(goi_t_code, gcl_a_id, goi_da_order, goi_t_salesman, goi_t_principal) values ('T003-O', ?, ?, 'T003业务', 'T003跟单')", customer, Day);
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, gcl_a_id, goi_da_order, goi_t_salesman, goi_t_principal) values (?, 'T003-O', ?, ?, 'T003业务', 'T003跟单')", Db.NextOrderId(), customer, Day);
             int order = Convert.ToInt32(Db.Scalar("select goi_a_id from gh_order_info where goi_t_code = 'T003-O'"));
             Db.Exec("insert into gh_order_detail(goi_a_id, gpl_t_code, god_d_sum, gci_n_exchange_rate) values (?, 'T003X', 1000, 650)", order);
 
@@ -238,6 +241,25 @@ namespace kanban.Tests
             Assert.Equal(new object[] { "T003跟单" }, Column(screen, "gridView4", "goi_t_principal"));
             Assert.Equal("2003年度排名", Ui.Field<GroupControl>(screen, "groupControl_1_1_year").Text);
             Assert.Contains("T003客", Column(screen, "gridView5", "gcl_t_code"));
+        }
+
+        [Fact]
+        public void Month_department_purchase_reports_list_the_suppliers_purchased_from_in_the_range()
+        {
+            Db.Exec("delete from gh_provide_catalogue where gpc_t_name = 'T003供应商'");
+            Db.Exec("insert into gh_provide_catalogue(gpc_t_name, gpc_i_state) values ('T003供应商', 0)");
+            Db.Exec("delete from gh_stock_detail where gsi_a_id = 3003");
+            Db.Exec("delete from gh_stock_input where gsi_a_id = 3003");
+            Db.Exec("insert into gh_stock_input(gsi_a_id, gsi_t_code, gsi_da_purchase, gpc_a_id) select 3003, 'T003CG', ?, gpc_a_id from gh_provide_catalogue where gpc_t_name = 'T003供应商'", Day);
+            Db.Exec("insert into gh_stock_detail(gsi_a_id, gsd_d_num) values (3003, 10)");
+            Form screen = Open(Board("T003_MD", "报表员", "nav_MonthDepartment"), "nav_MonthDepartment", "FrmMonthDepartment");
+            Ui.Field<DateEdit>(screen, "com_dateEdit_start").EditValue = new DateTime(2003, 3, 1);
+            Ui.Field<DateEdit>(screen, "com_dateEdit_end").EditValue = new DateTime(2003, 3, 31);
+
+            Assert.Empty(Ui.AnsweringMessageBoxes(() => Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_department").Text = "采购"));
+
+            Assert.Equal("采购金额", Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_report").Text);
+            Assert.Contains("T003供应商", Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_detail").Properties.Items.Cast<object>());
         }
 
         [Fact]
@@ -289,7 +311,7 @@ namespace kanban.Tests
         {
             Calendar(DateTime.Today, "9905", "2003年03月");
             Db.Exec("delete from gh_order_info where goi_t_code = 'T003-W'");
-            Db.Exec("insert into gh_order_info(goi_t_code, goi_da_order) values ('T003-W', ?)", DateTime.Today);
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order) values (?, 'T003-W', ?)", Db.NextOrderId(), DateTime.Today);
             int order = Convert.ToInt32(Db.Scalar("select goi_a_id from gh_order_info where goi_t_code = 'T003-W'"));
             Db.Exec("insert into gh_order_detail(goi_a_id, gpl_t_code, god_d_sum, gci_n_exchange_rate, god_t_order_type, god_da_delivery) values (?, 'T003W', 20000, 100, '新单', ?)", order, DateTime.Today);
             Db.Exec("delete from gh_sample_list where gsl_a_id in (3003, 3004)");

@@ -50,12 +50,10 @@ namespace kanban.Tests
             return Enumerable.Range(0, view.DataRowCount).First(h => value.Equals(view.GetRowCellValue(h, field)));
         }
 
-        /// <summary>Enters a value into an editor and leaves it: the binding writes it to the row, as the window's validation does.</summary>
+        /// <summary>Enters a value into an editor.</summary>
         static void Enter(Form screen, string editor, object value)
         {
-            BaseEdit edit = Ui.Field<BaseEdit>(screen, editor);
-            edit.EditValue = value;
-            foreach (Binding b in edit.DataBindings) b.WriteValue();
+            Ui.Field<BaseEdit>(screen, editor).EditValue = value;
         }
 
         /// <summary>Shows the page of a tab control, as a click on its header does.</summary>

@@ -62,12 +62,10 @@ namespace kanban.Tests
             Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(dialog, "com_btn_confirm").PerformClick());
         }
 
-        /// <summary>Types a value into a bound editor and leaves it, so the value reaches the bound row.</summary>
+        /// <summary>Types a value into a bound editor.</summary>
         static void Set(Form screen, string editor, object value)
         {
-            BaseEdit edit = Ui.Field<BaseEdit>(screen, editor);
-            edit.EditValue = value;
-            foreach (Binding b in edit.DataBindings) b.WriteValue();
+            Ui.Field<BaseEdit>(screen, editor).EditValue = value;
         }
 
         static object Scalar(string sql, params object[] values) { return Db.Scalar(sql, values); }
@@ -103,7 +101,7 @@ namespace kanban.Tests
             Db.Exec("delete from gh_order_info where goi_t_code = ?", code);
             Db.Exec("delete from gh_product_list where gpl_a_id = ?", gpl);
             Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_colorNo, gpl_t_unit, gpl_i_state) values (?, ?, '网布', 'C19', '码', 0)", gpl, code + "-P");
-            Db.Exec("insert into gh_order_info(goi_t_code, goi_da_order, goi_t_principal, goi_i_verify_state, goi_i_close_state) values (?, ?, '染整员', 1, 0)", code, DateTime.Today);
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order, goi_t_principal, goi_i_verify_state, goi_i_close_state) values (?, ?, ?, '染整员', 1, 0)", Db.NextOrderId(), code, DateTime.Today);
             int goi = Convert.ToInt32(Scalar("select goi_a_id from gh_order_info where goi_t_code = ?", code));
             Db.Exec("insert into gh_order_detail(goi_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, god_d_num, god_d_price, god_da_delivery, god_t_order_type) values (?, ?, ?, 'C19', '码', 100, 10, ?, '新单')",
                 goi, gpl, code + "-P", DateTime.Today.AddDays(10));
@@ -165,6 +163,12 @@ namespace kanban.Tests
             Assert.Equal(goi, Convert.ToInt32(Scalar("select goi_a_id from gh_arrange_senddetail where gbo_t_barcode = 'B19002'")));
             Assert.Equal(19, Convert.ToInt32(Scalar("select gcc_a_id from gh_arrange_send where gas_a_id = ?", gas)));
             Assert.StartsWith(DateTime.Today.ToString("yyyyMMdd"), (string)Scalar("select gas_t_code from gh_arrange_send where gas_a_id = ?", gas));
+            Assert.Equal("染整员", Scalar("select gas_t_principal from gh_arrange_send where gas_a_id = ?", gas));
+
+            CheckBox verify = Ui.Field<CheckEdit>(screen, "gas_i_verify_state_checkEdit").Controls.OfType<CheckBox>().Single();
+            Assert.Contains("审核成功", Ui.AnsweringYes(() => Ui.Call(verify, "OnClick", EventArgs.Empty)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("select gas_i_verify_state from gh_arrange_send where gas_a_id = ?", gas)));
+            Assert.Equal("染整员", Scalar("select gas_t_minister from gh_arrange_send where gas_a_id = ?", gas));
         }
 
         [Fact]

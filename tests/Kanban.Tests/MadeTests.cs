@@ -51,12 +51,10 @@ namespace kanban.Tests
             });
         }
 
-        /// <summary>Enters a value into an editor and leaves it: the binding writes it to the row, as the window's validation does.</summary>
+        /// <summary>Enters a value into an editor.</summary>
         static void Enter(Form screen, string editor, object value)
         {
-            BaseEdit edit = Ui.Field<BaseEdit>(screen, editor);
-            edit.EditValue = value;
-            foreach (Binding b in edit.DataBindings) b.WriteValue();
+            Ui.Field<BaseEdit>(screen, editor).EditValue = value;
         }
 
         /// <summary>Shows a page of the screen's tab control, as a click on its header does.</summary>

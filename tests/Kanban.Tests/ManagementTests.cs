@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -133,9 +133,9 @@ namespace kanban.Tests
             Db.Exec("delete from gh_order_info where goi_t_code = ?", code);
             Db.Exec("delete from gh_product_list where gpl_a_id = ?", gpl);
             Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_colorNo, gpl_t_unit, gpl_i_state) values (?, ?, '网布', 'C020', '码', 0)", gpl, product);
-            Db.Exec("insert into gh_order_info(goi_t_code, goi_da_order, goi_t_principal, goi_i_verify_state, goi_i_close_state) values (?, ?, ?, 0, 0)",
-                code, DateTime.Today, principal);
-            int goi = Id("select goi_a_id from gh_order_info where goi_t_code = ?", code);
+            int goi = Db.NextOrderId();
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order, goi_t_principal, goi_i_verify_state, goi_i_close_state) values (?, ?, ?, ?, 0, 0)",
+                goi, code, DateTime.Today, principal);
             Db.Exec("insert into gh_order_detail(goi_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, god_d_num, god_d_price, god_da_delivery, god_t_order_type) values (?, ?, ?, 'C020', '码', 100, 10, ?, '正常')",
                 goi, gpl, product, DateTime.Today.AddDays(10));
             return goi;
@@ -770,6 +770,337 @@ namespace kanban.Tests
             string printed = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print", "XtraReport_MaterialIncome_RL.txt"));
             Assert.Contains("规格: 70D 纱线020", printed);
             Assert.Contains("批号: L020", printed);
+        }
+
+        /// <summary>Picks the item from the screen's own combo, as a person does from its list.</summary>
+        static void Choose(Form screen, string combo, string item)
+        {
+            DevExpress.XtraEditors.ComboBoxEdit edit = Ui.Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, combo);
+            int index = edit.Properties.Items.IndexOf(item);
+            Assert.True(index >= 0, item + " not offered by " + combo);
+            edit.SelectedIndex = index;
+        }
+
+        /// <summary>Picks the item from the combo of the grid column for the focused line.</summary>
+        static void ChooseCell(Form screen, GridView view, string column, string item)
+        {
+            DevExpress.XtraEditors.Repository.RepositoryItemComboBox combo = (DevExpress.XtraEditors.Repository.RepositoryItemComboBox)view.Columns[column].ColumnEdit;
+            Assert.True(combo.Items.Contains(item), item + " not offered by " + column);
+            view.SetFocusedRowCellValue(column, item);
+        }
+
+        static void Type(Form screen, string editor, object value)
+        {
+            Ui.Field<DevExpress.XtraEditors.BaseEdit>(screen, editor).EditValue = value;
+        }
+
+        static List<string> Click(Form screen, string handler)
+        {
+            return Raised(() => Ui.Call(screen, handler, null, EventArgs.Empty));
+        }
+
+        [Fact]
+        public void A_product_is_entered_with_its_materials_and_customer_then_modified()
+        {
+            Db.Exec("delete from gh_dictionary_detail where gdm_a_id = 12 and gdd_t_code = '020W'");
+            Db.Exec("insert into gh_dictionary_detail(gdm_a_id, gdd_t_code, gdd_t_value) values (12, '020W', '外购')");
+            if (Id("select count(*) from gh_unit_type where gut_t_name = '面料020'") == 0) Db.Exec("insert into gh_unit_type(gut_t_name, gut_i_state) values ('面料020', 0)");
+            int gut = Id("select gut_a_id from gh_unit_type where gut_t_name = '面料020'");
+            if (Id("select count(*) from gh_material_type where gmt_t_code = '020T'") == 0) Db.Exec("insert into gh_material_type(gmt_t_code, gmt_t_name, gmt_i_state) values ('020T', '表线', 0)");
+            int gmt = Id("select gmt_a_id from gh_material_type where gmt_t_code = '020T'");
+            foreach (string m in new[] { "020CP1", "020CP2" })
+            {
+                Db.Exec("delete from gh_material_catalogue where gmc_t_code = ?", m);
+                Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_type, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_unit, gmc_i_state) values (?, ?, '纱厂020', '150D', ?, 'KG', 0)", m, gmt, "M" + m);
+            }
+            int gcl = Customer(), gtm = TradeMode();
+            Db.Exec("delete from gh_prodc_used where gpl_a_id in (select gpl_a_id from gh_product_list where gpl_t_code in ('P020-CPN', 'P020-CPO'))");
+            Db.Exec("delete from gh_cuspro_relation where gpl_t_code in ('P020-CPN', 'P020-CPO')");
+            Db.Exec("delete from gh_product_list where gpl_t_code in ('P020-CPN', 'P020-CPO')");
+            Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_series, gpl_t_colorNo, gpl_t_unit, gpl_i_state) values (20035, 'P020-CPO', '外购', 'C020O', '码', 0)");
+            FrmMain board = Board("T_020", "nav_0101");
+            try
+            {
+                Form screen = Open(board, "nav_0101", "FrmCPZL");
+                Assert.Empty(Click(screen, "com_btn_newDetail_Click"));
+                Choose(screen, "series_textEdit", "外购");
+                Type(screen, "code_textEdit", "P020-CPN");
+                Type(screen, "colorNo_textEdit", "C020N");
+                Choose(screen, "unit_textEdit", "码");
+                Type(screen, "gut_a_id_lookUpEdit", gut);
+                Choose(screen, "comboBoxEdit9", "已确认");
+                Choose(screen, "needleDistance_textEdit", "8/4");
+                GridView materials = Ui.Field<GridView>(screen, "gridView2");
+                foreach (string m in new[] { "020CP1", "020CP2" })
+                {
+                    materials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                    Ui.InModal("FrmSelectActiveMaterial", () => Ui.Call(screen, "colgmc_t_name1_ButtonEdit_ButtonClick", null, null), picker => Pick(picker, "gmc_t_code", m));
+                    materials.SetFocusedRowCellValue("gpu_n_cost", 0.5m);
+                    ChooseCell(screen, materials, "gpu_t_needle", "01#");
+                    materials.UpdateCurrentRow();
+                }
+                GridView customers = Ui.Field<GridView>(screen, "bandedGridView1");
+                customers.AddNewRow();
+                customers.SetFocusedRowCellValue("gcl_a_id", gcl);
+                customers.SetFocusedRowCellValue("gtm_a_id", gtm);
+                customers.UpdateCurrentRow();
+                Assert.Contains("保存成功", Click(screen, "com_btn_saveDetail_Click"));
+
+                int gpl = Id("select gpl_a_id from gh_product_list where gpl_t_code = 'P020-CPN'");
+                Assert.Equal(gpl, Id("select ID from gh_product_list_seq"));
+                Assert.Equal("C020N", Db.Scalar("select gpl_t_colorNo from gh_product_list where gpl_a_id = ?", gpl));
+                Assert.Equal("8/4", Db.Scalar("select gpl_t_needleDistance from gh_product_list where gpl_a_id = ?", gpl));
+                Assert.Equal(2, Id("select count(*) from gh_prodc_used where gpl_a_id = ? and gpu_t_needle = '01#'", gpl));
+                Assert.Equal(1, Id("select count(*) from gh_cuspro_relation where gpl_a_id = ? and gcl_a_id = ? and gtm_a_id = ?", gpl, gcl, gtm));
+
+                TabControl tabs = Ui.Field<TabControl>(screen, "com_tabControl");
+                Raised(() => tabs.SelectedTab = Ui.Field<TabPage>(screen, "com_listTabPage"));
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                list.FocusedRowHandle = Row(list, "gpl_t_code", "P020-CPN");
+                Raised(() => tabs.SelectedTab = Ui.Field<TabPage>(screen, "com_relationTabPage"));
+                Assert.Equal("C020N", Value(screen, "colorNo_textEdit"));
+                Assert.Equal(2, materials.DataRowCount);
+                Assert.Equal(1, customers.DataRowCount);
+
+                Type(screen, "colorNo_textEdit", "C020M");
+                materials.FocusedRowHandle = 0;
+                materials.SetFocusedRowCellValue("gpu_n_cost", 0.8m);
+                Assert.Contains("保存成功", Click(screen, "com_btn_saveDetail_Click"));
+                Assert.Equal("C020M", Db.Scalar("select gpl_t_colorNo from gh_product_list where gpl_a_id = ?", gpl));
+                Assert.Equal(1, Id("select count(*) from gh_prodc_used where gpl_a_id = ? and gpu_n_cost = 0.8", gpl));
+                Assert.Equal("C020O", Db.Scalar("select gpl_t_colorNo from gh_product_list where gpl_a_id = 20035"));
+            }
+            finally { Close(board); }
+        }
+
+        /// <summary>A material of the 010 material list, bought under the given trade mode; returns its id.</summary>
+        static int Material(string code, int gtm)
+        {
+            Db.Exec("delete from gh_material_relation where gmc_a_id in (select gmc_a_id from gh_material_catalogue where gmc_t_code = ?)", code);
+            Db.Exec("delete from gh_material_catalogue where gmc_t_code = ?", code);
+            Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_unit, gmc_n_price, gmc_i_state) values (?, '纱厂020', '150D', ?, 'KG', 3, 0)", code, "M" + code);
+            int gmc = Id("select gmc_a_id from gh_material_catalogue where gmc_t_code = ?", code);
+            Db.Exec("insert into gh_material_relation(gmc_a_id, gtm_a_id, gmr_d_firstaccount, gmr_d_firstsurplus, gmr_i_state) values (?, ?, 0, 0, 0)", gmc, gtm);
+            return gmc;
+        }
+
+        static int TradeMode()
+        {
+            if (Id("select count(*) from gh_trade_mode where gtm_t_code = '020M'") == 0) Db.Exec("insert into gh_trade_mode(gtm_t_code, gtm_t_name, gtm_i_state) values ('020M', '一般贸易', 0)");
+            return Id("select gtm_a_id from gh_trade_mode where gtm_t_code = '020M'");
+        }
+
+        [Fact]
+        public void A_stock_purchase_is_entered_with_two_lines_then_modified()
+        {
+            int gpc = Supplier(), gtm = TradeMode();
+            Material("020CG1", gtm);
+            Material("020CG2", gtm);
+            Db.Exec("delete from gh_stock_detail where gsi_a_id = 20014 or gmc_t_code in ('020CG1', '020CG2')");
+            Db.Exec("delete from gh_stock_input where gsi_a_id = 20014");
+            Db.Exec("insert into gh_stock_input(gsi_a_id, gsi_t_code, gsi_da_purchase, gsi_t_principal, gsi_i_verify_state, gsi_i_close_state, gsi_i_dyeorder, gpc_a_id) values (20014, '020-CG4', ?, ?, 0, 0, 0, ?)", DateTime.Today, User, gpc);
+            Db.Exec("insert into gh_stock_detail(gsi_a_id, gmc_t_code, gmc_t_name, gmc_t_unit, gsd_d_num) values (20014, '020M4', '纱线020', 'KG', 40)");
+            FrmMain board = Board("T_020", "nav_0105");
+            try
+            {
+                Form screen = Open(board, "nav_0105", "FrmCGDD");
+                Assert.Empty(Click(screen, "com_btn_new_Click"));
+                Choose(screen, "gsi_t_type_comboBoxEdit", "库存采购");
+                string code = Convert.ToString(Value(screen, "gsi_t_code_textEdit"));
+                Assert.StartsWith("K", code);
+                Type(screen, "gpc_a_id_lookUpEdit", gpc);
+                GridView lines = Ui.Field<GridView>(screen, "gridView2");
+                foreach (string m in new[] { "020CG1", "020CG2" })
+                {
+                    lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                    Ui.InModal("FrmSelectRelationMaterial", () => Ui.Call(screen, "colgmc_t_name1_ButtonEdit_ButtonClick", null, null), picker => Pick(picker, "gmc_t_code", m));
+                    lines.SetFocusedRowCellValue("gsd_d_num", 100m);
+                    lines.UpdateCurrentRow();
+                }
+                Assert.Contains("保存成功", Click(screen, "com_btn_save_Click"));
+
+                int gsi = Id("select gsi_a_id from gh_stock_input where gsi_t_code = ?", code);
+                Assert.Equal(gsi, Id("select ID from gh_stock_input_seq"));
+                Assert.Equal("库存采购", Db.Scalar("select gsi_t_type from gh_stock_input where gsi_a_id = ?", gsi));
+                Assert.Equal(gpc, Id("select gpc_a_id from gh_stock_input where gsi_a_id = ?", gsi));
+                Assert.Equal(2, Id("select count(*) from gh_stock_detail where gsi_a_id = ? and gsd_d_num = 100 and gsd_n_reduce = -0.05 and gmc_t_colorNo like 'M020CG%'", gsi));
+
+                Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                list.FocusedRowHandle = Row(list, "gsi_t_code", code);
+                Raised(() => Ui.Field<TabControl>(screen, "com_tabControl").SelectedTab = Ui.Field<TabPage>(screen, "com_relationTabPage"));
+                Assert.Equal(gsi, Convert.ToInt32(Value(screen, "gsi_a_id_textEdit")));
+                Assert.Equal(2, lines.DataRowCount);
+
+                lines.FocusedRowHandle = Row(lines, "gmc_t_code", "020CG2");
+                lines.SetFocusedRowCellValue("gsd_d_num", 120m);
+                Type(screen, "gsi_t_remark_textEdit", "改数020");
+                Assert.Contains("保存成功", Click(screen, "com_btn_save_Click"));
+                Assert.Equal(120m, Convert.ToDecimal(Db.Scalar("select gsd_d_num from gh_stock_detail where gsi_a_id = ? and gmc_t_code = '020CG2'", gsi)));
+                Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("select gsd_d_num from gh_stock_detail where gsi_a_id = ? and gmc_t_code = '020CG1'", gsi)));
+                Assert.Equal("改数020", Db.Scalar("select gsi_t_remark from gh_stock_input where gsi_a_id = ?", gsi));
+                Assert.Equal(DBNull.Value, Db.Scalar("select gsi_t_remark from gh_stock_input where gsi_a_id = 20014"));
+                Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("select gsd_d_num from gh_stock_detail where gsi_a_id = 20014")));
+            }
+            finally { Close(board); }
+        }
+
+        /// <summary>A product of the product screen, offered to the customer under the trade mode.</summary>
+        static void CustomerProduct(int gpl, string code, int gcl, int gtm)
+        {
+            Db.Exec("delete from gh_cuspro_relation where gpl_a_id = ?", gpl);
+            Db.Exec("delete from gh_product_list where gpl_a_id = ?", gpl);
+            Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_t_series, gpl_t_colorNo, gpl_t_unit, gpl_i_state) values (?, ?, '外购', ?, '码', 0)", gpl, code, "C" + code);
+            Db.Exec("insert into gh_cuspro_relation(gcl_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, gtm_a_id, gcr_n_firstaccount, gcr_n_firstsurplus, gcr_i_state) values (?, ?, ?, ?, ?, 0, 0, 1)", gcl, gpl, code, "C" + code, gtm);
+        }
+
+        [Fact]
+        public void A_customer_order_is_entered_with_two_lines_then_modified()
+        {
+            int gcl = Customer(), gtm = TradeMode();
+            Db.Exec("delete from gh_quality_check where gqc_t_code = '020Q'");
+            Db.Exec("insert into gh_quality_check(gqc_t_code, gqc_t_name, gqc_t_content) values ('020Q', '020Q', '色差四级')");
+            if (Id("select count(*) from gh_currency_info where gci_t_name = '020币'") == 0) Db.Exec("insert into gh_currency_info(gci_t_name, gci_n_exchange_rate, gci_n_exchange_rate_2, gci_i_state) values ('020币', 100, 100, 0)");
+            int gci = Id("select gci_a_id from gh_currency_info where gci_t_name = '020币'");
+            CustomerProduct(20141, "P020-XD1", gcl, gtm);
+            CustomerProduct(20142, "P020-XD2", gcl, gtm);
+            int other = AddOrder("020-XD0", User, "P020-XD0", 20143);
+            Db.Exec("delete from gh_order_detail where goi_a_id in (select goi_a_id from gh_order_info where goi_t_remark = '020订单')");
+            Db.Exec("delete from gh_order_info where goi_t_remark = '020订单'");
+            byte[] picture;
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                picture = stream.ToArray();
+            }
+            FrmMain board = Board("T_020", "nav_0102");
+            try
+            {
+                Form screen = Open(board, "nav_0102", "FrmXSDD");
+                Assert.Empty(Click(screen, "com_btn_new_Click"));
+                Type(screen, "gcl_a_id_lookUpEdit", gcl);
+                Choose(screen, "goi_t_testType_comboBoxEdit", "020Q");
+                Type(screen, "goi_t_testContent_comboBoxEdit", "色差四级");
+                Type(screen, "goi_t_remark_textEdit", "020订单");
+                Type(screen, "goi_o_picture_pictureEdit", picture);
+                GridView lines = Ui.Field<GridView>(screen, "gridView2");
+                foreach (string product in new[] { "P020-XD1", "P020-XD2" })
+                {
+                    lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                    Ui.InModal("FrmSelectRelationProduct", () => Ui.Call(screen, "colgpl_t_code1_ButtonEdit_ButtonClick", null, null), picker => Pick(picker, "gpl_t_code", product));
+                    ChooseCell(screen, lines, "god_t_order_type", "新单");
+                    lines.SetFocusedRowCellValue("gci_a_id", gci);
+                    lines.SetFocusedRowCellValue("god_d_num", 1000m);
+                    lines.SetFocusedRowCellValue("god_d_price", 10m);
+                    lines.SetFocusedRowCellValue("god_n_reduce", -0.05m);
+                    lines.SetFocusedRowCellValue("god_n_increase", 0.05m);
+                    lines.SetFocusedRowCellValue("god_da_delivery", DateTime.Today.AddDays(20));
+                    lines.UpdateCurrentRow();
+                }
+                List<string> shown = null;
+                Ui.AnsweringYes(() => shown = Click(screen, "com_btn_save_Click"));
+                Assert.Contains("保存成功", shown);
+
+                int goi = Id("select goi_a_id from gh_order_info where goi_t_remark = '020订单'");
+                Assert.Equal(goi, Id("select ID from gh_order_info_seq"));
+                Assert.Equal("020Q", Db.Scalar("select goi_t_testType from gh_order_info where goi_a_id = ?", goi));
+                Assert.Equal("色差四级", Db.Scalar("select goi_t_testContent from gh_order_info where goi_a_id = ?", goi));
+                Assert.Equal(gcl, Id("select gcl_a_id from gh_order_info where goi_a_id = ?", goi));
+                Assert.Equal(2, Id("select count(*) from gh_order_detail where goi_a_id = ? and god_d_num = 1000 and gpl_t_colorNo like 'CP020-XD%'", goi));
+                string code = Convert.ToString(Db.Scalar("select goi_t_code from gh_order_info where goi_a_id = ?", goi));
+
+                Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                Raised(() => list.FocusedRowHandle = Row(list, "goi_t_code", code));
+                Raised(() => Ui.Field<TabControl>(screen, "com_tabControl").SelectedTab = Ui.Field<TabPage>(screen, "com_relationTabPage"));
+                Assert.Equal(goi, Convert.ToInt32(Value(screen, "goi_a_id_textEdit")));
+                Assert.Equal(2, lines.DataRowCount);
+
+                lines.FocusedRowHandle = Row(lines, "gpl_t_code", "P020-XD2");
+                lines.SetFocusedRowCellValue("god_d_num", 1200m);
+                Ui.AnsweringYes(() => shown = Click(screen, "com_btn_save_Click"));
+                Assert.Contains("保存成功", shown);
+                Assert.Equal(1200m, Convert.ToDecimal(Db.Scalar("select god_d_num from gh_order_detail where goi_a_id = ? and gpl_a_id = 20142", goi)));
+                Assert.Equal(1000m, Convert.ToDecimal(Db.Scalar("select god_d_num from gh_order_detail where goi_a_id = ? and gpl_a_id = 20141", goi)));
+                Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("select god_d_num from gh_order_detail where goi_a_id = ?", other)));
+                Assert.Equal("020-XD0", Db.Scalar("select goi_t_code from gh_order_info where goi_a_id = ?", other));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
+        public void A_dyeing_order_is_entered_for_two_sent_lines_then_modified()
+        {
+            if (Id("select count(*) from gh_coloring_catalogue where gcc_t_code = '020R'") == 0) Db.Exec("insert into gh_coloring_catalogue(gcc_t_code, gcc_t_name, gcc_t_linkman, gcc_i_state) values ('020R', '染厂020', '联系人020', 0)");
+            int gcc = Id("select gcc_a_id from gh_coloring_catalogue where gcc_t_code = '020R'");
+            Db.Exec("delete from gh_unit_list where gul_t_code = '020U'");
+            Db.Exec("insert into gh_unit_list(gul_t_code, gul_t_name, gsi_a_id) values ('020U', '染机020', 4)");
+            DateTime sent = DateTime.Today.AddDays(-1);
+            foreach (int gpl in new[] { 20161, 20162 })
+            {
+                int goi = AddOrder("020-RD" + gpl, User, "P020-RD" + gpl, gpl);
+                Db.Exec("update gh_order_info set goi_i_verify_state = 1 where goi_a_id = ?", goi);
+                Db.Exec("delete from gh_worksheet_main where gpl_a_id = ?", gpl);
+                Db.Exec("insert into gh_worksheet_main(goi_a_id, gpl_a_id, goi_t_code, gpl_t_code) values (?, ?, ?, ?)", goi, gpl, "020-RD" + gpl, "P020-RD" + gpl);
+                Db.Exec("delete from gh_arrange_senddetail where gas_a_id = ?", gpl);
+                Db.Exec("delete from gh_arrange_send where gas_a_id = ?", gpl);
+                Db.Exec("insert into gh_arrange_send(gas_a_id, gas_t_code, gas_da_send, gas_i_verify_state, gcc_a_id) values (?, ?, ?, 1, ?)", gpl, "020-FH" + gpl, sent, gcc);
+                foreach (string fan in new[] { "1", "2" })
+                    Db.Exec("insert into gh_arrange_senddetail(gas_a_id, goi_a_id, goi_t_code, gpl_a_id, gpl_t_code, gasd_t_fan) values (?, ?, ?, ?, ?, ?)", gpl, goi, "020-RD" + gpl, gpl, "P020-RD" + gpl, fan);
+            }
+            AddDyeOrder(20023, "020-RZ3", "P020-RZ3");
+            FrmMain board = Board("T_020", "nav_0107");
+            try
+            {
+                // the screen reminds of the sent pieces no dyeing order holds yet
+                Form screen = WindowTests.Open(board, "nav_0107", "FrmSPRZDD");
+                Click(screen, "com_btn_new_Click");
+                string code = Convert.ToString(Value(screen, "gao_a_code_textEdit"));
+                Type(screen, "gcc_a_id_lookUpEdit", gcc);
+                Type(screen, "gdo_t_remark_textEdit", "020染整");
+                GridView lines = Ui.Field<GridView>(screen, "gridView2");
+                foreach (int gpl in new[] { 20161, 20162 })
+                {
+                    lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                    Ui.InModal("FrmSelectOrderProduct", () => Ui.Call(screen, "colgpl_t_code_ButtonEdit_ButtonClick", null, null), picker => Pick(picker, "gpl_t_code", "P020-RD" + gpl));
+                    lines.UpdateCurrentRow();
+                    Ui.InModal("FrmSelectUnit", () => Ui.Call(screen, "colgad_t_machine_ButtonEdit_ButtonClick", null, null), picker => Pick(picker, "gul_t_code", "020U"));
+                    lines.SetFocusedRowCellValue("gad_da_send", sent);
+                    lines.SetFocusedRowCellValue("gad_t_fan_region", "1-2");
+                    lines.SetFocusedRowCellValue("gad_t_numFan", 2m);
+                    lines.SetFocusedRowCellValue("gad_t_numMeter", 30m);
+                    lines.SetFocusedRowCellValue("gad_n_price_1", 5m);
+                    lines.SetFocusedRowCellValue("gad_da_deliver", DateTime.Today.AddDays(5));
+                    lines.UpdateCurrentRow();
+                }
+                Assert.Contains("保存成功", Click(screen, "com_btn_save_Click"));
+
+                int gao = Id("select gao_a_id from gh_arrange_order where gao_a_code = ?", code);
+                Assert.Equal(gao, Id("select ID from gh_arrange_order_seq"));
+                Assert.Equal(gcc, Id("select gcc_a_id from gh_arrange_order where gao_a_id = ?", gao));
+                Assert.Equal("020染整", Db.Scalar("select gao_t_remark from gh_arrange_order where gao_a_id = ?", gao));
+                Assert.Equal(2, Id("select count(*) from gh_arrange_detail where gao_a_id = ? and gad_t_numFan = 2 and gad_d_sum = 150", gao));
+                Assert.Equal(4, Id("select count(*) from gh_arrange_senddetail where gad_a_id in (select gad_a_id from gh_arrange_detail where gao_a_id = ?)", gao));
+
+                Query(screen, sent, DateTime.Today);
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                Assert.Equal(2, Column(list, "gao_a_code").Count(c => Equals(Convert.ToString(c), code)));
+                Assert.Single(Column(list, "gao_a_code"), c => Equals(Convert.ToString(c), "020-RZ3"));
+                Raised(() => list.FocusedRowHandle = Row(list, "gao_a_code", code));
+                Raised(() => Ui.Field<TabControl>(screen, "com_tabControl").SelectedTab = Ui.Field<TabPage>(screen, "com_relationTabPage"));
+                Assert.Equal(gao, Convert.ToInt32(Value(screen, "gao_a_id_textEdit")));
+                Assert.Equal(2, lines.DataRowCount);
+
+                lines.FocusedRowHandle = Row(lines, "gpl_t_code", "P020-RD20162");
+                lines.SetFocusedRowCellValue("gad_t_numMeter", 40m);
+                Assert.Contains("保存成功", Click(screen, "com_btn_save_Click"));
+                Assert.Equal(200m, Convert.ToDecimal(Db.Scalar("select gad_d_sum from gh_arrange_detail where gao_a_id = ? and gpl_a_id = 20162", gao)));
+                Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("select gad_d_sum from gh_arrange_detail where gao_a_id = ? and gpl_a_id = 20161", gao)));
+                Assert.Equal(1, Id("select count(*) from gh_arrange_order where gao_a_id = 20023 and gao_a_code = '020-RZ3' and gcc_a_id is null"));
+                Assert.Equal(1, Id("select count(*) from gh_arrange_detail where gao_a_id = 20023 and gad_t_numMeter is null"));
+            }
+            finally { Close(board); }
         }
     }
 }

@@ -119,6 +119,25 @@ namespace kanban.Tests
             board.Close();
         }
 
+        [Fact]
+        public void Crm_modifies_the_website_and_description_of_the_focused_customer()
+        {
+            int customer = AddCustomer("M024C3", "市场亥");
+            FrmMain board = Board("M024_CRM3", "市场亥", "nav_0301");
+            Form screen = Open(board, "nav_0301", "FrmCRM");
+            Focus(Ui.Field<GridView>(screen, "gridView1"), "gcl_t_code", "M024C3");
+            Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage1_2");
+            Ui.Pump(100);
+            Ui.Field<TextEdit>(screen, "gcl_n_website_textEdit").Text = "www.m024c3.com";
+            Ui.Field<MemoEdit>(screen, "gcl_n_description_memoEdit").Text = "花边老客户";
+
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_modifyCustomerInfo"));
+
+            Assert.Contains("修改成功", shown);
+            Assert.Equal("www.m024c3.com|花边老客户", Db.Scalar("select gcl_n_website || '|' || gcl_n_description from gh_customer_list where gcl_a_id = ?", customer));
+            board.Close();
+        }
+
         // ---------------------------------------------------------------- 代理编号 FrmProxyCode (from the quote screen)
 
         [Fact]
@@ -165,7 +184,29 @@ namespace kanban.Tests
             Assert.StartsWith("ZY" + DateTime.Today.ToString("yyyyMMdd"), requestCode);
             Assert.Equal(requestCode, Db.Scalar("select gbf_t_code from gh_business_findsample where gcl_a_id = ? and gsl_t_code = 'M024FS'", customer));
             Assert.Equal("C1 ", Db.Scalar("select gsc_t_colorno from gh_business_findsample where gcl_a_id = ?", customer));
+            Assert.Equal("联系人 020-1", Db.Scalar("select gcl_t_person + ' ' + gcl_t_phone from gh_business_findsample where gcl_a_id = ?", customer));
             Assert.Contains(requestCode, Column(Ui.Field<GridView>(screen, "gridView1"), "gbf_t_code"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Find_sample_prints_the_labels_of_the_focused_request_form_and_marks_them_printed()
+        {
+            int customer = AddCustomer("M024F3", "市场乾");
+            Db.Exec("delete from gh_business_findsample where gcl_a_id = ?", customer);
+            AddSample(2400012, "M024LB");
+            FrmMain board = Board("M024_FS3", "市场乾", "nav_FindSample");
+            Form screen = FindSampleFor(board, customer, "M024LB C1");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_batchPriceInput"));
+            Focus(Ui.Field<GridView>(screen, "gridView1"), "gsl_t_code", "M024LB");
+
+            // 打印表单标签 asks first, then the print dialog is answered with its OK button.
+            var shown = Ui.AnsweringYes(() => Ui.InModal("DialogForm", () => Click(screen, "simpleButton_printSheetLabel"),
+                dialog => ((Button)dialog.AcceptButton).PerformClick()));
+
+            Assert.Contains("打印2张成功", shown);
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select gbf_i_printState from gh_business_findsample where gcl_a_id = ?", customer)));
+            Assert.Equal("市场乾", Db.Scalar("select gbf_t_printPeople from gh_business_findsample where gcl_a_id = ?", customer));
             board.Close();
         }
 
@@ -494,6 +535,30 @@ namespace kanban.Tests
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from gh_sample_incomepackage where gbi_a_id = 2400101 and gpip_t_packagePeople = '市场午'")));
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("select gbi_i_income_state from gh_business_info where gbi_a_id = 2400101")));
             Assert.Contains("该样品单已打印，确定重复打印？", again);
+            board.Close();
+        }
+
+        [Fact]
+        public void Sample_print_label_packs_the_entered_package_with_its_button_prints_it_and_numbers_the_next()
+        {
+            int customer = AddCustomer("M024PL2", "市场坤");
+            Db.Exec("update gh_customer_list set gcl_t_samplePrintLabelType = '黛安芬' where gcl_a_id = ?", customer);
+            Db.Exec("delete from gh_sample_incomepackage where gbi_a_id = 2400102");
+            Db.Exec("delete from gh_business_info where gbi_a_id = 2400102");
+            Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_d_input, gbi_t_productCode, gcl_a_id, gbi_t_settlement) values (2400102, '24010102', ?, 'M024PL2', ?, 'M')", DateTime.Today, customer);
+            FrmMain board = Board("M024_PL2", "市场坤", "nav_SamplePrintLabel");
+            Form screen = Open(board, "nav_SamplePrintLabel", "FrmSamplePrintLabel");
+            ScanSampleOrder(screen, "24010102");
+            Ui.Field<TextEdit>(screen, "gpip_n_width_textEdit").Text = "30";
+            Ui.Field<TextEdit>(screen, "gpip_t_examinePeople_1_textEdit").Text = "检验甲";
+            Ui.Field<TextEdit>(screen, "gpip_n_totalNum_textEdit").Text = "10";
+            Ui.Field<TextEdit>(screen, "gpip_n_num_textEdit").Text = "10";
+
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_package"));
+
+            Assert.DoesNotContain("打包时发生错误", shown);
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select gpip_n_packageIndex from gh_sample_incomepackage where gbi_a_id = 2400102")));
+            Assert.Equal("2", Ui.Field<TextEdit>(screen, "gpip_n_packageIndex_textEdit").Text);
             board.Close();
         }
 

@@ -65,13 +65,30 @@ namespace kanban.Tests
         }
 
         [Fact]
-        public void Safe_stock_lists_each_material_with_its_stock_and_the_purchase_it_needs()
+        public void Safe_stock_is_entered_for_a_material_picked_by_code_and_lists_its_stock_and_the_purchase_it_needs()
         {
-            AddSafeStock(903801, "P038SS1", User);
+            Db.Exec("delete from gh_material_safe_stock where gmc_a_id = ?", 903801);
+            Db.Exec("delete from gh_material_type where gmt_t_name = '线038'");
+            Db.Exec("insert into gh_material_type(gmt_t_name) values ('线038')");
+            AddMaterial(903801, "P038SS1");
+            Db.Exec("update gh_material_catalogue set gmc_t_type = ?, gmc_t_texture = '涤纶', gmc_t_spec = '150D', gmc_t_colorNo = 'C038' where gmc_a_id = ?",
+                Id("select gmt_a_id from gh_material_type where gmt_t_name = '线038'"), 903801);
+            Db.Exec("delete from gh_material_incomedetail where gmc_a_id = ?", 903801);
+            Db.Exec("delete from gh_material_outcomedetail where gmc_a_id = ?", 903801);
+            Db.Exec("insert into gh_material_incomedetail(gmc_a_id, gmid_d_num, gmid_t_lotnumber) values (?, 120, 'L038')", 903801);
+            Db.Exec("insert into gh_material_outcomedetail(gmc_a_id, gmod_d_num, gmod_t_lotnumber) values (?, 20, 'L038')", 903801);
             Form screen = Open(Board(null), "nav_SafeStock", "FrmSafeStock");
 
+            Ui.Field<TextEdit>(screen, "gmc_t_code_textEdit").Text = "P038SS1";
+            Ui.Call(screen, "gmc_t_code_textEdit_Leave", null, EventArgs.Empty);
+            Ui.Field<TextEdit>(screen, "textEdit_provideDay").Text = "7";
+            Ui.Field<TextEdit>(screen, "textEdit_minOrderNum").Text = "50";
+            Ui.Field<TextEdit>(screen, "textEdit_safeStockNum").Text = "150";
+            var shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(screen, "simpleButton_input").PerformClick());
             Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
 
+            Assert.Contains("安全库存录入成功", shown);
+            Assert.Equal("线038", Convert.ToString(Db.Scalar("select gmc_t_type from gh_material_safe_stock where gmc_a_id = ?", 903801)));
             GridView view = Ui.Field<GridView>(screen, "gridView1");
             int row = Row(view, "gmc_t_code", "P038SS1");
             Assert.True(row >= 0);
@@ -135,13 +152,65 @@ namespace kanban.Tests
             Assert.Contains("客户不能为空", shown);
         }
 
+        [Fact]
+        public void Customer_confirm_exports_the_colour_card_template_filled_with_the_entry()
+        {
+            Db.Exec("delete from gh_customer_confirm where gbi_t_code = ?", "P038-S2");
+            Db.Exec("delete from gh_customer_list where gcl_t_code = ?", "K038");
+            Db.Exec("insert into gh_customer_list(gcl_t_code, gcl_t_name, gcl_i_state) values ('K038', '客户038', 0)");
+            AddSampleOrder(903812, "P038-S2", "F038C", Id("select gcl_a_id from gh_customer_list where gcl_t_code = ?", "K038"));
+            Form screen = Open(Board(null), "nav_CustomerConfirm", "FrmCustomerConfirm");
+            Ui.Field<ComboBoxEdit>(screen, "gcc_t_type_comboBoxEdit").Text = "样品";
+            Ui.Field<TextEdit>(screen, "textEdit_orderCode").Text = "P038-S2";
+            Ui.Call(screen, "textEdit_orderCode_Leave", null, EventArgs.Empty);
+            Ui.Field<ComboBoxEdit>(screen, "gcc_t_sendNum_comboBoxEdit").SelectedItem = "A4";
+            Ui.Field<TextEdit>(screen, "gcc_t_customerPoNo_textEdit").Text = "PO-038";
+            Ui.Field<TextEdit>(screen, "gcc_t_customerArtNo_textEdit").Text = "ART-038";
+            Ui.Field<ComboBoxEdit>(screen, "gcc_t_lotNumber_comboBoxEdit").SelectedItem = "3";
+            Ui.Field<ComboBoxEdit>(screen, "gcc_t_lightSource_comboBoxEdit").SelectedItem = "TL84";
+            Ui.Field<TextEdit>(screen, "gcc_t_remark_textEdit").Text = "急单038";
+            Ui.Field<ComboBoxEdit>(screen, "comboBoxEdit_printCount").Text = "1";
+            Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(screen, "simpleButton_inputCustomerConfirm").PerformClick());
+            int id = Id("select gcc_a_id from gh_customer_confirm where gbi_t_code = ?", "P038-S2");
+            Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            view.FocusedRowHandle = Row(view, "gcc_a_id", id);
+            string file = System.IO.Path.Combine(Application.StartupPath, "CustomerConfirmSheet_" + id + ".xls");
+            System.IO.File.Delete(file);
+
+            var shown = Ui.AnsweringMessageBoxes(() =>
+            {
+                // The saved card is then opened with the program the system ties to .xls (the host's): none here.
+                try { Ui.Field<SimpleButton>(screen, "simpleButton_outcomeExcel").PerformClick(); }
+                catch (System.ComponentModel.Win32Exception) { }
+            });
+
+            Assert.DoesNotContain("导出色样卡时发生错误", shown);
+            NPOI.SS.UserModel.ISheet card;
+            using (var stream = System.IO.File.OpenRead(file))
+                card = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+            Func<int, int, string> cell = (r, c) => card.GetRow(r - 1).GetCell(c - 1).StringCellValue;
+            Assert.Equal("Sample\r\n样品", cell(4, 22));
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), cell(6, 4));
+            Assert.Equal(User, cell(6, 13));
+            Assert.Equal("K038", cell(7, 4));
+            Assert.Equal("PO-038", cell(7, 13));
+            Assert.Equal("A4", cell(7, 22));
+            Assert.Equal("ART-038", cell(8, 4));
+            Assert.Equal("P038-S2", cell(8, 13));
+            Assert.Equal("3", cell(8, 22));
+            Assert.Equal("C038", cell(9, 4));
+            Assert.Equal("TL84", cell(9, 13));
+            Assert.Equal("急单038", cell(11, 4));
+        }
+
         // ---- 条码追踪 (FrmBarcodeTrace) ----
 
         [Fact]
         public void Barcode_trace_lists_the_barcodes_produced_in_the_range_with_their_order()
         {
             Db.Exec("delete from gh_order_info where goi_t_code = ?", "P038-O1");
-            Db.Exec("insert into gh_order_info(goi_t_code, goi_t_principal, goi_da_order) values (?, ?, getdate())", "P038-O1", User);
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_t_principal, goi_da_order) values (?, ?, ?, getdate())", Db.NextOrderId(), "P038-O1", User);
             int order = Id("select goi_a_id from gh_order_info where goi_t_code = ?", "P038-O1");
             Db.Exec("delete from gh_order_barcode where gob_t_barcode = ?", "P038B01");
             Db.Exec("insert into gh_order_barcode(gob_t_barcode, goi_a_id, gpl_a_id, gob_n_fan, gpl_t_code) values (?, ?, 903821, 1, 'F038B')", "P038B01", order);
@@ -196,7 +265,7 @@ namespace kanban.Tests
         {
             Db.Exec("delete from gh_order_detail where goi_a_id in (select goi_a_id from gh_order_info where goi_t_code = ?)", code);
             Db.Exec("delete from gh_order_info where goi_t_code = ?", code);
-            Db.Exec("insert into gh_order_info(goi_t_code, goi_t_principal, goi_da_order) values (?, ?, ?)", code, User, DateTime.Today);
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_t_principal, goi_da_order) values (?, ?, ?, ?)", Db.NextOrderId(), code, User, DateTime.Today);
             int order = Id("select goi_a_id from gh_order_info where goi_t_code = ?", code);
             Db.Exec("insert into gh_order_detail(goi_a_id, gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_series, god_t_order_type, god_d_num, god_d_stockNum) values (?, ?, 'F038', 'C038', '经编', ?, 200, 0)",
                 order, product, type);
@@ -321,6 +390,8 @@ namespace kanban.Tests
         {
             int sheet = AddMachinePlan("机038P");
             Db.Exec("delete from gh_worksheet_prepare where gws_a_id = ?", sheet);
+            Db.Exec("delete from gh_barcode_produce where gws_a_id = ?", sheet);
+            Db.Exec("insert into gh_barcode_produce(gws_a_id, gbp_d_date, gbp_n_produceFan) values (?, ?, 2)", sheet, DateTime.Today);
             Form screen = Open(Board(null), "nav_MaterialPrepare", "FrmMaterialPrepare");
             Query(screen, DateTime.Today, DateTime.Today);
             GridView view = Ui.Field<GridView>(screen, "gridView1");
@@ -332,6 +403,10 @@ namespace kanban.Tests
             Assert.Contains("录入成功", shown);
             Assert.Equal(5m, Dec(Db.Scalar("select gwp_n_count from gh_worksheet_prepare where gws_a_id = ?", sheet)));
             Assert.Equal("第1次", Convert.ToString(Db.Scalar("select gwp_n_times from gh_worksheet_prepare where gws_a_id = ?", sheet)));
+            int row = Row(view, "gws_a_id", sheet);
+            Assert.Equal(5m, Dec(view.GetRowCellValue(row, "mlPrepareNum")));
+            Assert.Equal(2m, Dec(view.GetRowCellValue(row, "MachineProduceFan")));
+            Assert.Equal(3m, Dec(view.GetRowCellValue(row, "mlRemainNum")));
         }
 
         [Fact]
@@ -347,6 +422,27 @@ namespace kanban.Tests
 
             Assert.Contains("面料准备匹数不能为空", shown);
             Assert.Equal(0, Id("select count(1) from gh_worksheet_prepare where gws_a_id = ?", sheet));
+        }
+
+        [Fact]
+        public void Material_prepare_lists_the_fabric_batches_and_numbers_the_next_one_after_them()
+        {
+            int sheet = AddMachinePlan("机038R");
+            Db.Exec("delete from gh_worksheet_prepare where gws_a_id = ?", sheet);
+            Form screen = Open(Board(null), "nav_MaterialPrepare", "FrmMaterialPrepare");
+            Query(screen, DateTime.Today, DateTime.Today);
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            view.FocusedRowHandle = Row(view, "gws_a_id", sheet);
+
+            foreach (string count in new[] { "5", "3" })
+            {
+                Ui.Field<TextEdit>(screen, "textEdit_mlPrepareNum").Text = count;
+                Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(screen, "simpleButton_mlPrepare").PerformClick());
+            }
+
+            Assert.Equal("第2次", Convert.ToString(Db.Scalar("select gwp_n_times from gh_worksheet_prepare where gws_a_id = ? and gwp_n_count = 3", sheet)));
+            GridView batches = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal(new[] { "第1次", "第2次" }, Enumerable.Range(0, batches.DataRowCount).Select(h => Convert.ToString(batches.GetRowCellValue(h, "gwp_n_times"))).ToArray());
         }
 
         // ---- 关键环节追踪 (FrmKeyProcessTrace, FrmKeyProcessTrace_LC with FrmOrderKeyProcessTrace) ----
@@ -658,6 +754,32 @@ namespace kanban.Tests
             Assert.Equal(50m, Dec(rank.Select("rank_item = 'C038GR'")[0]["rank_num"]));
             DataTable chart = Table(graphics, "ds_AnalysisGraphics", "analysis_chart_query");
             Assert.Equal(50m, Dec(chart.Select("chart_item = '2001年05月'")[0]["chart_num"]));
+        }
+
+        [Fact]
+        public void Analysis_graphics_charts_the_defects_per_10000_needles_of_the_big_machines_by_month_and_machine()
+        {
+            DateTime day = new DateTime(2001, 6, 12);
+            Db.Exec("delete from gh_qzl_questiondetail where gped_t_barcode = 'P038GD1'");
+            Db.Exec("delete from gh_product_examinedetail where gped_t_barcode = 'P038GD1'");
+            Db.Exec("delete from gh_barcode_produce where gob_t_barcode = 'P038GD1'");
+            Db.Exec("delete from gh_product_list where gpl_a_id = 903894");
+            Db.Exec("insert into gh_product_list(gpl_a_id, gpl_t_code, gpl_n_needleSize, gpl_i_state) values (903894, 'P038-GD', 1, 0)");
+            Db.Exec("insert into gh_qzl_questiondetail(gped_t_barcode, gpl_a_id, gpl_t_code, gqqd_t_machine, gqqd_d_produce) values ('P038GD1', 903894, 'P038-GD', '大机01#', ?)", day);
+            Db.Exec("insert into gh_barcode_produce(gob_t_barcode, gbp_n_runNeedle, gbp_n_machineDefect_total, gbp_d_date) values ('P038GD1', 20000, 4, ?)", day);
+            Db.Exec("insert into gh_product_examinedetail(gped_t_barcode, gped_n_badpoint1, gped_n_badpoint2, gped_n_lastBadpoint09, gped_d_last_examine) values ('P038GD1', 3, 1, 2, ?)", day.AddHours(15));
+            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", day);
+            Db.Exec("insert into c_factory_calendar(factory_calendar_date, factory_calendar_year, factory_calendar_month_num) values (?, '2001年', '06月')", day);
+            Form screen = Career("xtraTabPage_Graphics", day.AddDays(-5), day.AddDays(5));
+            Form graphics = Ui.Field<Form>(screen, "oFrmAnalysisGraphics");
+
+            Ui.AnsweringMessageBoxes(() => Ui.Field<ComboBoxEdit>(graphics, "comboBoxEdit_department").Text = "生产");
+            Ui.AnsweringMessageBoxes(() => Ui.Field<ComboBoxEdit>(graphics, "comboBoxEdit_report").Text = "2S大机万针疵点数");
+
+            DataTable chart = Table(graphics, "ds_AnalysisGraphics", "analysis_chart_query");
+            Assert.Equal(2m, Dec(chart.Select("chart_item = '2001年06月' and chart_series = '自检疵点'")[0]["chart_num"]));
+            Assert.Equal(1m, Dec(chart.Select("chart_item = '2001年06月' and chart_series = '终检疵点'")[0]["chart_num"]));
+            Assert.Equal(3m, Dec(Table(graphics, "ds_AnalysisGraphics", "analysis_rank_query").Select("rank_item = '大机01#'")[0]["rank_num"]));
         }
 
         static void AddKnowledge(string title, string type, string people)

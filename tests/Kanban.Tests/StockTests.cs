@@ -115,12 +115,10 @@ namespace kanban.Tests
             Db.Exec("insert into gh_material_catalogue(gmc_a_id, gmc_t_code, gmc_t_name, gmc_t_unit) values (?, ?, '纱线34', 'KG')", gmc, "M" + gmc);
         }
 
-        /// <summary>Enters a value into a bound editor and leaves it: the binding writes it to the row.</summary>
+        /// <summary>Enters a value into a bound editor.</summary>
         static void Enter(Form screen, string editor, object value)
         {
-            BaseEdit edit = Ui.Field<BaseEdit>(screen, editor);
-            edit.EditValue = value;
-            foreach (Binding b in edit.DataBindings) b.WriteValue();
+            Ui.Field<BaseEdit>(screen, editor).EditValue = value;
         }
 
         /// <summary>Clicks the button of a grid column's editor and, in the picker it opens, confirms the row whose field holds the value.</summary>
@@ -164,6 +162,38 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Material_sale_issues_the_lot_of_the_focused_purchase_line_to_the_customer_and_takes_the_stock_down()
+        {
+            Purchase(34012, "CG34012", DateTime.Today, 34012, 34012, 30m);
+            Db.Exec("delete from gh_material_outcomedetail where gmc_a_id = 34012");
+            Db.Exec("update gh_stock_detail set gsd_n_salePrice = 3 where gsd_a_id = 34012");
+            Db.Exec("delete from gh_material_relation where gmc_a_id = 34012");
+            Db.Exec("insert into gh_material_relation(gmc_a_id, gtm_a_id, gmr_i_state) values (34012, 1, 1)");
+            Receipt(34012, "RK34012", DateTime.Today, 34012, "L34012", 30m);
+            Dictionary("部门", "客户34");
+            Func<decimal> stock = () => Convert.ToDecimal(Db.Scalar("select instocknum from MaterialInStockByDate_All(?, '%') where gmc_a_id = 34012", DateTime.Today.ToString("yyyy-MM-dd")));
+            Form screen = Open("nav_MaterialSale");
+            Dates(screen, DateTime.Today, DateTime.Today);
+            Click(screen, "com_btn_query");
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            view.FocusedRowHandle = Column(view, "gsd_a_id").Select(Convert.ToInt32).ToList().IndexOf(34012);
+            ComboBoxEdit customer = Ui.Field<ComboBoxEdit>(screen, "gmo_t_department_comboBoxEdit");
+            Assert.Contains("客户34", customer.Properties.Items.Cast<object>());
+            customer.Text = "客户34";
+            Ui.Field<TextEdit>(screen, "gmod_t_lotNumber_textEdit").Text = "L34012";
+            Ui.Field<TextEdit>(screen, "gmod_d_num_textEdit").Text = "12";
+            Assert.Equal(30m, stock());
+
+            Assert.Contains("出售成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_materialSale")));
+
+            object gmo = Db.Scalar("select max(gmo_a_id) from gh_material_outcome where gmo_t_department = '客户34'");
+            Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), Db.Scalar("select gmo_t_code from gh_material_outcome where gmo_a_id = ?", gmo).ToString().Substring(0, 8));
+            Assert.Equal("L34012", Db.Scalar("select gmod_t_lotNumber from gh_material_outcomedetail where gmo_a_id = ? and gmc_a_id = 34012", gmo));
+            Assert.Equal(36m, Convert.ToDecimal(Db.Scalar("select gmod_n_saleMoney from gh_material_outcomedetail where gmo_a_id = ?", gmo)));
+            Assert.Equal(18m, stock());
+        }
+
+        [Fact]
         public void Store_return_books_the_barcodes_remaining_quantity_back_to_the_supplier()
         {
             Supplier(34, "供应商34");
@@ -177,6 +207,26 @@ namespace kanban.Tests
             Assert.Contains("退货成功", shown);
             Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("select gsr_n_returnNum from gh_store_retrun where gsr_t_returnBarcode = 'B34021'")));
             Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("select gmid_d_num from gh_material_incomedetail where gmid_t_incomeBarcode = 'B34021'")));
+        }
+
+        [Fact]
+        public void Store_return_deleted_with_the_delete_key_puts_the_quantity_back_once_and_leaves_no_return()
+        {
+            Supplier(34, "供应商34");
+            Receipt(34023, "RK34023", DateTime.Today, 34023, "L34-23", 7m);
+            Db.Exec("delete from gh_store_retrun where gsr_t_returnBarcode = 'B34023'");
+            Form screen = Open("nav_StoreReturn");
+            Ui.Field<LookUpEdit>(screen, "gpc_a_id_lookUpEdit").EditValue = 34;
+            Ui.Field<MemoEdit>(screen, "gsr_t_returnBarcode_memoEdit").Text = "B34023";
+            Assert.Contains("退货成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_storeReturn")));
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            list.FocusedRowHandle = Column(list, "gsr_t_returnBarcode").IndexOf("B34023");
+
+            var shown = Ui.AnsweringYes(() => Ui.Call(screen, "gridView1_KeyDown", list, new KeyEventArgs(Keys.Delete)));
+
+            Assert.Contains("退货单删除成功", shown);
+            Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("select gmid_d_num from gh_material_incomedetail where gmid_t_incomeBarcode = 'B34023'")));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from gh_store_retrun where gsr_t_returnBarcode = 'B34023'")));
         }
 
         [Fact]
@@ -391,6 +441,20 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Material_receipt_saved_through_new_and_save_holds_the_logged_in_user_as_its_creator()
+        {
+            Supplier(34, "供应商34");
+            Form screen = Open("nav_0401");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gpc_a_id_lookUpEdit", 34);
+
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+
+            object gmi = Ui.Field<TextEdit>(screen, "gmi_a_id_textEdit").EditValue;
+            Assert.Equal("仓管员", Db.Scalar("select gmi_t_principal from gh_material_income where gmi_a_id = ?", gmi));
+        }
+
+        [Fact]
         public void Material_receipt_needs_a_supplier_before_its_lines_and_its_save()
         {
             object slips = Db.Scalar("select count(*) from gh_material_income");
@@ -424,6 +488,22 @@ namespace kanban.Tests
 
             Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("select d.gmod_d_num from gh_material_outcomedetail d join gh_material_outcome o on o.gmo_a_id = d.gmo_a_id where d.gmod_t_outcomeBarcode = 'B34091' and o.gmo_t_department = '打样34' and o.gmo_t_code = '样品34'")));
             Assert.Contains("B34091", Column(Ui.Field<GridView>(screen, "gridView2"), "gmod_t_outcomeBarcode"));
+        }
+
+        [Fact]
+        public void Material_issue_slip_keeps_its_creator_and_the_remark_typed_into_its_box_without_leaving_it()
+        {
+            Dictionary("部门", "打样34");
+            Form screen = Open("nav_0402");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gmo_t_department_lookUpEdit", "打样34");
+            Ui.Field<TextEdit>(screen, "gmo_t_remark_textEdit").Controls.OfType<TextBox>().Single().Text = "键入34";
+
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+
+            object gmo = Ui.Field<TextEdit>(screen, "gmo_a_id_textEdit").EditValue;
+            Assert.Equal("键入34", Db.Scalar("select gmo_t_remark from gh_material_outcome where gmo_a_id = ?", gmo));
+            Assert.Equal("仓管员", Db.Scalar("select gmo_t_principal from gh_material_outcome where gmo_a_id = ?", gmo));
         }
 
         [Fact]
@@ -481,6 +561,23 @@ namespace kanban.Tests
             Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
             Enter(screen, "gpi_t_department_textEdit", "仓库34");
             Assert.Contains("入库部门不在范围内", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+        }
+
+        [Fact]
+        public void Product_receipt_refuses_a_scanned_package_barcode_no_lace_inspection_packed()
+        {
+            Db.Exec("delete from gh_dictionary_detail where gdm_a_id = 30 and gdd_t_value = '生产车间'");
+            Db.Exec("insert into gh_dictionary_detail(gdm_a_id, gdd_t_code, gdd_t_value) values (30, '34', '生产车间')");
+            Form screen = Open("nav_0501");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_new"));
+            Enter(screen, "gpi_t_department_textEdit", "生产车间");
+            Enter(screen, "gpi_t_code_textEdit", "箱34102");
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Click(screen, "com_btn_save")));
+            TextEdit scan = Ui.Field<TextEdit>(screen, "gpid_t_queryCode_textEdit");
+            scan.Text = "PK34102";
+
+            Assert.Contains("打包条码不正确", Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "gpid_t_queryCode_textEdit_KeyDown", scan, new KeyEventArgs(Keys.Enter))));
+            Assert.Equal("", scan.Text);
         }
 
         /// <summary>The receipt of a lot of an order line (order, product and slip ids all goi) into the finished-goods store for customer 34, left side, in meters.</summary>
@@ -612,6 +709,29 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Material_stock_query_names_the_category_and_counts_the_opening_stock_what_is_in_transit_and_in_the_workshop()
+        {
+            Db.Exec("delete from gh_material_type where gmt_t_name = '纱线类34'");
+            Db.Exec("insert into gh_material_type(gmt_t_name, gmt_i_state) values ('纱线类34', 0)");
+            Purchase(34145, "CG34145", DateTime.Today, 34145, 34145, 30m);
+            Db.Exec("update gh_material_catalogue set gmc_t_type = (select gmt_a_id from gh_material_type where gmt_t_name = '纱线类34') where gmc_a_id = 34145");
+            Db.Exec("delete from gh_material_relation where gmc_a_id = 34145");
+            Db.Exec("insert into gh_material_relation(gmc_a_id, gtm_a_id, gmr_d_firstaccount, gmr_d_firstsurplus, gmr_i_state) values (34145, 1, 5, 0, 1)");
+            Receipt(34145, "RK34145", DateTime.Today, 34145, "L34145", 10m);
+            Db.Exec("update gh_material_incomedetail set gsi_a_id = 34145, gsd_a_id = 34145 where gmi_a_id = 34145");
+            Db.Exec("delete from gh_material_outcomedetail where gmo_a_id = 34145");
+            Db.Exec("delete from gh_material_outcome where gmo_a_id = 34145");
+            Db.Exec("insert into gh_material_outcome(gmo_a_id, gmo_t_code, gmo_da_outcome, gmo_t_department) values (34145, 'CK34145', ?, '生产车间')", DateTime.Today);
+            Db.Exec("insert into gh_material_outcomedetail(gmo_a_id, gmc_a_id, gtm_a_id, gmod_t_lotNumber, gmod_d_num, gmod_t_outcomeBarcode) values (34145, 34145, 1, 'L34145', 4, 'B34145')");
+            Form screen = Open("nav_0404");
+
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            int row = Column(view, "gmc_a_id").IndexOf(34145);
+            Assert.Equal("纱线类34", view.GetRowCellValue(row, "gmt_t_name"));
+            Assert.Equal(new[] { 5m, 30m, 11m, 20m, 4m }, new[] { "initnum", "ordernum", "instocknum", "tocomenum", "workshopinstocknum" }.Select(f => Convert.ToDecimal(view.GetRowCellValue(row, f))).ToArray());
+        }
+
+        [Fact]
         public void Product_stock_query_lists_the_stock_of_each_order_line_and_the_lots_of_the_focused_one()
         {
             Db.Exec("delete from gh_customer_list where gcl_a_id = 34");
@@ -627,6 +747,31 @@ namespace kanban.Tests
             GridView lots = Ui.Field<GridView>(screen, "gridView2");
             Assert.Equal(new object[] { "PO34151" }, Column(lots, "lotnumber").ToArray());
             Assert.Equal(40m, Convert.ToDecimal(lots.GetRowCellValue(0, "instocknum")));
+        }
+
+        [Fact]
+        public void Product_received_on_the_receipt_screen_is_in_the_stock_of_its_order_line()
+        {
+            Db.Exec("delete from gh_dictionary_detail where gdm_a_id = 30 and gdd_t_value = '生产车间'");
+            Db.Exec("insert into gh_dictionary_detail(gdm_a_id, gdd_t_code, gdd_t_value) values (30, '34', '生产车间')");
+            Order(34152, "PO34152", 34152, "P34152", 100m);
+            Form receipt = Open("nav_0501");
+            Ui.AnsweringMessageBoxes(() => Click(receipt, "com_btn_new"));
+            Enter(receipt, "gpi_t_department_textEdit", "生产车间");
+            Enter(receipt, "gpi_t_code_textEdit", "箱34152");
+            Pick(receipt, "gridControl2", "colgpl_t_code_ButtonEdit", "FrmSelectOrderProduct", "god_a_id", 34152);
+            GridView lines = Ui.Field<GridView>(receipt, "gridView2");
+            lines.SetRowCellValue(0, "gpl_t_RL", "L");
+            lines.SetRowCellValue(0, "gpid_n_incomepiece", 2m);
+            lines.SetRowCellValue(0, "gpid_d_incomeMeter", 60m);
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Click(receipt, "com_btn_save")));
+            Ui.AnsweringMessageBoxes(() => board.Close());
+
+            Form screen = Open("nav_0504");
+
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            int row = Column(view, "god_a_id").IndexOf(34152);
+            Assert.Equal(60m, Convert.ToDecimal(view.GetRowCellValue(row, "instocknum")));
         }
 
         /// <summary>An outcome plan of 50 of an order line (code "GOP" + goi).</summary>
