@@ -6725,7 +6725,8 @@ LEFT JOIN (SELECT d.gmc_a_id, d.gtm_a_id, h.gmo_t_department, d.gmod_t_lotNumber
      ON workshop.gmc_a_id = gh_material_relation.gmc_a_id AND workshop.gtm_a_id = gh_material_relation.gtm_a_id
 GO
 
--- the pieces each order line produced per machine and day (production records), with the day's machine daily report
+-- the pieces and bad pieces each order line produced (production records) per day of the machine daily report of
+-- their machine and day (the records no report covers in one row)
 CREATE VIEW v_gh_machine_daily AS
 SELECT gh_machine_dailydetail.gmd_d_report,
        SUM(ISNULL(gh_qzl_questiondetail.gqqd_n_leftBadPiece, 0) + ISNULL(gh_qzl_questiondetail.gqqd_n_rightBadPiece, 0)) AS gmdd_n_badnum,
@@ -7303,8 +7304,8 @@ LEFT OUTER JOIN gh_product_outcome ON gh_product_outcome.gpo_a_id = gh_product_i
 GO
 
 -- dyeing orders per order line, with what was sent to and received from the dye works and what was examined; the
--- remain columns count the pieces waiting at a step: made and not inspected, inspected and not edge-cut (切边),
--- back from the dye works and not lace-inspected
+-- remain columns count the pieces waiting at a step: made and not inspected, inspected and not edge-cut (切边, the
+-- production records with their 切边 date: productqbSum), back from the dye works and not lace-inspected
 CREATE VIEW v_gh_arrange_product_outincome AS
 SELECT gh_arrange_detail.gcl_a_id, gh_arrange_detail.gcl_t_name, gh_arrange_detail.goi_a_id, gh_arrange_detail.goi_t_code,
        gh_arrange_detail.gpl_a_id, gh_arrange_detail.gpl_t_code, gh_arrange_detail.gpl_t_series, gh_arrange_detail.gpl_t_colorNo,
@@ -7317,12 +7318,15 @@ SELECT gh_arrange_detail.gcl_a_id, gh_arrange_detail.gcl_t_name, gh_arrange_deta
           - (SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS decimal(18,4)) AS arrangeinroadFan,
        gh_arrange_detail.gad_da_deliver,
        CAST((SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS decimal(18,4)) AS lacingexaminefanSum,
-       CAST(NULL AS decimal(18,4)) AS lacingexamineremainfanSum,
+       CAST((SELECT COUNT(1) FROM gh_arrange_receivedetail WHERE gh_arrange_receivedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_arrange_receivedetail.gpl_a_id = gh_arrange_detail.gpl_a_id)
+          - (SELECT COUNT(1) FROM gh_lacing_examinedetail WHERE gh_lacing_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_lacing_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS decimal(18,4)) AS lacingexamineremainfanSum,
        (SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS machineProduceSum,
        (SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS productexamineSum,
-       CAST(NULL AS int) AS productexamineremainSum,
-       CAST(NULL AS int) AS productqbSum,
-       CAST(NULL AS decimal(18,4)) AS productqbremainSum,
+       CAST((SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_arrange_detail.gpl_a_id)
+          - (SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id) AS int) AS productexamineremainSum,
+       CAST((SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_arrange_detail.gpl_a_id AND gh_qzl_questiondetail.gqqd_d_qb IS NOT NULL) AS int) AS productqbSum,
+       CAST((SELECT COUNT(1) FROM gh_product_examinedetail WHERE gh_product_examinedetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_product_examinedetail.gpl_a_id = gh_arrange_detail.gpl_a_id)
+          - (SELECT COUNT(1) FROM gh_qzl_questiondetail WHERE gh_qzl_questiondetail.goi_a_id = gh_arrange_detail.goi_a_id AND gh_qzl_questiondetail.gpl_a_id = gh_arrange_detail.gpl_a_id AND gh_qzl_questiondetail.gqqd_d_qb IS NOT NULL) AS decimal(18,4)) AS productqbremainSum,
        gh_order_detail.god_da_arrive_customer,
        gh_arrange_order.gao_i_verify_state,
        gh_arrange_order.gao_i_close_state
@@ -9096,6 +9100,8 @@ LEFT JOIN gh_product_list ON gh_product_list.gpl_a_id = gh_outcome_plan.gpl_a_id
 LEFT JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_outcome_plan.goi_a_id AND gh_order_detail.gpl_a_id = gh_outcome_plan.gpl_a_id
 GO
 
+-- each receipt and issue of a material (FrmCLZKCX, LC): an issue line with a negative quantity is material given back
+-- to the store (退仓), as the issue screen counts returns (FrmCLCK)
 CREATE VIEW pms_inout_query AS
 SELECT gh_material_incomedetail.gmid_a_id AS "交易id",
        gh_material_incomedetail.gmc_t_code AS "lcpp原料编号",
@@ -9125,9 +9131,9 @@ SELECT gh_material_outcomedetail.gmod_a_id,
        gh_material_outcome.gmo_t_handler,
        gh_material_outcomedetail.gmod_t_lotNumber,
        CAST(0 AS decimal(18,4)),
+       CASE WHEN gh_material_outcomedetail.gmod_d_num < 0 THEN 0 - gh_material_outcomedetail.gmod_d_num ELSE 0 END,
        CAST(0 AS decimal(18,4)),
-       CAST(0 AS decimal(18,4)),
-       gh_material_outcomedetail.gmod_d_num
+       CASE WHEN gh_material_outcomedetail.gmod_d_num > 0 THEN gh_material_outcomedetail.gmod_d_num ELSE 0 END
 FROM gh_material_outcomedetail
 INNER JOIN gh_material_outcome ON gh_material_outcome.gmo_a_id = gh_material_outcomedetail.gmo_a_id
 GO
@@ -9681,11 +9687,14 @@ SELECT   gh_knowledge_base.gkb_a_id, gh_knowledge_base.gkb_t_type_01, gh_knowled
 FROM      gh_knowledge_base
 GO
 
--- the type tree of the knowledge base (filled by the screen)
+-- the two-level type tree of the knowledge base, as FrmKnowledgeBase builds it: each first type under itself, and each
+-- second type under its first type
 CREATE VIEW knowledge_name_query AS
-SELECT   CAST(NULL AS nvarchar(200)) AS knowledge_name, CAST(NULL AS nvarchar(200)) AS knowledge_name_prior
+SELECT   DISTINCT isnull(gkb_t_type_01, '') AS knowledge_name, isnull(gkb_t_type_01, '') AS knowledge_name_prior
 FROM      gh_knowledge_base
-WHERE   1 = 0
+UNION ALL
+SELECT   DISTINCT isnull(gkb_t_type_02, ''), isnull(gkb_t_type_01, '')
+FROM      gh_knowledge_base
 GO
 
 -- the machine plans with their base fabric preparation: the fans the machine produced on the plan, the fans prepared in
