@@ -859,25 +859,9 @@ namespace kanban
                 salePrice = decimal.Parse(gridView1.GetFocusedRowCellValue(colgsd_n_salePrice).ToString());
             }
 
-            // The outcome takes its id and its number (the day and a three-digit counter) from the
-            // counter of the material outcomes, as 材料出库单 does.
-            kanban.Stock.DB.ds_CLCKTableAdapters.gh_material_outcome_seqTableAdapter seqAdapter = new kanban.Stock.DB.ds_CLCKTableAdapters.gh_material_outcome_seqTableAdapter();
-            DataTable seqTable = seqAdapter.GetData();
-            int id = int.Parse(seqTable.Rows[0]["ID"].ToString());
-            DateTime serverDate = (DateTime)seqTable.Rows[0]["SERVER_DATE"];
-            string nowDate = serverDate.ToString("yyyyMMdd");
-            string oldPageCode = seqTable.Rows[0]["PAGE_CODE"].ToString();
-            string newPageCode = nowDate + "001";
-            if (oldPageCode.Length >= 11 && nowDate.Equals(oldPageCode.Substring(0, 8)))
-            {
-                string numberStr = "000" + (int.Parse(oldPageCode.Substring(8, 3)) + 1).ToString();
-                newPageCode = nowDate + numberStr.Substring(numberStr.Length - 3, 3);
-            }
-            if (seqAdapter.UpdateID(id + 1, newPageCode, id) != 1)
-            {
-                ShowErrorMessage("获取数据库主键错误");
-                return;
-            }
+            // The outcome takes its id from the counter of the material outcomes and the purchase's code as its
+            // code, as the sale of 采购订单 does.
+            int id = GetNextSeqId("gh_material_outcome_seq", 1);
 
             // The customer's outcome, and its line of the focused purchase line's material with the
             // lot, the quantity and the purchase line's sale price.
@@ -885,17 +869,17 @@ namespace kanban
             {
                 conn.Open();
                 OleDbCommand cmd = new OleDbCommand("insert into gh_material_outcome(gmo_a_id,gsi_a_id,gmo_t_department,gmo_t_code,gmo_da_outcome,gsl_a_id,gmo_t_principal,gmo_t_minister,gmo_i_verify_state) values (?,?,?,?,?,1,?,?,1)", conn);
-                cmd.Parameters.AddWithValue("?", id + 1);
+                cmd.Parameters.AddWithValue("?", id);
                 cmd.Parameters.AddWithValue("?", gridView1.GetFocusedRowCellValue(colgsi_a_id));
                 cmd.Parameters.AddWithValue("?", gmo_t_department_comboBoxEdit.Text);
-                cmd.Parameters.AddWithValue("?", newPageCode);
-                cmd.Parameters.AddWithValue("?", serverDate.Date);
+                cmd.Parameters.AddWithValue("?", gridView1.GetFocusedRowCellValue(colgsi_t_code));
+                cmd.Parameters.AddWithValue("?", GlobalManager.GetServerTime().Date);
                 cmd.Parameters.AddWithValue("?", GlobalManager.UserName);
                 cmd.Parameters.AddWithValue("?", GlobalManager.UserName);
                 cmd.ExecuteNonQuery();
                 cmd = new OleDbCommand("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_code,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_n_salePrice,gmod_n_saleMoney) "
                     + "select ?,gmc_a_id,gmc_t_code,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,?,?,?,?,? from gh_stock_detail where gsd_a_id = ?", conn);
-                cmd.Parameters.AddWithValue("?", id + 1);
+                cmd.Parameters.AddWithValue("?", id);
                 cmd.Parameters.AddWithValue("?", gmod_t_lotNumber_textEdit.Text);
                 cmd.Parameters.AddWithValue("?", num);
                 cmd.Parameters.AddWithValue("?", num);

@@ -187,7 +187,7 @@ namespace kanban.Tests
             Assert.Contains("出售成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_materialSale")));
 
             object gmo = Db.Scalar("select max(gmo_a_id) from gh_material_outcome where gmo_t_department = '客户34'");
-            Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), Db.Scalar("select gmo_t_code from gh_material_outcome where gmo_a_id = ?", gmo).ToString().Substring(0, 8));
+            Assert.Equal("CG34012", Db.Scalar("select gmo_t_code from gh_material_outcome where gmo_a_id = ?", gmo));
             Assert.Equal("L34012", Db.Scalar("select gmod_t_lotNumber from gh_material_outcomedetail where gmo_a_id = ? and gmc_a_id = 34012", gmo));
             Assert.Equal(36m, Convert.ToDecimal(Db.Scalar("select gmod_n_saleMoney from gh_material_outcomedetail where gmo_a_id = ?", gmo)));
             Assert.Equal(18m, stock());
