@@ -492,7 +492,7 @@ namespace kanban
         }
 
         /// <summary>
-        /// The base form's own export button is hidden in the List and Detail states and shown only in
+        /// The base form's own export button is hidden in the Detail and List states and shown only in
         /// Trace, while the list page relies on the separate export button wired in the designer.
         /// </summary>
         protected override void SetButtonState(ComButtonState state)
@@ -500,7 +500,7 @@ namespace kanban
             ComButtonState com_btn_state = state;
             switch (com_btn_state)
             {
-                case ComButtonState.List:
+                case ComButtonState.Detail:
                     //明细 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -516,7 +516,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Detail:
+                case ComButtonState.List:
                     //明细 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;

@@ -645,8 +645,8 @@ namespace kanban
             // new, delete, save and inherited export buttons.
             switch (state)
             {
-                //列表状态
-                case ComButtonState.List:
+                //追溯过程状态
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -678,9 +678,9 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     break;
 
-                //追溯过程状态
-                case ComButtonState.Trace:
-                    // The trace state is the only one that shows and enables the inherited Excel
+                //列表状态
+                case ComButtonState.List:
+                    // The list state is the only one that shows and enables the inherited Excel
                     // export button.
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;

@@ -574,14 +574,14 @@ namespace kanban
             }
         }
         /// <summary>
-        /// This report is read-only. The new, delete and save buttons are hidden in trace state, and
+        /// This report is read-only. The new, delete and save buttons are hidden in list state, and
         /// the base class's export button is shown only there.
         /// </summary>
         protected override void SetButtonState(kanban.Common.ComButtonState state)
         {
             switch (state)
             {
-                case kanban.Common.ComButtonState.List:
+                case kanban.Common.ComButtonState.Trace:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -610,7 +610,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case kanban.Common.ComButtonState.Trace:
+                case kanban.Common.ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -181,7 +181,7 @@ namespace kanban
             // States not named here leave every button as it was.
             switch (state)
             {
-                case ComButtonState.List:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -194,7 +194,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // Unlike List and Trace, this case does not touch com_btn_save.Enabled, so the
+                // Unlike Trace and List, this case does not touch com_btn_save.Enabled, so the
                 // save button keeps its previous enabled state.
                 case ComButtonState.Detail:
                     com_btn_new.Visible = true;
@@ -208,9 +208,9 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // The trace view shows only the export button, and that button is left disabled
+                // The list view shows only the export button, and that button is left disabled
                 // here.
-                case ComButtonState.Trace:
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

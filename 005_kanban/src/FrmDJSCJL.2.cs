@@ -202,9 +202,9 @@ namespace kanban
             // without changing the buttons.
             switch (state)
             {
-                // In List Save is shown but disabled, and every other toolbar button is
+                // In the Detail state Save is shown but disabled, and every other toolbar button is
                 // hidden.
-                case ComButtonState.List:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = true;
@@ -218,9 +218,9 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                // Detail enables New and Export, keeps Delete disabled and leaves Save's
+                // List mode enables New and Export, keeps Delete disabled and leaves Save's
                 // enabled flag as it was before.
-                case ComButtonState.Detail:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -233,7 +233,7 @@ namespace kanban
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_refreshstatistics.Visible = false;
                     break;
-                // Trace hides New, Delete and Save, leaving only Export and the
+                // The Trace state hides New, Delete and Save, leaving only Export and the
                 // refresh-statistics button.
                 case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;

@@ -429,7 +429,7 @@ namespace kanban
 
                     break;
 
-                case ComButtonState.List:
+                case ComButtonState.Trace:
 
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
@@ -446,7 +446,7 @@ namespace kanban
                     com_btn_changedetailfill.Visible = false;
                     break;
 
-                case ComButtonState.Trace:
+                case ComButtonState.List:
 
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;

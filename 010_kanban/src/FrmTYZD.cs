@@ -278,12 +278,13 @@ namespace kanban
             //设置按钮状态
             if (com_comboBox.SelectedIndex == 0)
             {
-                // Index 0 gets the Normal button set; any other index gets the Inactive set.
-                SetButtonState(ComButtonState.Normal);
+                // Index 0 (the active list) gets the BasicActive button set; any other index (the
+                // frozen list) gets the BasicFreeze set.
+                SetButtonState(ComButtonState.BasicActive);
             }
             else
             {
-                SetButtonState(ComButtonState.Inactive);
+                SetButtonState(ComButtonState.BasicFreeze);
             }
 
             FreshPageData();

@@ -498,7 +498,7 @@ namespace kanban
             }
             if (this.clickNewButton)
             {
-                this.SetButtonState(kanban.Common.ComButtonState.OnlyAddEnable);
+                this.SetButtonState(kanban.Common.ComButtonState.Detail);
                 return;
             }
             //退出当前编辑控件
@@ -532,7 +532,7 @@ namespace kanban
                     return;
                 }
                 this.FreshRelationPageData(GetListPageRelationKeyCode());
-                this.SetButtonState(kanban.Common.ComButtonState.OnlyAddEnable);
+                this.SetButtonState(kanban.Common.ComButtonState.Detail);
             }
             else if (this.com_tabControl.SelectedIndex == 0)
             {
@@ -541,11 +541,11 @@ namespace kanban
                 this.gridViewListData.FocusedRowHandle = focusedRowHandle;
                 if (1 == this.com_comboBox.SelectedIndex)
                 {
-                    this.SetButtonState(kanban.Common.ComButtonState.NeverEnable);
+                    this.SetButtonState(kanban.Common.ComButtonState.BasicFreeze);
                 }
                 else
                 {
-                    this.SetButtonState(kanban.Common.ComButtonState.AllOpen);
+                    this.SetButtonState(kanban.Common.ComButtonState.BasicActive);
                 }
             }
             this.gridViewListData.Focus();

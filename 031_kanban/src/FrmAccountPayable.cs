@@ -1890,13 +1890,13 @@ namespace kanban
         /// <param name="state"></param>
         protected override void SetButtonState(ComButtonState state)
         {
-            // The inherited new, delete and save buttons are never usable from the list: List
-            // shows them disabled, Detail enables only "new", and Trace hides them and offers only
+            // The inherited new, delete and save buttons are never usable from the list: Trace
+            // shows them disabled, Detail enables only "new", and List hides them and offers only
             // the inherited export.
             switch (state)
             {
-                //若是列表页
-                case ComButtonState.List:
+                //若是追溯页
+                case ComButtonState.Trace:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -1932,8 +1932,8 @@ namespace kanban
                         com_btn_changedetailfill.Visible = false;
                         break;
                     }
-                //若是追溯页
-                case ComButtonState.Trace:
+                //若是列表页查询
+                case ComButtonState.List:
                     {
                         com_btn_new.Visible = false;
                         com_btn_delete.Visible = false;

@@ -416,7 +416,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.List:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -446,8 +446,8 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                // Trace shows only Excel export, and enables it.
-                case ComButtonState.Trace:
+                // List mode shows only Excel export, and enables it.
+                case ComButtonState.List:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

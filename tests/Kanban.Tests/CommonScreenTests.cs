@@ -89,7 +89,7 @@ namespace kanban.Tests
         [Fact]
         public void Screens_of_the_parts_show_the_buttons_their_own_case_sets_for_the_page()
         {
-            FrmMain board = Board("T022_BS", "按钮员", "nav_0211", "nav_0901", "nav_MaterialDye");
+            FrmMain board = Board("T022_BS", "按钮员", "nav_0211", "nav_0901", "nav_MaterialDye", "nav_0101", "nav_1001");
             Func<Form, string, ToolStripItem> button = (screen, name) => Ui.Field<ToolStripItem>(screen, name);
 
             // 花边验收 (019): a new receipt's relation page offers 复制染厂发货 beside 复制明细; the list offers neither.
@@ -111,6 +111,31 @@ namespace kanban.Tests
             Form dye = Open(board, "nav_MaterialDye", "FrmMaterialDye");
             Assert.True(button(dye, "com_btn_export_excel").Visible && button(dye, "com_btn_export_excel").Enabled);
             Assert.False(button(dye, "com_btn_new").Visible);
+
+            // 产品资料 (020) passes its base form's states: after 新增 its 保存 shows, and a bought-in product is saved with it.
+            Db.Exec("delete from gh_product_list where gpl_t_code = 'P022-BS'");
+            Db.Exec("delete from gh_dictionary_detail where gdm_a_id = 12 and gdd_t_code = '022W'");
+            Db.Exec("insert into gh_dictionary_detail(gdm_a_id, gdd_t_code, gdd_t_value) values (12, '022W', '外购')");
+            Db.Exec("delete from gh_unit_type where gut_t_name = '面料022'");
+            Db.Exec("insert into gh_unit_type(gut_t_name, gut_i_state) values ('面料022', 0)");
+            Form product = Open(board, "nav_0101", "FrmCPZL");
+            Assert.True(button(product, "com_btn_new").Visible && button(product, "com_btn_new").Enabled);
+            Ui.AnsweringMessageBoxes(() => button(product, "com_btn_new").PerformClick());
+            Ui.Field<ComboBoxEdit>(product, "series_textEdit").SelectedItem = "外购";
+            Ui.Field<BaseEdit>(product, "code_textEdit").EditValue = "P022-BS";
+            Ui.Field<BaseEdit>(product, "colorNo_textEdit").EditValue = "C022";
+            Ui.Field<ComboBoxEdit>(product, "unit_textEdit").SelectedItem = "码";
+            Ui.Field<BaseEdit>(product, "gut_a_id_lookUpEdit").EditValue = Db.Scalar("select gut_a_id from gh_unit_type where gut_t_name = '面料022'");
+            Ui.Field<ComboBoxEdit>(product, "needleDistance_textEdit").SelectedItem = "8/4";
+            Assert.True(button(product, "com_btn_save").Visible && button(product, "com_btn_save").Enabled);
+            Assert.Contains("保存成功", Ui.AnsweringMessageBoxes(() => button(product, "com_btn_save").PerformClick()));
+            Assert.Equal("C022", Db.Scalar("select gpl_t_colorNo from gh_product_list where gpl_t_code = 'P022-BS'"));
+
+            // 应付账款 (031) hides the inherited tool bar itself; on its list page the bar's items take what its List case
+            // sets: 新增, 删除 and 保存 out, only the export offered.
+            Form payable = Open(board, "nav_1001", "FrmAccountPayable");
+            Assert.True(button(payable, "com_btn_export_excel").Available && button(payable, "com_btn_export_excel").Enabled);
+            Assert.False(button(payable, "com_btn_new").Available || button(payable, "com_btn_save").Available);
         }
     }
 }

@@ -37,10 +37,9 @@ namespace kanban.Common
         /// 追溯过程状态  
         /// </summary>  
         Trace,
-        // The states that some screens of parts 005, 010, 020 and 031 pass to SetButtonState themselves; the base forms
+        // The states that some screens of parts 005, 010 and 031 pass to SetButtonState themselves; the base forms
         // pass only the five above.
-        New, Edit, VIEW, OnlyAddEnable, Normal, NeverEnable, AllOpen, Focused_Change, New_Cancel, Inactive, SELECT, Do,
-        Export, Other
+        New, Edit, VIEW, Focused_Change, New_Cancel, SELECT, Do, Export, Other
     }
 
     /// <summary>
