@@ -6616,8 +6616,10 @@ CREATE TABLE wk_customer_person (
 )
 GO
 
--- the sheet counters these parts read and move on (machine plan, customer contact, warehouse in/out and colour label sheets)
+-- the sheet counters these parts read and move on (machine plan, customer, customer contact, warehouse in/out and colour label sheets)
 INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'机台计划', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'机台计划')
+GO
+INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'客户', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'客户')
 GO
 INSERT INTO wk_sheet_code (wsc_t_sheet, wsc_t_code, wsc_t_prefix) SELECT N'客户联系人', '0', '' WHERE NOT EXISTS (SELECT 1 FROM wk_sheet_code WHERE wsc_t_sheet = N'客户联系人')
 GO
@@ -8905,7 +8907,7 @@ SELECT gh_material_barcode_inventory.gmbi_a_id,
        gh_material_barcode_inventory.gmc_a_id,
        gh_material_barcode_inventory.gmid_t_incomeBarcode,
        gh_material_barcode_inventory.gmid_t_storePosition,
-       gh_material_catalogue.gmc_t_type AS gmt_t_name,
+       gh_material_type.gmt_t_name,
        gh_material_catalogue.gmc_t_code,
        gh_material_catalogue.gmc_t_name,
        gh_material_catalogue.gmc_t_spec,
@@ -8918,6 +8920,7 @@ SELECT gh_material_barcode_inventory.gmbi_a_id,
        gh_material_barcode_inventory.gmid_t_lotNumber
 FROM gh_material_barcode_inventory
 LEFT JOIN gh_material_catalogue ON gh_material_catalogue.gmc_a_id = gh_material_barcode_inventory.gmc_a_id
+LEFT JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
 GO
 
 CREATE VIEW gh_product_incomePackage_query AS
@@ -9201,15 +9204,16 @@ FROM (SELECT r.gmc_a_id, c.gmc_t_code::varchar(200) AS gmc_t_code, c.gmc_t_name:
              c.gmc_t_color::varchar(200) AS gmc_t_color, c.gmc_t_unit::varchar(200) AS gmc_t_unit, r.gtm_a_id, t.gtm_t_name::varchar(200) AS gtm_t_name,
              c.gmc_i_state, r.gmr_i_state, c.gmc_n_price::decimal(18,4) AS gmc_n_price,
              -- the opening stock of the material catalogue (FrmCLML); a receipt line keeps what is left after the returns to the
-             -- supplier (FrmStoreReturn takes them off gmid_d_num into gmid_n_returnNum), so receipts count gross here
+             -- supplier (FrmStoreReturn takes them off gmid_d_num; its delete puts them back), so receipts count gross here,
+             -- adding the returns that remain for the barcode
              COALESCE(r.gmr_d_firstaccount, 0)::decimal(18,4) AS first,
-             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE(d.gmid_n_returnNum, 0)) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
+             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE((SELECT SUM(s.gsr_n_returnNum) FROM gh_store_retrun s WHERE s.gsr_t_returnBarcode = d.gmid_t_incomeBarcode), 0)) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmi_da_income < p_start::timestamp), 0)::decimal(18,4) AS income0,
              COALESCE((SELECT SUM(s.gsr_n_returnNum) FROM gh_store_retrun s JOIN gh_material_incomedetail d ON d.gmid_t_incomeBarcode = s.gsr_t_returnBarcode
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND s.gsr_d_input < p_start::timestamp), 0)::decimal(18,4) AS back0,
              COALESCE((SELECT SUM(d.gmod_d_num) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmo_da_outcome < p_start::timestamp), 0)::decimal(18,4) AS outcome0,
-             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE(d.gmid_n_returnNum, 0)) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
+             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE((SELECT SUM(s.gsr_n_returnNum) FROM gh_store_retrun s WHERE s.gsr_t_returnBarcode = d.gmid_t_incomeBarcode), 0)) FROM gh_material_incomedetail d JOIN gh_material_income h ON h.gmi_a_id = d.gmi_a_id
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND h.gmi_da_income >= p_start::timestamp
                          AND h.gmi_da_income < p_end::timestamp + interval '1 day'), 0)::decimal(18,4) AS income,
              COALESCE((SELECT SUM(d.gmod_d_num) FROM gh_material_outcomedetail d JOIN gh_material_outcome h ON h.gmo_a_id = d.gmo_a_id
@@ -9304,7 +9308,7 @@ FROM (SELECT mt.gmt_a_id, mt.gmt_t_name::varchar(200) AS gmt_t_name, r.gmc_a_id,
              COALESCE((SELECT SUM(s.gsd_d_num) FROM gh_stock_detail s JOIN gh_stock_input h ON h.gsi_a_id = s.gsi_a_id
                        WHERE s.gmc_a_id = r.gmc_a_id AND s.gtm_a_id = r.gtm_a_id AND h.gsi_da_purchase < p_date::timestamp + interval '1 day'
                          AND COALESCE(h.gsi_i_close_state, 0) <> 1), 0)::decimal(18,4) AS openordernum,
-             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE(d.gmid_n_returnNum, 0)) FROM gh_material_incomedetail d JOIN gh_stock_input h ON h.gsi_a_id = d.gsi_a_id
+             COALESCE((SELECT SUM(d.gmid_d_num + COALESCE((SELECT SUM(s.gsr_n_returnNum) FROM gh_store_retrun s WHERE s.gsr_t_returnBarcode = d.gmid_t_incomeBarcode), 0)) FROM gh_material_incomedetail d JOIN gh_stock_input h ON h.gsi_a_id = d.gsi_a_id
                        WHERE d.gmc_a_id = r.gmc_a_id AND d.gtm_a_id = r.gtm_a_id AND COALESCE(h.gsi_i_close_state, 0) <> 1), 0)::decimal(18,4) AS purchaseincome,
              -- what the departments hold of it (the workshop stock)
              COALESCE((SELECT SUM(w.ipmd_d_thisTimeInStockNum) FROM v_gh_inventory_pmaterialdetail_query w

@@ -1,8 +1,11 @@
 // Stands in for Microsoft.Office.Interop.Excel.Worksheet: one NPOI sheet, its cells and rows as ranges,
-// its pictures, protection and printing (no printer here: PrintOut sends the sheet nowhere).
+// its pictures, protection and printing (PrintOut prints the text of the filled cells at their rows and columns
+// through System.Drawing.Printing, on the printer named or the default one).
 using System;
 using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
@@ -48,6 +51,47 @@ namespace Microsoft.Office.Interop.Excel
 
         public object PrintOut(object From, object To, object Copies, object Preview, object ActivePrinter, object PrintToFile, object Collate, object PrToFileName)
         {
+            DataFormatter formatter = new DataFormatter();
+            List<ICell> cells = new List<ICell>();
+            for (int r = 0; r <= Sheet.LastRowNum; r++)
+            {
+                IRow row = Sheet.GetRow(r);
+                if (row != null)
+                    cells.AddRange(row.Cells.Where(c => formatter.FormatCellValue(c) != string.Empty));
+            }
+            // Excel names a printer "<name> on <port>:" (在 in the Chinese Excel); PrintDocument takes the name.
+            string printer = ActivePrinter as string ?? Workbook.Application.ActivePrinter;
+            double sheetWidth = Offset(cells.Select(c => c.ColumnIndex + 2).DefaultIfEmpty(1).Max(), true);
+            using (PrintDocument document = new PrintDocument())
+            using (System.Drawing.Font font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 9))
+            {
+                if (!string.IsNullOrEmpty(printer))
+                    document.PrinterSettings.PrinterName = printer.Split(new[] { " 在 ", " on " }, StringSplitOptions.None)[0];
+                int next = 0;
+                double pageTop = 0;
+                document.PrintPage += (sender, e) =>
+                {
+                    // In the sheet's points, shrunk to the page's width where the sheet is wider; a row that does not
+                    // fit starts the next page.
+                    e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Point;
+                    float fit = (float)Math.Min(1, e.MarginBounds.Width * 0.72 / sheetWidth);
+                    e.Graphics.TranslateTransform(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f);
+                    e.Graphics.ScaleTransform(fit, fit);
+                    for (; next < cells.Count; next++)
+                    {
+                        double y = Offset(cells[next].RowIndex + 1, false) - pageTop;
+                        if ((y + RowHeightPoints(cells[next].RowIndex + 1)) * fit > e.MarginBounds.Height * 0.72 && y > 0)
+                        {
+                            pageTop += y;
+                            e.HasMorePages = true;
+                            return;
+                        }
+                        e.Graphics.DrawString(formatter.FormatCellValue(cells[next]), font, System.Drawing.Brushes.Black,
+                            (float)Offset(cells[next].ColumnIndex + 1, true), (float)y);
+                    }
+                };
+                document.Print();
+            }
             return null;
         }
 

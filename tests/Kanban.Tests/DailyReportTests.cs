@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -9,7 +10,7 @@ namespace kanban.Tests
 {
     /// <summary>The pay, month and report screens of part 003 (BrisaRix.SmartFactory.DailyReport.dll), opened from the main board.</summary>
     [Collection("windows")]
-    public class DailyReportTests : WindowTests
+    public class DailyReportTests : WindowTests, IDisposable
     {
         /// <summary>The day the rows of these tests fall on (far from the other tests' days).</summary>
         static readonly DateTime Day = new DateTime(2003, 3, 3);
@@ -55,10 +56,20 @@ namespace kanban.Tests
             Db.Exec("insert into gh_order_tech_1(goi_a_id, gpl_a_id, got_n_number_01) values (3003, 3003, 5000)");
         }
 
-        static void Calendar(DateTime day, string week, string month)
+        /// <summary>The days whose week and month a test set, with their shipped week and month, put back after the test.</summary>
+        readonly List<object[]> shippedDays = new List<object[]>();
+
+        void Calendar(DateTime day, string week, string month)
         {
-            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", day);
-            Db.Exec("insert into c_factory_calendar(factory_calendar_date, factory_calendar_week, factory_calendar_month) values (?, ?, ?)", day, week, month);
+            shippedDays.Add(new[] { Db.Scalar("select factory_calendar_week from c_factory_calendar where factory_calendar_date = ?", day),
+                Db.Scalar("select factory_calendar_month from c_factory_calendar where factory_calendar_date = ?", day), day });
+            Db.Exec("update c_factory_calendar set factory_calendar_week = ?, factory_calendar_month = ? where factory_calendar_date = ?", week, month, day);
+        }
+
+        void IDisposable.Dispose()
+        {
+            shippedDays.ForEach(shipped => Db.Exec("update c_factory_calendar set factory_calendar_week = ?, factory_calendar_month = ? where factory_calendar_date = ?", shipped));
+            Dispose();
         }
 
         [Fact]

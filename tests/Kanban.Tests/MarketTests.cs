@@ -272,8 +272,6 @@ namespace kanban.Tests
         public void Market_trace_counts_the_days_work_and_lists_it_for_the_focused_day()
         {
             DateTime day = new DateTime(2031, 6, 17);
-            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", day);
-            Db.Exec("insert into c_factory_calendar(factory_calendar_date) values (?)", day);
             Db.Exec("delete from gh_business_info where gbi_a_id = 2400031");
             Db.Exec("insert into gh_business_info(gbi_a_id, gbi_t_code, gbi_d_input, gbi_t_productCode) values (2400031, 'M024MT', ?, 'M024MTP')", day.AddHours(10));
             Db.Exec("delete from gh_business_quote where gbq_t_code = 'M024MTQ'");

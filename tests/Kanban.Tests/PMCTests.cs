@@ -743,8 +743,6 @@ namespace kanban.Tests
             Db.Exec("insert into gh_customer_list(gcl_t_code) values ('C038GR')");
             Db.Exec("update gh_order_info set goi_da_order = ?, gcl_a_id = ? where goi_a_id = ?", day, Id("select gcl_a_id from gh_customer_list where gcl_t_code = 'C038GR'"), order);
             Db.Exec("update gh_order_detail set god_d_sum = 500000, gci_n_exchange_rate = 100 where god_a_id = ?", line);
-            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", day);
-            Db.Exec("insert into c_factory_calendar(factory_calendar_date, factory_calendar_year, factory_calendar_month_num) values (?, '2001年', '05月')", day);
 
             Form screen = Career("xtraTabPage_Graphics", day.AddDays(-9), day.AddDays(20));
 
@@ -768,8 +766,6 @@ namespace kanban.Tests
             Db.Exec("insert into gh_qzl_questiondetail(gped_t_barcode, gpl_a_id, gpl_t_code, gqqd_t_machine, gqqd_d_produce) values ('P038GD1', 903894, 'P038-GD', '大机01#', ?)", day);
             Db.Exec("insert into gh_barcode_produce(gob_t_barcode, gbp_n_runNeedle, gbp_n_machineDefect_total, gbp_d_date) values ('P038GD1', 20000, 4, ?)", day);
             Db.Exec("insert into gh_product_examinedetail(gped_t_barcode, gped_n_badpoint1, gped_n_badpoint2, gped_n_lastBadpoint09, gped_d_last_examine) values ('P038GD1', 3, 1, 2, ?)", day.AddHours(15));
-            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", day);
-            Db.Exec("insert into c_factory_calendar(factory_calendar_date, factory_calendar_year, factory_calendar_month_num) values (?, '2001年', '06月')", day);
             Form screen = Career("xtraTabPage_Graphics", day.AddDays(-5), day.AddDays(5));
             Form graphics = Ui.Field<Form>(screen, "oFrmAnalysisGraphics");
 
@@ -828,8 +824,6 @@ namespace kanban.Tests
             Db.Exec("delete from gh_kpi_target where gkt_t_year = '2000年'");
             Db.Exec("insert into gh_kpi_target(gkt_t_year, gkt_t_type, gkt_t_people, gkt_n_kpi_target_base, gkt_n_kpi_target_1, gkt_n_kpi_target_2) values ('2000年', '市场部销售额', '公司', 120, 240, 360)");
             DateTime day = new DateTime(2000, 5, 10);
-            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", day);
-            Db.Exec("insert into c_factory_calendar(factory_calendar_date, factory_calendar_year, factory_calendar_month_num) values (?, '2000年', '05月')", day);
             int line = AddOrderLine("P038-KP", "新单", 903893);
             Db.Exec("update gh_order_info set goi_da_order = ? where goi_t_code = 'P038-KP'", day);
             Db.Exec("update gh_order_detail set god_n_price_rmb = 10, god_d_num = 3000 where god_a_id = ?", line);

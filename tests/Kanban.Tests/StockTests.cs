@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -213,12 +214,19 @@ namespace kanban.Tests
         public void Store_return_deleted_with_the_delete_key_puts_the_quantity_back_once_and_leaves_no_return()
         {
             Supplier(34, "供应商34");
+            Purchase(34023, "CG34023", DateTime.Today, 34023, 34023, 30m);
+            Db.Exec("delete from gh_material_relation where gmc_a_id = 34023");
+            Db.Exec("insert into gh_material_relation(gmc_a_id, gtm_a_id, gmr_i_state) values (34023, 1, 1)");
             Receipt(34023, "RK34023", DateTime.Today, 34023, "L34-23", 7m);
+            Db.Exec("update gh_material_incomedetail set gsi_a_id = 34023, gsd_a_id = 34023 where gmi_a_id = 34023");
             Db.Exec("delete from gh_store_retrun where gsr_t_returnBarcode = 'B34023'");
+            // 原料库存查询's stock and in-transit quantity of the material
+            Func<decimal[]> stock = () => new[] { "instocknum", "tocomenum" }.Select(f => Convert.ToDecimal(Db.Scalar("select " + f + " from MaterialInStockByDate_All(?, '%') where gmc_a_id = 34023", DateTime.Today.ToString("yyyy-MM-dd")))).ToArray();
             Form screen = Open("nav_StoreReturn");
             Ui.Field<LookUpEdit>(screen, "gpc_a_id_lookUpEdit").EditValue = 34;
             Ui.Field<MemoEdit>(screen, "gsr_t_returnBarcode_memoEdit").Text = "B34023";
             Assert.Contains("退货成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_storeReturn")));
+            Assert.Equal(new[] { 0m, 23m }, stock());
             GridView list = Ui.Field<GridView>(screen, "gridView1");
             list.FocusedRowHandle = Column(list, "gsr_t_returnBarcode").IndexOf("B34023");
 
@@ -227,6 +235,7 @@ namespace kanban.Tests
             Assert.Contains("退货单删除成功", shown);
             Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("select gmid_d_num from gh_material_incomedetail where gmid_t_incomeBarcode = 'B34023'")));
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from gh_store_retrun where gsr_t_returnBarcode = 'B34023'")));
+            Assert.Equal(new[] { 7m, 23m }, stock());
         }
 
         [Fact]
@@ -372,6 +381,10 @@ namespace kanban.Tests
         [Fact]
         public void Barcode_inventory_lists_each_barcode_in_stock_against_its_last_count()
         {
+            Db.Exec("delete from gh_material_type where gmt_t_name = '辅料类34'");
+            Db.Exec("insert into gh_material_type(gmt_t_name, gmt_i_state) values ('辅料类34', 0)");
+            Db.Exec("delete from gh_material_catalogue where gmc_a_id = 34071");
+            Db.Exec("insert into gh_material_catalogue(gmc_a_id, gmc_t_code, gmc_t_name, gmc_t_unit, gmc_t_type) select 34071, 'M34071', '纱线34', 'KG', gmt_a_id from gh_material_type where gmt_t_name = '辅料类34'");
             Receipt(34071, "RK34071", DateTime.Today, 34071, "L34-71", 10m);
             Count(34071, "B34071", 8m, DateTime.Today.AddDays(-1));
             Form screen = BarcodeInventory("B34071");
@@ -380,7 +393,8 @@ namespace kanban.Tests
             Assert.Equal(1, Column(view, "gmid_t_incomeBarcode").Count(b => "B34071".Equals(b)));
             Assert.Equal(10m, Convert.ToDecimal(view.GetFocusedRowCellValue("BarcodeInstockNum")));
             Assert.Equal(-2m, Convert.ToDecimal(view.GetFocusedRowCellValue("BarcodeInstockDiffNum")));
-            Assert.Contains("B34071", Column(Ui.Field<GridView>(screen, "gridView2"), "gmid_t_incomeBarcode"));
+            GridView records = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal("辅料类34", records.GetRowCellValue(Column(records, "gmid_t_incomeBarcode").IndexOf("B34071"), "gmt_t_name"));
         }
 
         [Fact]
@@ -790,26 +804,62 @@ namespace kanban.Tests
             Db.Exec("insert into gh_product_incomepackage(gpip_t_code, goi_a_id, gpl_a_id, gop_a_id, gpip_n_num, gpip_n_totalNum) values (?, ?, ?, ?, ?, ?)", code, goi, goi, gop, num, num + 1);
         }
 
-        [Fact]
-        public void Box_packing_opens_a_new_box_and_puts_a_scanned_package_into_it()
+        /// <summary>The text of the PDFs the CUPS-PDF printer writes to ~/PDF after the time, waited for until it holds the expected text.</summary>
+        static string PrintedPdfText(DateTime after, string expected)
         {
-            Dictionary("纸箱类型", "箱A34");
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            string text = string.Empty;
+            for (int i = 0; i < 120 && !text.Contains(expected); i++)
+            {
+                Ui.Pump(250);
+                if (Directory.Exists(folder))
+                    text = string.Join("\n", Directory.GetFiles(folder, "*.pdf").Where(f => File.GetLastWriteTime(f) > after).Select(f =>
+                    {
+                        var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + f + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                        return pdftotext.StandardOutput.ReadToEnd();
+                    }));
+            }
+            return text;
+        }
+
+        [Fact]
+        public void Box_packing_puts_the_scanned_packages_into_a_new_box_and_prints_its_sheet()
+        {
+            Dictionary("纸箱类型", "箱A34.60*40*30|1");
             Dictionary("纸板类型", "板B34");
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 34");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state) values (34, 'C34', '客户34', 0)");
             Order(34161, "PO34161", 34161, "P34161", 100m);
             Package("PK34161", 34161, 30m);
+            Package("PK34162", 34161, 15m);
+            Db.Exec("update gh_outcome_plan set gop_t_customerArtNo = 'ART34', gop_t_customerPoNo = 'CPO34' where gop_t_code = 'GOP34161'");
+            Db.Exec("update gh_product_incomepackage set gop_a_id = (select gop_a_id from gh_outcome_plan where gop_t_code = 'GOP34161'), gpip_t_lotNumber = 'L34', gpip_t_rl = 'R' where gpip_t_code in ('PK34161', 'PK34162')");
             Form screen = Open("nav_IncomeBox");
-            Ui.Field<ComboBoxEdit>(screen, "gpib_t_boxType_comboBoxEdit").Text = "箱A34";
+            Ui.Field<ComboBoxEdit>(screen, "gpib_t_boxType_comboBoxEdit").Text = "箱A34.60*40*30|1";
             Ui.Field<ComboBoxEdit>(screen, "gpib_t_paperType_comboBoxEdit").Text = "板B34";
             Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_addBoxCode"));
             string box = Ui.Field<TextEdit>(screen, "gpib_t_boxcode_textEdit").Text;
-            Ui.Field<TextEdit>(screen, "gpip_t_code_textEdit").Text = "PK34161";
-
-            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_incomeBox"));
+            foreach (string package in new[] { "PK34161", "PK34162" })
+            {
+                Ui.Field<TextEdit>(screen, "gpip_t_code_textEdit").Text = package;
+                Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_incomeBox"));
+            }
 
             Assert.Equal(box, Db.Scalar("select gpib_t_boxcode from gh_product_incomepackage where gpip_t_code = 'PK34161'"));
-            Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("select gpib_n_num from gh_product_incomebox where gpib_t_boxcode = ?", box)));
-            Assert.Equal("箱A34", Db.Scalar("select gpib_t_boxType from gh_product_incomebox where gpib_t_boxcode = ?", box));
+            Assert.Equal(45m, Convert.ToDecimal(Db.Scalar("select gpib_n_num from gh_product_incomebox where gpib_t_boxcode = ?", box)));
+            Assert.Equal("箱A34.60*40*30|1", Db.Scalar("select gpib_t_boxType from gh_product_incomebox where gpib_t_boxcode = ?", box));
             Assert.Contains("PK34161", Column(Ui.Field<GridView>(screen, "gridView1"), "gpip_t_code"));
+
+            TextEdit weight = Ui.Field<TextEdit>(screen, "gpib_n_totalWeight_textEdit");
+            weight.Text = "12";
+            Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "gpib_n_totalWeight_textEdit_KeyDown", weight, new KeyEventArgs(Keys.Enter)));
+            GridView boxes = Ui.Field<GridView>(screen, "gridView2");
+            boxes.FocusedRowHandle = Column(boxes, "gpib_t_boxcode").IndexOf(box);
+            DateTime printing = DateTime.Now.AddSeconds(-1);
+            Assert.Contains("打印箱单成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_printLabel")));
+            string sheet = PrintedPdfText(printing, "PK34162");
+            foreach (string value in new[] { "C34", "PO34161", "ART34", "CPO34", "PK34161", "PK34162", "Total: 2pcs", "Net WT: 11.00KG" })
+                Assert.Contains(value, sheet);
         }
 
         [Fact]
