@@ -27,6 +27,9 @@ namespace kanban
                 case "花边打样订单":
                     sFormName = "FrmProductSampleOrder03";
                     break;
+                case "花边打样订单编辑":
+                    sFormName = "FrmProductSampleOrderEdit03";
+                    break;
                 case "花边大货订单":
                     sFormName = "FrmProductBulkOrder03";
                     break;
@@ -39,6 +42,9 @@ namespace kanban
                 case "网布大货订单":
                     sFormName = "FrmProductBulkOrder02";
                     break;
+                case "网布大货订单编辑":
+                    sFormName = "FrmProductBulkOrderEdit02";
+                    break;
                 case "染厂打样订单":
                     sFormName = "FrmProductDyeSampleOrder";
                     break;
@@ -50,6 +56,12 @@ namespace kanban
                     break;
                 case "网布规格":
                     sFormName = "FrmProductSpec02";
+                    break;
+                case "网布规格编辑":
+                    sFormName = "FrmProductSpecEdit02";
+                    break;
+                case "客户编辑":
+                    sFormName = "FrmCustomerEdit";
                     break;
                 default:
                     return;

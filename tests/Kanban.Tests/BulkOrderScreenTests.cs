@@ -363,6 +363,43 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Mesh_bulk_order_list_adds_an_order_in_its_edit_window_requiring_the_item_number_to_dye_and_changes_it()
+        {
+            AddDictionaryValue("客户简称", "C019客户");
+            AddDictionaryValue("网布规格", "网布019");
+            Db.Exec("delete from wk_product_order where wpl_t_itemno = 'YLR-0189'");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Open(board, "FrmProductBulkOrder02");
+                InEditWindow(screen, "新增", "FrmProductBulkOrderEdit02", "网布大货订单编辑", (dialog, save) =>
+                {
+                    Set(dialog, "wcl_t_shortName_comboBoxEdit", "C019客户");
+                    Set(dialog, "wpo_t_text_16_comboBoxEdit", "跟单019");
+                    Set(dialog, "wpl_t_spec_comboBoxEdit", "网布019");
+                    Set(dialog, "wpl_t_color_textEdit", "蓝019");
+                    Set(dialog, "wpo_n_orderNum_textEdit", "250");
+                    Set(dialog, "wpo_t_techRoad_textEdit", "染色 定型");
+                    Assert.Contains("染色时染厂色号不能为空", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                    Set(dialog, "wpl_t_itemNo_textEdit", "ylr-0189");
+                    Assert.Contains("新增成功", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                });
+                int id = Convert.ToInt32(Db.Scalar("select wpo_a_id from wk_product_order where wpl_t_itemno = 'YLR-0189'"));
+                Assert.Equal("网布大货订单|C019客户|网布019|蓝019|250米|染色 定型|" + User, Db.Scalar("select wpo_t_type || '|' || wcl_t_shortName || '|' || wpl_t_spec || '|' || wpl_t_color || '|' || wpo_t_orderNumDesc || '|' || wpo_t_techRoad || '|' || wpo_t_updatePeople from wk_product_order where wpo_a_id = ?", id));
+
+                Focus(screen, id);
+                InEditWindow(screen, "修改", "FrmProductBulkOrderEdit02", "网布大货订单编辑", (dialog, save) =>
+                {
+                    Assert.Equal("蓝019", Text(dialog, "wpl_t_color_textEdit"));
+                    Set(dialog, "wpl_t_color_textEdit", "绿019");
+                    Assert.Contains("修改成功", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                });
+                Assert.Equal("绿019|YLR-0189", Db.Scalar("select wpl_t_color || '|' || wpl_t_itemNo from wk_product_order where wpo_a_id = ?", id));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
         public void Flow_card_screen_prints_the_card_of_a_lace_bulk_order()
         {
             AddOrder(19030, "花边大货订单", "YLR-0194", "染色 定型 ", "*");

@@ -335,6 +335,52 @@ namespace kanban.Tests
             finally { Close(board); }
         }
 
+        [Fact]
+        public void Customer_list_adds_a_customer_in_its_edit_window_and_modifies_it()
+        {
+            Db.Exec("delete from wk_customer_list where wcl_t_code = 'K022'");
+            Func<Form, List<string>> save = edit =>
+            {
+                Assert.True(Ui.Field<SimpleButton>(edit, "simpleButton_input").Visible && Ui.Field<SimpleButton>(edit, "simpleButton_input").Enabled);
+                return Click(edit, "simpleButton_input");
+            };
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Create(board, "FrmCustomer");
+                ToolStripItem add = Ui.MenuItem(screen, "新增");
+                Assert.True(add.Visible && add.Enabled);
+                Ui.InModal("FrmCustomerEdit", () => Ui.AnsweringMessageBoxes(() => add.PerformClick()), edit =>
+                {
+                    Assert.Equal("客户编辑", edit.Text);
+                    Set(edit, "wcl_t_code_textEdit", "K022");
+                    Set(edit, "wcl_t_name_textEdit", "K022有限公司");
+                    Set(edit, "wcl_t_address_textEdit", "苏州");
+                    Set(edit, "wcl_t_contactPeople_textEdit", "张三");
+                    Assert.Contains("客户简称不能为空", save(edit));
+                    Set(edit, "wcl_t_shortName_textEdit", "K022");
+                    Assert.Contains("新增成功", save(edit));
+                });
+                Assert.Equal("K022有限公司", Value("select wcl_t_name from wk_customer_list where wcl_t_code = 'K022' and wcl_t_type = '客户' and wcl_t_updatePeople = ?", User));
+                Assert.Contains("K022", Column(screen, "wcl_t_code"));
+
+                Focus(screen, "wcl_t_code", "K022");
+                ToolStripItem modify = Ui.MenuItem(screen, "修改");
+                Assert.True(modify.Visible && modify.Enabled);
+                Ui.InModal("FrmCustomerEdit", () => Ui.AnsweringMessageBoxes(() => modify.PerformClick()), edit =>
+                {
+                    Assert.Equal("K022有限公司", Ui.Field<TextEdit>(edit, "wcl_t_name_textEdit").Text);
+                    Assert.Equal("张三", Ui.Field<TextEdit>(edit, "wcl_t_contactPeople_textEdit").Text);
+                    Set(edit, "wcl_t_address_textEdit", "上海");
+                    Set(edit, "wcl_t_taxCode_textEdit", "91320500MA1");
+                    Assert.Contains("修改成功", save(edit));
+                });
+                Assert.Equal("上海", Value("select wcl_t_address from wk_customer_list where wcl_t_code = 'K022'"));
+                Assert.Equal("91320500MA1", Value("select wcl_t_taxCode from wk_customer_list where wcl_t_code = 'K022'"));
+            }
+            finally { Close(board); }
+        }
+
         // ---------------------------------------------------------------- 008 FrmProductOutcome, 021 FrmProductInstock, 023 FrmProductIncome
 
         [Fact]

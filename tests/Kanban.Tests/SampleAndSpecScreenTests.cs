@@ -12,7 +12,7 @@ namespace kanban.Tests
 {
     /// <summary>
     /// Parts 001 018 027 028 036 037 (kanban.exe): the lace sample and bulk order lists with their flow cards, the
-    /// yarn bulk order and yarn spec edit windows, the mesh spec list and the cards of part 001, opened as the program
+    /// yarn bulk order and yarn spec edit windows, the mesh spec list with its edit window and the cards of part 001, opened as the program
     /// opens them (FormSimpleFactory, FrmMain.OpenModule) behind the login.
     /// </summary>
     [Collection("windows")]
@@ -225,6 +225,50 @@ namespace kanban.Tests
                 Assert.Contains("删除成功", Call(screen, "com_btn_delete_Click"));
                 Assert.Null(OrderValue(20007, "wpo_a_id"));
                 Assert.NotNull(OrderValue(20008, "wpo_a_id"));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
+        public void Sample_order_list_adds_an_order_in_its_edit_window_requiring_its_follower_and_changes_it()
+        {
+            AddCustomerAndYarn();
+            AddDictionaryValue("花型编号", "S020花型");
+            Db.Exec("delete from wk_product_order where wpl_t_itemno = 'I020-9A'");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Open(board, "FrmProductSampleOrder03");
+                InEditWindow(screen, "新增", "FrmProductSampleOrderEdit03", "花边打样订单编辑", (dialog, save) =>
+                {
+                    Set(dialog, "wcl_t_shortName_comboBoxEdit", "C020客户");
+                    Set(dialog, "wpl_t_itemNo_textEdit", "i020-9a");
+                    Set(dialog, "wpl_t_spec_comboBoxEdit", "S020花型");
+                    Set(dialog, "wpl_t_color_textEdit", "蓝");
+                    Set(dialog, "wpo_n_orderNum_textEdit", "30");
+                    Set(dialog, "wpo_t_customer_productCode_textEdit", "K020");
+                    Assert.Contains("业务跟单不能为空", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                    Set(dialog, "wpo_t_text_16_comboBoxEdit", "跟单020");
+                    Assert.Contains("新增成功", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                });
+                int id = Convert.ToInt32(Db.Scalar("select wpo_a_id from wk_product_order where wpl_t_itemno = 'I020-9A' and wpo_t_type = '花边打样订单'"));
+                Assert.Equal("30米", OrderValue(id, "wpo_t_orderNumDesc"));
+                Assert.Equal("I020-9", OrderValue(id, "wpo_t_text_11"));
+                Assert.Equal(20001, OrderValue(id, "wcl_a_id"));
+                Assert.Equal(DateTime.Today.AddDays(3), OrderValue(id, "wpo_d_request_delivery"));
+                Assert.StartsWith(DateTime.Today.ToString("yyMMdd"), (string)OrderValue(id, "wpo_t_sheetCode"));
+                Assert.Contains(id, Column(screen, "wpo_a_id").Select(Convert.ToInt32));
+
+                Focus(screen, "wpo_a_id", id);
+                InEditWindow(screen, "修改", "FrmProductSampleOrderEdit03", "花边打样订单编辑", (dialog, save) =>
+                {
+                    Assert.Equal("I020-9A", Ui.Field<TextEdit>(dialog, "wpl_t_itemNo_textEdit").Text);
+                    Assert.Equal("K020", Ui.Field<TextEdit>(dialog, "wpo_t_customer_productCode_textEdit").Text);
+                    Set(dialog, "wpl_t_color_textEdit", "绿");
+                    Assert.Contains("修改成功", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                });
+                Assert.Equal("绿", OrderValue(id, "wpl_t_color"));
+                Assert.Contains("绿", Column(screen, "wpl_t_color"));
             }
             finally { Close(board); }
         }
@@ -555,6 +599,40 @@ namespace kanban.Tests
                 Click(screen, "simpleButton_query");
                 Assert.Contains("W020-2", Column(screen, "wps_t_spec"));
                 Assert.DoesNotContain("W020-3", Column(screen, "wps_t_spec"));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
+        public void Mesh_spec_list_adds_a_spec_in_its_edit_window_requiring_its_composition_and_changes_it()
+        {
+            Db.Exec("delete from wk_product_spec where wps_t_spec = 'W020新网布'");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Open(board, "FrmProductSpec02");
+                InEditWindow(screen, "新增", "FrmProductSpecEdit02", "网布规格编辑", (dialog, save) =>
+                {
+                    Set(dialog, "wps_t_spec_textEdit", "W020新网布");
+                    Set(dialog, "wps_t_factory_textEdit", "网厂020");
+                    Assert.Contains("成分不能为空", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                    Set(dialog, "wps_t_text_03_textEdit", "锦纶80%");
+                    Assert.Contains("新增成功", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                });
+                int id = Convert.ToInt32(Db.Scalar("select wps_a_id from wk_product_spec where wps_t_spec = 'W020新网布' and wps_t_type = '网布规格'"));
+                Assert.Equal("锦纶80%", Db.Scalar("select wps_t_text_03 from wk_product_spec where wps_a_id = ?", id));
+                Assert.Equal(User, Db.Scalar("select wps_t_updatepeople from wk_product_spec where wps_a_id = ?", id));
+                Assert.Contains("W020新网布", Column(screen, "wps_t_spec"));
+
+                Focus(screen, "wps_a_id", id);
+                InEditWindow(screen, "修改", "FrmProductSpecEdit02", "网布规格编辑", (dialog, save) =>
+                {
+                    Assert.Equal("网厂020", Ui.Field<TextEdit>(dialog, "wps_t_factory_textEdit").Text);
+                    Set(dialog, "wps_t_factory_textEdit", "新网厂020");
+                    Assert.Contains("修改成功", Ui.AnsweringMessageBoxes(() => save.PerformClick()));
+                });
+                Assert.Equal("新网厂020", Db.Scalar("select wps_t_factory from wk_product_spec where wps_a_id = ?", id));
+                Assert.Contains("新网厂020", Column(screen, "wps_t_factory"));
             }
             finally { Close(board); }
         }

@@ -111,7 +111,8 @@ namespace kanban.Common
             }
         }
 
-        private static DataTable QueryTable(string sSql, params object[] values)
+        /// <summary>Runs a select whose values are ? parameters, in the order given.</summary>
+        public static DataTable QueryTable(string sSql, params object[] values)
         {
             DataManager dbManager = new DataManager();
             try
@@ -127,7 +128,8 @@ namespace kanban.Common
             }
         }
 
-        private static void Execute(string sSql, params object[] values)
+        /// <summary>Runs a statement whose values are ? parameters, in the order given.</summary>
+        public static void Execute(string sSql, params object[] values)
         {
             DataManager dbManager = new DataManager();
             try
