@@ -2222,7 +2222,7 @@ namespace kanban
             // 
             // colgsc_n_totalCostFanPrice
             // 
-            this.colgsc_n_totalCostFanPrice.Caption = "gsc_n_totalCostFanPrice";
+            this.colgsc_n_totalCostFanPrice.Caption = "成本合计/匹";
             this.colgsc_n_totalCostFanPrice.FieldName = "gsc_n_totalCostFanPrice";
             this.colgsc_n_totalCostFanPrice.Name = "colgsc_n_totalCostFanPrice";
             this.colgsc_n_totalCostFanPrice.OptionsColumn.AllowEdit = false;

@@ -1836,7 +1836,7 @@ namespace kanban
             // colgridView1_gped_n_firstWidth_1_1
             // 
             colgridView1_gped_n_firstWidth_1_1.Name = "colgridView1_gped_n_firstWidth_1_1";
-            colgridView1_gped_n_firstWidth_1_1.Caption = "gped_n_firstWidth_1_1";
+            colgridView1_gped_n_firstWidth_1_1.Caption = "整匹布幅宽1";
             colgridView1_gped_n_firstWidth_1_1.FieldName = "gped_n_firstWidth_1_1";
             colgridView1_gped_n_firstWidth_1_1.Visible = true;
             colgridView1_gped_n_firstWidth_1_1.VisibleIndex = 0;
@@ -1844,7 +1844,7 @@ namespace kanban
             // colgridView1_gped_n_firstWidth_2_1
             // 
             colgridView1_gped_n_firstWidth_2_1.Name = "colgridView1_gped_n_firstWidth_2_1";
-            colgridView1_gped_n_firstWidth_2_1.Caption = "gped_n_firstWidth_2_1";
+            colgridView1_gped_n_firstWidth_2_1.Caption = "整匹布幅宽2";
             colgridView1_gped_n_firstWidth_2_1.FieldName = "gped_n_firstWidth_2_1";
             colgridView1_gped_n_firstWidth_2_1.Visible = true;
             colgridView1_gped_n_firstWidth_2_1.VisibleIndex = 1;
@@ -1852,7 +1852,7 @@ namespace kanban
             // colgridView1_gped_n_firstWidth_3_1
             // 
             colgridView1_gped_n_firstWidth_3_1.Name = "colgridView1_gped_n_firstWidth_3_1";
-            colgridView1_gped_n_firstWidth_3_1.Caption = "gped_n_firstWidth_3_1";
+            colgridView1_gped_n_firstWidth_3_1.Caption = "整匹布幅宽3";
             colgridView1_gped_n_firstWidth_3_1.FieldName = "gped_n_firstWidth_3_1";
             colgridView1_gped_n_firstWidth_3_1.Visible = true;
             colgridView1_gped_n_firstWidth_3_1.VisibleIndex = 2;
@@ -1892,7 +1892,7 @@ namespace kanban
             // colgridView1_goi_a_id
             // 
             colgridView1_goi_a_id.Name = "colgridView1_goi_a_id";
-            colgridView1_goi_a_id.Caption = "goi_a_id";
+            colgridView1_goi_a_id.Caption = "加工订单ID";
             colgridView1_goi_a_id.FieldName = "goi_a_id";
             colgridView1_goi_a_id.Visible = true;
             colgridView1_goi_a_id.VisibleIndex = 7;
@@ -1900,7 +1900,7 @@ namespace kanban
             // colgridView1_gpl_a_id
             // 
             colgridView1_gpl_a_id.Name = "colgridView1_gpl_a_id";
-            colgridView1_gpl_a_id.Caption = "gpl_a_id";
+            colgridView1_gpl_a_id.Caption = "选择产品";
             colgridView1_gpl_a_id.FieldName = "gpl_a_id";
             colgridView1_gpl_a_id.Visible = true;
             colgridView1_gpl_a_id.VisibleIndex = 8;
@@ -1908,7 +1908,7 @@ namespace kanban
             // colgridView1_gpl_t_code
             // 
             colgridView1_gpl_t_code.Name = "colgridView1_gpl_t_code";
-            colgridView1_gpl_t_code.Caption = "gpl_t_code";
+            colgridView1_gpl_t_code.Caption = "品号";
             colgridView1_gpl_t_code.FieldName = "gpl_t_code";
             colgridView1_gpl_t_code.Visible = true;
             colgridView1_gpl_t_code.VisibleIndex = 9;
@@ -1916,7 +1916,7 @@ namespace kanban
             // colgridView1_gpl_t_colorNo
             // 
             colgridView1_gpl_t_colorNo.Name = "colgridView1_gpl_t_colorNo";
-            colgridView1_gpl_t_colorNo.Caption = "gpl_t_colorNo";
+            colgridView1_gpl_t_colorNo.Caption = "颜色";
             colgridView1_gpl_t_colorNo.FieldName = "gpl_t_colorNo";
             colgridView1_gpl_t_colorNo.Visible = true;
             colgridView1_gpl_t_colorNo.VisibleIndex = 10;
@@ -1924,7 +1924,7 @@ namespace kanban
             // colgridView1_goi_t_code
             // 
             colgridView1_goi_t_code.Name = "colgridView1_goi_t_code";
-            colgridView1_goi_t_code.Caption = "goi_t_code";
+            colgridView1_goi_t_code.Caption = "订单编号";
             colgridView1_goi_t_code.FieldName = "goi_t_code";
             colgridView1_goi_t_code.Visible = true;
             colgridView1_goi_t_code.VisibleIndex = 11;
@@ -1948,7 +1948,7 @@ namespace kanban
             // colgridView1_goi_t_principal
             // 
             colgridView1_goi_t_principal.Name = "colgridView1_goi_t_principal";
-            colgridView1_goi_t_principal.Caption = "goi_t_principal";
+            colgridView1_goi_t_principal.Caption = "担当";
             colgridView1_goi_t_principal.FieldName = "goi_t_principal";
             colgridView1_goi_t_principal.Visible = true;
             colgridView1_goi_t_principal.VisibleIndex = 14;
@@ -1980,7 +1980,7 @@ namespace kanban
             // colgridView1_gqqd_t_rl
             // 
             colgridView1_gqqd_t_rl.Name = "colgridView1_gqqd_t_rl";
-            colgridView1_gqqd_t_rl.Caption = "gqqd_t_rl";
+            colgridView1_gqqd_t_rl.Caption = "R/L";
             colgridView1_gqqd_t_rl.FieldName = "gqqd_t_rl";
             colgridView1_gqqd_t_rl.Visible = true;
             colgridView1_gqqd_t_rl.VisibleIndex = 18;
@@ -2020,7 +2020,7 @@ namespace kanban
             // colgridView1_gqqd_n_leftPiece
             // 
             colgridView1_gqqd_n_leftPiece.Name = "colgridView1_gqqd_n_leftPiece";
-            colgridView1_gqqd_n_leftPiece.Caption = "gqqd_n_leftPiece";
+            colgridView1_gqqd_n_leftPiece.Caption = "左条数";
             colgridView1_gqqd_n_leftPiece.FieldName = "gqqd_n_leftPiece";
             colgridView1_gqqd_n_leftPiece.Visible = true;
             colgridView1_gqqd_n_leftPiece.VisibleIndex = 23;
@@ -2028,7 +2028,7 @@ namespace kanban
             // colgridView1_gqqd_n_rightPiece
             // 
             colgridView1_gqqd_n_rightPiece.Name = "colgridView1_gqqd_n_rightPiece";
-            colgridView1_gqqd_n_rightPiece.Caption = "gqqd_n_rightPiece";
+            colgridView1_gqqd_n_rightPiece.Caption = "右条数";
             colgridView1_gqqd_n_rightPiece.FieldName = "gqqd_n_rightPiece";
             colgridView1_gqqd_n_rightPiece.Visible = true;
             colgridView1_gqqd_n_rightPiece.VisibleIndex = 24;
@@ -2060,7 +2060,7 @@ namespace kanban
             // colgridView1_gqqd_n_badpointSum
             // 
             colgridView1_gqqd_n_badpointSum.Name = "colgridView1_gqqd_n_badpointSum";
-            colgridView1_gqqd_n_badpointSum.Caption = "gqqd_n_badpointSum";
+            colgridView1_gqqd_n_badpointSum.Caption = "疵点数量";
             colgridView1_gqqd_n_badpointSum.FieldName = "gqqd_n_badpointSum";
             colgridView1_gqqd_n_badpointSum.Visible = true;
             colgridView1_gqqd_n_badpointSum.VisibleIndex = 28;
@@ -2068,7 +2068,7 @@ namespace kanban
             // colgridView1_gped_n_badpoint
             // 
             colgridView1_gped_n_badpoint.Name = "colgridView1_gped_n_badpoint";
-            colgridView1_gped_n_badpoint.Caption = "gped_n_badpoint";
+            colgridView1_gped_n_badpoint.Caption = "生胚疵点数";
             colgridView1_gped_n_badpoint.FieldName = "gped_n_badpoint";
             colgridView1_gped_n_badpoint.Visible = true;
             colgridView1_gped_n_badpoint.VisibleIndex = 29;
@@ -2092,7 +2092,7 @@ namespace kanban
             // colgridView1_gqqd_t_people_3
             // 
             colgridView1_gqqd_t_people_3.Name = "colgridView1_gqqd_t_people_3";
-            colgridView1_gqqd_t_people_3.Caption = "gqqd_t_people_3";
+            colgridView1_gqqd_t_people_3.Caption = "值机人员三";
             colgridView1_gqqd_t_people_3.FieldName = "gqqd_t_people_3";
             colgridView1_gqqd_t_people_3.Visible = true;
             colgridView1_gqqd_t_people_3.VisibleIndex = 32;
@@ -2100,7 +2100,7 @@ namespace kanban
             // colgridView1_gqqd_n_coursePiece_3
             // 
             colgridView1_gqqd_n_coursePiece_3.Name = "colgridView1_gqqd_n_coursePiece_3";
-            colgridView1_gqqd_n_coursePiece_3.Caption = "gqqd_n_coursePiece_3";
+            colgridView1_gqqd_n_coursePiece_3.Caption = "人员三条数";
             colgridView1_gqqd_n_coursePiece_3.FieldName = "gqqd_n_coursePiece_3";
             colgridView1_gqqd_n_coursePiece_3.Visible = true;
             colgridView1_gqqd_n_coursePiece_3.VisibleIndex = 33;
@@ -2108,7 +2108,7 @@ namespace kanban
             // colgridView1_gqqd_t_people_4
             // 
             colgridView1_gqqd_t_people_4.Name = "colgridView1_gqqd_t_people_4";
-            colgridView1_gqqd_t_people_4.Caption = "gqqd_t_people_4";
+            colgridView1_gqqd_t_people_4.Caption = "值机人员四";
             colgridView1_gqqd_t_people_4.FieldName = "gqqd_t_people_4";
             colgridView1_gqqd_t_people_4.Visible = true;
             colgridView1_gqqd_t_people_4.VisibleIndex = 34;
@@ -2116,7 +2116,7 @@ namespace kanban
             // colgridView1_gqqd_n_coursePiece_4
             // 
             colgridView1_gqqd_n_coursePiece_4.Name = "colgridView1_gqqd_n_coursePiece_4";
-            colgridView1_gqqd_n_coursePiece_4.Caption = "gqqd_n_coursePiece_4";
+            colgridView1_gqqd_n_coursePiece_4.Caption = "人员四条数";
             colgridView1_gqqd_n_coursePiece_4.FieldName = "gqqd_n_coursePiece_4";
             colgridView1_gqqd_n_coursePiece_4.Visible = true;
             colgridView1_gqqd_n_coursePiece_4.VisibleIndex = 35;
@@ -2124,7 +2124,7 @@ namespace kanban
             // colgridView1_gbp_n_leftBadPiece_firstExamine
             // 
             colgridView1_gbp_n_leftBadPiece_firstExamine.Name = "colgridView1_gbp_n_leftBadPiece_firstExamine";
-            colgridView1_gbp_n_leftBadPiece_firstExamine.Caption = "gbp_n_leftBadPiece_firstExamine";
+            colgridView1_gbp_n_leftBadPiece_firstExamine.Caption = "检验左不良条数";
             colgridView1_gbp_n_leftBadPiece_firstExamine.FieldName = "gbp_n_leftBadPiece_firstExamine";
             colgridView1_gbp_n_leftBadPiece_firstExamine.Visible = true;
             colgridView1_gbp_n_leftBadPiece_firstExamine.VisibleIndex = 36;
@@ -2132,7 +2132,7 @@ namespace kanban
             // colgridView1_gbp_n_rightBadPiece_firstExamine
             // 
             colgridView1_gbp_n_rightBadPiece_firstExamine.Name = "colgridView1_gbp_n_rightBadPiece_firstExamine";
-            colgridView1_gbp_n_rightBadPiece_firstExamine.Caption = "gbp_n_rightBadPiece_firstExamine";
+            colgridView1_gbp_n_rightBadPiece_firstExamine.Caption = "检验右不良条数";
             colgridView1_gbp_n_rightBadPiece_firstExamine.FieldName = "gbp_n_rightBadPiece_firstExamine";
             colgridView1_gbp_n_rightBadPiece_firstExamine.Visible = true;
             colgridView1_gbp_n_rightBadPiece_firstExamine.VisibleIndex = 37;
@@ -2167,7 +2167,7 @@ namespace kanban
             // colgridView4_gbit_d_date
             // 
             colgridView4_gbit_d_date.Name = "colgridView4_gbit_d_date";
-            colgridView4_gbit_d_date.Caption = "gbit_d_date";
+            colgridView4_gbit_d_date.Caption = "日期";
             colgridView4_gbit_d_date.FieldName = "gbit_d_date";
             colgridView4_gbit_d_date.Visible = true;
             colgridView4_gbit_d_date.VisibleIndex = 2;
@@ -2175,7 +2175,7 @@ namespace kanban
             // colgridView4_gul_a_id
             // 
             colgridView4_gul_a_id.Name = "colgridView4_gul_a_id";
-            colgridView4_gul_a_id.Caption = "gul_a_id";
+            colgridView4_gul_a_id.Caption = "机台";
             colgridView4_gul_a_id.FieldName = "gul_a_id";
             colgridView4_gul_a_id.Visible = true;
             colgridView4_gul_a_id.VisibleIndex = 3;
@@ -2183,7 +2183,7 @@ namespace kanban
             // colgridView4_gws_a_id
             // 
             colgridView4_gws_a_id.Name = "colgridView4_gws_a_id";
-            colgridView4_gws_a_id.Caption = "gws_a_id";
+            colgridView4_gws_a_id.Caption = "指示ID";
             colgridView4_gws_a_id.FieldName = "gws_a_id";
             colgridView4_gws_a_id.Visible = true;
             colgridView4_gws_a_id.VisibleIndex = 4;
@@ -2191,7 +2191,7 @@ namespace kanban
             // colgridView4_goi_a_id
             // 
             colgridView4_goi_a_id.Name = "colgridView4_goi_a_id";
-            colgridView4_goi_a_id.Caption = "goi_a_id";
+            colgridView4_goi_a_id.Caption = "加工订单ID";
             colgridView4_goi_a_id.FieldName = "goi_a_id";
             colgridView4_goi_a_id.Visible = true;
             colgridView4_goi_a_id.VisibleIndex = 5;
@@ -2199,7 +2199,7 @@ namespace kanban
             // colgridView4_gpl_a_id
             // 
             colgridView4_gpl_a_id.Name = "colgridView4_gpl_a_id";
-            colgridView4_gpl_a_id.Caption = "gpl_a_id";
+            colgridView4_gpl_a_id.Caption = "选择产品";
             colgridView4_gpl_a_id.FieldName = "gpl_a_id";
             colgridView4_gpl_a_id.Visible = true;
             colgridView4_gpl_a_id.VisibleIndex = 6;
@@ -2207,7 +2207,7 @@ namespace kanban
             // colgridView4_gpl_t_code
             // 
             colgridView4_gpl_t_code.Name = "colgridView4_gpl_t_code";
-            colgridView4_gpl_t_code.Caption = "gpl_t_code";
+            colgridView4_gpl_t_code.Caption = "品号";
             colgridView4_gpl_t_code.FieldName = "gpl_t_code";
             colgridView4_gpl_t_code.Visible = true;
             colgridView4_gpl_t_code.VisibleIndex = 7;
@@ -2215,7 +2215,7 @@ namespace kanban
             // colgridView4_gpl_t_colorNo
             // 
             colgridView4_gpl_t_colorNo.Name = "colgridView4_gpl_t_colorNo";
-            colgridView4_gpl_t_colorNo.Caption = "gpl_t_colorNo";
+            colgridView4_gpl_t_colorNo.Caption = "颜色";
             colgridView4_gpl_t_colorNo.FieldName = "gpl_t_colorNo";
             colgridView4_gpl_t_colorNo.Visible = true;
             colgridView4_gpl_t_colorNo.VisibleIndex = 8;
@@ -2239,7 +2239,7 @@ namespace kanban
             // colgridView4_gbit_t_remark
             // 
             colgridView4_gbit_t_remark.Name = "colgridView4_gbit_t_remark";
-            colgridView4_gbit_t_remark.Caption = "gbit_t_remark";
+            colgridView4_gbit_t_remark.Caption = "备注";
             colgridView4_gbit_t_remark.FieldName = "gbit_t_remark";
             colgridView4_gbit_t_remark.Visible = true;
             colgridView4_gbit_t_remark.VisibleIndex = 11;
@@ -2247,7 +2247,7 @@ namespace kanban
             // colgridView4_gob_t_barcode
             // 
             colgridView4_gob_t_barcode.Name = "colgridView4_gob_t_barcode";
-            colgridView4_gob_t_barcode.Caption = "gob_t_barcode";
+            colgridView4_gob_t_barcode.Caption = "条码";
             colgridView4_gob_t_barcode.FieldName = "gob_t_barcode";
             colgridView4_gob_t_barcode.Visible = true;
             colgridView4_gob_t_barcode.VisibleIndex = 12;
@@ -2255,7 +2255,7 @@ namespace kanban
             // colgridView4_gob_n_fan
             // 
             colgridView4_gob_n_fan.Name = "colgridView4_gob_n_fan";
-            colgridView4_gob_n_fan.Caption = "gob_n_fan";
+            colgridView4_gob_n_fan.Caption = "匹号";
             colgridView4_gob_n_fan.FieldName = "gob_n_fan";
             colgridView4_gob_n_fan.Visible = true;
             colgridView4_gob_n_fan.VisibleIndex = 13;
@@ -2263,7 +2263,7 @@ namespace kanban
             // colgridView4_gbit_t_needleDistance
             // 
             colgridView4_gbit_t_needleDistance.Name = "colgridView4_gbit_t_needleDistance";
-            colgridView4_gbit_t_needleDistance.Caption = "gbit_t_needleDistance";
+            colgridView4_gbit_t_needleDistance.Caption = "针距";
             colgridView4_gbit_t_needleDistance.FieldName = "gbit_t_needleDistance";
             colgridView4_gbit_t_needleDistance.Visible = true;
             colgridView4_gbit_t_needleDistance.VisibleIndex = 14;
@@ -2279,7 +2279,7 @@ namespace kanban
             // colgridView4_gbit_d_startWorkTime
             // 
             colgridView4_gbit_d_startWorkTime.Name = "colgridView4_gbit_d_startWorkTime";
-            colgridView4_gbit_d_startWorkTime.Caption = "gbit_d_startWorkTime";
+            colgridView4_gbit_d_startWorkTime.Caption = "开始工作时间";
             colgridView4_gbit_d_startWorkTime.FieldName = "gbit_d_startWorkTime";
             colgridView4_gbit_d_startWorkTime.Visible = true;
             colgridView4_gbit_d_startWorkTime.VisibleIndex = 16;
@@ -2287,7 +2287,7 @@ namespace kanban
             // colgridView4_gbit_d_endWorkTime
             // 
             colgridView4_gbit_d_endWorkTime.Name = "colgridView4_gbit_d_endWorkTime";
-            colgridView4_gbit_d_endWorkTime.Caption = "gbit_d_endWorkTime";
+            colgridView4_gbit_d_endWorkTime.Caption = "结束工作时间";
             colgridView4_gbit_d_endWorkTime.FieldName = "gbit_d_endWorkTime";
             colgridView4_gbit_d_endWorkTime.Visible = true;
             colgridView4_gbit_d_endWorkTime.VisibleIndex = 17;
@@ -2295,7 +2295,7 @@ namespace kanban
             // colgridView4_gbit_n_costMinute
             // 
             colgridView4_gbit_n_costMinute.Name = "colgridView4_gbit_n_costMinute";
-            colgridView4_gbit_n_costMinute.Caption = "gbit_n_costMinute";
+            colgridView4_gbit_n_costMinute.Caption = "用时(分钟)";
             colgridView4_gbit_n_costMinute.FieldName = "gbit_n_costMinute";
             colgridView4_gbit_n_costMinute.Visible = true;
             colgridView4_gbit_n_costMinute.VisibleIndex = 18;
@@ -2303,7 +2303,7 @@ namespace kanban
             // colgridView4_gul_n_capcity
             // 
             colgridView4_gul_n_capcity.Name = "colgridView4_gul_n_capcity";
-            colgridView4_gul_n_capcity.Caption = "gul_n_capcity";
+            colgridView4_gul_n_capcity.Caption = "机台产能";
             colgridView4_gul_n_capcity.FieldName = "gul_n_capcity";
             colgridView4_gul_n_capcity.Visible = true;
             colgridView4_gul_n_capcity.VisibleIndex = 19;
@@ -2319,7 +2319,7 @@ namespace kanban
             // colgridView4_gbit_n_producePieceNum
             // 
             colgridView4_gbit_n_producePieceNum.Name = "colgridView4_gbit_n_producePieceNum";
-            colgridView4_gbit_n_producePieceNum.Caption = "gbit_n_producePieceNum";
+            colgridView4_gbit_n_producePieceNum.Caption = "总条数";
             colgridView4_gbit_n_producePieceNum.FieldName = "gbit_n_producePieceNum";
             colgridView4_gbit_n_producePieceNum.Visible = true;
             colgridView4_gbit_n_producePieceNum.VisibleIndex = 21;
@@ -2327,7 +2327,7 @@ namespace kanban
             // colgridView4_gbit_t_needle
             // 
             colgridView4_gbit_t_needle.Name = "colgridView4_gbit_t_needle";
-            colgridView4_gbit_t_needle.Caption = "gbit_t_needle";
+            colgridView4_gbit_t_needle.Caption = "针位";
             colgridView4_gbit_t_needle.FieldName = "gbit_t_needle";
             colgridView4_gbit_t_needle.Visible = true;
             colgridView4_gbit_t_needle.VisibleIndex = 22;
@@ -2335,7 +2335,7 @@ namespace kanban
             // colgridView4_gmc_a_id
             // 
             colgridView4_gmc_a_id.Name = "colgridView4_gmc_a_id";
-            colgridView4_gmc_a_id.Caption = "gmc_a_id";
+            colgridView4_gmc_a_id.Caption = "材料ID";
             colgridView4_gmc_a_id.FieldName = "gmc_a_id";
             colgridView4_gmc_a_id.Visible = true;
             colgridView4_gmc_a_id.VisibleIndex = 23;
@@ -2370,7 +2370,7 @@ namespace kanban
             // colgridView6_gws_a_id
             // 
             colgridView6_gws_a_id.Name = "colgridView6_gws_a_id";
-            colgridView6_gws_a_id.Caption = "gws_a_id";
+            colgridView6_gws_a_id.Caption = "指示ID";
             colgridView6_gws_a_id.FieldName = "gws_a_id";
             colgridView6_gws_a_id.Visible = true;
             colgridView6_gws_a_id.VisibleIndex = 1;
@@ -2394,7 +2394,7 @@ namespace kanban
             // colgridView6_gwp_n_count
             // 
             colgridView6_gwp_n_count.Name = "colgridView6_gwp_n_count";
-            colgridView6_gwp_n_count.Caption = "gwp_n_count";
+            colgridView6_gwp_n_count.Caption = "个数";
             colgridView6_gwp_n_count.FieldName = "gwp_n_count";
             colgridView6_gwp_n_count.Visible = true;
             colgridView6_gwp_n_count.VisibleIndex = 4;
@@ -2402,7 +2402,7 @@ namespace kanban
             // colgridView6_gwp_n_sum
             // 
             colgridView6_gwp_n_sum.Name = "colgridView6_gwp_n_sum";
-            colgridView6_gwp_n_sum.Caption = "gwp_n_sum";
+            colgridView6_gwp_n_sum.Caption = "总长";
             colgridView6_gwp_n_sum.FieldName = "gwp_n_sum";
             colgridView6_gwp_n_sum.Visible = true;
             colgridView6_gwp_n_sum.VisibleIndex = 5;
@@ -2410,7 +2410,7 @@ namespace kanban
             // colgridView6_gwp_t_people
             // 
             colgridView6_gwp_t_people.Name = "colgridView6_gwp_t_people";
-            colgridView6_gwp_t_people.Caption = "gwp_t_people";
+            colgridView6_gwp_t_people.Caption = "准备人员";
             colgridView6_gwp_t_people.FieldName = "gwp_t_people";
             colgridView6_gwp_t_people.Visible = true;
             colgridView6_gwp_t_people.VisibleIndex = 6;
@@ -2418,7 +2418,7 @@ namespace kanban
             // colgridView6_gwp_d_prepare
             // 
             colgridView6_gwp_d_prepare.Name = "colgridView6_gwp_d_prepare";
-            colgridView6_gwp_d_prepare.Caption = "gwp_d_prepare";
+            colgridView6_gwp_d_prepare.Caption = "准备时间";
             colgridView6_gwp_d_prepare.FieldName = "gwp_d_prepare";
             colgridView6_gwp_d_prepare.Visible = true;
             colgridView6_gwp_d_prepare.VisibleIndex = 7;
@@ -2426,7 +2426,7 @@ namespace kanban
             // colgridView6_gwp_n_times
             // 
             colgridView6_gwp_n_times.Name = "colgridView6_gwp_n_times";
-            colgridView6_gwp_n_times.Caption = "gwp_n_times";
+            colgridView6_gwp_n_times.Caption = "次数";
             colgridView6_gwp_n_times.FieldName = "gwp_n_times";
             colgridView6_gwp_n_times.Visible = true;
             colgridView6_gwp_n_times.VisibleIndex = 8;
@@ -2434,7 +2434,7 @@ namespace kanban
             // colgridView6_gwp_t_lotNumber
             // 
             colgridView6_gwp_t_lotNumber.Name = "colgridView6_gwp_t_lotNumber";
-            colgridView6_gwp_t_lotNumber.Caption = "gwp_t_lotNumber";
+            colgridView6_gwp_t_lotNumber.Caption = "缸号";
             colgridView6_gwp_t_lotNumber.FieldName = "gwp_t_lotNumber";
             colgridView6_gwp_t_lotNumber.Visible = true;
             colgridView6_gwp_t_lotNumber.VisibleIndex = 9;
@@ -2442,7 +2442,7 @@ namespace kanban
             // colgridView6_gwp_t_bobbinType
             // 
             colgridView6_gwp_t_bobbinType.Name = "colgridView6_gwp_t_bobbinType";
-            colgridView6_gwp_t_bobbinType.Caption = "gwp_t_bobbinType";
+            colgridView6_gwp_t_bobbinType.Caption = "纱管类型";
             colgridView6_gwp_t_bobbinType.FieldName = "gwp_t_bobbinType";
             colgridView6_gwp_t_bobbinType.Visible = true;
             colgridView6_gwp_t_bobbinType.VisibleIndex = 10;
@@ -2450,7 +2450,7 @@ namespace kanban
             // colgridView6_gwp_t_bobbinColor
             // 
             colgridView6_gwp_t_bobbinColor.Name = "colgridView6_gwp_t_bobbinColor";
-            colgridView6_gwp_t_bobbinColor.Caption = "gwp_t_bobbinColor";
+            colgridView6_gwp_t_bobbinColor.Caption = "纱管颜色";
             colgridView6_gwp_t_bobbinColor.FieldName = "gwp_t_bobbinColor";
             colgridView6_gwp_t_bobbinColor.Visible = true;
             colgridView6_gwp_t_bobbinColor.VisibleIndex = 11;
@@ -2466,7 +2466,7 @@ namespace kanban
             // colgridView6_gwp_t_unit
             // 
             colgridView6_gwp_t_unit.Name = "colgridView6_gwp_t_unit";
-            colgridView6_gwp_t_unit.Caption = "gwp_t_unit";
+            colgridView6_gwp_t_unit.Caption = "计量单位";
             colgridView6_gwp_t_unit.FieldName = "gwp_t_unit";
             colgridView6_gwp_t_unit.Visible = true;
             colgridView6_gwp_t_unit.VisibleIndex = 13;
@@ -2474,7 +2474,7 @@ namespace kanban
             // colgridView6_gwp_n_totalWeight
             // 
             colgridView6_gwp_n_totalWeight.Name = "colgridView6_gwp_n_totalWeight";
-            colgridView6_gwp_n_totalWeight.Caption = "gwp_n_totalWeight";
+            colgridView6_gwp_n_totalWeight.Caption = "毛重";
             colgridView6_gwp_n_totalWeight.FieldName = "gwp_n_totalWeight";
             colgridView6_gwp_n_totalWeight.Visible = true;
             colgridView6_gwp_n_totalWeight.VisibleIndex = 14;
@@ -2482,7 +2482,7 @@ namespace kanban
             // colgridView6_gwp_n_weight
             // 
             colgridView6_gwp_n_weight.Name = "colgridView6_gwp_n_weight";
-            colgridView6_gwp_n_weight.Caption = "gwp_n_weight";
+            colgridView6_gwp_n_weight.Caption = "重量";
             colgridView6_gwp_n_weight.FieldName = "gwp_n_weight";
             colgridView6_gwp_n_weight.Visible = true;
             colgridView6_gwp_n_weight.VisibleIndex = 15;
@@ -2498,7 +2498,7 @@ namespace kanban
             // colgmc_a_id1
             // 
             this.colgmc_a_id1.Name = "colgmc_a_id1";
-            this.colgmc_a_id1.Caption = "gmc_a_id";
+            this.colgmc_a_id1.Caption = "材料ID";
             this.colgmc_a_id1.FieldName = "gmc_a_id";
             this.colgmc_a_id1.Visible = true;
             this.colgmc_a_id1.VisibleIndex = 17;
@@ -2554,7 +2554,7 @@ namespace kanban
             // colgridView6_gwp_n_producePieceNum
             // 
             colgridView6_gwp_n_producePieceNum.Name = "colgridView6_gwp_n_producePieceNum";
-            colgridView6_gwp_n_producePieceNum.Caption = "gwp_n_producePieceNum";
+            colgridView6_gwp_n_producePieceNum.Caption = "生产条数";
             colgridView6_gwp_n_producePieceNum.FieldName = "gwp_n_producePieceNum";
             colgridView6_gwp_n_producePieceNum.Visible = true;
             colgridView6_gwp_n_producePieceNum.VisibleIndex = 24;
@@ -2562,7 +2562,7 @@ namespace kanban
             // colgridView6_gwp_n_pieceUseNum
             // 
             colgridView6_gwp_n_pieceUseNum.Name = "colgridView6_gwp_n_pieceUseNum";
-            colgridView6_gwp_n_pieceUseNum.Caption = "gwp_n_pieceUseNum";
+            colgridView6_gwp_n_pieceUseNum.Caption = "每条米长";
             colgridView6_gwp_n_pieceUseNum.FieldName = "gwp_n_pieceUseNum";
             colgridView6_gwp_n_pieceUseNum.Visible = true;
             colgridView6_gwp_n_pieceUseNum.VisibleIndex = 25;
@@ -2586,7 +2586,7 @@ namespace kanban
             // colgridView6_gmc_t_colorNo
             // 
             colgridView6_gmc_t_colorNo.Name = "colgridView6_gmc_t_colorNo";
-            colgridView6_gmc_t_colorNo.Caption = "gmc_t_colorNo";
+            colgridView6_gmc_t_colorNo.Caption = "供应商号";
             colgridView6_gmc_t_colorNo.FieldName = "gmc_t_colorNo";
             colgridView6_gmc_t_colorNo.Visible = true;
             colgridView6_gmc_t_colorNo.VisibleIndex = 28;
@@ -2594,7 +2594,7 @@ namespace kanban
             // colgridView6_gmc_t_color
             // 
             colgridView6_gmc_t_color.Name = "colgridView6_gmc_t_color";
-            colgridView6_gmc_t_color.Caption = "gmc_t_color";
+            colgridView6_gmc_t_color.Caption = "材料颜色";
             colgridView6_gmc_t_color.FieldName = "gmc_t_color";
             colgridView6_gmc_t_color.Visible = true;
             colgridView6_gmc_t_color.VisibleIndex = 29;
@@ -2602,7 +2602,7 @@ namespace kanban
             // colgridView6_gwp_n_remainNum
             // 
             colgridView6_gwp_n_remainNum.Name = "colgridView6_gwp_n_remainNum";
-            colgridView6_gwp_n_remainNum.Caption = "gwp_n_remainNum";
+            colgridView6_gwp_n_remainNum.Caption = "剩余米长";
             colgridView6_gwp_n_remainNum.FieldName = "gwp_n_remainNum";
             colgridView6_gwp_n_remainNum.Visible = true;
             colgridView6_gwp_n_remainNum.VisibleIndex = 30;
@@ -2610,7 +2610,7 @@ namespace kanban
             // colgridView6_gwp_n_remainWeight
             // 
             colgridView6_gwp_n_remainWeight.Name = "colgridView6_gwp_n_remainWeight";
-            colgridView6_gwp_n_remainWeight.Caption = "gwp_n_remainWeight";
+            colgridView6_gwp_n_remainWeight.Caption = "剩余克重";
             colgridView6_gwp_n_remainWeight.FieldName = "gwp_n_remainWeight";
             colgridView6_gwp_n_remainWeight.Visible = true;
             colgridView6_gwp_n_remainWeight.VisibleIndex = 31;
@@ -2618,7 +2618,7 @@ namespace kanban
             // colgridView6_gwp_n_useHour
             // 
             colgridView6_gwp_n_useHour.Name = "colgridView6_gwp_n_useHour";
-            colgridView6_gwp_n_useHour.Caption = "gwp_n_useHour";
+            colgridView6_gwp_n_useHour.Caption = "使用小时";
             colgridView6_gwp_n_useHour.FieldName = "gwp_n_useHour";
             colgridView6_gwp_n_useHour.Visible = true;
             colgridView6_gwp_n_useHour.VisibleIndex = 32;
@@ -2626,7 +2626,7 @@ namespace kanban
             // colgridView6_gwp_t_useState
             // 
             colgridView6_gwp_t_useState.Name = "colgridView6_gwp_t_useState";
-            colgridView6_gwp_t_useState.Caption = "gwp_t_useState";
+            colgridView6_gwp_t_useState.Caption = "使用状态";
             colgridView6_gwp_t_useState.FieldName = "gwp_t_useState";
             colgridView6_gwp_t_useState.Visible = true;
             colgridView6_gwp_t_useState.VisibleIndex = 33;
@@ -2634,7 +2634,7 @@ namespace kanban
             // colgridView6_gmc_t_spec
             // 
             colgridView6_gmc_t_spec.Name = "colgridView6_gmc_t_spec";
-            colgridView6_gmc_t_spec.Caption = "gmc_t_spec";
+            colgridView6_gmc_t_spec.Caption = "材料规格";
             colgridView6_gmc_t_spec.FieldName = "gmc_t_spec";
             colgridView6_gmc_t_spec.Visible = true;
             colgridView6_gmc_t_spec.VisibleIndex = 34;
@@ -2725,7 +2725,7 @@ namespace kanban
             // colgridView7_gul_a_id
             // 
             colgridView7_gul_a_id.Name = "colgridView7_gul_a_id";
-            colgridView7_gul_a_id.Caption = "gul_a_id";
+            colgridView7_gul_a_id.Caption = "机台";
             colgridView7_gul_a_id.FieldName = "gul_a_id";
             colgridView7_gul_a_id.Visible = true;
             colgridView7_gul_a_id.VisibleIndex = 9;
@@ -2800,7 +2800,7 @@ namespace kanban
             // colgridView9_gmc_t_colorNo
             // 
             colgridView9_gmc_t_colorNo.Name = "colgridView9_gmc_t_colorNo";
-            colgridView9_gmc_t_colorNo.Caption = "gmc_t_colorNo";
+            colgridView9_gmc_t_colorNo.Caption = "供应商号";
             colgridView9_gmc_t_colorNo.FieldName = "gmc_t_colorNo";
             colgridView9_gmc_t_colorNo.Visible = true;
             colgridView9_gmc_t_colorNo.VisibleIndex = 1;
@@ -2808,7 +2808,7 @@ namespace kanban
             // colgridView9_gmc_t_color
             // 
             colgridView9_gmc_t_color.Name = "colgridView9_gmc_t_color";
-            colgridView9_gmc_t_color.Caption = "gmc_t_color";
+            colgridView9_gmc_t_color.Caption = "材料颜色";
             colgridView9_gmc_t_color.FieldName = "gmc_t_color";
             colgridView9_gmc_t_color.Visible = true;
             colgridView9_gmc_t_color.VisibleIndex = 2;
@@ -2840,7 +2840,7 @@ namespace kanban
             // colgridView9_gmc_t_spec
             // 
             colgridView9_gmc_t_spec.Name = "colgridView9_gmc_t_spec";
-            colgridView9_gmc_t_spec.Caption = "gmc_t_spec";
+            colgridView9_gmc_t_spec.Caption = "材料规格";
             colgridView9_gmc_t_spec.FieldName = "gmc_t_spec";
             colgridView9_gmc_t_spec.Visible = true;
             colgridView9_gmc_t_spec.VisibleIndex = 6;
@@ -2856,7 +2856,7 @@ namespace kanban
             // colgridView9_gwp_t_bobbinColor
             // 
             colgridView9_gwp_t_bobbinColor.Name = "colgridView9_gwp_t_bobbinColor";
-            colgridView9_gwp_t_bobbinColor.Caption = "gwp_t_bobbinColor";
+            colgridView9_gwp_t_bobbinColor.Caption = "纱管颜色";
             colgridView9_gwp_t_bobbinColor.FieldName = "gwp_t_bobbinColor";
             colgridView9_gwp_t_bobbinColor.Visible = true;
             colgridView9_gwp_t_bobbinColor.VisibleIndex = 8;
@@ -2872,7 +2872,7 @@ namespace kanban
             // colgridView9_gws_a_id
             // 
             colgridView9_gws_a_id.Name = "colgridView9_gws_a_id";
-            colgridView9_gws_a_id.Caption = "gws_a_id";
+            colgridView9_gws_a_id.Caption = "指示ID";
             colgridView9_gws_a_id.FieldName = "gws_a_id";
             colgridView9_gws_a_id.Visible = true;
             colgridView9_gws_a_id.VisibleIndex = 10;
@@ -2896,7 +2896,7 @@ namespace kanban
             // colgridView9_gwp_n_times
             // 
             colgridView9_gwp_n_times.Name = "colgridView9_gwp_n_times";
-            colgridView9_gwp_n_times.Caption = "gwp_n_times";
+            colgridView9_gwp_n_times.Caption = "次数";
             colgridView9_gwp_n_times.FieldName = "gwp_n_times";
             colgridView9_gwp_n_times.Visible = true;
             colgridView9_gwp_n_times.VisibleIndex = 13;
@@ -2904,7 +2904,7 @@ namespace kanban
             // colgridView9_gwp_n_canProduceFan
             // 
             colgridView9_gwp_n_canProduceFan.Name = "colgridView9_gwp_n_canProduceFan";
-            colgridView9_gwp_n_canProduceFan.Caption = "gwp_n_canProduceFan";
+            colgridView9_gwp_n_canProduceFan.Caption = "可生产匹数";
             colgridView9_gwp_n_canProduceFan.FieldName = "gwp_n_canProduceFan";
             colgridView9_gwp_n_canProduceFan.Visible = true;
             colgridView9_gwp_n_canProduceFan.VisibleIndex = 14;
@@ -2912,7 +2912,7 @@ namespace kanban
             // colgridView9_got_n_number_11
             // 
             colgridView9_got_n_number_11.Name = "colgridView9_got_n_number_11";
-            colgridView9_got_n_number_11.Caption = "got_n_number_11";
+            colgridView9_got_n_number_11.Caption = "每匹条数";
             colgridView9_got_n_number_11.FieldName = "got_n_number_11";
             colgridView9_got_n_number_11.Visible = true;
             colgridView9_got_n_number_11.VisibleIndex = 15;
@@ -2928,7 +2928,7 @@ namespace kanban
             // colgridView9_got_n_number_16
             // 
             colgridView9_got_n_number_16.Name = "colgridView9_got_n_number_16";
-            colgridView9_got_n_number_16.Caption = "got_n_number_16";
+            colgridView9_got_n_number_16.Caption = "每条针数";
             colgridView9_got_n_number_16.FieldName = "got_n_number_16";
             colgridView9_got_n_number_16.Visible = true;
             colgridView9_got_n_number_16.VisibleIndex = 17;

@@ -830,7 +830,7 @@ namespace kanban
             // 
             // colgoi_a_id
             // 
-            this.colgoi_a_id.Caption = "goi_a_id";
+            this.colgoi_a_id.Caption = "加工订单ID";
             this.colgoi_a_id.FieldName = "goi_a_id";
             this.colgoi_a_id.Name = "colgoi_a_id";
             this.colgoi_a_id.Visible = true;
@@ -854,7 +854,7 @@ namespace kanban
             // 
             // colgpc_a_id
             // 
-            this.colgpc_a_id.Caption = "gpc_a_id";
+            this.colgpc_a_id.Caption = "供应商";
             this.colgpc_a_id.ColumnEdit = this.colgpc_a_id_GridLookUpEdit;
             this.colgpc_a_id.FieldName = "gpc_a_id";
             this.colgpc_a_id.Name = "colgpc_a_id";
@@ -863,7 +863,7 @@ namespace kanban
             // 
             // colgpc_t_linkman
             // 
-            this.colgpc_t_linkman.Caption = "gpc_t_linkman";
+            this.colgpc_t_linkman.Caption = "联系人";
             this.colgpc_t_linkman.FieldName = "gpc_t_linkman";
             this.colgpc_t_linkman.Name = "colgpc_t_linkman";
             this.colgpc_t_linkman.Visible = true;
@@ -871,7 +871,7 @@ namespace kanban
             // 
             // colgpc_t_phone
             // 
-            this.colgpc_t_phone.Caption = "gpc_t_phone";
+            this.colgpc_t_phone.Caption = "电话";
             this.colgpc_t_phone.FieldName = "gpc_t_phone";
             this.colgpc_t_phone.Name = "colgpc_t_phone";
             this.colgpc_t_phone.Visible = true;
@@ -879,7 +879,7 @@ namespace kanban
             // 
             // colgpc_t_fax
             // 
-            this.colgpc_t_fax.Caption = "gpc_t_fax";
+            this.colgpc_t_fax.Caption = "传真";
             this.colgpc_t_fax.FieldName = "gpc_t_fax";
             this.colgpc_t_fax.Name = "colgpc_t_fax";
             this.colgpc_t_fax.Visible = true;
@@ -1053,7 +1053,7 @@ namespace kanban
             // 
             this.layoutControlItem3.Name = "layoutControlItem3";
             this.layoutControlItem3.Control = this.gsi_i_verify_state_checkEdit;
-            this.layoutControlItem3.Text = "gsi_i_verify_state";
+            this.layoutControlItem3.Text = "审核";
             // 
             // layoutControlItem4
             // 
@@ -1065,25 +1065,25 @@ namespace kanban
             // 
             this.layoutControlItem5.Name = "layoutControlItem5";
             this.layoutControlItem5.Control = this.gpc_a_id_lookUpEdit;
-            this.layoutControlItem5.Text = "gpc_a_id";
+            this.layoutControlItem5.Text = "供应商";
             // 
             // layoutControlItem6
             // 
             this.layoutControlItem6.Name = "layoutControlItem6";
             this.layoutControlItem6.Control = this.gpc_t_phone_textEdit;
-            this.layoutControlItem6.Text = "gpc_t_phone";
+            this.layoutControlItem6.Text = "电话";
             // 
             // layoutControlItem7
             // 
             this.layoutControlItem7.Name = "layoutControlItem7";
             this.layoutControlItem7.Control = this.gpc_t_fax_textEdit;
-            this.layoutControlItem7.Text = "gpc_t_fax";
+            this.layoutControlItem7.Text = "传真";
             // 
             // layoutControlItem9
             // 
             this.layoutControlItem9.Name = "layoutControlItem9";
             this.layoutControlItem9.Control = this.gsi_t_customer_do_textEdit;
-            this.layoutControlItem9.Text = "gsi_t_customer_do_textEdit";
+            this.layoutControlItem9.Text = "联系人";
             // 
             // layoutControlItem10
             // 
@@ -1095,13 +1095,13 @@ namespace kanban
             // 
             this.layoutControlItem11.Name = "layoutControlItem11";
             this.layoutControlItem11.Control = this.gsi_t_minister_textEdit;
-            this.layoutControlItem11.Text = "gsi_t_minister_textEdit";
+            this.layoutControlItem11.Text = "审核人员";
             // 
             // layoutControlItem12
             // 
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Control = this.gsi_i_close_state_checkEdit;
-            this.layoutControlItem12.Text = "gsi_i_close_state";
+            this.layoutControlItem12.Text = "关闭";
             // 
             // layoutControlItem13
             // 
@@ -1132,7 +1132,7 @@ namespace kanban
             // 
             // colgsd_a_id
             // 
-            this.colgsd_a_id.Caption = "gsd_a_id";
+            this.colgsd_a_id.Caption = "采购ID";
             this.colgsd_a_id.FieldName = "gsd_a_id";
             this.colgsd_a_id.Name = "colgsd_a_id";
             this.colgsd_a_id.Visible = true;
@@ -1148,7 +1148,7 @@ namespace kanban
             // 
             // colgmc_a_id
             // 
-            this.colgmc_a_id.Caption = "gmc_a_id";
+            this.colgmc_a_id.Caption = "选择材料";
             this.colgmc_a_id.FieldName = "gmc_a_id";
             this.colgmc_a_id.Name = "colgmc_a_id";
             this.colgmc_a_id.Visible = true;
@@ -1204,7 +1204,7 @@ namespace kanban
             // 
             // colgtm_a_id
             // 
-            this.colgtm_a_id.Caption = "gtm_a_id";
+            this.colgtm_a_id.Caption = "贸易方式";
             this.colgtm_a_id.ColumnEdit = this.colgtm_a_id_GridLookUpEdit;
             this.colgtm_a_id.FieldName = "gtm_a_id";
             this.colgtm_a_id.Name = "colgtm_a_id";
@@ -1221,7 +1221,7 @@ namespace kanban
             // 
             // colgci_a_id
             // 
-            this.colgci_a_id.Caption = "gci_a_id";
+            this.colgci_a_id.Caption = "币种";
             this.colgci_a_id.ColumnEdit = this.colgci_a_id_GridLookUpEdit;
             this.colgci_a_id.FieldName = "gci_a_id";
             this.colgci_a_id.Name = "colgci_a_id";
@@ -1356,7 +1356,7 @@ namespace kanban
             // groupBox1
             // 
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Text = "groupBox1";
+            this.groupBox1.Text = "";
             this.groupBox1.Controls.Add(this.gridControl3);
             this.groupBox1.Controls.Add(this.panel2);
             this.groupBox1.Controls.Add(this.layoutControl3);
@@ -1448,7 +1448,7 @@ namespace kanban
             // 
             // colgpc_a_id1
             // 
-            this.colgpc_a_id1.Caption = "gpc_a_id";
+            this.colgpc_a_id1.Caption = "供应商";
             this.colgpc_a_id1.FieldName = "gpc_a_id";
             this.colgpc_a_id1.Name = "colgpc_a_id1";
             this.colgpc_a_id1.Visible = true;
@@ -1488,7 +1488,7 @@ namespace kanban
             // 
             // colgmc_a_id1
             // 
-            this.colgmc_a_id1.Caption = "gmc_a_id";
+            this.colgmc_a_id1.Caption = "选择材料";
             this.colgmc_a_id1.FieldName = "gmc_a_id";
             this.colgmc_a_id1.Name = "colgmc_a_id1";
             this.colgmc_a_id1.Visible = true;
@@ -1560,7 +1560,7 @@ namespace kanban
             // 
             // colgmc_i_cycle
             // 
-            this.colgmc_i_cycle.Caption = "gmc_i_cycle";
+            this.colgmc_i_cycle.Caption = "采购周期";
             this.colgmc_i_cycle.FieldName = "gmc_i_cycle";
             this.colgmc_i_cycle.Name = "colgmc_i_cycle";
             this.colgmc_i_cycle.Visible = true;
@@ -1568,7 +1568,7 @@ namespace kanban
             // 
             // colgmc_i_batch
             // 
-            this.colgmc_i_batch.Caption = "gmc_i_batch";
+            this.colgmc_i_batch.Caption = "最小批量";
             this.colgmc_i_batch.FieldName = "gmc_i_batch";
             this.colgmc_i_batch.Name = "colgmc_i_batch";
             this.colgmc_i_batch.Visible = true;
@@ -1584,7 +1584,7 @@ namespace kanban
             // 
             // colgmc_i_state
             // 
-            this.colgmc_i_state.Caption = "gmc_i_state";
+            this.colgmc_i_state.Caption = "冻结状态";
             this.colgmc_i_state.FieldName = "gmc_i_state";
             this.colgmc_i_state.Name = "colgmc_i_state";
             this.colgmc_i_state.Visible = true;
@@ -1600,7 +1600,7 @@ namespace kanban
             // 
             // colgtm_a_id1
             // 
-            this.colgtm_a_id1.Caption = "gtm_a_id";
+            this.colgtm_a_id1.Caption = "贸易方式";
             this.colgtm_a_id1.FieldName = "gtm_a_id";
             this.colgtm_a_id1.Name = "colgtm_a_id1";
             this.colgtm_a_id1.Visible = true;
@@ -1624,7 +1624,7 @@ namespace kanban
             // 
             // colgci_a_id1
             // 
-            this.colgci_a_id1.Caption = "gci_a_id";
+            this.colgci_a_id1.Caption = "币种";
             this.colgci_a_id1.FieldName = "gci_a_id";
             this.colgci_a_id1.Name = "colgci_a_id1";
             this.colgci_a_id1.Visible = true;
@@ -1705,7 +1705,7 @@ namespace kanban
             // 
             // colgcl_a_id
             // 
-            this.colgcl_a_id.Caption = "gcl_a_id";
+            this.colgcl_a_id.Caption = "客户名称";
             this.colgcl_a_id.FieldName = "gcl_a_id";
             this.colgcl_a_id.Name = "colgcl_a_id";
             this.colgcl_a_id.Visible = true;
@@ -1721,7 +1721,7 @@ namespace kanban
             // 
             // colgoi_a_id1
             // 
-            this.colgoi_a_id1.Caption = "goi_a_id";
+            this.colgoi_a_id1.Caption = "加工订单ID";
             this.colgoi_a_id1.FieldName = "goi_a_id";
             this.colgoi_a_id1.Name = "colgoi_a_id1";
             this.colgoi_a_id1.Visible = true;
@@ -1737,7 +1737,7 @@ namespace kanban
             // 
             // colgpl_a_id
             // 
-            this.colgpl_a_id.Caption = "gpl_a_id";
+            this.colgpl_a_id.Caption = "选择产品";
             this.colgpl_a_id.FieldName = "gpl_a_id";
             this.colgpl_a_id.Name = "colgpl_a_id";
             this.colgpl_a_id.Visible = true;
@@ -1745,7 +1745,7 @@ namespace kanban
             // 
             // colgpl_t_series
             // 
-            this.colgpl_t_series.Caption = "gpl_t_series";
+            this.colgpl_t_series.Caption = "品种";
             this.colgpl_t_series.FieldName = "gpl_t_series";
             this.colgpl_t_series.Name = "colgpl_t_series";
             this.colgpl_t_series.Visible = true;
@@ -1770,7 +1770,7 @@ namespace kanban
             // 
             // colgpl_t_unitType
             // 
-            this.colgpl_t_unitType.Caption = "gpl_t_unitType";
+            this.colgpl_t_unitType.Caption = "分类";
             this.colgpl_t_unitType.FieldName = "gpl_t_unitType";
             this.colgpl_t_unitType.Name = "colgpl_t_unitType";
             this.colgpl_t_unitType.Visible = true;
@@ -1936,7 +1936,7 @@ namespace kanban
             // 
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Control = this.gsi_t_buyer_textEdit;
-            this.layoutControlItem8.Text = "gsi_t_buyer_textEdit";
+            this.layoutControlItem8.Text = "采购人员";
             // 
             // gsi_i_buy_state_checkEdit
             // 
@@ -1952,7 +1952,7 @@ namespace kanban
             // 
             this.layoutControlItem14.Name = "layoutControlItem14";
             this.layoutControlItem14.Control = this.gsi_i_buy_state_checkEdit;
-            this.layoutControlItem14.Text = "gsi_i_buy_state_checkEdit";
+            this.layoutControlItem14.Text = "采购";
             // 
             // colgmc_t_unit2
             // 
@@ -1964,7 +1964,7 @@ namespace kanban
             // 
             // colgtm_a_id2
             // 
-            this.colgtm_a_id2.Caption = "gtm_a_id";
+            this.colgtm_a_id2.Caption = "贸易方式";
             this.colgtm_a_id2.ColumnEdit = this.colgtm_a_id2_GridLookUpEdit;
             this.colgtm_a_id2.FieldName = "gtm_a_id";
             this.colgtm_a_id2.Name = "colgtm_a_id2";
@@ -2036,13 +2036,13 @@ namespace kanban
             // xtraTabPage1
             // 
             this.xtraTabPage1.Name = "xtraTabPage1";
-            this.xtraTabPage1.Text = "xtraTabPage1";
+            this.xtraTabPage1.Text = "采购金额";
             this.xtraTabPage1.Controls.Add(this.gridControl4);
             // 
             // xtraTabPage2
             // 
             this.xtraTabPage2.Name = "xtraTabPage2";
-            this.xtraTabPage2.Text = "xtraTabPage2";
+            this.xtraTabPage2.Text = "材料采购";
             this.xtraTabPage2.Controls.Add(this.xtraTabControl2);
             // 
             // gridControl4
@@ -2123,7 +2123,7 @@ namespace kanban
             // 
             // colgsd_a_id1
             // 
-            this.colgsd_a_id1.Caption = "gsd_a_id";
+            this.colgsd_a_id1.Caption = "采购ID";
             this.colgsd_a_id1.FieldName = "gsd_a_id";
             this.colgsd_a_id1.Name = "colgsd_a_id1";
             this.colgsd_a_id1.Visible = true;
@@ -2196,7 +2196,7 @@ namespace kanban
             // 
             this.layoutControlItem15.Name = "layoutControlItem15";
             this.layoutControlItem15.Control = this.selectMaterialType_comboBoxEdit;
-            this.layoutControlItem15.Text = "selectMaterialType_comboBoxEdit";
+            this.layoutControlItem15.Text = "选择材料类型";
             // 
             // colgsd_n_reduce1
             // 
@@ -2320,13 +2320,13 @@ namespace kanban
             // xtraTabPage3
             // 
             this.xtraTabPage3.Name = "xtraTabPage3";
-            this.xtraTabPage3.Text = "xtraTabPage3";
+            this.xtraTabPage3.Text = "采购明细";
             this.xtraTabPage3.Controls.Add(this.gridControl5);
             // 
             // xtraTabPage4
             // 
             this.xtraTabPage4.Name = "xtraTabPage4";
-            this.xtraTabPage4.Text = "xtraTabPage4";
+            this.xtraTabPage4.Text = "染色采购";
             this.xtraTabPage4.Controls.Add(this.xtraTabControl3);
             this.xtraTabPage4.Controls.Add(this.panel6);
             this.xtraTabPage4.Controls.Add(this.panel5);
@@ -2351,7 +2351,7 @@ namespace kanban
             // 
             // colgsd_a_id2
             // 
-            this.colgsd_a_id2.Caption = "gsd_a_id";
+            this.colgsd_a_id2.Caption = "采购ID";
             this.colgsd_a_id2.FieldName = "gsd_a_id";
             this.colgsd_a_id2.Name = "colgsd_a_id2";
             this.colgsd_a_id2.Visible = true;
@@ -2367,7 +2367,7 @@ namespace kanban
             // 
             // colgmc_a_id2
             // 
-            this.colgmc_a_id2.Caption = "gmc_a_id";
+            this.colgmc_a_id2.Caption = "选择材料";
             this.colgmc_a_id2.FieldName = "gmc_a_id";
             this.colgmc_a_id2.Name = "colgmc_a_id2";
             this.colgmc_a_id2.Visible = true;
@@ -2431,7 +2431,7 @@ namespace kanban
             // 
             // colgtm_a_id3
             // 
-            this.colgtm_a_id3.Caption = "gtm_a_id";
+            this.colgtm_a_id3.Caption = "贸易方式";
             this.colgtm_a_id3.FieldName = "gtm_a_id";
             this.colgtm_a_id3.Name = "colgtm_a_id3";
             this.colgtm_a_id3.Visible = true;
@@ -2447,7 +2447,7 @@ namespace kanban
             // 
             // colgci_a_id2
             // 
-            this.colgci_a_id2.Caption = "gci_a_id";
+            this.colgci_a_id2.Caption = "币种";
             this.colgci_a_id2.FieldName = "gci_a_id";
             this.colgci_a_id2.Name = "colgci_a_id2";
             this.colgci_a_id2.Visible = true;
@@ -2479,7 +2479,7 @@ namespace kanban
             // 
             // colgoi_a_id2
             // 
-            this.colgoi_a_id2.Caption = "goi_a_id";
+            this.colgoi_a_id2.Caption = "加工订单ID";
             this.colgoi_a_id2.FieldName = "goi_a_id";
             this.colgoi_a_id2.Name = "colgoi_a_id2";
             this.colgoi_a_id2.Visible = true;
@@ -2495,7 +2495,7 @@ namespace kanban
             // 
             // colgpl_a_id1
             // 
-            this.colgpl_a_id1.Caption = "gpl_a_id";
+            this.colgpl_a_id1.Caption = "选择产品";
             this.colgpl_a_id1.FieldName = "gpl_a_id";
             this.colgpl_a_id1.Name = "colgpl_a_id1";
             this.colgpl_a_id1.Visible = true;
@@ -2503,7 +2503,7 @@ namespace kanban
             // 
             // colgpl_t_series1
             // 
-            this.colgpl_t_series1.Caption = "gpl_t_series";
+            this.colgpl_t_series1.Caption = "品种";
             this.colgpl_t_series1.FieldName = "gpl_t_series";
             this.colgpl_t_series1.Name = "colgpl_t_series1";
             this.colgpl_t_series1.Visible = true;
@@ -2519,7 +2519,7 @@ namespace kanban
             // 
             // colgpl_t_unitType1
             // 
-            this.colgpl_t_unitType1.Caption = "gpl_t_unitType";
+            this.colgpl_t_unitType1.Caption = "分类";
             this.colgpl_t_unitType1.FieldName = "gpl_t_unitType";
             this.colgpl_t_unitType1.Name = "colgpl_t_unitType1";
             this.colgpl_t_unitType1.Visible = true;
@@ -2567,7 +2567,7 @@ namespace kanban
             // 
             // colgcl_a_id1
             // 
-            this.colgcl_a_id1.Caption = "gcl_a_id";
+            this.colgcl_a_id1.Caption = "客户名称";
             this.colgcl_a_id1.FieldName = "gcl_a_id";
             this.colgcl_a_id1.Name = "colgcl_a_id1";
             this.colgcl_a_id1.Visible = true;
@@ -2838,7 +2838,7 @@ namespace kanban
             // 
             this.layoutControlItem16.Name = "layoutControlItem16";
             this.layoutControlItem16.Control = this.gsi_i_change_state_checkEdit;
-            this.layoutControlItem16.Text = "gsi_i_change_state_checkEdit";
+            this.layoutControlItem16.Text = "染色采购";
             // 
             // colgsi_i_change_state
             // 
@@ -3057,7 +3057,7 @@ namespace kanban
             // 
             // colgsd_t_changeOther_011
             // 
-            this.colgsd_t_changeOther_011.Caption = "gsd_t_changeOther_011";
+            this.colgsd_t_changeOther_011.Caption = "对色光源";
             this.colgsd_t_changeOther_011.FieldName = "gsd_t_changeOther_01";
             this.colgsd_t_changeOther_011.Name = "colgsd_t_changeOther_011";
             this.colgsd_t_changeOther_011.Visible = true;
@@ -3065,7 +3065,7 @@ namespace kanban
             // 
             // colgsd_t_changeOther_021
             // 
-            this.colgsd_t_changeOther_021.Caption = "gsd_t_changeOther_021";
+            this.colgsd_t_changeOther_021.Caption = "对色要求";
             this.colgsd_t_changeOther_021.FieldName = "gsd_t_changeOther_02";
             this.colgsd_t_changeOther_021.Name = "colgsd_t_changeOther_021";
             this.colgsd_t_changeOther_021.Visible = true;
@@ -3097,7 +3097,7 @@ namespace kanban
             // 
             // colgsd_t_changeOther_061
             // 
-            this.colgsd_t_changeOther_061.Caption = "gsd_t_changeOther_061";
+            this.colgsd_t_changeOther_061.Caption = "染厂";
             this.colgsd_t_changeOther_061.FieldName = "gsd_t_changeOther_06";
             this.colgsd_t_changeOther_061.Name = "colgsd_t_changeOther_061";
             this.colgsd_t_changeOther_061.Visible = true;
@@ -3105,7 +3105,7 @@ namespace kanban
             // 
             // colgsd_t_changeOther_071
             // 
-            this.colgsd_t_changeOther_071.Caption = "gsd_t_changeOther_071";
+            this.colgsd_t_changeOther_071.Caption = "染厂色号";
             this.colgsd_t_changeOther_071.FieldName = "gsd_t_changeOther_07";
             this.colgsd_t_changeOther_071.Name = "colgsd_t_changeOther_071";
             this.colgsd_t_changeOther_071.Visible = true;
@@ -3121,7 +3121,7 @@ namespace kanban
             // 
             // colgsd_t_changeOther_091
             // 
-            this.colgsd_t_changeOther_091.Caption = "gsd_t_changeOther_091";
+            this.colgsd_t_changeOther_091.Caption = "业务";
             this.colgsd_t_changeOther_091.FieldName = "gsd_t_changeOther_09";
             this.colgsd_t_changeOther_091.Name = "colgsd_t_changeOther_091";
             this.colgsd_t_changeOther_091.Visible = true;
@@ -3159,7 +3159,7 @@ namespace kanban
             // 
             this.layoutControlItem17.Name = "layoutControlItem17";
             this.layoutControlItem17.Control = this.gsi_i_sample_state_checkEdit;
-            this.layoutControlItem17.Text = "gsi_i_sample_state_checkEdit";
+            this.layoutControlItem17.Text = "样品";
             // 
             // colgsi_i_sample_state
             // 
@@ -3189,12 +3189,12 @@ namespace kanban
             // 
             this.layoutControlItem18.Name = "layoutControlItem18";
             this.layoutControlItem18.Control = this.gsi_t_type_comboBoxEdit;
-            this.layoutControlItem18.Text = "gsi_t_type_comboBoxEdit";
+            this.layoutControlItem18.Text = "采购类型";
             // 
             // simpleButton_purchaseSheet
             // 
             this.simpleButton_purchaseSheet.Name = "simpleButton_purchaseSheet";
-            this.simpleButton_purchaseSheet.Text = "simpleButton_purchaseSheet";
+            this.simpleButton_purchaseSheet.Text = "导出合并采购单";
             this.simpleButton_purchaseSheet.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_purchaseSheet.Size = new System.Drawing.Size(206, 25);
             // 
@@ -3225,7 +3225,7 @@ namespace kanban
             // simpleButton_unionSheet
             // 
             this.simpleButton_unionSheet.Name = "simpleButton_unionSheet";
-            this.simpleButton_unionSheet.Text = "simpleButton_unionSheet";
+            this.simpleButton_unionSheet.Text = "合并采购单";
             this.simpleButton_unionSheet.Location = new System.Drawing.Point(220, 6);
             this.simpleButton_unionSheet.Size = new System.Drawing.Size(185, 25);
             // 
@@ -3275,7 +3275,7 @@ namespace kanban
             // simpleButton_processSummary
             // 
             this.simpleButton_processSummary.Name = "simpleButton_processSummary";
-            this.simpleButton_processSummary.Text = "simpleButton_processSummary";
+            this.simpleButton_processSummary.Text = "导出进度统计";
             this.simpleButton_processSummary.Location = new System.Drawing.Point(583, 6);
             this.simpleButton_processSummary.Size = new System.Drawing.Size(213, 25);
             // 
@@ -3309,7 +3309,7 @@ namespace kanban
             // 
             // colgsd_t_changeOther_092
             // 
-            this.colgsd_t_changeOther_092.Caption = "gsd_t_changeOther_092";
+            this.colgsd_t_changeOther_092.Caption = "业务";
             this.colgsd_t_changeOther_092.FieldName = "gsd_t_changeOther_09";
             this.colgsd_t_changeOther_092.Name = "colgsd_t_changeOther_092";
             this.colgsd_t_changeOther_092.Visible = true;
@@ -3400,7 +3400,7 @@ namespace kanban
             // labelControl19
             // 
             this.labelControl19.Name = "labelControl19";
-            this.labelControl19.Text = "labelControl19";
+            this.labelControl19.Text = "溢装";
             this.labelControl19.Location = new System.Drawing.Point(134, 9);
             this.labelControl19.Size = new System.Drawing.Size(102, 20);
             // 
@@ -3414,7 +3414,7 @@ namespace kanban
             // labelControl18
             // 
             this.labelControl18.Name = "labelControl18";
-            this.labelControl18.Text = "labelControl18";
+            this.labelControl18.Text = "短装";
             this.labelControl18.Location = new System.Drawing.Point(368, 9);
             this.labelControl18.Size = new System.Drawing.Size(102, 20);
             // 
@@ -3441,7 +3441,7 @@ namespace kanban
             // labelControl16
             // 
             this.labelControl16.Name = "labelControl16";
-            this.labelControl16.Text = "labelControl16";
+            this.labelControl16.Text = "供应商";
             this.labelControl16.Location = new System.Drawing.Point(754, 9);
             this.labelControl16.Size = new System.Drawing.Size(102, 20);
             // 
@@ -3467,7 +3467,7 @@ namespace kanban
             // labelControl14
             // 
             this.labelControl14.Name = "labelControl14";
-            this.labelControl14.Text = "gci_a_id";
+            this.labelControl14.Text = "币种";
             this.labelControl14.Location = new System.Drawing.Point(8, 37);
             this.labelControl14.Size = new System.Drawing.Size(60, 20);
             // 
@@ -3496,7 +3496,7 @@ namespace kanban
             // labelControl12
             // 
             this.labelControl12.Name = "labelControl12";
-            this.labelControl12.Text = "labelControl12";
+            this.labelControl12.Text = "备注";
             this.labelControl12.Location = new System.Drawing.Point(398, 37);
             this.labelControl12.Size = new System.Drawing.Size(102, 20);
             // 
@@ -3522,7 +3522,7 @@ namespace kanban
             // 
             // colgoi_a_id3
             // 
-            this.colgoi_a_id3.Caption = "goi_a_id";
+            this.colgoi_a_id3.Caption = "加工订单ID";
             this.colgoi_a_id3.FieldName = "goi_a_id";
             this.colgoi_a_id3.Name = "colgoi_a_id3";
             this.colgoi_a_id3.Visible = true;
@@ -3530,7 +3530,7 @@ namespace kanban
             // 
             // colgpl_a_id2
             // 
-            this.colgpl_a_id2.Caption = "gpl_a_id";
+            this.colgpl_a_id2.Caption = "选择产品";
             this.colgpl_a_id2.FieldName = "gpl_a_id";
             this.colgpl_a_id2.Name = "colgpl_a_id2";
             this.colgpl_a_id2.Visible = true;
@@ -3562,7 +3562,7 @@ namespace kanban
             // 
             // colgmc_a_id3
             // 
-            this.colgmc_a_id3.Caption = "gmc_a_id";
+            this.colgmc_a_id3.Caption = "选择材料";
             this.colgmc_a_id3.FieldName = "gmc_a_id";
             this.colgmc_a_id3.Name = "colgmc_a_id3";
             this.colgmc_a_id3.Visible = true;
@@ -3671,13 +3671,13 @@ namespace kanban
             // xtraTabPage5
             // 
             this.xtraTabPage5.Name = "xtraTabPage5";
-            this.xtraTabPage5.Text = "xtraTabPage5";
+            this.xtraTabPage5.Text = "材料使用追踪";
             this.xtraTabPage5.Controls.Add(this.gridControl8);
             // 
             // xtraTabPage6
             // 
             this.xtraTabPage6.Name = "xtraTabPage6";
-            this.xtraTabPage6.Text = "xtraTabPage6";
+            this.xtraTabPage6.Text = "材料出售";
             this.xtraTabPage6.Controls.Add(this.simpleButton_outcome_excel);
             this.xtraTabPage6.Controls.Add(this.panel10);
             this.xtraTabPage6.Controls.Add(this.panel9);
@@ -3736,7 +3736,7 @@ namespace kanban
             // 
             // colgmc_a_id4
             // 
-            this.colgmc_a_id4.Caption = "gmc_a_id";
+            this.colgmc_a_id4.Caption = "选择材料";
             this.colgmc_a_id4.FieldName = "gmc_a_id";
             this.colgmc_a_id4.Name = "colgmc_a_id4";
             this.colgmc_a_id4.Visible = true;
@@ -3820,7 +3820,7 @@ namespace kanban
             // 
             // colgoi_a_id4
             // 
-            this.colgoi_a_id4.Caption = "goi_a_id";
+            this.colgoi_a_id4.Caption = "加工订单ID";
             this.colgoi_a_id4.FieldName = "goi_a_id";
             this.colgoi_a_id4.Name = "colgoi_a_id4";
             this.colgoi_a_id4.Visible = true;
@@ -3828,7 +3828,7 @@ namespace kanban
             // 
             // colgpl_a_id3
             // 
-            this.colgpl_a_id3.Caption = "gpl_a_id";
+            this.colgpl_a_id3.Caption = "选择产品";
             this.colgpl_a_id3.FieldName = "gpl_a_id";
             this.colgpl_a_id3.Name = "colgpl_a_id3";
             this.colgpl_a_id3.Visible = true;
@@ -4007,7 +4007,7 @@ namespace kanban
             // 
             // colgmc_a_id5
             // 
-            this.colgmc_a_id5.Caption = "gmc_a_id";
+            this.colgmc_a_id5.Caption = "选择材料";
             this.colgmc_a_id5.FieldName = "gmc_a_id";
             this.colgmc_a_id5.Name = "colgmc_a_id5";
             this.colgmc_a_id5.Visible = true;
@@ -4023,7 +4023,7 @@ namespace kanban
             // 
             // colgsd_a_id3
             // 
-            this.colgsd_a_id3.Caption = "gsd_a_id";
+            this.colgsd_a_id3.Caption = "采购ID";
             this.colgsd_a_id3.FieldName = "gsd_a_id";
             this.colgsd_a_id3.Name = "colgsd_a_id3";
             this.colgsd_a_id3.Visible = true;
@@ -4048,7 +4048,7 @@ namespace kanban
             // xtraTabPage7
             // 
             this.xtraTabPage7.Name = "xtraTabPage7";
-            this.xtraTabPage7.Text = "xtraTabPage7";
+            this.xtraTabPage7.Text = "订单材料汇总";
             this.xtraTabPage7.Controls.Add(this.gridControl9);
             this.xtraTabPage7.Controls.Add(this.panel11);
             // 
@@ -4074,7 +4074,7 @@ namespace kanban
             // 
             // colgoi_a_id5
             // 
-            this.colgoi_a_id5.Caption = "goi_a_id";
+            this.colgoi_a_id5.Caption = "加工订单ID";
             this.colgoi_a_id5.FieldName = "goi_a_id";
             this.colgoi_a_id5.Name = "colgoi_a_id5";
             this.colgoi_a_id5.Visible = true;
@@ -4098,7 +4098,7 @@ namespace kanban
             // 
             // colgpl_a_id4
             // 
-            this.colgpl_a_id4.Caption = "gpl_a_id";
+            this.colgpl_a_id4.Caption = "选择产品";
             this.colgpl_a_id4.FieldName = "gpl_a_id";
             this.colgpl_a_id4.Name = "colgpl_a_id4";
             this.colgpl_a_id4.Visible = true;
@@ -4146,7 +4146,7 @@ namespace kanban
             // 
             // colgmc_a_id6
             // 
-            this.colgmc_a_id6.Caption = "gmc_a_id";
+            this.colgmc_a_id6.Caption = "选择材料";
             this.colgmc_a_id6.FieldName = "gmc_a_id";
             this.colgmc_a_id6.Name = "colgmc_a_id6";
             this.colgmc_a_id6.Visible = true;
@@ -4640,7 +4640,7 @@ namespace kanban
             // xtraTabPage8
             // 
             this.xtraTabPage8.Name = "xtraTabPage8";
-            this.xtraTabPage8.Text = "xtraTabPage8";
+            this.xtraTabPage8.Text = "打色";
             this.xtraTabPage8.Controls.Add(this.panel13);
             this.xtraTabPage8.Controls.Add(this.panel12);
             // 
@@ -4704,7 +4704,7 @@ namespace kanban
             // labelControl6
             // 
             this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Text = "labelControl6";
+            this.labelControl6.Text = "材料厂商";
             this.labelControl6.Location = new System.Drawing.Point(94, 9);
             this.labelControl6.Size = new System.Drawing.Size(95, 20);
             // 
@@ -4718,7 +4718,7 @@ namespace kanban
             // labelControl8
             // 
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Text = "labelControl8";
+            this.labelControl8.Text = "材料规格";
             this.labelControl8.Location = new System.Drawing.Point(257, 9);
             this.labelControl8.Size = new System.Drawing.Size(95, 20);
             // 
@@ -4738,7 +4738,7 @@ namespace kanban
             // labelControl10
             // 
             this.labelControl10.Name = "labelControl10";
-            this.labelControl10.Text = "gmc_a_id";
+            this.labelControl10.Text = "材料ID";
             this.labelControl10.Location = new System.Drawing.Point(546, 9);
             this.labelControl10.Size = new System.Drawing.Size(60, 20);
             // 
@@ -4802,14 +4802,14 @@ namespace kanban
             // labelControl22
             // 
             this.labelControl22.Name = "labelControl22";
-            this.labelControl22.Text = "labelControl22";
+            this.labelControl22.Text = "安排日期";
             this.labelControl22.Location = new System.Drawing.Point(422, 40);
             this.labelControl22.Size = new System.Drawing.Size(102, 20);
             // 
             // simpleButton_labDipColorInput
             // 
             this.simpleButton_labDipColorInput.Name = "simpleButton_labDipColorInput";
-            this.simpleButton_labDipColorInput.Text = "simpleButton_labDipColorInput";
+            this.simpleButton_labDipColorInput.Text = "打色录入";
             this.simpleButton_labDipColorInput.Location = new System.Drawing.Point(530, 37);
             this.simpleButton_labDipColorInput.Size = new System.Drawing.Size(227, 25);
             // 
@@ -4820,7 +4820,7 @@ namespace kanban
             // 
             // colgcc_a_id
             // 
-            this.colgcc_a_id.Caption = "gcc_a_id";
+            this.colgcc_a_id.Caption = "染色工厂";
             this.colgcc_a_id.FieldName = "gcc_a_id";
             this.colgcc_a_id.Name = "colgcc_a_id";
             this.colgcc_a_id.Visible = true;
@@ -4885,7 +4885,7 @@ namespace kanban
             // labelControl23
             // 
             this.labelControl23.Name = "labelControl23";
-            this.labelControl23.Text = "labelControl23";
+            this.labelControl23.Text = "预计完成日期";
             this.labelControl23.Location = new System.Drawing.Point(763, 40);
             this.labelControl23.Size = new System.Drawing.Size(102, 20);
             // 

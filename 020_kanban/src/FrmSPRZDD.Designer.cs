@@ -471,7 +471,7 @@ namespace kanban
             // 
             // colgoi_a_id
             // 
-            this.colgoi_a_id.Caption = "goi_a_id";
+            this.colgoi_a_id.Caption = "加工订单ID";
             this.colgoi_a_id.FieldName = "goi_a_id";
             this.colgoi_a_id.Name = "colgoi_a_id";
             this.colgoi_a_id.Visible = true;
@@ -495,7 +495,7 @@ namespace kanban
             // 
             // colgcc_a_id
             // 
-            this.colgcc_a_id.Caption = "gcc_a_id";
+            this.colgcc_a_id.Caption = "染色工厂";
             this.colgcc_a_id.ColumnEdit = this.colgcc_a_id_GridLookUpEdit;
             this.colgcc_a_id.FieldName = "gcc_a_id";
             this.colgcc_a_id.Name = "colgcc_a_id";
@@ -504,7 +504,7 @@ namespace kanban
             // 
             // colgcc_t_linkman
             // 
-            this.colgcc_t_linkman.Caption = "gcc_t_linkman";
+            this.colgcc_t_linkman.Caption = "联系人";
             this.colgcc_t_linkman.FieldName = "gcc_t_linkman";
             this.colgcc_t_linkman.Name = "colgcc_t_linkman";
             this.colgcc_t_linkman.Visible = true;
@@ -512,7 +512,7 @@ namespace kanban
             // 
             // colgcc_t_phone
             // 
-            this.colgcc_t_phone.Caption = "gcc_t_phone";
+            this.colgcc_t_phone.Caption = "电话";
             this.colgcc_t_phone.FieldName = "gcc_t_phone";
             this.colgcc_t_phone.Name = "colgcc_t_phone";
             this.colgcc_t_phone.Visible = true;
@@ -520,7 +520,7 @@ namespace kanban
             // 
             // colgcc_t_fax
             // 
-            this.colgcc_t_fax.Caption = "gcc_t_fax";
+            this.colgcc_t_fax.Caption = "传真";
             this.colgcc_t_fax.FieldName = "gcc_t_fax";
             this.colgcc_t_fax.Name = "colgcc_t_fax";
             this.colgcc_t_fax.Visible = true;
@@ -709,7 +709,7 @@ namespace kanban
             // 
             this.layoutControlItem3.Name = "layoutControlItem3";
             this.layoutControlItem3.Control = this.gdo_i_verify_state_checkEdit;
-            this.layoutControlItem3.Text = "gdo_i_verify_state_checkEdit";
+            this.layoutControlItem3.Text = "审核";
             // 
             // layoutControlItem4
             // 
@@ -721,49 +721,49 @@ namespace kanban
             // 
             this.layoutControlItem5.Name = "layoutControlItem5";
             this.layoutControlItem5.Control = this.gcc_a_id_lookUpEdit;
-            this.layoutControlItem5.Text = "gcc_a_id";
+            this.layoutControlItem5.Text = "染色工厂";
             // 
             // layoutControlItem6
             // 
             this.layoutControlItem6.Name = "layoutControlItem6";
             this.layoutControlItem6.Control = this.gcc_t_phone_textEdit;
-            this.layoutControlItem6.Text = "gcc_t_phone";
+            this.layoutControlItem6.Text = "电话";
             // 
             // layoutControlItem7
             // 
             this.layoutControlItem7.Name = "layoutControlItem7";
             this.layoutControlItem7.Control = this.gcc_t_fax_textEdit;
-            this.layoutControlItem7.Text = "gcc_t_fax";
+            this.layoutControlItem7.Text = "传真";
             // 
             // layoutControlItem9
             // 
             this.layoutControlItem9.Name = "layoutControlItem9";
             this.layoutControlItem9.Control = this.gdo_t_factory_do_textEdit;
-            this.layoutControlItem9.Text = "gdo_t_factory_do_textEdit";
+            this.layoutControlItem9.Text = "联系人";
             // 
             // layoutControlItem10
             // 
             this.layoutControlItem10.Name = "layoutControlItem10";
             this.layoutControlItem10.Control = this.gdo_t_principal_textEdit;
-            this.layoutControlItem10.Text = "gdo_t_principal_textEdit";
+            this.layoutControlItem10.Text = "填写人员";
             // 
             // layoutControlItem11
             // 
             this.layoutControlItem11.Name = "layoutControlItem11";
             this.layoutControlItem11.Control = this.gdo_t_minister_textEdit;
-            this.layoutControlItem11.Text = "gdo_t_minister_textEdit";
+            this.layoutControlItem11.Text = "审核人员";
             // 
             // layoutControlItem12
             // 
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Control = this.gdo_i_close_state_checkEdit;
-            this.layoutControlItem12.Text = "gdo_i_close_state_checkEdit";
+            this.layoutControlItem12.Text = "关闭";
             // 
             // layoutControlItem13
             // 
             this.layoutControlItem13.Name = "layoutControlItem13";
             this.layoutControlItem13.Control = this.gdo_t_remark_textEdit;
-            this.layoutControlItem13.Text = "gdo_t_remark_textEdit";
+            this.layoutControlItem13.Text = "备注";
             // 
             // gridControl2
             // 
@@ -800,7 +800,7 @@ namespace kanban
             // 
             // colgpl_a_id
             // 
-            this.colgpl_a_id.Caption = "gpl_a_id";
+            this.colgpl_a_id.Caption = "选择产品";
             this.colgpl_a_id.FieldName = "gpl_a_id";
             this.colgpl_a_id.Name = "colgpl_a_id";
             this.colgpl_a_id.Visible = true;
@@ -808,7 +808,7 @@ namespace kanban
             // 
             // colgpl_t_series
             // 
-            this.colgpl_t_series.Caption = "gpl_t_series";
+            this.colgpl_t_series.Caption = "品种";
             this.colgpl_t_series.FieldName = "gpl_t_series";
             this.colgpl_t_series.Name = "colgpl_t_series";
             this.colgpl_t_series.Visible = true;
@@ -824,7 +824,7 @@ namespace kanban
             // 
             // colgpl_t_unitType
             // 
-            this.colgpl_t_unitType.Caption = "gpl_t_unitType";
+            this.colgpl_t_unitType.Caption = "分类";
             this.colgpl_t_unitType.FieldName = "gpl_t_unitType";
             this.colgpl_t_unitType.Name = "colgpl_t_unitType";
             this.colgpl_t_unitType.Visible = true;
@@ -840,7 +840,7 @@ namespace kanban
             // 
             // colgtm_a_id
             // 
-            this.colgtm_a_id.Caption = "gtm_a_id";
+            this.colgtm_a_id.Caption = "贸易方式";
             this.colgtm_a_id.FieldName = "gtm_a_id";
             this.colgtm_a_id.Name = "colgtm_a_id";
             this.colgtm_a_id.Visible = true;
@@ -920,7 +920,7 @@ namespace kanban
             // 
             // colgpl_t_width
             // 
-            this.colgpl_t_width.Caption = "gpl_t_width";
+            this.colgpl_t_width.Caption = "机上幅宽";
             this.colgpl_t_width.FieldName = "gpl_t_width";
             this.colgpl_t_width.Name = "colgpl_t_width";
             this.colgpl_t_width.Visible = true;
@@ -928,7 +928,7 @@ namespace kanban
             // 
             // colgpl_t_courseLength
             // 
-            this.colgpl_t_courseLength.Caption = "gpl_t_courseLength";
+            this.colgpl_t_courseLength.Caption = "要求幅宽";
             this.colgpl_t_courseLength.FieldName = "gpl_t_courseLength";
             this.colgpl_t_courseLength.Name = "colgpl_t_courseLength";
             this.colgpl_t_courseLength.Visible = true;
@@ -936,7 +936,7 @@ namespace kanban
             // 
             // colgpl_t_flowerDistance
             // 
-            this.colgpl_t_flowerDistance.Caption = "gpl_t_flowerDistance";
+            this.colgpl_t_flowerDistance.Caption = "要求花距";
             this.colgpl_t_flowerDistance.FieldName = "gpl_t_flowerDistance";
             this.colgpl_t_flowerDistance.Name = "colgpl_t_flowerDistance";
             this.colgpl_t_flowerDistance.Visible = true;
@@ -944,7 +944,7 @@ namespace kanban
             // 
             // colgpl_t_length
             // 
-            this.colgpl_t_length.Caption = "gpl_t_length";
+            this.colgpl_t_length.Caption = "实长";
             this.colgpl_t_length.FieldName = "gpl_t_length";
             this.colgpl_t_length.Name = "colgpl_t_length";
             this.colgpl_t_length.Visible = true;
@@ -952,7 +952,7 @@ namespace kanban
             // 
             // colgoi_a_id1
             // 
-            this.colgoi_a_id1.Caption = "goi_a_id";
+            this.colgoi_a_id1.Caption = "加工订单ID";
             this.colgoi_a_id1.FieldName = "goi_a_id";
             this.colgoi_a_id1.Name = "colgoi_a_id1";
             this.colgoi_a_id1.Visible = true;
@@ -995,7 +995,7 @@ namespace kanban
             // 
             // colgcl_a_id
             // 
-            this.colgcl_a_id.Caption = "gcl_a_id";
+            this.colgcl_a_id.Caption = "客户名称";
             this.colgcl_a_id.FieldName = "gcl_a_id";
             this.colgcl_a_id.Name = "colgcl_a_id";
             this.colgcl_a_id.Visible = true;
@@ -1043,7 +1043,7 @@ namespace kanban
             // groupBox1
             // 
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Text = "groupBox1";
+            this.groupBox1.Text = "";
             this.groupBox1.Controls.Add(this.gridControl3);
             this.groupBox1.Controls.Add(this.panel2);
             this.groupBox1.Controls.Add(this.panel3);
@@ -1091,7 +1091,7 @@ namespace kanban
             // 
             // colgcl_a_id1
             // 
-            this.colgcl_a_id1.Caption = "gcl_a_id";
+            this.colgcl_a_id1.Caption = "客户名称";
             this.colgcl_a_id1.FieldName = "gcl_a_id";
             this.colgcl_a_id1.Name = "colgcl_a_id1";
             this.colgcl_a_id1.Visible = true;
@@ -1107,7 +1107,7 @@ namespace kanban
             // 
             // colgoi_a_id2
             // 
-            this.colgoi_a_id2.Caption = "goi_a_id";
+            this.colgoi_a_id2.Caption = "加工订单ID";
             this.colgoi_a_id2.FieldName = "goi_a_id";
             this.colgoi_a_id2.Name = "colgoi_a_id2";
             this.colgoi_a_id2.Visible = true;
@@ -1123,7 +1123,7 @@ namespace kanban
             // 
             // colgpl_a_id1
             // 
-            this.colgpl_a_id1.Caption = "gpl_a_id";
+            this.colgpl_a_id1.Caption = "选择产品";
             this.colgpl_a_id1.FieldName = "gpl_a_id";
             this.colgpl_a_id1.Name = "colgpl_a_id1";
             this.colgpl_a_id1.Visible = true;
@@ -1139,7 +1139,7 @@ namespace kanban
             // 
             // colgpl_t_series1
             // 
-            this.colgpl_t_series1.Caption = "gpl_t_series";
+            this.colgpl_t_series1.Caption = "品种";
             this.colgpl_t_series1.FieldName = "gpl_t_series";
             this.colgpl_t_series1.Name = "colgpl_t_series1";
             this.colgpl_t_series1.Visible = true;
@@ -1155,7 +1155,7 @@ namespace kanban
             // 
             // colgpl_t_unitType1
             // 
-            this.colgpl_t_unitType1.Caption = "gpl_t_unitType";
+            this.colgpl_t_unitType1.Caption = "分类";
             this.colgpl_t_unitType1.FieldName = "gpl_t_unitType";
             this.colgpl_t_unitType1.Name = "colgpl_t_unitType1";
             this.colgpl_t_unitType1.Visible = true;
@@ -1171,7 +1171,7 @@ namespace kanban
             // 
             // colgtm_a_id1
             // 
-            this.colgtm_a_id1.Caption = "gtm_a_id";
+            this.colgtm_a_id1.Caption = "贸易方式";
             this.colgtm_a_id1.FieldName = "gtm_a_id";
             this.colgtm_a_id1.Name = "colgtm_a_id1";
             this.colgtm_a_id1.Visible = true;
@@ -1285,7 +1285,7 @@ namespace kanban
             // btn_showGraph
             // 
             this.btn_showGraph.Name = "btn_showGraph";
-            this.btn_showGraph.Text = "btn_showGraph";
+            this.btn_showGraph.Text = "图表隐藏";
             this.btn_showGraph.Location = new System.Drawing.Point(8, 6);
             this.btn_showGraph.Size = new System.Drawing.Size(115, 25);
             // 
@@ -1642,21 +1642,21 @@ namespace kanban
             // labelControl1
             // 
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Text = "labelControl1";
+            this.labelControl1.Text = "匹号范围";
             this.labelControl1.Location = new System.Drawing.Point(134, 9);
             this.labelControl1.Size = new System.Drawing.Size(95, 20);
             // 
             // simpleButton_receive
             // 
             this.simpleButton_receive.Name = "simpleButton_receive";
-            this.simpleButton_receive.Text = "simpleButton_receive";
+            this.simpleButton_receive.Text = "收货";
             this.simpleButton_receive.Location = new System.Drawing.Point(235, 6);
             this.simpleButton_receive.Size = new System.Drawing.Size(164, 25);
             // 
             // labelControl2
             // 
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Text = "labelControl2";
+            this.labelControl2.Text = "备注";
             this.labelControl2.Location = new System.Drawing.Point(405, 9);
             this.labelControl2.Size = new System.Drawing.Size(95, 20);
             // 
@@ -1669,7 +1669,7 @@ namespace kanban
             // labelControl3
             // 
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Text = "labelControl3";
+            this.labelControl3.Text = "收货日期";
             this.labelControl3.Location = new System.Drawing.Point(632, 9);
             this.labelControl3.Size = new System.Drawing.Size(95, 20);
             // 
@@ -1682,7 +1682,7 @@ namespace kanban
             // labelControl4
             // 
             this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Text = "labelControl4";
+            this.labelControl4.Text = "收货匹数";
             this.labelControl4.Location = new System.Drawing.Point(849, 9);
             this.labelControl4.Size = new System.Drawing.Size(95, 20);
             // 
@@ -1795,7 +1795,7 @@ namespace kanban
             // 
             // colgpl_a_id2
             // 
-            this.colgpl_a_id2.Caption = "gpl_a_id";
+            this.colgpl_a_id2.Caption = "选择产品";
             this.colgpl_a_id2.FieldName = "gpl_a_id";
             this.colgpl_a_id2.Name = "colgpl_a_id2";
             this.colgpl_a_id2.Visible = true;
@@ -1894,7 +1894,7 @@ namespace kanban
             // groupControl1
             // 
             this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Text = "groupControl1";
+            this.groupControl1.Text = "";
             this.groupControl1.Controls.Add(this.checkEdit10);
             this.groupControl1.Controls.Add(this.checkEdit13);
             this.groupControl1.Controls.Add(this.checkEdit12);
@@ -1934,7 +1934,7 @@ namespace kanban
             // groupControl2
             // 
             this.groupControl2.Name = "groupControl2";
-            this.groupControl2.Text = "groupControl2";
+            this.groupControl2.Text = "";
             this.groupControl2.Controls.Add(this.checkEdit14);
             this.groupControl2.Controls.Add(this.checkEdit15);
             this.groupControl2.Controls.Add(this.checkEdit16);
@@ -1966,7 +1966,7 @@ namespace kanban
             // groupControl3
             // 
             this.groupControl3.Name = "groupControl3";
-            this.groupControl3.Text = "groupControl3";
+            this.groupControl3.Text = "";
             this.groupControl3.Controls.Add(this.checkEdit19);
             this.groupControl3.Controls.Add(this.checkEdit18);
             this.groupControl3.Controls.Add(this.checkEdit17);
@@ -1998,7 +1998,7 @@ namespace kanban
             // groupControl4
             // 
             this.groupControl4.Name = "groupControl4";
-            this.groupControl4.Text = "groupControl4";
+            this.groupControl4.Text = "";
             this.groupControl4.Controls.Add(this.checkEdit1);
             this.groupControl4.Controls.Add(this.checkEdit20);
             this.groupControl4.Controls.Add(this.checkEdit2);
@@ -2030,7 +2030,7 @@ namespace kanban
             // groupControl5
             // 
             this.groupControl5.Name = "groupControl5";
-            this.groupControl5.Text = "groupControl5";
+            this.groupControl5.Text = "";
             this.groupControl5.Controls.Add(this.checkEdit09);
             this.groupControl5.Controls.Add(this.checkEdit08);
             this.groupControl5.Controls.Add(this.checkEdit07);
@@ -2111,7 +2111,7 @@ namespace kanban
             // labelControl5
             // 
             this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Text = "labelControl5";
+            this.labelControl5.Text = "";
             this.labelControl5.Location = new System.Drawing.Point(897, 9);
             this.labelControl5.Size = new System.Drawing.Size(95, 20);
             // 
@@ -2124,14 +2124,14 @@ namespace kanban
             // labelControl6
             // 
             this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Text = "labelControl6";
+            this.labelControl6.Text = "";
             this.labelControl6.Location = new System.Drawing.Point(8, 37);
             this.labelControl6.Size = new System.Drawing.Size(95, 20);
             // 
             // labelControl7
             // 
             this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Text = "labelControl7";
+            this.labelControl7.Text = "";
             this.labelControl7.Location = new System.Drawing.Point(109, 37);
             this.labelControl7.Size = new System.Drawing.Size(95, 20);
             // 
@@ -2196,13 +2196,13 @@ namespace kanban
             // 
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Control = this.gao_t_transportCompany_comboBoxEdit;
-            this.layoutControlItem8.Text = "gao_t_transportCompany_comboBoxEdit";
+            this.layoutControlItem8.Text = "货运公司";
             // 
             // layoutControlItem14
             // 
             this.layoutControlItem14.Name = "layoutControlItem14";
             this.layoutControlItem14.Control = this.gao_t_transportNumber_textEdit;
-            this.layoutControlItem14.Text = "gao_t_transportNumber_textEdit";
+            this.layoutControlItem14.Text = "货运单号";
             // 
             // colgad_t_remark
             // 
@@ -2215,7 +2215,7 @@ namespace kanban
             // labelControl8
             // 
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Text = "labelControl8";
+            this.labelControl8.Text = "缸号";
             this.labelControl8.Location = new System.Drawing.Point(336, 37);
             this.labelControl8.Size = new System.Drawing.Size(95, 20);
             // 
@@ -2334,7 +2334,7 @@ namespace kanban
             // labelControl9
             // 
             this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Text = "labelControl9";
+            this.labelControl9.Text = "生产机台";
             this.labelControl9.Location = new System.Drawing.Point(563, 37);
             this.labelControl9.Size = new System.Drawing.Size(95, 20);
             // 
@@ -2363,7 +2363,7 @@ namespace kanban
             // simpleButton_OutcomeSldOrderExcel
             // 
             this.simpleButton_OutcomeSldOrderExcel.Name = "simpleButton_OutcomeSldOrderExcel";
-            this.simpleButton_OutcomeSldOrderExcel.Text = "simpleButton_OutcomeSldOrderExcel";
+            this.simpleButton_OutcomeSldOrderExcel.Text = "导出SLD订单";
             this.simpleButton_OutcomeSldOrderExcel.Location = new System.Drawing.Point(790, 34);
             this.simpleButton_OutcomeSldOrderExcel.Size = new System.Drawing.Size(255, 25);
             // 

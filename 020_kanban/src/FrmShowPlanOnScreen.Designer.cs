@@ -315,7 +315,7 @@ namespace kanban
             this.Controls.Add(this.panel1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "FrmShowPlanOnScreen";
-            this.Text = "FrmShowPlanOnScreen";
+            this.Text = "订单大屏显示";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Shown += new System.EventHandler(this.FrmShowPlanOnScreen_Shown);
             this.panel1.ResumeLayout(false);

@@ -1560,7 +1560,7 @@ namespace kanban
             // 
             // colgoi_a_id
             // 
-            this.colgoi_a_id.Caption = "goi_a_id";
+            this.colgoi_a_id.Caption = "加工订单ID";
             this.colgoi_a_id.FieldName = "goi_a_id";
             this.colgoi_a_id.Name = "colgoi_a_id";
             this.colgoi_a_id.Visible = true;
@@ -1593,7 +1593,7 @@ namespace kanban
             // 
             // colgcl_a_id
             // 
-            this.colgcl_a_id.Caption = "gcl_a_id";
+            this.colgcl_a_id.Caption = "客户名称";
             this.colgcl_a_id.ColumnEdit = this.colgcl_a_id_GridLookUpEdit;
             this.colgcl_a_id.FieldName = "gcl_a_id";
             this.colgcl_a_id.Name = "colgcl_a_id";
@@ -1610,7 +1610,7 @@ namespace kanban
             // 
             // colgcl_t_phone
             // 
-            this.colgcl_t_phone.Caption = "gcl_t_phone";
+            this.colgcl_t_phone.Caption = "联系电话";
             this.colgcl_t_phone.FieldName = "gcl_t_phone";
             this.colgcl_t_phone.Name = "colgcl_t_phone";
             this.colgcl_t_phone.Visible = true;
@@ -1618,7 +1618,7 @@ namespace kanban
             // 
             // colgcl_t_fax
             // 
-            this.colgcl_t_fax.Caption = "gcl_t_fax";
+            this.colgcl_t_fax.Caption = "传真";
             this.colgcl_t_fax.FieldName = "gcl_t_fax";
             this.colgcl_t_fax.Name = "colgcl_t_fax";
             this.colgcl_t_fax.Visible = true;
@@ -1676,7 +1676,7 @@ namespace kanban
             // 
             // colgoi_t_remark
             // 
-            this.colgoi_t_remark.Caption = "goi_t_remark";
+            this.colgoi_t_remark.Caption = "订单备注";
             this.colgoi_t_remark.ColumnEdit = this.colgoi_t_remark_ButtonEdit;
             this.colgoi_t_remark.FieldName = "goi_t_remark";
             this.colgoi_t_remark.Name = "colgoi_t_remark";
@@ -1794,7 +1794,7 @@ namespace kanban
             // 
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.Control = this.gcl_a_id_lookUpEdit;
-            this.layoutControlItem4.Text = "gcl_a_id";
+            this.layoutControlItem4.Text = "客户";
             // 
             // gcl_t_fax_textEdit
             // 
@@ -1814,13 +1814,13 @@ namespace kanban
             // 
             this.layoutControlItem5.Name = "layoutControlItem5";
             this.layoutControlItem5.Control = this.gcl_t_phone_textEdit;
-            this.layoutControlItem5.Text = "gcl_t_phone";
+            this.layoutControlItem5.Text = "电话";
             // 
             // layoutControlItem6
             // 
             this.layoutControlItem6.Name = "layoutControlItem6";
             this.layoutControlItem6.Control = this.gcl_t_fax_textEdit;
-            this.layoutControlItem6.Text = "gcl_t_fax";
+            this.layoutControlItem6.Text = "传真";
             // 
             // ghorderinfoBindingSource
             // 
@@ -1848,7 +1848,7 @@ namespace kanban
             // 
             // colgoi_a_id1
             // 
-            this.colgoi_a_id1.Caption = "goi_a_id";
+            this.colgoi_a_id1.Caption = "加工订单ID";
             this.colgoi_a_id1.FieldName = "goi_a_id";
             this.colgoi_a_id1.Name = "colgoi_a_id1";
             this.colgoi_a_id1.Visible = true;
@@ -1856,7 +1856,7 @@ namespace kanban
             // 
             // colgpl_t_series
             // 
-            this.colgpl_t_series.Caption = "gpl_t_series";
+            this.colgpl_t_series.Caption = "品种";
             this.colgpl_t_series.FieldName = "gpl_t_series";
             this.colgpl_t_series.Name = "colgpl_t_series";
             this.colgpl_t_series.Visible = true;
@@ -1872,7 +1872,7 @@ namespace kanban
             // 
             // colgpl_t_unitType
             // 
-            this.colgpl_t_unitType.Caption = "gpl_t_unitType";
+            this.colgpl_t_unitType.Caption = "分类";
             this.colgpl_t_unitType.FieldName = "gpl_t_unitType";
             this.colgpl_t_unitType.Name = "colgpl_t_unitType";
             this.colgpl_t_unitType.Visible = true;
@@ -1880,7 +1880,7 @@ namespace kanban
             // 
             // colgtm_a_id
             // 
-            this.colgtm_a_id.Caption = "gtm_a_id";
+            this.colgtm_a_id.Caption = "贸易方式";
             this.colgtm_a_id.ColumnEdit = this.colgtm_a_id_GridLookUpEdit;
             this.colgtm_a_id.FieldName = "gtm_a_id";
             this.colgtm_a_id.Name = "colgtm_a_id";
@@ -1947,7 +1947,7 @@ namespace kanban
             // 
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Control = this.goi_t_customer_confirm_textEdit;
-            this.layoutControlItem8.Text = "goi_t_customer_confirm";
+            this.layoutControlItem8.Text = "";
             // 
             // goi_t_principal_textEdit
             // 
@@ -1973,7 +1973,7 @@ namespace kanban
             // 
             this.layoutControlItem10.Name = "layoutControlItem10";
             this.layoutControlItem10.Control = this.goi_t_minister_textEdit;
-            this.layoutControlItem10.Text = "goi_t_minister";
+            this.layoutControlItem10.Text = "审核人员";
             // 
             // goi_i_verify_state_checkEdit
             // 
@@ -1989,7 +1989,7 @@ namespace kanban
             // 
             this.layoutControlItem11.Name = "layoutControlItem11";
             this.layoutControlItem11.Control = this.goi_i_verify_state_checkEdit;
-            this.layoutControlItem11.Text = "goi_i_verify_state";
+            this.layoutControlItem11.Text = "审核";
             // 
             // goi_i_close_state_checkEdit
             // 
@@ -2005,7 +2005,7 @@ namespace kanban
             // 
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Control = this.goi_i_close_state_checkEdit;
-            this.layoutControlItem12.Text = "goi_i_close_state";
+            this.layoutControlItem12.Text = "关闭";
             // 
             // goi_t_remark_textEdit
             // 
@@ -2018,11 +2018,11 @@ namespace kanban
             // 
             this.layoutControlItem13.Name = "layoutControlItem13";
             this.layoutControlItem13.Control = this.goi_t_remark_textEdit;
-            this.layoutControlItem13.Text = "goi_t_remark";
+            this.layoutControlItem13.Text = "订单备注";
             // 
             // colgpl_a_id
             // 
-            this.colgpl_a_id.Caption = "gpl_a_id";
+            this.colgpl_a_id.Caption = "选择产品";
             this.colgpl_a_id.FieldName = "gpl_a_id";
             this.colgpl_a_id.Name = "colgpl_a_id";
             this.colgpl_a_id.Visible = true;
@@ -2056,7 +2056,7 @@ namespace kanban
             // 
             // colgci_a_id
             // 
-            this.colgci_a_id.Caption = "gci_a_id";
+            this.colgci_a_id.Caption = "币种";
             this.colgci_a_id.ColumnEdit = this.colgci_a_id_GridLookUpEdit;
             this.colgci_a_id.FieldName = "gci_a_id";
             this.colgci_a_id.Name = "colgci_a_id";
@@ -2144,7 +2144,7 @@ namespace kanban
             // 
             this.layoutControlItem15.Name = "layoutControlItem15";
             this.layoutControlItem15.Control = this.goi_o_picture_pictureEdit;
-            this.layoutControlItem15.Text = "goi_o_picture_pictureEdit";
+            this.layoutControlItem15.Text = "订单图片";
             // 
             // panel4
             // 
@@ -2164,7 +2164,7 @@ namespace kanban
             // groupBox1
             // 
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Text = "groupBox1";
+            this.groupBox1.Text = "图表";
             this.groupBox1.Controls.Add(this.gridControl3);
             this.groupBox1.Controls.Add(this.panel5);
             this.groupBox1.Controls.Add(this.xtraTabControl2);
@@ -2207,7 +2207,7 @@ namespace kanban
             // btn_showGraph
             // 
             this.btn_showGraph.Name = "btn_showGraph";
-            this.btn_showGraph.Text = "btn_showGraph";
+            this.btn_showGraph.Text = "图表隐藏";
             this.btn_showGraph.Location = new System.Drawing.Point(8, 6);
             this.btn_showGraph.Size = new System.Drawing.Size(115, 25);
             // 
@@ -2326,7 +2326,7 @@ namespace kanban
             // 
             // colgoi_a_id2
             // 
-            this.colgoi_a_id2.Caption = "goi_a_id";
+            this.colgoi_a_id2.Caption = "加工订单ID";
             this.colgoi_a_id2.FieldName = "goi_a_id";
             this.colgoi_a_id2.Name = "colgoi_a_id2";
             this.colgoi_a_id2.Visible = true;
@@ -2334,7 +2334,7 @@ namespace kanban
             // 
             // colgcl_a_id1
             // 
-            this.colgcl_a_id1.Caption = "gcl_a_id";
+            this.colgcl_a_id1.Caption = "客户名称";
             this.colgcl_a_id1.FieldName = "gcl_a_id";
             this.colgcl_a_id1.Name = "colgcl_a_id1";
             this.colgcl_a_id1.Visible = true;
@@ -2382,7 +2382,7 @@ namespace kanban
             // 
             // colgpl_a_id1
             // 
-            this.colgpl_a_id1.Caption = "gpl_a_id";
+            this.colgpl_a_id1.Caption = "选择产品";
             this.colgpl_a_id1.FieldName = "gpl_a_id";
             this.colgpl_a_id1.Name = "colgpl_a_id1";
             this.colgpl_a_id1.Visible = true;
@@ -2390,7 +2390,7 @@ namespace kanban
             // 
             // colgpl_t_series1
             // 
-            this.colgpl_t_series1.Caption = "gpl_t_series";
+            this.colgpl_t_series1.Caption = "品种";
             this.colgpl_t_series1.FieldName = "gpl_t_series";
             this.colgpl_t_series1.Name = "colgpl_t_series1";
             this.colgpl_t_series1.Visible = true;
@@ -2422,7 +2422,7 @@ namespace kanban
             // 
             // colgut_a_id
             // 
-            this.colgut_a_id.Caption = "gut_a_id";
+            this.colgut_a_id.Caption = "机台类型";
             this.colgut_a_id.FieldName = "gut_a_id";
             this.colgut_a_id.Name = "colgut_a_id";
             this.colgut_a_id.Visible = true;
@@ -2590,7 +2590,7 @@ namespace kanban
             // 
             // colgpl_i_state
             // 
-            this.colgpl_i_state.Caption = "gpl_i_state";
+            this.colgpl_i_state.Caption = "冻结状态";
             this.colgpl_i_state.FieldName = "gpl_i_state";
             this.colgpl_i_state.Name = "colgpl_i_state";
             this.colgpl_i_state.Visible = true;
@@ -2638,7 +2638,7 @@ namespace kanban
             // 
             // colgtm_a_id1
             // 
-            this.colgtm_a_id1.Caption = "gtm_a_id";
+            this.colgtm_a_id1.Caption = "贸易方式";
             this.colgtm_a_id1.FieldName = "gtm_a_id";
             this.colgtm_a_id1.Name = "colgtm_a_id1";
             this.colgtm_a_id1.Visible = true;
@@ -2670,7 +2670,7 @@ namespace kanban
             // 
             // colgci_a_id1
             // 
-            this.colgci_a_id1.Caption = "gci_a_id";
+            this.colgci_a_id1.Caption = "币种";
             this.colgci_a_id1.FieldName = "gci_a_id";
             this.colgci_a_id1.Name = "colgci_a_id1";
             this.colgci_a_id1.Visible = true;
@@ -3105,7 +3105,7 @@ namespace kanban
             // xtraTabPage4
             // 
             this.xtraTabPage4.Name = "xtraTabPage4";
-            this.xtraTabPage4.Text = "xtraTabPage4";
+            this.xtraTabPage4.Text = "大机修正率";
             this.xtraTabPage4.Controls.Add(this.layoutControl6);
             // 
             // layoutControl6
@@ -3134,7 +3134,7 @@ namespace kanban
             // xtraTabPage1
             // 
             this.xtraTabPage1.Name = "xtraTabPage1";
-            this.xtraTabPage1.Text = "xtraTabPage1";
+            this.xtraTabPage1.Text = "大机原因修正率";
             this.xtraTabPage1.Controls.Add(this.chartControl3);
             this.xtraTabPage1.Controls.Add(this.label1);
             this.xtraTabPage1.Controls.Add(this.label2);
@@ -3239,70 +3239,70 @@ namespace kanban
             // label1
             // 
             this.label1.Name = "label1";
-            this.label1.Text = "label1";
+            this.label1.Text = "";
             this.label1.Location = new System.Drawing.Point(8, 9);
             this.label1.Size = new System.Drawing.Size(46, 20);
             // 
             // label2
             // 
             this.label2.Name = "label2";
-            this.label2.Text = "label2";
+            this.label2.Text = "";
             this.label2.Location = new System.Drawing.Point(60, 9);
             this.label2.Size = new System.Drawing.Size(46, 20);
             // 
             // label7
             // 
             this.label7.Name = "label7";
-            this.label7.Text = "label7";
+            this.label7.Text = "";
             this.label7.Location = new System.Drawing.Point(112, 9);
             this.label7.Size = new System.Drawing.Size(46, 20);
             // 
             // label8
             // 
             this.label8.Name = "label8";
-            this.label8.Text = "label8";
+            this.label8.Text = "";
             this.label8.Location = new System.Drawing.Point(164, 9);
             this.label8.Size = new System.Drawing.Size(46, 20);
             // 
             // label5
             // 
             this.label5.Name = "label5";
-            this.label5.Text = "label5";
+            this.label5.Text = "";
             this.label5.Location = new System.Drawing.Point(216, 9);
             this.label5.Size = new System.Drawing.Size(46, 20);
             // 
             // label6
             // 
             this.label6.Name = "label6";
-            this.label6.Text = "label6";
+            this.label6.Text = "";
             this.label6.Location = new System.Drawing.Point(268, 9);
             this.label6.Size = new System.Drawing.Size(46, 20);
             // 
             // label3
             // 
             this.label3.Name = "label3";
-            this.label3.Text = "label3";
+            this.label3.Text = "";
             this.label3.Location = new System.Drawing.Point(320, 9);
             this.label3.Size = new System.Drawing.Size(46, 20);
             // 
             // label4
             // 
             this.label4.Name = "label4";
-            this.label4.Text = "label4";
+            this.label4.Text = "";
             this.label4.Location = new System.Drawing.Point(372, 9);
             this.label4.Size = new System.Drawing.Size(46, 20);
             // 
             // label9
             // 
             this.label9.Name = "label9";
-            this.label9.Text = "label9";
+            this.label9.Text = "";
             this.label9.Location = new System.Drawing.Point(424, 9);
             this.label9.Size = new System.Drawing.Size(46, 20);
             // 
             // label10
             // 
             this.label10.Name = "label10";
-            this.label10.Text = "label10";
+            this.label10.Text = "";
             this.label10.Location = new System.Drawing.Point(476, 9);
             this.label10.Size = new System.Drawing.Size(53, 20);
             // 
@@ -3349,7 +3349,7 @@ namespace kanban
             // xtraTabPage2
             // 
             this.xtraTabPage2.Name = "xtraTabPage2";
-            this.xtraTabPage2.Text = "xtraTabPage2";
+            this.xtraTabPage2.Text = "花边修正率";
             this.xtraTabPage2.Controls.Add(this.chartControl4);
             // 
             // chartControl3
@@ -3360,7 +3360,7 @@ namespace kanban
             // xtraTabPage5
             // 
             this.xtraTabPage5.Name = "xtraTabPage5";
-            this.xtraTabPage5.Text = "xtraTabPage5";
+            this.xtraTabPage5.Text = "机维修正率";
             // 
             // cmachineexaminebadtypeBindingSource
             // 
@@ -3452,7 +3452,7 @@ namespace kanban
             // xtraTabPage6
             // 
             this.xtraTabPage6.Name = "xtraTabPage6";
-            this.xtraTabPage6.Text = "xtraTabPage6";
+            this.xtraTabPage6.Text = "产品评级";
             this.xtraTabPage6.Controls.Add(this.panel1);
             this.xtraTabPage6.Controls.Add(this.panel2);
             this.xtraTabPage6.Controls.Add(this.chartControl6);
@@ -3492,14 +3492,14 @@ namespace kanban
             // label11
             // 
             this.label11.Name = "label11";
-            this.label11.Text = "label11";
+            this.label11.Text = "";
             this.label11.Location = new System.Drawing.Point(8, 9);
             this.label11.Size = new System.Drawing.Size(53, 20);
             // 
             // label12
             // 
             this.label12.Name = "label12";
-            this.label12.Text = "label12";
+            this.label12.Text = "";
             this.label12.Location = new System.Drawing.Point(67, 9);
             this.label12.Size = new System.Drawing.Size(53, 20);
             // 
@@ -3756,7 +3756,7 @@ namespace kanban
             // 
             this.layoutControlItem21.Name = "layoutControlItem21";
             this.layoutControlItem21.Control = this.goi_t_confirm_comboBoxEdit;
-            this.layoutControlItem21.Text = "goi_t_confirm_comboBoxEdit";
+            this.layoutControlItem21.Text = "正式确认";
             // 
             // colgoi_t_confirm
             // 
@@ -3887,7 +3887,7 @@ namespace kanban
             // 
             // colgcl_n_badPointMeter
             // 
-            this.colgcl_n_badPointMeter.Caption = "gcl_n_badPointMeter";
+            this.colgcl_n_badPointMeter.Caption = "扣点米数";
             this.colgcl_n_badPointMeter.FieldName = "gcl_n_badPointMeter";
             this.colgcl_n_badPointMeter.Name = "colgcl_n_badPointMeter";
             this.colgcl_n_badPointMeter.Visible = true;
@@ -3926,7 +3926,7 @@ namespace kanban
             // 
             this.layoutControlItem7.Name = "layoutControlItem7";
             this.layoutControlItem7.Control = this.goi_t_customer_do_textEdit;
-            this.layoutControlItem7.Text = "goi_t_customer_do";
+            this.layoutControlItem7.Text = "联系人";
             // 
             // colgod_n_reduce_ComboBox
             // 
@@ -3954,13 +3954,13 @@ namespace kanban
             // 
             this.layoutControlItem22.Name = "layoutControlItem22";
             this.layoutControlItem22.Control = this.goi_t_testType_comboBoxEdit;
-            this.layoutControlItem22.Text = "goi_t_testType_comboBoxEdit";
+            this.layoutControlItem22.Text = "质量标准";
             // 
             // layoutControlItem23
             // 
             this.layoutControlItem23.Name = "layoutControlItem23";
             this.layoutControlItem23.Control = this.goi_t_testContent_comboBoxEdit;
-            this.layoutControlItem23.Text = "goi_t_testContent_comboBoxEdit";
+            this.layoutControlItem23.Text = "检测内容";
             // 
             // panel9
             // 
@@ -3982,13 +3982,13 @@ namespace kanban
             // xtraTabPage8
             // 
             this.xtraTabPage8.Name = "xtraTabPage8";
-            this.xtraTabPage8.Text = "xtraTabPage8";
+            this.xtraTabPage8.Text = "材料采购";
             this.xtraTabPage8.Controls.Add(this.gridControl5);
             // 
             // xtraTabPage9
             // 
             this.xtraTabPage9.Name = "xtraTabPage9";
-            this.xtraTabPage9.Text = "xtraTabPage9";
+            this.xtraTabPage9.Text = "材料入库";
             this.xtraTabPage9.Controls.Add(this.gridControl6);
             // 
             // gridControl5
@@ -4214,13 +4214,13 @@ namespace kanban
             // xtraTabPage10
             // 
             this.xtraTabPage10.Name = "xtraTabPage10";
-            this.xtraTabPage10.Text = "xtraTabPage10";
+            this.xtraTabPage10.Text = "材料出库";
             this.xtraTabPage10.Controls.Add(this.gridControl7);
             // 
             // xtraTabPage11
             // 
             this.xtraTabPage11.Name = "xtraTabPage11";
-            this.xtraTabPage11.Text = "xtraTabPage11";
+            this.xtraTabPage11.Text = "材料退库";
             this.xtraTabPage11.Controls.Add(this.gridControl8);
             // 
             // gridControl7
@@ -4430,13 +4430,13 @@ namespace kanban
             // xtraTabPage12
             // 
             this.xtraTabPage12.Name = "xtraTabPage12";
-            this.xtraTabPage12.Text = "xtraTabPage12";
+            this.xtraTabPage12.Text = "成品入库";
             this.xtraTabPage12.Controls.Add(this.gridControl9);
             // 
             // xtraTabPage13
             // 
             this.xtraTabPage13.Name = "xtraTabPage13";
-            this.xtraTabPage13.Text = "xtraTabPage13";
+            this.xtraTabPage13.Text = "成品出库";
             this.xtraTabPage13.Controls.Add(this.gridControl10);
             // 
             // gridControl9
@@ -4537,7 +4537,7 @@ namespace kanban
             // 
             // colgpod_t_lotNumber
             // 
-            this.colgpod_t_lotNumber.Caption = "gpod_t_lotNumber";
+            this.colgpod_t_lotNumber.Caption = "缸号";
             this.colgpod_t_lotNumber.FieldName = "gpod_t_lotNumber";
             this.colgpod_t_lotNumber.Name = "colgpod_t_lotNumber";
             this.colgpod_t_lotNumber.Visible = true;
@@ -4553,7 +4553,7 @@ namespace kanban
             // 
             // colgpod_n_QTY
             // 
-            this.colgpod_n_QTY.Caption = "gpod_n_QTY";
+            this.colgpod_n_QTY.Caption = "匹/条/朵";
             this.colgpod_n_QTY.FieldName = "gpod_n_QTY";
             this.colgpod_n_QTY.Name = "colgpod_n_QTY";
             this.colgpod_n_QTY.Visible = true;
@@ -4561,7 +4561,7 @@ namespace kanban
             // 
             // colgpod_n_LENGTH
             // 
-            this.colgpod_n_LENGTH.Caption = "gpod_n_LENGTH";
+            this.colgpod_n_LENGTH.Caption = "单位数量";
             this.colgpod_n_LENGTH.FieldName = "gpod_n_LENGTH";
             this.colgpod_n_LENGTH.Name = "colgpod_n_LENGTH";
             this.colgpod_n_LENGTH.Visible = true;
@@ -4577,7 +4577,7 @@ namespace kanban
             // 
             // colgpl_a_id2
             // 
-            this.colgpl_a_id2.Caption = "gpl_a_id";
+            this.colgpl_a_id2.Caption = "选择产品";
             this.colgpl_a_id2.FieldName = "gpl_a_id";
             this.colgpl_a_id2.Name = "colgpl_a_id2";
             this.colgpl_a_id2.Visible = true;
@@ -4603,7 +4603,7 @@ namespace kanban
             // xtraTabPage14
             // 
             this.xtraTabPage14.Name = "xtraTabPage14";
-            this.xtraTabPage14.Text = "xtraTabPage14";
+            this.xtraTabPage14.Text = "成品退货";
             this.xtraTabPage14.Controls.Add(this.gridControl11);
             this.xtraTabPage14.Controls.Add(this.simpleButton_SCGY);
             this.xtraTabPage14.Controls.Add(this.simpleButton_barcodePrint);
@@ -4655,7 +4655,7 @@ namespace kanban
             // 
             // colgpod_n_QTY1
             // 
-            this.colgpod_n_QTY1.Caption = "gpod_n_QTY";
+            this.colgpod_n_QTY1.Caption = "匹/条/朵";
             this.colgpod_n_QTY1.FieldName = "gpod_n_QTY";
             this.colgpod_n_QTY1.Name = "colgpod_n_QTY1";
             this.colgpod_n_QTY1.Visible = true;
@@ -4803,7 +4803,7 @@ namespace kanban
             // 
             // colgpod_n_QTY2
             // 
-            this.colgpod_n_QTY2.Caption = "gpod_n_QTY";
+            this.colgpod_n_QTY2.Caption = "匹/条/朵";
             this.colgpod_n_QTY2.FieldName = "gpod_n_QTY";
             this.colgpod_n_QTY2.Name = "colgpod_n_QTY2";
             this.colgpod_n_QTY2.Visible = true;
@@ -4820,21 +4820,21 @@ namespace kanban
             // simpleButton_SCGY
             // 
             this.simpleButton_SCGY.Name = "simpleButton_SCGY";
-            this.simpleButton_SCGY.Text = "simpleButton_SCGY";
+            this.simpleButton_SCGY.Text = "上机工艺单";
             this.simpleButton_SCGY.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_SCGY.Size = new System.Drawing.Size(143, 25);
             // 
             // simpleButton_barcodePrint
             // 
             this.simpleButton_barcodePrint.Name = "simpleButton_barcodePrint";
-            this.simpleButton_barcodePrint.Text = "simpleButton_barcodePrint";
+            this.simpleButton_barcodePrint.Text = "生产流转条码";
             this.simpleButton_barcodePrint.Location = new System.Drawing.Point(157, 6);
             this.simpleButton_barcodePrint.Size = new System.Drawing.Size(199, 25);
             // 
             // xtraTabPage15
             // 
             this.xtraTabPage15.Name = "xtraTabPage15";
-            this.xtraTabPage15.Text = "xtraTabPage15";
+            this.xtraTabPage15.Text = "上机计划";
             this.xtraTabPage15.Controls.Add(this.panel11);
             this.xtraTabPage15.Controls.Add(this.panel10);
             // 
@@ -4855,7 +4855,7 @@ namespace kanban
             // simpleButton_workshop_plan_save
             // 
             this.simpleButton_workshop_plan_save.Name = "simpleButton_workshop_plan_save";
-            this.simpleButton_workshop_plan_save.Text = "simpleButton_workshop_plan_save";
+            this.simpleButton_workshop_plan_save.Text = "上机计划保存";
             this.simpleButton_workshop_plan_save.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_workshop_plan_save.Size = new System.Drawing.Size(241, 25);
             // 
@@ -4882,7 +4882,7 @@ namespace kanban
             // 
             // colgoi_a_id3
             // 
-            this.colgoi_a_id3.Caption = "goi_a_id";
+            this.colgoi_a_id3.Caption = "加工订单ID";
             this.colgoi_a_id3.FieldName = "goi_a_id";
             this.colgoi_a_id3.Name = "colgoi_a_id3";
             this.colgoi_a_id3.Visible = true;
@@ -4890,7 +4890,7 @@ namespace kanban
             // 
             // colgpl_a_id3
             // 
-            this.colgpl_a_id3.Caption = "gpl_a_id";
+            this.colgpl_a_id3.Caption = "选择产品";
             this.colgpl_a_id3.FieldName = "gpl_a_id";
             this.colgpl_a_id3.Name = "colgpl_a_id3";
             this.colgpl_a_id3.Visible = true;
@@ -4898,7 +4898,7 @@ namespace kanban
             // 
             // colgul_a_id
             // 
-            this.colgul_a_id.Caption = "gul_a_id";
+            this.colgul_a_id.Caption = "机台";
             this.colgul_a_id.ColumnEdit = this.colgul_a_id_GridLookUpEdit_1;
             this.colgul_a_id.FieldName = "gul_a_id";
             this.colgul_a_id.Name = "colgul_a_id";
@@ -4931,7 +4931,7 @@ namespace kanban
             // 
             // colgul_n_capcity
             // 
-            this.colgul_n_capcity.Caption = "gul_n_capcity";
+            this.colgul_n_capcity.Caption = "机台产能";
             this.colgul_n_capcity.FieldName = "gul_n_capcity";
             this.colgul_n_capcity.Name = "colgul_n_capcity";
             this.colgul_n_capcity.Visible = true;
@@ -4972,7 +4972,7 @@ namespace kanban
             // 
             // colgws_t_oprator
             // 
-            this.colgws_t_oprator.Caption = "gws_t_oprator";
+            this.colgws_t_oprator.Caption = "下发人员";
             this.colgws_t_oprator.FieldName = "gws_t_oprator";
             this.colgws_t_oprator.Name = "colgws_t_oprator";
             this.colgws_t_oprator.Visible = true;
@@ -4980,7 +4980,7 @@ namespace kanban
             // 
             // colgws_d_operatedate
             // 
-            this.colgws_d_operatedate.Caption = "gws_d_operatedate";
+            this.colgws_d_operatedate.Caption = "下发日期";
             this.colgws_d_operatedate.FieldName = "gws_d_operatedate";
             this.colgws_d_operatedate.Name = "colgws_d_operatedate";
             this.colgws_d_operatedate.Visible = true;
@@ -5010,7 +5010,7 @@ namespace kanban
             // 
             // colgul_t_provider
             // 
-            this.colgul_t_provider.Caption = "gul_t_provider";
+            this.colgul_t_provider.Caption = "机台型号";
             this.colgul_t_provider.FieldName = "gul_t_provider";
             this.colgul_t_provider.Name = "colgul_t_provider";
             this.colgul_t_provider.Visible = true;
@@ -5073,7 +5073,7 @@ namespace kanban
             // xtraTabPage16
             // 
             this.xtraTabPage16.Name = "xtraTabPage16";
-            this.xtraTabPage16.Text = "xtraTabPage16";
+            this.xtraTabPage16.Text = "首匹";
             this.xtraTabPage16.Controls.Add(this.panel14);
             this.xtraTabPage16.Controls.Add(this.panel13);
             this.xtraTabPage16.Controls.Add(this.panel12);
@@ -5114,7 +5114,7 @@ namespace kanban
             // simpleButton_firstconfirm
             // 
             this.simpleButton_firstconfirm.Name = "simpleButton_firstconfirm";
-            this.simpleButton_firstconfirm.Text = "simpleButton_firstconfirm";
+            this.simpleButton_firstconfirm.Text = "首匹保存";
             this.simpleButton_firstconfirm.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_firstconfirm.Size = new System.Drawing.Size(199, 25);
             // 
@@ -5125,7 +5125,7 @@ namespace kanban
             // 
             // colgws_a_id
             // 
-            this.colgws_a_id.Caption = "gws_a_id";
+            this.colgws_a_id.Caption = "指示ID";
             this.colgws_a_id.FieldName = "gws_a_id";
             this.colgws_a_id.Name = "colgws_a_id";
             this.colgws_a_id.Visible = true;
@@ -5133,7 +5133,7 @@ namespace kanban
             // 
             // colgoi_a_id4
             // 
-            this.colgoi_a_id4.Caption = "goi_a_id";
+            this.colgoi_a_id4.Caption = "加工订单ID";
             this.colgoi_a_id4.FieldName = "goi_a_id";
             this.colgoi_a_id4.Name = "colgoi_a_id4";
             this.colgoi_a_id4.Visible = true;
@@ -5141,7 +5141,7 @@ namespace kanban
             // 
             // colgpl_a_id4
             // 
-            this.colgpl_a_id4.Caption = "gpl_a_id";
+            this.colgpl_a_id4.Caption = "选择产品";
             this.colgpl_a_id4.FieldName = "gpl_a_id";
             this.colgpl_a_id4.Name = "colgpl_a_id4";
             this.colgpl_a_id4.Visible = true;
@@ -5149,7 +5149,7 @@ namespace kanban
             // 
             // colgul_a_id1
             // 
-            this.colgul_a_id1.Caption = "gul_a_id";
+            this.colgul_a_id1.Caption = "机台";
             this.colgul_a_id1.FieldName = "gul_a_id";
             this.colgul_a_id1.Name = "colgul_a_id1";
             this.colgul_a_id1.Visible = true;
@@ -5372,13 +5372,13 @@ namespace kanban
             // xtraTabPage17
             // 
             this.xtraTabPage17.Name = "xtraTabPage17";
-            this.xtraTabPage17.Text = "xtraTabPage17";
+            this.xtraTabPage17.Text = "生胚染整发货";
             this.xtraTabPage17.Controls.Add(this.gridControl14);
             // 
             // xtraTabPage18
             // 
             this.xtraTabPage18.Name = "xtraTabPage18";
-            this.xtraTabPage18.Text = "xtraTabPage18";
+            this.xtraTabPage18.Text = "生胚染整收货";
             this.xtraTabPage18.Controls.Add(this.gridControl15);
             this.xtraTabPage18.Controls.Add(this.simpleButton_showPlan);
             this.xtraTabPage18.Padding = new System.Windows.Forms.Padding(0, 39, 0, 0);
@@ -5585,13 +5585,13 @@ namespace kanban
             // simpleButton_showPlan
             // 
             this.simpleButton_showPlan.Name = "simpleButton_showPlan";
-            this.simpleButton_showPlan.Text = "simpleButton_showPlan";
+            this.simpleButton_showPlan.Text = "机台生产计划";
             this.simpleButton_showPlan.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_showPlan.Size = new System.Drawing.Size(171, 25);
             // 
             // colgws_a_id1
             // 
-            this.colgws_a_id1.Caption = "gws_a_id";
+            this.colgws_a_id1.Caption = "指示ID";
             this.colgws_a_id1.FieldName = "gws_a_id";
             this.colgws_a_id1.Name = "colgws_a_id1";
             this.colgws_a_id1.Visible = true;
@@ -5632,7 +5632,7 @@ namespace kanban
             // xtraTabPage19
             // 
             this.xtraTabPage19.Name = "xtraTabPage19";
-            this.xtraTabPage19.Text = "xtraTabPage19";
+            this.xtraTabPage19.Text = "生产记录";
             this.xtraTabPage19.Controls.Add(this.gridControl16);
             // 
             // gridControl16
@@ -5849,7 +5849,7 @@ namespace kanban
             // xtraTabPage20
             // 
             this.xtraTabPage20.Name = "xtraTabPage20";
-            this.xtraTabPage20.Text = "xtraTabPage20";
+            this.xtraTabPage20.Text = "部件信息";
             this.xtraTabPage20.Controls.Add(this.gridControl17);
             // 
             // gridControl17
@@ -5875,7 +5875,7 @@ namespace kanban
             // 
             // colgmc_a_id
             // 
-            this.colgmc_a_id.Caption = "gmc_a_id";
+            this.colgmc_a_id.Caption = "选择材料";
             this.colgmc_a_id.FieldName = "gmc_a_id";
             this.colgmc_a_id.Name = "colgmc_a_id";
             this.colgmc_a_id.Visible = true;
@@ -6006,7 +6006,7 @@ namespace kanban
             // xtraTabPage21
             // 
             this.xtraTabPage21.Name = "xtraTabPage21";
-            this.xtraTabPage21.Text = "xtraTabPage21";
+            this.xtraTabPage21.Text = "委外加工";
             this.xtraTabPage21.Controls.Add(this.gridControl18);
             this.xtraTabPage21.Controls.Add(this.panel16);
             this.xtraTabPage21.Controls.Add(this.panel15);
@@ -6048,14 +6048,14 @@ namespace kanban
             // simpleButton_outsourceSave
             // 
             this.simpleButton_outsourceSave.Name = "simpleButton_outsourceSave";
-            this.simpleButton_outsourceSave.Text = "simpleButton_outsourceSave";
+            this.simpleButton_outsourceSave.Text = "委外加工保存";
             this.simpleButton_outsourceSave.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_outsourceSave.Size = new System.Drawing.Size(206, 25);
             // 
             // simpleButton_outsourceOrder
             // 
             this.simpleButton_outsourceOrder.Name = "simpleButton_outsourceOrder";
-            this.simpleButton_outsourceOrder.Text = "simpleButton_outsourceOrder";
+            this.simpleButton_outsourceOrder.Text = "委外订单";
             this.simpleButton_outsourceOrder.Location = new System.Drawing.Point(220, 6);
             this.simpleButton_outsourceOrder.Size = new System.Drawing.Size(213, 25);
             // 
@@ -6074,7 +6074,7 @@ namespace kanban
             // 
             // colgoi_a_id5
             // 
-            this.colgoi_a_id5.Caption = "goi_a_id";
+            this.colgoi_a_id5.Caption = "加工订单ID";
             this.colgoi_a_id5.FieldName = "goi_a_id";
             this.colgoi_a_id5.Name = "colgoi_a_id5";
             this.colgoi_a_id5.Visible = true;
@@ -6082,7 +6082,7 @@ namespace kanban
             // 
             // colgpl_a_id5
             // 
-            this.colgpl_a_id5.Caption = "gpl_a_id";
+            this.colgpl_a_id5.Caption = "选择产品";
             this.colgpl_a_id5.FieldName = "gpl_a_id";
             this.colgpl_a_id5.Name = "colgpl_a_id5";
             this.colgpl_a_id5.Visible = true;
@@ -6174,7 +6174,7 @@ namespace kanban
             // 
             // colgcl_a_id2
             // 
-            this.colgcl_a_id2.Caption = "gcl_a_id";
+            this.colgcl_a_id2.Caption = "客户名称";
             this.colgcl_a_id2.ColumnEdit = this.colgcl_a_id2_GridLookUpEdit;
             this.colgcl_a_id2.FieldName = "gcl_a_id";
             this.colgcl_a_id2.Name = "colgcl_a_id2";
@@ -6256,7 +6256,7 @@ namespace kanban
             // simpleButton_outcomeMaterialPrepareExcel
             // 
             this.simpleButton_outcomeMaterialPrepareExcel.Name = "simpleButton_outcomeMaterialPrepareExcel";
-            this.simpleButton_outcomeMaterialPrepareExcel.Text = "simpleButton_outcomeMaterialPrepareExcel";
+            this.simpleButton_outcomeMaterialPrepareExcel.Text = "导出限额领料单";
             this.simpleButton_outcomeMaterialPrepareExcel.Location = new System.Drawing.Point(439, 6);
             this.simpleButton_outcomeMaterialPrepareExcel.Size = new System.Drawing.Size(304, 25);
             // 
@@ -6355,7 +6355,7 @@ namespace kanban
             // simpleButton_outcomeChangeNeedleNumExcel
             // 
             this.simpleButton_outcomeChangeNeedleNumExcel.Name = "simpleButton_outcomeChangeNeedleNumExcel";
-            this.simpleButton_outcomeChangeNeedleNumExcel.Text = "simpleButton_outcomeChangeNeedleNumExcel";
+            this.simpleButton_outcomeChangeNeedleNumExcel.Text = "导出工艺修改针数";
             this.simpleButton_outcomeChangeNeedleNumExcel.Location = new System.Drawing.Point(857, 6);
             this.simpleButton_outcomeChangeNeedleNumExcel.Size = new System.Drawing.Size(304, 25);
             // 
@@ -6428,7 +6428,7 @@ namespace kanban
             // xtraTabPage22
             // 
             this.xtraTabPage22.Name = "xtraTabPage22";
-            this.xtraTabPage22.Text = "xtraTabPage22";
+            this.xtraTabPage22.Text = "出货通知";
             this.xtraTabPage22.Controls.Add(this.gridControl19);
             this.xtraTabPage22.Controls.Add(this.panel19);
             this.xtraTabPage22.Controls.Add(this.panel21);
@@ -6537,7 +6537,7 @@ namespace kanban
             // simpleButton_outcomePlanInput
             // 
             this.simpleButton_outcomePlanInput.Name = "simpleButton_outcomePlanInput";
-            this.simpleButton_outcomePlanInput.Text = "simpleButton_outcomePlanInput";
+            this.simpleButton_outcomePlanInput.Text = "出货通知录入";
             this.simpleButton_outcomePlanInput.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_outcomePlanInput.Size = new System.Drawing.Size(227, 25);
             // 
@@ -6556,7 +6556,7 @@ namespace kanban
             // 
             // colgoi_a_id6
             // 
-            this.colgoi_a_id6.Caption = "goi_a_id";
+            this.colgoi_a_id6.Caption = "加工订单ID";
             this.colgoi_a_id6.FieldName = "goi_a_id";
             this.colgoi_a_id6.Name = "colgoi_a_id6";
             this.colgoi_a_id6.Visible = true;
@@ -6564,7 +6564,7 @@ namespace kanban
             // 
             // colgpl_a_id6
             // 
-            this.colgpl_a_id6.Caption = "gpl_a_id";
+            this.colgpl_a_id6.Caption = "选择产品";
             this.colgpl_a_id6.FieldName = "gpl_a_id";
             this.colgpl_a_id6.Name = "colgpl_a_id6";
             this.colgpl_a_id6.Visible = true;
@@ -6716,7 +6716,7 @@ namespace kanban
             // labelControl2
             // 
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Text = "labelControl2";
+            this.labelControl2.Text = "出货右数量";
             this.labelControl2.Location = new System.Drawing.Point(329, 9);
             this.labelControl2.Size = new System.Drawing.Size(95, 20);
             // 
@@ -6831,7 +6831,7 @@ namespace kanban
             // labelControl9
             // 
             this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Text = "labelControl9";
+            this.labelControl9.Text = "包装方式";
             this.labelControl9.Location = new System.Drawing.Point(857, 40);
             this.labelControl9.Size = new System.Drawing.Size(95, 20);
             // 
@@ -6915,7 +6915,7 @@ namespace kanban
             // simpleButton_materialUseInStock
             // 
             this.simpleButton_materialUseInStock.Name = "simpleButton_materialUseInStock";
-            this.simpleButton_materialUseInStock.Text = "simpleButton_materialUseInStock";
+            this.simpleButton_materialUseInStock.Text = "使用库存录入";
             this.simpleButton_materialUseInStock.Location = new System.Drawing.Point(134, 65);
             this.simpleButton_materialUseInStock.Size = new System.Drawing.Size(241, 25);
             // 
@@ -6935,7 +6935,7 @@ namespace kanban
             // labelControl13
             // 
             this.labelControl13.Name = "labelControl13";
-            this.labelControl13.Text = "gci_a_id";
+            this.labelControl13.Text = "币种";
             this.labelControl13.Location = new System.Drawing.Point(569, 68);
             this.labelControl13.Size = new System.Drawing.Size(60, 20);
             // 
@@ -6964,7 +6964,7 @@ namespace kanban
             // labelControl15
             // 
             this.labelControl15.Name = "labelControl15";
-            this.labelControl15.Text = "gpc_a_id";
+            this.labelControl15.Text = "供应商";
             this.labelControl15.Location = new System.Drawing.Point(933, 68);
             this.labelControl15.Size = new System.Drawing.Size(60, 20);
             // 
@@ -6987,7 +6987,7 @@ namespace kanban
             // labelControl17
             // 
             this.labelControl17.Name = "labelControl17";
-            this.labelControl17.Text = "labelControl17";
+            this.labelControl17.Text = "短装";
             this.labelControl17.Location = new System.Drawing.Point(8, 99);
             this.labelControl17.Size = new System.Drawing.Size(102, 20);
             // 
@@ -7021,7 +7021,7 @@ namespace kanban
             // labelControl19
             // 
             this.labelControl19.Name = "labelControl19";
-            this.labelControl19.Text = "labelControl19";
+            this.labelControl19.Text = "溢装";
             this.labelControl19.Location = new System.Drawing.Point(520, 99);
             this.labelControl19.Size = new System.Drawing.Size(102, 20);
             // 
@@ -7062,7 +7062,7 @@ namespace kanban
             // simpleButton_outcomeMachinePlanExcel
             // 
             this.simpleButton_outcomeMachinePlanExcel.Name = "simpleButton_outcomeMachinePlanExcel";
-            this.simpleButton_outcomeMachinePlanExcel.Text = "simpleButton_outcomeMachinePlanExcel";
+            this.simpleButton_outcomeMachinePlanExcel.Text = "导出排机";
             this.simpleButton_outcomeMachinePlanExcel.Location = new System.Drawing.Point(754, 96);
             this.simpleButton_outcomeMachinePlanExcel.Size = new System.Drawing.Size(276, 25);
             // 
@@ -7084,7 +7084,7 @@ namespace kanban
             // simpleButton_receive
             // 
             this.simpleButton_receive.Name = "simpleButton_receive";
-            this.simpleButton_receive.Text = "simpleButton_receive";
+            this.simpleButton_receive.Text = "收单";
             this.simpleButton_receive.Location = new System.Drawing.Point(8, 127);
             this.simpleButton_receive.Size = new System.Drawing.Size(164, 25);
             // 
@@ -7157,7 +7157,7 @@ namespace kanban
             // labelControl70
             // 
             this.labelControl70.Name = "labelControl70";
-            this.labelControl70.Text = "labelControl70";
+            this.labelControl70.Text = "对色要求";
             this.labelControl70.Location = new System.Drawing.Point(703, 130);
             this.labelControl70.Size = new System.Drawing.Size(102, 20);
             // 
@@ -7224,7 +7224,7 @@ namespace kanban
             // 
             // colgod_d_requestMaterial_time
             // 
-            this.colgod_d_requestMaterial_time.Caption = "god_d_requestMaterial_time";
+            this.colgod_d_requestMaterial_time.Caption = "领用日期";
             this.colgod_d_requestMaterial_time.FieldName = "god_d_requestMaterial_time";
             this.colgod_d_requestMaterial_time.Name = "colgod_d_requestMaterial_time";
             this.colgod_d_requestMaterial_time.Visible = true;
@@ -7239,7 +7239,7 @@ namespace kanban
             // labelControl20
             // 
             this.labelControl20.Name = "labelControl20";
-            this.labelControl20.Text = "labelControl20";
+            this.labelControl20.Text = "发往客户";
             this.labelControl20.Location = new System.Drawing.Point(1023, 130);
             this.labelControl20.Size = new System.Drawing.Size(102, 20);
             // 
@@ -7257,7 +7257,7 @@ namespace kanban
             // simpleButton_afterDealSheet
             // 
             this.simpleButton_afterDealSheet.Name = "simpleButton_afterDealSheet";
-            this.simpleButton_afterDealSheet.Text = "simpleButton_afterDealSheet";
+            this.simpleButton_afterDealSheet.Text = "导出包装指示单";
             this.simpleButton_afterDealSheet.Location = new System.Drawing.Point(144, 158);
             this.simpleButton_afterDealSheet.Size = new System.Drawing.Size(213, 25);
             // 
@@ -7493,7 +7493,7 @@ namespace kanban
             // simpleButton_outcomePlanList
             // 
             this.simpleButton_outcomePlanList.Name = "simpleButton_outcomePlanList";
-            this.simpleButton_outcomePlanList.Text = "simpleButton_outcomePlanList";
+            this.simpleButton_outcomePlanList.Text = "出货通知列表";
             this.simpleButton_outcomePlanList.Location = new System.Drawing.Point(306, 189);
             this.simpleButton_outcomePlanList.Size = new System.Drawing.Size(220, 25);
             // 
@@ -7631,7 +7631,7 @@ namespace kanban
             // 
             // colgpl_t_series2
             // 
-            this.colgpl_t_series2.Caption = "gpl_t_series";
+            this.colgpl_t_series2.Caption = "品种";
             this.colgpl_t_series2.FieldName = "gpl_t_series";
             this.colgpl_t_series2.Name = "colgpl_t_series2";
             this.colgpl_t_series2.Visible = true;
@@ -7693,14 +7693,14 @@ namespace kanban
             // simpleButton_barcodeProduce
             // 
             this.simpleButton_barcodeProduce.Name = "simpleButton_barcodeProduce";
-            this.simpleButton_barcodeProduce.Text = "simpleButton_barcodeProduce";
+            this.simpleButton_barcodeProduce.Text = "条码生产明细";
             this.simpleButton_barcodeProduce.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_barcodeProduce.Size = new System.Drawing.Size(213, 25);
             // 
             // labelControl26
             // 
             this.labelControl26.Name = "labelControl26";
-            this.labelControl26.Text = "labelControl26";
+            this.labelControl26.Text = "剪毛用时";
             this.labelControl26.Location = new System.Drawing.Point(227, 9);
             this.labelControl26.Size = new System.Drawing.Size(102, 20);
             // 
@@ -7713,7 +7713,7 @@ namespace kanban
             // simpleButton_saveCostTime
             // 
             this.simpleButton_saveCostTime.Name = "simpleButton_saveCostTime";
-            this.simpleButton_saveCostTime.Text = "simpleButton_saveCostTime";
+            this.simpleButton_saveCostTime.Text = "保存用时";
             this.simpleButton_saveCostTime.Location = new System.Drawing.Point(461, 6);
             this.simpleButton_saveCostTime.Size = new System.Drawing.Size(199, 25);
             // 
@@ -7726,7 +7726,7 @@ namespace kanban
             // labelControl28
             // 
             this.labelControl28.Name = "labelControl28";
-            this.labelControl28.Text = "labelControl28";
+            this.labelControl28.Text = "更新时间";
             this.labelControl28.Location = new System.Drawing.Point(792, 9);
             this.labelControl28.Size = new System.Drawing.Size(102, 20);
             // 
@@ -7739,7 +7739,7 @@ namespace kanban
             // labelControl27
             // 
             this.labelControl27.Name = "labelControl27";
-            this.labelControl27.Text = "labelControl27";
+            this.labelControl27.Text = "更新人员";
             this.labelControl27.Location = new System.Drawing.Point(1026, 9);
             this.labelControl27.Size = new System.Drawing.Size(102, 20);
             // 
@@ -7988,7 +7988,7 @@ namespace kanban
             // xtraTabPage23
             // 
             this.xtraTabPage23.Name = "xtraTabPage23";
-            this.xtraTabPage23.Text = "xtraTabPage23";
+            this.xtraTabPage23.Text = "生产补数";
             this.xtraTabPage23.Controls.Add(this.gridControl20);
             this.xtraTabPage23.Controls.Add(this.simpleButton_finallyExamine);
             this.xtraTabPage23.Controls.Add(this.simpleButton_afterDealJM);
@@ -8019,7 +8019,7 @@ namespace kanban
             // 
             // colgpc_a_id
             // 
-            this.colgpc_a_id.Caption = "gpc_a_id";
+            this.colgpc_a_id.Caption = "供应商";
             this.colgpc_a_id.FieldName = "gpc_a_id";
             this.colgpc_a_id.Name = "colgpc_a_id";
             this.colgpc_a_id.Visible = true;
@@ -8027,7 +8027,7 @@ namespace kanban
             // 
             // colgoi_a_id7
             // 
-            this.colgoi_a_id7.Caption = "goi_a_id";
+            this.colgoi_a_id7.Caption = "加工订单ID";
             this.colgoi_a_id7.FieldName = "goi_a_id";
             this.colgoi_a_id7.Name = "colgoi_a_id7";
             this.colgoi_a_id7.Visible = true;
@@ -8035,7 +8035,7 @@ namespace kanban
             // 
             // colgpl_a_id7
             // 
-            this.colgpl_a_id7.Caption = "gpl_a_id";
+            this.colgpl_a_id7.Caption = "选择产品";
             this.colgpl_a_id7.FieldName = "gpl_a_id";
             this.colgpl_a_id7.Name = "colgpl_a_id7";
             this.colgpl_a_id7.Visible = true;
@@ -8321,7 +8321,7 @@ namespace kanban
             // 
             this.layoutControlItem24.Name = "layoutControlItem24";
             this.layoutControlItem24.Control = this.checkEdit_autoRL;
-            this.layoutControlItem24.Text = "checkEdit_autoRL";
+            this.layoutControlItem24.Text = "将总和平分到左右";
             // 
             // colgod_n_fee_surcharge1
             // 
@@ -8334,7 +8334,7 @@ namespace kanban
             // simpleButton_barcodeTrace
             // 
             this.simpleButton_barcodeTrace.Name = "simpleButton_barcodeTrace";
-            this.simpleButton_barcodeTrace.Text = "simpleButton_barcodeTrace";
+            this.simpleButton_barcodeTrace.Text = "条码跟踪";
             this.simpleButton_barcodeTrace.Location = new System.Drawing.Point(361, 6);
             this.simpleButton_barcodeTrace.Size = new System.Drawing.Size(199, 25);
             // 
@@ -8366,7 +8366,7 @@ namespace kanban
             // 
             // colgsd_a_id
             // 
-            this.colgsd_a_id.Caption = "gsd_a_id";
+            this.colgsd_a_id.Caption = "采购ID";
             this.colgsd_a_id.FieldName = "gsd_a_id";
             this.colgsd_a_id.Name = "colgsd_a_id";
             this.colgsd_a_id.Visible = true;
@@ -8463,7 +8463,7 @@ namespace kanban
             // xtraTabPage24
             // 
             this.xtraTabPage24.Name = "xtraTabPage24";
-            this.xtraTabPage24.Text = "xtraTabPage24";
+            this.xtraTabPage24.Text = "序列生产";
             this.xtraTabPage24.Controls.Add(this.chartControl8);
             this.xtraTabPage24.Controls.Add(this.panel27);
             this.xtraTabPage24.Controls.Add(this.panel26);
@@ -8566,25 +8566,54 @@ namespace kanban
             this.gpc_t_reason_comboBoxEdit.Name = "gpc_t_reason_comboBoxEdit";
             this.gpc_t_reason_comboBoxEdit.Location = new System.Drawing.Point(8, 6);
             this.gpc_t_reason_comboBoxEdit.Size = new System.Drawing.Size(120, 22);
+            this.gpc_t_reason_comboBoxEdit.Properties.Items.AddRange(new object[] {
+            "单边",
+            "故障超标",
+            "松纱",
+            "破孔",
+            "空隙",
+            "走位",
+            "机台作废",
+            "脱落",
+            "缸差单边",
+            "染整报废",
+            "不对波",
+            "幅宽不足",
+            "变形",
+            "颜色不对",
+            "歪斜",
+            "挂纱",
+            "水溶不净",
+            "裁破边",
+            "油污",
+            "沾色",
+            "翻后纱",
+            "用错线",
+            "花型效果不ok",
+            "纱线颜色不ok",
+            "网布不平(机台)",
+            "网布不平(染整)",
+            "网布条纹",
+            "擦伤"});
             // 
             // gpc_t_reason_labelControl
             // 
             this.gpc_t_reason_labelControl.Name = "gpc_t_reason_labelControl";
-            this.gpc_t_reason_labelControl.Text = "gpc_t_reason_labelControl";
+            this.gpc_t_reason_labelControl.Text = "补数原因";
             this.gpc_t_reason_labelControl.Location = new System.Drawing.Point(134, 9);
             this.gpc_t_reason_labelControl.Size = new System.Drawing.Size(179, 20);
             // 
             // simpleButton_addProduceNum
             // 
             this.simpleButton_addProduceNum.Name = "simpleButton_addProduceNum";
-            this.simpleButton_addProduceNum.Text = "simpleButton_addProduceNum";
+            this.simpleButton_addProduceNum.Text = "生产补数";
             this.simpleButton_addProduceNum.Location = new System.Drawing.Point(319, 6);
             this.simpleButton_addProduceNum.Size = new System.Drawing.Size(206, 25);
             // 
             // labelControl31
             // 
             this.labelControl31.Name = "labelControl31";
-            this.labelControl31.Text = "labelControl31";
+            this.labelControl31.Text = "补数匹数";
             this.labelControl31.Location = new System.Drawing.Point(531, 9);
             this.labelControl31.Size = new System.Drawing.Size(102, 20);
             // 
@@ -8625,7 +8654,7 @@ namespace kanban
             // simpleButton_confirmMachinePlan
             // 
             this.simpleButton_confirmMachinePlan.Name = "simpleButton_confirmMachinePlan";
-            this.simpleButton_confirmMachinePlan.Text = "simpleButton_confirmMachinePlan";
+            this.simpleButton_confirmMachinePlan.Text = "上机安排";
             this.simpleButton_confirmMachinePlan.Location = new System.Drawing.Point(765, 6);
             this.simpleButton_confirmMachinePlan.Size = new System.Drawing.Size(241, 25);
             // 
@@ -8696,7 +8725,7 @@ namespace kanban
             // xtraTabPage25
             // 
             this.xtraTabPage25.Name = "xtraTabPage25";
-            this.xtraTabPage25.Text = "xtraTabPage25";
+            this.xtraTabPage25.Text = "预测订单";
             this.xtraTabPage25.Controls.Add(this.panel29);
             this.xtraTabPage25.Controls.Add(this.labelControl32);
             this.xtraTabPage25.Controls.Add(this.gws_a_id_comboBoxEdit);
@@ -8807,7 +8836,7 @@ namespace kanban
             // labelControl32
             // 
             this.labelControl32.Name = "labelControl32";
-            this.labelControl32.Text = "gws_a_id";
+            this.labelControl32.Text = "指示ID";
             this.labelControl32.Location = new System.Drawing.Point(8, 9);
             this.labelControl32.Size = new System.Drawing.Size(60, 20);
             // 
@@ -9011,7 +9040,7 @@ namespace kanban
             // 
             this.layoutControlItem29.Name = "layoutControlItem29";
             this.layoutControlItem29.Control = this.goi_d_update_time_dateEdit;
-            this.layoutControlItem29.Text = "goi_d_update_time_dateEdit";
+            this.layoutControlItem29.Text = "更新时间";
             // 
             // barButtonItem5
             // 
@@ -9028,7 +9057,7 @@ namespace kanban
             // simpleButton_orderTrace
             // 
             this.simpleButton_orderTrace.Name = "simpleButton_orderTrace";
-            this.simpleButton_orderTrace.Text = "simpleButton_orderTrace";
+            this.simpleButton_orderTrace.Text = "订单进度跟踪";
             this.simpleButton_orderTrace.Location = new System.Drawing.Point(276, 6);
             this.simpleButton_orderTrace.Size = new System.Drawing.Size(185, 25);
             // 
@@ -9043,7 +9072,7 @@ namespace kanban
             // simpleButton_outcomeOrderList
             // 
             this.simpleButton_outcomeOrderList.Name = "simpleButton_outcomeOrderList";
-            this.simpleButton_outcomeOrderList.Text = "simpleButton_outcomeOrderList";
+            this.simpleButton_outcomeOrderList.Text = "导出订单列表";
             this.simpleButton_outcomeOrderList.Location = new System.Drawing.Point(467, 6);
             this.simpleButton_outcomeOrderList.Size = new System.Drawing.Size(227, 25);
             // 
@@ -9128,7 +9157,7 @@ namespace kanban
             // 
             // colgoi_a_id8
             // 
-            this.colgoi_a_id8.Caption = "goi_a_id";
+            this.colgoi_a_id8.Caption = "加工订单ID";
             this.colgoi_a_id8.FieldName = "goi_a_id";
             this.colgoi_a_id8.Name = "colgoi_a_id8";
             this.colgoi_a_id8.Visible = true;
@@ -9136,7 +9165,7 @@ namespace kanban
             // 
             // colgpl_a_id8
             // 
-            this.colgpl_a_id8.Caption = "gpl_a_id";
+            this.colgpl_a_id8.Caption = "选择产品";
             this.colgpl_a_id8.FieldName = "gpl_a_id";
             this.colgpl_a_id8.Name = "colgpl_a_id8";
             this.colgpl_a_id8.Visible = true;
@@ -9152,7 +9181,7 @@ namespace kanban
             // 
             // colgmc_a_id1
             // 
-            this.colgmc_a_id1.Caption = "gmc_a_id";
+            this.colgmc_a_id1.Caption = "选择材料";
             this.colgmc_a_id1.FieldName = "gmc_a_id";
             this.colgmc_a_id1.Name = "colgmc_a_id1";
             this.colgmc_a_id1.Visible = true;
@@ -9269,14 +9298,14 @@ namespace kanban
             // simpleButton_copyWorksheetMaterial
             // 
             this.simpleButton_copyWorksheetMaterial.Name = "simpleButton_copyWorksheetMaterial";
-            this.simpleButton_copyWorksheetMaterial.Text = "simpleButton_copyWorksheetMaterial";
+            this.simpleButton_copyWorksheetMaterial.Text = "复制材料缸号";
             this.simpleButton_copyWorksheetMaterial.Location = new System.Drawing.Point(8, 6);
             this.simpleButton_copyWorksheetMaterial.Size = new System.Drawing.Size(262, 25);
             // 
             // simpleButton_deleteWorksheetMaterial
             // 
             this.simpleButton_deleteWorksheetMaterial.Name = "simpleButton_deleteWorksheetMaterial";
-            this.simpleButton_deleteWorksheetMaterial.Text = "simpleButton_deleteWorksheetMaterial";
+            this.simpleButton_deleteWorksheetMaterial.Text = "删除材料缸号";
             this.simpleButton_deleteWorksheetMaterial.Location = new System.Drawing.Point(276, 6);
             this.simpleButton_deleteWorksheetMaterial.Size = new System.Drawing.Size(276, 25);
             // 
@@ -9297,7 +9326,7 @@ namespace kanban
             // simpleButton_fillMaterialLot
             // 
             this.simpleButton_fillMaterialLot.Name = "simpleButton_fillMaterialLot";
-            this.simpleButton_fillMaterialLot.Text = "simpleButton_fillMaterialLot";
+            this.simpleButton_fillMaterialLot.Text = "自动填充缸号";
             this.simpleButton_fillMaterialLot.Location = new System.Drawing.Point(558, 6);
             this.simpleButton_fillMaterialLot.Size = new System.Drawing.Size(220, 25);
             // 
@@ -9325,7 +9354,7 @@ namespace kanban
             // simpleButton_printMaterialLabel
             // 
             this.simpleButton_printMaterialLabel.Name = "simpleButton_printMaterialLabel";
-            this.simpleButton_printMaterialLabel.Text = "simpleButton_printMaterialLabel";
+            this.simpleButton_printMaterialLabel.Text = "打印表线标签";
             this.simpleButton_printMaterialLabel.Location = new System.Drawing.Point(8, 37);
             this.simpleButton_printMaterialLabel.Size = new System.Drawing.Size(241, 25);
             // 
@@ -9590,7 +9619,7 @@ namespace kanban
             // simpleButton_firstconfirmList
             // 
             this.simpleButton_firstconfirmList.Name = "simpleButton_firstconfirmList";
-            this.simpleButton_firstconfirmList.Text = "simpleButton_firstconfirmList";
+            this.simpleButton_firstconfirmList.Text = "首匹列表";
             this.simpleButton_firstconfirmList.Location = new System.Drawing.Point(255, 37);
             this.simpleButton_firstconfirmList.Size = new System.Drawing.Size(227, 25);
             // 
@@ -9611,14 +9640,14 @@ namespace kanban
             // labelControl_materialPrepare_plan
             // 
             this.labelControl_materialPrepare_plan.Name = "labelControl_materialPrepare_plan";
-            this.labelControl_materialPrepare_plan.Text = "labelControl_materialPrepare_plan";
+            this.labelControl_materialPrepare_plan.Text = "计划齐料日期";
             this.labelControl_materialPrepare_plan.Location = new System.Drawing.Point(488, 40);
             this.labelControl_materialPrepare_plan.Size = new System.Drawing.Size(235, 20);
             // 
             // simpleButton_setMaterialPreparePlanDate
             // 
             this.simpleButton_setMaterialPreparePlanDate.Name = "simpleButton_setMaterialPreparePlanDate";
-            this.simpleButton_setMaterialPreparePlanDate.Text = "simpleButton_setMaterialPreparePlanDate";
+            this.simpleButton_setMaterialPreparePlanDate.Text = "设置计划齐料日期";
             this.simpleButton_setMaterialPreparePlanDate.Location = new System.Drawing.Point(729, 37);
             this.simpleButton_setMaterialPreparePlanDate.Size = new System.Drawing.Size(297, 25);
             // 
@@ -9645,7 +9674,7 @@ namespace kanban
             // simpleButton_setNoNeedMachinePlan
             // 
             this.simpleButton_setNoNeedMachinePlan.Name = "simpleButton_setNoNeedMachinePlan";
-            this.simpleButton_setNoNeedMachinePlan.Text = "simpleButton_setNoNeedMachinePlan";
+            this.simpleButton_setNoNeedMachinePlan.Text = "设置无需上机";
             this.simpleButton_setNoNeedMachinePlan.Location = new System.Drawing.Point(8, 68);
             this.simpleButton_setNoNeedMachinePlan.Size = new System.Drawing.Size(255, 25);
             // 
@@ -9699,21 +9728,21 @@ namespace kanban
             // simpleButton_packageLabel
             // 
             this.simpleButton_packageLabel.Name = "simpleButton_packageLabel";
-            this.simpleButton_packageLabel.Text = "simpleButton_packageLabel";
+            this.simpleButton_packageLabel.Text = "外发包装标签打印";
             this.simpleButton_packageLabel.Location = new System.Drawing.Point(269, 68);
             this.simpleButton_packageLabel.Size = new System.Drawing.Size(199, 25);
             // 
             // simpleButton_fabricBulkOrder
             // 
             this.simpleButton_fabricBulkOrder.Name = "simpleButton_fabricBulkOrder";
-            this.simpleButton_fabricBulkOrder.Text = "simpleButton_fabricBulkOrder";
+            this.simpleButton_fabricBulkOrder.Text = "网布大货订单";
             this.simpleButton_fabricBulkOrder.Location = new System.Drawing.Point(474, 68);
             this.simpleButton_fabricBulkOrder.Size = new System.Drawing.Size(220, 25);
             // 
             // simpleButton_yarnBulkOrder
             // 
             this.simpleButton_yarnBulkOrder.Name = "simpleButton_yarnBulkOrder";
-            this.simpleButton_yarnBulkOrder.Text = "simpleButton_yarnBulkOrder";
+            this.simpleButton_yarnBulkOrder.Text = "纱线大货订单";
             this.simpleButton_yarnBulkOrder.Location = new System.Drawing.Point(700, 68);
             this.simpleButton_yarnBulkOrder.Size = new System.Drawing.Size(206, 25);
             // 

@@ -324,8 +324,6 @@ namespace kanban.Tests
             Db.Exec("delete from gh_unit_list where gul_t_code = '020M'");
             Db.Exec("insert into gh_unit_list(gul_t_code, gul_t_name, gul_t_workShop) values ('020M', '机台020', '全部')");
             int gul = Id("select gul_a_id from gh_unit_list where gul_t_code = '020M'");
-            Db.Exec("delete from c_factory_calendar where factory_calendar_date = ?", DateTime.Today);
-            Db.Exec("insert into c_factory_calendar(factory_calendar_date) values (?)", DateTime.Today);
             Db.Exec("insert into gh_worksheet_main(gul_a_id, goi_t_code, gpl_t_code, gws_n_quantity, gws_d_startdate, gws_d_enddate) values (?, '020-JH1', 'P020-JH1', 10, ?, ?)",
                 gul, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
             FrmMain board = Board("T_020", "nav_0103");
@@ -677,6 +675,38 @@ namespace kanban.Tests
                 Ui.Field<DevExpress.XtraEditors.BaseEdit>(forecast, "gof_d_forecast_order_dateEdit").EditValue = DateTime.Today.AddDays(7);
                 Assert.Contains("录入成功", Raised(() => Ui.Call(forecast, "simpleButton_forecast_input_Click", null, EventArgs.Empty)));
                 Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("select gof_n_forecast_num from gh_order_forecast where gpl_a_id = 20121")));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
+        public void A_foreman_tops_up_an_order_line_for_a_listed_reason_only()
+        {
+            int goi = AddOrder("020-BS1", User, "P020-BS1", 20181);
+            Db.Exec("delete from gh_producenum_change where gpl_a_id = 20181");
+            Db.Exec("delete from gh_order_tech_1 where gpl_a_id = 20181");
+            Db.Exec("insert into gh_order_tech_1(goi_a_id, gpl_a_id, gpl_t_code, got_n_produceNum) values (?, 20181, 'P020-BS1', 10)", goi);
+            FrmMain board = Board("T_020", "nav_0102");
+            GlobalManager.UserPosition = "领班";  // as the login leaves it for an employee whose gei_t_position is 领班
+            try
+            {
+                Form screen = Open(board, "nav_0102", "FrmXSDD");
+                Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                Raised(() => list.FocusedRowHandle = Row(list, "goi_t_code", "020-BS1"));
+                Raised(() => Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage24"));
+                var reason = Ui.Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "gpc_t_reason_comboBoxEdit");
+                var topUp = Ui.Field<DevExpress.XtraEditors.SimpleButton>(screen, "simpleButton_addProduceNum");
+                Assert.True(topUp.Visible && topUp.Enabled);
+                Ui.Field<DevExpress.XtraEditors.BaseEdit>(screen, "gpc_n_fan_change_textEdit").EditValue = "2";
+
+                reason.Text = "机器故障";
+                Assert.Contains("补数原因不在范围内", Raised(() => topUp.PerformClick()));
+                reason.SelectedIndex = reason.Properties.Items.IndexOf("破孔");
+                Assert.Contains("生产补数成功", Raised(() => topUp.PerformClick()));
+
+                Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("select got_n_produceNum from gh_order_tech_1 where gpl_a_id = 20181")));
+                Assert.Equal("破孔", Db.Scalar("select gpc_t_reason from gh_producenum_change where gpl_a_id = 20181 and gpc_n_fan_old = 10 and gpc_n_fan = 12 and gpc_n_fan_change = 2"));
             }
             finally { Close(board); }
         }
