@@ -1894,7 +1894,7 @@ namespace kanban
             // groupControl1
             // 
             this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Text = "";
+            this.groupControl1.Text = "定型处理";
             this.groupControl1.Controls.Add(this.checkEdit10);
             this.groupControl1.Controls.Add(this.checkEdit13);
             this.groupControl1.Controls.Add(this.checkEdit12);
@@ -1906,35 +1906,35 @@ namespace kanban
             // checkEdit10
             // 
             this.checkEdit10.Name = "checkEdit10";
-            this.checkEdit10.Properties.Caption = "checkEdit10";
+            this.checkEdit10.Properties.Caption = "预定型";
             this.checkEdit10.Location = new System.Drawing.Point(8, 6);
             this.checkEdit10.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit13
             // 
             this.checkEdit13.Name = "checkEdit13";
-            this.checkEdit13.Properties.Caption = "checkEdit13";
+            this.checkEdit13.Properties.Caption = "烘干";
             this.checkEdit13.Location = new System.Drawing.Point(117, 6);
             this.checkEdit13.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit12
             // 
             this.checkEdit12.Name = "checkEdit12";
-            this.checkEdit12.Properties.Caption = "checkEdit12";
+            this.checkEdit12.Properties.Caption = "压光";
             this.checkEdit12.Location = new System.Drawing.Point(8, 34);
             this.checkEdit12.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit11
             // 
             this.checkEdit11.Name = "checkEdit11";
-            this.checkEdit11.Properties.Caption = "checkEdit11";
+            this.checkEdit11.Properties.Caption = "定型";
             this.checkEdit11.Location = new System.Drawing.Point(117, 34);
             this.checkEdit11.Size = new System.Drawing.Size(103, 22);
             // 
             // groupControl2
             // 
             this.groupControl2.Name = "groupControl2";
-            this.groupControl2.Text = "";
+            this.groupControl2.Text = "水溶方式";
             this.groupControl2.Controls.Add(this.checkEdit14);
             this.groupControl2.Controls.Add(this.checkEdit15);
             this.groupControl2.Controls.Add(this.checkEdit16);
@@ -1945,28 +1945,28 @@ namespace kanban
             // checkEdit14
             // 
             this.checkEdit14.Name = "checkEdit14";
-            this.checkEdit14.Properties.Caption = "checkEdit14";
+            this.checkEdit14.Properties.Caption = "水溶槽";
             this.checkEdit14.Location = new System.Drawing.Point(8, 6);
             this.checkEdit14.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit15
             // 
             this.checkEdit15.Name = "checkEdit15";
-            this.checkEdit15.Properties.Caption = "checkEdit15";
+            this.checkEdit15.Properties.Caption = "卷溶";
             this.checkEdit15.Location = new System.Drawing.Point(8, 34);
             this.checkEdit15.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit16
             // 
             this.checkEdit16.Name = "checkEdit16";
-            this.checkEdit16.Properties.Caption = "checkEdit16";
+            this.checkEdit16.Properties.Caption = "经轴机";
             this.checkEdit16.Location = new System.Drawing.Point(8, 62);
             this.checkEdit16.Size = new System.Drawing.Size(103, 22);
             // 
             // groupControl3
             // 
             this.groupControl3.Name = "groupControl3";
-            this.groupControl3.Text = "";
+            this.groupControl3.Text = "染色处理";
             this.groupControl3.Controls.Add(this.checkEdit19);
             this.groupControl3.Controls.Add(this.checkEdit18);
             this.groupControl3.Controls.Add(this.checkEdit17);
@@ -1977,21 +1977,21 @@ namespace kanban
             // checkEdit19
             // 
             this.checkEdit19.Name = "checkEdit19";
-            this.checkEdit19.Properties.Caption = "checkEdit19";
+            this.checkEdit19.Properties.Caption = "经轴机";
             this.checkEdit19.Location = new System.Drawing.Point(8, 6);
             this.checkEdit19.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit18
             // 
             this.checkEdit18.Name = "checkEdit18";
-            this.checkEdit18.Properties.Caption = "checkEdit18";
+            this.checkEdit18.Properties.Caption = "溢流机";
             this.checkEdit18.Location = new System.Drawing.Point(8, 34);
             this.checkEdit18.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit17
             // 
             this.checkEdit17.Name = "checkEdit17";
-            this.checkEdit17.Properties.Caption = "checkEdit17";
+            this.checkEdit17.Properties.Caption = "绳状机";
             this.checkEdit17.Location = new System.Drawing.Point(8, 62);
             this.checkEdit17.Size = new System.Drawing.Size(103, 22);
             // 
@@ -2009,21 +2009,21 @@ namespace kanban
             // checkEdit1
             // 
             this.checkEdit1.Name = "checkEdit1";
-            this.checkEdit1.Properties.Caption = "checkEdit1";
+            this.checkEdit1.Properties.Caption = "国标";
             this.checkEdit1.Location = new System.Drawing.Point(8, 6);
             this.checkEdit1.Size = new System.Drawing.Size(96, 22);
             // 
             // checkEdit20
             // 
             this.checkEdit20.Name = "checkEdit20";
-            this.checkEdit20.Properties.Caption = "checkEdit20";
+            this.checkEdit20.Properties.Caption = "整烫缩率";
             this.checkEdit20.Location = new System.Drawing.Point(8, 34);
             this.checkEdit20.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit2
             // 
             this.checkEdit2.Name = "checkEdit2";
-            this.checkEdit2.Properties.Caption = "checkEdit2";
+            this.checkEdit2.Properties.Caption = "水洗缩率";
             this.checkEdit2.Location = new System.Drawing.Point(8, 62);
             this.checkEdit2.Size = new System.Drawing.Size(96, 22);
             // 
@@ -2056,49 +2056,49 @@ namespace kanban
             // checkEdit09
             // 
             this.checkEdit09.Name = "checkEdit09";
-            this.checkEdit09.Properties.Caption = "checkEdit09";
+            this.checkEdit09.Properties.Caption = "RC处理";
             this.checkEdit09.Location = new System.Drawing.Point(8, 6);
             this.checkEdit09.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit08
             // 
             this.checkEdit08.Name = "checkEdit08";
-            this.checkEdit08.Properties.Caption = "checkEdit08";
+            this.checkEdit08.Properties.Caption = "PH值";
             this.checkEdit08.Location = new System.Drawing.Point(117, 6);
             this.checkEdit08.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit07
             // 
             this.checkEdit07.Name = "checkEdit07";
-            this.checkEdit07.Properties.Caption = "checkEdit07";
+            this.checkEdit07.Properties.Caption = "固色";
             this.checkEdit07.Location = new System.Drawing.Point(226, 6);
             this.checkEdit07.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit06
             // 
             this.checkEdit06.Name = "checkEdit06";
-            this.checkEdit06.Properties.Caption = "checkEdit06";
+            this.checkEdit06.Properties.Caption = "黄变";
             this.checkEdit06.Location = new System.Drawing.Point(335, 6);
             this.checkEdit06.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit05
             // 
             this.checkEdit05.Name = "checkEdit05";
-            this.checkEdit05.Properties.Caption = "checkEdit05";
+            this.checkEdit05.Properties.Caption = "硬挺";
             this.checkEdit05.Location = new System.Drawing.Point(444, 6);
             this.checkEdit05.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit04
             // 
             this.checkEdit04.Name = "checkEdit04";
-            this.checkEdit04.Properties.Caption = "checkEdit04";
+            this.checkEdit04.Properties.Caption = "柔软";
             this.checkEdit04.Location = new System.Drawing.Point(553, 6);
             this.checkEdit04.Size = new System.Drawing.Size(103, 22);
             // 
             // checkEdit03
             // 
             this.checkEdit03.Name = "checkEdit03";
-            this.checkEdit03.Properties.Caption = "checkEdit03";
+            this.checkEdit03.Properties.Caption = "水洗";
             this.checkEdit03.Location = new System.Drawing.Point(662, 6);
             this.checkEdit03.Size = new System.Drawing.Size(103, 22);
             // 
@@ -2382,7 +2382,7 @@ namespace kanban
             // checkEdit23
             // 
             this.checkEdit23.Name = "checkEdit23";
-            this.checkEdit23.Properties.Caption = "checkEdit23";
+            this.checkEdit23.Properties.Caption = "过水";
             this.checkEdit23.Location = new System.Drawing.Point(1051, 34);
             this.checkEdit23.Size = new System.Drawing.Size(103, 22);
             // 

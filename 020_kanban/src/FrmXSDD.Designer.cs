@@ -2256,7 +2256,7 @@ namespace kanban
             // 
             // gridBand1
             // 
-            this.gridBand1.Caption = "gridBand1";
+            this.gridBand1.Caption = "";
             this.gridBand1.Name = "gridBand1";
             this.gridBand1.Columns.Add(this.colgoi_a_id2);
             this.gridBand1.Columns.Add(this.colgcl_a_id1);
@@ -2847,17 +2847,17 @@ namespace kanban
             // 
             // gridBand2
             // 
-            this.gridBand2.Caption = "gridBand2";
+            this.gridBand2.Caption = "";
             this.gridBand2.Name = "gridBand2";
             // 
             // gridBand3
             // 
-            this.gridBand3.Caption = "gridBand3";
+            this.gridBand3.Caption = "";
             this.gridBand3.Name = "gridBand3";
             // 
             // gridBand4
             // 
-            this.gridBand4.Caption = "gridBand4";
+            this.gridBand4.Caption = "";
             this.gridBand4.Name = "gridBand4";
             this.gridBand4.Columns.Add(this.colproductPlanSum);
             this.gridBand4.Columns.Add(this.colproductintockMeter);
@@ -3019,7 +3019,7 @@ namespace kanban
             // 
             // gridBand5
             // 
-            this.gridBand5.Caption = "gridBand5";
+            this.gridBand5.Caption = "";
             this.gridBand5.Name = "gridBand5";
             this.gridBand5.Columns.Add(this.colorderProductRemainNum);
             this.gridBand5.Columns.Add(this.colremainLacingexaminebadMeter);
@@ -3623,7 +3623,7 @@ namespace kanban
             // 
             // gridBand6
             // 
-            this.gridBand6.Caption = "gridBand6";
+            this.gridBand6.Caption = "";
             this.gridBand6.Name = "gridBand6";
             // 
             // colgpl_n_flowerPiece
@@ -8540,7 +8540,7 @@ namespace kanban
             // 
             // barButtonItem1
             // 
-            this.barButtonItem1.Caption = "barButtonItem1";
+            this.barButtonItem1.Caption = "打开订单图片";
             this.barButtonItem1.Id = 0;
             this.barButtonItem1.Name = "barButtonItem1";
             // 
@@ -8625,7 +8625,7 @@ namespace kanban
             // 
             // barButtonItem2
             // 
-            this.barButtonItem2.Caption = "barButtonItem2";
+            this.barButtonItem2.Caption = "不显示已安排生产的订单";
             this.barButtonItem2.Id = 1;
             this.barButtonItem2.Name = "barButtonItem2";
             // 
@@ -8639,7 +8639,7 @@ namespace kanban
             // 
             // barButtonItem3
             // 
-            this.barButtonItem3.Caption = "barButtonItem3";
+            this.barButtonItem3.Caption = "设置大货版期";
             this.barButtonItem3.Id = 2;
             this.barButtonItem3.Name = "barButtonItem3";
             // 
@@ -8863,7 +8863,7 @@ namespace kanban
             // 
             // barButtonItem4
             // 
-            this.barButtonItem4.Caption = "barButtonItem4";
+            this.barButtonItem4.Caption = "取消订单";
             this.barButtonItem4.Id = 3;
             this.barButtonItem4.Name = "barButtonItem4";
             // 
@@ -9044,7 +9044,7 @@ namespace kanban
             // 
             // barButtonItem5
             // 
-            this.barButtonItem5.Caption = "barButtonItem5";
+            this.barButtonItem5.Caption = "成本价格";
             this.barButtonItem5.Id = 4;
             this.barButtonItem5.Name = "barButtonItem5";
             // 
@@ -9659,7 +9659,7 @@ namespace kanban
             // 
             // barButtonItem6
             // 
-            this.barButtonItem6.Caption = "barButtonItem6";
+            this.barButtonItem6.Caption = "外发丹东";
             this.barButtonItem6.Id = 5;
             this.barButtonItem6.Name = "barButtonItem6";
             // 
@@ -9701,7 +9701,7 @@ namespace kanban
             // 
             // barButtonItem7
             // 
-            this.barButtonItem7.Caption = "barButtonItem7";
+            this.barButtonItem7.Caption = "设为深圳办订单";
             this.barButtonItem7.Id = 6;
             this.barButtonItem7.Name = "barButtonItem7";
             // 
@@ -9715,13 +9715,13 @@ namespace kanban
             // 
             // barButtonItem8
             // 
-            this.barButtonItem8.Caption = "barButtonItem8";
+            this.barButtonItem8.Caption = "订单暂停";
             this.barButtonItem8.Id = 7;
             this.barButtonItem8.Name = "barButtonItem8";
             // 
             // barButtonItem9
             // 
-            this.barButtonItem9.Caption = "barButtonItem9";
+            this.barButtonItem9.Caption = "取消暂停";
             this.barButtonItem9.Id = 8;
             this.barButtonItem9.Name = "barButtonItem9";
             // 
