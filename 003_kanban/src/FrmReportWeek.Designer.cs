@@ -2844,7 +2844,7 @@ namespace kanban
             // 
             // colIncomeNum
             // 
-            this.colIncomeNum.Caption = "IncomeNum";
+            this.colIncomeNum.Caption = "入库数量";
             this.colIncomeNum.FieldName = "IncomeNum";
             this.colIncomeNum.Name = "colIncomeNum";
             this.colIncomeNum.OptionsColumn.AllowEdit = false;

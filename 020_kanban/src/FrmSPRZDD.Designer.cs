@@ -1487,7 +1487,7 @@ namespace kanban
             // 
             // colgad_t_lotNumber
             // 
-            this.colgad_t_lotNumber.Caption = "gad_t_lotNumber";
+            this.colgad_t_lotNumber.Caption = "缸号";
             this.colgad_t_lotNumber.ColumnEdit = this.colgad_t_lotNumber_TextEdit;
             this.colgad_t_lotNumber.FieldName = "gad_t_lotNumber";
             this.colgad_t_lotNumber.Name = "colgad_t_lotNumber";
@@ -1803,7 +1803,7 @@ namespace kanban
             // 
             // colgad_t_lotNumber1
             // 
-            this.colgad_t_lotNumber1.Caption = "gad_t_lotNumber";
+            this.colgad_t_lotNumber1.Caption = "缸号";
             this.colgad_t_lotNumber1.FieldName = "gad_t_lotNumber";
             this.colgad_t_lotNumber1.Name = "colgad_t_lotNumber1";
             this.colgad_t_lotNumber1.Visible = true;

@@ -2478,7 +2478,7 @@ namespace kanban
             // 
             // colgpl_n_width
             // 
-            this.colgpl_n_width.Caption = "gpl_n_width";
+            this.colgpl_n_width.Caption = "宽度(CM)";
             this.colgpl_n_width.FieldName = "gpl_n_width";
             this.colgpl_n_width.Name = "colgpl_n_width";
             this.colgpl_n_width.Visible = true;

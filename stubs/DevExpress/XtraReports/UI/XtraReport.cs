@@ -51,7 +51,11 @@ namespace DevExpress.XtraReports.UI
         {
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print");
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, GetType().Name + ".txt"), GetPlainText(), Encoding.UTF8);
+            // The screens print from timer threads: the text is written beside the file, then moved into place whole.
+            string file = Path.Combine(folder, GetType().Name + ".txt");
+            string written = file + "." + Guid.NewGuid().ToString("N");
+            File.WriteAllText(written, GetPlainText(), Encoding.UTF8);
+            if (File.Exists(file)) File.Replace(written, file, null); else File.Move(written, file);
         }
 
         public void Print(string printerName)
