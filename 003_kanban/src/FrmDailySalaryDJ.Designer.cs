@@ -1137,8 +1137,8 @@ namespace kanban
             this.colgbp_n_runNeedle.ColumnEdit = this.colgbp_n_runNeedle_ButtonEdit;
             this.colgbp_n_runNeedle.FieldName = "gbp_n_runNeedle";
             this.colgbp_n_runNeedle.Name = "colgbp_n_runNeedle";
-            this.colgbp_n_runNeedle.OptionsColumn.AllowEdit = false;
-            this.colgbp_n_runNeedle.OptionsColumn.AllowFocus = false;
+            this.colgbp_n_runNeedle.OptionsColumn.AllowEdit = true;
+            this.colgbp_n_runNeedle.OptionsColumn.AllowFocus = true;
             this.colgbp_n_runNeedle.SummaryItem.DisplayFormat = "{0:f0}";
             this.colgbp_n_runNeedle.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colgbp_n_runNeedle.Visible = true;
@@ -1526,8 +1526,8 @@ namespace kanban
             this.colgbit_n_costMinute.ColumnEdit = this.colgbit_n_costMinute_ButtonEdit;
             this.colgbit_n_costMinute.FieldName = "gbit_n_costMinute";
             this.colgbit_n_costMinute.Name = "colgbit_n_costMinute";
-            this.colgbit_n_costMinute.OptionsColumn.AllowEdit = false;
-            this.colgbit_n_costMinute.OptionsColumn.AllowFocus = false;
+            this.colgbit_n_costMinute.OptionsColumn.AllowEdit = true;
+            this.colgbit_n_costMinute.OptionsColumn.AllowFocus = true;
             this.colgbit_n_costMinute.SummaryItem.DisplayFormat = "{0:f0}";
             this.colgbit_n_costMinute.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colgbit_n_costMinute.Visible = true;
