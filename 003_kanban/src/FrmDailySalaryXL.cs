@@ -707,7 +707,20 @@ namespace kanban
         {
             // Exports the view as displayed, so the current grouping, sort order and auto-filter
             // row settings carry into the file.
-            gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\DailySalaryXL.xls");
+            try
+            {
+                gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\DailySalaryXL.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             // Opens the file with whichever program the shell associates with .xls.
             Process.Start(System.Windows.Forms.Application.StartupPath + "\\DailySalaryXL.xls");
         }
