@@ -1297,7 +1297,7 @@ namespace kanban
                 }
                 // Second pass, also backwards. A row is dropped when its code contains '-' and its
                 // first six characters appear in codeList, which holds every code kept by the
-                // first pass.
+                // first pass. Codes of six characters or fewer have no longer prefix and are kept.
                 for (int orderIndex = orderNeedleSet.Tables["OrderNeedle"].Rows.Count - 1; orderIndex > -1; orderIndex--)
                 {
                     string productCode = string.Empty;
@@ -1305,7 +1305,7 @@ namespace kanban
                     {
                         productCode = orderNeedleSet.Tables["OrderNeedle"].Rows[orderIndex]["gpl_t_code"].ToString();
                     }
-                    if (productCode.Contains("-") && codeList.Contains(productCode.Substring(0, 6)))
+                    if (productCode.Contains("-") && productCode.Length > 6 && codeList.Contains(productCode.Substring(0, 6)))
                     {
                         orderNeedleSet.Tables["OrderNeedle"].Rows.RemoveAt(orderIndex);
                     }
@@ -1515,10 +1515,11 @@ namespace kanban
                         }
                     }
                     // Leader defects are folded into each shift's defect figure after the loop.
-                    // badPointTotal is built from people defects only.
+                    // badPointTotal takes the leader defects of all shifts in the same way.
                     badPointA += leaderBadPointA;
                     badPointB += leaderBadPointB;
                     badPointC += leaderBadPointC;
+                    badPointTotal += leaderBadPointTotal;
                     // Every stored figure is cast to int, which truncates toward zero: 1234.9 is
                     // stored as 1234.
                     machineRow["RunNeedle_A"] = (int)runNeedleA;
