@@ -209,35 +209,46 @@ namespace kanban
         /// </summary>
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
-            if (xtraTabPage2 == xtraTabControl1.SelectedTabPage)
+            try
             {
-                gridView7.ExportToXls(Application.StartupPath + "\\OrderDesignWeek.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderDesignWeek.xls");
+                if (xtraTabPage2 == xtraTabControl1.SelectedTabPage)
+                {
+                    gridView7.ExportToXls(Application.StartupPath + "\\OrderDesignWeek.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderDesignWeek.xls");
+                }
+                else if (xtraTabPage3 == xtraTabControl1.SelectedTabPage)
+                {
+                    gridView3.ExportToXls(Application.StartupPath + "\\MakeNeedle.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MakeNeedle.xls");
+                }
+                else if (xtraTabPage4 == xtraTabControl1.SelectedTabPage)
+                {
+                    // The embedded sample-production form does its own export.
+                    this.oFrmPartSampleProduce.OutcomeExcel();
+                }
+                else if (xtraTabPage6 == xtraTabControl1.SelectedTabPage)
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\ProduceNeedleWeek.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\ProduceNeedleWeek.xls");
+                }
+                else if (xtraTabPage12 == xtraTabControl1.SelectedTabPage)
+                {
+                    gridView8.ExportToXls(Application.StartupPath + "\\MaterialInventoryInOut.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MaterialInventoryInOut.xls");
+                }
+                else if (xtraTabPage14 == xtraTabControl1.SelectedTabPage)
+                {
+                    gridView2.ExportToXls(Application.StartupPath + "\\FinanceMaterialInOut.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\FinanceMaterialInOut.xls");
+                }
             }
-            else if (xtraTabPage3 == xtraTabControl1.SelectedTabPage)
+            catch (System.IO.IOException ex)
             {
-                gridView3.ExportToXls(Application.StartupPath + "\\MakeNeedle.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\MakeNeedle.xls");
+                MessageBox.Show(ex.Message);
             }
-            else if (xtraTabPage4 == xtraTabControl1.SelectedTabPage)
+            catch (UnauthorizedAccessException ex)
             {
-                // The embedded sample-production form does its own export.
-                this.oFrmPartSampleProduce.OutcomeExcel();
-            }
-            else if (xtraTabPage6 == xtraTabControl1.SelectedTabPage)
-            {
-                gridView1.ExportToXls(Application.StartupPath + "\\ProduceNeedleWeek.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\ProduceNeedleWeek.xls");
-            }
-            else if (xtraTabPage12 == xtraTabControl1.SelectedTabPage)
-            {
-                gridView8.ExportToXls(Application.StartupPath + "\\MaterialInventoryInOut.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\MaterialInventoryInOut.xls");
-            }
-            else if (xtraTabPage14 == xtraTabControl1.SelectedTabPage)
-            {
-                gridView2.ExportToXls(Application.StartupPath + "\\FinanceMaterialInOut.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\FinanceMaterialInOut.xls");
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -302,8 +313,8 @@ namespace kanban
             }
 
             // A dashed code whose first six characters equal a code seen in the first pass is
-            // dropped; for example, ABC123-2 goes when ABC123 exists. Dashed codes are assumed to
-            // be at least six characters long, since Substring throws otherwise.
+            // dropped; for example, ABC123-2 goes when ABC123 exists. Dashed codes of six
+            // characters or fewer have no longer prefix to compare and are kept.
             for (int i = ds_Report.sample_make_order.Rows.Count - 1; i > -1; i--)
             {
                 string sPlanCode = string.Empty;
@@ -313,7 +324,7 @@ namespace kanban
                     sPlanCode = ds_Report.sample_make_order.Rows[i]["gpl_t_code"].ToString();
                 }
 
-                if (sPlanCode.Contains("-") && al.Contains(sPlanCode.Substring(0, 6)))
+                if (sPlanCode.Contains("-") && sPlanCode.Length > 6 && al.Contains(sPlanCode.Substring(0, 6)))
                 {
                     ds_Report.sample_make_order.Rows.RemoveAt(i);
                 }
