@@ -104,8 +104,12 @@ namespace kanban
                 int iPin = int.Parse(sPin);
 
                 // Passes the piece count, piece index, pin number, position and type of this row
-                // to DrawBadPoint, which draws on the cloned map.
-                DrawBadPoint(bitmap_cos, this.nCosPiece, iPiece, iPin, sPosition, sBadPointType);
+                // to DrawBadPoint, which draws on the cloned map; with no pieces (no tech row)
+                // nothing is drawn, as DrawBadPoint divides by the piece count.
+                if (this.nCosPiece > 0)
+                {
+                    DrawBadPoint(bitmap_cos, this.nCosPiece, iPiece, iPin, sPosition, sBadPointType);
+                }
 
                 // Labels are matched exactly. A row whose type matches none of the five branches
                 // still adds to badpoint_sum, so the total can be larger than the sum of the named
@@ -175,12 +179,12 @@ namespace kanban
             // Stores the counts in the question-detail record for this order, product and batch.
             // Each counter goes into the numbered column it is paired with in the statement. The
             // ids come from the worksheet lookup at the top.
-            this.ExecuteUpdate("update gh_qzl_questiondetail set gqqd_n_badpoint1 = '" + badpoint_houle.ToString() + "',gqqd_n_badpoint2 = '" + badpoint_dahoule.ToString() + "',gqqd_n_badpoint5 = '" + badpoint_jieba.ToString() + "',gqqd_n_badpoint6 = '" + badpoint_queshi.ToString() + "',gqqd_n_badpoint3 = '" + badpoint_duanzhen.ToString() + "',gqqd_n_badpointSum = '" + badpoint_sum.ToString() + "' where goi_a_id = " + goi_a_id.ToString() + " and gpl_a_id = " + gpl_a_id.ToString() + " and gqqd_t_fan = '" + EscapeSqlLiteral(sFan) + "'");
+            this.ExecuteUpdate("update gh_qzl_questiondetail set gqqd_n_badpoint1 = '" + badpoint_houle.ToString() + "',gqqd_n_badpoint2 = '" + badpoint_dahoule.ToString() + "',gqqd_n_badpoint5 = '" + badpoint_jieba.ToString() + "',gqqd_n_badpoint6 = '" + badpoint_zouwei.ToString() + "',gqqd_n_badpoint3 = '" + badpoint_duanzhen.ToString() + "',gqqd_n_badpointSum = '" + badpoint_sum.ToString() + "' where goi_a_id = " + goi_a_id.ToString() + " and gpl_a_id = " + gpl_a_id.ToString() + " and gqqd_t_fan = '" + EscapeSqlLiteral(sFan) + "'");
 
             // The rate panel is filled only when there is at least one defect and the stitch-count
-            // field has text; otherwise the else branch clears and hides it. That text must parse
-            // as a decimal and be nonzero, or the parse or the division throws.
-            if (badpoint_sum > 0 && !IsObjectNullOrEmpty(this.fanNeedle_textEdit.Text))
+            // field has nonzero text; otherwise the else branch clears and hides it. That text
+            // must parse as a decimal, or the parse throws.
+            if (badpoint_sum > 0 && !IsObjectNullOrEmpty(this.fanNeedle_textEdit.Text) && decimal.Parse(this.fanNeedle_textEdit.Text) != 0)
             {
                 decimal stand_rate = new decimal(0);
                 decimal stand_rate_allow = new decimal(0);
