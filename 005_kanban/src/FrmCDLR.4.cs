@@ -414,11 +414,11 @@ values('" + nGwsAId.ToString() + @"','" + nGclAId.ToString() + @"','" + EscapeSq
 		}
 		/// <summary>
 		/// Piece numbers are stored as fan and piece joined by a hyphen, e.g. fan "7" piece 2 is
-		/// "7-2"; area 3 selects pins 100 to 150.
+		/// "7-2"; area 3 selects pins 101 to 150.
 		/// </summary>
 		private void FreshAreaBadpointInfo(Image oImage, int gws_a_id, string sFan, int nPiece, int nArea)
 		{
-			DataSet dsBadPoint = this.GetDataSetFromDB("select gws_a_id,goi_a_id,gpl_a_id,gppb_t_fan,gppb_t_pieceNumber,gppb_t_position,gppb_t_pinNumber,gppb_t_badpoint_type from gh_product_pin_badpoint where gws_a_id = '" + gws_a_id.ToString() + "' and gppb_t_fan = '" + EscapeSqlText(sFan) + "' and gppb_t_pieceNumber = '" + EscapeSqlText(sFan) + "-" + nPiece.ToString()  +"' and gppb_t_pinNumber >= " + ((nArea - 1) * 50).ToString() + " and gppb_t_pinNumber <= " + (nArea * 50).ToString() + "", "BadPoint");
+			DataSet dsBadPoint = this.GetDataSetFromDB("select gws_a_id,goi_a_id,gpl_a_id,gppb_t_fan,gppb_t_pieceNumber,gppb_t_position,gppb_t_pinNumber,gppb_t_badpoint_type from gh_product_pin_badpoint where gws_a_id = '" + gws_a_id.ToString() + "' and gppb_t_fan = '" + EscapeSqlText(sFan) + "' and gppb_t_pieceNumber = '" + EscapeSqlText(sFan) + "-" + nPiece.ToString()  +"' and gppb_t_pinNumber > " + ((nArea - 1) * 50).ToString() + " and gppb_t_pinNumber <= " + (nArea * 50).ToString() + "", "BadPoint");
 			foreach (DataRow row in dsBadPoint.Tables["BadPoint"].Rows)
 			{
 				string sPieceNumber = string.Empty;
