@@ -250,7 +250,7 @@ namespace kanban
 			}
 			if( IsObjectNullOrEmpty( endNeddle_textEdit.Text ) == false )
 			{
-				nEndNum = decimal.Parse( endNeddle_textEdit.Text );
+				decimal.TryParse( endNeddle_textEdit.Text, out nEndNum );
 			}
 			nNum = nEndNum - nStartNum;
 			neddleNum_textEdit.Text = nNum.ToString("f0");
