@@ -392,11 +392,11 @@ namespace kanban
 			//保存生产数据
 			ExecuteUpdate("insert into gh_barcode_produce(gbp_d_date,gul_a_id,gws_a_id,goi_a_id,gpl_a_id,gpl_t_code,gpl_t_colorNo,gbp_d_update,gbp_t_updatePeople,gob_t_barcode,gob_n_fan,gbp_t_needleDistance,gbp_n_fanPiece,gbp_n_fanNeedle,gbp_n_runNeedle,gbp_t_class,gbp_t_group,gbp_t_producePeople,gbp_d_startTime,gbp_d_endTime,gbp_n_costHour,gbp_n_leftPiece,gbp_n_rightPiece,gbp_n_produceFan,gbp_n_ineffectiveNeedle,gbp_n_totalNeedle,gbp_n_leftBadPiece,gbp_n_rightBadPiece,gped_a_id,gbp_n_leftBadPiece_machine,gbp_n_rightBadPiece_machine,gbp_t_remark,gbp_t_badPiece_reason) values('" + sWorkShift + "','" + nUnitId.ToString() + "','" + nWorkSheetId.ToString() + "','" + nOrderId.ToString() + "','" + nProductId.ToString() + "','" + SqlText(sCloth) + "','" + SqlText(sCloth_t_color) + "',getDate(),'" + SqlText(GlobalManager.UserName) + "','" + SqlText(sBarCode) + "','" + nFan.ToString() + "','" + SqlText(sNeedleDistance) + "','" + dFanPiece.ToString() + "','" + dFanNeedle.ToString() + "','" + dNeedle.ToString() + "','" + sProduceTimeClass + "','" + SqlText(sProduceTimeClassGroup) + "','" + SqlText(sProducePeopleName) + "','" + SqlText(sStartTime) + "','" + sEndTime + "','" + dCostHour.ToString() + "','" + dLeftPiece.ToString() + "','" + dRightPiece.ToString() + "','" + dProduceFan.ToString() + "','" + dIneffectiveNeedle.ToString() + "','" + dTotalNeedle.ToString() + "','" + dLeftBadPiece_machine.ToString() + "','" + dRightBadPiece_machine.ToString() + "'," + gped_a_id.ToString() + ",'" + dLeftBadPiece_machine.ToString() + "','" + dRightBadPiece_machine.ToString() + "','" + SqlText(gbp_t_remark_textEdit.Text) + "','" + SqlText(gbp_t_badPiece_reason_comboBoxEdit.Text) + "')");
 
-			GlobalManager.GetBarcodeProduceIdByBarcode(sBarCode);
+			string sBarcodeProduceId = GlobalManager.GetBarcodeProduceIdByBarcode(sBarCode).ToString();
 			int nMachineProduceId = -1;
 
 			//保存到此卷生产表中的使用物料表
-			ExecuteUpdate("insert into gh_produce_material_use(gbp_a_id,gwp_a_id,gpmu_t_updatePeople,gpmu_d_update) select 1,gwp_a_id,'',getDate() from gh_worksheet_prepare where gws_a_id = " + nWorkSheetId.ToString() + " and gwp_d_beginUse is not null and gwp_d_endUse is null");
+			ExecuteUpdate("insert into gh_produce_material_use(gbp_a_id,gwp_a_id,gpmu_t_updatePeople,gpmu_d_update) select " + sBarcodeProduceId + ",gwp_a_id,'',getDate() from gh_worksheet_prepare where gws_a_id = " + nWorkSheetId.ToString() + " and gwp_d_beginUse is not null and gwp_d_endUse is null");
 
 			//汇总台面员工绩效
 			nMachineProduceId = GlobalManager.GetMachineProduceIdByBarcode(sBarCode);
