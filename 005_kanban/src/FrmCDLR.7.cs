@@ -308,9 +308,10 @@ namespace kanban
             {
                 //无效针数
                 string[] dis = gbit_t_needleDistance.Split('/');
-                if (dis.Length == 2)
+                int nDisTop, nDisBottom;
+                if (dis.Length == 2 && Int32.TryParse(dis[0], out nDisTop) && Int32.TryParse(dis[1], out nDisBottom) && nDisBottom != 0)
                 {
-                    int cld = Int32.Parse(dis[0]) / Int32.Parse(dis[1]);//拉倍数
+                    int cld = nDisTop / nDisBottom;//拉倍数
                     gbit_n_ineffectiveNeedle = 200 + cld * 300;//计算无效针数
                 }
             }
@@ -467,8 +468,8 @@ namespace kanban
                         MessageBox.Show("已品检，不能取消生产记录", "系统警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    ExecuteUpdate("delete from gh_barcode_produce where gped_a_id = " + bpeId.ToString() + " and gbp_t_producePeople = '" + SqlText(person) + "'");
-                    ExecuteUpdate("delete from gh_barcode_ineffective_time where gped_a_id = " + bpeId.ToString() + " and gbit_t_updatePeople = '" + SqlText(person) + "'");
+                    ExecuteUpdate("delete from gh_barcode_produce where gped_a_id = " + bpeId.ToString() + " and gbp_t_producePeople = '" + SqlText(person) + "' and gbp_d_update = '" + dtm.ToString("yyyy-MM-dd HH:mm:ss.fff") + "'");
+                    ExecuteUpdate("delete from gh_barcode_ineffective_time where gped_a_id = " + bpeId.ToString() + " and gbit_t_updatePeople = '" + SqlText(person) + "' and gbit_d_update <= '" + dtm.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' and not exists(select gbp_a_id from gh_barcode_produce where gh_barcode_produce.gped_a_id = " + bpeId.ToString() + " and gh_barcode_produce.gbp_d_update >= gh_barcode_ineffective_time.gbit_d_update)");
                     Common.GlobalManager.UpdateProduceFanRecord(this.barCode_comboBoxEdit.Text);
                     fan_comboBoxEdit_SelectedIndexChanged(null, null);
                 }
