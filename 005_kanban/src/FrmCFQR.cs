@@ -1452,7 +1452,7 @@ namespace kanban
                 if (xtraTabControl_sampleProductCodeAutoConfirm.Checked)
                 {
                     //同步确认初始情况下未机台首匹的相同品号
-                    for (int i = 0; i < gridView1.DataRowCount; i++)
+                    for (int i = gridView1.DataRowCount - 1; i >= 0; i--)
                     {
                         // Each matching row gets the same update and grid copy as the focused row;
                         // rows already confirmed as machine are left alone.
@@ -1462,9 +1462,9 @@ namespace kanban
                         if (spl_t_codeRow.Equals(spl_t_code) && GlobalManager.IsObjectNullOrEmpty(sgws_d_firstFan_timeRow))
                         {
                             ExecuteUpdate("update gh_worksheet_main set gws_d_firstFan_time = getDate(),gws_t_firstFan_people = '" + SqlText(GlobalManager.UserName) + "',gws_t_firstFan_questionRecord = isnull(gws_t_firstFan_questionRecord,'') + '" + SqlText(textEdit_confirmQuestion.Text) + "' where gws_a_id = " + nowsid);
-                            gridView1.SetRowCellValue(i, colgws_d_firstFan_time, System.DateTime.Now);
                             gridView1.SetRowCellValue(i, colgws_t_firstFan_people, GlobalManager.UserName);
                             gridView1.SetRowCellValue(i, colgws_t_firstFan_questionRecord, textEdit_confirmQuestion.Text);
+                            gridView1.SetRowCellValue(i, colgws_d_firstFan_time, System.DateTime.Now);
                         }
                     }
                 }
@@ -1501,7 +1501,7 @@ namespace kanban
                 if (xtraTabControl_sampleProductCodeAutoConfirm.Checked)
                 {
                     //同步确认相同品号部分确认的匹
-                    for (int i = 0; i < gridView1.DataRowCount; i++)
+                    for (int i = gridView1.DataRowCount - 1; i >= 0; i--)
                     {
                         int nowsid = GlobalManager.PInt(gridView1.GetRowCellValue(i, colgws_a_id));
                         string spl_t_codeRow = GlobalManager.PStr(gridView1.GetRowCellValue(i, colgpl_t_code));
@@ -1509,9 +1509,9 @@ namespace kanban
                         if (spl_t_codeRow.Equals(spl_t_code) && GlobalManager.IsObjectNullOrEmpty(sgws_d_firstFanSales_timeRow))
                         {
                             ExecuteUpdate("update gh_worksheet_main set gws_d_firstFanSales_time = getDate(),gws_t_firstFanSales_people = '" + SqlText(GlobalManager.UserName) + "',gws_t_firstFanSales_questionRecord = isnull(gws_t_firstFanSales_questionRecord,'') + '" + SqlText(textEdit_confirmQuestion.Text) + "' where gws_a_id = " + nowsid);
-                            gridView1.SetRowCellValue(i, colgws_d_firstFanSales_time, System.DateTime.Now);
                             gridView1.SetRowCellValue(i, colgws_t_firstFanSales_people, GlobalManager.UserName);
                             gridView1.SetRowCellValue(i, colgws_t_firstFanSales_questionRecord, textEdit_confirmQuestion.Text);
+                            gridView1.SetRowCellValue(i, colgws_d_firstFanSales_time, System.DateTime.Now);
                         }
                     }
                 }
@@ -1925,15 +1925,26 @@ namespace kanban
         /// </summary>
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
-            if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+            try
             {
-                gridView1.ExportToXls(Application.StartupPath + "\\MachienFirstFanConfirm.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\MachienFirstFanConfirm.xls");
+                if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\MachienFirstFanConfirm.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MachienFirstFanConfirm.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+                {
+                    gridView2.ExportToXls(Application.StartupPath + "\\DyeFirstFanConfirm.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\DyeFirstFanConfirm.xls");
+                }
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+            catch (System.IO.IOException ex)
             {
-                gridView2.ExportToXls(Application.StartupPath + "\\DyeFirstFanConfirm.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\DyeFirstFanConfirm.xls");
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
