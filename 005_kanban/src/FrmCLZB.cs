@@ -338,7 +338,7 @@ namespace kanban
             decimal g_num = 0, g_count = 0;
             if (!IsObjectNullOrEmpty(this.textEdit_num.EditValue))
             {
-                g_num = decimal.Parse(this.textEdit_num.EditValue.ToString());
+                decimal.TryParse(this.textEdit_num.EditValue.ToString(), out g_num);
             }
 
             if (!IsObjectNullOrEmpty(this.textEdit_count.EditValue))
