@@ -44,7 +44,7 @@ namespace kanban
             // Recomputes each production record's stored ineffective-needle total as the sum of
             // its ineffective-time rows, touching only records whose stored value differs from
             // that sum.
-            this.ExecuteUpdate("update gh_barcode_produce set gbp_n_ineffectiveNeedle = isnull((select sum(gbit_n_ineffectiveNeedle) from gh_barcode_ineffective_time where gh_barcode_ineffective_time.gbp_a_id = gh_barcode_produce.gbp_a_id),0) where gbp_n_ineffectiveNeedle <> (select sum(gbit_n_ineffectiveNeedle) from gh_barcode_ineffective_time where gh_barcode_ineffective_time.gbp_a_id = gh_barcode_produce.gbp_a_id)");
+            this.ExecuteUpdate("update gh_barcode_produce set gbp_n_ineffectiveNeedle = isnull((select sum(gbit_n_ineffectiveNeedle) from gh_barcode_ineffective_time where gh_barcode_ineffective_time.gbp_a_id = gh_barcode_produce.gbp_a_id),0) where gbp_n_ineffectiveNeedle <> isnull((select sum(gbit_n_ineffectiveNeedle) from gh_barcode_ineffective_time where gh_barcode_ineffective_time.gbp_a_id = gh_barcode_produce.gbp_a_id),0)");
             // Must run after the previous statement, because the total is run needles plus the
             // ineffective needles just recomputed; e.g. run 900 and ineffective 40 give a total of
             // 940.
