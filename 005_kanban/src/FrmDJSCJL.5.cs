@@ -222,9 +222,10 @@ namespace kanban {
             ExecuteUpdate("update gh_qzl_questiondetail set gqqd_t_machine = '" + EscapeSql(machineName_comboBoxEdit.Text) + "',gqqd_d_produce = '" + DateTime.Parse(endTime).ToString("yyyy-MM-dd") + "',gul_a_id = '" + gul_a_id_query + "',gws_a_id = '" + gws_a_id_query + "',gqqd_n_leftpiece = '" + machine_leftPiece_query + "',gqqd_n_rightPiece = '" + machine_rightPiece_query + "' where gqqd_a_id = " + gqqd_a_id);
 
             int gbp_a_id_current = -1;
-            // Takes the highest id in gh_barcode_produce as the id of the run just inserted. If
-            // the table has no rows or the max is null, the value stays -1.
-            DataSet dataset_barcodeProduceId = GetDataSetFromDB("select max(gbp_a_id) as gbp_a_id from gh_barcode_produce", "BarcodeProduceId");
+            // Takes the highest id among gh_barcode_produce rows matching this run's barcode,
+            // updating user, operator and times as the id of the run just inserted. If no row
+            // matches or the max is null, the value stays -1.
+            DataSet dataset_barcodeProduceId = GetDataSetFromDB("select max(gbp_a_id) as gbp_a_id from gh_barcode_produce where gob_t_barcode = '" + EscapeSql(strBarCode) + "' and gbp_t_updatePeople = '" + EscapeSql(kanban.Common.GlobalManager.UserName) + "' and gbp_t_producePeople = '" + EscapeSql(producePeople_string) + "' and gbp_d_startTime = '" + startTime + "' and gbp_d_endTime = '" + endTime + "'", "BarcodeProduceId");
             if (dataset_barcodeProduceId.Tables["BarcodeProduceId"].Rows.Count > 0 && !IsObjectNullOrEmpty(dataset_barcodeProduceId.Tables["BarcodeProduceId"].Rows[0]["gbp_a_id"]))
                 gbp_a_id_current = int.Parse(dataset_barcodeProduceId.Tables["BarcodeProduceId"].Rows[0]["gbp_a_id"].ToString());
 
