@@ -197,10 +197,10 @@ namespace kanban
 
                 // The produce row goes first, then its stoppage rows. The third statement also
                 // removes stoppage rows from the past year for the same barcode and entering user.
-                // This reaches rows not linked by gbp_a_id.
+                // It reaches only rows that are not linked to any remaining produce record.
                 ExecuteUpdate("delete from gh_barcode_produce where gbp_a_id = " + id.ToString() + "");
                 ExecuteUpdate("delete from gh_barcode_ineffective_time where gbp_a_id = " + id.ToString() + "");
-                ExecuteUpdate("delete from gh_barcode_ineffective_time where gbit_d_date > dateadd(year,-1,getDate()) and gob_t_barcode = '" + ToSqlText(barcode) + "' and gbit_t_updatePeople = '" + ToSqlText(updatePeople) + "'");
+                ExecuteUpdate("delete from gh_barcode_ineffective_time where gbit_d_date > dateadd(year,-1,getDate()) and gob_t_barcode = '" + ToSqlText(barcode) + "' and gbit_t_updatePeople = '" + ToSqlText(updatePeople) + "' and (gbp_a_id is null or gbp_a_id not in (select gbp_a_id from gh_barcode_produce))");
                 // Runs after the deletes so the fan record is rebuilt from what remains for this
                 // barcode.
                 GlobalManager.UpdateProduceFanRecord(barcode);
