@@ -355,9 +355,9 @@ namespace kanban
                 {
                     updatePeople = gridView3.GetFocusedRowCellValue(colgbit_t_updatePeople).ToString();
                 }
-                if (!IsObjectNullOrEmpty(gridView3.GetFocusedRowCellValue(colgbit_a_id2)))
+                if (!IsObjectNullOrEmpty(gridView3.GetFocusedRowCellValue(colgbit_a_id)))
                 {
-                    gbit_a_id = int.Parse(gridView3.GetFocusedRowCellValue(colgbit_a_id2).ToString());
+                    gbit_a_id = int.Parse(gridView3.GetFocusedRowCellValue(colgbit_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(gridView3.GetFocusedRowCellValue(colgbit_d_update)))
                 {
@@ -393,7 +393,7 @@ namespace kanban
 
         /// <summary>
         /// Does the same as gridView3_KeyDown but allows only the entering user, with no account
-        /// list. It reads the id through colgbit_a_id2, the same column object that gridView3 uses.
+        /// list. It reads the id through colgbit_a_id2, the id column of its own grid.
         /// </summary>
         private void gridView4_KeyDown(object sender, KeyEventArgs e)
         {
