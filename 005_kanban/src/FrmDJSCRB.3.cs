@@ -1273,7 +1273,7 @@ namespace kanban
                 }
                 // Only worksheets with a positive daily average that overlap the range are read.
                 // The workshop and machine condition applies only here.
-                DataSet worksheetDS = GlobalManager.GetDataSetFromDB("select gws_a_id,gws_n_average,gh_unit_list.gul_t_workshop,gh_unit_list.gul_t_code,gh_unit_list.gul_t_name,gws_d_startdate,gws_d_enddate,gh_worksheet_main.gpl_t_code,gh_worksheet_main.gpl_t_color,gh_order_detail.god_a_id,gh_order_info.goi_t_code from gh_worksheet_main left outer join gh_unit_list on gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_worksheet_main.goi_a_id and gh_order_detail.gpl_a_id = gh_worksheet_main.gpl_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_order_detail.goi_a_id where gws_n_average > 0 and gws_d_enddate >= '" + beginDate.ToString("yyyy-MM-dd") + "' and gws_d_startdate <= '" + endDate.ToString("yyyy-MM-dd") + "' " + workShopCondition, "gh_worksheet_main");
+                DataSet worksheetDS = GlobalManager.GetDataSetFromDB("select gws_a_id,gws_n_average,gh_unit_list.gul_t_workshop,gh_unit_list.gul_t_code,gh_unit_list.gul_t_name,gws_d_startdate,gws_d_enddate,gh_worksheet_main.gpl_t_code,gh_worksheet_main.gpl_t_color,gh_order_detail.god_a_id,gh_order_info.goi_t_code from gh_worksheet_main left outer join gh_unit_list on gh_unit_list.gul_a_id = gh_worksheet_main.gul_a_id left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_worksheet_main.goi_a_id and gh_order_detail.gpl_a_id = gh_worksheet_main.gpl_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_order_detail.goi_a_id where gws_n_average > 0 and gws_d_enddate >= '" + beginDate.ToString("yyyy-MM-dd") + "' and gws_d_startdate < '" + endDate.AddDays(1).ToString("yyyy-MM-dd") + "' " + workShopCondition, "gh_worksheet_main");
                 // Barcode output is read for every workshop, with each needle count multiplied by
                 // its single-needle rate. Output is later matched to worksheets by gws_a_id, so
                 // only output tied to a selected worksheet is counted.
@@ -1296,7 +1296,7 @@ namespace kanban
                     // For each day, the worksheets active that day are taken in machine-code
                     // order. Each adds to the day's plan and actual totals and gets one row in the
                     // daily plan grid.
-                    DataRow[] machineWorksheet = worksheetDS.Tables[0].Select("gws_d_startdate <= '" + _dtTmp.ToString("yyyy-MM-dd") + "' and gws_d_enddate >= '" + _dtTmp.ToString("yyyy-MM-dd") + "' ", "gul_t_code");
+                    DataRow[] machineWorksheet = worksheetDS.Tables[0].Select("gws_d_startdate < '" + _dtTmp.AddDays(1).ToString("yyyy-MM-dd") + "' and gws_d_enddate >= '" + _dtTmp.ToString("yyyy-MM-dd") + "' ", "gul_t_code");
                     foreach (DataRow dr in machineWorksheet)
                     {
                         DataRow dailyplandatasourceDRTmp = dailyPlanDataSource.Tables[0].NewRow();
@@ -1314,7 +1314,7 @@ namespace kanban
                         // These are the worksheets active on the same machine that day. Their
                         // count splits a machine's day between worksheets when no hour record
                         // exists.
-                        DataRow[] worksheetmachineplan = worksheetDS.Tables[0].Select("gws_d_startdate <= '" + _dtTmp.ToString("yyyy-MM-dd") + "' and gws_d_enddate >= '" + _dtTmp.ToString("yyyy-MM-dd") + "' and gul_t_name = '" + gul_t_name + "' ", "gul_t_code");
+                        DataRow[] worksheetmachineplan = worksheetDS.Tables[0].Select("gws_d_startdate < '" + _dtTmp.AddDays(1).ToString("yyyy-MM-dd") + "' and gws_d_enddate >= '" + _dtTmp.ToString("yyyy-MM-dd") + "' and gul_t_name = '" + gul_t_name + "' ", "gul_t_code");
                         DataRow[] worksheetmachineplandayhour = worksheetdayhourDS.Tables[0].Select("gwdh_d_date <= '" + _dtTmp.ToString("yyyy-MM-dd") + "' and gwdh_d_date >= '" + _dtTmp.ToString("yyyy-MM-dd") + "' and gws_a_id = '" + gws_a_id.ToString() + "' ");
                         // With an hour record, the day's plan is average × hours / 24. Example:
                         // 240,000 × 12 / 24 = 120,000. Without one, the average is divided by the
