@@ -335,45 +335,56 @@ namespace kanban
             // application folder, overwriting any earlier export, then opens it with the program
             // registered for .xls. Under xtraTabPage8 only xtraTabPage10 exports, and
             // xtraTabPage11 hands the export to oFrmDyePlan.
-            if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage5)
+            try
             {
-                if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
+                if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage5)
                 {
-                    gridView1.ExportToXls(Application.StartupPath + "\\MachineReport.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineReport.xls");
+                    if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
+                    {
+                        gridView1.ExportToXls(Application.StartupPath + "\\MachineReport.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineReport.xls");
+                    }
+                    else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
+                    {
+                        gridView2.ExportToXls(Application.StartupPath + "\\MachineDetailReport.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineDetailReport.xls");
+                    }
+                    else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage3)
+                    {
+                        gridView3.ExportToXls(Application.StartupPath + "\\MachineGroupReport.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineGroupReport.xls");
+                    }
                 }
-                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
+                else if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage6)
                 {
-                    gridView2.ExportToXls(Application.StartupPath + "\\MachineDetailReport.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineDetailReport.xls");
+                    gridView5.ExportToXls(Application.StartupPath + "\\SampleMachinePlan.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleMachinePlan.xls");
                 }
-                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage3)
+                else if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage7)
                 {
-                    gridView3.ExportToXls(Application.StartupPath + "\\MachineGroupReport.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineGroupReport.xls");
+                    gridView6.ExportToXls(Application.StartupPath + "\\OrderMachinePlan.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderMachinePlan.xls");
+                }
+                else if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage8)
+                {
+                    if (this.xtraTabControl3.SelectedTabPage == this.xtraTabPage10)
+                    {
+                        gridView7.ExportToXls(Application.StartupPath + "\\MachineDailyPlan.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineDailyPlan.xls");
+                    }
+                }
+                else if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage11)
+                {
+                    oFrmDyePlan.OutcomeExcel();
                 }
             }
-            else if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage6)
+            catch (System.IO.IOException ex)
             {
-                gridView5.ExportToXls(Application.StartupPath + "\\SampleMachinePlan.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleMachinePlan.xls");
+                MessageBox.Show(ex.Message);
             }
-            else if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage7)
+            catch (UnauthorizedAccessException ex)
             {
-                gridView6.ExportToXls(Application.StartupPath + "\\OrderMachinePlan.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderMachinePlan.xls");
-            }
-            else if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage8)
-            {
-                if (this.xtraTabControl3.SelectedTabPage == this.xtraTabPage10)
-                {
-                    gridView7.ExportToXls(Application.StartupPath + "\\MachineDailyPlan.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineDailyPlan.xls");
-                }
-            }
-            else if (this.xtraTabControl2.SelectedTabPage == this.xtraTabPage11)
-            {
-                oFrmDyePlan.OutcomeExcel();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -533,10 +544,14 @@ namespace kanban
         /// </summary>
         private void gridView4_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // Ids default to -1 when the focused row's cell is empty. Values come from the focused
             // row, not from e.RowHandle.
             int gwo_a_id = -1;
-            int gwo_i_onwork_state = -1;
+            int gwo_i_onwork_state = 0;
             int gei_a_id = -1;
             if (!GlobalManager.IsObjectNullOrEmpty(gridView4.GetFocusedRowCellValue(colgwo_a_id)))
             {
