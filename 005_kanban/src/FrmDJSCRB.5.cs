@@ -158,7 +158,11 @@ namespace kanban
                 int gul_a_id = int.Parse(gridView6.GetFocusedRowCellValue(colgul_a_id2).ToString());
                 // The date comes from the focused column's Tag, so only columns whose Tag holds a
                 // date string can be opened here.
-                DateTime selectDate = DateTime.Parse(gridView6.FocusedColumn.Tag.ToString());
+                DateTime selectDate;
+                if (gridView6.FocusedColumn == null || gridView6.FocusedColumn.Tag == null || !DateTime.TryParse(gridView6.FocusedColumn.Tag.ToString(), out selectDate))
+                {
+                    return;
+                }
 
                 FrmModifyMachinePlan frm = new FrmModifyMachinePlan();
                 // FormParameters is shared by the form, so it is cleared first to keep keys from
