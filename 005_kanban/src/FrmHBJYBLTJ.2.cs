@@ -400,12 +400,12 @@ namespace kanban
             return true;
         }
         /// <summary>
-        /// Deletes the focused detail line in the database by the id in colgled_a_id; int.Parse
+        /// Deletes the focused detail line in the database by the id in colgled_a_id1; int.Parse
         /// throws if that cell is empty.
         /// </summary>
         protected override void DeleteDetailTable()
         {
-            int iGLED_A_ID = int.Parse(gridView2.GetFocusedRowCellValue(colgled_a_id).ToString());
+            int iGLED_A_ID = int.Parse(gridView2.GetFocusedRowCellValue(colgled_a_id1).ToString());
 
             Validate();
             ghlacingexaminedetailBindingSource.EndEdit();
@@ -636,11 +636,11 @@ namespace kanban
             {
                 int iGPL_A_ID = -1;
                 int iGTM_A_ID = -1;
-                if (IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpl_a_id)) || IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgtm_a_id)))
+                if (IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpl_a_id1)) || IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgtm_a_id)))
                 {
                     return;
                 }
-                iGPL_A_ID = int.Parse(gridView2.GetFocusedRowCellValue(colgpl_a_id).ToString());
+                iGPL_A_ID = int.Parse(gridView2.GetFocusedRowCellValue(colgpl_a_id1).ToString());
                 iGTM_A_ID = int.Parse(gridView2.GetFocusedRowCellValue(colgtm_a_id).ToString());
 
                 FormParameters.Clear();
