@@ -175,6 +175,10 @@ namespace kanban
             if (e.Column == colgled_n_finalbadpoint || e.Column == colgcl_n_badPointMeter)
             {
                 CalBadPointMeter();
+                if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgled_t_wholeBad)))//全部废弃
+                {
+                    CalBadWholeMeter();
+                }
 
             }
             // Marking the whole piece bad sets the scrapped meters to the full length and the
