@@ -148,8 +148,9 @@ namespace kanban
         /// </summary>
         string sMlLot = string.Empty;
         /// <summary>
-        /// Planned-use lot of each face-thread row, in query order, with one entry per row even
-        /// when the lot is empty. The "RL" label pairs entry k-1 with face-thread text line k.
+        /// Planned-use lot of each face-thread row, in query order, even when the lot is empty.
+        /// For "RL" a row gets one entry per needle line it produces, and the "RL" label pairs
+        /// entry k-1 with face-thread text line k.
         /// </summary>
         ArrayList bxLotList = new ArrayList();
         private DevExpress.XtraEditors.TextEdit god_n_material_partPrepareFanNum_textEdit;
@@ -1101,6 +1102,10 @@ namespace kanban
                             if (!IsObjectNullOrEmpty(color))
                             {
                                 lineStr += "\r\n" + color + ":" + tmc_t_colorNo;
+                                if ("表线".Equals(tmc_t_type))
+                                {
+                                    bxLotList.Add(gom_t_planUse_lot);
+                                }
                             }
                         }
                     }
@@ -1133,9 +1138,12 @@ namespace kanban
                 {
                     ghxx += lineStr;
 
-                    // Added once per face-thread row, empty lots included, so the list keeps the
-                    // row order used to build ghxx.
-                    bxLotList.Add(gom_t_planUse_lot);
+                    // Outside "RL", added once per face-thread row, empty lots included, so the
+                    // list keeps the row order used to build ghxx.
+                    if (!"RL".Equals(GlobalManager.FactoryName))
+                    {
+                        bxLotList.Add(gom_t_planUse_lot);
+                    }
                 }
                 else if ("底线".Equals(tmc_t_type))
                 {
