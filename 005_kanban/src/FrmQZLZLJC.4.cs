@@ -275,9 +275,9 @@ namespace kanban
                     int ord, mat;
 
                     string z = "";
-                    if (!IsObjectNullOrEmpty(bandedGridView2.GetFocusedRowCellValue(colgqqd_t_machine1)))
+                    if (!IsObjectNullOrEmpty(bandedGridView2.GetRowCellValue(iRow, colgqqd_t_machine1)))
                     {
-                        z = bandedGridView2.GetFocusedRowCellValue(colgqqd_t_machine1).ToString();
+                        z = bandedGridView2.GetRowCellValue(iRow, colgqqd_t_machine1).ToString();
                     }
                     if (!IsObjectNullOrEmpty(bandedGridView2.GetFocusedRowCellValue(colgoi_a_id)))
                     {
