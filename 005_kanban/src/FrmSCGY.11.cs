@@ -523,10 +523,10 @@ namespace kanban
         private void CalProductLength()
         {
             // textEdit43 = textEdit13 × 0.01 × textEdit40 × textEdit41, e.g. 200 × 0.01 × 3 × 4 =
-            // 24; int.Parse throws on text with decimals.
+            // 24; int.Parse on textEdit40 and textEdit41 throws on text with decimals.
             if (!IsObjectNullOrEmpty(this.textEdit13.Text) && !IsObjectNullOrEmpty(this.textEdit40.Text) && !IsObjectNullOrEmpty(this.textEdit41.Text))
             {
-                this.textEdit43.Text = (int.Parse(this.textEdit13.Text) * 0.01M * int.Parse(this.textEdit40.Text) * int.Parse(this.textEdit41.Text)).ToString();
+                this.textEdit43.Text = (decimal.Parse(this.textEdit13.Text) * 0.01M * int.Parse(this.textEdit40.Text) * int.Parse(this.textEdit41.Text)).ToString();
             }
             // The total length is derived only when the factory name is "LC", and never for 朵 or 对
             // units.
