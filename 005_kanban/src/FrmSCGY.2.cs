@@ -457,7 +457,7 @@ namespace kanban {
             // com_dateEdit_start
             // 
             this.com_dateEdit_start.EditValue = null;
-            DevExpress.XtraEditors.Controls.EditorButton[] startTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[221];
+            DevExpress.XtraEditors.Controls.EditorButton[] startTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < startTimeButtons.Length; i++) {
                 startTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
             }
