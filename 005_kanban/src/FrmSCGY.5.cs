@@ -199,6 +199,16 @@ namespace kanban
             // before CalProductNumber runs.
             isLoadData = true;
 
+            if ("RL".Equals(GlobalManager.FactoryName))
+            {
+                // Sets each sheet's machine count to the first non-null planned count in its order
+                // detail. The update covers every sheet in the table, not just the open one, and
+                // only where the values differ; rows with a null count fail the <> test under SQL
+                // null rules and keep it. It runs before the fills below, so the dataset loads the
+                // synced counts.
+                GlobalManager.ExecuteUpdate("update gh_order_tech_1 set got_n_machineNum = (select top 1 god_n_plan_machineNum from gh_order_detail where gh_order_detail.goi_a_id = gh_order_tech_1.goi_a_id and gh_order_detail.gpl_a_id = gh_order_tech_1.gpl_a_id and god_n_plan_machineNum is not null) where exists (select top 1 god_n_plan_machineNum from gh_order_detail where gh_order_detail.goi_a_id = gh_order_tech_1.goi_a_id and gh_order_detail.gpl_a_id = gh_order_tech_1.gpl_a_id and god_n_plan_machineNum is not null) and got_n_machineNum <> (select top 1 god_n_plan_machineNum from gh_order_detail where gh_order_detail.goi_a_id = gh_order_tech_1.goi_a_id and gh_order_detail.gpl_a_id = gh_order_tech_1.gpl_a_id and god_n_plan_machineNum is not null)");
+            }
+
             // Product, order, sheet and material-use tables are filled in this order.
             // gh_prodc_used must be filled before the thread-length loop below reads its rows.
             this.gh_product_listTableAdapter.Fill(this.ds_SCGY.gh_product_list, gpl_a_id);
@@ -213,13 +223,17 @@ namespace kanban
             {
                 // The needle text is expected to look like "a/b". For example, "12/3" sets
                 // nNeedleSize to 4, and "7/2" gives 3 because this is integer division. Text with
-                // any other number of parts leaves nNeedleSize unchanged, and a non-numeric part
-                // or a zero divisor throws.
+                // any other number of parts, a non-numeric part or a zero divisor leaves
+                // nNeedleSize unchanged.
                 string[] needleCodes = textEdit2.Text.Split('/');
 
                 if (needleCodes.Length == 2)
                 {
-                    nNeedleSize = int.Parse(needleCodes[0]) / int.Parse(needleCodes[1]);
+                    int nNumerator, nDenominator;
+                    if (int.TryParse(needleCodes[0], out nNumerator) && int.TryParse(needleCodes[1], out nDenominator) && nDenominator != 0)
+                    {
+                        nNeedleSize = nNumerator / nDenominator;
+                    }
                 }
             }
 
@@ -340,6 +354,9 @@ namespace kanban
                     newRow["got_n_repairHardLevel"] = dr["got_n_repairHardLevel"];
                     newRow["got_n_number_16"] = dr["got_n_number_16"];
                     newRow["got_n_machinePiece"] = dr["got_n_machinePiece"];
+                    newRow["got_n_number_17"] = dr["got_n_number_17"];
+                    newRow["got_n_number_18"] = dr["got_n_number_18"];
+                    newRow["got_t_arrangeTechRoad"] = dr["got_t_arrangeTechRoad"];
                 }
 
                 // Fills in thread lengths on the in-memory material-use rows. These rows are part
@@ -709,12 +726,6 @@ namespace kanban
                         textEdit7.EditValue = dsProductList.Tables[0].Rows[0]["gpl_n_courseWidth"];
                     }
                 }
-
-                // Sets each sheet's machine count to the first non-null planned count in its order
-                // detail. The update covers every sheet in the table, not just the open one, and
-                // only where the values differ; rows with a null count fail the <> test under SQL
-                // null rules and keep it. The dataset already loaded is not refilled afterwards.
-                GlobalManager.ExecuteUpdate("update gh_order_tech_1 set got_n_machineNum = (select top 1 god_n_plan_machineNum from gh_order_detail where gh_order_detail.goi_a_id = gh_order_tech_1.goi_a_id and gh_order_detail.gpl_a_id = gh_order_tech_1.gpl_a_id and god_n_plan_machineNum is not null) where exists (select top 1 god_n_plan_machineNum from gh_order_detail where gh_order_detail.goi_a_id = gh_order_tech_1.goi_a_id and gh_order_detail.gpl_a_id = gh_order_tech_1.gpl_a_id and god_n_plan_machineNum is not null) and got_n_machineNum <> (select top 1 god_n_plan_machineNum from gh_order_detail where gh_order_detail.goi_a_id = gh_order_tech_1.goi_a_id and gh_order_detail.gpl_a_id = gh_order_tech_1.gpl_a_id and god_n_plan_machineNum is not null)");
             }
         }
     }
