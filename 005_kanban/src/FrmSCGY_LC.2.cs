@@ -178,8 +178,12 @@ namespace kanban
                 if (strArray.Length == 2)
                 {
                     // Example: "30/2" gives 15 and "7/2" gives 3, since int division truncates; a
-                    // zero denominator or non-numeric part throws.
-                    nNeedleSize = (int.Parse(strArray[0]) / int.Parse(strArray[1]));
+                    // zero denominator or non-numeric part leaves the previous value.
+                    int nNumerator, nDenominator;
+                    if (int.TryParse(strArray[0], out nNumerator) && int.TryParse(strArray[1], out nDenominator) && nDenominator != 0)
+                    {
+                        nNeedleSize = (nNumerator / nDenominator);
+                    }
                 }
             }
          
