@@ -499,9 +499,10 @@ namespace kanban
             // Lead days default to 10 and are replaced by textEdit48 when it holds a positive
             // integer.
             int nAfterdDealDay = 10; //默认的提前天数
-            if (!IsObjectNullOrEmpty(textEdit48.Text) && int.Parse(textEdit48.Text) > 0)
+            int nEnteredDay;
+            if (!IsObjectNullOrEmpty(textEdit48.Text) && int.TryParse(textEdit48.Text, out nEnteredDay) && nEnteredDay > 0)
             {
-                nAfterdDealDay = int.Parse(textEdit48.Text);
+                nAfterdDealDay = nEnteredDay;
             }
             DataSet dsOrderDetail = GetDataSetFromDB("select goi_a_id,gpl_a_id,god_da_delivery from gh_order_detail where goi_a_id = " + goi_a_id + " and gpl_a_id = " + gpl_a_id, "OrderDetail");
             // When a delivery date exists, the last machine-finish date is delivery minus lead
