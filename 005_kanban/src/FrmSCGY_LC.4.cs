@@ -569,7 +569,11 @@ namespace kanban
                         // The row was written directly, so its changes are accepted. Otherwise the
                         // grid edit would keep the table marked as changed and IsExportExcelOk
                         // would refuse to export.
-                        ds_SCGY.gh_prodc_used.AcceptChanges();
+                        DataRow cardRow = gridView1.GetDataRow(gridView1.FocusedRowHandle);
+                        if (cardRow != null)
+                        {
+                            cardRow.AcceptChanges();
+                        }
                         if (interactiveLine > 0m)
                         {
                             // Derives yarn metres as card metres divided by the interactive-line
@@ -619,7 +623,11 @@ namespace kanban
                             + "',gpu_t_meterInputPeople = '" + EscapeSql(GlobalManager.UserName)
                             + "',gpu_d_meterInputTime = getDate() where gpu_a_id = " + usedId.ToString());
                     }
-                    ds_SCGY.gh_prodc_used.AcceptChanges();
+                    DataRow yarnRow = gridView1.GetDataRow(gridView1.FocusedRowHandle);
+                    if (yarnRow != null)
+                    {
+                        yarnRow.AcceptChanges();
+                    }
                 }
             }
         }
