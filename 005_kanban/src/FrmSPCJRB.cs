@@ -909,8 +909,8 @@ namespace kanban
                 }
                 // The leading -1 keeps the IN list valid SQL even when no detail rows come back.
                 // Ids 7 and 9 produce "in(-1,7,9)". The finished clause is appended directly after
-                // the join condition of the query below.
-                string sql_file = " and gh_barcode_produce.gped_a_id in(-1";
+                // the join condition of the query below, as its where clause.
+                string sql_file = " where gh_barcode_produce.gped_a_id in(-1";
                 // The detail table must be filled before the loop, because the id list is built
                 // from its rows.
                 gh_product_examinedetailTableAdapter.Fill(ds_SPCJRB.gh_product_examinedetail, gped_d_productExamine, gped_t_people);
