@@ -127,7 +127,7 @@ namespace kanban
             decimal finalbadpoint = 0, badpointmeter = 0;
             // Point meters = final bad points × meters per point. For example, 4 points at 0.5 m
             // each give 2 m. It is recalculated when either factor changes.
-            if (Object.Equals(e.Column, this.colgped_n_finalbadpoint) || Object.Equals(e.Column, this.colgcl_n_badPointMeter))
+            if (Object.Equals(e, null) || Object.Equals(e.Column, this.colgped_n_finalbadpoint) || Object.Equals(e.Column, this.colgcl_n_badPointMeter))
             {
                 finalbadpoint = 0;
                 badpointmeter = 0;
@@ -146,7 +146,7 @@ namespace kanban
             decimal wholebadpiece = 0, lengthpiece = 0;
             // Part-bad meters = whole bad pieces × piece length. For example, 2 pieces of 50 m
             // give 100 m.
-            if (Object.Equals(e.Column, this.colgped_n_wholebadpiece) || Object.Equals(e.Column, this.colgpl_n_length))
+            if (Object.Equals(e, null) || Object.Equals(e.Column, this.colgped_n_wholebadpiece) || Object.Equals(e.Column, this.colgpl_n_length))
             {
                 wholebadpiece = 0;
                 lengthpiece = 0;
@@ -165,7 +165,7 @@ namespace kanban
             decimal goodtotalmeter1 = 0, goodtotalmeter2 = 0;
             // Total bad meters = point meters + part-bad meters. For example, 2 + 100 = 102. Both
             // inputs are the outputs of the two blocks above.
-            if (Object.Equals(e.Column, this.colgped_n_badpointmeter) || Object.Equals(e.Column, this.colgped_n_partbadmeter))
+            if (Object.Equals(e, null) || Object.Equals(e.Column, this.colgped_n_badpointmeter) || Object.Equals(e.Column, this.colgped_n_partbadmeter))
             {
                 goodtotalmeter1 = 0;
                 goodtotalmeter2 = 0;
@@ -181,7 +181,7 @@ namespace kanban
             }
 
             // A change to colgped_d_productExamine copies the same value into colgped_d_repair.
-            if (Object.Equals(e.Column, this.colgped_d_productExamine))
+            if (!Object.Equals(e, null) && Object.Equals(e.Column, this.colgped_d_productExamine))
             {
                 gridView2.SetFocusedRowCellValue(colgped_d_repair, gridView2.GetFocusedRowCellValue(colgped_d_productExamine));
             }
@@ -190,7 +190,7 @@ namespace kanban
             decimal repairbadpoint = 0, badpoint_1 = 0, badpoint_2 = 0, badpoint_3 = 0, badpoint_4 = 0, repairHardLevel = 0;
             // Repair points = hardness level × the sum of the four repair bad-point cells, rounded
             // to a whole number.
-            if (Object.Equals(e.Column, this.colgped_d_repairBadpoint_1) || Object.Equals(e.Column, this.colgped_d_repairBadpoint_2) || Object.Equals(e.Column, this.colgped_d_repairBadpoint_3) || Object.Equals(e.Column, this.colgped_d_repairBadpoint_4) || Object.Equals(e.Column, this.colgped_n_repairHardLevel))
+            if (Object.Equals(e, null) || Object.Equals(e.Column, this.colgped_d_repairBadpoint_1) || Object.Equals(e.Column, this.colgped_d_repairBadpoint_2) || Object.Equals(e.Column, this.colgped_d_repairBadpoint_3) || Object.Equals(e.Column, this.colgped_d_repairBadpoint_4) || Object.Equals(e.Column, this.colgped_n_repairHardLevel))
             {
                 if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgped_d_repairBadpoint_1)))
                 {
