@@ -141,10 +141,10 @@ namespace kanban {
 
                 decimal customizeHour = 0;
                 if (!IsObjectNullOrEmpty(textEdit_customizePrepareHour.Text)) {
-                    customizeHour = decimal.Parse(textEdit_customizePrepareHour.Text);
+                    decimal.TryParse(textEdit_customizePrepareHour.Text, out customizeHour);
                 }
                 // The custom column's caption repeats whatever text is typed in the box. A
-                // non-numeric entry makes decimal.Parse above throw.
+                // non-numeric entry is treated as 0 hours.
                 colCustomizeNeedPrepare.Caption = "准备" + textEdit_customizePrepareHour.Text + "小时";
 
                 // Each target is the amount that should be produced by the end of the horizon, so
