@@ -529,7 +529,7 @@ namespace kanban
                         break;
                     }
                 }
-                if (ch < 0)
+                if (ch < 0 && !IsObjectNullOrEmpty(textEdit_mlSetLot_2.Text))
                 {
                     ShowWarninggMessage("条码缸号为" + barcodeColorNo + "，不在指定缸号内，请联系计划员");
                     textEdit_mlBarcode_2.Text = string.Empty;
