@@ -654,9 +654,9 @@ namespace kanban
                     {
                         if (!IsObjectNullOrEmpty(dr["gul_t_name"]))
                         {
-                            // Each non-empty name replaces the previous one, so sPlanMachine ends
-                            // as the last sorted name plus a trailing space.
-                            sPlanMachine = dr["gul_t_name"].ToString() + " ";
+                            // Each non-empty name is appended, so sPlanMachine ends as all sorted
+                            // names, each followed by a space.
+                            sPlanMachine += dr["gul_t_name"].ToString() + " ";
                         }
                     }
                 }
