@@ -283,7 +283,7 @@ namespace kanban
                 gwp_n_fanUseWeight *= 2;
             }
             ExecuteUpdate("insert into gh_worksheet_prepare(gws_a_id, gpu_a_id, gmc_a_id, gwp_n_num, gwp_n_count, gwp_n_sum, gwp_t_people, gwp_d_prepare, gwp_n_times, gwp_t_lotNumber, gwp_t_bobbinType, gwp_t_bobbinColor, gwp_n_bobbinWeight, gwp_t_unit, gwp_n_totalWeight, gwp_n_weight, gwp_n_fanUseWeight, gwp_n_canProduceFan) values('" + gws_a_id.ToString() + "', '" + gpu_a_id.ToString() + "', '" + gmc_a_id.ToString() + "', '" + gwp_n_num.ToString() + "', '" + gwp_n_count.ToString() + "', '" + gwp_n_sum.ToString() + "', '" + GlobalManager.UserName.Replace("'", "''") + "', getDate(), '" + gwp_n_times.Replace("'", "''") + "', '" + gwp_t_lotNumber_comboBoxEdit.Text.Replace("'", "''") + "', '" + gwp_t_bobbinType_comboBoxEdit.Text.Replace("'", "''") + "', '" + gwp_t_bobbinColor_comboBoxEdit.Text.Replace("'", "''") + "', '" + gwp_n_bobbinWeight.ToString() + "', 'M', '" + gwp_n_totalWeight_textEdit.Text.Replace("'", "''") + "', '" + gwp_n_weight_textEdit.Text.Replace("'", "''") + "', '" + gwp_n_totalWeight.ToString() + "', '" + gwp_n_fanUseWeight.ToString() + "')");
-            DataSet ds = GetDataSetFromDB("select top 1 gwp_a_id from gh_worksheet_prepare order by gwp_a_id desc", "WorksheetPrepare");
+            DataSet ds = GetDataSetFromDB("select top 1 gwp_a_id from gh_worksheet_prepare where gws_a_id = " + gws_a_id.ToString() + " and gmc_a_id = '" + gmc_a_id.ToString() + "' and gwp_t_people = '" + GlobalManager.UserName.Replace("'", "''") + "' order by gwp_a_id desc", "WorksheetPrepare");
             int gwp_a_id = 0;
             if (ds.Tables["WorksheetPrepare"].Rows.Count > 0 && !IsObjectNullOrEmpty(ds.Tables["WorksheetPrepare"].Rows[0]["gwp_a_id"]))
             {
