@@ -481,7 +481,10 @@ namespace kanban
 
                 // Example: 2 kg, count 10, length weight 150, 5% waste gives 2 × 9000 × 1000 / 10
                 // / 150 / 1.05 = 11428.57, shown as 11429.
-                gwp_n_num_textEdit.EditValue = Decimal.Round(kgNum * 9000M * 1000M / numberCount / lengthWeight / (1 + wasteRate), 0);
+                if (numberCount != 0 && lengthWeight != 0)
+                {
+                    gwp_n_num_textEdit.EditValue = Decimal.Round(kgNum * 9000M * 1000M / numberCount / lengthWeight / (1 + wasteRate), 0);
+                }
             }
             else
             {
@@ -688,9 +691,9 @@ namespace kanban
             // logged-in user and the input time comes from the server.
             ExecuteUpdate("insert into gh_worksheet_prepare(gws_a_id, gpu_a_id, gmc_a_id, gwp_n_num, gwp_n_count, gwp_t_people, gwp_d_prepare, gwp_t_lotNumber, gwp_n_weight, gwp_t_inputPeople, gwp_d_inputTime) values('" + gws_aid.ToString() + "', '" + gpu_aid.ToString() + "', '" + gmc_aid.ToString() + "', '" + npnum.ToString() + "', '" + npcount.ToString() + "', '" + gwp_t_people.Replace("'", "''") + "', '" + gwp_d_prepare_dateEdit.DateTime.ToString("yyyy-MM-dd") + "', '" + lotNumber.Replace("'", "''") + "', '" + weight.ToString() + "','" + kanban.Common.GlobalManager.UserName.Replace("'", "''") + "', getDate())");
 
-            // Takes the highest gwp_a_id in the table as the id of the row just inserted; 0 is
-            // used if none is read.
-            DataSet dsTemp = GetDataSetFromDB("select top 1 gwp_a_id from gh_worksheet_prepare order by gwp_a_id desc", "WorksheetPrepare");
+            // Takes this user's newest gwp_a_id for this sheet and material as the id of the row
+            // just inserted; 0 is used if none is read.
+            DataSet dsTemp = GetDataSetFromDB("select top 1 gwp_a_id from gh_worksheet_prepare where gws_a_id = '" + gws_aid.ToString() + "' and gmc_a_id = '" + gmc_aid.ToString() + "' and gwp_t_inputPeople = '" + kanban.Common.GlobalManager.UserName.Replace("'", "''") + "' order by gwp_a_id desc", "WorksheetPrepare");
             int gwp_aid = 0;
             if (dsTemp.Tables["WorksheetPrepare"].Rows.Count > 0 && !IsObjectNullOrEmpty(dsTemp.Tables["WorksheetPrepare"].Rows[0]["gwp_a_id"]))
             {
