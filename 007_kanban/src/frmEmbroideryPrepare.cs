@@ -1046,9 +1046,20 @@ namespace kanban
             // Always writes to the same file name in the preview folder under the startup path,
             // replacing the previous export. It then opens the file with the program Windows
             // associates with .xls.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\EmbroideryPrepare.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\EmbroideryPrepare.xls");
 
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\EmbroideryPrepare.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\EmbroideryPrepare.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         private void gridView1_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1165,6 +1176,10 @@ namespace kanban
                         gridView1.SetFocusedRowCellValue(colgbi_t_material_prepare_people, Common.GM.UserName);
                         gridView1.SetFocusedRowCellValue(colgbi_d_material_prepare_time, DateTime.Now);
                     }
+                    else
+                    {
+                        RestoreFocusedPair(gbi_d_input, gbi_t_productCode, "gbi_t_material_prepare_state", "gbi_t_material_prepare_remark");
+                    }
                 }
                 else if (e.Column == colgbi_t_ml_prepare_state || e.Column == colgbi_t_ml_prepare_remark)
                 {
@@ -1174,7 +1189,28 @@ namespace kanban
                         gridView1.SetFocusedRowCellValue(colgbi_t_ml_prepare_people, Common.GM.UserName);
                         gridView1.SetFocusedRowCellValue(colgbi_d_ml_prepare_time, DateTime.Now);
                     }
+                    else
+                    {
+                        RestoreFocusedPair(gbi_d_input, gbi_t_productCode, "gbi_t_ml_prepare_state", "gbi_t_ml_prepare_remark");
+                    }
                 }
+            }
+        }
+
+        // 恢复聚焦行的状态和明细为数据库中的值
+        private void RestoreFocusedPair(DateTime gbi_d_input, string gbi_t_productCode, string stateField, string remarkField)
+        {
+            // Writes through the data row, which does not raise CellValueChanged.
+            DataRow focusedRow = gridView1.GetDataRow(gridView1.FocusedRowHandle);
+            if (focusedRow == null)
+            {
+                return;
+            }
+            DataSet dataSet = Common.GM.GetDataSetFromDB("select max(" + stateField + ") as stateValue,max(" + remarkField + ") as remarkValue from gh_business_info where gbi_d_input = '" + gbi_d_input.ToString("yyyy-MM-dd") + "' and gbi_t_productCode = '" + SqlText(gbi_t_productCode) + "' ");
+            if (dataSet.Tables[0].Rows.Count > 0)
+            {
+                focusedRow[stateField] = Common.GM.PStr(dataSet.Tables[0].Rows[0]["stateValue"]);
+                focusedRow[remarkField] = dataSet.Tables[0].Rows[0]["remarkValue"];
             }
         }
 
