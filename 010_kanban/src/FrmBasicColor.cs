@@ -231,6 +231,10 @@ namespace kanban
                 decimal dis_val = (decimal)999999;
                 foreach (DataRow drs in ds_BasicColor.gh_common_color.Rows)
                 {
+                    if (drs.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     string bname = GlobalManager.PStr(drs["ghc_t_name_ch"]);
                     int br = (int)GlobalManager.PNumber(drs["ghc_n_color_R"]);
                     int bg = (int)GlobalManager.PNumber(drs["ghc_n_color_G"]);
