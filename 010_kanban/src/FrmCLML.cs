@@ -909,8 +909,9 @@ namespace kanban
                                     + "where not exists(select gmc_a_id from gh_material_relation where gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id)");
 
                             int iMaterialCode = -1;
-                            DataSet dsMaterialCode = this.GetDataSetFromDB("select top 1 gmc_a_id from gh_material_catalogue order by gmc_a_id desc", "Material");
-                            if (ds_stock.Tables["gh_stock_input"].Rows.Count > 0 && !this.IsObjectNullOrEmpty(dsMaterialCode.Tables["Material"].Rows[0]["gmc_a_id"]))
+                            DataSet dsMaterialCode = this.GetDataSetFromDB("select top 1 gmc_a_id from gh_material_catalogue where gmc_t_name = '" + SqlText(sManufacturer) + "' and gmc_t_colorNo = '" + SqlText(sMaterialColorNo) +
+                            "' and gmc_t_texture = '" + SqlText(sMaterialTexture) + "' and gmc_t_spec = '" + SqlText(sMaterialSpec) + "' order by gmc_a_id desc", "Material");
+                            if (dsMaterialCode.Tables["Material"].Rows.Count > 0 && !this.IsObjectNullOrEmpty(dsMaterialCode.Tables["Material"].Rows[0]["gmc_a_id"]))
                             {
                                 iMaterialCode = int.Parse(dsMaterialCode.Tables["Material"].Rows[0]["gmc_a_id"].ToString());
                             }
@@ -966,7 +967,7 @@ namespace kanban
 
                             if (iId > -1)
                             {
-                                if (!sLocation.Contains(sStoreLocation))
+                                if (!(" " + sLocation + " ").Contains(" " + sStoreLocation + " "))
                                 {
                                     sLocation = sLocation + sStoreLocation + " ";
                                 }
@@ -1017,6 +1018,10 @@ namespace kanban
         //单元格数值改变后调用即时调用事件，没有验证合法性
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             DataManager dm = new DataManager();
 
             try
