@@ -483,8 +483,19 @@ namespace kanban
             // Writes the visible grid, with its current filter and column layout, to a fixed file
             // in the preview folder under the startup path, overwriting the previous export.
             // Process.Start then opens the file with its associated program.
-            gridView.ExportToXls(Application.StartupPath + "\\preview\\ColorMeasure.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ColorMeasure.xls");
+            try
+            {
+                gridView.ExportToXls(Application.StartupPath + "\\preview\\ColorMeasure.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ColorMeasure.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -942,7 +953,7 @@ namespace kanban
                                 // removed from the list. Example: "12|34|" becomes "34|".
                                 comboBoxEdit_filterMaterial.SelectedIndex = 0;
                                 GlobalManager.ShowMessage("获取" + gmc_a_id + "材料成功");
-                                textEdit_colorList.Text = textEdit_colorList.Text.Replace(gmc_a_id + "|", "").Replace(gmc_a_id, "");
+                                textEdit_colorList.Text = textEdit_colorList.Text.Substring(replaceStr.IndexOf(gmc_a_id) + gmc_a_id.Length).TrimStart('|', ' ');
                                 break;
                             }
                             else if (comboBoxEdit_filterMaterial.Properties.Items.Count > 1)
@@ -950,7 +961,7 @@ namespace kanban
                                 // With several matches, nothing is selected; the user chooses from
                                 // the combo, and the token is still removed from the list.
                                 GlobalManager.ShowMessage(gmc_a_id + "有多个材料，请筛选材料");
-                                textEdit_colorList.Text = textEdit_colorList.Text.Replace(gmc_a_id + "|", "").Replace(gmc_a_id, "");
+                                textEdit_colorList.Text = textEdit_colorList.Text.Substring(replaceStr.IndexOf(gmc_a_id) + gmc_a_id.Length).TrimStart('|', ' ');
                                 break;
                             }
                             else if (comboBoxEdit_filterMaterial.Properties.Items.Count == 0)
@@ -988,13 +999,13 @@ namespace kanban
                                 GlobalManager.ShowMessage("获取" + gmc_colorNo + "材料成功");
                                 // Removes the matched colour number and its trailing comma, so the
                                 // next click takes the following entry.
-                                textEdit_colorList.Text = textEdit_colorList.Text.Replace(gmc_colorNo + ",", "").Replace(gmc_colorNo, "");
+                                textEdit_colorList.Text = textEdit_colorList.Text.Substring(replaceStr.IndexOf(gmc_colorNo) + gmc_colorNo.Length).TrimStart(',', ' ');
                                 break;
                             }
                             else if (comboBoxEdit_filterMaterial.Properties.Items.Count > 1)
                             {
                                 GlobalManager.ShowMessage(gmc_colorNo + "有多个材料，请筛选材料");
-                                textEdit_colorList.Text = textEdit_colorList.Text.Replace(gmc_colorNo + ",", "").Replace(gmc_colorNo, "");
+                                textEdit_colorList.Text = textEdit_colorList.Text.Substring(replaceStr.IndexOf(gmc_colorNo) + gmc_colorNo.Length).TrimStart(',', ' ');
                                 break;
                             }
                             else if (comboBoxEdit_filterMaterial.Properties.Items.Count == 0)
@@ -1185,9 +1196,11 @@ namespace kanban
             // usually filled one at a time.
             if (!GlobalManager.IsObjectNullOrEmpty(gpma_n_LAB_L_textEdit.Text) && !GlobalManager.IsObjectNullOrEmpty(gpma_n_LAB_A_textEdit.Text) && !GlobalManager.IsObjectNullOrEmpty(gpma_n_LAB_B_textEdit.Text))
             {
-                double gpma_n_LAB_L_value = double.Parse(gpma_n_LAB_L_textEdit.Text);
-                double gpma_n_LAB_A_value = double.Parse(gpma_n_LAB_A_textEdit.Text);
-                double gpma_n_LAB_B_value = double.Parse(gpma_n_LAB_B_textEdit.Text);
+                double gpma_n_LAB_L_value, gpma_n_LAB_A_value, gpma_n_LAB_B_value;
+                if (!double.TryParse(gpma_n_LAB_L_textEdit.Text, out gpma_n_LAB_L_value) || !double.TryParse(gpma_n_LAB_A_textEdit.Text, out gpma_n_LAB_A_value) || !double.TryParse(gpma_n_LAB_B_textEdit.Text, out gpma_n_LAB_B_value))
+                {
+                    return;
+                }
                 // These range warnings appear while the user edits, before any save, and use the
                 // same limits as the insert handler.
                 if (gpma_n_LAB_L_value > 100 || gpma_n_LAB_L_value < 0)
