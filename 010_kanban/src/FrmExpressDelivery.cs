@@ -94,11 +94,23 @@ namespace kanban
             int adjust_y = 0;
             if (!IsObjectNullOrEmpty(this.ged_n_adjust_x_textEdit.Text))
             {
-                adjust_x = int.Parse(this.ged_n_adjust_x_textEdit.Text);
+                decimal adjust;
+                if (!decimal.TryParse(this.ged_n_adjust_x_textEdit.Text, out adjust))
+                {
+                    ShowWarninggMessage("X偏移必须为数字");
+                    return;
+                }
+                adjust_x = (int)adjust;
             }
             if (!IsObjectNullOrEmpty(this.ged_n_adjust_y_textEdit.Text))
             {
-                adjust_y = int.Parse(this.ged_n_adjust_y_textEdit.Text);
+                decimal adjust;
+                if (!decimal.TryParse(this.ged_n_adjust_y_textEdit.Text, out adjust))
+                {
+                    ShowWarninggMessage("Y偏移必须为数字");
+                    return;
+                }
+                adjust_y = (int)adjust;
             }
             //根据姓名、电话、地址和单位判断记录是否存在，如果存在更新，如果不存在增加
             DataSet exDelData = GlobalManager.GetDataSetFromDB("select ged_a_id from gh_express_delivery where ged_t_receive_people = '"+receive_people+"' and ged_t_receive_phone = '" + receive_phone + "' and ged_t_receive_company = '" + receive_company
