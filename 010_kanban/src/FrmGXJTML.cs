@@ -1310,13 +1310,17 @@ namespace kanban
             this.sSalarySql = String.Empty;
 
             ArrayList alSeqCode = new ArrayList();
-            // DataRowCount excludes the new-item row, so a blank row still being typed is not
+            // The table's rows leave out the new-item row, so a blank row still being typed is not
             // checked.
-            for (int iIndex = 0; iIndex < gridView1.DataRowCount; iIndex++)
+            foreach (DataRow row in this.ds_GXJTML.gh_sequence_ing.Rows)
             {
-                object objSeqCode = gridView1.GetRowCellValue(iIndex, colgsi_t_sequence_code);
-                object objSeqName = gridView1.GetRowCellValue(iIndex, colgsi_t_sequence_name);
-                object objSeqCal = gridView1.GetRowCellValue(iIndex, colgsi_t_salaryitemcal);
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object objSeqCode = row["gsi_t_sequence_code"];
+                object objSeqName = row["gsi_t_sequence_name"];
+                object objSeqCal = row["gsi_t_salaryitemcal"];
                 #region "验证工序编码"
                 // Checks run per row in order, and the first failure shows one warning and stops
                 // the whole check with false.
@@ -1422,18 +1426,22 @@ namespace kanban
             ArrayList alUnitCode = new ArrayList();
             // Machine rows are checked field by field in the order workshop, code, name, type,
             // unit, capacity, model; the first empty field shows its warning and ends this loop.
-            for (int iIndex = 0; iIndex < bandedGridView1.DataRowCount; iIndex++)
+            foreach (DataRow row in this.ds_GXJTML.gh_unit_list.Rows)
             {
-                object objWorkShop = bandedGridView1.GetRowCellValue(iIndex,colgul_t_workShop);
-                object objUnitCode = bandedGridView1.GetRowCellValue(iIndex, colgul_t_code);
-                object objUnitName = bandedGridView1.GetRowCellValue(iIndex, colgul_t_name);
-                object objUnitType = bandedGridView1.GetRowCellValue(iIndex, colgut_a_id);
-                object objUnite = bandedGridView1.GetRowCellValue(iIndex, colgul_t_unit);
-                object objCapacity = bandedGridView1.GetRowCellValue(iIndex, colgul_n_capcity);
-                object objProvider = bandedGridView1.GetRowCellValue(iIndex, colgul_t_provider);
-                object objICAddress = bandedGridView1.GetRowCellValue(iIndex, colgul_ic_addr);
-                object objDAAddress = bandedGridView1.GetRowCellValue(iIndex, colgul_da_addr);
-                object objKBAddress = bandedGridView1.GetRowCellValue(iIndex, colgul_kb_addr);
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object objWorkShop = row["gul_t_workShop"];
+                object objUnitCode = row["gul_t_code"];
+                object objUnitName = row["gul_t_name"];
+                object objUnitType = row["gut_a_id"];
+                object objUnite = row["gul_t_unit"];
+                object objCapacity = row["gul_n_capcity"];
+                object objProvider = row["gul_t_provider"];
+                object objICAddress = row["gul_ic_addr"];
+                object objDAAddress = row["gul_da_addr"];
+                object objKBAddress = row["gul_kb_addr"];
 
                 if (IsObjectNullOrEmpty(objWorkShop))
                 {
@@ -1448,6 +1456,12 @@ namespace kanban
                     break;
                 }
                 // Codes are collected here while the loop runs.
+                if (alUnitCode.Contains(objUnitCode))
+                {
+                    ShowWarninggMessage("机台编码不能重复");
+                    bCheck = false;
+                    break;
+                }
                 alUnitCode.Add(objUnitCode);
                 if (IsObjectNullOrEmpty(objUnitName))
                 {
@@ -1488,7 +1502,7 @@ namespace kanban
             // years unique per machine: 2023, 2024 for one machine passes, but 2023 twice fails.
             for (int iIndex = 0; iIndex < gridView2.DataRowCount; iIndex++)
             {
-                object objUnitID = gridView2.GetRowCellValue(iIndex, colgul_a_id);
+                object objUnitID = gridView2.GetRowCellValue(iIndex, colgul_a_id1);
                 object objUnitYear = gridView2.GetRowCellValue(iIndex, colguc_t_year);
 
                 // An empty year is reported before the duplicate test, so a blank year never
