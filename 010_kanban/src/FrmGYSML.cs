@@ -532,16 +532,20 @@ namespace kanban
 
         protected override bool IsBasicInputOk()
         {
-            // Stops at the first bad row and shows a single warning for it. DataRowCount leaves
+            // Stops at the first bad row and shows a single warning for it. The table's rows leave
             // out the new-item row that has not been committed.
             bool isOk = true;
             ArrayList codeList = new ArrayList();
-            for (int i = 0; i < gridView1.DataRowCount; i++)
+            foreach (DataRow row in this.ds_GYSML.gh_provide_catalogue.Rows)
             {
-                object gpc_t_code = gridView1.GetRowCellValue(i, this.colgpc_t_code);  
-                object gpc_t_name = gridView1.GetRowCellValue(i, this.colgpc_t_name);
-                object gpc_t_phone = gridView1.GetRowCellValue(i, this.colgpc_t_phone);
-                object gpc_n_tax_rate = gridView1.GetRowCellValue(i, this.colgpc_n_tax_rate);
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object gpc_t_code = row["gpc_t_code"];  
+                object gpc_t_name = row["gpc_t_name"];
+                object gpc_t_phone = row["gpc_t_phone"];
+                object gpc_n_tax_rate = row["gpc_n_tax_rate"];
 
                 // The code is checked for empty before the duplicate test, so a null code is never
                 // added to codeList.
