@@ -1427,7 +1427,7 @@ namespace kanban
         }
 
         /// <summary>
-        /// Checks every row of the DataTable, including rows hidden by the grid filter, and stops
+        /// Checks every non-deleted row of the DataTable, including rows hidden by the grid filter, and stops
         /// at the first failure with a single warning.
         /// </summary>
         protected override bool IsBasicInputOk()
@@ -1438,6 +1438,10 @@ namespace kanban
             // E 校验
             for (int i = 0; i < this.ds_KHML.gh_customer_list.Rows.Count; i++)
             {
+                if (this.ds_KHML.gh_customer_list.Rows[i].RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 object t_code = this.ds_KHML.gh_customer_list.Rows[i]["gcl_t_code"];
                 object t_name = this.ds_KHML.gh_customer_list.Rows[i]["gcl_t_name"];
                 if (IsObjectNullOrEmpty(t_code))
@@ -1545,7 +1549,7 @@ namespace kanban
         }
 
         /// <summary>
-        /// Walks the view's data rows (DataRowCount leaves out the new-item row) and stops at the
+        /// Walks the table's rows, hidden or not (they leave out the new-item row) and stops at the
         /// first failure. A product may appear more than once only with different trade modes, so a
         /// key such as '12,3' must be unique.
         /// </summary>
@@ -1555,12 +1559,16 @@ namespace kanban
             ArrayList temp = new ArrayList();
 
             // F 校验
-            for (int i = 0; i < bandedGridView1.DataRowCount; i++)
+            foreach (DataRow row in this.ds_KHML.gh_cuspro_relation.Rows)
             {
-                object gpl_a_id = bandedGridView1.GetRowCellValue(i, colgpl_a_id);
-                object gtm_a_id = bandedGridView1.GetRowCellValue(i, colgtm_a_id);
-                object gcr_n_firstaccount = bandedGridView1.GetRowCellValue(i, colgcr_n_firstaccount);
-                object gcr_n_firstsurplus = bandedGridView1.GetRowCellValue(i, colgcr_n_firstsurplus);
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object gpl_a_id = row["gpl_a_id"];
+                object gtm_a_id = row["gtm_a_id"];
+                object gcr_n_firstaccount = row["gcr_n_firstaccount"];
+                object gcr_n_firstsurplus = row["gcr_n_firstsurplus"];
 
                 if (IsObjectNullOrEmpty(gpl_a_id))
                 {
@@ -1857,6 +1865,10 @@ namespace kanban
 
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // Editing gcl_t_name copies it into gcl_t_name_belong. That setter runs this handler
             // again for the belong column, which stamps the audit fields.
             if (e.Column == colgcl_t_name)
