@@ -187,10 +187,14 @@ namespace kanban
             // Rows are checked in order and the first failure stops the loop with one warning.
             // Codes "A", "B", "A" fail on the third row. A row whose code is a repeat reports the
             // duplicate before its name is checked.
-            for (int i = 0; i < this.gridView1.DataRowCount; i++)
+            foreach (System.Data.DataRow row in this.ds_MYFS.gh_trade_mode.Rows)
             {
-                object o_code = this.gridView1.GetRowCellValue(i, colgtm_t_code);
-                object o_name = this.gridView1.GetRowCellValue(i, colgtm_t_name);
+                if (row.RowState == System.Data.DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object o_code = row["gtm_t_code"];
+                object o_name = row["gtm_t_name"];
 
                 //编码为空
                 if (IsObjectNullOrEmpty(o_code))
