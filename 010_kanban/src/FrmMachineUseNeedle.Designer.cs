@@ -1260,7 +1260,7 @@ namespace kanban
             DateTime endDate = this.dateEdit_end.DateTime;
 
             this.gh_use_needle_instockTableAdapter.Fill(this.ds_MachineUseNeedle.gh_use_needle_instock);
-            DataSet dsm = GlobalManager.GetDataSetFromDB("select gun_t_destination as gun_t_storage,gun_t_spec,gun_t_itemNo,null as incomeNum,sum(gun_n_outcomeNum) as outcomeNum,-sum(gun_n_outcomeNum) as instockNum from gh_use_needle where gun_t_sheetType = '日常消耗' and gun_t_destination <> '用针仓库' group by gun_t_destination,gun_t_spec,gun_t_itemNo", "NeedleCost");
+            DataSet dsm = GlobalManager.GetDataSetFromDB("select gun_t_source as gun_t_storage,gun_t_spec,gun_t_itemNo,null as incomeNum,sum(gun_n_outcomeNum) as outcomeNum,-sum(gun_n_outcomeNum) as instockNum from gh_use_needle where gun_t_sheetType = '日常消耗' and gun_t_source <> '用针仓库' group by gun_t_source,gun_t_spec,gun_t_itemNo", "NeedleCost");
             foreach (DataRow dr in this.ds_MachineUseNeedle.gh_use_needle_instock.Rows)
             {
                 string sgun_t_storage = GlobalManager.PStr(dr["gun_t_storage"]);
@@ -1473,25 +1473,36 @@ namespace kanban
 
         private void simpleButton_outcomeExcel_Click(object sender, EventArgs e)
         {
-            if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
+            try
             {
-                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\NeedleInStock.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\NeedleInStock.xls");
+                if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
+                {
+                    this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\NeedleInStock.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\NeedleInStock.xls");
+                }
+                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
+                {
+                    this.gridView2.ExportToXls(Application.StartupPath + "\\preview\\NeedlePurchaseIncomeDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\NeedlePurchaseIncomeDetail.xls");
+                }
+                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage3)
+                {
+                    this.gridView3.ExportToXls(Application.StartupPath + "\\preview\\NeedleCostDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\NeedleCostDetail.xls");
+                }
+                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage4)
+                {
+                    this.gridView4.ExportToXls(Application.StartupPath + "\\preview\\NeedleChangeDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\NeedleChangeDetail.xls");
+                }
             }
-            else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
+            catch (System.IO.IOException ex)
             {
-                this.gridView2.ExportToXls(Application.StartupPath + "\\preview\\NeedlePurchaseIncomeDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\NeedlePurchaseIncomeDetail.xls");
+                MessageBox.Show(ex.Message);
             }
-            else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage3)
+            catch (UnauthorizedAccessException ex)
             {
-                this.gridView3.ExportToXls(Application.StartupPath + "\\preview\\NeedleCostDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\NeedleCostDetail.xls");
-            }
-            else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage4)
-            {
-                this.gridView4.ExportToXls(Application.StartupPath + "\\preview\\NeedleChangeDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\NeedleChangeDetail.xls");
+                MessageBox.Show(ex.Message);
             }
         }
 
