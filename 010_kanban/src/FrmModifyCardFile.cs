@@ -908,7 +908,7 @@ namespace kanban
             }
 
             // Stays -1, and the maker name stays empty, when no sample row matches the code; the
-            // later queries and inserts still run with those values.
+            // archive lookup below then finds no id and the upload stops.
             int gslid = -1;
             string gslmaker = string.Empty;
 
@@ -936,6 +936,12 @@ namespace kanban
                 {
                     gsmprofile = int.Parse(ds4.Tables["ProduceFile"].Rows[0]["gsm_a_produce_file"].ToString());
                 }
+            }
+
+            if (gsmprofile < 0)
+            {
+                ShowWarninggMessage("尚未导入此花型的卡带文件");
+                return;
             }
 
             DataManager dataManager = new DataManager();
@@ -1324,7 +1330,7 @@ namespace kanban
                 string directoryName = Path + @"\" + System.IO.Path.GetDirectoryName(theEntry.Name) + @"\";
                 string fileName = System.IO.Path.GetFileName(theEntry.Name);
                 FileInfo full1 = new FileInfo(directoryName + fileName);
-                if (full1.Exists)
+                if (full1.Exists && (!"LC".Equals(GlobalManager.FactoryName) || cardNameList.Contains(fileName.ToLower())))
                 {
                     full1.Attributes = FileAttributes.Archive;
                     full1.Delete();
@@ -1419,8 +1425,7 @@ namespace kanban
             {
                 gslid = int.Parse(ds3.Tables["SampleInfo"].Rows[0]["gsl_a_id"].ToString());
             }
-            // Download stops when the code has no sample row, unlike upload, which carries on with
-            // -1.
+            // Download stops when the code has no sample row.
             if (gslid < 0) 
             {
                 ShowWarninggMessage("品号不在下载范围内");
