@@ -1006,10 +1006,10 @@ namespace kanban
                         barcodeIntockNum = decimal.Parse(dataRow["barcodeIntockNum"].ToString());
                     }
 
-                    // A position is skipped when its text already occurs anywhere in the summary
+                    // A position is skipped when it already appears as an entry in the summary
                     // built so far.
                     if (!IsObjectNullOrEmpty(dataRow["gmid_t_storePosition"]) && 
-                        !strInstockPosition.Contains(dataRow["gmid_t_storePosition"].ToString()))
+                        !(" " + strInstockPosition).Contains(" " + dataRow["gmid_t_storePosition"].ToString() + ":"))
                     {
                         // Each entry is the position, a colon and the quantity rounded to one
                         // decimal place, followed by a space, for example "A01:12.5 B02:3 ".
@@ -1027,8 +1027,19 @@ namespace kanban
         {
             // Always writes to the same file name in the application folder, replacing the
             // previous export, then opens it with the program Windows associates with xls files.
-            gridView2.ExportToXls(Application.StartupPath + "\\MaterialInstock.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\MaterialInstock.xls");
+            try
+            {
+                gridView2.ExportToXls(Application.StartupPath + "\\MaterialInstock.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\MaterialInstock.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
@@ -1085,8 +1096,19 @@ namespace kanban
         {
             // Exports the upper grid to a fixed ColorList.xls in the application folder, replacing
             // any earlier export, and opens it.
-            gridView1.ExportToXls(Application.StartupPath + "\\ColorList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\ColorList.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\ColorList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\ColorList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
