@@ -1738,11 +1738,15 @@ namespace kanban
         #endregion
         #region 事件
         /// <summary>
-        /// Recomputes the focused row's total from all 49 department counts whenever a cell in
+        /// Recomputes the focused row's total from all 49 department counts whenever a data cell in
         /// gridView2 changes; it reads the focused row, not e.RowHandle.
         /// </summary>
         private void gridView2_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             //初始化
             decimal n01 = 0;
             // Each count starts at 0, so a null or empty cell adds nothing to the total.
