@@ -198,7 +198,7 @@ namespace kanban
             this.xrLabel_send_people,
             this.xrLabel_send_company});
 
-            this.Detail.Height = 566;
+            this.Detail.Height = 508;
             this.Detail.Name = "Detail";
             this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.Detail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
