@@ -389,12 +389,14 @@ namespace kanban
             
             string distance = gsl_t_needleDistance_comboBoxEdit.Text;
             // disCount is the integer quotient of the distance text split at '/': "8/4" gives 2
-            // and "12/4" gives 3. Text without exactly one '/' leaves it at 0.
+            // and "12/4" gives 3. Text without exactly one '/', with a non-integer part or with a
+            // zero second part leaves it at 0.
             string[] distances = distance.Split('/');
             int disCount = 0;
-            if (distances.Length == 2)
+            int disTop, disBottom;
+            if (distances.Length == 2 && int.TryParse(distances[0], out disTop) && int.TryParse(distances[1], out disBottom) && disBottom != 0)
             {
-                disCount = int.Parse(distances[0]) / int.Parse(distances[1]);
+                disCount = disTop / disBottom;
             }
 
             decimal nRoll = 0;
@@ -480,7 +482,7 @@ namespace kanban
                     // length, material rate and split rate and divided by the weight per meter.
                     // For example, 512 needles and disCount 2 give ceiling(256) = 256, so 256 *
                     // 77.304 * 1 * 1.7 / 100 = 336.427..., stored as 336.43.
-                    decimal fanCost = decimal.Round(Math.Ceiling(machineNeedleNum / disCount) * nl * materialRate * splitRate / weightMeter, 2);
+                    decimal fanCost = disCount == 0 ? 0 : decimal.Round(Math.Ceiling(machineNeedleNum / disCount) * nl * materialRate * splitRate / weightMeter, 2);
                     // The bottom cost is three sevenths of the already rounded cost and is not
                     // rounded again: 336.43 * 3 / 7 ≈ 144.184.
                     decimal fanCost_back = fanCost * 3 / 7;
