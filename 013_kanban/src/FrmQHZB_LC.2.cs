@@ -515,7 +515,7 @@ namespace kanban
                 }
 
                 FileInfo outputFile = new FileInfo(directoryName + fileName);
-                if (outputFile.Exists)
+                if (outputFile.Exists && (!"LC".Equals(GlobalManager.FactoryName) || cardNameList.Contains(fileName.ToLower())))
                 {
                     outputFile.Attributes = FileAttributes.Archive;
                     outputFile.Delete();
@@ -525,8 +525,8 @@ namespace kanban
                 Directory.CreateDirectory(directoryName);
 
                 // Outside the LC factory every entry is written. In LC, only file names that
-                // cardNameList holds in lower case are written. An existing file at that path has
-                // already been deleted above, even when the entry is skipped here.
+                // cardNameList holds in lower case are written. An existing file at that path is
+                // deleted above only when the entry is written here.
                 if (!"LC".Equals(GlobalManager.FactoryName) || cardNameList.Contains(fileName.ToLower()))
                 {
                     if (fileName != String.Empty)
