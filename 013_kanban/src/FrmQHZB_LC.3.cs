@@ -272,9 +272,10 @@ namespace kanban
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                isLoadData = false;
+                ShowErrorMessage("加载数据时发生错误：" + ex.Message);
             }
         }
         private void simpleButton_selectFile_Click(object sender, EventArgs e)
