@@ -187,8 +187,8 @@ namespace kanban
             }
 
 
-            // decimal.Parse below throws if this text is not a number, so only emptiness is caught
-            // here.
+            // decimal.TryParse below rejects this text if it is not a number, so only emptiness is
+            // caught here.
             if (this.IsObjectNullOrEmpty(gsl_n_BCard_needleNum_textEdit.Text))
             {
                 this.ShowWarninggMessage("考核针数不能为空");
@@ -199,80 +199,12 @@ namespace kanban
             {
                 // For example, with gsl_n_needlePiece = 20000, a count of 25000 is rejected and
                 // 20000 is accepted.
-                if (decimal.Parse(gsl_n_BCard_needleNum_textEdit.Text) < 0 || decimal.Parse(gsl_n_BCard_needleNum_textEdit.Text) > dTotalNeedle)
+                decimal dInputNum;
+                if (!decimal.TryParse(gsl_n_BCard_needleNum_textEdit.Text, out dInputNum) || dInputNum < 0 || dInputNum > dTotalNeedle)
                 {
                     this.ShowWarninggMessage("考核针数不在范围内");
                     return;
                 }
-            }
-            // Files are optional here: with an empty path box only the stitch counts are updated.
-            if (!this.IsObjectNullOrEmpty(textEdit_filePath_BCard.Text))
-            {
-                string[] path = textEdit_filePath_BCard.Text.Split('|');
-                // More than 30 paths after splitting on '|' are refused.
-                if (path.Length > 30)
-                {
-                    this.ShowWarninggMessage("卡带文件数量太多");
-                    return;
-                }
-                foreach (string sFile in path)
-                {
-                    if (!File.Exists(sFile))
-                    {
-                        this.ShowWarninggMessage("卡带文件不存在");
-                        return;
-                    }
-                    // Each file is read whole just to get its length, and any missing file stops
-                    // the upload before zipping.
-                    FileStream fs0 = File.OpenRead(sFile);
-                    byte[] fsb = new byte[fs0.Length];
-                    fs0.Read(fsb, 0, fsb.Length);
-                    fs0.Close();
-                    // The limit is 100,000,000 bytes per file, so a file of 100,000,001 bytes is
-                    // refused.
-                    if (fsb.Length > 100 * 1000 * 1000)
-                    {
-                        this.ShowWarninggMessage("卡带文件大小不能超过100M");
-                        return;
-                    }
-                }
-
-                // No new binary id is allocated in this handler; it keeps -1 unless
-                // gsm_a_produce_file_2 already holds a value for the make row with index 0.
-                int iProduceId = -1;
-                DataSet dsProduceFile = GetDataSetFromDB("select gsl_a_id,gsm_i_index,gsm_a_produce_file_2 from gh_sample_make where gsl_a_id = " + iId.ToString()
-                    + " and gsm_i_index = 0", "ProduceFile");
-                if (dsProduceFile.Tables["ProduceFile"].Rows.Count > 0
-                    && (!this.IsObjectNullOrEmpty(dsProduceFile.Tables["ProduceFile"].Rows[0]["gsm_a_produce_file_2"])))
-                {
-                    iProduceId = int.Parse(dsProduceFile.Tables["ProduceFile"].Rows[0]["gsm_a_produce_file_2"].ToString());
-                }
-
-                //上传文件
-                DataManager dm = new DataManager();
-                // The order is reset, zip and read, open, BinaryUpdate, close; the connection is
-                // only held open around the write.
-                dm.ReSetOleDbConnection("");
-                // All listed files go into one archive named temp.zip in the folder last set by
-                // the select handler, replacing any earlier temp.zip there.
-                this.ZipFile(new string[] { textEdit_filePath_BCard.Text, sZipFilePath + "\\temp.zip" });
-                FileStream fs = File.OpenRead(sZipFilePath + "\\temp.zip");
-                byte[] bytes = new byte[fs.Length];
-                fs.Read(bytes, 0, bytes.Length);
-                fs.Close();
-                dm.OpenOleDbConnection();
-                dm.BinaryUpdate(iProduceId, bytes);
-                dm.CloseOleDbConnection();
-                FileInfo tempFi = new FileInfo(sZipFilePath + "\\temp.zip");
-                if (tempFi.Exists)
-                {
-                    // The attributes are reset to Archive so a read-only flag does not block the
-                    // delete.
-                    tempFi.Attributes = FileAttributes.Archive;
-                    tempFi.Delete();
-                }
-
-
             }
 
             decimal dBCardNum = GlobalManager.PNumber(gsl_n_BCard_needleNum_textEdit.Text);
@@ -316,6 +248,82 @@ namespace kanban
                     this.ShowWarninggMessage("珠片针数不在范围内");
                     return;
                 }
+            }
+
+            // Files are optional here: with an empty path box only the stitch counts are updated.
+            if (!this.IsObjectNullOrEmpty(textEdit_filePath_BCard.Text))
+            {
+                string[] path = textEdit_filePath_BCard.Text.Split('|');
+                // More than 30 paths after splitting on '|' are refused.
+                if (path.Length > 30)
+                {
+                    this.ShowWarninggMessage("卡带文件数量太多");
+                    return;
+                }
+                foreach (string sFile in path)
+                {
+                    if (!File.Exists(sFile))
+                    {
+                        this.ShowWarninggMessage("卡带文件不存在");
+                        return;
+                    }
+                    // Each file is read whole just to get its length, and any missing file stops
+                    // the upload before zipping.
+                    FileStream fs0 = File.OpenRead(sFile);
+                    byte[] fsb = new byte[fs0.Length];
+                    fs0.Read(fsb, 0, fsb.Length);
+                    fs0.Close();
+                    // The limit is 100,000,000 bytes per file, so a file of 100,000,001 bytes is
+                    // refused.
+                    if (fsb.Length > 100 * 1000 * 1000)
+                    {
+                        this.ShowWarninggMessage("卡带文件大小不能超过100M");
+                        return;
+                    }
+                }
+
+                // When gsm_a_produce_file_2 holds no value for the make row with index 0, a new
+                // binary id is taken below and stored there.
+                int iProduceId = -1;
+                DataSet dsProduceFile = GetDataSetFromDB("select gsl_a_id,gsm_i_index,gsm_a_produce_file_2 from gh_sample_make where gsl_a_id = " + iId.ToString()
+                    + " and gsm_i_index = 0", "ProduceFile");
+                if (dsProduceFile.Tables["ProduceFile"].Rows.Count > 0
+                    && (!this.IsObjectNullOrEmpty(dsProduceFile.Tables["ProduceFile"].Rows[0]["gsm_a_produce_file_2"])))
+                {
+                    iProduceId = int.Parse(dsProduceFile.Tables["ProduceFile"].Rows[0]["gsm_a_produce_file_2"].ToString());
+                }
+                if (iProduceId < 0)
+                {
+                    iProduceId = GetNextSeqId("gh_binary_file_seq", 1);
+                    this.ExecuteUpdate("update gh_sample_make set gsm_a_produce_file_2 = '" + iProduceId.ToString() + "' where gsl_a_id = " + iId.ToString()
+                        + " and gsm_i_index = 0");
+                }
+
+                //上传文件
+                DataManager dm = new DataManager();
+                // The order is reset, zip and read, open, BinaryUpdate, close; the connection is
+                // only held open around the write.
+                dm.ReSetOleDbConnection("");
+                // All listed files go into one archive named temp.zip in the folder last set by
+                // the select handler, replacing any earlier temp.zip there.
+                this.ZipFile(new string[] { textEdit_filePath_BCard.Text, sZipFilePath + "\\temp.zip" });
+                FileStream fs = File.OpenRead(sZipFilePath + "\\temp.zip");
+                byte[] bytes = new byte[fs.Length];
+                fs.Read(bytes, 0, bytes.Length);
+                fs.Close();
+                dm.OpenOleDbConnection();
+                dm.BinaryUpdate(iProduceId, bytes);
+                dm.CloseOleDbConnection();
+                FileInfo tempFi = new FileInfo(sZipFilePath + "\\temp.zip");
+                if (tempFi.Exists)
+                {
+                    // The attributes are reset to Archive so a read-only flag does not block the
+                    // delete.
+                    tempFi.Attributes = FileAttributes.Archive;
+                    tempFi.Delete();
+                }
+
+
             }
 
             // Stores the combined count, the uploader with quotes doubled, the server time from
@@ -450,7 +458,8 @@ namespace kanban
             }
             // The count must be above 0 and at most 500000 for every user, Admin included; 0 is
             // refused and 500000 is accepted.
-            if (decimal.Parse(gsl_n_ACard_needleNum_textEdit.Text) <= 0 || decimal.Parse(gsl_n_ACard_needleNum_textEdit.Text) > 500000)
+            decimal dACardNum;
+            if (!decimal.TryParse(gsl_n_ACard_needleNum_textEdit.Text, out dACardNum) || dACardNum <= 0 || dACardNum > 500000)
             {
                 this.ShowWarninggMessage("A卡针数必须在0-500000之间");
                 return;
