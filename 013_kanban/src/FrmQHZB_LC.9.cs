@@ -50,8 +50,9 @@ namespace kanban
                 return;
             }
             // Accepts 0 < count ≤ 500000; e.g. 0 is rejected and 500000 passes. Text that is not a
-            // number makes Decimal.Parse throw before any message shows.
-            if(Decimal.Parse(gsl_n_CCard_needleNum_textEdit.Text) <= 0 || Decimal.Parse(gsl_n_CCard_needleNum_textEdit.Text) > 500000){
+            // number gets the same warning.
+            decimal dNeedleNum;
+            if(!Decimal.TryParse(gsl_n_CCard_needleNum_textEdit.Text, out dNeedleNum) || dNeedleNum <= 0 || dNeedleNum > 500000){
                 ShowWarninggMessage("C卡针数必须在0-500000之间");
                 return;
             }
