@@ -190,10 +190,10 @@ order by gbi_a_id desc) is not null");
             }
             else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage8)
             {
-                // The inline query compares input dates with >= start and <= the shifted end, both
+                // The inline query compares input dates with >= start and < the shifted end, both
                 // written as yyyy-MM-dd text.
                 listDataSource_6 = GlobalManager.GetDataSetFromDB("select ghio_a_id,ghio_d_input,ghio_t_updatePeople,ghio_d_updateTime,ghio_t_source,ghio_t_productCode,ghio_t_productColorNo,ghio_t_item_01,ghio_t_item_02,ghio_t_item_03,ghio_t_item_04,ghio_t_item_05,ghio_t_item_06,ghio_t_item_07,ghio_t_item_08,ghio_t_remark,ghio_t_barcode from gh_hangcard_inout where ghio_d_input >= '"
-                + start_time.ToString("yyyy-MM-dd") + "' and ghio_d_input <= '" + end_time.ToString("yyyy-MM-dd") + "' ", "List");
+                + start_time.ToString("yyyy-MM-dd") + "' and ghio_d_input < '" + end_time.ToString("yyyy-MM-dd") + "' ", "List");
                 this.gridControl6.DataSource = listDataSource_6.Tables[0];
             }
         }
@@ -227,7 +227,7 @@ order by gbi_a_id desc) is not null");
             bool boolResult = true;
             // A negative handle means no data row is focused, as on an empty grid, so printing
             // stops with a message.
-            if (this.gridView1.FocusedRowHandle < 0)
+            if (this.gridView2.FocusedRowHandle < 0)
             {
                 MessageBox.Show("请选择一条记录进行打印");
                 return false;
