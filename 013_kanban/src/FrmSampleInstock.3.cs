@@ -52,6 +52,7 @@ namespace kanban
             string strongPoint_03 = "";//对应标签：板房强项03
 
             string diPName = "";//对应标签：底布
+            string clothName = "";//底布名称（不含颜色）
             string bxName = "";//对应标签：面线
             string dxName = "";//对应标签：底线
             string productColor = "";//对应标签：底布颜色-放在品名右侧
@@ -141,6 +142,7 @@ namespace kanban
                     {
                         diPName = diPName.Replace(" ", "").Split('-')[1].ToString();
                     }
+                    clothName = diPName;
                 }
                 if (!IsObjectNullOrEmpty(ds.Tables["SampleInfo"].Rows[0]["gsc_t_srzName"]))
                 {
@@ -307,6 +309,7 @@ namespace kanban
             // six value rows plus the footer at y = 5 through 113.
             if (nPrintType == 2)    //详细标签-加贴版房
             {
+                diPName = clothName;
                 // A positive gsc_a_id_print reloads the label's fields from that color record,
                 // overwriting the ones read from the stock row. Fields this query does not set,
                 // such as the barcode number used for the image, keep their stock-row values. With
