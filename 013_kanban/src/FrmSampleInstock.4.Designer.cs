@@ -82,16 +82,16 @@ namespace kanban {
             decimal dReduce = 0;
             decimal dWeight = 0;
             if (false == IsObjectNullOrEmpty(gsi_n_length_textEdit.Text)) {
-                dLenth = decimal.Parse(gsi_n_length_textEdit.Text);
+                decimal.TryParse(gsi_n_length_textEdit.Text, out dLenth);
             }
             if (false == IsObjectNullOrEmpty(gsi_n_width_textEdit.Text)) {
-                dWidth = decimal.Parse(gsi_n_width_textEdit.Text);
+                decimal.TryParse(gsi_n_width_textEdit.Text, out dWidth);
             }
             if (false == IsObjectNullOrEmpty(gsi_n_reduce_textEdit.Text)) {
-                dReduce = decimal.Parse(gsi_n_reduce_textEdit.Text);
+                decimal.TryParse(gsi_n_reduce_textEdit.Text, out dReduce);
             }
             if (false == IsObjectNullOrEmpty(gsi_n_weight_textEdit.Text)) {
-                dWeight = decimal.Parse(gsi_n_weight_textEdit.Text);
+                decimal.TryParse(gsi_n_weight_textEdit.Text, out dWeight);
             }
             if (dLenth > 0 && dWidth > 0 && dWeight > 0) {
                 //每平方米 = 净重(g) * 10000 / (长宽) - 15
@@ -100,44 +100,50 @@ namespace kanban {
         }
 
         private void simpleButton_ToExcel_Click(object sender, EventArgs e) {
-            if (xtraTabControl1.SelectedTabPage == this.xtraTabPage1) {
-                if ("RL".Equals(GlobalManager.FactoryName)) {
-                    if (com_dateEdit_start.DateTime == new DateTime(2020, 12, 18)
-                        && com_dateEdit_end.DateTime == new DateTime(2020, 12, 18)
-                        && DialogResult.Yes == GlobalManager.ShowYesNoDialogBox("确定批量处理库存？")) {
-                        int nCustomerId = -1;
-                        DataSet dsTemp = GlobalManager.GetDataSetFromDB("select gcl_a_id from gh_customer_list where gcl_t_name = '9999'", "gh_customer_list");
-                        if (dsTemp.Tables[0].Rows.Count > 0) {
-                            nCustomerId = GlobalManager.PInt(dsTemp.Tables[0].Rows[0]["gcl_a_id"]);
-                        }
-                        for (int i = 0; i < gridView1.DataRowCount; i++) {
-                            string strBarcode = GlobalManager.PStr(gridView1.GetRowCellValue(i, colgsi_t_incomeBarcode));
-                            string strUnit = GlobalManager.PStr(gridView1.GetRowCellValue(i, colgsi_t_unit));
-                            decimal dNum = GlobalManager.PNumber(gridView1.GetRowCellValue(i, colSampleInstockNum));
-                            ExecuteUpdate("insert into gh_sample_outcomedetail(gsi_a_id,gcl_a_id,gso_d_outcome,gso_t_outcomePeople,gsc_a_id,gso_t_unit,gso_n_num,gso_t_numDesc,gso_t_remark,gsi_t_incomeBarcode,gso_t_sampleCode,gso_t_sampleColorNo) "
-                            + "select gsi_a_id," + nCustomerId + " as gcl_a_id,getDate() as gso_d_outcome,'" + EscapeSql(GlobalManager.UserName) + "' as gso_t_outcomePeople,"
-                            + "gsc_a_id,gsi_t_unit as gso_t_unit,'" + dNum + "' as gso_n_num,'" + decimal.Round(dNum, 1) + EscapeSql(strUnit) + "' as gso_t_numDesc,'整理库存' as gso_t_remark,"
-                            + "gsi_t_incomeBarcode,gsi_t_sampleCode,gsi_t_sampleColorNo from gh_sample_incomedetail where gsi_t_incomeBarcode = '" + EscapeSql(strBarcode) + "'");
+            try {
+                if (xtraTabControl1.SelectedTabPage == this.xtraTabPage1) {
+                    if ("RL".Equals(GlobalManager.FactoryName)) {
+                        if (com_dateEdit_start.DateTime == new DateTime(2020, 12, 18)
+                            && com_dateEdit_end.DateTime == new DateTime(2020, 12, 18)
+                            && DialogResult.Yes == GlobalManager.ShowYesNoDialogBox("确定批量处理库存？")) {
+                            int nCustomerId = -1;
+                            DataSet dsTemp = GlobalManager.GetDataSetFromDB("select gcl_a_id from gh_customer_list where gcl_t_name = '9999'", "gh_customer_list");
+                            if (dsTemp.Tables[0].Rows.Count > 0) {
+                                nCustomerId = GlobalManager.PInt(dsTemp.Tables[0].Rows[0]["gcl_a_id"]);
+                            }
+                            for (int i = 0; i < gridView1.DataRowCount; i++) {
+                                string strBarcode = GlobalManager.PStr(gridView1.GetRowCellValue(i, colgsi_t_incomeBarcode));
+                                string strUnit = GlobalManager.PStr(gridView1.GetRowCellValue(i, colgsi_t_unit));
+                                decimal dNum = GlobalManager.PNumber(gridView1.GetRowCellValue(i, colSampleInstockNum));
+                                ExecuteUpdate("insert into gh_sample_outcomedetail(gsi_a_id,gcl_a_id,gso_d_outcome,gso_t_outcomePeople,gsc_a_id,gso_t_unit,gso_n_num,gso_t_numDesc,gso_t_remark,gsi_t_incomeBarcode,gso_t_sampleCode,gso_t_sampleColorNo) "
+                                + "select gsi_a_id," + nCustomerId + " as gcl_a_id,getDate() as gso_d_outcome,'" + EscapeSql(GlobalManager.UserName) + "' as gso_t_outcomePeople,"
+                                + "gsc_a_id,gsi_t_unit as gso_t_unit,'" + dNum + "' as gso_n_num,'" + decimal.Round(dNum, 1) + EscapeSql(strUnit) + "' as gso_t_numDesc,'整理库存' as gso_t_remark,"
+                                + "gsi_t_incomeBarcode,gsi_t_sampleCode,gsi_t_sampleColorNo from gh_sample_incomedetail where gsi_t_incomeBarcode = '" + EscapeSql(strBarcode) + "'");
+                            }
                         }
                     }
+                    gridView1.ExportToXls(Application.StartupPath + "\\SampleInstock.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleInstock.xls");
+                } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage2) {
+                    gridView2.ExportToXls(Application.StartupPath + "\\SampleIncome.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleIncome.xls");
+                } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage3) {
+                    gridView3.ExportToXls(Application.StartupPath + "\\SampleOutcome.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleOutcome.xls");
+                } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage4) {
+                    gridView4.ExportToXls(Application.StartupPath + "\\SampleCardPosition.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleCardPosition.xls");
+                } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage5) {
+                    gridView6.ExportToXls(Application.StartupPath + "\\SampleCardRecord.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleCardRecord.xls");
+                } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage8) {
+                    gridView7.ExportToXls(Application.StartupPath + "\\HangCardInOut.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\HangCardInOut.xls");
                 }
-                gridView1.ExportToXls(Application.StartupPath + "\\SampleInstock.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleInstock.xls");
-            } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage2) {
-                gridView2.ExportToXls(Application.StartupPath + "\\SampleIncome.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleIncome.xls");
-            } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage3) {
-                gridView3.ExportToXls(Application.StartupPath + "\\SampleOutcome.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleOutcome.xls");
-            } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage4) {
-                gridView4.ExportToXls(Application.StartupPath + "\\SampleCardPosition.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleCardPosition.xls");
-            } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage5) {
-                gridView6.ExportToXls(Application.StartupPath + "\\SampleCardRecord.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\SampleCardRecord.xls");
-            } else if (xtraTabControl1.SelectedTabPage == this.xtraTabPage8) {
-                gridView7.ExportToXls(Application.StartupPath + "\\HangCardInOut.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\HangCardInOut.xls");
+            } catch (System.IO.IOException ex) {
+                MessageBox.Show(ex.Message);
+            } catch (UnauthorizedAccessException ex) {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -265,9 +271,10 @@ namespace kanban {
                 System.Drawing.Printing.PaperSize pageSize = new System.Drawing.Printing.PaperSize("Your Paper Name", GlobalManager.GetWidth(68), GlobalManager.GetWidth(35));
                 pageSize.RawKind = 150;
                 printDocument1.DefaultPageSettings.PaperSize = pageSize;
+                string strPositionColumn = "第二份挂卡".Equals(comboBoxEdit_cardType.Text) ? "gsc_t_sampleCardPosition_2" : ("第三份挂卡".Equals(comboBoxEdit_cardType.Text) ? "gsc_t_sampleCardPosition_3" : "gsc_t_sampleCardPosition");
                 DataSet dsTemp = GetDataSetFromDB("select gh_sample_color.gsc_a_id,gh_sample_list.gsl_t_code from gh_sample_color "
                     + "left outer join gh_sample_list on gh_sample_list.gsl_a_id = gh_sample_color.gsl_a_id "
-                    + "where gh_sample_color.gsc_t_sampleCardPosition = '" + EscapeSql(gsc_t_sampleCardPosition_comboBoxEdit.Text) + "' "
+                    + "where gh_sample_color." + strPositionColumn + " = '" + EscapeSql(gsc_t_sampleCardPosition_comboBoxEdit.Text) + "' "
                     + "order by gh_sample_list.gsl_t_code", "SampleColor");
                 if (DialogResult.Yes == ShowYesNoDialogBox("确定打印" + gsc_t_sampleCardPosition_comboBoxEdit.Text + "的所有" + dsTemp.Tables["SampleColor"].Rows.Count + "个挂卡？")) {
                     nPrintType = 2;
