@@ -194,7 +194,7 @@ namespace kanban
             if (iSampleColor > 0)
             {
                 // Start value for the barcode counter: when no barcode with the chosen prefix
-                // exists yet, the new barcode is 10000001.
+                // exists yet, the new barcode is 10000001, or 20000001 in the "2" series.
                 int iBarCodeMax = 10000000;
 
                 // Barcodes are split by their leading digit, and two named users draw from the "2"
@@ -203,7 +203,10 @@ namespace kanban
                 // of digits.
                 string sBarCodeQuery = "select max(gsi_t_incomeBarcode) as gsi_t_incomeBarcode from gh_sample_incomedetail where gsi_t_incomeBarcode like '1%'";
                 if("张三".Equals(GlobalManager.UserName) || "李四".Equals(GlobalManager.UserName))
+                {
                     sBarCodeQuery = "select max(gsi_t_incomeBarcode) as gsi_t_incomeBarcode from gh_sample_incomedetail where gsi_t_incomeBarcode like '2%'";
+                    iBarCodeMax = 20000000;
+                }
 
                 DataSet dsMaxBarCode = GetDataSetFromDB(sBarCodeQuery, "MaxBarCode");
                 if (dsMaxBarCode.Tables["MaxBarCode"].Rows.Count > 0 && !IsObjectNullOrEmpty(dsMaxBarCode.Tables["MaxBarCode"].Rows[0]["gsi_t_incomeBarcode"]))
