@@ -189,8 +189,8 @@ namespace kanban
                 return;
             }
 
-            // decimal.Parse throws on text that is not a number, so a non-numeric entry ends the
-            // handler with an exception rather than a warning.
+            // Text that is not a number is treated as out of range, so a non-numeric entry ends
+            // the handler with a warning.
             if ("表线".Equals(comboBoxEdit_type.Text) || "底线".Equals(comboBoxEdit_type.Text))
             {
                 if (IsObjectNullOrEmpty(gmc_n_weightMeter_textEdit.Text))
@@ -202,7 +202,8 @@ namespace kanban
                 {
                     // Weight-per-length must be at least 1000. For example, 800 is refused and
                     // 1000 is accepted.
-                    if (decimal.Parse(gmc_n_weightMeter_textEdit.Text) < 1000)
+                    decimal weightMeterValue;
+                    if (!decimal.TryParse(gmc_n_weightMeter_textEdit.Text, out weightMeterValue) || weightMeterValue < 1000)
                     {
                         ShowWarninggMessage("公斤米长不在范围内");
                         return;
@@ -220,7 +221,8 @@ namespace kanban
                 {
                     // Width must lie from 10 to 500 inclusive. For example, 5 and 501 are refused
                     // and 10 is accepted.
-                    if (decimal.Parse(textEdit_width.Text) < 10 || decimal.Parse(textEdit_width.Text) > 500)
+                    decimal widthValue;
+                    if (!decimal.TryParse(textEdit_width.Text, out widthValue) || widthValue < 10 || widthValue > 500)
                     {
                         ShowWarninggMessage("幅宽不在范围内");
                         return;
