@@ -321,15 +321,16 @@ namespace kanban
             }
             if ("RL".Equals(kanban.Common.GlobalManager.FactoryName))
             {
-                int cewidth = 1;
+                decimal cewidth = 1;
                 // Splits a width such as "4/4" into two integers. Without exactly one '/' the
-                // divisor stays 1, and non-numeric parts make int.Parse throw.
+                // divisor stays 1, and so it does when a part is not an integer or is zero.
                 string[] width = fabricWidth.Split((char)'/');
-                if (width.Length == 2)
+                int widthTop, widthBottom;
+                if (width.Length == 2 && int.TryParse(width[0], out widthTop) && int.TryParse(width[1], out widthBottom) && widthTop != 0 && widthBottom != 0)
                 {
-                    // Integer division truncates the ratio before it is used as a divisor; "4/4"
-                    // gives 1.
-                    cewidth =  int.Parse(width[0]) / int.Parse(width[1]) ; 
+                    // The ratio keeps its fraction before it is used as a divisor; "4/4"
+                    // gives 1 and "5/4" gives 1.25.
+                    cewidth =  (decimal)widthTop / widthBottom ; 
                 }
                 // 2 plus 1.65 per 10000 stitches, divided by the width ratio. Example: 50000
                 // stitches and ratio 1 give 2 + 1.65 × 5 = 10.25.
@@ -654,7 +655,7 @@ namespace kanban
                     money = 50;
                 }
                 //针线印打价钱
-                if (productType.Contains("水溶朵花") || productType.Contains("热切割朵花"))
+                if ((productType.Contains("水溶朵花") || productType.Contains("热切割朵花")) && nCoursePiece > 0)
                 {
                     // Print price is 0.02 per jx plus 0.03 per 7.3 of courseWidth ×
                     // flowerDistance, capped at 0.4. Example: jxNum 10, courseWidth 7.3 and
@@ -670,7 +671,7 @@ namespace kanban
                     money = moneyAll * machineFanFlower / (decimal)nCoursePiece;
                 }
                 //难度系数
-                if (productType.Contains("网布") && productType.Contains("朵花") || productType.Contains("掀布") && productType.Contains("朵花"))
+                if ((productType.Contains("网布") && productType.Contains("朵花") || productType.Contains("掀布") && productType.Contains("朵花")) && nCoursePiece > 0)
                 {
                     // The factor per 10 units of flower circle length rises with the label: 0.15,
                     // 0.17, then 0.2. A label matching none keeps the earlier rate. Example:
