@@ -58,16 +58,25 @@ namespace kanban
             // Cleared first so that a code with no match leaves no customer selected.
             gcl_a_id_lookUpEdit.EditValue = null;
 
+            object partialMatch = null;
             foreach (DataRow dr in ds_COMMON.gh_customer_list.Rows)
             {
                 if (IsObjectNullOrEmpty(dr["gcl_t_code"]))
                     continue;
-                // Comparison ignores case, and the first matching row wins.
-                if (dr["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+                // Comparison ignores case; an exact code wins, otherwise the first row containing the text.
+                if (dr["gcl_t_code"].ToString().ToUpper().Equals(gcl_t_code_textEdit.Text.ToUpper()))
                 {
-                    gcl_a_id_lookUpEdit.EditValue = dr["gcl_a_id"];
+                    partialMatch = dr["gcl_a_id"];
                     break;
                 }
+                if (partialMatch == null && dr["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+                {
+                    partialMatch = dr["gcl_a_id"];
+                }
+            }
+            if (partialMatch != null)
+            {
+                gcl_a_id_lookUpEdit.EditValue = partialMatch;
             }
 
             // Empty text is contained in every code and would match the first row, so the
