@@ -110,10 +110,12 @@ namespace kanban
                 //转换浇针比
                 string[] rollNeedleArray = gsm_t_rollNeedle.Split('/');
                 // Ratio text such as "4/2" gives 2. The division is on ints, so "5/2" gives 2, and
-                // text without exactly one slash leaves 0. The result feeds the 表线 waste formulas.
+                // text without exactly one slash, with a non-integer part or with a zero second
+                // part leaves 0. The result feeds the 表线 waste formulas.
                 int intRollNeedle = 0;
-                if (rollNeedleArray.Length == 2)
-                    intRollNeedle = int.Parse(rollNeedleArray[0]) / int.Parse(rollNeedleArray[1]);
+                int intRollTop, intRollBottom;
+                if (rollNeedleArray.Length == 2 && int.TryParse(rollNeedleArray[0], out intRollTop) && int.TryParse(rollNeedleArray[1], out intRollBottom) && intRollBottom != 0)
+                    intRollNeedle = intRollTop / intRollBottom;
 
                 //物料面料信息
                 DataSet dsMaterialInfo = GetDataSetFromDB("select gmc_a_id,gmc_n_lengthWeight,gmc_n_price,gmc_n_kilo_price from gh_material_catalogue where gmc_a_id = " + gmc_a_id.ToString(), "MaterialInfo");
@@ -211,7 +213,7 @@ namespace kanban
                     decimal fanCostRoll = gsm_n_rollNum * gsm_n_needleLength * gmc_n_lengthWeight / 9000 / 1000000;
                     // The default top waste depends on the form's nNeedleSize and on the ratio
                     // parsed above.
-                    decimal wasteRoll = gsm_n_rollNum * 0.015M * nNeedleSize / intRollNeedle;
+                    decimal wasteRoll = intRollNeedle == 0 ? 0M : gsm_n_rollNum * 0.015M * nNeedleSize / intRollNeedle;
                     //0.3为卷筒有农面线的部分转换为双面浇针的背面针距
                     decimal fanCostRound = 0.3M * gsm_n_rollNum * gsm_n_needleLength * gmc_n_lengthWeight_bottom / 9000 / 1000000;
                     //0.7为返针率
@@ -233,7 +235,7 @@ namespace kanban
                         fanCostRoll = 2M * gsm_n_splitRate * gsm_n_rollNum * gsm_n_needleLength * gmc_n_lengthWeight / 9000 / 1000000;
                         fanCostRoll = fanCostRoll / 0.9M;//有农面线转换为卷筒只有90%左右
                         // LC waste is scaled by nMachineRowNum and uses 0.01 instead of 0.015.
-                        wasteRoll = nMachineRowNum * gsm_n_rollNum * 0.01M * nNeedleSize / intRollNeedle;
+                        wasteRoll = intRollNeedle == 0 ? 0M : nMachineRowNum * gsm_n_rollNum * 0.01M * nNeedleSize / intRollNeedle;
                         fanCostRound = 2M * (1.15M - gsm_n_splitRate) * gsm_n_rollNum * gsm_n_needleLength * gmc_n_lengthWeight_bottom / 9000 / 1000000;
                         // Bottom waste is usage / 0.7 − usage, which is 3/7 of the usage. For
                         // example, 0.7 gives 1.0 − 0.7 = 0.3.
@@ -246,7 +248,7 @@ namespace kanban
                         // the rate box does not scale.
                         fanCostRoll = gsm_n_rollNum * gsm_n_needleLength * gmc_n_lengthWeight / 9000 / 1000000;
                         fanCostRoll = fanCostRoll / 0.9M;
-                        wasteRoll = nMachineRowNum * gsm_n_rollNum * 0.015M * nNeedleSize / intRollNeedle;
+                        wasteRoll = intRollNeedle == 0 ? 0M : nMachineRowNum * gsm_n_rollNum * 0.015M * nNeedleSize / intRollNeedle;
                         fanCostRound = gsm_n_rollNum * gsm_n_needleLengthBackYarn * gmc_n_lengthWeight_bottom / 9000 / 1000000;
                         wasteRound = fanCostRound / 0.7M - fanCostRound;
                     }
