@@ -162,12 +162,15 @@ namespace kanban
                 }
                 // A distance such as 12/3 gives needle size 12 / 3 = 4, and integer division drops
                 // remainders, so 7/2 gives 3. Values without exactly one slash are left null. Both
-                // parts must parse as integers; otherwise int.Parse throws and the remaining steps
-                // of the save do not run.
+                // parts must parse as integers and the divisor must not be zero; otherwise the
+                // value is left null.
                 string[] arrNeedleSize = gsl_t_needleDistance.Split('/');
-                if (arrNeedleSize.Length == 2)
+                int nNeedleCount = 0;
+                int nNeedleDivisor = 0;
+                if (arrNeedleSize.Length == 2 && int.TryParse(arrNeedleSize[0], out nNeedleCount)
+                    && int.TryParse(arrNeedleSize[1], out nNeedleDivisor) && nNeedleDivisor != 0)
                 {
-                    gsl_n_NeedleSize = (int.Parse(arrNeedleSize[0]) / int.Parse(arrNeedleSize[1]));
+                    gsl_n_NeedleSize = (nNeedleCount / nNeedleDivisor);
                     ExecuteUpdate("update gh_sample_list set gsl_n_NeedleSize = " + gsl_n_NeedleSize.ToString() + " where gsl_a_id = " + gsl_a_id.ToString());
                 }
             }
