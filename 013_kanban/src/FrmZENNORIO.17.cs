@@ -765,7 +765,7 @@ namespace kanban
         {
             if (this.IsObjectNullOrEmpty(this.textEdit1.EditValue))
             {
-                this.textEdit1.EditValue = this.GetTypeNextCode(this.comboBoxEdit10.EditValue.ToString());
+                this.textEdit1.EditValue = this.GetTypeNextCode(Convert.ToString(this.comboBoxEdit10.EditValue));
             }
             if ("RL".Equals(GlobalManager.FactoryName))
             {
