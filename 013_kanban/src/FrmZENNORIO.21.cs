@@ -123,7 +123,7 @@ namespace kanban
 
                     kanban.Common.DataManager oneDataMX = new kanban.Common.DataManager();
                     oneDataMX.ReSetOleDbConnection("");
-                    System.Drawing.Image image435 = System.Drawing.Image.FromFile(sFileName);
+                    using (System.Drawing.Image image435 = System.Drawing.Image.FromFile(sFileName))
 
                     if (!this.IsObjectNullOrEmpty(image435))
                     {
@@ -171,7 +171,8 @@ namespace kanban
                             sPath = this.fileList[k].ToString().ToUpper();
                             if (sPath.Contains(sCode) && sPath.EndsWith("JPG"))
                             {
-                                System.Drawing.Image image435 = System.Drawing.Image.FromFile(sPath);
+                                using (System.Drawing.Image image435 = System.Drawing.Image.FromFile(sPath))
+                                {
 
                                 if (this.IsObjectNullOrEmpty(image435))
                                 {
@@ -183,6 +184,7 @@ namespace kanban
                                 oneData.BinarySqlUpdate("update gh_sample_list set gsl_b_simulatePicture = ? where gsl_a_id = ?", "gsl_a_id", "gsl_b_simulatePicture", nId, byte01, true);
                                 oneData.CloseOleDbConnection();
                                 break;
+                                }
                             }
                         }
 
