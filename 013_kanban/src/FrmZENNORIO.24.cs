@@ -95,7 +95,12 @@ namespace kanban
             }
 
             // Set before Print so the print run sees the colour row that was focused when the
-            // button was pressed. This throws if the focused row has no id.
+            // button was pressed. A focused row with no id shows a warning and nothing is printed.
+            if (IsObjectNullOrEmpty(gridView12.GetFocusedRowCellValue(colgsc_a_id5)))
+            {
+                ShowWarninggMessage("请选择配色");
+                return;
+            }
             gsc_a_id_print = int.Parse(gridView12.GetFocusedRowCellValue(colgsc_a_id5).ToString());
             printDocument1.Print();
             // Runs only after Print returns. It sets gsl_i_income_state to 1 and the income time
@@ -143,6 +148,11 @@ namespace kanban
                     }
                 }
 
+                if (IsObjectNullOrEmpty(gridView12.GetFocusedRowCellValue(colgsc_a_id5)))
+                {
+                    ShowWarninggMessage("请选择配色");
+                    return;
+                }
                 gsc_a_id_print = int.Parse(gridView12.GetFocusedRowCellValue(colgsc_a_id5).ToString());
                 // For "全部", eleven Print calls run in this order, with sProxy changed before each
                 // one. Each call is a separate print job, and the income update afterwards runs
