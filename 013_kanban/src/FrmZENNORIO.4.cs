@@ -1,5 +1,5 @@
 /*
- * Clears the end-date editor, positions it and adds a batch of default buttons to its Vista time
+ * Clears the end-date editor, positions it and adds a default button to its Vista time
  * panel.
  */
 using System.Windows.Forms;
@@ -31,7 +31,7 @@ namespace kanban
             // 
             com_dateEdit_end.EditValue = null;           
             this.com_dateEdit_end.Location = new System.Drawing.Point(210, 3);
-            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1863];
+            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < vistaTimeButtons.Length; i++)
             {
                 vistaTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
