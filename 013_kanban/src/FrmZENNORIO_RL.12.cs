@@ -281,7 +281,7 @@ namespace kanban
                     if (ds5.Tables["ProxyCode"].Rows.Count > 0)
                     {
                         DataRow dr_t = ds5.Tables["ProxyCode"].Rows[0];
-                        // Codes 01 through 09 are added in column order, each only when not null
+                        // Codes 01 through 19 are added in column order, each only when not null
                         // or empty.
                         if (!IsObjectNullOrEmpty(dr_t["gsl_t_proxyCode_01"]))
                             this.gbi_t_productProxyCode_textEdit.Properties.Items.Add(dr_t["gsl_t_proxyCode_01"].ToString());
@@ -301,6 +301,9 @@ namespace kanban
                             this.gbi_t_productProxyCode_textEdit.Properties.Items.Add(dr_t["gsl_t_proxyCode_08"].ToString());
                         if (!IsObjectNullOrEmpty(dr_t["gsl_t_proxyCode_09"]))
                             this.gbi_t_productProxyCode_textEdit.Properties.Items.Add(dr_t["gsl_t_proxyCode_09"].ToString());
+                        for (int i = 10; i <= 19; i++)
+                            if (!IsObjectNullOrEmpty(dr_t["gsl_t_proxyCode_" + i]))
+                                this.gbi_t_productProxyCode_textEdit.Properties.Items.Add(dr_t["gsl_t_proxyCode_" + i].ToString());
                     }
                 }
                 #endregion
