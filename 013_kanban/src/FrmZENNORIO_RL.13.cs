@@ -186,14 +186,17 @@ namespace kanban
                 {
                     sNeedleDistance = dr["gsl_t_needleDistance"].ToString();
                 }
-                // Only values of the form "a/b" are converted. Anything without exactly one slash
-                // is left with a null needle size.
+                // Only values of the form "a/b" are converted. Anything without exactly one slash,
+                // with a part that is not an integer, or with a zero second part is left with a
+                // null needle size.
                 string[] arr = sNeedleDistance.Split('/');
-                if (arr.Length == 2)
+                int nTop;
+                int nBottom;
+                if (arr.Length == 2 && int.TryParse(arr[0], out nTop) && int.TryParse(arr[1], out nBottom) && nBottom != 0)
                 {
                     // Integer division truncates. "14/4" stores 3 and "12/3" stores 4; both parts
                     // must parse as integers.
-                    nNeedleSize = int.Parse(arr[0]) / int.Parse(arr[1]);
+                    nNeedleSize = nTop / nBottom;
                     this.ExecuteUpdate("update gh_sample_list set gsl_n_NeedleSize = " + nNeedleSize.ToString() + " where gsl_a_id = " + nColorId.ToString());
 
                 }
