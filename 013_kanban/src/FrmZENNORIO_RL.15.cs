@@ -328,8 +328,11 @@ namespace kanban
             }
             catch (Exception error)
             {
-                // Any failure goes back to the caller; no message is shown here.
-                throw error;
+                // Any failure resets the download and picture flags and is shown to the user.
+                isDownloadSample = false;
+                isReloadPicture1 = true;
+                isReloadPicture2 = true;
+                ShowMessage(error.Message);
             }
         }
 
