@@ -36,6 +36,7 @@ namespace kanban
             // Created before the try so the finally block can always close it, whichever branch
             // runs and whether or not a step throws.
             ExcelManager objExcel = new ExcelManager();
+            bool copySaved = false;
 
             try
             {
@@ -686,7 +687,7 @@ namespace kanban
                     }
 
                     //图稿绘制-制表
-                    objExcel.GetCell(26, 2).Value2 = gsl_d_makeDate;
+                    objExcel.GetCell(26, 2).Value2 = gsl_t_maker;
 
                     //图稿绘制-制表日期
                     objExcel.GetCell(27, 2).Value2 = DateTime.Now.ToString("yyyy-MM-dd");
@@ -697,6 +698,7 @@ namespace kanban
                     // Saves a copy to the chosen path. The template file itself is only opened,
                     // and closing happens in finally.
                     objExcel.SaveCopyAs(sFileSaveAsName);
+                    copySaved = true;
 
                     #endregion
 
@@ -1009,6 +1011,7 @@ namespace kanban
                     // The copy is written to the caller's path. Any existing file at that path is
                     // handled by ExcelManager.
                     objExcel.SaveCopyAs(sFileSaveAsName);
+                    copySaved = true;
 
                 }
 
@@ -1021,7 +1024,8 @@ namespace kanban
 
                 // Process.Start with a file path opens it in the program associated with its
                 // extension, after close has run.
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (copySaved)
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
             }
         }
 
