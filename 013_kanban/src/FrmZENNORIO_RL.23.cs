@@ -113,7 +113,7 @@ namespace kanban
                         DataManager oDataManager = new DataManager();
                         oDataManager.ReSetOleDbConnection("");
 
-                        Image oImage = Image.FromFile(sFileName);
+                        using (Image oImage = Image.FromFile(sFileName))
                         if (!IsObjectNullOrEmpty(oImage))
                         {
                             byte[] aImage = GlobalManager.GetImageByte(GlobalManager.ConvertToSmallImage(oImage, 1200));
@@ -155,13 +155,16 @@ namespace kanban
                             string sFullPath = fileList[i].ToString().ToUpper();
                             if (sFullPath.Contains(sCode) && sFullPath.EndsWith("JPG"))
                             {
-                                Image oImage = Image.FromFile(sFullPath);
-                                if (IsObjectNullOrEmpty(oImage))
+                                byte[] aImage;
+                                using (Image oImage = Image.FromFile(sFullPath))
                                 {
-                                    break;
-                                }
+                                    if (IsObjectNullOrEmpty(oImage))
+                                    {
+                                        break;
+                                    }
 
-                                byte[] aImage = GlobalManager.GetImageByte(GlobalManager.ConvertToSmallImage(oImage, 1200));
+                                    aImage = GlobalManager.GetImageByte(GlobalManager.ConvertToSmallImage(oImage, 1200));
+                                }
 
 
                                 oDataManager.OpenOleDbConnection();
