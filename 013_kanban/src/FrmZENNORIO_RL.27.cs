@@ -137,8 +137,11 @@ namespace kanban
             // The custom size is set before the dialog opens, so the dialog starts with it.
             printDocument1.DefaultPageSettings.PaperSize = size;
 
-            // The dialog result is not checked, so printing goes ahead even if the user cancels.
-            dialog.ShowDialog();
+            // Printing goes ahead only when the user confirms the dialog with OK.
+            if (DialogResult.OK != dialog.ShowDialog())
+            {
+                return;
+            }
 
             // If the chosen printer has a paper named "barcx", that paper replaces the custom
             // size. If several match, the last one wins.
@@ -151,8 +154,13 @@ namespace kanban
             }
 
             // Keeps the focused colour's id in a field for the duration of the Print call, because
-            // PrintDocument.Print takes no arguments. If no colour row is focused this parse
-            // throws before anything is printed.
+            // PrintDocument.Print takes no arguments. If no colour row is focused a warning is
+            // shown and nothing is printed.
+            if (IsObjectNullOrEmpty(gridView12.GetFocusedRowCellValue(colgsc_a_id5)))
+            {
+                ShowWarninggMessage("请选择配色");
+                return;
+            }
             this.gsc_a_id_print = int.Parse(gridView12.GetFocusedRowCellValue(colgsc_a_id5).ToString());
 
             printDocument1.Print();
@@ -193,7 +201,7 @@ namespace kanban
 
             printDocument1.DefaultPageSettings.PaperSize = size;
 
-            // Unlike the plain label button, this one prints and updates the sample list only when
+            // Like the plain label button, this one prints and updates the sample list only when
             // the user confirms the dialog with OK.
             if (DialogResult.OK == dialog.ShowDialog())
             {
@@ -203,6 +211,11 @@ namespace kanban
                     {
                         printDocument1.DefaultPageSettings.PaperSize = size2;
                     }
+                }
+                if (IsObjectNullOrEmpty(gridView12.GetFocusedRowCellValue(colgsc_a_id5)))
+                {
+                    ShowWarninggMessage("请选择配色");
+                    return;
                 }
                 this.gsc_a_id_print = int.Parse(gridView12.GetFocusedRowCellValue(colgsc_a_id5).ToString());         
 
