@@ -814,12 +814,12 @@ namespace kanban{
 
          /// <summary>
          /// On leaving the type combo, a next code for the chosen type is generated only if the
-         /// code box is empty, so an entered code is never replaced. A null EditValue makes
-         /// ToString throw here.
+         /// code box is empty, so an entered code is never replaced. Nothing is generated while
+         /// no type is chosen.
          /// </summary>
          private void comboBoxEdit10_Leave(object sender, EventArgs e)
          {
-             if (Common.GlobalManager.IsObjectNullOrEmpty(textEdit1.EditValue))
+             if (Common.GlobalManager.IsObjectNullOrEmpty(textEdit1.EditValue) && !Common.GlobalManager.IsObjectNullOrEmpty(comboBoxEdit10.EditValue))
              {
                  textEdit1.EditValue = this.GetTypeNextCode(comboBoxEdit10.EditValue.ToString());
              }
