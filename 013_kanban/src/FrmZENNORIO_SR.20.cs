@@ -319,11 +319,17 @@ namespace kanban
             {
                 // The new id is the stored ID plus 1, and that value is written back where ID
                 // equals the old value. For example, a stored 1041 gives product 1042, and the
-                // sequence then holds 1042. Rows[0] requires the sequence table to hold a row.
-                DataSet ds_ProductId = GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
-                int n_newid = int.Parse(ds_ProductId.Tables["ProductId"].Rows[0]["ID"].ToString());
-                n_gpl_a_id = n_newid + 1;
-                ExecuteUpdate("update gh_product_list_seq set ID = " + n_gpl_a_id.ToString() + " where ID = " + n_newid.ToString());
+                // sequence then holds 1042. When the update changes no row, another user took that
+                // id first and the sequence is read again. Rows[0] requires the sequence table to
+                // hold a row.
+                int n_newid;
+                do
+                {
+                    DataSet ds_ProductId = GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
+                    n_newid = int.Parse(ds_ProductId.Tables["ProductId"].Rows[0]["ID"].ToString());
+                    n_gpl_a_id = n_newid + 1;
+                }
+                while (ExecuteUpdate("update gh_product_list_seq set ID = " + n_gpl_a_id.ToString() + " where ID = " + n_newid.ToString()) == 0);
 
                 // The sample's design width goes into gpl_n_courseLength. The decimals are written
                 // as quoted text, the state is 0, the principal is the current user and the
@@ -559,17 +565,26 @@ namespace kanban
             #region 将客户名称文本框中的值自动查询出匹配的客户并选中
 
             // The lookup is cleared first, so text with no match leaves it empty. Otherwise the
-            // first customer in list order whose name contains the text, ignoring case, is
-            // selected.
+            // customer whose code equals the text, ignoring case, is selected, or failing that
+            // the first in list order whose code contains it.
             gcl_a_id_lookUpEdit.EditValue = null;
 
+            object partialMatch = null;
             foreach (DataRow dr in ds_COMMON.gh_customer_list.Rows)
             {
-                if (!IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+                if (!IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Equals(gcl_t_code_textEdit.Text.ToUpper()))
                 {
-                    gcl_a_id_lookUpEdit.EditValue = dr["gcl_a_id"];
+                    partialMatch = dr["gcl_a_id"];
                     break;
                 }
+                if (partialMatch == null && !IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+                {
+                    partialMatch = dr["gcl_a_id"];
+                }
+            }
+            if (partialMatch != null)
+            {
+                gcl_a_id_lookUpEdit.EditValue = partialMatch;
             }
 
             // Empty text is contained in every name, so the loop would select the first customer.
