@@ -172,6 +172,11 @@ namespace kanban
                 }
             }
 
+            if (IsObjectNullOrEmpty(gridView12.GetFocusedRowCellValue(colgsc_a_id5)))
+            {
+                return;
+            }
+
             // The page setup matches the non-SR hang-tag path: a custom size set before the
             // dialog, then replaced by a "barcx" paper if the chosen printer offers one.
             printDocument1.DocumentName = "条码打印";
