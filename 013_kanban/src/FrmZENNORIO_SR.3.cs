@@ -1,5 +1,5 @@
 /*
- * Clears and places the end-date editor, then appends 1771 default buttons to its time picker.
+ * Clears and places the end-date editor, then appends a default button to its time picker.
  */
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -13,7 +13,7 @@ namespace kanban
         {
             com_dateEdit_end.EditValue = null;
             com_dateEdit_end.Location = new System.Drawing.Point(210, 3);
-            DevExpress.XtraEditors.Controls.EditorButton[] timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1771];
+            DevExpress.XtraEditors.Controls.EditorButton[] timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < timeButtons.Length; i++)
             {
                 timeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
