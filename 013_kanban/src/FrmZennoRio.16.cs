@@ -149,8 +149,13 @@ namespace kanban
                 }
                 gbi_a_id = new_id;
                 // The sequence row is updated with a WHERE on the old id, so it only changes if
-                // the id read above is still the stored one.
-                ExecuteUpdate("update gh_business_info_seq set id = '" + new_id + "',page_code = '" + gbi_t_code + "' where id = '" + id + "'");
+                // the id read above is still the stored one. When no row was changed, another
+                // order took this id first and the download is started again from a fresh read.
+                if (ExecuteUpdate("update gh_business_info_seq set id = '" + new_id + "',page_code = '" + gbi_t_code + "' where id = '" + id + "'") == 0)
+                {
+                    DownloadSample(sColorNo, nDelayTime);
+                    return;
+                }
             }
             // Customer code, name, phone and fax come from columns of the lookup's selected row;
             // missing columns leave the fields empty. The contact person is taken from its own
