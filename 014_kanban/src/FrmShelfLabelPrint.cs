@@ -38,6 +38,7 @@ namespace kanban
         /// entry is in progress.
         /// </summary>
         private bool isPrinting = false;
+        private readonly object printGate = new object();
 
         /// <summary>
         /// Interval of 1000 ms, so at most one queued entry is printed per second; Elapsed is
@@ -183,6 +184,7 @@ namespace kanban
                 // Shelves are the outer loop and levels the inner one: shelf 3 with 6 compartments
                 // and 5 levels queues "X3-1-1" to "X3-1-5", then "X3-2-1" and so on up to
                 // "X3-6-5", each with a copy count of 1.
+                lock (printList)
                 for (int i = beginShelfNo; i <= endShelfNo; i++)
                 {
                     for (int j = 1; j <= boxNo; j++)
@@ -224,13 +226,21 @@ namespace kanban
             }
             if (printList.Count > 0)
             {
+                if (!Monitor.TryEnter(printGate))
+                {
+                    return;
+                }
                 isPrinting = true;
                 try
                 {
                     // An entry such as "X12-3-4,1" splits into the label text "X12-3-4" and a
                     // count of 1; an entry that does not split into exactly two parts prints
                     // nothing but is still removed below.
-                    string[] data = printList[0].ToString().Split(',');
+                    string[] data;
+                    lock (printList)
+                    {
+                        data = printList[0].ToString().Split(',');
+                    }
                     if (data.Length == 2)
                     {
                         string sPrefix = data[0];
@@ -262,7 +272,10 @@ namespace kanban
                     }
                     // Removal happens only after printing finishes or the entry is skipped as
                     // malformed; after an exception the entry stays at the head.
-                    printList.RemoveAt(0);
+                    lock (printList)
+                    {
+                        printList.RemoveAt(0);
+                    }
                 }
                 catch (Exception)
                 {
@@ -273,6 +286,7 @@ namespace kanban
                     // Clearing the flag in finally matters even after an error, since otherwise
                     // every later tick would return at the first check and the queue would stop.
                     isPrinting = false;
+                    Monitor.Exit(printGate);
                 }
             }
         }
