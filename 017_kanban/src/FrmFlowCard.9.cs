@@ -256,12 +256,9 @@ namespace kanban
                 comboBoxEdit_waterSoluble_02.Text = t_waterSoluble_02;
                 comboBoxEdit_waterSoluble_03.Text = t_waterSoluble_03;
                 comboBoxEdit_waterSoluble_04.Text = t_waterSoluble_04;
-                // The dry checkbox is only ever set to checked here. This handler never unchecks
-                // it when the dry column is empty.
-                if (!GM.IsObjectNullOrEmpty(t_dry))
-                {
-                    checkEdit_dry_01.Checked = true;
-                }
+                // The dry checkbox follows the dry column: checked when it holds a value and
+                // unchecked when it is empty.
+                checkEdit_dry_01.Checked = !GM.IsObjectNullOrEmpty(t_dry);
 
                 // The lot number is proposed only when the order has none stored. The proposal
                 // continues the numbering of the same spec and item.
