@@ -2142,15 +2142,20 @@ namespace kanban
                             return false;
                         }
                     }
-                    // Compared on the number as typed, against stored barcodes of this dispatch
-                    // and earlier items of this paste.
-                    if (!barcodeList.Contains(gmdd_t_sendBarcode.ToString()))
+                    // Compared on the number expanded to 8 digits, against stored barcodes of this
+                    // dispatch and earlier items of this paste.
+                    string sCheckBarcode = gmdd_t_sendBarcode.ToString();
+                    if (sCheckBarcode.Length < 8)
                     {
-                        barcodeList.Add(gmdd_t_sendBarcode.ToString());
+                        sCheckBarcode = this.sFirstBarcode.Substring(0, 8 - sCheckBarcode.Length) + sCheckBarcode;
+                    }
+                    if (!barcodeList.Contains(sCheckBarcode))
+                    {
+                        barcodeList.Add(sCheckBarcode);
                     }
                     else
                     {
-                        ShowWarninggMessage(gmdd_t_sendBarcode.ToString() + "条码重复");
+                        ShowWarninggMessage(sCheckBarcode + "条码重复");
                         return false;
                     }
                     // Stored in typed form; the short barcode is expanded later, both in the loop
@@ -2500,9 +2505,14 @@ namespace kanban
                     {
                         gmdd_a_id = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgmdd_a_id).ToString());
                     }
-                    // Deletes by gmdd_a_id, then reloads through gridView1_DoubleClick, which also
-                    // resets the input fields to the focused list row.
+                    object deletedVat = this.gridView2.GetFocusedRowCellValue(this.colgsd_t_changeOther_10);
+                    // Deletes by gmdd_a_id, rebuilds the vat's dispatch totals, then reloads through
+                    // gridView1_DoubleClick, which also resets the input fields to the focused list row.
                     ExecuteUpdate("delete from gh_material_dye_detail where gmdd_a_id = " + gmdd_a_id.ToString());
+                    if (!IsObjectNullOrEmpty(deletedVat))
+                    {
+                        RebuildSendTotals(deletedVat.ToString());
+                    }
                     gridView1_DoubleClick(null,null);
                 }
             }
@@ -2866,6 +2876,10 @@ namespace kanban
         /// </summary>
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             string gmdd_t_code = string.Empty;
             if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmdd_t_code1)))
             {
@@ -2911,8 +2925,19 @@ namespace kanban
         /// </summary>
         private void simpleButton_outcomeListExcel_Click(object sender, EventArgs e)
         {
-            this.gridView1.ExportToXls(Application.StartupPath + @"\MaterialDyeList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialDyeList.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + @"\MaterialDyeList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialDyeList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -2929,6 +2954,37 @@ namespace kanban
                 FreshListPageData();
                 ShowMessage("修改工艺要求成功");
             }
+        }
+
+        /// <summary>
+        /// Rebuilds the vat's roll count, length, weight and dispatch list on gh_stock_detail from
+        /// its remaining detail rows, the same way SendDye does.
+        /// </summary>
+        private void RebuildSendTotals(string gsd_t_changeOther_10)
+        {
+            decimal allSendNum = new decimal(0);
+            decimal allSendWeight = new decimal(0);
+            decimal allRollNum = new decimal(0);
+            string gsd_t_sendLotnumber = string.Empty;
+            DataSet dsDyeDetail = GetDataSetFromDB("select gmdd_n_sendNum,gmdd_n_sendWeight,gmdd_t_code from gh_material_dye_detail where gsd_t_changeOther_10 = '" + SqlText(gsd_t_changeOther_10) + "'", "DyeDetail");
+            foreach (System.Data.DataRow drDyeDetail in dsDyeDetail.Tables["DyeDetail"].Rows)
+            {
+                allRollNum++;
+                if (!IsObjectNullOrEmpty(drDyeDetail["gmdd_n_sendNum"]))
+                {
+                    allSendNum = allSendNum + decimal.Parse(drDyeDetail["gmdd_n_sendNum"].ToString());
+                }
+                if (!IsObjectNullOrEmpty(drDyeDetail["gmdd_n_sendWeight"]))
+                {
+                    allSendWeight = allSendWeight + decimal.Parse(drDyeDetail["gmdd_n_sendWeight"].ToString());
+                }
+                string gmdd_t_code1 = IsObjectNullOrEmpty(drDyeDetail["gmdd_t_code"]) ? string.Empty : drDyeDetail["gmdd_t_code"].ToString();
+                if (!gsd_t_sendLotnumber.Contains(gmdd_t_code1))
+                {
+                    gsd_t_sendLotnumber = gsd_t_sendLotnumber + " " + gmdd_t_code1;
+                }
+            }
+            ExecuteUpdate("update gh_stock_detail set gsd_n_sendRollNum = '" + allRollNum.ToString() + "',gsd_n_sendNum = '" + allSendNum.ToString() + "',gsd_n_sendWeight = '" + allSendWeight.ToString() + "',gsd_t_sendLotnumber = '" + SqlText(gsd_t_sendLotnumber) + "' where gsd_t_changeOther_10 = '" + SqlText(gsd_t_changeOther_10) + "'");
         }
 
         /// <summary>
