@@ -11,6 +11,7 @@
 using System;
 using System.Data;
 using System.Collections;
+using System.Globalization;
 using System.Windows.Forms;
 using kanban.Common;
 using kanban.Dye.DB;
@@ -673,11 +674,11 @@ namespace kanban
                 this.gcc_a_id_lookUpEdit.EditValue = gcc_a_id;
                 // Send detail lines are grouped by product, lot and principal, and count(1) gives
                 // the pieces per group. For example, five detail lines of one lot give DyeSendFan
-                // 5. The date is compared in DateTime.ToString()'s current-culture form.
+                // 5. The date is compared in a fixed, culture-independent form.
                 this.sourceDataSet = this.GetDataSetFromDB("select gcl_a_id,gcl_t_name,goi_a_id,goi_t_code,gpl_a_id,gpl_t_code,gpl_t_series,gpl_t_colorNo,gpl_t_unitType,gpl_t_unit,gtm_a_id,gasd_t_principal,gasd_t_lotNumber,count(1) as DyeSendFan" +
                 " from gh_arrange_send left outer join gh_arrange_senddetail on gh_arrange_send.gas_a_id = gh_arrange_senddetail.gas_a_id" +
                 " where gh_arrange_send.gcc_a_id = '" + gcc_a_id.ToString() + "' and gh_arrange_senddetail.gasd_d_dyesenddate = '" +
-                gasd_d_dyesenddate.ToString() + "' group by gcl_a_id,gcl_t_name,goi_a_id,goi_t_code,gpl_a_id,gpl_t_code,gpl_t_series," +
+                gasd_d_dyesenddate.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' group by gcl_a_id,gcl_t_name,goi_a_id,goi_t_code,gpl_a_id,gpl_t_code,gpl_t_series," +
                 "gpl_t_colorNo,gpl_t_unitType,gpl_t_unit,gtm_a_id,gasd_t_principal,gasd_t_lotNumber", "SourceData");
             }
             catch (Exception forE)
@@ -817,9 +818,20 @@ namespace kanban
             // gridView1, not the detail grid, is exported to a fixed file in the start-up folder,
             // which is overwritten each time. It is then opened with the program Windows has for
             // .xls files.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\DyeReceiveList.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\DyeReceiveList.xls");
 
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\DyeReceiveList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\DyeReceiveList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion
