@@ -28,6 +28,7 @@ namespace kanban
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.com_tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.com_relationTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.com_panel4 = new System.Windows.Forms.Panel();
