@@ -292,14 +292,15 @@ namespace kanban
         }
 
         /// <summary>
-        /// A detail row that is not saved yet has no gsd_a_id, so -1 is passed to
-        /// IsStockDetailUsed.
+        /// A detail row that is not saved yet has no gsd_a_id of the database (the table numbers
+        /// an added row itself), so -1 is passed to IsStockDetailUsed.
         /// </summary>
         protected override bool IsDetailDeleteOk()
         {
             bool flag = true;
             int num = -1;
-            if (!IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsd_a_id)))
+            DataRow row = this.gridView2.GetDataRow(this.gridView2.FocusedRowHandle);
+            if (!IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsd_a_id)) && row != null && row.HasVersion(DataRowVersion.Original))
             {
                 num = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsd_a_id).ToString());
             }
@@ -343,15 +344,21 @@ namespace kanban
         }
 
         /// <summary>
-        /// The id is read from the focused row before anything else. int.Parse throws if that row
-        /// has no gsd_a_id. The row is then deleted in the database directly by its id.
+        /// The id is read from the focused row before anything else. A row added since the lines
+        /// were loaded is not saved yet (its gsd_a_id is only the table's own number), so nothing
+        /// is deleted in the database for it. Otherwise the row is deleted in the database
+        /// directly by its id.
         /// </summary>
         protected override void DeleteDetailTable()
         {
-            int id = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsd_a_id).ToString());
+            object idValue = this.gridView2.GetFocusedRowCellValue(this.colgsd_a_id);
+            DataRow row = this.gridView2.GetDataRow(this.gridView2.FocusedRowHandle);
             base.Validate();
             this.ghstockdetailBindingSource.EndEdit();
-            this.gh_stock_detailTableAdapter.DeleteById(id);
+            if (!IsObjectNullOrEmpty(idValue) && row != null && row.HasVersion(DataRowVersion.Original))
+            {
+                this.gh_stock_detailTableAdapter.DeleteById(int.Parse(idValue.ToString()));
+            }
         }
 
         /// <summary>
