@@ -328,9 +328,9 @@ namespace kanban
                             // 50 sum to 150 in column 7.
                             sgsd_d_num_sum = sgsd_d_num_sum + decimal.Parse(foundRow["gsd_d_num"].ToString());
                         }
-                        if (!IsObjectNullOrEmpty(foundRow["gsd_d_num"]))
+                        if (!IsObjectNullOrEmpty(foundRow["gsd_t_remark"]))
                         {
-                            sgsd_t_remark = foundRow["gsd_t_remark"].ToString() + " ";
+                            sgsd_t_remark = sgsd_t_remark + foundRow["gsd_t_remark"].ToString() + " ";
                         }
                         if (!IsObjectNullOrEmpty(foundRow["god_t_order_type"]))
                         {
