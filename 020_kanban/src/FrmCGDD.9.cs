@@ -52,6 +52,12 @@ namespace kanban
                 ShowWarninggMessage("数量不能为空");
                 return;
             }
+            decimal gmid_d_num;
+            if (!decimal.TryParse(gmid_d_num_textEdit.Text, out gmid_d_num))
+            {
+                ShowWarninggMessage("数量格式不正确");
+                return;
+            }
             if (IsObjectNullOrEmpty(gmo_t_department_comboBoxEdit.Text))
             {
                 ShowWarninggMessage("出售部门不能为空");
@@ -100,7 +106,7 @@ namespace kanban
                 "select top 1 " + max_a_id_income + " as gmi_a_id,gh_stock_input.gpc_a_id,gh_provide_catalogue.gpc_t_name,gh_stock_input.gsi_a_id,gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'" + SqlText(gmid_t_lotNumber_textEdit.Text) + "' as gmid_t_lotNumber," +
                 "'" + SqlText(gmid_d_num_textEdit.Text) + "' as gmid_d_num,1 as gci_a_id,0 as gmid_d_price,0 as gmid_d_sum,'" + gmi_da_income_dateEdit.DateTime.ToString("yyyy-MM-dd") + "' as gmid_da_todate,gsd_d_num,'" + SqlText(gmid_d_num_textEdit.Text) + "' as gmid_d_paynum,gsd_a_id,'DX' as gmid_t_storePosition,gmc_t_code,0 as gmid_i_printState,null as gmid_t_printPeople,null as gmid_d_printTime from gh_stock_input " +
                 "left outer join gh_stock_detail on gh_stock_detail.gsi_a_id = gh_stock_input.gsi_a_id " +
-                "left outer join gh_provide_catalogue on gh_provide_catalogue.gpc_a_id = gh_stock_input.gsi_a_id where gh_stock_detail.gsd_a_id = " + gsi_a_id.ToString());
+                "left outer join gh_provide_catalogue on gh_provide_catalogue.gpc_a_id = gh_stock_input.gpc_a_id where gh_stock_detail.gsd_a_id = " + gsi_a_id.ToString());
             // Runs after the detail insert and fills every income detail row whose barcode is
             // still null, so the new row gets one. The barcode is the row id plus 10000000, so
             // gmid_a_id 42 becomes 10000042.
@@ -113,7 +119,7 @@ namespace kanban
                 "values('" + max_a_id_outcome.ToString() + "','" + SqlText(gmo_t_department_comboBoxEdit.Text) + "','" + SqlText(gsi_t_code) + "','" + gmi_da_income_dateEdit.DateTime.ToString("yyyy-MM-dd") + "',1,'" + SqlText(GlobalManager.UserName) + "','" + SqlText(GlobalManager.UserName) + "',1,'" + SqlText(gsi_t_code) + "')");
             //生成出库明细表
             ExecuteUpdate("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_t_storePosition,gmc_t_code,gmod_n_salePrice,gmod_n_saleMoney) " +
-                "select top 1 " + max_a_id_outcome.ToString() + " as gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'" + SqlText(gmid_t_lotNumber_textEdit.Text) + "' as gmod_t_lotNumber,'" + SqlText(gmid_d_num_textEdit.Text) + "' as gmod_d_requestnum,'" + SqlText(gmid_d_num_textEdit.Text) + "' as gmod_d_num,'DX' as gmod_t_storePosition,gmc_t_code,'" + gsd_n_salePrice + "' as gmod_n_salePrice,'" + gsd_n_salePrice * decimal.Parse(gmid_d_num_textEdit.Text) + "' as gmod_n_saleMoney from gh_stock_detail where gh_stock_detail.gsd_a_id = " + gsi_a_id.ToString());
+                "select top 1 " + max_a_id_outcome.ToString() + " as gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'" + SqlText(gmid_t_lotNumber_textEdit.Text) + "' as gmod_t_lotNumber,'" + SqlText(gmid_d_num_textEdit.Text) + "' as gmod_d_requestnum,'" + SqlText(gmid_d_num_textEdit.Text) + "' as gmod_d_num,'DX' as gmod_t_storePosition,gmc_t_code,'" + gsd_n_salePrice + "' as gmod_n_salePrice,'" + gsd_n_salePrice * gmid_d_num + "' as gmod_n_saleMoney from gh_stock_detail where gh_stock_detail.gsd_a_id = " + gsi_a_id.ToString());
             // Runs the gridView1 focused-row handler again with null sender and arguments after
             // all writes. The quantity box is cleared afterwards, so the same quantity is not sold
             // twice by accident.
