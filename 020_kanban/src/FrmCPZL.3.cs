@@ -5,6 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System.Collections.Generic;
+using System.Globalization;
 using kanban.Common;
 using kanban.Management.DB.ds_CPZLTableAdapters;
 
@@ -43,7 +44,7 @@ namespace kanban
             {
                 int gpl_a_id = -1;
                 string gpl_t_needleDistance = string.Empty;
-                int size = 0;
+                double size = 0;
                 if (!this.IsObjectNullOrEmpty(dr["gpl_a_id"]))
                 {
                     gpl_a_id = int.Parse(dr["gpl_a_id"].ToString());
@@ -53,10 +54,14 @@ namespace kanban
                     gpl_t_needleDistance = dr["gpl_t_needleDistance"].ToString();
                 }
                 string[] bty = gpl_t_needleDistance.Split('/');
-                if (bty.Length == 2)
+                double numerator, denominator;
+                if (bty.Length == 2
+                    && double.TryParse(bty[0], NumberStyles.Float, CultureInfo.InvariantCulture, out numerator)
+                    && double.TryParse(bty[1], NumberStyles.Float, CultureInfo.InvariantCulture, out denominator)
+                    && denominator != 0)
                 {
-                    size = int.Parse(bty[0]) / int.Parse(bty[1]);
-                    GlobalManager.ExecuteUpdate("update gh_product_list set gpl_n_NeedleSize = " + size + " where gpl_a_id = " + gpl_a_id);
+                    size = numerator / denominator;
+                    GlobalManager.ExecuteUpdate("update gh_product_list set gpl_n_NeedleSize = " + size.ToString(CultureInfo.InvariantCulture) + " where gpl_a_id = " + gpl_a_id);
                 }
 
 
@@ -211,7 +216,6 @@ namespace kanban
                     return;
                 }
             }
-            else
             {
                 this.colgcl_a_id.OptionsColumn.AllowEdit = true;
                 this.colgtm_a_id.OptionsColumn.AllowEdit = true;
