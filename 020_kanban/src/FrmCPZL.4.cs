@@ -79,6 +79,7 @@ namespace kanban
                 if (!this.IsObjectNullOrEmpty(matchRow["gmc_a_id_bottom"]))
                 {
                     DataRow rowMaterialB = this.ds_CPZL.gh_prodc_used.Newgh_prodc_usedRow();
+                    rowMaterialB["gpl_a_id"] = id;
                     rowMaterialB["gmc_a_id"] = matchRow["gmc_a_id_bottom"];
                     rowMaterialB["gmc_t_type"] = "底线";
                     rowMaterialB["gmc_t_code"] = matchRow["gmc_t_code_bottom"];
