@@ -1824,8 +1824,15 @@ namespace kanban
            
             // Bypasses the save dialog and writes to a fixed file in the application folder,
             // reusing the same path on every click.
-            this.pivotGridControl1.ExportToXls(Application.StartupPath + @"\CustomerCashReceipt.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\CustomerCashReceipt.xls");
+            try
+            {
+                this.pivotGridControl1.ExportToXls(Application.StartupPath + @"\CustomerCashReceipt.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\CustomerCashReceipt.xls");
+            }
+            catch (System.IO.IOException)
+            {
+                this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+            }
         }
     }
 }
