@@ -519,6 +519,10 @@ namespace kanban
 
                             kanban.Common.GlobalManager.ShowMessage("审核成功");
                         }
+                        else
+                        {
+                            RevertVerifyState(goo_i_verify_state);
+                        }
                     }
                     else if (0 == goo_i_verify_state)
                     {
@@ -527,6 +531,7 @@ namespace kanban
                         if (!goo_t_verify_people.Equals(kanban.Common.GlobalManager.UserName))
                         {
                             kanban.Common.GlobalManager.ShowWarninggMessage("只能由审核人员取消审核");
+                            RevertVerifyState(goo_i_verify_state);
                             return;
                         }
 
@@ -541,8 +546,25 @@ namespace kanban
 
                             kanban.Common.GlobalManager.ShowMessage("取消审核成功");
                         }
+                        else
+                        {
+                            RevertVerifyState(goo_i_verify_state);
+                        }
                     }
                 }
+            }
+        }
+
+        private void RevertVerifyState(int state)
+        {
+            gridView1.CellValueChanged -= gridView1_CellValueChanged;
+            try
+            {
+                gridView1.SetFocusedRowCellValue(colgoo_i_verify_state, 1 - state);
+            }
+            finally
+            {
+                gridView1.CellValueChanged += gridView1_CellValueChanged;
             }
         }
 
@@ -552,8 +574,15 @@ namespace kanban
         /// </summary>
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
-            gridView1.ExportToXls(Application.StartupPath + "\\OrderOutsource.xls");
-            Process.Start(Application.StartupPath + "\\OrderOutsource.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\OrderOutsource.xls");
+                Process.Start(Application.StartupPath + "\\OrderOutsource.xls");
+            }
+            catch (System.IO.IOException)
+            {
+                kanban.Common.GlobalManager.ShowErrorMessage("导出Excel时发生错误");
+            }
         }
     }
 }
