@@ -200,7 +200,7 @@ namespace kanban
         }
 
         /// <summary>
-        /// Writes an edited gridView6 cell back to the database. DevExpress raises this event after
+        /// Writes an edited gridView6 data cell back to the database. DevExpress raises this event after
         /// the grid has already taken the new value, so when a check fails below, only a warning
         /// appears and the database keeps its old value. For users other than Admin, shipped rows
         /// are locked. Unshipped rows may be edited only by the row's minister or by two hard-coded
@@ -208,6 +208,10 @@ namespace kanban
         /// </summary>
         private void gridView6_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             string gpo_t_minister = string.Empty;
             string gpo_t_sendNo = string.Empty;
             // An empty verify state keeps -1, so for that row the shipped lock does not apply.
@@ -266,8 +270,9 @@ namespace kanban
             {
                 // At this point gpo_t_sendNo already holds the new value from the edited cell. The
                 // rows to rename are found by gpo_t_sendNo_old, which was saved when the row got
-                // focus. All rows under the old send number take the new one.
+                // focus or after the last rename. All rows under the old send number take the new one.
                 ExecuteUpdate("update gh_product_outcome set gpo_t_sendNo = '" + EscapeSqlText(gpo_t_sendNo) + "' where gpo_t_sendNo = '" + EscapeSqlText(this.gpo_t_sendNo_old) + "'");
+                this.gpo_t_sendNo_old = gpo_t_sendNo;
             }
             else if (e.Column == this.colgpo_d_customerInvoice)
             {
@@ -399,11 +404,15 @@ namespace kanban
 
         #region 计划出货管理
         /// <summary>
-        /// Writes edited cells in the plan grid back to gh_outcome_plan, matching on the focused
+        /// Writes edited data cells in the plan grid back to gh_outcome_plan, matching on the focused
         /// row's gop_a_id. An empty id cell leaves -1.
         /// </summary>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int gop_a_id = -1;
             if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(this.colgop_a_id)))
             {
