@@ -54,6 +54,7 @@ namespace kanban
 
             // Lines are checked in grid order, and the first failing line ends the whole check, so
             // later lines are not examined.
+            ArrayList sendLinkSqls = new ArrayList();
             for (int i = 0; i < gridView2.DataRowCount; i++)
             {
                 Object oGoi_a_id = this.gridView2.GetRowCellValue(i, this.colgoi_a_id1);
@@ -221,14 +222,14 @@ namespace kanban
                     {
                         xsop = int.Parse(oGpl_a_id.ToString());
                     }
-                    // For a line that already has an id, the dispatch detail row of each listed
-                    // piece for this order item and product gets that line id. This write goes to
-                    // the database at once, before the remaining checks run.
+                    // For a line that already has an id, the unlinked dispatch detail row of each
+                    // listed piece for this order item and product gets that line id. These writes
+                    // are held until every line has passed the checks.
                     if (xsad > 0)
                     {
                         for (int i2 = 0; i2 < fanList.Count; i2++)
                         {
-                            ExecuteUpdate("update gh_arrange_senddetail set gad_a_id = " + xsad.ToString() + " where goi_a_id = " + xsoi.ToString() + " and gpl_a_id = " + xsop.ToString() + " and gasd_t_fan = '" + fanList[i2].ToString().Replace("'", "''") + "'");
+                            sendLinkSqls.Add("update gh_arrange_senddetail set gad_a_id = " + xsad.ToString() + " where goi_a_id = " + xsoi.ToString() + " and gpl_a_id = " + xsop.ToString() + " and gad_a_id is null and gasd_t_fan = '" + fanList[i2].ToString().Replace("'", "''") + "'");
                         }
                     }
 
@@ -290,6 +291,11 @@ namespace kanban
                 
                 }
 
+            }
+
+            foreach (string sLinkSql in sendLinkSqls)
+            {
+                ExecuteUpdate(sLinkSql);
             }
 
             return bRet;
@@ -381,11 +387,16 @@ namespace kanban
         protected override void DeleteDetailTable()
         {
             // The id is read from the focused line before edits are ended, and the line is removed
-            // from the database by that id.
+            // from the database by that id. A line added since the lines were loaded is not saved
+            // yet (its id is only the table's own number), so nothing is deleted for it.
             Int32 on = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgad_a_id).ToString());
+            DataRow row = this.gridView2.GetDataRow(this.gridView2.FocusedRowHandle);
             this.Validate();
             this.gharrangedetailBindingSource.EndEdit();
-            this.gh_arrange_detailTableAdapter.DeleteById(on);
+            if (row != null && row.HasVersion(DataRowVersion.Original))
+            {
+                this.gh_arrange_detailTableAdapter.DeleteById(on);
+            }
         }
 
         /// <summary>
