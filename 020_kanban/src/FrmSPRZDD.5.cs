@@ -455,9 +455,9 @@ namespace kanban
                                 // testType carries the order test type plus any shrinkage labels
                                 // added above.
                                 orderSheet.GetCell(colIndex + 9, 40).Value2 = testType;
-                                // The grid cell must hold a DateTime for this cast to succeed; it
-                                // is written as yyyy-MM-dd text.
-                                orderSheet.GetCell(colIndex + 9, 41).Value2 = ((DateTime)this.gridView2.GetRowCellValue(colIndex, this.colgad_da_deliver)).ToString("yyyy-MM-dd");
+                                // An empty grid cell gives empty text; otherwise the cell must hold
+                                // a DateTime, which is written as yyyy-MM-dd text.
+                                orderSheet.GetCell(colIndex + 9, 41).Value2 = this.IsObjectNullOrEmpty(this.gridView2.GetRowCellValue(colIndex, this.colgad_da_deliver)) ? string.Empty : ((DateTime)this.gridView2.GetRowCellValue(colIndex, this.colgad_da_deliver)).ToString("yyyy-MM-dd");
                                 // Combines the length text, the remark and the two rounded counts;
                                 // for example, "3幅*5.2米", remark "x" with gsh set, fs 12.5 and
                                 // mmsl 20 give "3幅*5.2米  过水 x 累计/总匹数：12匹/20匹".
@@ -467,14 +467,14 @@ namespace kanban
                             // Saves the filled workbook under the chosen name before the finally
                             // block closes it.
                             orderSheet.SaveCopyAs(sFileSaveAsName);
+                            // Opens the saved file with the program associated with its extension
+                            // once it has been saved.
+                            System.Diagnostics.Process.Start(sFileSaveAsName);
                         }
                         finally
                         {
                             // Reached after success and after any exception in the try.
                             orderSheet.close();
-                            // Opens the saved file with the program associated with its extension
-                            // once the workbook has been closed.
-                            System.Diagnostics.Process.Start(sFileSaveAsName);
                         }
                     }
                     else
