@@ -559,7 +559,7 @@ namespace kanban
             {
                 // For these machine types only the count is checked: a positive whole number no
                 // greater than the remaining quantity, e.g. 5 passes against 8 remaining but 9 is
-                // rejected; int.Parse throws on non-integer text.
+                // rejected, as is non-integer text.
                 if (IsObjectNullOrEmpty(this.textEdit_receiveFanNum.EditValue))
                 {
                     ShowWarninggMessage("收货匹数不能为空");
@@ -568,7 +568,8 @@ namespace kanban
                 else
                 {
                     //是否能转换为int类型，并且判断是否小于0
-                        if (int.Parse(this.textEdit_receiveFanNum.EditValue.ToString()) <= 0)
+                        int iRecvNum;
+                        if (!int.TryParse(this.textEdit_receiveFanNum.EditValue.ToString(), out iRecvNum) || iRecvNum <= 0)
                         {
                             ShowWarninggMessage("收货匹数必须大于零");
                             return false;
@@ -640,7 +641,8 @@ namespace kanban
                 else
                 {
                     //是否能转换为int类型，并且判断是否小于0
-                    if (int.Parse(this.textEdit_receiveFanNum.EditValue.ToString()) <= 0)
+                    int iRecvNum;
+                    if (!int.TryParse(this.textEdit_receiveFanNum.EditValue.ToString(), out iRecvNum) || iRecvNum <= 0)
                     {
                         ShowWarninggMessage("收货匹数必须大于零");
                         return false;
