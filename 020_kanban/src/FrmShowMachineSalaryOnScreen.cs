@@ -76,9 +76,9 @@ namespace kanban
         /// </summary>
         private void FrmShowMachineSalaryOnScreen_Shown(object sender, EventArgs e)
         {
-            // Hashtable.Add throws on a duplicate name, and so can the query. The empty catch then
-            // ends the loading early: later names stay unloaded and the refresh below is skipped,
-            // so the grid stays empty until timer2 first fires.
+            // The query can throw. The empty catch then ends the loading early: later names stay
+            // unloaded and the refresh below is skipped, so the grid stays empty until timer2 first
+            // fires.
             try
             {
                 // Roster query: rows with gbi_a_id = 7 whose name does not contain '临时'.
@@ -108,6 +108,7 @@ namespace kanban
                     // Every roster name goes into peopleList, even an empty one or one without a
                     // label. FreshPageData adds an operator row only if its name appears here.
                     peopleList.Add(peopleName);
+                    if (peopleClassHashtable.ContainsKey(peopleName)) continue;
                     // Workshop and gei_t_temp1 together pick the label. "A" is tested before "B",
                     // so a value containing both gets the A label, and a value containing neither
                     // adds no entry.
@@ -265,14 +266,14 @@ namespace kanban
             #region 按机台产量比较SQL
             // Quarter production per workshop and operator. Run needles are weighted by the unit's
             // efficiency rate and the single-needle rate (taken as 1 when null). Defects are
-            // summed from gbp_n_badpoint, and ExamineNeedleNum is run needles divided by needle
+            // summed from gbp_n_machineDefect_total, and ExamineNeedleNum is run needles divided by needle
             // size. Machine count and on-work days come from v_produce_machine_num over the same
             // range. Only records with positive run needles count. Results are ordered by the
             // workshop's position in the fixed list, then by operator.
             DataSet dsProduceMachine = GlobalManager.GetDataSetFromDB(
                 "select gul_t_workshop,gbp_t_producePeople,"
                          + "sum(gbp_n_runNeedle * gul_n_efficiencyRate * isnull(gbp_n_singleNeedleRate,1)) as gbp_n_runNeedle,"
-                         + "sum(gbp_n_badpoint) as gbp_n_machineDefect_total,"
+                         + "sum(gbp_n_machineDefect_total) as gbp_n_machineDefect_total,"
                          + "sum(gbp_n_runNeedle / gpl_n_NeedleSize) as ExamineNeedleNum,"
                          + "(select sum(ProduceMachineNum) from v_produce_machine_num where v_produce_machine_num.gbp_t_producePeople = gh_barcode_produce.gbp_t_producePeople and v_produce_machine_num.gbp_d_date >= '" + queryStartDate.ToString("yyyy-MM-dd") + "' and v_produce_machine_num.gbp_d_date <= '" + queryDate.ToString("yyyy-MM-dd") + "') ProduceMachineNum,"
                          + "(select sum(OnWorkDays) from v_produce_machine_num where v_produce_machine_num.gbp_t_producePeople = gh_barcode_produce.gbp_t_producePeople and v_produce_machine_num.gbp_d_date >= '" + queryStartDate.ToString("yyyy-MM-dd") + "' and v_produce_machine_num.gbp_d_date <= '" + queryDate.ToString("yyyy-MM-dd") + "') OnWorkDays,"
@@ -297,9 +298,8 @@ namespace kanban
                 "left outer join gh_unit_list on gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id " +
                 "where gbit_t_workName = '临时停机' and gbit_d_date >= '" + queryStartDate.ToString("yyyy-MM-dd") + "' and gbit_d_date <= '" + queryDate.ToString("yyyy-MM-dd") + "' group by gul_t_workshop,gbp_t_producePeople", "MachineHalt");
 
-            // Same query as the quarter one but for queryDate alone, except that defects are
-            // summed from gbp_n_machineDefect_total. Its table is also named "ProduceMachine", but
-            // it lives in its own DataSet, so the names do not clash.
+            // Same query as the quarter one but for queryDate alone. Its table is also named
+            // "ProduceMachine", but it lives in its own DataSet, so the names do not clash.
             DataSet dsProduceMachineDay = GlobalManager.GetDataSetFromDB(
                 "select gul_t_workshop,gbp_t_producePeople,"
                          + "sum(gbp_n_runNeedle * gul_n_efficiencyRate * isnull(gbp_n_singleNeedleRate,1)) as gbp_n_runNeedle,"
