@@ -376,6 +376,11 @@ namespace kanban
                         string datestr = DateTime.Now.ToString("yyyy-") + gridView2.FocusedColumn.Caption;
                         if (DateTime.TryParse(datestr, out d1))
                         {
+                            if (d1 < DateTime.Today)
+                            {
+                                d1 = d1.AddYears(1);
+                                datestr = d1.ToString("yyyy-MM-dd");
+                            }
                             this.ExecuteUpdate("update gh_worksheet_main set gws_t_materialIncome_state = '"+planstr.Replace("'", "''")+"',gws_t_materialIncome_people = '"+GlobalManager.UserName+"',gws_da_materialIncome = getDate() where gul_a_id = " + ga_id.ToString() + " and convert(varchar(100),gws_d_startdate,23) = '" + datestr + "'");
                             gridView2.SetFocusedRowCellValue(gridView2.FocusedColumn, gridView2.GetFocusedRowCellValue(gridView2.FocusedColumn).ToString() + planstr);
                         }
