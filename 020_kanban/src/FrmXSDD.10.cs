@@ -46,7 +46,7 @@ namespace kanban
             // The result table is named "OrderProductProduce", and the lookup on the next lines
             // uses that same name.
             DataSet ds = GetDataSetFromDB(sqlText, "OrderProductProduce");
-            if (ds.Tables.Count > 0)
+            if (ds.Tables.Count > 0 && ds.Tables["OrderProductProduce"].Rows.Count > 0)
             {
                 // Only the first returned row is read, so the filter in unionKeyCode is expected
                 // to match one order and product pair. Its columns are cumulative piece counts for
