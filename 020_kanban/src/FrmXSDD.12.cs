@@ -345,9 +345,9 @@ namespace kanban
                             {
                                 dBarcodeNum = decimal.Parse(drwPosition["barcodeIntockNum"].ToString());
                             }
-                            // A position is appended only if its code does not already appear
-                            // anywhere in the text built so far.
-                            if (!IsObjectNullOrEmpty(drwPosition["gmid_t_storePosition"]) && !sbInstockPosition.ToString().Contains(drwPosition["gmid_t_storePosition"].ToString()))
+                            // A position is appended only if the text built so far does not
+                            // already list it as an entry "code:".
+                            if (!IsObjectNullOrEmpty(drwPosition["gmid_t_storePosition"]) && !(" " + sbInstockPosition.ToString()).Contains(" " + drwPosition["gmid_t_storePosition"].ToString() + ":"))
                             {
                                 sbInstockPosition.Append(drwPosition["gmid_t_storePosition"] + ":" + Decimal.Round(dBarcodeNum, 1) + " ");
                             }
