@@ -114,10 +114,18 @@ namespace kanban
 
                 if (rows_ds_materialOutcome.Length > 0)
                 {
-                    // Only the first match is copied. When a material appears in both halves of
-                    // the union, the second sum is not used, and a material with no match keeps
+                    // All matches are added together. When a material appears in both halves of
+                    // the union, both sums are used, and a material with no match keeps
                     // its previous gmod_d_num.
-                    dr["gmod_d_num"] = rows_ds_materialOutcome[0]["gmod_d_num"];
+                    decimal gmod_d_num = 0;
+                    foreach (DataRow row_outcome in rows_ds_materialOutcome)
+                    {
+                        if (IsObjectNullOrEmpty(row_outcome["gmod_d_num"]) == false)
+                        {
+                            gmod_d_num += decimal.Parse(row_outcome["gmod_d_num"].ToString());
+                        }
+                    }
+                    dr["gmod_d_num"] = gmod_d_num;
                 }
 
 
