@@ -189,6 +189,7 @@ namespace kanban
                 }
                 int gsl_a_id_new = -1;
                 string gsc_t_colorNo = string.Empty;
+                gsc_a_id = gsc_a_id_find;
                 // 根据色档查询色号
                 DataSet dsScreenCloth = GetDataSetFromDB("select gsc_a_id,gsl_a_id,gsc_t_colorNo,gsc_t_screen_cloth from gh_sample_color where gsc_a_id = " + gsc_a_id_find.ToString(), "ScreenCloth");
                 if (dsScreenCloth.Tables["ScreenCloth"].Rows.Count > 0)
