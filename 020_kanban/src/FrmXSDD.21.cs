@@ -514,6 +514,11 @@ where gh_prodc_used.gmc_a_id = '" + gmc_a_id + "' and gh_material_relation.gtm_a
                 {
                     snGmtCode = dr["gmc_t_code"].ToString();
                 }
+                int gtm_a_id = -1;
+                if (!IsObjectNullOrEmpty(dr["gtm_a_id"]))
+                {
+                    gtm_a_id = int.Parse(dr["gtm_a_id"].ToString());
+                }
 
 
                 int gsd_d_total_machine = 1;
@@ -622,7 +627,7 @@ where gh_prodc_used.gmc_a_id = '" + gmc_a_id + "' and gh_material_relation.gtm_a
                 //保存仓储单明细(此处只进行仓储单保存,在仓储单验证单状态后方可用于采购单保存)
                 ExecuteUpdate(@"insert into gh_stock_detail(gsi_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gsd_d_num,gci_a_id,gsd_d_price,gsd_d_sum,gsd_da_todate,goi_a_id,goi_t_code,gpl_a_id,gpl_t_code,gpl_t_series,gpl_t_colorNo,gpl_t_unitType,gpl_t_unit,gcl_a_id,gcl_t_name,god_d_setProduceFan,goi_t_principal,gpu_n_cost,gsd_n_calNum,gsd_n_exceptNumRate,gsd_n_useinstock,gsd_n_reduce,gsd_n_increase,gmc_t_code,gsd_t_remark,gsd_t_changeOther_01,gsd_t_changeOther_02,gsd_t_changeOther_10,gsd_t_lotnumber,gsd_t_changeOther_11,gsd_t_changeOther_07,gsd_t_changeOther_12,gsd_t_changeOther_09,link_god_a_id,gsd_n_tax_rate,gsd_t_dye_type,gsd_t_keyProcessName_01) values("
                         + gsi_a_id + "," + gmc_a_id + ",'" + EscapeSqlText(gmt_name) + "','" + EscapeSqlText(gmt_type) + "','" + EscapeSqlText(gmt_texture) + "','" + EscapeSqlText(gmt_spec) + "','" + EscapeSqlText(gmt_colorNo) + @"','" 
-                        + EscapeSqlText(gmt_color) + "','" + EscapeSqlText(gmt_unit) + @"'," + gsd_d_total_machine + ",'" + gsd_d_num + @"'," + gci_a_id + @",'" + gsd_d_price + @"','" + gsd_d_sum + @"','"
+                        + EscapeSqlText(gmt_color) + "','" + EscapeSqlText(gmt_unit) + @"'," + gtm_a_id + ",'" + gsd_d_num + @"'," + gci_a_id + @",'" + gsd_d_price + @"','" + gsd_d_sum + @"','"
                         + gsd_da_todate + "'," + goi_a_id + ",'" + EscapeSqlText(goi_t_code) + "'," + gpl_a_id + ",'" + EscapeSqlText(gpl_t_code) + "','" + EscapeSqlText(gpl_t_series) + "','" + EscapeSqlText(gpl_t_colorNo) + "','" + EscapeSqlText(gpl_t_unitType) + "','" + EscapeSqlText(gpl_t_unit) + "'," + gcl_a_id + ",'" + EscapeSqlText(gcl_t_name) + "','" + god_d_setProduceFan + @"','" + EscapeSqlText(goi_t_principal) + @"','" 
                         + gpu_n_cost + @"','" + gsd_n_calNum + "','" + gsd_n_exceptNumRate + @"','" + gmc_n_price + @"','" + gsd_n_reduce + "','" + gsd_n_increase + @"','" 
                         + EscapeSqlText(snGmtCode) + @"','" + EscapeSqlText(gsd_t_remark) + @"','" + EscapeSqlText(gsd_t_changeOther_01) + "','" + EscapeSqlText(gsd_t_changeOther_02) + "','" + EscapeSqlText(gsd_t_changeOther_10) + @"','" 
