@@ -300,8 +300,15 @@ namespace kanban
 
                 // The file in the application folder is written again on every export, then opened
                 // with whatever program Windows associates with .xls.
-                gridView1.ExportToXls(Application.StartupPath + "\\OrderList.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderList.xls");
+                try
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\OrderList.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderList.xls");
+                }
+                catch (System.IO.IOException)
+                {
+                    this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+                }
             }
         }
 
@@ -517,7 +524,7 @@ namespace kanban
                         DataSet ds = GlobalManager.GetDataSetFromDB("select gmid_t_lotNumber,min(gmid_a_id) as gmid_a_id from gh_material_incomedetail left outer join gh_stock_detail on gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id where gh_stock_detail.goi_a_id = '" + goi_a_id.ToString() + "' and gh_stock_detail.gpl_a_id = '" + gpl_a_id.ToString() + "' and gh_stock_detail.gmc_a_id = '" + gmc_a_id.ToString() + "' group by gmid_t_lotNumber order by min(gmid_a_id)", "IncomeLot");
                         foreach (DataRow dr in ds.Tables["IncomeLot"].Rows)
                         {
-                            lot = GlobalManager.PStr(dr["gmid_t_lotNumber"])+",";
+                            lot += GlobalManager.PStr(dr["gmid_t_lotNumber"])+",";
                         }
                         // With no received lots this writes an empty string. Every write raises
                         // gridView18_CellValueChanged, so each filled row is saved to
