@@ -572,6 +572,10 @@ namespace kanban
                     makePeopleList.Add(dr["gei_t_name"].ToString());
                 }
             }
+            if ("RL".Equals(kanban.Common.GlobalManager.FactoryName) && makePeopleList.Contains(kanban.Common.GlobalManager.UserName))
+            {
+                this.simpleButton_downloadFile.Visible = true;
+            }
         }
 
         /// <summary>
