@@ -215,11 +215,10 @@ namespace kanban
                     if (preareMaterialIsOk)
                     {
                         // Saves readiness under the name 'Admin' with the database server's time.
-                        // It then writes 1 and the local time into the grid's focused row. The dr
-                        // row itself is not changed here.
+                        // It then writes 1 and the local time into the processed dr row.
                         ExecuteUpdate("update gh_order_detail set god_i_materialPrepare_state = 1,god_t_materialPrepare_people = 'Admin',god_d_materialPrepare_time = getDate() where goi_a_id = " + goi_a_id + " and gpl_a_id = " + gpl_a_id);
-                        gridView1.SetFocusedRowCellValue(colgod_i_materialPrepare_state, 1);
-                        gridView1.SetFocusedRowCellValue(colgod_d_materialPrepare_time, DateTime.Now);
+                        dr[colgod_i_materialPrepare_state.FieldName] = 1;
+                        dr[colgod_d_materialPrepare_time.FieldName] = DateTime.Now;
                     }
                 }
 
