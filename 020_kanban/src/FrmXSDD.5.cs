@@ -191,6 +191,7 @@ namespace kanban
             // found. goiHoReceds keeps the first product code seen, for the "RL" same-code rule.
             ArrayList products = new ArrayList();
             ArrayList goiHoReceds = new ArrayList();
+            List<string> reduceUpdates = new List<string>();
             // Every rule below runs once per grid data row, in row order, and stops at the first
             // row that fails.
             for (int i = 0; i < gridView2.DataRowCount; i++)
@@ -280,12 +281,12 @@ namespace kanban
                             "补4".Equals(sameCodes[1]) || "补5".Equals(sameCodes[1]) || "补6".Equals(sameCodes[1]) || "补7".Equals(sameCodes[1]) ||
                             "补8".Equals(sameCodes[1]) || "补9".Equals(sameCodes[1]) || Int32.TryParse(sameCodes[1], out sameCodeNum))
                         {
-                            // Finds other orders whose code starts with the part before the hyphen
-                            // (for example, "A12%") and that carry the same product, excluding
+                            // Finds other orders whose code is the part before the hyphen or starts
+                            // with it and a hyphen (for example, "A12" or "A12-%") and that carry the same product, excluding
                             // this order's own code. Each result row also brings the produced fan
                             // count summed from gh_barcode_produce and the first got_n_fanPerNum
                             // from gh_order_tech_1.
-                            DataSet ds = GetDataSetFromDB("select gh_order_info.goi_a_id,goi_t_code,goi_da_order,gh_order_detail.god_a_id,gh_order_detail.gpl_a_id,gh_order_detail.god_d_num,(select sum(gbp_n_produceFan) from gh_barcode_produce where gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id and gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) as gbp_n_produceFan,(select top 1 got_n_fanPerNum from gh_order_tech_1 where gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id) as got_n_fanPerNum from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id where gh_order_info.goi_t_code like '" + sameCodes[0].Replace("'", "''") + "%' and gh_order_info.goi_t_code <> '" + goi_t_code_textEdit.Text.Replace("'", "''") + "' and gh_order_detail.gpl_a_id = " + gpl_a_id.ToString(), "OrderInfo");
+                            DataSet ds = GetDataSetFromDB("select gh_order_info.goi_a_id,goi_t_code,goi_da_order,gh_order_detail.god_a_id,gh_order_detail.gpl_a_id,gh_order_detail.god_d_num,(select sum(gbp_n_produceFan) from gh_barcode_produce where gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id and gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) as gbp_n_produceFan,(select top 1 got_n_fanPerNum from gh_order_tech_1 where gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id) as got_n_fanPerNum from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id where (gh_order_info.goi_t_code = '" + sameCodes[0].Replace("'", "''") + "' or gh_order_info.goi_t_code like '" + sameCodes[0].Replace("'", "''") + "-%') and gh_order_info.goi_t_code <> '" + goi_t_code_textEdit.Text.Replace("'", "''") + "' and gh_order_detail.gpl_a_id = " + gpl_a_id.ToString(), "OrderInfo");
                             // With no earlier order holding the product, a positive quantity only
                             // needs confirmation. A zero or negative quantity is refused, because
                             // there is nothing to add to or take from.
@@ -344,15 +345,15 @@ namespace kanban
                                             // example -60 becomes "60", into god_n_reduceNum. It
                                             // is written only on matched detail rows whose order
                                             // code has neither "-" nor "补", which are the base
-                                            // orders. The write happens before the remaining
-                                            // checks.
+                                            // orders. The write is held until every remaining
+                                            // check has passed.
                                             foreach (DataRow dr in ds.Tables["OrderInfo"].Rows)
                                             {
                                                 int reduceGOD_A_ID = GlobalManager.PInt(dr["god_a_id"]);
                                                 string reduceGOI_T_CODE = GlobalManager.PStr(dr["goi_t_code"]);
                                                 if (!reduceGOI_T_CODE.Contains("-") && !reduceGOI_T_CODE.Contains("补"))
                                                 {
-                                                    GlobalManager.ExecuteUpdate("update gh_order_detail set god_n_reduceNum = '" + (-decimal.Parse(god_d_num.ToString())).ToString() + "' where god_a_id = " + reduceGOD_A_ID.ToString());
+                                                    reduceUpdates.Add("update gh_order_detail set god_n_reduceNum = '" + (-decimal.Parse(god_d_num.ToString())).ToString() + "' where god_a_id = " + reduceGOD_A_ID.ToString());
                                                 }
                                             }
                                         }
@@ -1018,6 +1019,14 @@ namespace kanban
                 if (DialogResult.Yes != r)
                 {
                     return false;
+                }
+            }
+
+            if (result)
+            {
+                foreach (string reduceSql in reduceUpdates)
+                {
+                    GlobalManager.ExecuteUpdate(reduceSql);
                 }
             }
 
