@@ -329,11 +329,16 @@ namespace kanban
 		protected override void DeleteDetailTable()
 		{
 			// The delete goes straight to the database by line id through the adapter, after
-			// pending edits are committed.
+			// pending edits are committed. A line added since the lines were loaded is not saved
+			// yet (its id is only the table's own number), so nothing is deleted for it.
 			int keyCodeVal = int.Parse(gridView2.GetFocusedRowCellValue(colgod_a_id).ToString());
+			DataRow row = gridView2.GetDataRow(gridView2.FocusedRowHandle);
 			Validate();
 			ghorderdetailBindingSource.EndEdit();
-			gh_order_detailTableAdapter.DeleteById(keyCodeVal);
+			if (row != null && row.HasVersion(DataRowVersion.Original))
+			{
+				gh_order_detailTableAdapter.DeleteById(keyCodeVal);
+			}
 		}
 		/// <summary>
 		/// Checks run in a fixed order, and the first failure shows its warning and stops: the
@@ -368,7 +373,11 @@ namespace kanban
 			if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgoi_a_id)))
 			{
 				ordderIdVal = int.Parse(gridView1.GetFocusedRowCellValue(colgoi_a_id).ToString());
-				procIdVal = int.Parse(gridView1.GetFocusedRowCellValue(colgpl_a_id2).ToString());
+				procIdVal = -1;
+				if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgpl_a_id2)))
+				{
+					procIdVal = int.Parse(gridView1.GetFocusedRowCellValue(colgpl_a_id2).ToString());
+				}
 				if (IsOrderUsed(ordderIdVal, procIdVal))
 				{
 					ShowWarninggMessage("已使用，不能删除");
