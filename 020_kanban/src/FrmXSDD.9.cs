@@ -270,6 +270,8 @@ namespace kanban
             if (matSendTotalOverRunList.Count > 0) { dataMistake = dataMistake + '\n' + '\r' + "生胚染整发货数据有误：" + '\n' + '\r'; foreach (string s in matSendTotalOverRunList) { dataMistake = dataMistake + s + '\n' + '\r'; } }
             if (arrangeReceiveMatScrapList.Count > 0) { dataMistake = dataMistake + '\n' + '\r' + "生胚染整收货数据有误：" + '\n' + '\r'; foreach (string s in arrangeReceiveMatScrapList) { dataMistake = dataMistake + s + '\n' + '\r'; } }
             if (matReceiveTotalOverRunList.Count > 0) { dataMistake = dataMistake + '\n' + '\r' + "花边检验数据有误：" + '\n' + '\r'; foreach (string s in matReceiveTotalOverRunList) { dataMistake = dataMistake + s + '\n' + '\r'; } }
+            if (matInvTotalOverProList.Count > 0) { dataMistake = dataMistake + '\n' + '\r' + "成品入库数据有误：" + '\n' + '\r'; foreach (string s in matInvTotalOverProList) { dataMistake = dataMistake + s + '\n' + '\r'; } }
+            if (matOutProductTotalOverProList.Count > 0) { dataMistake = dataMistake + '\n' + '\r' + "成品出库数据有误：" + '\n' + '\r'; foreach (string s in matOutProductTotalOverProList) { dataMistake = dataMistake + s + '\n' + '\r'; } }
 
             // The warning appears only when there is text and the third tab (index 2) is selected.
             if (!IsObjectNullOrEmpty(dataMistake) && 2 == com_tabControl.SelectedIndex)
