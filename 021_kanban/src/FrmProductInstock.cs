@@ -209,6 +209,7 @@ namespace kanban
             this.gridView1.OptionsView.ShowAutoFilterRow = true;
             this.gridView1.OptionsView.ShowFooter = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gridView1_MouseUp);
             // 
             // colwpio_a_id
             // 
@@ -641,8 +642,19 @@ namespace kanban
 
             // Writes to the same file path each time, so each export overwrites the last one.
             // Process.Start then opens the file in whatever program is registered for .xls.
-            gridView1.ExportToXls(Application.StartupPath + @"\preview\ProductInstock.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\preview\ProductInstock.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + @"\preview\ProductInstock.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\preview\ProductInstock.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_MouseUp(object sender, MouseEventArgs e)
