@@ -411,9 +411,8 @@ namespace kanban.Common
                     oSaveDialog.Filter = "Excel文件(*.xls)|*.xls";
                     if (System.Windows.Forms.DialogResult.OK == oSaveDialog.ShowDialog())
                     {
-                        // InitialDirectory is empty unless set, so the path is normally FileName
-                        // alone, which the dialog gives as a full path.
-                        String s = oSaveDialog.InitialDirectory + oSaveDialog.FileName;
+                        // The dialog gives FileName as a full path.
+                        String s = oSaveDialog.FileName;
                         ExportExcel(s);
                     }
                 }
