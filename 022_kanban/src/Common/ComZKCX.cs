@@ -295,7 +295,7 @@ namespace kanban.Common
 					oSaveDialog.Filter = "Excel文件(*.xls)|*.xls";
 					if (DialogResult.OK == oSaveDialog.ShowDialog())
 					{
-						string sFileSaveAsName = oSaveDialog.InitialDirectory + oSaveDialog.FileName;
+						string sFileSaveAsName = oSaveDialog.FileName;
 						this.ExportExcel(sFileSaveAsName);
 					}
 				}
@@ -341,7 +341,7 @@ namespace kanban.Common
 					oSaveDialog.Filter = "Excel文件(*.xls)|*.xls";
 					if (DialogResult.OK == oSaveDialog.ShowDialog())
 					{
-						string sFileSaveAsName = oSaveDialog.InitialDirectory + oSaveDialog.FileName;
+						string sFileSaveAsName = oSaveDialog.FileName;
 						this.ExportAgeExcel(exportAge, sFileSaveAsName);
 					}
 				}
@@ -707,8 +707,13 @@ namespace kanban.Common
 				nNextSeqId = int.Parse(dsSeqId.Tables["NEXT_ID"].Rows[0]["ID"].ToString()) + nStep;
 			}
 
-			sql = String.Format("update {0} set ID={1}",sSeqTableName, nNextSeqId);
-			ExecuteUpdate(sql);
+			// Written back only while the row still holds the ID that was read; when another
+			// client advanced it in between, the next ID is taken again.
+			sql = String.Format("update {0} set ID={1} where ID={2}",sSeqTableName, nNextSeqId, nNextSeqId - nStep);
+			if (0 == ExecuteUpdate(sql) && 0 < dsSeqId.Tables["NEXT_ID"].Rows.Count)
+			{
+				return GetNextSeqId(sSeqTableName, nStep);
+			}
 			
 			return nNextSeqId;			
 		}
