@@ -284,7 +284,7 @@ namespace kanban.Common
                 oCellRange.HorizontalAlignment = Excel.XlHAlign.xlHAlignLeft;
 
             //画线  isTopLine isBottomLine isLeftLine isRightLine
-            if (isTopLine == true || isBottomLine == true)
+            if (isTopLine == true || isBottomLine == true || isLeftLine == true || isRightLine == true)
             {
                 oCellRange.Borders.LineStyle = 1; //画所有框
 
