@@ -13,6 +13,7 @@
 using System;
 using System.Windows.Forms;
 using System.Reflection;
+using System.IO;
 
 namespace kanban.Common
 {
@@ -52,22 +53,22 @@ namespace kanban.Common
         {
             // All libraries are loaded here, eagerly and in this order, when the static instance
             // field runs this private constructor; no creation method ever loads a library on
-            // demand. The file names are relative, so Assembly.LoadFrom resolves them against the
-            // process's current directory. If any one file is missing or cannot be loaded,
+            // demand. The file names are combined with the application's base directory, so
+            // Assembly.LoadFrom does not depend on the process's current directory. If any one file is missing or cannot be loaded,
             // LoadFrom throws, the static initializer fails, and every later use of the class
             // throws TypeInitializationException. No screen can then be created, not only the
             // screens of the failing module.
-            asmbBasicData = Assembly.LoadFrom("BrisaRix.SmartFactory.BasicData.dll");
-            asmbCustoms = Assembly.LoadFrom("BrisaRix.SmartFactory.Customs.dll");
-            asmbDailyReport = Assembly.LoadFrom("BrisaRix.SmartFactory.DailyReport.dll");
-            asmbDesign = Assembly.LoadFrom("BrisaRix.SmartFactory.Design.dll");
-            asmbDye = Assembly.LoadFrom("BrisaRix.SmartFactory.Dye.dll");
-            asmbMade = Assembly.LoadFrom("BrisaRix.SmartFactory.Made.dll");
-            asmbManagement = Assembly.LoadFrom("BrisaRix.SmartFactory.Management.dll");
-            asmbMarket = Assembly.LoadFrom("BrisaRix.SmartFactory.Market.dll");
-            asmbPMC = Assembly.LoadFrom("BrisaRix.SmartFactory.PMC.dll");
-            asmbQuanlity = Assembly.LoadFrom("BrisaRix.SmartFactory.Quanlity.dll");
-            asmbStock = Assembly.LoadFrom("BrisaRix.SmartFactory.Stock.dll");
+            asmbBasicData = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.BasicData.dll"));
+            asmbCustoms = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.Customs.dll"));
+            asmbDailyReport = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.DailyReport.dll"));
+            asmbDesign = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.Design.dll"));
+            asmbDye = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.Dye.dll"));
+            asmbMade = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.Made.dll"));
+            asmbManagement = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.Management.dll"));
+            asmbMarket = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.Market.dll"));
+            asmbPMC = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.PMC.dll"));
+            asmbQuanlity = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.Quanlity.dll"));
+            asmbStock = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrisaRix.SmartFactory.Stock.dll"));
         }
         #endregion
 
