@@ -244,7 +244,7 @@ namespace kanban.Common
                 this.gridControl2.DataSource = listDataSource_2.Tables[0];
 
                 //排机情况
-                listDataSource_3 = GM.GetDataSetFromDB("select wmp_a_id,wel_t_name,wmp_n_planNum,wmp_d_planStartDate,wmp_d_planEndDate,wmp_t_produceMethod,wmp_t_updatePeople,wmp_d_updateTime,wmp_t_workType,wmp_t_fabricFrontMethod from wk_machine_plan where wfs_a_id = '" + wfs_a_id + "' order by wmp_a_id desc", "wk_machine_plan");
+                listDataSource_3 = GM.GetDataSetFromDB("select wmp_a_id,wel_t_name,wmp_n_planNum,wmp_d_planStartDate,wmp_d_planEndDate,wmp_t_produceMethod,wmp_t_updatePeople,wmp_d_updateTime,wmp_t_workType,wmp_t_fabricFrontMethod,wmp_n_planOrderNum from wk_machine_plan where wfs_a_id = '" + wfs_a_id + "' order by wmp_a_id desc", "wk_machine_plan");
                 // Newest plans first; gridView3_KeyDown deletes from this list.
                 this.gridControl3.DataSource = listDataSource_3.Tables[0];
             }
@@ -781,9 +781,12 @@ namespace kanban.Common
                     {
                         if (DialogResult.Yes == GM.ShowYesNoDialogBox("确定删除选中的机台生产计划？"))
                         {
+                            decimal wmp_n_planOrderNum = GM.PNumber(this.gridView3.GetDataRow(this.gridView3.FocusedRowHandle)["wmp_n_planOrderNum"]);
                             GM.ExecuteUpdate("delete from wk_machine_plan where wmp_a_id = " + wmp_a_id);
-                            // Removes the row from the lower grid only; the order grid's
-                            // AlreadPlanNum and NeedPlanNum cells keep their current values.
+                            // Removes the row from the lower grid and takes the plan's quantity
+                            // back out of the order grid's AlreadPlanNum and NeedPlanNum cells.
+                            gridView1.SetFocusedRowCellValue(this.colAlreadPlanNum, GM.PNumber(this.gridView1.GetFocusedRowCellValue(this.colAlreadPlanNum)) - wmp_n_planOrderNum);
+                            gridView1.SetFocusedRowCellValue(this.colNeedPlanNum, GM.PNumber(this.gridView1.GetFocusedRowCellValue(this.colNeedPlanNum)) + wmp_n_planOrderNum);
                             this.gridView3.DeleteRow(this.gridView3.FocusedRowHandle);
                         }
                     }
