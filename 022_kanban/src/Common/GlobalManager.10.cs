@@ -50,6 +50,7 @@ namespace kanban.Common
             // Created before the try block so that the finally block can still reach it to print
             // or close, even after an exception.
             ExcelManager excelForm = new ExcelManager();
+            bool saved = false;
             try
             {
                 // Every GetCell call below writes into this open workbook, so it must be opened
@@ -298,6 +299,7 @@ namespace kanban.Common
                 }
                 // Reached only when every step above finished without an exception.
                 excelForm.SaveCopyAs(sFileSaveAsName);
+                saved = true;
             }
             catch
             {
@@ -307,13 +309,16 @@ namespace kanban.Common
             }
             finally
             {
-                // Runs after success and after the catch block alike; isPrint alone decides what
-                // happens next.
+                // Runs after success and after the catch block alike; isPrint decides what
+                // happens next, and the sheet is printed or opened only once the copy was saved.
                 if (isPrint)
                 {
                     // The sheet is printed first, while the workbook is still open, and only then
                     // closed.
-                    excelForm.PrintSheet();
+                    if (saved)
+                    {
+                        excelForm.PrintSheet();
+                    }
                     excelForm.close();
                 }
                 else
@@ -323,7 +328,10 @@ namespace kanban.Common
                     excelForm.close();
                     // Starting a file path opens it with the program associated with its
                     // extension.
-                    Process.Start(sFileSaveAsName);
+                    if (saved)
+                    {
+                        Process.Start(sFileSaveAsName);
+                    }
                 }
             }
         }
@@ -345,6 +353,7 @@ namespace kanban.Common
             // folder under the startup path.
             string sFileTemplate = Application.StartupPath + "\\excel\\模板 - 出货通知单.xls";
             ExcelManager excelForm = new ExcelManager();
+            bool saved = false;
             try
             {
                 excelForm.OpenExcelFile(sFileTemplate);
@@ -606,6 +615,7 @@ namespace kanban.Common
                 // quotes doubled (empty when null), and takes the time from the database server
                 // via getDate().
                 excelForm.SaveCopyAs(sFileSaveAsName);
+                saved = true;
                 //record print status update
                 ExecuteUpdate("update gh_outcome_plan set gop_i_print_state = 1,gop_t_printPeople = '" + (UserName ?? string.Empty).Replace("'", "''") + "',gop_d_printTime = getDate() where gop_a_id = " + gop_a_id.ToString());
             }
@@ -617,11 +627,14 @@ namespace kanban.Common
             }
             finally
             {
-                // Same ending as the packing sheet: it always runs, and isPrint chooses between
-                // printing and opening the saved file.
+                // Same ending as the packing sheet: it always runs, and once the copy was saved
+                // isPrint chooses between printing and opening the saved file.
                 if (isPrint)
                 {
-                    excelForm.PrintSheet();
+                    if (saved)
+                    {
+                        excelForm.PrintSheet();
+                    }
                     excelForm.close();
                 }
                 else
@@ -629,7 +642,10 @@ namespace kanban.Common
                     excelForm.close();
                     // Opens the saved copy with its associated program after the workbook has been
                     // closed.
-                    Process.Start(sFileSaveAsName);
+                    if (saved)
+                    {
+                        Process.Start(sFileSaveAsName);
+                    }
                 }
             }
         }
