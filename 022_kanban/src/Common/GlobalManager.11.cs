@@ -428,7 +428,7 @@ namespace kanban.Common
                     // DataTable.Select re-finds this key's rows in the already-loaded table,
                     // sorted by box code and then lot number, with quotes doubled for the filter
                     // expression.
-                    DataRow[] arrSendProductDetail = TempDataSetSendProductDetail.Tables["SendProductDetail"].Select("gop_t_customerPoNo = '" + customerPONo.Replace("'", "''") + "' and gop_t_customerArtNo = '" + customerArtNo.Replace("'", "''") + "' and gpl_t_colorNo = '" + colorNo.Replace("'", "''") + "'", "gpib_t_boxcode,gpip_t_lotNumber");
+                    DataRow[] arrSendProductDetail = TempDataSetSendProductDetail.Tables["SendProductDetail"].Select("ISNULL(gop_t_customerPoNo, '') = '" + customerPONo.Replace("'", "''") + "' and ISNULL(gop_t_customerArtNo, '') = '" + customerArtNo.Replace("'", "''") + "' and ISNULL(gpl_t_colorNo, '') = '" + colorNo.Replace("'", "''") + "'", "gpib_t_boxcode,gpip_t_lotNumber");
                     // Per-key subtotals, reset for each key and written on its subtotal row.
                     decimal customerPackLength = Decimal.Zero;
                     decimal customerPackCount = Decimal.Zero;
