@@ -360,7 +360,7 @@ namespace kanban.Common
 
                     // DataTable.Select filters the rows already loaded in memory. Quotes in the
                     // key parts are doubled so they stay inside the filter's string literals.
-                    DataRow[] dr1 = ds3.Tables["SendProductDetail"].Select("gop_t_customerPoNo = '" + c_po.Replace("'", "''") + "' and gop_t_customerArtNo = '" + c_aritno.Replace("'", "''") + "' and gpl_t_colorNo = '" + c_color.Replace("'", "''") + "'");
+                    DataRow[] dr1 = ds3.Tables["SendProductDetail"].Select("gop_t_customerPoNo = '" + c_po.Replace("'", "''") + "' and gop_t_customerArtNo = '" + c_aritno.Replace("'", "''") + "' and ISNULL(gpl_t_colorNo, '') = '" + c_color.Replace("'", "''") + "'");
                     foreach (DataRow dr2 in dr1)
                     {
                         // Row height grows with the text length in bytes under the system's
@@ -483,13 +483,13 @@ namespace kanban.Common
                             int countotherMoney = ds4.Tables["OtherMoney"].Rows.Count;
 
                             // With matching records, the quantity shown becomes that count and the
-                            // price becomes the running money total divided by it. For example, a
-                            // running total of 200.00 with 2 records shows quantity 2 and price
+                            // price becomes this row's money divided by it. For example, row
+                            // money of 200.00 with 2 records shows quantity 2 and price
                             // 100.00.
                             if (countotherMoney > 0)
                             {
                                 iNum = countotherMoney;
-                                dPrice = total_outcomemoney / countotherMoney;
+                                dPrice = dMoney / countotherMoney;
                             }
 
                         }
