@@ -27,12 +27,14 @@ namespace kanban.Common
 			// sit next to the program at run time.
 			string templatepath = Application.StartupPath + "\\excel\\模板 - 销售发票.xls";
 			ExcelManager excelmgr = new ExcelManager();
+			bool saved = false;
 			try
 			{
 				// No cells are written here, so the file saved under sFileSaveAsName has only what
 				// the template holds.
 				excelmgr.OpenExcelFile(templatepath);
 				excelmgr.SaveCopyAs(sFileSaveAsName);
+				saved = true;
 			}
 			catch
 			{
@@ -45,13 +47,19 @@ namespace kanban.Common
 				// Process.Start opens the saved file with the program tied to its extension.
 				if (isPrint)
 				{
-					excelmgr.PrintSheet();
+					if (saved)
+					{
+						excelmgr.PrintSheet();
+					}
 					excelmgr.close();
 				}
 				else
 				{
 					excelmgr.close();
-					Process.Start(sFileSaveAsName);
+					if (saved)
+					{
+						Process.Start(sFileSaveAsName);
+					}
 				}
 			}
 		}
@@ -728,9 +736,9 @@ namespace kanban.Common
 				string directoryName = outPathname + Path.GetDirectoryName(theEntry.Name) + "\\";
 				string fileName = Path.GetFileName(theEntry.Name);
 				FileInfo deleteFile = new FileInfo(directoryName + fileName);
-				// Any existing file with the entry's name is deleted, whether read-only or not,
-				// before the filter below runs.
-				if (deleteFile.Exists)
+				// An existing file with the entry's name is deleted, whether read-only or not,
+				// only when the filter below lets the entry be written.
+				if (deleteFile.Exists && (!"LC".Equals(FactoryName) || cardNameList.Contains(fileName.ToLower())))
 				{
 					deleteFile.Attributes = System.IO.FileAttributes.Archive;
 					deleteFile.Delete();
