@@ -4,7 +4,7 @@
  * and then refills it from the production rows behind a barcode. CreateOrderBarcode backfills
  * missing detail rows, then numbers new barcodes after the highest existing fan and adds matching
  * question, examine and lacing rows for each one. GetNextSeqId and GetSheetNewCode each read a
- * single counter row, advance it and write it back, so every later call depends on that write.
+ * single counter row, advance it and write it back only while it still holds the value read.
  * Text is passed through EscapeSqlText before it goes between quotes; the remaining helpers cover
  * images, files, messages, idle time, printer ports and order checks.
  */
@@ -422,11 +422,14 @@ namespace kanban.Common
                 nNextID = int.Parse(ds.Tables["NEXT_ID"].Rows[0]["ID"].ToString()) + nStep;
             }
 
-            // Writes the new value back. Nothing in this method ties the read and the write
-            // together, so each call relies on the stored value being current.
-            sSql = string.Format("update {0} set ID={1}", sSeqTableName, nNextID);
+            // Writes the new value back only while the row still holds the ID that was read;
+            // when another client advanced it in between, the next ID is taken again.
+            sSql = string.Format("update {0} set ID={1} where ID={2}", sSeqTableName, nNextID, nNextID - nStep);
 
-            ExecuteUpdate(sSql);
+            if (0 == ExecuteUpdate(sSql) && 0 < ds.Tables["NEXT_ID"].Rows.Count)
+            {
+                return GetNextSeqId(sSeqTableName, nStep);
+            }
 
             return nNextID;
         }
@@ -634,7 +637,8 @@ namespace kanban.Common
         {
             // Decodes an image from the byte array; a null or invalid buffer throws, because no
             // exception is caught here.
-            using (MemoryStream ms = new MemoryStream(buffer))
+            // The stream is left open because the image keeps reading from it while it lives.
+            MemoryStream ms = new MemoryStream(buffer);
             {
                 Image image = Image.FromStream(ms);
 
@@ -757,7 +761,7 @@ namespace kanban.Common
             if (!GetLastInputInfo(ref vLastInputInfo)) return 0;
             // Idle milliseconds are the current tick count minus the tick of the last keyboard or
             // mouse input.
-            return System.Environment.TickCount - (long)vLastInputInfo.dwTime; //空闲时间
+            return (long)unchecked((uint)System.Environment.TickCount - (uint)vLastInputInfo.dwTime); //空闲时间
         }
         #endregion //计算闲置时间结束
 
@@ -914,9 +918,14 @@ namespace kanban.Common
                 num = int.Parse(sNow) * nLength + 1;
             }
 
-            // Stores the new number without the prefix, so the next call continues from it. The
-            // returned code is the prefix followed by the number.
-            ExecuteUpdate(@"update " + sSheetName + " set page_code = '" + num.ToString() + "'");
+            // Stores the new number without the prefix, so the next call continues from it, only
+            // while the row still holds the code that was read; when another client issued a code
+            // in between, the next code is taken again. The returned code is the prefix followed
+            // by the number.
+            if (0 == ExecuteUpdate(@"update " + sSheetName + " set page_code = '" + num.ToString() + "' where isnull(page_code,'') = '" + sMax.Replace("'", "''") + "'") && ds.Tables["MaxCode"].Rows.Count > 0)
+            {
+                return GetSheetNewCode(sSheetName, sPrefix, nLength);
+            }
 
             return sPrefix + num.ToString();
         }
