@@ -28,6 +28,7 @@ namespace kanban.Common
             string excelStartFile = System.Windows.Forms.Application.StartupPath + "\\excel\\WQ_模板 - 打样汇总单.xls";
 
             ExcelManager m_oExcelManager = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 m_oExcelManager.OpenExcelFile(excelStartFile);
@@ -926,9 +927,10 @@ from gh_business_info where gbi_a_id = " + gbi_a_id
                             decimal dPieceFrontYarnMeter = PNumber(tagBanXian[i]["gsm_n_pieceFrontYarnMeter"]);
                             string sRollNeedle = PStr(tagBanXian[i]["gsm_t_rollNeedle"]);
                             string[] sar = sRollNeedle.Split('/');
-                            if (sar.Length == 2)
+                            decimal dRollTop, dRollBottom;
+                            if (sar.Length == 2 && decimal.TryParse(sar[0], out dRollTop) && decimal.TryParse(sar[1], out dRollBottom) && dRollTop != 0 && dRollBottom != 0)
                             {
-                                int nXBRate = int.Parse(sar[0]) / int.Parse(sar[1]);
+                                decimal nXBRate = dRollTop / dRollBottom;
                                 nQuantity = (int)Math.Ceiling(dPieceLength / (nXBRate * (decimal)0.027));
                                 if ("Y".Equals(sUnit))
                                 {
@@ -947,9 +949,10 @@ from gh_business_info where gbi_a_id = " + gbi_a_id
                                 sNeedle += " 织边";
 
                                 string[] sar2 = sNeedleDistance.Split('/');
-                                if (sar2.Length == 2)
+                                int nTop, nBottom;
+                                if (sar2.Length == 2 && int.TryParse(sar2[0], out nTop) && int.TryParse(sar2[1], out nBottom) && nBottom != 0)
                                 {
-                                    int n = int.Parse(sar2[0]) / int.Parse(sar2[1]);
+                                    int n = nTop / nBottom;
                                     nMH = (int)Math.Ceiling(nMH + 800 * n * (decimal)3.2 / 1000);
                                 }
                             }
@@ -1015,6 +1018,7 @@ from wk_product_inout where wpio_t_type = '仓库入库' and (wpl_t_spec like '%
 
                 // excel文件另存
                 m_oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
 
 
             }
@@ -1032,7 +1036,7 @@ from wk_product_inout where wpio_t_type = '仓库入库' and (wpl_t_spec like '%
                 else
                 {
                     m_oExcelManager.close();
-                    System.Diagnostics.Process.Start(sFileSaveAsName);      // 打开另存为的文件 
+                    if (bSaved) System.Diagnostics.Process.Start(sFileSaveAsName);      // 打开另存为的文件 
                 }
             }
         }
