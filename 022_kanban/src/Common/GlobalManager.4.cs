@@ -963,26 +963,26 @@ namespace kanban.Common
                     em.InsertPicture(filePath, 90, 25, 480, 2);
                 }
                 // The copy is saved whether or not an order row was found. It happens inside the
-                // try, before the finally block prints the open workbook or opens this saved file.
+                // try, before the open workbook is printed or this saved file is opened.
                 em.SaveCopyAs(sFileSaveAsName);
-
-            }
-            finally
-            {
                 // With isPrint set, the sheet is printed from the open workbook and only closed
-                // afterwards, since printing needs it open. Otherwise the workbook is closed
-                // first, and the saved file at sFileSaveAsName is opened through the shell with
-                // the program associated with its extension.
+                // afterwards, since printing needs it open.
                 if (isPrint)
                 {
                     em.PrintSheet();
-                    em.close();
                 }
-                else
-                {
-                    em.close();
-                    System.Diagnostics.Process.Start(sFileSaveAsName);
-                }
+            }
+            finally
+            {
+                // The workbook is closed whether the try block completes or throws.
+                em.close();
+            }
+            // Otherwise, once the copy is saved and the workbook closed, the saved file at
+            // sFileSaveAsName is opened through the shell with the program associated with its
+            // extension.
+            if (!isPrint)
+            {
+                System.Diagnostics.Process.Start(sFileSaveAsName);
             }
 
 
