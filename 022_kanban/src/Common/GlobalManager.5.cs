@@ -44,6 +44,7 @@ namespace kanban.Common
             // The manager is created outside the try so the finally block can always reach it,
             // even if opening the template throws.
             ExcelManager manager = new ExcelManager();
+            bool completed = false;
             try
             {
                 manager.OpenExcelFile(templatePath);
@@ -766,14 +767,18 @@ namespace kanban.Common
                 // (a null state counts as 0), is set to bought with the current user as buyer.
                 // Inputs already marked keep their earlier buyer.
                 ExecuteUpdate("update gh_stock_input set gsi_i_buy_state = 1,gsi_t_buyer = '" + EscapeSqlLiteral(UserName) + "' where isnull(gsi_i_buy_state,0) = 0 and gsi_a_id in (select distinct gsi_a_id from gh_stock_detail where gsd_t_unionCode = '" + unionCode + "') ");
+                completed = true;
             }
             finally
             {
                 // This runs even after an exception, so the workbook is always closed; on the
-                // print path it is printed before closing.
+                // print path it is printed before closing when the work above completed.
                 if (isPrint)
                 {
-                    manager.PrintSheet();
+                    if (completed)
+                    {
+                        manager.PrintSheet();
+                    }
                     manager.close();
                 }
                 else
@@ -781,7 +786,10 @@ namespace kanban.Common
                     manager.close();
                     // The saved copy is opened with the program associated with its file type,
                     // after the manager has closed its own handle.
-                    Process.Start(sFileSaveAsName);
+                    if (completed)
+                    {
+                        Process.Start(sFileSaveAsName);
+                    }
                 }
             }
         }
