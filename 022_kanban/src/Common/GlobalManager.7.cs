@@ -35,6 +35,7 @@ namespace kanban.Common
             // written to sFileSaveAsName rather than back to the template path.
             string sFileCellName = System.Windows.Forms.Application.StartupPath + "\\excel\\模板 - 网布出染工艺单.xls";
             ExcelManager excelManager = new ExcelManager();
+            bool isSaved = false;
             try
             {
                 // Opened inside the try, so a missing or unreadable template reaches the catch and
@@ -251,6 +252,7 @@ namespace kanban.Common
                 // The copy is saved even when the header query found nothing, so the output file
                 // then holds the unfilled template.
                 excelManager.SaveCopyAs(sFileSaveAsName);
+                isSaved = true;
             }
             catch
             {
@@ -261,10 +263,10 @@ namespace kanban.Common
             finally
             {
                 // This runs whether or not the fill succeeded. When printing, the sheet is printed
-                // from the open workbook and then closed, and no file is opened.
+                // from the open workbook only if the copy was saved, then closed, and no file is opened.
                 if (isPrint)
                 {
-                    excelManager.PrintSheet();
+                    if (isSaved) excelManager.PrintSheet();
                     excelManager.close();
                 }
                 else
@@ -273,7 +275,7 @@ namespace kanban.Common
                     // Process.Start, which opens it with the program the shell associates with its
                     // file type.
                     excelManager.close();
-                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                    if (isSaved) System.Diagnostics.Process.Start(sFileSaveAsName);
                 }
             }
         }
