@@ -43,6 +43,7 @@ namespace kanban.Common
             // The manager is created outside the try so the finally block can reach it, whether
             // opening the template, a query, parsing or saving ends the work.
             ExcelManager oExcelManager = new ExcelManager();
+            Boolean bSaved = false;
             // Any exception from opening, querying, parsing or writing ends the whole export: the
             // catch shows one message and SaveCopyAs is skipped, so rows already written are not
             // saved.
@@ -681,6 +682,7 @@ namespace kanban.Common
                 // SaveCopyAs writes the filled workbook under the caller's path; nothing here
                 // saves to the template path.
                 oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             catch
             {
@@ -695,7 +697,10 @@ namespace kanban.Common
                 oExcelManager.close();
                 // Process.Start with a file path opens it in the program associated with its
                 // extension.
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
     }
