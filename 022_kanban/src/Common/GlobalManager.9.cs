@@ -40,6 +40,7 @@ namespace kanban.Common
             // Created before the try block so that the finally block can always reach it and close
             // it, even when opening the template throws.
             ExcelManager myExcel = new ExcelManager();
+            bool bSaved = false;
 
             try
             {
@@ -293,6 +294,7 @@ namespace kanban.Common
                 // The filled workbook is written to the caller's path through SaveCopyAs rather
                 // than saved under the template's name.
                 myExcel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             catch
             {
@@ -303,10 +305,13 @@ namespace kanban.Common
             finally
             {
                 // Excel is closed before the file is opened, and this runs whether or not an
-                // exception occurred; Process.Start hands the path to the shell, which uses the
-                // program associated with its extension.
+                // exception occurred; once the copy was saved, Process.Start hands the path to the
+                // shell, which uses the program associated with its extension.
                 myExcel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 
@@ -323,6 +328,7 @@ namespace kanban.Common
             string sFile = Application.StartupPath + "\\excel\\template - SLDOrderSheet.xls";
 
             ExcelManager myExcel = new ExcelManager();
+            bool bSaved = false;
 
             try
             {
@@ -554,6 +560,7 @@ namespace kanban.Common
                 
                 // Save, error and close handling match the sample export.
                 myExcel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             catch
             {
@@ -564,7 +571,10 @@ namespace kanban.Common
                 // Excel is released first; then the saved path is passed to the shell to open with
                 // its associated program.
                 myExcel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
     }
