@@ -949,15 +949,15 @@ namespace kanban.Common
         public static DateTime PDateTime(Object oObject)
         {
             // Null or empty gives 1901-01-01. Otherwise the value's text is parsed; when that
-            // fails, the object is cast to DateTime, which throws InvalidCastException for
-            // non-date values. A DateTime input goes through its ToString text, so its
+            // fails, a DateTime object is used as is and any other value gives 1901-01-01.
+            // A DateTime input goes through its ToString text, so its
             // milliseconds are lost.
             DateTime dtValue = new DateTime(1901, 1, 1);
             if (!IsObjectNullOrEmpty(oObject))
             {
                 if (!DateTime.TryParse(oObject.ToString(), out dtValue))
                 {
-                    dtValue = (DateTime)oObject;
+                    dtValue = oObject is DateTime ? (DateTime)oObject : new DateTime(1901, 1, 1);
                 }
             }
             return dtValue;
@@ -1088,6 +1088,7 @@ namespace kanban.Common
             // opening it fails, the catch shows the error and finally still runs.
             string sExcelTemplateFullName = Application.StartupPath + @"\excel\template - TechniquePakage.xls";
             ExcelManager oExcelManager = new ExcelManager();
+            bool bSaved = false;
             try
             {
 
@@ -1202,6 +1203,7 @@ namespace kanban.Common
                 #region 保存并关闭打开的Excel
                 // Saves the filled workbook under sFileSaveAsName.
                 oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
                 #endregion 保存并关闭已打开的Excel
             }
             catch (Exception)
@@ -1213,9 +1215,9 @@ namespace kanban.Common
             finally
             {
                 // Runs even after an error. Printing happens before close; otherwise the workbook
-                // is closed first, then the saved file is opened with its default program. An
-                // exception from Process.Start here, for example when no file was saved, is not
-                // caught by this method.
+                // is closed first, then the saved file, if saving succeeded, is opened with its
+                // default program. An exception from Process.Start here is not caught by this
+                // method.
                 if (isPrint)
                 {
                     oExcelManager.PrintSheet();//只有确定才打印
@@ -1224,7 +1226,10 @@ namespace kanban.Common
                 else
                 {
                     oExcelManager.close();
-                    Process.Start(sFileSaveAsName);
+                    if (bSaved)
+                    {
+                        Process.Start(sFileSaveAsName);
+                    }
                 }
             }
         }
