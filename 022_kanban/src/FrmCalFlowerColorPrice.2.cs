@@ -304,7 +304,7 @@ namespace kanban {
                 // For flower types containing "朵", every breakdown part is recomputed per flower
                 // instead of per yard, and the flower-cost label and editor are shown. Nothing
                 // here hides them or restores the label text if the type later changes.
-                if (wdf_t_flowerType_textEdit.Text.Contains("朵")) {
+                if (wdf_t_flowerType_textEdit.Text.Contains("朵") && wdf_n_needleSize > 0) {
                     labelControl21.Text = "朵价明细";
                     labelControl_afterDealFlowerCost.Visible = true;
                     wfc_n_afterDealFlowerCost_textEdit.Visible = true;
