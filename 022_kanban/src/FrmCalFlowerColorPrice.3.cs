@@ -266,7 +266,10 @@ namespace kanban
 			{
 				K = K + 0.003M;
 			}
-			this.wfc_n_machine_efficiency_textEdit.Text = (decimal.Round(1000 * wfc_n_machine_profit / (K * wfc_m_yardLength), 0)).ToString();
+			if(wfc_m_yardLength > 0)
+			{
+				this.wfc_n_machine_efficiency_textEdit.Text = (decimal.Round(1000 * wfc_n_machine_profit / (K * wfc_m_yardLength), 0)).ToString();
+			}
 		}
 		#endregion
 	}
