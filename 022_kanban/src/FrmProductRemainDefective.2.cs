@@ -66,9 +66,9 @@ namespace kanban
             if (now != end)
             {
                 // Takes up to 1000 rows whose rate is still null, with needle data joined from the
-                // sample list by product code. Rows beyond 1000, and rows whose computed rate is 0
-                // and so never written, are selected again on later queries.
-                DataSet ds0 = GlobalManager.GetDataSetFromDB("select top 1000 gprd_a_id,gpl_t_code,gpl_t_unit,gsl_n_needlePiece,gsl_n_needleWidth from gh_product_remainDefective left outer join gh_sample_list on gh_sample_list.gsl_t_code = gh_product_remainDefective.gpl_t_code where grdr_n_standMeter_rate is null ", "RemainDefective");
+                // sample list by product code. Only rows whose unit and needle data can give a rate
+                // above zero are taken. Rows beyond 1000 are selected again on later queries.
+                DataSet ds0 = GlobalManager.GetDataSetFromDB("select top 1000 gprd_a_id,gpl_t_code,gpl_t_unit,gsl_n_needlePiece,gsl_n_needleWidth from gh_product_remainDefective left outer join gh_sample_list on gh_sample_list.gsl_t_code = gh_product_remainDefective.gpl_t_code where grdr_n_standMeter_rate is null and gpl_t_unit in ('Y','PCS') and gsl_n_needlePiece > 0 and (gpl_t_unit = 'Y' or gsl_n_needleWidth > 0) ", "RemainDefective");
                 int iid = 0;
                 string unit = "";
                 decimal needlePiece = 0;
@@ -328,30 +328,41 @@ namespace kanban
         /// </summary>
         private void simpleButton_ToExcel_Click(object sender, System.EventArgs e)
         {
-            if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+            try
             {
-                gridView1.ExportToXls(Application.StartupPath + "\\preview\\InstockDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\InstockDetail.xls");
+                if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\preview\\InstockDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\InstockDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+                {
+                    gridView2.ExportToXls(Application.StartupPath + "\\preview\\IncomeDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\IncomeDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage3)
+                {
+                    gridView3.ExportToXls(Application.StartupPath + "\\preview\\OutcomeRequestDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\OutcomeRequestDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage4)
+                {
+                    gridView4.ExportToXls(Application.StartupPath + "\\preview\\InOutDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\InOutDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage5)
+                {
+                    gridView5.ExportToXls(Application.StartupPath + "\\preview\\MonthReport.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\MonthReport.xls");
+                }
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+            catch (System.IO.IOException ex)
             {
-                gridView2.ExportToXls(Application.StartupPath + "\\preview\\IncomeDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\IncomeDetail.xls");
+                MessageBox.Show(ex.Message);
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage3)
+            catch (UnauthorizedAccessException ex)
             {
-                gridView3.ExportToXls(Application.StartupPath + "\\preview\\OutcomeRequestDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\OutcomeRequestDetail.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage4)
-            {
-                gridView4.ExportToXls(Application.StartupPath + "\\preview\\InOutDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\InOutDetail.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage5)
-            {
-                gridView5.ExportToXls(Application.StartupPath + "\\preview\\MonthReport.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\MonthReport.xls");
+                MessageBox.Show(ex.Message);
             }
             
         }
@@ -398,10 +409,11 @@ namespace kanban
                         {
                             //备份原始数量
                             GlobalManager.ExecuteUpdate("update gh_product_remainDefective set gprd_n_incomeNum_backup = '" + g2.ToString() + "' where gprd_a_id = " + iid.ToString());
+                            g6 = g2;
                         }
                     }
-                    // The new receipt quantity is g6, the backup as read before any write above,
-                    // plus the adjustment. The adjustment itself is saved too. With backup 100 and
+                    // The new receipt quantity is g6, the stored or newly saved backup, plus the
+                    // adjustment. The adjustment itself is saved too. With backup 100 and
                     // adjustment 0.5, the receipt quantity becomes 100.5.
                     GlobalManager.ExecuteUpdate("update gh_product_remainDefective set gprd_n_incomeNum = '" + (g6 + g5).ToString() + "',gprd_n_adjustNum = '" + g5.ToString() + "' where gprd_a_id = " + iid.ToString());
                     // Updates the grid to match the database without a requery. InstockNum is
