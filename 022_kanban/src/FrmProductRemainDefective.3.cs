@@ -185,10 +185,11 @@ namespace kanban
                         GlobalManager.ExecuteUpdate("insert into gh_product_remainDefective(gprd_t_updatePeople,gprd_d_updateTime,gprd_d_input,gprd_t_type,gpl_t_code,gpl_t_colorNo,gpl_t_rl,gpl_t_unit,gcl_t_name,goi_t_code,gprd_t_lotNumber,gprd_t_reason,gprd_n_incomeNum,gprd_t_position,gprd_t_boxCode) values('" + EscapeSqlValue(GlobalManager.UserName) + "',getDate(),'" + (gprd_d_input_dateEdit.DateTime.ToString("yyyy-MM-dd")) + "','余品','" + EscapeSqlValue(str_pcode) + "','" + EscapeSqlValue(str_color) + "','" + EscapeSqlValue(str_rl) + "','" + EscapeSqlValue(str_unit) + "','" + EscapeSqlValue(str_customer) + "','" + EscapeSqlValue(str_toOrder) + "','" + EscapeSqlValue(str_lot) + "','" + EscapeSqlValue(str_reason) + "','" + dec_qty.ToString() + "','" + EscapeSqlValue(gprd_t_position_textEdit.Text) + "','" + EscapeSqlValue(gprd_t_boxCode_textEdit.Text) + "')");
                     }
 
-                    // The new record's id is taken as the highest gprd_a_id in the table, and it
-                    // stays -1 if the query returns no row.
+                    // The new record's id is taken as the highest gprd_a_id among this user's rows
+                    // with the inserted code, colour, side, lot and reason, and it stays -1 if the
+                    // query returns no row.
                     int gprd_a_id = -1;
-                    DataSet ds_gprd = GlobalManager.GetDataSetFromDB("select top 1 gprd_a_id from gh_product_remainDefective order by gprd_a_id desc", "gh_product_remainDefective");
+                    DataSet ds_gprd = GlobalManager.GetDataSetFromDB("select top 1 gprd_a_id from gh_product_remainDefective where gprd_t_updatePeople = '" + EscapeSqlValue(GlobalManager.UserName) + "' and gpl_t_code = '" + EscapeSqlValue(str_pcode) + "' and gpl_t_colorNo = '" + EscapeSqlValue(str_color) + "' and gpl_t_rl = '" + EscapeSqlValue(str_rl) + "' and gprd_t_lotNumber = '" + EscapeSqlValue(str_lot) + "' and gprd_t_reason = '" + EscapeSqlValue(str_reason) + "' order by gprd_a_id desc", "gh_product_remainDefective");
                     if (ds_gprd.Tables[0].Rows.Count > 0)
                     {
                         gprd_a_id = GlobalManager.PInt(ds_gprd.Tables[0].Rows[0]["gprd_a_id"]);
@@ -230,15 +231,15 @@ namespace kanban
                     }
 
                     int gprd_a_id = -1;
-                    DataSet ds_gprd = GlobalManager.GetDataSetFromDB("select top 1 gprd_a_id from gh_product_remainDefective order by gprd_a_id desc", "gh_product_remainDefective");
+                    DataSet ds_gprd = GlobalManager.GetDataSetFromDB("select top 1 gprd_a_id from gh_product_remainDefective where gprd_t_updatePeople = '" + EscapeSqlValue(GlobalManager.UserName) + "' and gpl_t_code = '" + EscapeSqlValue(str_pcode) + "' and gpl_t_colorNo = '" + EscapeSqlValue(str_color) + "' and gpl_t_rl = '" + EscapeSqlValue(str_rl) + "' and gprd_t_lotNumber = '" + EscapeSqlValue(str_lot) + "' and gprd_t_reason = '" + EscapeSqlValue(str_reason) + "' order by gprd_a_id desc", "gh_product_remainDefective");
                     if (ds_gprd.Tables[0].Rows.Count > 0)
                     {
                         gprd_a_id = GlobalManager.PInt(ds_gprd.Tables[0].Rows[0]["gprd_a_id"]);
                     }
-                    // Unlike the remain update, this one does not test gprd_a_id_income, so every
-                    // defective row of the box that matches on reason, code, colour and side gets
-                    // this insert's id.
-                    GlobalManager.ExecuteUpdate("update gh_product_incomePackage set gprd_a_id_income = " + gprd_a_id.ToString() + " where gpip_a_id in (select gpip_a_id from gh_product_incomepackage left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_product_incomepackage.goi_a_id and gh_order_detail.gpl_a_id = gh_product_incomepackage.gpl_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_product_incomepackage.goi_a_id left outer join gh_customer_list on gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id where (isnull(gpip_t_defective_reason,'') <> '') and gpib_t_boxcode = '" + EscapeSqlValue(gpib_t_boxcode_textEdit.Text) + "' and gpip_t_defective_reason = '" + EscapeSqlValue(str_reason) + "' and gpl_t_code = '" + EscapeSqlValue(str_pcode) + "' and gpl_t_colorNo = '" + EscapeSqlValue(str_color) + "' and gpip_t_rl = '" + EscapeSqlValue(str_rl) + "')");
+                    // Like the remain update, this one tests gprd_a_id_income for null, so only
+                    // the box's unlinked defective rows that match on reason, code, colour and
+                    // side get this insert's id.
+                    GlobalManager.ExecuteUpdate("update gh_product_incomePackage set gprd_a_id_income = " + gprd_a_id.ToString() + " where gprd_a_id_income is null and gpip_a_id in (select gpip_a_id from gh_product_incomepackage left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_product_incomepackage.goi_a_id and gh_order_detail.gpl_a_id = gh_product_incomepackage.gpl_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_product_incomepackage.goi_a_id left outer join gh_customer_list on gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id where (isnull(gpip_t_defective_reason,'') <> '') and gpib_t_boxcode = '" + EscapeSqlValue(gpib_t_boxcode_textEdit.Text) + "' and gpip_t_defective_reason = '" + EscapeSqlValue(str_reason) + "' and gpl_t_code = '" + EscapeSqlValue(str_pcode) + "' and gpl_t_colorNo = '" + EscapeSqlValue(str_color) + "' and gpip_t_rl = '" + EscapeSqlValue(str_rl) + "')");
                 }
 
                 GlobalManager.ShowMessage("入库成功");
