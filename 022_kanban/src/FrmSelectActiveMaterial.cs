@@ -265,6 +265,11 @@ namespace kanban
             strMSpec = GlobalManager.PStr(gridView1.GetFocusedRowCellValue(colgmc_t_spec));
             strMcolorNo = GlobalManager.PStr(gridView1.GetFocusedRowCellValue(colgmc_t_colorNo));
             strMColor = GlobalManager.PStr(gridView1.GetFocusedRowCellValue(colgmc_t_color));
+            string strColorSuffix = "(" + strJFColor + ")";
+            if (!IsObjectNullOrEmpty(strJFColorCode) && strMColor.EndsWith(strColorSuffix))
+            {
+                strMColor = strMColor.Substring(0, strMColor.Length - strColorSuffix.Length);
+            }
 
             // The usage note is shown for every factory before any rule runs, so the user sees it
             // even when the selection is then refused.
@@ -1089,7 +1094,10 @@ namespace kanban
                     // up to 266 for the fineness, and 9000000 / 266 = 33834.58, truncated to 33834
                     // metres per kg.
                     textEdit_lengthWeight.EditValue = (int)(System.Math.Ceiling(d * 5315 / s));
-                    gmc_n_weightMeter_textEdit.EditValue = (int)((decimal)9000000 / (System.Math.Ceiling(d * 5315 / s)));
+                    if (System.Math.Ceiling(d * 5315 / s) != 0)
+                    {
+                        gmc_n_weightMeter_textEdit.EditValue = (int)((decimal)9000000 / (System.Math.Ceiling(d * 5315 / s)));
+                    }
                 }
             }
         }
