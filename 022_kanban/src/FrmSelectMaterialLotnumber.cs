@@ -614,10 +614,10 @@ namespace kanban
                 ExecuteUpdate("insert into gh_stock_detail(gsi_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gsd_d_num,gci_a_id,gsd_d_price,gsd_d_sum,gsd_da_todate,gsd_d_outcome,gsd_t_lotnumber,gsd_n_useinstock,gsd_n_reduce,gsd_n_increase,gmc_t_code,gsd_t_changeOther_10) values('" + gsi_a_id + "','" + gmc_a_id + "','" + gmc_t_name.Replace("'", "''") + "','" + gmc_t_type.Replace("'", "''") + "','" + gmc_t_texture.Replace("'", "''") + "','" + gmc_t_spec.Replace("'", "''") + "','" + gmc_t_colorNo.Replace("'", "''") + "','" + gmc_t_color.Replace("'", "''") + "','" + gmc_t_unit.Replace("'", "''") + "','" + gtm_a_id + "',0,1,0,0,'2008-10-04','2008-10-04','" + this.gmid_t_lotNumber_textEdit.Text.Replace("'", "''") + "',0,-0.05,0.05,'" + gmc_t_code.Replace("'", "''") + "','" + this.gmid_t_lotNumber_textEdit.Text.Replace("'", "''") + "')");
                 
                 int gsd_a_id = -1;
-                // The highest gsd_a_id in the table is taken as the id of the row just inserted,
-                // and the intake row below is linked to it. It stays -1 if the table returns no
-                // id.
-                ds = GetDataSetFromDB("select max(gsd_a_id) as gsd_a_id from gh_stock_detail", "StockId");
+                // The highest gsd_a_id among rows with this input, material, GTM_A_ID and lot
+                // number is taken as the id of the row just inserted, and the intake row below is
+                // linked to it. It stays -1 if the table returns no id.
+                ds = GetDataSetFromDB("select max(gsd_a_id) as gsd_a_id from gh_stock_detail where gsi_a_id = '" + gsi_a_id + "' and gmc_a_id = '" + gmc_a_id + "' and gtm_a_id = '" + gtm_a_id + "' and gsd_t_lotnumber = '" + this.gmid_t_lotNumber_textEdit.Text.Replace("'", "''") + "'", "StockId");
                 if (ds.Tables["StockId"].Rows.Count > 0 && !IsObjectNullOrEmpty(ds.Tables["StockId"].Rows[0]["gsd_a_id"]))
                 {
                     gsd_a_id = int.Parse(ds.Tables["StockId"].Rows[0]["gsd_a_id"].ToString());
