@@ -184,8 +184,19 @@ namespace kanban
             // Exports the view as currently shown, including auto-filter-row filtering and visible
             // columns, to one fixed file. Each export overwrites the previous file, which is then
             // opened with the system's associated program.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductOrderList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ProductOrderList.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductOrderList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ProductOrderList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         //描述：当月查询
