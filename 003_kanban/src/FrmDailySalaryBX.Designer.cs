@@ -632,8 +632,19 @@ namespace kanban
         }
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
-            this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\DailySalaryBX.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\DailySalaryBX.xls");
+            try
+            {
+                this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\DailySalaryBX.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\DailySalaryBX.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

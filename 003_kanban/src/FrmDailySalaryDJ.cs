@@ -309,10 +309,21 @@ namespace kanban
         {
             // Writes the grid as it stands, including any filter, grouping and hidden columns, to
             // a fixed file in the program folder, overwriting the previous export.
-            this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\DailySalaryDJ.xls");
-            // Opens the exported file with whatever program the shell associates with the .xls
-            // extension.
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\DailySalaryDJ.xls");
+            try
+            {
+                this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\DailySalaryDJ.xls");
+                // Opens the exported file with whatever program the shell associates with the .xls
+                // extension.
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\DailySalaryDJ.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

@@ -607,9 +607,20 @@ namespace kanban
         {
             // Exports the summary view, grouping included, to one fixed file in the program
             // folder, overwriting any earlier export.
-            gridView1.ExportToXls(Application.StartupPath + @"\DailySalaryLastJY.xls");
-            // Opens the exported file with whatever program the shell associates with .xls files.
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\DailySalaryLastJY.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + @"\DailySalaryLastJY.xls");
+                // Opens the exported file with whatever program the shell associates with .xls files.
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\DailySalaryLastJY.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

@@ -580,8 +580,19 @@ namespace kanban
             // Exports gridView1 only, not the detail grid, and always to the same file name in the
             // startup folder. Each export overwrites the previous file, and Process.Start then
             // opens it with whatever program the system associates with .xls.
-            gridView1.ExportToXls(Application.StartupPath + "\\DailySalaryMiddleJY.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\DailySalaryMiddleJY.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\DailySalaryMiddleJY.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\DailySalaryMiddleJY.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

@@ -678,9 +678,20 @@ namespace kanban
         {
             // Only the master grid is exported, with its grouping and summaries; the file name is
             // fixed, so every export overwrites the last one in the startup folder.
-            gridView1.ExportToXls(Application.StartupPath + "\\DailySalarySPJY.xls");
-            // Opens the exported file with whatever program the system associates with .xls files.
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\DailySalarySPJY.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\DailySalarySPJY.xls");
+                // Opens the exported file with whatever program the system associates with .xls files.
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\DailySalarySPJY.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

@@ -1726,10 +1726,21 @@ namespace kanban
         /// </summary>
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
-            this.gridView1.ExportToXls(Application.StartupPath + @"\DailySalarySPJY.xls");
-            // Opens the file with whatever program the shell associates with the extension; this
-            // runs only after the export call returns.
-            Process.Start(Application.StartupPath + @"\DailySalarySPJY.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + @"\DailySalarySPJY.xls");
+                // Opens the file with whatever program the shell associates with the extension; this
+                // runs only after the export call returns.
+                Process.Start(Application.StartupPath + @"\DailySalarySPJY.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

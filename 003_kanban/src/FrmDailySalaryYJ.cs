@@ -546,9 +546,20 @@ namespace kanban
         {
             // Always writes to the same file name, so each export overwrites the previous one. The
             // export takes the upper grid with its day grouping and summaries.
-            gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\DailySalaryYJ.xls");
-            // Opens the file with whatever program the shell associates with .xls files.
-            Process.Start(System.Windows.Forms.Application.StartupPath + "\\DailySalaryYJ.xls");
+            try
+            {
+                gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\DailySalaryYJ.xls");
+                // Opens the file with whatever program the shell associates with .xls files.
+                Process.Start(System.Windows.Forms.Application.StartupPath + "\\DailySalaryYJ.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {

@@ -563,8 +563,19 @@ namespace kanban
         /// </summary>
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
-            pivotGridControl1.ExportToXls(Application.StartupPath + "\\MonthDepartment.xls");
-            Process.Start(Application.StartupPath + "\\MonthDepartment.xls");
+            try
+            {
+                pivotGridControl1.ExportToXls(Application.StartupPath + "\\MonthDepartment.xls");
+                Process.Start(Application.StartupPath + "\\MonthDepartment.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
     }
 }

@@ -2149,6 +2149,10 @@ namespace kanban
         /// </summary>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             if (e.Column == colgmf_n_startTimeNum || e.Column == colgmf_n_addNum || e.Column == colgmf_n_reduceNum)
             {
                 decimal dStart = 0;
@@ -2265,25 +2269,36 @@ namespace kanban
         /// </summary>
         private void simpleButton_outcomeExcel_Click(object sender, EventArgs e)
         {
-            if (this.xtraTabPage1 == this.xtraTabControl1.SelectedTabPage)
+            try
             {
-                gridView1.ExportToXls(Application.StartupPath + "\\MonthFactoryProductPrice.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\MonthFactoryProductPrice.xls");
+                if (this.xtraTabPage1 == this.xtraTabControl1.SelectedTabPage)
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\MonthFactoryProductPrice.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MonthFactoryProductPrice.xls");
+                }
+                else if (this.xtraTabPage2 == this.xtraTabControl1.SelectedTabPage)
+                {
+                    this.gridView2.ExportToXls(Application.StartupPath + "\\MonthFactoryProductIncome.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MonthFactoryProductIncome.xls");
+                }
+                else if (this.xtraTabPage3 == this.xtraTabControl1.SelectedTabPage)
+                {
+                    this.gridView3.ExportToXls(Application.StartupPath + "\\MonthFactoryProductOutcome.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MonthFactoryProductOutcome.xls");
+                }
+                else if (this.xtraTabPage4 == this.xtraTabControl1.SelectedTabPage)
+                {
+                    this.gridView4.ExportToXls(Application.StartupPath + "\\MonthFactoryInvoice.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\MonthFactoryInvoice.xls");
+                }
             }
-            else if (this.xtraTabPage2 == this.xtraTabControl1.SelectedTabPage)
+            catch (System.IO.IOException ex)
             {
-                this.gridView2.ExportToXls(Application.StartupPath + "\\MonthFactoryProductIncome.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\MonthFactoryProductIncome.xls");
+                MessageBox.Show(ex.Message);
             }
-            else if (this.xtraTabPage3 == this.xtraTabControl1.SelectedTabPage)
+            catch (UnauthorizedAccessException ex)
             {
-                this.gridView3.ExportToXls(Application.StartupPath + "\\MonthFactoryProductOutcome.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\MonthFactoryProductOutcome.xls");
-            }
-            else if (this.xtraTabPage4 == this.xtraTabControl1.SelectedTabPage)
-            {
-                this.gridView4.ExportToXls(Application.StartupPath + "\\MonthFactoryInvoice.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\MonthFactoryInvoice.xls");
+                MessageBox.Show(ex.Message);
             }
         }
 
