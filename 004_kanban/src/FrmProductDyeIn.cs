@@ -938,8 +938,19 @@ namespace kanban
                 GM.ShowWarninggMessage("没有导出权限");
                 return;
             }
-            gridView1.ExportToXls(Application.StartupPath + @"\preview\ProductDyeIn.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\preview\ProductDyeIn.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + @"\preview\ProductDyeIn.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\preview\ProductDyeIn.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
        
         /// <summary>
