@@ -1308,15 +1308,26 @@ namespace kanban
             // Exports the grid of the bottom tab now open to a fixed file in the program folder,
             // overwriting the last export, then opens that file with the shell's associated
             // program. The chart is not exported.
-            if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+            try
             {
-                gridView1.ExportToXls(Application.StartupPath + @"\MachineDailyReport.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\MachineDailyReport.xls");
+                if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+                {
+                    gridView1.ExportToXls(Application.StartupPath + @"\MachineDailyReport.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\MachineDailyReport.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+                {
+                    gridView2.ExportToXls(Application.StartupPath + @"\OrderProductMachineDailyReport.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\OrderProductMachineDailyReport.xls");
+                }
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+            catch (System.IO.IOException ex)
             {
-                gridView2.ExportToXls(Application.StartupPath + @"\OrderProductMachineDailyReport.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\OrderProductMachineDailyReport.xls");
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -84,9 +84,20 @@ namespace kanban
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
             // Each export overwrites the same file; nothing here creates the preview folder.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\MaterialPrepareList.xls");
-            // Opens the file with the program the shell associates with .xls.
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\preview\\MaterialPrepareList.xls"); 
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\MaterialPrepareList.xls");
+                // Opens the file with the program the shell associates with .xls.
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\preview\\MaterialPrepareList.xls"); 
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
     }
 }

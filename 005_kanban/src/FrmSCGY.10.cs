@@ -112,9 +112,9 @@ namespace kanban
                 // the "LC" branch in the loop replaces it.
                 if (!IsObjectNullOrEmpty(textEdit13.Text))
                 {
-                    // Parsed to int so the cell holds a number rather than text.
-                    myExcel.GetCell(39, 15).Value2 = int.Parse(textEdit13.Text);
-                    base_lenght = int.Parse(textEdit13.Text) * 0.01M * int.Parse(textEdit40.Text) * int.Parse(textEdit41.Text);
+                    // Parsed as a number so the cell holds a number rather than text.
+                    myExcel.GetCell(39, 15).Value2 = decimal.Parse(textEdit13.Text);
+                    base_lenght = decimal.Parse(textEdit13.Text) * 0.01M * int.Parse(textEdit40.Text) * int.Parse(textEdit41.Text);
                 }
                 // The delivery type sits beside the base-fabric length in row 39.
                 myExcel.GetCell(39, 21).Value2 = comboBoxEdit10.Text;       //交期类型
@@ -375,7 +375,7 @@ namespace kanban
                             // (amount / 0.9 − amount) × wastage plus the textEdit13 product.
                             // Amount 9, wastage 2 and a product of 15 give (10 − 9) × 2 + 15 = 17.
                             // The new value stays in base_lenght for later rows too.
-                            base_lenght = (amount / 0.9M - amount) * wastage + int.Parse(textEdit13.Text) * 0.01M * int.Parse(textEdit40.Text) * int.Parse(textEdit41.Text);
+                            base_lenght = (amount / 0.9M - amount) * wastage + decimal.Parse(textEdit13.Text) * 0.01M * int.Parse(textEdit40.Text) * int.Parse(textEdit41.Text);
                         }
                         //表线
                         if (color.Equals("A") || color.Equals("1"))

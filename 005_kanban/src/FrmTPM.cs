@@ -1141,10 +1141,21 @@ namespace kanban
         {
             // Uses a fixed file name under the startup folder, so each export overwrites the
             // previous one.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\TPM.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\TPM.xls");
 
-            // Opens the file with whichever program the shell associates with .xls.
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\TPM.xls");
+                // Opens the file with whichever program the shell associates with .xls.
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\TPM.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)

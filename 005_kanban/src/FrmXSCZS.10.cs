@@ -227,7 +227,7 @@ namespace kanban
                 string targetPath = targetDir + Path.GetDirectoryName(zipEntry.Name) + @"\";
                 string targetFile = Path.GetFileName(zipEntry.Name);
                 FileInfo targetDirInfo = new FileInfo(targetPath + targetFile);
-                if (targetDirInfo.Exists)
+                if (targetDirInfo.Exists && (!"LC".Equals(GlobalManager.FactoryName) || cardNameList.Contains(targetFile.ToLower())))
                 {
                     targetDirInfo.Attributes = FileAttributes.Archive;
                     targetDirInfo.Delete();

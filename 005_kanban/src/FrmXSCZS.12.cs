@@ -230,8 +230,19 @@ namespace kanban
             // The export goes to a fixed file name in the application's startup folder, and
             // Process.Start then opens it with the program the shell associates with .xls. Every
             // export uses the same path.
-            gridView9.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\MachineOnProduce.xls");
-            System.Diagnostics.Process.Start( System.Windows.Forms.Application.StartupPath + "\\MachineOnProduce.xls");
+            try
+            {
+                gridView9.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\MachineOnProduce.xls");
+                System.Diagnostics.Process.Start( System.Windows.Forms.Application.StartupPath + "\\MachineOnProduce.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -468,8 +479,19 @@ and A.gws_d_finish_date >= '@startDate' and A.gws_d_finish_date <= '@endDate'
         {
             // This is the same fixed-path export and open as the in-production list, with its own
             // file name.
-            gridView10.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\MachineFinishProduce.xls");
-            System.Diagnostics.Process.Start( System.Windows.Forms.Application.StartupPath + "\\MachineFinishProduce.xls");
+            try
+            {
+                gridView10.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\MachineFinishProduce.xls");
+                System.Diagnostics.Process.Start( System.Windows.Forms.Application.StartupPath + "\\MachineFinishProduce.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

@@ -202,12 +202,16 @@ namespace kanban
         }
 
         /// <summary>
-        /// Runs after a grid cell value is committed. It reads id, input person, preparer and date
+        /// Runs after a data cell value is committed. It reads id, input person, preparer and date
         /// from the focused row, not from e.RowHandle. Only an edit of the preparer column is acted
         /// on.
         /// </summary>
         private void gridView20_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int gwp_a_id = -1;
             string inputPeople = string.Empty;
             string people = string.Empty;

@@ -13,7 +13,7 @@ namespace kanban
     {
        private void InitializeComponentPart3()
            { 
-            DevExpress.XtraEditors.Controls.EditorButton[] timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[906];
+            DevExpress.XtraEditors.Controls.EditorButton[] timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < timeButtons.Length; i++)
             {
                 timeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();

@@ -13,7 +13,7 @@ namespace kanban
         private void InitializeComponentPart4()
         {
             com_dateEdit_end.EditValue = null;
-            var vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[906];
+            var vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < vistaTimeButtons.Length; i++)
             {
                 vistaTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();

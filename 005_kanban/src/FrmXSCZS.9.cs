@@ -215,9 +215,10 @@ namespace kanban
                     if ("LC".Equals(GlobalManager.FactoryName))
                     {
                         string[] g_strArr = gpl_t_needleDistance.Split('/');
-                        if (g_strArr.Length == 2)
+                        int g_nNumerator, g_nDenominator;
+                        if (g_strArr.Length == 2 && int.TryParse(g_strArr[0], out g_nNumerator) && int.TryParse(g_strArr[1], out g_nDenominator) && g_nDenominator != 0)
                         {
-                            int g_gpu_pingXian = int.Parse(g_strArr[0]) / int.Parse(g_strArr[1]);
+                            int g_gpu_pingXian = g_nNumerator / g_nDenominator;
 
                             decimal pN = 0;
                             decimal pM = 0;

@@ -197,15 +197,26 @@ namespace kanban
         /// </summary>
         private void simpleButton_outcomeExcel_Click(object sender, EventArgs e)
         {
-            if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
+            try
             {
-                this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\DailyReport.xls");
-                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\DailyReport.xls");
+                if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
+                {
+                    this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\DailyReport.xls");
+                    System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\DailyReport.xls");
+                }
+                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
+                {
+                    this.gridView2.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\DailyDetail.xls");
+                    System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\DailyDetail.xls");
+                }
             }
-            else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
+            catch (System.IO.IOException ex)
             {
-                this.gridView2.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\DailyDetail.xls");
-                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\DailyDetail.xls");
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
     }
