@@ -1398,10 +1398,21 @@ namespace kanban
             // Writes the grid, with its current date captions, to preview\染厂 + type + 计划.xls under
             // the startup folder. The next line opens the same path with the program associated
             // with .xls files. Exporting the same type again overwrites the previous file.
-            gridView1.ExportToXls(Application.StartupPath + @"\preview\染厂" + wmp_t_type_comboBoxEdit.Text + "计划.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + @"\preview\染厂" + wmp_t_type_comboBoxEdit.Text + "计划.xls");
 
-            //开启Excel
-            Process.Start(Application.StartupPath + @"\preview\染厂" + wmp_t_type_comboBoxEdit.Text + "计划.xls");
+                //开启Excel
+                Process.Start(Application.StartupPath + @"\preview\染厂" + wmp_t_type_comboBoxEdit.Text + "计划.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
