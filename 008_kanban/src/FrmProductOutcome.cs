@@ -383,8 +383,19 @@ namespace kanban
                 return;
             }
 
-            gridView1.ExportToXls(Application.StartupPath + @"\preview\ProductOutcome.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\preview\ProductOutcome.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + @"\preview\ProductOutcome.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\preview\ProductOutcome.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void com_btn_delete_Click(object sender, EventArgs e)
