@@ -560,8 +560,19 @@ namespace kanban
                 GM.ShowWarninggMessage("没有导出权限");
                 return;
             }
-            this.gridView1.ExportToXls(Application.StartupPath + @"\preview\YarnColorCard.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\preview\YarnColorCard.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + @"\preview\YarnColorCard.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\preview\YarnColorCard.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_MouseUp(object sender, MouseEventArgs e)
