@@ -135,15 +135,19 @@ namespace kanban
             ArrayList typeOfCodes = new ArrayList();
             // Checks stop at the first bad row and show one warning, so the user fixes problems
             // one at a time.
-            for (int i = 0; i < gridView1.DataRowCount; i++)
+            foreach (DataRow row in this.ds_CLLB.gh_material_type_code.Rows)
             {
-                object colgmtc_t_type_type = gridView1.GetRowCellValue(i, colgmtc_t_type);
-                object colgmtc_t_code_type = gridView1.GetRowCellValue(i, colgmtc_t_code);
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object colgmtc_t_type_type = row["gmtc_t_type"];
+                object colgmtc_t_code_type = row["gmtc_t_code"];
 
-                object colgmtc_t_unit_type = gridView1.GetRowCellValue(i, colgmtc_t_unit);
-                object colgmtc_n_lengthWeight_type = gridView1.GetRowCellValue(i, colgmtc_n_lengthWeight);
+                object colgmtc_t_unit_type = row["gmtc_t_unit"];
+                object colgmtc_n_lengthWeight_type = row["gmtc_n_lengthWeight"];
 
-                object colgmtc_t_code_change_type = gridView1.GetRowCellValue(i, colgmtc_t_code_change);
+                object colgmtc_t_code_change_type = row["gmtc_t_code_change"];
 
 
                 if (IsObjectNullOrEmpty(colgmtc_t_type_type))
@@ -442,6 +446,10 @@ namespace kanban
 
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // The two audit columns are left out so that writing them does not stamp the row
             // again. Any other edit, including the computed winding weights below, records the
             // current user and server time on the focused row.

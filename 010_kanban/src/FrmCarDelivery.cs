@@ -1076,8 +1076,19 @@ namespace kanban
             // Always writes CarDelivery.xls in the application folder, replacing any earlier
             // export. It exports the view, so the current filter, sort and visible columns apply.
             // Process.Start then opens the file with whatever program the system links to .xls.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\CarDelivery.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\CarDelivery.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\CarDelivery.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\CarDelivery.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

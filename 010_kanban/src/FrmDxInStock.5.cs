@@ -392,50 +392,61 @@ namespace kanban
             // Each tab exports its own grid to a fixed file name in the preview folder under the
             // startup path, overwriting any earlier export. It then opens the file with the
             // program associated with .xls files. If any other tab is selected, nothing happens.
-            if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+            try
             {
-                gridView1.ExportToXls(Application.StartupPath + "\\preview\\dxInstock.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\dxInstock.xls");
+                if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\preview\\dxInstock.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\dxInstock.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+                {
+                    gridView2.ExportToXls(Application.StartupPath + "\\preview\\greigeDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\greigeDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage3)
+                {
+                    gridView3.ExportToXls(Application.StartupPath + "\\preview\\bobbinDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\bobbinDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage4)
+                {
+                    gridView4.ExportToXls(Application.StartupPath + "\\preview\\smallPirnDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\smallPirnDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage5)
+                {
+                    gridView5.ExportToXls(Application.StartupPath + "\\preview\\bigPirnDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\bigPirnDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage6)
+                {
+                    gridView6.ExportToXls(Application.StartupPath + "\\preview\\outcomeDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\outcomeDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage7)
+                {
+                    gridView7.ExportToXls(Application.StartupPath + "\\preview\\dxColor.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\dxColor.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage8)
+                {
+                    gridView8.ExportToXls(Application.StartupPath + "\\preview\\sendDyeFactoryDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\sendDyeFactoryDetail.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage9)
+                {
+                    gridView9.ExportToXls(Application.StartupPath + "\\preview\\dxProduction.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\dxProduction.xls");
+                }
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+            catch (System.IO.IOException ex)
             {
-                gridView2.ExportToXls(Application.StartupPath + "\\preview\\greigeDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\greigeDetail.xls");
+                MessageBox.Show(ex.Message);
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage3)
+            catch (UnauthorizedAccessException ex)
             {
-                gridView3.ExportToXls(Application.StartupPath + "\\preview\\bobbinDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\bobbinDetail.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage4)
-            {
-                gridView4.ExportToXls(Application.StartupPath + "\\preview\\smallPirnDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\smallPirnDetail.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage5)
-            {
-                gridView5.ExportToXls(Application.StartupPath + "\\preview\\bigPirnDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\bigPirnDetail.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage6)
-            {
-                gridView6.ExportToXls(Application.StartupPath + "\\preview\\outcomeDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\outcomeDetail.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage7)
-            {
-                gridView7.ExportToXls(Application.StartupPath + "\\preview\\dxColor.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\dxColor.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage8)
-            {
-                gridView8.ExportToXls(Application.StartupPath + "\\preview\\sendDyeFactoryDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\sendDyeFactoryDetail.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage9)
-            {
-                gridView9.ExportToXls(Application.StartupPath + "\\preview\\dxProduction.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\dxProduction.xls");
+                MessageBox.Show(ex.Message);
             }
         }
         //打印发给客户的底线生产形成单【模板 - 底线出货单】

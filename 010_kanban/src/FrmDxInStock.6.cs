@@ -57,6 +57,10 @@ namespace kanban
         /// </summary>
         private void gridView6_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int id = -1;
             string updatePeople = string.Empty;
             // 1901-01-01 marks a date cell that was empty; the blocks below compare against it to

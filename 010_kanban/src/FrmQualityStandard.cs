@@ -141,6 +141,10 @@ namespace kanban
 
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // The two stamp columns are skipped because setting them raises CellValueChanged
             // again, which would re-enter this handler.
             if (e.Column != colgqc_t_updatePeople && e.Column != colgqc_d_updateTime)

@@ -50,14 +50,18 @@ namespace kanban
             bool isOk = true;
             ArrayList arrGcl = new ArrayList();
 
-            // Rows are checked in view order, and the loop stops at the first broken rule, so only
+            // Rows are checked in table order, and the loop stops at the first broken rule, so only
             // one warning appears. An empty grid passes. With codes A, B, A, the third row fails
             // as a duplicate.
-            for (int i = 0; i < this.gridView1.DataRowCount; i++)
+            foreach (System.Data.DataRow row in this.ds_RSGCML.gh_coloring_catalogue.Rows)
             {
-                object objGccCode = this.gridView1.GetRowCellValue(i, this.colgcc_t_code);
-                object objGccName = this.gridView1.GetRowCellValue(i, this.colgcc_t_name);
-                object objGccPhone = this.gridView1.GetRowCellValue(i, this.colgcc_t_phone);
+                if (row.RowState == System.Data.DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object objGccCode = row["gcc_t_code"];
+                object objGccName = row["gcc_t_name"];
+                object objGccPhone = row["gcc_t_phone"];
 
                 if (IsObjectNullOrEmpty(objGccCode))
                 {

@@ -1579,7 +1579,7 @@ namespace kanban
                     }
                     // A position already in the text is skipped, and quantities are rounded to one
                     // decimal; positions A1 with 12.46 and B2 with 3 give "A1:12.5 B2:3 ".
-                    if (!IsObjectNullOrEmpty(dr["gmid_t_storePosition"]) && !gmt_t_position.Contains(dr["gmid_t_storePosition"].ToString()))
+                    if (!IsObjectNullOrEmpty(dr["gmid_t_storePosition"]) && !(" " + gmt_t_position).Contains(" " + dr["gmid_t_storePosition"].ToString() + ":"))
                     {
                         gmt_t_position += dr["gmid_t_storePosition"].ToString() + ":" + decimal.Round(barcodeIntockNum, 1) + " ";
                     }
@@ -1612,8 +1612,19 @@ namespace kanban
         /// </summary>
         private void simpleButton_outcomeExcel_Click(object sender, EventArgs e)
         {
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\SampleMaterialApply.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\SampleMaterialApply.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\SampleMaterialApply.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\SampleMaterialApply.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

@@ -47,9 +47,13 @@ namespace kanban
             // only one warning shows, and an empty grid passes. Example: names A, B, A fail on the
             // third row with the duplicate warning.
             ArrayList arrColNames = new ArrayList();
-            for (int i = 0; i < gridView1.DataRowCount; i++)
+            foreach (System.Data.DataRow row in this.ds_TYZD.gh_dictonary_main.Rows)
             {
-                object objColName = gridView1.GetRowCellValue(i, colgdm_t_name);
+                if (row.RowState == System.Data.DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object objColName = row["gdm_t_name"];
                 //判断数据可用性
                 if (IsObjectNullOrEmpty(objColName))
                 {
@@ -155,10 +159,14 @@ namespace kanban
             // dictionary's entries are loaded, so codes need to be unique within that dictionary
             // only.
             ArrayList arrColNames = new ArrayList();
-            for (int i = 0; i < bandedGridView1.DataRowCount; i++)
+            foreach (System.Data.DataRow row in this.ds_TYZD.gh_dictionary_detail.Rows)
             {
-                object objColCode = bandedGridView1.GetRowCellValue(i, colgdd_t_code);
-                object objColVal = bandedGridView1.GetRowCellValue(i, colgdd_t_value);
+                if (row.RowState == System.Data.DataRowState.Deleted)
+                {
+                    continue;
+                }
+                object objColCode = row["gdd_t_code"];
+                object objColVal = row["gdd_t_value"];
                 //判断数据可用性
                 if (IsObjectNullOrEmpty(objColCode))
                 {
@@ -293,18 +301,29 @@ namespace kanban
 
         protected override void com_btn_export_excel_Click(object sender, EventArgs e)
         {
-            if (com_tabControl.SelectedTab == com_basicTabPage)
+            try
             {
-                // Exports to a fixed file in the program folder, replacing any earlier export,
-                // then opens it with the program registered for .xls files; the entry tab branch
-                // does the same with its own file.
-                gridView1.ExportToXls(Application.StartupPath + "\\DictionaryMain.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\DictionaryMain.xls");
+                if (com_tabControl.SelectedTab == com_basicTabPage)
+                {
+                    // Exports to a fixed file in the program folder, replacing any earlier export,
+                    // then opens it with the program registered for .xls files; the entry tab branch
+                    // does the same with its own file.
+                    gridView1.ExportToXls(Application.StartupPath + "\\DictionaryMain.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\DictionaryMain.xls");
+                }
+                else if (com_tabControl.SelectedTab == com_detailTabPage)
+                {
+                    bandedGridView1.ExportToXls(Application.StartupPath + "\\DictionaryDetail.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\DictionaryDetail.xls");
+                }
             }
-            else if (com_tabControl.SelectedTab == com_detailTabPage)
+            catch (System.IO.IOException ex)
             {
-                bandedGridView1.ExportToXls(Application.StartupPath + "\\DictionaryDetail.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\DictionaryDetail.xls");
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
