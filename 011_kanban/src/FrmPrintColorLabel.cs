@@ -1094,8 +1094,19 @@ namespace kanban
                 return;
             }
 
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductOutcome.xls");
-            Process.Start(Application.StartupPath + "\\preview\\ProductOutcome.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductOutcome.xls");
+                Process.Start(Application.StartupPath + "\\preview\\ProductOutcome.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         //com_btn_delete_Click
