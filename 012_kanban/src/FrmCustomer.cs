@@ -107,9 +107,20 @@ namespace kanban
 
             // Writes the rows gridView1 currently shows to Customer.xls in the preview folder
             // under the startup directory, replacing any earlier export.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\Customer.xls");
-            // Process.Start on a file path opens it with the program associated with .xls.
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\Customer.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\Customer.xls");
+                // Process.Start on a file path opens it with the program associated with .xls.
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\Customer.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
