@@ -138,10 +138,11 @@ namespace kanban
             int gsl_n_needleSize = 0;
 
             string[] strNeedleDis = gsl_t_needleDistance_comboBoxEdit.Text.Split('/');
+            int nNeedleTop, nNeedleBottom;
 
-            if (strNeedleDis.Length == 2)
+            if (strNeedleDis.Length == 2 && int.TryParse(strNeedleDis[0], out nNeedleTop) && int.TryParse(strNeedleDis[1], out nNeedleBottom) && nNeedleBottom != 0)
             {
-                gsl_n_needleSize = int.Parse(strNeedleDis[0]) / int.Parse(strNeedleDis[1]);
+                gsl_n_needleSize = nNeedleTop / nNeedleBottom;
             }
 
             string MachineTypeSql = ",gsl_t_machineType = '" + EscapeSql(gsl_t_machineType_comboBoxEdit.Text) + "'";

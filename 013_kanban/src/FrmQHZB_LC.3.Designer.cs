@@ -8,13 +8,13 @@ namespace kanban
         /// </summary>
         private void InitializeComponentPart2()
         {
-            DevExpress.XtraEditors.Controls.EditorButton[] startTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[360];
+            DevExpress.XtraEditors.Controls.EditorButton[] startTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < startTimeButtons.Length; i++)
                 startTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
             this.com_dateEdit_start.Properties.VistaTimeProperties.Buttons.AddRange(startTimeButtons);
             this.com_dateEdit_end.EditValue = null;
             this.com_dateEdit_end.Location = new System.Drawing.Point(210, 2);
-            DevExpress.XtraEditors.Controls.EditorButton[] endTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[360];
+            DevExpress.XtraEditors.Controls.EditorButton[] endTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < endTimeButtons.Length; i++)
                 endTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
             this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons.AddRange(endTimeButtons);

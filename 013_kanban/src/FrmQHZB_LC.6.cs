@@ -650,13 +650,15 @@ namespace kanban
             //计算把针数和针长
            string strNeedleSpacingUnit = gsl_t_needleDistance_comboBoxEdit.Text;
             // The form's spacing is text of the form "a/b" and is reduced with integer division,
-            // e.g. "5/2" gives 2 and "3/4" gives 0. Any text without exactly one slash leaves 0,
-            // which later skips every row's calculation.
+            // e.g. "5/2" gives 2 and "3/4" gives 0. Any text without exactly one slash, with a
+            // non-integer part or with a zero second part leaves 0, which later skips every row's
+            // calculation.
             string[] array = strNeedleSpacingUnit.Split('/');
             int needleSpacingNum = 0;
-            if (array.Length == 2)
+            int needleSpacingTop, needleSpacingBottom;
+            if (array.Length == 2 && int.TryParse(array[0], out needleSpacingTop) && int.TryParse(array[1], out needleSpacingBottom) && needleSpacingBottom != 0)
             {
-                needleSpacingNum = int.Parse(array[0]) / int.Parse(array[1]);
+                needleSpacingNum = needleSpacingTop / needleSpacingBottom;
             }
             
             //样品设计分段
@@ -708,9 +710,10 @@ namespace kanban
 
                     string[] array1 = rollNeedle.Split('/');
                     int pieceNeedleSpacingNum = 0;
-                    if (array1.Length == 2)
+                    int pieceSpacingTop, pieceSpacingBottom;
+                    if (array1.Length == 2 && int.TryParse(array1[0], out pieceSpacingTop) && int.TryParse(array1[1], out pieceSpacingBottom) && pieceSpacingBottom != 0)
                     {
-                        pieceNeedleSpacingNum = int.Parse(array1[0]) / int.Parse(array1[1]);
+                        pieceNeedleSpacingNum = pieceSpacingTop / pieceSpacingBottom;
                     }
                     // Both spacings must be positive. E.g. form "4/1" gives 4 and row "8/1" gives
                     // 8, so the ratio 4/8 = 0.5 scales the results. With course 10, piece needles

@@ -275,9 +275,8 @@ namespace kanban
         /// </summary>
         private void gsl_t_needleDistance_comboBoxEdit_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            // Any exception in the recalculation, such as a non-numeric spacing part or a zero
-            // divisor in "4/0", lands in the catch. The full exception text is then shown as a
-            // warning, and fields set before the failure keep their new values.
+            // Any exception in the recalculation lands in the catch. The full exception text is
+            // then shown as a warning, and fields set before the failure keep their new values.
             try
             {
                 // Returns without changing anything while isLoadData is true, so values filled in
@@ -342,11 +341,13 @@ namespace kanban
                             // Any other spacing of the form "a/b" uses 660 times the integer
                             // quotient a/b. For example, "6/2" gives 3, so the count is 1980,
                             // while "6/4" gives 1 (the remainder is dropped) and the count is 660.
-                            // Text without exactly one '/' leaves the field unchanged.
+                            // Text without exactly one '/', with a non-integer part or with a zero
+                            // second part leaves the field unchanged.
                             string[] sTempArray = sTemp.Split('/');
-                            if (sTempArray.Length == 2)
+                            int iTop, iBottom;
+                            if (sTempArray.Length == 2 && int.TryParse(sTempArray[0], out iTop) && int.TryParse(sTempArray[1], out iBottom) && iBottom != 0)
                             {
-                                int iTimes = int.Parse(sTempArray[0]) / int.Parse(sTempArray[1]);
+                                int iTimes = iTop / iBottom;
                                 this.gsl_n_fixedMarginNeedle_textEdit.EditValue = 660 * iTimes;
                             }
                         }
@@ -355,7 +356,7 @@ namespace kanban
                 else if ("SR".Equals(Common.GlobalManager.FactoryName))
                 {
                     // SR sets 0 on every path that assigns the count. The spacing is still split
-                    // and parsed, so a malformed "a/b" throws and lands in the catch.
+                    // and parsed, and a malformed "a/b" leaves the field unchanged.
                     if (sBuWeiType.Contains("全匹"))
                     {
                         this.gsl_n_fixedMarginNeedle_textEdit.EditValue = 0;
@@ -364,9 +365,10 @@ namespace kanban
                     {
                         string sTemp = this.gsl_t_needleDistance_comboBoxEdit.Text;
                         string[] sTempArray = sTemp.Split('/');
-                        if (sTempArray.Length == 2)
+                        int iTop, iBottom;
+                        if (sTempArray.Length == 2 && int.TryParse(sTempArray[0], out iTop) && int.TryParse(sTempArray[1], out iBottom) && iBottom != 0)
                         {
-                            int iTimes = int.Parse(sTempArray[0]) / int.Parse(sTempArray[1]);
+                            int iTimes = iTop / iBottom;
                             if (Common.GlobalManager.UserName.Contains("沈阳"))
                             {
                                 this.gsl_n_fixedMarginNeedle_textEdit.EditValue = 0;
@@ -379,14 +381,15 @@ namespace kanban
                     }
                 }
                 // The needle width uses the same integer quotient as the margin rule. It stays 0
-                // when the spacing is not exactly two parts split by '/', so such a spacing sets
-                // the width to 0 below.
+                // when the spacing is not exactly two integer parts split by '/' with a nonzero
+                // second part, so such a spacing sets the width to 0 below.
                 int iNeedleTimes = 0;
                 string sNeedleTemp = this.gsl_t_needleDistance_comboBoxEdit.Text;
                 string[] sNeedleTempArray = sNeedleTemp.Split('/');
-                if (sNeedleTempArray.Length == 2)
+                int iNeedleTop, iNeedleBottom;
+                if (sNeedleTempArray.Length == 2 && int.TryParse(sNeedleTempArray[0], out iNeedleTop) && int.TryParse(sNeedleTempArray[1], out iNeedleBottom) && iNeedleBottom != 0)
                 {
-                    iNeedleTimes = int.Parse(sNeedleTempArray[0]) / int.Parse(sNeedleTempArray[1]);
+                    iNeedleTimes = iNeedleTop / iNeedleBottom;
                 }
 
                 //非朵都进来

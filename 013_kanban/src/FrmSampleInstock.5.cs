@@ -517,24 +517,33 @@ namespace kanban
         {
             gcl_a_id_lookUpEdit.EditValue = null;
 
+            // An exact code wins; otherwise the first row whose code or name contains the text.
+            object match = null;
             foreach (DataRow r in ds_COMMON.gh_customer_list.Rows)
             {
                 if (!IsObjectNullOrEmpty(r["gcl_t_code"]))
                 {
-                    if (r["gcl_t_code"].ToString().ToUpper().Contains(textEdit_searchCustomer.Text.ToUpper()))
+                    if (r["gcl_t_code"].ToString().ToUpper().Equals(textEdit_searchCustomer.Text.ToUpper()))
                     {
-                        gcl_a_id_lookUpEdit.EditValue = r["gcl_a_id"];
+                        match = r["gcl_a_id"];
                         break;
+                    }
+                    if (match == null && r["gcl_t_code"].ToString().ToUpper().Contains(textEdit_searchCustomer.Text.ToUpper()))
+                    {
+                        match = r["gcl_a_id"];
                     }
                 }
                 if (!IsObjectNullOrEmpty(r["gcl_t_name"]))
                 {
-                    if (r["gcl_t_name"].ToString().ToUpper().Contains(textEdit_searchCustomer.Text.ToUpper()))
+                    if (match == null && r["gcl_t_name"].ToString().ToUpper().Contains(textEdit_searchCustomer.Text.ToUpper()))
                     {
-                        gcl_a_id_lookUpEdit.EditValue = r["gcl_a_id"];
-                        break;
+                        match = r["gcl_a_id"];
                     }
                 }
+            }
+            if (match != null)
+            {
+                gcl_a_id_lookUpEdit.EditValue = match;
             }
 
             if (IsObjectNullOrEmpty(textEdit_searchCustomer.Text))

@@ -25,7 +25,7 @@ namespace kanban
             // 
             // com_dateEdit_end
             // 
-            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[240];
+            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < vistaTimeButtons.Length; i++)
             {
                 vistaTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();

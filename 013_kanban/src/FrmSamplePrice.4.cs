@@ -84,14 +84,15 @@ namespace kanban
 
                 // The needle distance is split on '/' and the two parts are divided as integers,
                 // e.g. "12/3" gives 4 and "7/2" gives 3; any other number of parts leaves
-                // nNeedleSize unchanged, and a part that is not an integer makes Int32.Parse
-                // throw.
+                // nNeedleSize unchanged, and so does a part that is not an integer or a zero
+                // second part.
                 if (!IsObjectNullOrEmpty(sampleMaterialDataSet.Tables["SampleList"].Rows[0]["gsl_t_needleDistance"]))
                 {
                     var sizes = sampleMaterialDataSet.Tables["SampleList"].Rows[0]["gsl_t_needleDistance"].ToString().Split('/');
-                    if (sizes.Length == 2)
+                    int nSizeTop, nSizeBottom;
+                    if (sizes.Length == 2 && Int32.TryParse(sizes[0], out nSizeTop) && Int32.TryParse(sizes[1], out nSizeBottom) && nSizeBottom != 0)
                     {
-                        nNeedleSize = Int32.Parse(sizes[0]) / Int32.Parse(sizes[1]);
+                        nNeedleSize = nSizeTop / nSizeBottom;
                     }
                 }
                 if (!IsObjectNullOrEmpty(sampleMaterialDataSet.Tables["SampleList"].Rows[0]["gsl_n_coursePiece"]))

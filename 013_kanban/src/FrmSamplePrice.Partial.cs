@@ -959,7 +959,13 @@ namespace kanban
                 userCode = (int.Parse(userCode1) * 10000) + 1;
             }
 
-            GlobalManager.ExecuteUpdate("update gh_business_quote_seq set page_code = '" + userCode + "'");
+            // Written only while the row still holds the value read; when another client took a
+            // number in between, the quote is entered again with the next number.
+            if (0 == GlobalManager.ExecuteUpdate("update gh_business_quote_seq set page_code = '" + userCode + "' where isnull(page_code,'') = '" + userCode2.Replace("'", "''") + "'") && ds.Tables["MaxOutcomeCode"].Rows.Count > 0)
+            {
+                simpleButton_inputQuote_Click(sender, e);
+                return;
+            }
 
             string pageCode = "BJ" + userCode;
             int gcl_a_id = int.Parse(this.gcl_a_id_lookUpEdit.EditValue.ToString());

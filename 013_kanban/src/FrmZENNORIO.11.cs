@@ -266,7 +266,7 @@ namespace kanban
                     DataSet nClrSet = GetDataSetFromDB("select gsl_a_id,gsl_t_proxyCode_01,gsl_t_proxyCode_02,gsl_t_proxyCode_03,gsl_t_proxyCode_04,gsl_t_proxyCode_05,gsl_t_proxyCode_06,gsl_t_proxyCode_07,gsl_t_proxyCode_08,gsl_t_proxyCode_09,gsl_t_proxyCode_10,gsl_t_proxyCode_11,gsl_t_proxyCode_12,gsl_t_proxyCode_13,gsl_t_proxyCode_14,gsl_t_proxyCode_15,gsl_t_proxyCode_16,gsl_t_proxyCode_17,gsl_t_proxyCode_18,gsl_t_proxyCode_19 from gh_sample_list where gsl_a_id = " + keyCode.ToString(), "ProxyCode");
                     if (nClrSet.Tables["ProxyCode"].Rows.Count > 0)
                     {
-                        // Adds each non-empty value of proxy codes 01 to 09 in order; empty slots
+                        // Adds each non-empty value of proxy codes 01 to 19 in order; empty slots
                         // are skipped, so positions in the list do not match slot numbers.
                         DataRow clrRow = nClrSet.Tables["ProxyCode"].Rows[0];
                         if (!IsObjectNullOrEmpty(clrRow["gsl_t_proxyCode_01"]))
@@ -304,6 +304,13 @@ namespace kanban
                         if (!IsObjectNullOrEmpty(clrRow["gsl_t_proxyCode_09"]))
                         {
                             gbi_t_productProxyCode_textEdit.Properties.Items.Add(clrRow["gsl_t_proxyCode_09"].ToString());
+                        }
+                        for (int i = 10; i <= 19; i++)
+                        {
+                            if (!IsObjectNullOrEmpty(clrRow["gsl_t_proxyCode_" + i]))
+                            {
+                                gbi_t_productProxyCode_textEdit.Properties.Items.Add(clrRow["gsl_t_proxyCode_" + i].ToString());
+                            }
                         }
                     }
                 }

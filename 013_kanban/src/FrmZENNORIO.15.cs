@@ -251,7 +251,7 @@ namespace kanban
                                     }
                                     // The rates are parsed from GlobalManager strings on each
                                     // click. A non-numeric value throws, and the exception is
-                                    // rethrown from the catch below.
+                                    // shown by the catch below.
                                     mlPrice = mlPrice * decimal.Parse(GlobalManager.MaterialCalRate);
                                     bxPrice = bxPrice * decimal.Parse(GlobalManager.MaterialCalRate);
 
@@ -330,9 +330,11 @@ namespace kanban
             }
             catch (Exception ex)
             {
-                // Any failure is rethrown to the caller. The flags keep whatever values they had
-                // when the failure occurred.
-                throw ex;
+                // Any failure resets the download and picture flags and is shown to the user.
+                isDownloadSample = false;
+                isReloadPicture1 = true;
+                isReloadPicture2 = true;
+                ShowMessage(ex.Message);
             }
         }
     }

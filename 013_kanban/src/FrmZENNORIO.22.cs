@@ -34,6 +34,10 @@ namespace kanban
         /// </summary>
         private void gridView2_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // The sample code is the form's code in textEdit1 followed by the colour number in
             // brackets, e.g. "S100" and "A1S.X.N" give "S100(A1S.X.N)"; an empty colour number
             // gives "S100()".
@@ -332,22 +336,22 @@ namespace kanban
 
         /// <summary>
         /// Turns a count written as "a/b" into width = 2.7 × a / b; e.g. "40/4" gives 2.7 × 10 =
-        /// 27. Text without exactly one slash gives 0, non-numeric parts throw, and b = 0 throws a
-        /// divide-by-zero error. In "RL" this runs only when comboBoxEdit10 starts with "R";
-        /// elsewhere it always runs.
+        /// 27. Text without exactly one slash, with a non-numeric part or with b = 0 gives 0. In
+        /// "RL" this runs only when comboBoxEdit10 starts with "R"; elsewhere it always runs.
         /// </summary>
         private void comboBoxEdit8_SelectedValueChanged(object sender, EventArgs e)
         {
+            decimal nTop, nBottom;
             if ("RL".Equals(GlobalManager.FactoryName))
             {
                 if (comboBoxEdit10.Text.StartsWith("R"))
                 {
                     string[] arr = comboBoxEdit8.Text.Split('/');
 
-                    if (arr.Length == 2)
+                    if (arr.Length == 2 && decimal.TryParse(arr[0], out nTop) && decimal.TryParse(arr[1], out nBottom) && nBottom != 0)
                     {
-                        textEdit2.EditValue = new decimal(2.7) * decimal.Parse(arr[0].ToString())
-                        / decimal.Parse(arr[1].ToString());
+                        textEdit2.EditValue = new decimal(2.7) * nTop
+                        / nBottom;
                     }
                     else
                     {
@@ -359,10 +363,10 @@ namespace kanban
             {
                 string[] arr = comboBoxEdit8.Text.Split('/');
 
-                if (arr.Length == 2)
+                if (arr.Length == 2 && decimal.TryParse(arr[0], out nTop) && decimal.TryParse(arr[1], out nBottom) && nBottom != 0)
                 {
-                    textEdit2.EditValue = new decimal(2.7) * decimal.Parse(arr[0].ToString())
-                    / decimal.Parse(arr[1].ToString());
+                    textEdit2.EditValue = new decimal(2.7) * nTop
+                    / nBottom;
                 }
                 else
                 {

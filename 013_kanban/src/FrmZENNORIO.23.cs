@@ -280,13 +280,18 @@ namespace kanban
             if (productList.Tables["ProductList"].Rows.Count == 0)
             {
                 //生产表序列表
-                DataSet productId = GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
                 // The next id comes from the single row of gh_product_list_seq: e.g. ID 120 gives
-                // gpl_a_id 121, and the row is moved from 120 to 121. An empty sequence table
-                // makes Rows[0] throw here.
-                int ID = int.Parse(productId.Tables["ProductId"].Rows[0]["ID"].ToString());
-                gpl_a_id = ID + 1;
-                ExecuteUpdate("update gh_product_list_seq set ID = " + gpl_a_id.ToString() + " where ID = " + ID.ToString());
+                // gpl_a_id 121, and the row is moved from 120 to 121; when no row still holds 120,
+                // another user took that id and the sequence is read again. An empty sequence
+                // table makes Rows[0] throw here.
+                int ID;
+                do
+                {
+                    DataSet productId = GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
+                    ID = int.Parse(productId.Tables["ProductId"].Rows[0]["ID"].ToString());
+                    gpl_a_id = ID + 1;
+                }
+                while (ExecuteUpdate("update gh_product_list_seq set ID = " + gpl_a_id.ToString() + " where ID = " + ID.ToString()) == 0);
 
                 // The design width is written into gpl_n_courseLength; the record starts in state
                 // 0, confirmed, with the current user as principal and today's date as the produce
@@ -443,15 +448,24 @@ namespace kanban
         private void gcl_t_code_textEdit_EditValueChanged(object sender, EventArgs e)
         {
             gcl_a_id_lookUpEdit.EditValue = null;
-            // Picks the first cached customer whose code contains the typed text, ignoring case;
-            // later matches are ignored.
+            // Picks the cached customer whose code equals the typed text, ignoring case; failing
+            // that, the first one whose code contains it.
+            object partialMatch = null;
             foreach (DataRow dr in ds_COMMON.gh_customer_list.Rows)
             {
-                if (!IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+                if (!IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Equals(gcl_t_code_textEdit.Text.ToUpper()))
                 {
-                    gcl_a_id_lookUpEdit.EditValue = dr["gcl_a_id"];
+                    partialMatch = dr["gcl_a_id"];
                     break;
                 }
+                if (partialMatch == null && !IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+                {
+                    partialMatch = dr["gcl_a_id"];
+                }
+            }
+            if (partialMatch != null)
+            {
+                gcl_a_id_lookUpEdit.EditValue = partialMatch;
             }
 
             // An empty text is contained in every code, so the loop above would select the first

@@ -43,12 +43,12 @@ namespace kanban
         /// <summary>
         /// The cast throws InvalidCastException if VistaTimeProperties is not a
         /// RepositoryItemButtonEdit. A new array holds only nulls, so the loop creates every button
-        /// before AddRange, and all 1863 are added together.
+        /// before AddRange, and the one button is added.
         /// </summary>
         private void InitializeComponentPart3()
         {
             DevExpress.XtraEditors.Controls.EditorButtonCollection hd = ((RepositoryItemButtonEdit)com_dateEdit_start.Properties.VistaTimeProperties).Buttons;
-            EditorButton[] et = new EditorButton[1863];
+            EditorButton[] et = new EditorButton[1];
             for (int i = 0; i < et.Length; i++)
             {
                 et[i] = new EditorButton();

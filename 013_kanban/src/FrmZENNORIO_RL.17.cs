@@ -151,8 +151,14 @@ namespace kanban
                 }
 
                 // Writes the new id and code back, matching on the id just read, before the order
-                // row is inserted; nGbi_a_id then holds the id the insert uses.
-                ExecuteUpdate("update gh_business_info_seq set id = '" + nGbi_a_id_add + "',page_code = '" + EscapeSql(sGbi_t_code) + "' where id = '" + nGbi_a_id + "'");
+                // row is inserted; nGbi_a_id then holds the id the insert uses. When no row was
+                // changed, another order took this id first and the download is started again
+                // from a fresh read.
+                if (ExecuteUpdate("update gh_business_info_seq set id = '" + nGbi_a_id_add + "',page_code = '" + EscapeSql(sGbi_t_code) + "' where id = '" + nGbi_a_id + "'") == 0)
+                {
+                    DownloadSample(sColorNo, nDelayTime);
+                    return;
+                }
                 nGbi_a_id = nGbi_a_id_add;
             }
 

@@ -29,7 +29,7 @@ namespace kanban
             {
                 // Only runs when no code is present yet, so leaving the category again keeps the
                 // code already assigned.
-                textEdit1.EditValue = GetTypeNextCode(comboBoxEdit10.EditValue.ToString());
+                textEdit1.EditValue = GetTypeNextCode(Convert.ToString(comboBoxEdit10.EditValue));
             }
 
             //RL 工厂的逻辑

@@ -21,11 +21,15 @@ namespace kanban
     internal partial class FrmZENNORIO_RL : ComInputForm
     {
         /// <summary>
-        /// Reacts to every grid cell edit in order: it first rebuilds the label code, then applies
+        /// Reacts to every data cell edit in order: it first rebuilds the label code, then applies
         /// the factory-specific derivations, and last stamps the audit columns.
         /// </summary>
         private void gridView2_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // The label code wraps the colour number in textEdit1's text, e.g. "X" and "A1S2" give
             // "X(A1S2)"; an empty colour number gives "X()".
             if (e.Column == colgsc_t_colorNo)
@@ -287,11 +291,11 @@ namespace kanban
 
         /// <summary>
         /// Converts a "n/d" spec into a width of 2.7*n/d, e.g. "8/4" gives 5.4. Anything other than
-        /// exactly two parts gives 0. A non-numeric part makes decimal.Parse throw, and a zero
-        /// denominator throws a divide-by-zero error.
+        /// exactly two parts, a non-numeric part or a zero denominator gives 0.
         /// </summary>
         private void comboBoxEdit8_SelectedValueChanged(object sender, EventArgs e)
         {
+            decimal nTop, nBottom;
             // For "RL", the conversion only runs when comboBoxEdit10 starts with "R". The reverse
             // conversion below only runs when it does not, so the two handlers never drive each
             // other in that factory.
@@ -300,9 +304,9 @@ namespace kanban
                 if (comboBoxEdit10.Text.StartsWith("R"))
                 {
                     string[] pdgsrs_spec = comboBoxEdit8.Text.Split('/');
-                    if (pdgsrs_spec.Length == 2)
+                    if (pdgsrs_spec.Length == 2 && decimal.TryParse(pdgsrs_spec[0], out nTop) && decimal.TryParse(pdgsrs_spec[1], out nBottom) && nBottom != 0)
                     {
-                        textEdit2.EditValue = 2.7M * decimal.Parse(pdgsrs_spec[0].ToString()) / decimal.Parse(pdgsrs_spec[1].ToString());
+                        textEdit2.EditValue = 2.7M * nTop / nBottom;
                     }
                     else
                     {
@@ -313,9 +317,9 @@ namespace kanban
             else
             {
                 string[] pdgsrs_spec = comboBoxEdit8.Text.Split('/');
-                if (pdgsrs_spec.Length == 2)
+                if (pdgsrs_spec.Length == 2 && decimal.TryParse(pdgsrs_spec[0], out nTop) && decimal.TryParse(pdgsrs_spec[1], out nBottom) && nBottom != 0)
                 {
-                    textEdit2.EditValue = 2.7M * decimal.Parse(pdgsrs_spec[0].ToString()) / decimal.Parse(pdgsrs_spec[1].ToString());
+                    textEdit2.EditValue = 2.7M * nTop / nBottom;
                 }
                 else
                 {

@@ -407,14 +407,19 @@ namespace kanban
             if (dsProductList.Tables["ProductList"].Rows.Count == 0)
             {
                 //引入序列ID
-                DataSet dsProductId = this.GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
                 // The new id is the stored sequence value plus one, for example 1200 gives product
-                // 1201, and the update writes 1201 only where the value is still 1200. Rows[0]
+                // 1201, and the update writes 1201 only where the value is still 1200; when it
+                // changes no row, another user took that id and the sequence is read again. Rows[0]
                 // needs the sequence table to have a row; otherwise an exception reaches the click
                 // handler's generic error.
-                int idOld = int.Parse(dsProductId.Tables["ProductId"].Rows[0]["ID"].ToString());
-                nGpl_a_id = idOld + 1;
-                this.ExecuteUpdate("update gh_product_list_seq set ID = " + nGpl_a_id.ToString() + " where ID = " + idOld.ToString());                
+                int idOld;
+                do
+                {
+                    DataSet dsProductId = this.GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
+                    idOld = int.Parse(dsProductId.Tables["ProductId"].Rows[0]["ID"].ToString());
+                    nGpl_a_id = idOld + 1;
+                }
+                while (this.ExecuteUpdate("update gh_product_list_seq set ID = " + nGpl_a_id.ToString() + " where ID = " + idOld.ToString()) == 0);
                 // The new product gets state 0, confirm '已确认', the current user as principal and
                 // the server date from getDate(). Numeric sample values go in as quoted text.
                 // gpl_n_courseLength receives the sample's design width, and the sample colour and
@@ -669,18 +674,28 @@ namespace kanban
         /// </summary>
         private void gcl_t_code_textEdit_EditValueChanged(object sender, EventArgs e)
         {
-            // The lookup is cleared, then set to the first customer whose code contains the typed
-            // text, ignoring case. Typing "ab" therefore selects a customer coded "XAB1" if that
-            // row comes first.
+            // The lookup is cleared, then set to the customer whose code equals the typed text,
+            // ignoring case, or failing that the first one whose code contains it. Typing "ab"
+            // therefore selects a customer coded "XAB1" if that row comes first and none is "AB".
             this.gcl_a_id_lookUpEdit.EditValue = null;
+            object partialMatch = null;
             foreach (DataRow dr in this.ds_COMMON.gh_customer_list.Rows)
             {
                 if (!this.IsObjectNullOrEmpty(dr["gcl_t_code"])
-                    && dr["gcl_t_code"].ToString().ToUpper().Contains(this.gcl_t_code_textEdit.Text.ToUpper()))
+                    && dr["gcl_t_code"].ToString().ToUpper().Equals(this.gcl_t_code_textEdit.Text.ToUpper()))
                 {
-                    this.gcl_a_id_lookUpEdit.EditValue = dr["gcl_a_id"];
+                    partialMatch = dr["gcl_a_id"];
                     break;
                 }
+                if (partialMatch == null && !this.IsObjectNullOrEmpty(dr["gcl_t_code"])
+                    && dr["gcl_t_code"].ToString().ToUpper().Contains(this.gcl_t_code_textEdit.Text.ToUpper()))
+                {
+                    partialMatch = dr["gcl_a_id"];
+                }
+            }
+            if (partialMatch != null)
+            {
+                this.gcl_a_id_lookUpEdit.EditValue = partialMatch;
             }
             // Empty text is contained in every code, so the loop would pick the first customer
             // that has a code; this resets it to nothing.

@@ -20,7 +20,7 @@ namespace kanban
         {
             this.com_dateEdit_end.EditValue = null;
             this.com_dateEdit_end.Location = new System.Drawing.Point(210, 3);
-            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1888];
+            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < vistaTimeButtons.Length; i++)
             {
                 vistaTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();

@@ -727,7 +727,7 @@ namespace kanban
             // 
             // colgcl_t_code
             // 
-            this.colgcl_t_code.Caption = "客户名称";
+            this.colgcl_t_code.Caption = "客户编码";
             this.colgcl_t_code.FieldName = "gcl_t_code";
             this.colgcl_t_code.Name = "colgcl_t_code";
             this.colgcl_t_code.OptionsColumn.AllowEdit = false;
@@ -737,7 +737,7 @@ namespace kanban
             // 
             // colgcl_t_name
             // 
-            this.colgcl_t_name.Caption = "客户编码";
+            this.colgcl_t_name.Caption = "客户名称";
             this.colgcl_t_name.FieldName = "gcl_t_name";
             this.colgcl_t_name.Name = "colgcl_t_name";
             this.colgcl_t_name.OptionsColumn.AllowEdit = false;

@@ -243,7 +243,14 @@ namespace kanban
                 // failed the checks.
                 gridViewDetailData.Focus();
             }
-            catch (Exception ex) { throw ex; }
+            catch (Exception ex)
+            {
+                // Any failure resets the download and picture flags and is shown to the user.
+                isDownloadSample = false;
+                isReloadPicture1 = true;
+                isReloadPicture2 = true;
+                ShowMessage(ex.Message);
+            }
         }
 
         /// <summary>

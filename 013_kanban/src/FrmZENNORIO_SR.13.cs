@@ -124,7 +124,13 @@ namespace kanban
                 }
                 //插入数据库
                 id = id_new;
-                ExecuteUpdate("update gh_business_info_seq set id = '" + id_new + "',page_code = '" + gbi_t_code + "' where id = '" + id_old + "'");
+                // When no row was changed, another order took this id first and the download is
+                // started again from a fresh read.
+                if (ExecuteUpdate("update gh_business_info_seq set id = '" + id_new + "',page_code = '" + gbi_t_code + "' where id = '" + id_old + "'") == 0)
+                {
+                    DownloadSample(sColorNo, nDelayTime);
+                    return;
+                }
             }
 
             if (!IsObjectNullOrEmpty(gcl_a_id_lookUpEdit.GetColumnValue("gcl_t_code")))

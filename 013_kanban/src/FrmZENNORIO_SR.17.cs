@@ -693,7 +693,7 @@ namespace kanban
                     DataManager tmpDataManager = new DataManager(); // 实例化类
                     tmpDataManager.ReSetOleDbConnection("");
                     // 更新图片
-                    System.Drawing.Image oImage = System.Drawing.Image.FromFile(sFileName);
+                    using (System.Drawing.Image oImage = System.Drawing.Image.FromFile(sFileName))
                     if (!IsObjectNullOrEmpty(oImage))
                     {
                         // The small copy is produced with a size argument of 1200 before both byte
@@ -745,14 +745,17 @@ namespace kanban
                             // file order of fileList decides which one is taken.
                             if (sFileName.Contains(sCode) && sFileName.EndsWith("JPG"))
                             {
-                                System.Drawing.Image oImage = System.Drawing.Image.FromFile(sFileName);
-                                if (IsObjectNullOrEmpty(oImage))
+                                byte[] bySmallImage;
+                                using (System.Drawing.Image oImage = System.Drawing.Image.FromFile(sFileName))
                                 {
-                                    // An empty image result stops the search for this sample
-                                    // instead of trying the next file.
-                                    break;
+                                    if (IsObjectNullOrEmpty(oImage))
+                                    {
+                                        // An empty image result stops the search for this sample
+                                        // instead of trying the next file.
+                                        break;
+                                    }
+                                    bySmallImage = GlobalManager.GetImageByte(GlobalManager.ConvertToSmallImage(oImage, 1200));
                                 }
-                                byte[] bySmallImage = GlobalManager.GetImageByte(GlobalManager.ConvertToSmallImage(oImage, 1200));
 
                                 tmpSqlDataManager.OpenOleDbConnection();
                                 tmpSqlDataManager.BinarySqlUpdate("update gh_sample_list set gsl_b_simulatePicture = ? where gsl_a_id = ?", "gsl_a_id", "gsl_b_simulatePicture", nID, bySmallImage, true);

@@ -143,16 +143,17 @@ namespace kanban
         /// </summary>
         private void comboBoxEdit8_SelectedValueChanged(object sender, EventArgs e)
         {
+            decimal nTop, nBottom;
             if ("RL".Equals(kanban.Common.GlobalManager.FactoryName))
             {
                 if (this.comboBoxEdit10.Text.StartsWith("R"))
                 {
                     string[] strArray = this.comboBoxEdit8.Text.Split(new char[] { '/' });
-                    // Text that does not split into exactly two parts gives 0. Both parts must
-                    // parse as decimals.
-                    if (strArray.Length == 2)
+                    // Text that does not split into exactly two parts gives 0, and so does a part
+                    // that does not parse as a decimal or a zero second part.
+                    if (strArray.Length == 2 && decimal.TryParse(strArray[0], out nTop) && decimal.TryParse(strArray[1], out nBottom) && nBottom != 0)
                     {
-                        this.textEdit2.EditValue = new decimal(2.7) * decimal.Parse(strArray[0].ToString()) / decimal.Parse(strArray[1].ToString());
+                        this.textEdit2.EditValue = new decimal(2.7) * nTop / nBottom;
                     }
                     else
                     {
@@ -163,9 +164,9 @@ namespace kanban
             else
             {
                 string[] strArray2 = this.comboBoxEdit8.Text.Split(new char[] { '/' });
-                if (strArray2.Length == 2)
+                if (strArray2.Length == 2 && decimal.TryParse(strArray2[0], out nTop) && decimal.TryParse(strArray2[1], out nBottom) && nBottom != 0)
                 {
-                    this.textEdit2.EditValue = new decimal(2.7) * decimal.Parse(strArray2[0].ToString()) / decimal.Parse(strArray2[1].ToString());
+                    this.textEdit2.EditValue = new decimal(2.7) * nTop / nBottom;
                 }
                 else
                 {
@@ -181,6 +182,10 @@ namespace kanban
         /// </summary>
         private void gridView2_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // When the colour number changes, whether typed or built below, the code becomes the
             // textEdit1 text with the colour number in brackets, e.g. "T01" and "A1S.B2.NR" give
             // "T01(A1S.B2.NR)".

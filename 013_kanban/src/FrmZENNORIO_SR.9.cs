@@ -128,7 +128,7 @@ namespace kanban
             DataSet dsSampleProxy = GetDataSetFromDB("select gsl_a_id,gsl_t_proxyCode_01,gsl_t_proxyCode_02,gsl_t_proxyCode_03,gsl_t_proxyCode_04,gsl_t_proxyCode_05,gsl_t_proxyCode_06,gsl_t_proxyCode_07,gsl_t_proxyCode_08,gsl_t_proxyCode_09,gsl_t_proxyCode_10,gsl_t_proxyCode_11,gsl_t_proxyCode_12,gsl_t_proxyCode_13,gsl_t_proxyCode_14,gsl_t_proxyCode_15,gsl_t_proxyCode_16,gsl_t_proxyCode_17,gsl_t_proxyCode_18,gsl_t_proxyCode_19 from gh_sample_list where gsl_a_id = " + keyCode.ToString(), "ProxyCode");
             if (dsSampleProxy.Tables["ProxyCode"].Rows.Count > 0)
             {
-                // Proxy codes 01 through 09 are offered in column order, and each is added only
+                // Proxy codes 01 through 19 are offered in column order, and each is added only
                 // when it is not null or empty.
                 DataRow drProxyCode = dsSampleProxy.Tables["ProxyCode"].Rows[0];
                 if (!IsObjectNullOrEmpty(drProxyCode["gsl_t_proxyCode_01"])) { gbi_t_productProxyCode_textEdit.Properties.Items.Add(drProxyCode["gsl_t_proxyCode_01"].ToString()); }
@@ -140,6 +140,7 @@ namespace kanban
                 if (!IsObjectNullOrEmpty(drProxyCode["gsl_t_proxyCode_07"])) { gbi_t_productProxyCode_textEdit.Properties.Items.Add(drProxyCode["gsl_t_proxyCode_07"].ToString()); }
                 if (!IsObjectNullOrEmpty(drProxyCode["gsl_t_proxyCode_08"])) { gbi_t_productProxyCode_textEdit.Properties.Items.Add(drProxyCode["gsl_t_proxyCode_08"].ToString()); }
                 if (!IsObjectNullOrEmpty(drProxyCode["gsl_t_proxyCode_09"])) { gbi_t_productProxyCode_textEdit.Properties.Items.Add(drProxyCode["gsl_t_proxyCode_09"].ToString()); }
+                for (int i = 10; i <= 19; i++) { if (!IsObjectNullOrEmpty(drProxyCode["gsl_t_proxyCode_" + i])) { gbi_t_productProxyCode_textEdit.Properties.Items.Add(drProxyCode["gsl_t_proxyCode_" + i].ToString()); } }
             }
 
             // int.Equals(object) is true only when the cell holds a boxed Int32 equal to 1. A null
