@@ -292,8 +292,19 @@ namespace kanban
             // Writes the grid's current view to a fixed file in the preview folder under the
             // startup path, replacing the previous export. The file is then opened with whatever
             // program Windows associates with .xls.
-            gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+            try
+            {
+                gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void com_btn_delete_Click(object sender, EventArgs e)
