@@ -385,9 +385,20 @@ namespace kanban
             }
             // The spreadsheet always goes to the same file under the preview folder, so each
             // export replaces the previous one.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
-            // Process.Start on the file path opens it with the program associated with .xls files.
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+                // Process.Start on the file path opens it with the program associated with .xls files.
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
 
         }
        
