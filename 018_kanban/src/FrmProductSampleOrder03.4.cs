@@ -216,8 +216,19 @@ namespace kanban
             // ExportToXls writes the rows and columns gridView1 currently shows to a fixed file in
             // the preview folder under the startup path, replacing any earlier export. The next
             // line opens that file with whatever program Windows associates with .xls.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\SampleOrder.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\SampleOrder.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\SampleOrder.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\SampleOrder.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// Opens the edit module with id -1, where edit passes the real wpo_a_id. It then
