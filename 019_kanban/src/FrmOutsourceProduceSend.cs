@@ -445,8 +445,19 @@ namespace kanban
             // The export is written to a fixed file in the preview folder under the program
             // directory, replacing the previous export each time. The file is then opened with the
             // program associated with .xls files.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\OutsourceProduceSend.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\OutsourceProduceSend.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\OutsourceProduceSend.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\OutsourceProduceSend.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

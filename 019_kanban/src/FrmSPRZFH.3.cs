@@ -576,8 +576,19 @@ namespace kanban
         {
             // The second grid view is exported to a fixed file under the startup path, replacing
             // any earlier export, and then opened.
-            bandedGridView2.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\ArrangeSendReceive.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\ArrangeSendReceive.xls");
+            try
+            {
+                bandedGridView2.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\ArrangeSendReceive.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\ArrangeSendReceive.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// [功能描述]批量复制发货匹

@@ -35,8 +35,19 @@ namespace kanban
 
         private void simpleButton_ToExcelList_Click(object sender, EventArgs e)
         {
-            gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\ArrangeSendList.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\ArrangeSendList.xls");
+            try
+            {
+                gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\ArrangeSendList.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\ArrangeSendList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

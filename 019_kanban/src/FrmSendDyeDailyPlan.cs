@@ -1148,8 +1148,19 @@ namespace kanban
             // Exports only the plan grid, to a fixed file under the preview folder of the startup
             // directory. The file is overwritten on each export and then opened with its
             // associated program.
-            gridView2.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\preview\\SendDyeDailyPlanSheet.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\preview\\SendDyeDailyPlanSheet.xls");
+            try
+            {
+                gridView2.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\preview\\SendDyeDailyPlanSheet.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\preview\\SendDyeDailyPlanSheet.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
