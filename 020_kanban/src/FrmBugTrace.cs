@@ -282,14 +282,28 @@ namespace kanban
         {
             if (xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
             {
-                gridView1.ExportToXls(Application.StartupPath + "\\preview\\BugTrace.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\BugTrace.xls");
+                try
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\preview\\BugTrace.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\BugTrace.xls");
+                }
+                catch (System.IO.IOException)
+                {
+                    this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+                }
                 return;
             }
             if (xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
             {
-                this.gridView3.ExportToXls(Application.StartupPath + "\\preview\\BugDeal.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\BugDeal.xls");
+                try
+                {
+                    this.gridView3.ExportToXls(Application.StartupPath + "\\preview\\BugDeal.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\BugDeal.xls");
+                }
+                catch (System.IO.IOException)
+                {
+                    this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+                }
             }
         }
 

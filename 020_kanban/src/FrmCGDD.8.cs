@@ -562,10 +562,17 @@ namespace kanban
                 colgsi_i_change_state.Visible = false;
                 colgsi_i_sample_state.Visible = false;
 
-                gridView1.ExportToXls(Application.StartupPath + @"\MaterialPurchaseDetail.xls");
-                // Process.Start on a file path opens it through its file association; no program
-                // is named in the code.
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialPurchaseDetail.xls");
+                try
+                {
+                    gridView1.ExportToXls(Application.StartupPath + @"\MaterialPurchaseDetail.xls");
+                    // Process.Start on a file path opens it through its file association; no program
+                    // is named in the code.
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialPurchaseDetail.xls");
+                }
+                catch (System.IO.IOException)
+                {
+                    this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+                }
 
                 colgsi_i_verify_state.Visible = true;
                 colgsi_i_close_state.Visible = true;
@@ -577,18 +584,39 @@ namespace kanban
             {
                 // The three remaining tabs export their grids as shown, without changing any
                 // columns first.
-                gridView8.ExportToXls(Application.StartupPath + @"\MaterialUseTrace.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialUseTrace.xls");
+                try
+                {
+                    gridView8.ExportToXls(Application.StartupPath + @"\MaterialUseTrace.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialUseTrace.xls");
+                }
+                catch (System.IO.IOException)
+                {
+                    this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+                }
             }
             else if (xtraTabControl3.SelectedTabPage == xtraTabPage7)
             {
-                gridView9.ExportToXls(Application.StartupPath + @"\OrderMaterialTotal.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\OrderMaterialTotal.xls");
+                try
+                {
+                    gridView9.ExportToXls(Application.StartupPath + @"\OrderMaterialTotal.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\OrderMaterialTotal.xls");
+                }
+                catch (System.IO.IOException)
+                {
+                    this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+                }
             }
             else if (xtraTabControl3.SelectedTabPage == xtraTabPage8)
             {
-                gridView11.ExportToXls(Application.StartupPath + @"\MaterialMakeColor.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialMakeColor.xls");
+                try
+                {
+                    gridView11.ExportToXls(Application.StartupPath + @"\MaterialMakeColor.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialMakeColor.xls");
+                }
+                catch (System.IO.IOException)
+                {
+                    this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+                }
             }
         }
         

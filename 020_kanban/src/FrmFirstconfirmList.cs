@@ -71,8 +71,15 @@ namespace kanban
         {
             // Each export overwrites the same file under the preview folder, then opens it with
             // the associated application.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\FirstconfirmList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\FirstconfirmList.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\FirstconfirmList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\FirstconfirmList.xls");
+            }
+            catch (System.IO.IOException)
+            {
+                GlobalManager.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+            }
         }
     }
 }

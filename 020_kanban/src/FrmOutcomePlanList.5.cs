@@ -41,8 +41,15 @@ namespace kanban
         {
             // The file name is fixed, so each export overwrites the previous file, and
             // Process.Start opens it with the program the system associates with .xls files.
-            gridView8.ExportToXls(Application.StartupPath + "\\ProuctBoxTrace.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\ProuctBoxTrace.xls");
+            try
+            {
+                gridView8.ExportToXls(Application.StartupPath + "\\ProuctBoxTrace.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\ProuctBoxTrace.xls");
+            }
+            catch (System.IO.IOException)
+            {
+                this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+            }
         }
         #endregion
 

@@ -287,8 +287,15 @@ namespace kanban
         {
             // Writes the whole grid to one fixed file next to the executable, replacing the
             // previous export, then opens it with the program registered for .xls files.
-            this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\ArrangeOrder.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\ArrangeOrder.xls");
+            try
+            {
+                this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\ArrangeOrder.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\ArrangeOrder.xls");
+            }
+            catch (System.IO.IOException)
+            {
+                this.ShowErrorMessage("导出Excel时发生错误，请先关闭已打开的文件");
+            }
         }
 
         /// <summary>
