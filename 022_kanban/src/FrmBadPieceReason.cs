@@ -120,8 +120,19 @@ namespace kanban
         {
             // Each export writes to the same file name under the startup folder, and then the file
             // is opened with its associated program.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\BadPieceReason.xls");
-            Process.Start(Application.StartupPath + "\\preview\\BadPieceReason.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\BadPieceReason.xls");
+                Process.Start(Application.StartupPath + "\\preview\\BadPieceReason.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
     }

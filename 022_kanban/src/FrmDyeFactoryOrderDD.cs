@@ -169,8 +169,19 @@ namespace kanban
         {
             // Exports what gridView1 currently shows, to the same file under the application
             // folder every time, then opens that file with the shell's associated program.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 

@@ -64,10 +64,21 @@ namespace kanban
 
         private void simpleButton_outcomeToExcel_Click(object sender, EventArgs e)
         {
-            this.gridView1.ExportToXls(Application.StartupPath + @"\preview\DDMaterialInstock.xls");
-            // Opens the file just written with whatever program the system associates with .xls
-            // files.
-            Process.Start(Application.StartupPath + @"\preview\DDMaterialInstock.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + @"\preview\DDMaterialInstock.xls");
+                // Opens the file just written with whatever program the system associates with .xls
+                // files.
+                Process.Start(Application.StartupPath + @"\preview\DDMaterialInstock.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void simpleButton_query_Click(object sender, EventArgs e)

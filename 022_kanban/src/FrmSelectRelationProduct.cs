@@ -985,14 +985,9 @@ namespace kanban
             if (ProductDS.Tables["ProductList"].Rows.Count == 0)
             {
                 // New ids come from gh_product_list_seq. If the table holds 1200, the product gets
-                // 1201 and the table is moved from 1200 to 1201. The update runs before the
-                // insert.
-                DataSet productIDDS = GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
-                int productId = int.Parse(productIDDS.Tables["ProductId"].Rows[0]["ID"].ToString());
-                // The first row of the sequence table is read, so that table must have a row or
-                // this throws.
-                gpl_a_id = productId + 1;
-                ExecuteUpdate("update gh_product_list_seq set ID = " + gpl_a_id.ToString() + " where ID = " + productId.ToString());
+                // 1201 and the table is moved from 1200 to 1201, read again when another client
+                // moved it in between. The update runs before the insert.
+                gpl_a_id = kanban.Common.GlobalManager.GetNextSeqId("gh_product_list_seq", 1);
                 ExecuteUpdate("insert into gh_product_list(gpl_a_id,gpl_t_series,gpl_t_code,gpl_t_colorNo,gut_a_id,gpl_t_unit,gpl_n_coursePiece,gpl_t_needleDistance,gpl_n_needlePiece,gpl_n_courseWidth,gpl_n_courseLength,gpl_d_produceDate,gpl_i_state,gpl_t_principal,gpl_t_confirm,gsc_a_id,gsl_a_id,gpl_n_NeedleSize) values(" + gpl_a_id.ToString() + ",'" + EscapeSqlText(gpl_t_series) + "','" + EscapeSqlText(gpl_t_code) + "','" + EscapeSqlText(gpl_t_colorNo) + "'," + gut_a_id.ToString() + ",'" + EscapeSqlText(gpl_t_unit) + "','" + gpl_n_coursePiece.ToString() + "','" + EscapeSqlText(gpl_t_needleDistance) + "','" + gpl_n_needlePiece.ToString() + "','" + gpl_n_courseWidth.ToString() + "','" + gpl_n_courseLength.ToString() + "',getDate(),0,'" + EscapeSqlText(kanban.Common.GlobalManager.UserName) + "','已确认'," + gsc_a_id.ToString() + "," + gsl_a_id.ToString() + ",'" + gpl_n_NeedleSize.ToString() + "')");
                 if (!IsObjectNullOrEmpty(gsl_b_smallPicture))
                 {

@@ -1277,7 +1277,7 @@ namespace kanban.Common
 					oSaveDialog.Filter = "Excel文件(*.xls)|*.xls";
 					if (System.Windows.Forms.DialogResult.OK == oSaveDialog.ShowDialog())
 					{
-						String s = oSaveDialog.InitialDirectory + oSaveDialog.FileName;
+						String s = oSaveDialog.FileName;
 						ExportExcel(s);
 					}
 				}

@@ -47,6 +47,7 @@ namespace kanban.Common
             // close or open through it on every path. That includes the path where an exception
             // was caught.
             ExcelManager objExcelManager = new ExcelManager();
+            bool bSaved = false;
 
             // Every query, parse, Excel call and file operation below runs inside this block. Any
             // exception skips the rest, including SaveCopyAs and the exported-state update, and
@@ -3116,6 +3117,7 @@ namespace kanban.Common
                 // The workbook is saved under the caller's file name. That name is then the file
                 // the finally block opens when isPrint is false.
                 objExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
                 // 导出后更新业务单的导出时间和导出状态
                 string sqlFabCom = "update gh_business_info set gbi_d_outcome_time = convert(varchar(100),getDate(),23),gbi_i_outcome_state = 1 " +
                     "where gbi_d_income_time is not null and gbi_d_outcome_time is null and gbi_a_id = " + gbi_a_id;
@@ -3137,19 +3139,24 @@ namespace kanban.Common
                 if (isPrint)
                 {
                     // The sheet is printed before the manager is closed, while the workbook is
-                    // still open.
-                    objExcelManager.PrintSheet();
+                    // still open, once the copy was saved.
+                    if (bSaved)
+                    {
+                        objExcelManager.PrintSheet();
+                    }
                     objExcelManager.close();
                 }
                 else
                 {
-                    // The manager is closed first, then the shell opens the saved file with the
-                    // program registered for its extension. If no file was saved at that path,
-                    // Process.Start throws.
+                    // The manager is closed first, then, once the copy was saved, the shell opens
+                    // the saved file with the program registered for its extension.
                     objExcelManager.close();
-                    System.Diagnostics.ProcessStartInfo info = new ProcessStartInfo();
-                    info.FileName = sFileSaveAsName;
-                    Process.Start(info);
+                    if (bSaved)
+                    {
+                        System.Diagnostics.ProcessStartInfo info = new ProcessStartInfo();
+                        info.FileName = sFileSaveAsName;
+                        Process.Start(info);
+                    }
                 }
             }
         }

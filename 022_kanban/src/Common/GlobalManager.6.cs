@@ -26,6 +26,7 @@ namespace kanban.Common
         {
             string sTemplatePath = Application.StartupPath + "\\excel\\模板 - 材料出染工艺单.xls";
             ExcelManager oExcelManager = new ExcelManager();
+            bool bSaved = false;
 
             try
             {
@@ -98,6 +99,7 @@ namespace kanban.Common
                 }
 
                 oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             catch
             {
@@ -107,13 +109,19 @@ namespace kanban.Common
             {
                 if (isPrint)
                 {
-                    oExcelManager.PrintSheet();
+                    if (bSaved)
+                    {
+                        oExcelManager.PrintSheet();
+                    }
                     oExcelManager.close();
                 }
                 else
                 {
                     oExcelManager.close();
-                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                    if (bSaved)
+                    {
+                        System.Diagnostics.Process.Start(sFileSaveAsName);
+                    }
                 }
             }
         }
@@ -128,6 +136,7 @@ namespace kanban.Common
         {
             string sTemplatePath = Application.StartupPath + "\\excel\\模板 - 大货出染工艺单.xls";
             ExcelManager oExcelManager = new ExcelManager();
+            bool bSaved = false;
 
             try
             {
@@ -478,6 +487,7 @@ namespace kanban.Common
                 }
 
                 oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             catch
             {
@@ -487,13 +497,19 @@ namespace kanban.Common
             {
                 if (isPrint)
                 {
-                    oExcelManager.PrintSheet();
+                    if (bSaved)
+                    {
+                        oExcelManager.PrintSheet();
+                    }
                     oExcelManager.close();
                 }
                 else
                 {
                     oExcelManager.close();
-                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                    if (bSaved)
+                    {
+                        System.Diagnostics.Process.Start(sFileSaveAsName);
+                    }
                 }
             }
         }
