@@ -600,8 +600,19 @@ namespace kanban
             // Writes the grid view to preview\ProductIncome.xls under the program folder,
             // replacing the previous export. It then opens the file with the shell's default
             // program for .xls.
-            gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\preview\\ProductIncome.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\preview\\ProductIncome.xls");
+            try
+            {
+                gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\preview\\ProductIncome.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\preview\\ProductIncome.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
