@@ -545,6 +545,10 @@ namespace kanban
 
         private void gridView3_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // PostEditor pushes any pending editor value into the row first, so the
             // Get/SetFocusedRowCellValue calls below see the current data.
             gridView3.PostEditor();

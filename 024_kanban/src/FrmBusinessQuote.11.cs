@@ -58,10 +58,11 @@ namespace kanban
             }
 
             string[] needles = gsl_t_needleDistance.Split('/');
-            if (needles.Length == 2)
+            int needTop, needBottom;
+            if (needles.Length == 2 && int.TryParse(needles[0], out needTop) && int.TryParse(needles[1], out needBottom) && needBottom != 0)
             {
                 //  分针
-                decimal needNum = int.Parse(needles[0]) / int.Parse(needles[1]);
+                decimal needNum = needTop / needBottom;
             }
 
             // Returns one row per material of the sample colour; the loop reads only the type and

@@ -35,17 +35,26 @@ namespace kanban
             // previous customer.
             gcl_a_id_lookUpEdit.EditValue = null;
 
+            object partialMatch = null;
             foreach (DataRow r in ds_COMMON.gh_customer_list.Rows)
             {
-                // This is a case-insensitive substring test, and the first matching row in table
-                // order wins, so "ab" selects "XAB1" if that row comes before "AB". Empty text
-                // matches the first row with a non-empty code, since every string contains the
-                // empty string.
-                if (!IsObjectNullOrEmpty(r["gcl_t_code"]) && r["gcl_t_code"].ToString().ToUpper().Contains(searchCustomer_textEdit.Text.ToUpper()))
+                // This is a case-insensitive test: an exact code wins, otherwise the first row in
+                // table order whose code contains the text, so "ab" selects "AB" even if "XAB1"
+                // comes first. Empty text matches the first row with a non-empty code, since every
+                // string contains the empty string.
+                if (!IsObjectNullOrEmpty(r["gcl_t_code"]) && r["gcl_t_code"].ToString().ToUpper().Equals(searchCustomer_textEdit.Text.ToUpper()))
                 {
-                    gcl_a_id_lookUpEdit.EditValue = r["gcl_a_id"];
+                    partialMatch = r["gcl_a_id"];
                     break;
                 }
+                if (partialMatch == null && !IsObjectNullOrEmpty(r["gcl_t_code"]) && r["gcl_t_code"].ToString().ToUpper().Contains(searchCustomer_textEdit.Text.ToUpper()))
+                {
+                    partialMatch = r["gcl_a_id"];
+                }
+            }
+            if (partialMatch != null)
+            {
+                gcl_a_id_lookUpEdit.EditValue = partialMatch;
             }
         }
 

@@ -525,8 +525,19 @@ namespace kanban
         /// </summary>
         private void simpleButton_batchPriceOutcomeExcel_Click(object sender, EventArgs e)
         {
-            this.gridView3.ExportToXls(Application.StartupPath + @"\batchPriceQuoteList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\batchPriceQuoteList.xls");
+            try
+            {
+                this.gridView3.ExportToXls(Application.StartupPath + @"\batchPriceQuoteList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\batchPriceQuoteList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
     }
 }

@@ -161,8 +161,13 @@ namespace kanban
                 num1 = int.Parse(thisMonth) * 10000 + 1;
             }
             // The number is written back at once, so it counts as used even if no quote is ever
-            // saved under it.
-            GlobalManager.ExecuteUpdate("update gh_business_quote_seq set page_code = '" + num1.ToString() + "'");
+            // saved under it. It is written only while the row still holds the value read; when
+            // another client took a number in between, the next number is worked out again.
+            if (0 == GlobalManager.ExecuteUpdate("update gh_business_quote_seq set page_code = '" + num1.ToString() + "' where isnull(page_code,'') = '" + lastMonth.Replace("'", "''") + "'") && ds_OutcomeOutcomeSeq.Tables["MaxOutcomeCode"].Rows.Count > 0)
+            {
+                simpleButton_createQuoteCode_Click(sender, e);
+                return;
+            }
             this.gbq_t_code_textEdit.Text = "BJ" + num1.ToString();
         }
 

@@ -28,9 +28,10 @@ namespace kanban
     {
         /// <summary>
         /// Picks a customer in the lookup from typed text by checking rows of gh_customer_list in
-        /// table order. The first row whose gcl_t_code contains the text, ignoring case, is
-        /// selected. For example, typing "ab" selects the first code such as "XAB01". Empty text
-        /// matches the first row that has any code, because every string contains the empty string.
+        /// table order. The row whose gcl_t_code equals the text, ignoring case, is selected, or
+        /// failing that the first row whose code contains it. For example, typing "ab" selects the
+        /// first code such as "XAB01" when no code is "AB". Empty text matches the first row that
+        /// has any code, because every string contains the empty string.
         /// </summary>
         private void searchCustomer_textEdit_EditValueChanged(object sender, EventArgs e)
         {
@@ -38,20 +39,29 @@ namespace kanban
             // of keeping the previous customer.
             this.gcl_a_id_lookUpEdit.EditValue = null;
 
+            object partialMatch = null;
             foreach (DataRow dataRow in this.ds_COMMON.gh_customer_list.Rows)
             {
                 // Rows with a null or empty code are skipped, so calling ToString on them can
                 // never produce a match.
                 if (!IsObjectNullOrEmpty(dataRow["gcl_t_code"]))
                 {
-                    if (dataRow["gcl_t_code"].ToString().ToUpper().Contains(this.searchCustomer_textEdit.Text.ToUpper()))
+                    if (dataRow["gcl_t_code"].ToString().ToUpper().Equals(this.searchCustomer_textEdit.Text.ToUpper()))
                     {
-                        // The first match wins, and later rows that also contain the text are
-                        // never considered.
-                        this.gcl_a_id_lookUpEdit.EditValue = dataRow["gcl_a_id"];  
+                        // An exact code wins at once.
+                        partialMatch = dataRow["gcl_a_id"];
                         break;
                     }
+                    if (partialMatch == null && dataRow["gcl_t_code"].ToString().ToUpper().Contains(this.searchCustomer_textEdit.Text.ToUpper()))
+                    {
+                        // Otherwise the first row that contains the text is kept.
+                        partialMatch = dataRow["gcl_a_id"];
+                    }
                 }
+            }
+            if (partialMatch != null)
+            {
+                this.gcl_a_id_lookUpEdit.EditValue = partialMatch;
             }
         }
 

@@ -39,6 +39,10 @@ namespace kanban
         /// </summary>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // nId stays -1 when the focused row has no id, and the update statements below then
             // match on -1.
             int nId = -1;
@@ -590,8 +594,19 @@ namespace kanban
                 colgbf_i_verify_state.Visible = false;
                 colgbf_i_printState.Visible = false;
                 colgbf_i_outcomeState.Visible = false;
-                gridView1.ExportToXls(Application.StartupPath + "\\preview\\FindFlowerList.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\FindFlowerList.xls");
+                try
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\preview\\FindFlowerList.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\FindFlowerList.xls");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
                 colgbf_i_verify_state.Visible = true;
                 colgbf_i_printState.Visible = true;
                 colgbf_i_outcomeState.Visible = true;
@@ -599,8 +614,19 @@ namespace kanban
             }
             if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
             {
-                gridView2.ExportToXls(Application.StartupPath + "\\preview\\FindFlowerStatistic.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\FindFlowerStatistic.xls");
+                try
+                {
+                    gridView2.ExportToXls(Application.StartupPath + "\\preview\\FindFlowerStatistic.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\FindFlowerStatistic.xls");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
         #endregion  

@@ -2272,7 +2272,11 @@ namespace kanban
         /// <param name="e"></param>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            // Saves each committed cell edit at once; there is no separate save step. Ids come
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
+            // Saves each committed data cell edit at once; there is no separate save step. Ids come
             // from the focused row, which is the row being edited, and a missing id stays -1, so
             // the update below matches no row.
             int iGsdAId = -1;
@@ -2670,8 +2674,19 @@ namespace kanban
         {
             // Exports the grid as currently shown (filters, sort, grouping) to one fixed file in
             // the start folder, replacing it each time, then opens it.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\MaterialDye.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\MaterialDye.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\MaterialDye.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\MaterialDye.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

@@ -1631,7 +1631,7 @@ namespace kanban
                     DataSet ds2 = GetDataSetFromDB("select gh_material_incomedetail.gmid_t_storePosition from gh_material_incomedetail left outer join gh_stock_detail on gh_stock_detail.gsd_a_id = gh_material_incomedetail.gsd_a_id where gh_stock_detail.goi_a_id = " + goi_a_id.ToString() + " and gh_stock_detail.gpl_a_id = " + gpl_a_id.ToString() + " and gh_stock_detail.gmc_a_id = " + gmc_a_id.ToString(), "MaterialIncome");
                     foreach (DataRow drMaterial in ds2.Tables["MaterialIncome"].Rows)
                     {
-                        if (!IsObjectNullOrEmpty(drMaterial["gmid_t_storePosition"]) && !gmid_t_storePosition.Contains(drMaterial["gmid_t_storePosition"].ToString()))
+                        if (!IsObjectNullOrEmpty(drMaterial["gmid_t_storePosition"]) && !(" " + gmid_t_storePosition).Contains(" " + drMaterial["gmid_t_storePosition"].ToString() + " "))
                         {
                             gmid_t_storePosition = gmid_t_storePosition + drMaterial["gmid_t_storePosition"].ToString() + " ";
                         }
@@ -2203,8 +2203,8 @@ namespace kanban
         /// <summary>
         /// Copies the double-clicked stock row's lot and bin onto the focused request row and saves
         /// both. A value is appended after a space only when its text does not already occur in the
-        /// request's cell. For example, lot cell "A12 " plus lot B07 becomes "A12  B07", and an
-        /// empty cell plus B07 becomes " B07".
+        /// request's cell (a bin only as a whole space-separated entry). For example, lot cell
+        /// "A12 " plus lot B07 becomes "A12  B07", and an empty cell plus B07 becomes " B07".
         /// </summary>
         private void gridView2_DoubleClick(object sender, EventArgs e)
         {
@@ -2230,13 +2230,13 @@ namespace kanban
                 {
                     sMaterialRequestStorePosition = gridView1.GetFocusedRowCellValue(colgmr_t_storePosition).ToString();
                 }
-                // The containment test is plain substring matching, so picking an empty lot or bin
-                // never changes that cell.
+                // The lot test is plain substring matching and the bin test matches whole
+                // space-separated entries; picking an empty lot or bin never changes that cell.
                 if (!sMaterialRequestLotNumber.Contains(gmid_t_lotNumber))
                 {
                     sMaterialRequestLotNumber = sMaterialRequestLotNumber + " " + gmid_t_lotNumber;
                 }
-                if (!sMaterialRequestStorePosition.Contains(gmid_t_storePosition))
+                if (!IsObjectNullOrEmpty(gmid_t_storePosition) && !(" " + sMaterialRequestStorePosition + " ").Contains(" " + gmid_t_storePosition + " "))
                 {
                     sMaterialRequestStorePosition = sMaterialRequestStorePosition + " " + gmid_t_storePosition;
                 }

@@ -314,14 +314,15 @@ namespace kanban
             }
             else
             {
-                // An empty gauge splits into one part, so the allowance stays 0. int.Parse throws
-                // if either part is not a number.
+                // An empty gauge splits into one part, so the allowance stays 0. It also stays 0
+                // if either part is not an integer or the second part is zero.
                 string[] temp_width_compoment = gsl_t_needleDistance.Split('/');
-                if (temp_width_compoment.Length == 2)
+                int temp_comp_top, temp_comp_bottom;
+                if (temp_width_compoment.Length == 2 && int.TryParse(temp_width_compoment[0], out temp_comp_top) && int.TryParse(temp_width_compoment[1], out temp_comp_bottom) && temp_comp_bottom != 0)
                 {
                     // Integer division drops any remainder: "28/4" gives 7 and an allowance of
                     // 2310, and "10/4" gives 2 and 660.
-                    int temp_comp_width = int.Parse(temp_width_compoment[0]) / int.Parse(temp_width_compoment[1]);
+                    int temp_comp_width = temp_comp_top / temp_comp_bottom;
                     pieceFixedMarginNeedle = 330 * temp_comp_width;
                 }
             }

@@ -1254,6 +1254,10 @@ namespace kanban
         /// </summary>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // The key is read before either branch runs; with no key GetListPageRelationKeyCode
             // shows an error and returns -1.
             int nGbiAId = GetListPageRelationKeyCode();
@@ -2373,10 +2377,21 @@ namespace kanban
         /// </summary>
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
-            this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\SampleDye.xls");
+            try
+            {
+                this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\SampleDye.xls");
 
-            // 打开EXCEL文件
-            Process.Start(System.Windows.Forms.Application.StartupPath + "\\SampleDye.xls");
+                // 打开EXCEL文件
+                Process.Start(System.Windows.Forms.Application.StartupPath + "\\SampleDye.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 

@@ -249,20 +249,22 @@ namespace kanban
                 int gsl_n_needleDensity = 0;
                 // Needle distance is expected as "a/b". For example "28/2" gives 14; integer
                 // division truncates, so "28/3" gives 9. An empty value splits into one part and
-                // leaves the density at 0.
+                // leaves the density at 0, as does a non-integer part or a zero second part.
                 string[] Arr_needleDensity = gsl_t_needleDistance.Split('/');
-                if (Arr_needleDensity.Length == 2)
+                int nNeedleTop, nNeedleBottom;
+                if (Arr_needleDensity.Length == 2 && int.TryParse(Arr_needleDensity[0], out nNeedleTop) && int.TryParse(Arr_needleDensity[1], out nNeedleBottom) && nNeedleBottom != 0)
                 {
-                    gsl_n_needleDensity = int.Parse(Arr_needleDensity[0]) / int.Parse(Arr_needleDensity[1]);
+                    gsl_n_needleDensity = nNeedleTop / nNeedleBottom;
                 }
                 // Falls back to the needle density when the roll-needle value is not in "a/b"
-                // form.
+                // form with integer parts and a nonzero second part.
                 int gsl_i_oneCycleRollNum = gsl_n_needleDensity;
 
                 string[] Arr_oneCycleRollNum = gsl_t_rollNeedle.Split('/');
-                if (Arr_oneCycleRollNum.Length == 2)
+                int nRollTop, nRollBottom;
+                if (Arr_oneCycleRollNum.Length == 2 && int.TryParse(Arr_oneCycleRollNum[0], out nRollTop) && int.TryParse(Arr_oneCycleRollNum[1], out nRollBottom) && nRollBottom != 0)
                 {
-                    gsl_i_oneCycleRollNum = int.Parse(Arr_oneCycleRollNum[0]) / int.Parse(Arr_oneCycleRollNum[1]);
+                    gsl_i_oneCycleRollNum = nRollTop / nRollBottom;
                 }
                 // Example: piece needle length 100 and 10 pieces give 2 × 100 × 0.83 × 10 = 1660.
                 // Fixed margin 2, margin needle 10 and 1 fan give 2 × 10 × 3.2 × 1 = 64.
@@ -313,6 +315,10 @@ namespace kanban
 
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // If no row is focused this shows an error and returns -1, and the update below then
             // targets gbi_a_id = -1.
             int gbi_a_id = GetListPageRelationKeyCode();

@@ -181,11 +181,12 @@ namespace kanban
                         // division. For example, "12/3" gives 4 and "10/4" gives 2. An empty value
                         // splits into a single empty part, and a value with no slash or with two
                         // slashes does not give exactly two parts; in both cases the distance
-                        // stays 0. A non-numeric part throws FormatException.
+                        // stays 0. A non-integer part or a zero second part also leaves 0.
                         string[] needleColmRow = strgsl_t_needleDistance.Split('/');
-                        if (needleColmRow.Length == 2)
+                        int intNeedleTop, intNeedleBottom;
+                        if (needleColmRow.Length == 2 && Int32.TryParse(needleColmRow[0], out intNeedleTop) && Int32.TryParse(needleColmRow[1], out intNeedleBottom) && intNeedleBottom != 0)
                         {
-                            intNeedleDis = Int32.Parse(needleColmRow[0]) / Int32.Parse(needleColmRow[1]);
+                            intNeedleDis = intNeedleTop / intNeedleBottom;
                         }
 
                         // The material query runs once per order and filters on the order's
@@ -295,9 +296,10 @@ namespace kanban
                             // from gsl_t_needleDistance is used.
                             int idx1_2 = intNeedleDis;
                             string[] rollNeedleColomRow = strgsm_t_rollNeedle.Split('/');
-                            if (rollNeedleColomRow.Length == 2)
+                            int intRollTop, intRollBottom;
+                            if (rollNeedleColomRow.Length == 2 && Int32.TryParse(rollNeedleColomRow[0], out intRollTop) && Int32.TryParse(rollNeedleColomRow[1], out intRollBottom) && intRollBottom != 0)
                             {
-                                idx1_2 = Int32.Parse(rollNeedleColomRow[0]) / Int32.Parse(rollNeedleColomRow[1]);
+                                idx1_2 = intRollTop / intRollBottom;
                             }
 
                             // This is the piece part of the thread length. For example, with a
@@ -539,9 +541,10 @@ namespace kanban
                         // the distance at 0.
                         int intNeedleDis = 0;
                         string[] needleColmRow = strgsl_t_needleDistance.Split('/');
-                        if (needleColmRow.Length == 2)
+                        int intNeedleTop, intNeedleBottom;
+                        if (needleColmRow.Length == 2 && Int32.TryParse(needleColmRow[0], out intNeedleTop) && Int32.TryParse(needleColmRow[1], out intNeedleBottom) && intNeedleBottom != 0)
                         {
-                            intNeedleDis = Int32.Parse(needleColmRow[0]) / Int32.Parse(needleColmRow[1]);
+                            intNeedleDis = intNeedleTop / intNeedleBottom;
                         }
 
 
@@ -713,9 +716,10 @@ namespace kanban
                             // distance, using the same "a/b" rule as before.
                             int idx1_2 = intNeedleDis;
                             string[] rollNeedleColomRow = strgsm_t_rollNeedle.Split('/');
-                            if (rollNeedleColomRow.Length == 2)
+                            int intRollTop, intRollBottom;
+                            if (rollNeedleColomRow.Length == 2 && Int32.TryParse(rollNeedleColomRow[0], out intRollTop) && Int32.TryParse(rollNeedleColomRow[1], out intRollBottom) && intRollBottom != 0)
                             {
-                                idx1_2 = Int32.Parse(rollNeedleColomRow[0]) / Int32.Parse(rollNeedleColomRow[1]);
+                                idx1_2 = intRollTop / intRollBottom;
                             }
 
                             // The length arithmetic is the same as in the LC branch, including the

@@ -582,6 +582,10 @@ namespace kanban
         /// <param name="e"></param>
         private void gridView2_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // The ids come from gridView2's focused row, not from e.RowHandle. Each is -1 when its
             // cell is empty.
             int gbi_a_id = -1;

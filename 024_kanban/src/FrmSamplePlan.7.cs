@@ -373,11 +373,12 @@ namespace kanban
                     }
                     int tmpPieceNeedle = 0;
                     // An "a/b" needle distance gives the integer a/b, so "12/5" gives 2. Any other
-                    // shape leaves 0, non-numeric parts throw, and the catch below shows them.
+                    // shape, a non-integer part or a zero second part leaves 0.
                     string[] tmpgsl_t_needleDistanceArray = tmpgsl_t_needleDistance.Split('/');
-                    if (tmpgsl_t_needleDistanceArray.Length == 2)
+                    int tmpNeedleTop, tmpNeedleBottom;
+                    if (tmpgsl_t_needleDistanceArray.Length == 2 && int.TryParse(tmpgsl_t_needleDistanceArray[0], out tmpNeedleTop) && int.TryParse(tmpgsl_t_needleDistanceArray[1], out tmpNeedleBottom) && tmpNeedleBottom != 0)
                     {
-                        tmpPieceNeedle = int.Parse(tmpgsl_t_needleDistanceArray[0]) / int.Parse(tmpgsl_t_needleDistanceArray[1]);
+                        tmpPieceNeedle = tmpNeedleTop / tmpNeedleBottom;
                     }
 
                     // Loads the sample's materials with subqueries. These fetch stock, sample
@@ -454,9 +455,10 @@ namespace kanban
                         // needle-distance value, and otherwise the plan value is kept.
                         int pieceNeedle = tmpPieceNeedle;
                         string[] tmpgsm_t_rollNeedleArray = strgsm_t_rollNeedle.Split('/');
-                        if (tmpgsm_t_rollNeedleArray.Length == 2)
+                        int tmpRollTop, tmpRollBottom;
+                        if (tmpgsm_t_rollNeedleArray.Length == 2 && int.TryParse(tmpgsm_t_rollNeedleArray[0], out tmpRollTop) && int.TryParse(tmpgsm_t_rollNeedleArray[1], out tmpRollBottom) && tmpRollBottom != 0)
                         {
-                            pieceNeedle = int.Parse(tmpgsm_t_rollNeedleArray[0]) / int.Parse(tmpgsm_t_rollNeedleArray[1]);
+                            pieceNeedle = tmpRollTop / tmpRollBottom;
                         }
                         decimal gsd_n_marginNeedleTmp1 = 2M * gsm_n_pieceNeedleLength * 0.83M * gsl_n_pieceCount;
                         decimal gsd_n_marginNeedleTmp2 = gsm_i_fixedMargin * fixedMarginNeedle * 3.2M * gsl_n_fanCount;

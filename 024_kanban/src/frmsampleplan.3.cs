@@ -265,13 +265,14 @@ namespace kanban
 
 							// A planNeedleDistance written as a/b gives whole needles per piece by
 							// integer division: 12/2 gives 6 and 7/2 gives 3. Any other shape, an
-							// empty value included, leaves 0, and int.Parse throws if either part
-							// is not an integer.
+							// empty value, a non-integer part or a zero second part included,
+							// leaves 0.
 							int planPieceNeedle = 0;
 							string [] unitConvertArray = planNeedleDistance.Split(new char[]{'/'});
-							if(unitConvertArray.Length == 2)
+							int planNeedleTop, planNeedleBottom;
+							if(unitConvertArray.Length == 2 && int.TryParse(unitConvertArray[0], out planNeedleTop) && int.TryParse(unitConvertArray[1], out planNeedleBottom) && planNeedleBottom != 0)
 							{
-								planPieceNeedle = int.Parse(unitConvertArray[0])/ int.Parse(unitConvertArray[1]);
+								planPieceNeedle = planNeedleTop/ planNeedleBottom;
 							}
 
 							// For each material row this query adds the catalogue length weight,
@@ -424,9 +425,10 @@ namespace kanban
 								// value derived from planNeedleDistance applies.
 								int pieceNeedle = planPieceNeedle;
 								string [] rollUnitConvertArray = rollNeedle.Split(new char[]{'/'});
-								if(rollUnitConvertArray.Length == 2)
+								int rollNeedleTop, rollNeedleBottom;
+								if(rollUnitConvertArray.Length == 2 && int.TryParse(rollUnitConvertArray[0], out rollNeedleTop) && int.TryParse(rollUnitConvertArray[1], out rollNeedleBottom) && rollNeedleBottom != 0)
 								{
-									pieceNeedle = int.Parse(rollUnitConvertArray[0])/ int.Parse(rollUnitConvertArray[1]);
+									pieceNeedle = rollNeedleTop/ rollNeedleBottom;
 								}
 
 								// Base length is 2 × pieceNeedleLength × 0.83 × pieces: a length
