@@ -1093,9 +1093,20 @@ namespace kanban
             // Exports the grid as currently filtered to a fixed file under the preview folder,
             // overwriting the previous export, then opens it with the program associated with .xls
             // files.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\EmbroideryPrepare.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\EmbroideryPrepare.xls");
 
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\EmbroideryPrepare.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\EmbroideryPrepare.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_MouseUp(object sender, MouseEventArgs e)
