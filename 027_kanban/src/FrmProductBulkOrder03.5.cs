@@ -326,8 +326,19 @@ namespace kanban
                 GM.ShowWarninggMessage("没有导出权限");
                 return;
             }
-            this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\SampleOrder.xls");
-            Process.Start(Application.StartupPath + "\\preview\\SampleOrder.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\SampleOrder.xls");
+                Process.Start(Application.StartupPath + "\\preview\\SampleOrder.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
 		private void com_btn_new_Click(object sender, System.EventArgs e)

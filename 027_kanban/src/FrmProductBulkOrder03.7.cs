@@ -381,12 +381,9 @@ namespace kanban
                 comboBoxEdit_waterSoluble_03.Text = debugPara_10;
                 comboBoxEdit_waterSoluble_04.Text = debugPara_11;
 
-                // Parameter 14 (text_40) is never shown as text; any non-empty value only checks
-                // the drying box.
-                if (!GM.IsObjectNullOrEmpty(debugPara_14))
-                {
-                    checkEdit_dry_01.Checked = true;
-                }
+                // Parameter 14 (text_40) is never shown as text; any non-empty value checks the
+                // drying box, and an empty one clears it.
+                checkEdit_dry_01.Checked = !GM.IsObjectNullOrEmpty(debugPara_14);
 
                 //批号为空时根据同客户同规格同订单的最近批号自动生成下一个批号
                 if (GM.IsObjectNullOrEmpty(comboBoxEdit_lotNumber.Text))
