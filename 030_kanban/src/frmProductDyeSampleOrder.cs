@@ -470,8 +470,19 @@ namespace kanban
             }
             // Every export writes to the same file name under the preview folder of the startup
             // path. The shell then opens it with its file association.
-            gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\ProductDyeOrderList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void com_btn_delete_Click(object sender, EventArgs e)
