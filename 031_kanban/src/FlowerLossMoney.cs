@@ -326,9 +326,20 @@ namespace kanban
         {
             // Writes to a fixed file under the preview folder of the start-up directory and
             // overwrites it on each export. The folder must exist for the export to succeed.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\LostMoney.xls");
-            // Opens the file with whatever program the system associates with .xls.
-            Process.Start(Application.StartupPath + "\\preview\\LostMoney.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\LostMoney.xls");
+                // Opens the file with whatever program the system associates with .xls.
+                Process.Start(Application.StartupPath + "\\preview\\LostMoney.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

@@ -2260,12 +2260,16 @@ namespace kanban
 
 
         /// <summary>
-        /// Runs after a cell edit is committed. All values are read from the focused row, so the
+        /// Runs after a data cell edit is committed. All values are read from the focused row, so the
         /// edited row must be the focused one, and only the column named in e.Column is written
         /// back.
         /// </summary>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int gmidaid = -1;
             decimal gmidnparidPrice = 0; decimal gmidnreduceMoney = 0; decimal gmidncashMoney = 0; decimal NeedPayMoney = 0;
             string gmidtInvoiceNumber = string.Empty;
@@ -2718,11 +2722,15 @@ namespace kanban
         }
 
         /// <summary>
-        /// Handles committed edits in the reconciliation grid. The row values and the three key ids
+        /// Handles committed data cell edits in the reconciliation grid. The row values and the three key ids
         /// are read from the focused row, then only the branch matching e.Column writes.
         /// </summary>
         private void gridView3_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             decimal parnumber = 0;
             decimal parprice = 0;
             string checkInvoice = string.Empty;

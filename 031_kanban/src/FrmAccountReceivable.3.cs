@@ -24,7 +24,7 @@ namespace kanban
         /// </summary>
         private void InitializeComponentPart2()
         {
-            DevExpress.XtraEditors.Controls.EditorButton[] com_dateEdit_end_timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[196];
+            DevExpress.XtraEditors.Controls.EditorButton[] com_dateEdit_end_timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < com_dateEdit_end_timeButtons.Length; i++)
             {
                 com_dateEdit_end_timeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();

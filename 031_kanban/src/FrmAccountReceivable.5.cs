@@ -11,6 +11,10 @@ namespace kanban
     {
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int gpod_a_id = -1;
             string gpod_t_reduceReason = string.Empty;
 
@@ -165,21 +169,32 @@ namespace kanban
         {
             string nowTime = DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
 
-            if (xtraTabControl2.SelectedTabPage == xtraTabPage3)
+            try
             {
-                this.coldeal_select.Visible = false;
-                gridView1.ExportToXls(Application.StartupPath + "\\AccountReceivableDetail" + nowTime + ".xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\AccountReceivableDetail" + nowTime + ".xls");
+                if (xtraTabControl2.SelectedTabPage == xtraTabPage3)
+                {
+                    this.coldeal_select.Visible = false;
+                    gridView1.ExportToXls(Application.StartupPath + "\\AccountReceivableDetail" + nowTime + ".xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\AccountReceivableDetail" + nowTime + ".xls");
+                }
+                else if (xtraTabControl2.SelectedTabPage == xtraTabPage4)
+                {
+                    gridView4.ExportToXls(Application.StartupPath + "\\AccountReceivableTotal" + nowTime + ".xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\AccountReceivableTotal" + nowTime + ".xls");
+                }
+                else if (xtraTabControl2.SelectedTabPage == xtraTabPage9)
+                {
+                    gridView2.ExportToXls(Application.StartupPath + "\\AccountInvoice" + nowTime + ".xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\AccountInvoice" + nowTime + ".xls");
+                }
             }
-            else if (xtraTabControl2.SelectedTabPage == xtraTabPage4)
+            catch (System.IO.IOException ex)
             {
-                gridView4.ExportToXls(Application.StartupPath + "\\AccountReceivableTotal" + nowTime + ".xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\AccountReceivableTotal" + nowTime + ".xls");
+                MessageBox.Show(ex.Message);
             }
-            else if (xtraTabControl2.SelectedTabPage == xtraTabPage9)
+            catch (UnauthorizedAccessException ex)
             {
-                gridView2.ExportToXls(Application.StartupPath + "\\AccountInvoice" + nowTime + ".xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\AccountInvoice" + nowTime + ".xls");
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -309,13 +309,22 @@ namespace kanban
 		private void gcl_t_code_textEdit_EditValueChanged(object sender, EventArgs e)
 		{
 			gcl_a_id_lookUpEdit.EditValue = null;
+			object partialMatch = null;
 			foreach (DataRow dr in ds_COMMON.gh_customer_list.Rows)
 			{
-				if (!IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+				if (!IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Equals(gcl_t_code_textEdit.Text.ToUpper()))
 				{
-					gcl_a_id_lookUpEdit.EditValue = dr["gcl_a_id"];
+					partialMatch = dr["gcl_a_id"];
 					break;
 				}
+				if (partialMatch == null && !IsObjectNullOrEmpty(dr["gcl_t_code"]) && dr["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+				{
+					partialMatch = dr["gcl_a_id"];
+				}
+			}
+			if (partialMatch != null)
+			{
+				gcl_a_id_lookUpEdit.EditValue = partialMatch;
 			}
 		}
 

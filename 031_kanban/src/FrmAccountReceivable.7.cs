@@ -127,7 +127,7 @@ namespace kanban
                     {
                         base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_cash_distribution(gcr_a_id,gcd_d_distribution,goi_a_id,goi_t_code,gcd_n_money,gcd_t_remark,gcd_t_updatePeople,gcd_d_update) values('", num, "',convert(varchar(100),getDate(),23),'", num4, "','", EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text), "','", this.gcd_n_money_textEdit.Text, "','", EscapeSqlText(this.gcd_t_remark_textEdit.Text), "','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
                         int num5 = -1;
-                        DataSet dataSetFromDB2 = this.GetDataSetFromDB("select top 1 gcd_a_id from gh_cash_distribution order by gcd_a_id desc", "CashDistribution");
+                        DataSet dataSetFromDB2 = this.GetDataSetFromDB("select top 1 gcd_a_id from gh_cash_distribution where gcr_a_id = " + num + " and goi_t_code = '" + EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text) + "' and gcd_t_updatePeople = '" + EscapeSqlText(GlobalManager.UserName) + "' order by gcd_a_id desc", "CashDistribution");
                         if ((dataSetFromDB2.Tables["CashDistribution"].Rows.Count > 0) && !base.IsObjectNullOrEmpty(dataSetFromDB2.Tables["CashDistribution"].Rows[0]["gcd_a_id"]))
                         {
                             num5 = int.Parse(dataSetFromDB2.Tables["CashDistribution"].Rows[0]["gcd_a_id"].ToString());

@@ -440,6 +440,10 @@ namespace kanban
 
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int nGod_a_id = -1;
             int ngod_i_sendFinish_state = 0;
             decimal god_n_otherCost_money = 0;

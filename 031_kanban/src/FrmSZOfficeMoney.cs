@@ -920,8 +920,19 @@ namespace kanban
         {
             // Writes to a fixed file in the preview folder under the program folder, replacing the
             // previous export, then opens it with the program associated with .xls.
-            gridView1.ExportToXls(Application.StartupPath + @"\preview\SZOfficeMoney.xls");
-            Process.Start(Application.StartupPath + @"\preview\SZOfficeMoney.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + @"\preview\SZOfficeMoney.xls");
+                Process.Start(Application.StartupPath + @"\preview\SZOfficeMoney.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void gridView1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
