@@ -1357,15 +1357,26 @@ namespace kanban
             // Exports only the grid on the visible tab. The file in the startup folder is
             // overwritten on every export and then opened through the shell with whatever program
             // is associated with .xls.
-            if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+            try
             {
-                gridView1.ExportToXls(Application.StartupPath + "\\BarcodeInstockInventory.xls");
-                Process.Start(Application.StartupPath + "\\BarcodeInstockInventory.xls");
+                if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+                {
+                    gridView1.ExportToXls(Application.StartupPath + "\\BarcodeInstockInventory.xls");
+                    Process.Start(Application.StartupPath + "\\BarcodeInstockInventory.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+                {
+                    gridView2.ExportToXls(Application.StartupPath + "\\InventoryList.xls");
+                    Process.Start(Application.StartupPath + "\\InventoryList.xls");
+                }
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
+            catch (System.IO.IOException ex)
             {
-                gridView2.ExportToXls(Application.StartupPath + "\\InventoryList.xls");
-                Process.Start(Application.StartupPath + "\\InventoryList.xls");
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

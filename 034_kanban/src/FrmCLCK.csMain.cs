@@ -48,30 +48,74 @@ namespace kanban
 
                 // The verify-state column is hidden for the export so it is not written to the
                 // sheet, and it is shown again right after.
-                this.gridView1.ExportToXls(Application.StartupPath + @"\MaterialOutcome.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialOutcome.xls");
+                try
+                {
+                    this.gridView1.ExportToXls(Application.StartupPath + @"\MaterialOutcome.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\MaterialOutcome.xls");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
 
                 colgmo_i_verify_state.Visible = true;
             }
             else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
             {
                 // 导出
-                this.gridView3.ExportToXls(Application.StartupPath + @"\OrderMaterial.xls");
-                // The third tab writes its own file, while the second and fourth tabs both write
-                // OrderMaterial.xls, so exporting one replaces the other's file.
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\OrderMaterial.xls");
+                try
+                {
+                    this.gridView3.ExportToXls(Application.StartupPath + @"\OrderMaterial.xls");
+                    // The third tab writes its own file, while the second and fourth tabs both write
+                    // OrderMaterial.xls, so exporting one replaces the other's file.
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\OrderMaterial.xls");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
             else if (xtraTabControl1.SelectedTabPage == xtraTabPage3)
             {
                 // 导出
-                this.gridView4.ExportToXls(Application.StartupPath + @"\OutsourceMaterial.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\OutsourceMaterial.xls");
+                try
+                {
+                    this.gridView4.ExportToXls(Application.StartupPath + @"\OutsourceMaterial.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\OutsourceMaterial.xls");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
             else if (xtraTabControl1.SelectedTabPage == xtraTabPage4)
             {
                 // 导出
-                this.gridView5.ExportToXls(Application.StartupPath + @"\OrderMaterial.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\OrderMaterial.xls");
+                try
+                {
+                    this.gridView5.ExportToXls(Application.StartupPath + @"\OrderMaterial.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + @"\OrderMaterial.xls");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 

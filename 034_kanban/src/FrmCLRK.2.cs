@@ -16,7 +16,7 @@ namespace kanban {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponentPart2() {
-            DevExpress.XtraEditors.Controls.EditorButton[] timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[471];
+            DevExpress.XtraEditors.Controls.EditorButton[] timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < timeButtons.Length; i++) {
                 timeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
             }

@@ -671,15 +671,37 @@ select " + MaxValue.ToString() + @" as gmo_a_id,gmc_a_id, gmc_t_name, gmc_t_code
                 // stay out of the file, and are shown again afterwards.
                 this.colgmi_i_verify_state.Visible = false;
                 this.colgmid_i_printState1.Visible = false;
-                this.gridView1.ExportToXls(Application.StartupPath + @"\MaterialIncome.xls");
-                Process.Start(Application.StartupPath + @"\MaterialIncome.xls");
+                try
+                {
+                    this.gridView1.ExportToXls(Application.StartupPath + @"\MaterialIncome.xls");
+                    Process.Start(Application.StartupPath + @"\MaterialIncome.xls");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
                 this.colgmi_i_verify_state.Visible = true;
                 this.colgmid_i_printState1.Visible = true;
             }
             else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
             {
-                this.gridView3.ExportToXls(Application.StartupPath + @"\quality_ml.xls");
-                Process.Start(Application.StartupPath + @"\quality_ml.xls");
+                try
+                {
+                    this.gridView3.ExportToXls(Application.StartupPath + @"\quality_ml.xls");
+                    Process.Start(Application.StartupPath + @"\quality_ml.xls");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
 
         }

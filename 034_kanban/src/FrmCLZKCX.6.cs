@@ -450,7 +450,7 @@ namespace kanban
             ExecuteUpdate("insert into gh_material_relation(gmc_a_id,gtm_a_id,gmr_d_firstaccount,gmr_d_firstsurplus,gmr_i_state) select "
                 + "gmc_a_id,1 as gtm_a_id,0 as gmr_d_firstaccount,0 as gmr_d_firstsurplus,1 as gmr_i_state from gh_material_catalogue where not exists"
                 + "(select gmc_a_id from gh_material_relation where gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id)");
-            DataSet dsSelectId = GetDataSetFromDB("select top 1 gmc_a_id from gh_material_catalogue order by gmc_a_id desc", "Material");
+            DataSet dsSelectId = GetDataSetFromDB("select top 1 gmc_a_id from gh_material_catalogue where gmc_t_type = " + gmt_a_id + " and gmc_t_name = '" + ToSqlText(this.comboBoxEdit_name.Text) + "' and gmc_t_spec = '" + ToSqlText(this.comboBoxEdit_spec.Text) + "' and gmc_t_colorNo = '" + ToSqlText(this.textEdit_colorNo.Text) + "' and gmc_t_inputPerson = '" + ToSqlText(GlobalManager.UserName) + "' order by gmc_a_id desc", "Material");
             if (ds_stockInput.Tables["gh_stock_input"].Rows.Count > 0 && !IsObjectNullOrEmpty(dsSelectId.Tables["Material"].Rows[0]["gmc_a_id"]))
             {
                 gmc_a_id = int.Parse(dsSelectId.Tables["Material"].Rows[0]["gmc_a_id"].ToString());

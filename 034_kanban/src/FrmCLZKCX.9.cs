@@ -100,9 +100,9 @@ namespace kanban
             // is missing one.
             this.ExecuteUpdate("insert into gh_material_relation(gmc_a_id,gtm_a_id,gmr_d_firstaccount,gmr_d_firstsurplus,gmr_i_state) select gmc_a_id,1 as gtm_a_id,0 as gmr_d_firstaccount,0 as gmr_d_firstsurplus,1 as gmr_i_state from gh_material_catalogue where not exists(select gmc_a_id from gh_material_relation where gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id)");
             int maxMaterialCatalogueId = -1;
-            // The highest gmc_a_id is taken as the row just inserted, and the opening-stock rows
-            // are keyed on it.
-            DataSet sdMaterialCatalogue = this.GetDataSetFromDB("select top 1 gmc_a_id from gh_material_catalogue order by gmc_a_id desc", "Material");
+            // This user's highest gmc_a_id with the inserted type, name, spec and colour number is
+            // taken as the row just inserted, and the opening-stock rows are keyed on it.
+            DataSet sdMaterialCatalogue = this.GetDataSetFromDB(string.Concat(new object[] { "select top 1 gmc_a_id from gh_material_catalogue where gmc_t_type = ", gmtaId, " and gmc_t_name = '", EscapeSql(this.comboBoxEdit_name.Text), "' and gmc_t_spec = '", EscapeSql(this.comboBoxEdit_spec.Text), "' and gmc_t_colorNo = '", EscapeSql(this.textEdit_colorNo.Text), "' and gmc_t_inputPerson = '", EscapeSql(GlobalManager.UserName), "' order by gmc_a_id desc" }), "Material");
             if ((sdstockInput.Tables["gh_stock_input"].Rows.Count > 0) && !base.IsObjectNullOrEmpty(sdMaterialCatalogue.Tables["Material"].Rows[0]["gmc_a_id"]))
             {
                 maxMaterialCatalogueId = int.Parse(sdMaterialCatalogue.Tables["Material"].Rows[0]["gmc_a_id"].ToString());

@@ -407,8 +407,19 @@ namespace kanban
             this.colgpo_i_verify_state.Visible = false;
             // Always writes to the same file in the application folder, replacing the previous
             // export, and then opens it.
-            this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\PorductOutcome.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\PorductOutcome.xls");
+            try
+            {
+                this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\PorductOutcome.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\PorductOutcome.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             this.colgpo_i_verify_state.Visible = true;
         }
 

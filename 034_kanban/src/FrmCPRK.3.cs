@@ -803,8 +803,19 @@ namespace kanban
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
             colgpi_i_verify_state.Visible = false;
-            gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\PorductIncome.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\PorductIncome.xls");
+            try
+            {
+                gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\PorductIncome.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\PorductIncome.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             colgpi_i_verify_state.Visible = true;
         }
 

@@ -329,8 +329,19 @@ namespace kanban
         {
             // Writes to a fixed file in the program folder, replacing the previous export, and
             // then opens it with the program the system links to that file type.
-            gridView3.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\IncomeBoxDetail.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\IncomeBoxDetail.xls");
+            try
+            {
+                gridView3.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\IncomeBoxDetail.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\IncomeBoxDetail.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
@@ -657,8 +668,19 @@ namespace kanban
         {
             // Same fixed-file export as the box detail export, here for the remnant grid, written
             // to its own file.
-            gridView5.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\RemainDetail.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\RemainDetail.xls");
+            try
+            {
+                gridView5.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\RemainDetail.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\RemainDetail.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// 导出疵布EXCEL
@@ -669,8 +691,19 @@ namespace kanban
         {
             // The defective-cloth grid gets its own fixed file, so the three exports do not
             // overwrite each other.
-            gridView6.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\DefectiveDetail.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\DefectiveDetail.xls");
+            try
+            {
+                gridView6.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\DefectiveDetail.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\DefectiveDetail.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 

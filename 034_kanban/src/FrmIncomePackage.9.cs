@@ -409,8 +409,19 @@ namespace kanban
             // Writes to a fixed file name beside the executable, so each export overwrites the
             // last one. Process.Start then opens the file with the program registered for .xls
             // files.
-            this.gridView2.ExportToXls(Application.StartupPath + "\\IncomePackageList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\IncomePackageList.xls");
+            try
+            {
+                this.gridView2.ExportToXls(Application.StartupPath + "\\IncomePackageList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\IncomePackageList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void textEdit_transferYardNum_Enter(object sender, EventArgs e)

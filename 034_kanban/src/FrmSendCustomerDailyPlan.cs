@@ -301,8 +301,19 @@ namespace kanban
 			// Exports only the plan grid, to a fixed file name in the preview folder under the
 			// startup path, which overwrites the previous export. Process.Start then opens the
 			// file with its associated program.
-			gridView2.ExportToXls(Application.StartupPath + "\\preview\\SendCustomerDailyPlanSheet.xls");
-			Process.Start(Application.StartupPath + "\\preview\\SendCustomerDailyPlanSheet.xls");
+			try
+			{
+				gridView2.ExportToXls(Application.StartupPath + "\\preview\\SendCustomerDailyPlanSheet.xls");
+				Process.Start(Application.StartupPath + "\\preview\\SendCustomerDailyPlanSheet.xls");
+			}
+			catch (System.IO.IOException ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
+			catch (UnauthorizedAccessException ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		private void gridView1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)

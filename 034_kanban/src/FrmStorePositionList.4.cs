@@ -386,12 +386,16 @@ namespace kanban
         }
 
         /// <summary>
-        /// Runs on every cell change in gridView1 but acts only for the price and sample-label
+        /// Runs on every data cell change in gridView1 but acts only for the price and sample-label
         /// state columns. The material id, code and location are read first because the
         /// sample-label branch needs the code and location.
         /// </summary>
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int iGmcAId = -1;
             string sGmcTCode = string.Empty;
             string sGmidTStorePosition = string.Empty;
