@@ -1187,6 +1187,10 @@ namespace kanban
         /// <param name="e"></param>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // The focused row already holds the edited value when this runs. Every field is read
             // first, and missing values fall back to -1, empty, 0 or 1901-01-01.
             int goa_a_id = -1;
@@ -1305,8 +1309,19 @@ namespace kanban
         {
             // Exports the visible grid to a fixed file in the program folder, replacing any
             // earlier export, then opens it with the program the system links to that file type.
-            gridView1.ExportToXls(Application.StartupPath + "\\AfterDealJM.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\AfterDealJM.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\AfterDealJM.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\AfterDealJM.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

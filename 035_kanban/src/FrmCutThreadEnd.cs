@@ -533,9 +533,20 @@ namespace kanban
         {
             // Only the bulk grid (gridView1) is exported, whichever tab is showing, to a fixed
             // file in the program folder, overwriting the last export.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\CutThreadEnd.xls");
-            // Opens the file with whatever program Windows has set for that file type.
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\CutThreadEnd.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\CutThreadEnd.xls");
+                // Opens the file with whatever program Windows has set for that file type.
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\CutThreadEnd.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
     }

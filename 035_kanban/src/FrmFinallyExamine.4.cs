@@ -20,14 +20,29 @@ namespace kanban
         /// </summary>
         private void simpleButton_finalReport_Click(object sender, EventArgs e)
         {
-            this.gridView1.ExportToXls(Application.StartupPath + "\\FinalReport.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\FinalReport.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\FinalReport.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\FinalReport.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// 记录单元编辑值变化后替换数据库
         /// </summary>
         void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int gped_a_id = -1;
             string last_examinepeople = String.Empty;
             if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgped_a_id)))

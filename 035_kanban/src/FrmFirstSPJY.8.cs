@@ -302,8 +302,19 @@ namespace kanban
 
         private void simpleButton_outcomeExcel_Click(object sender, EventArgs e)
         {
-            gridView3.ExportToXls(Application.StartupPath + "\\FirstExamine.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\FirstExamine.xls");
+            try
+            {
+                gridView3.ExportToXls(Application.StartupPath + "\\FirstExamine.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\FirstExamine.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void FrmFirstSPJY_Resize(object sender, EventArgs e)

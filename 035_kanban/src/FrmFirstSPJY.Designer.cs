@@ -557,7 +557,7 @@ namespace kanban
 
         private static DevExpress.XtraEditors.Controls.EditorButton[] CreateVistaTimeButtons()
         {
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons = new DevExpress.XtraEditors.Controls.EditorButton[154];
+            DevExpress.XtraEditors.Controls.EditorButton[] buttons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < buttons.Length; i++)
             {
                 buttons[i] = new DevExpress.XtraEditors.Controls.EditorButton();

@@ -1019,8 +1019,19 @@ namespace kanban
         /// </summary>
         private void simpleButton_ToExcel_Click(object sender, EventArgs e)
         {
-            gridView1.ExportToXls(Application.StartupPath + "\\MachineExamine.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineExamine.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\MachineExamine.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\MachineExamine.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -1049,6 +1060,10 @@ namespace kanban
         /// </summary>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int gped_a_id = -1;
             string gped_t_people = string.Empty;
             if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgped_a_id)))

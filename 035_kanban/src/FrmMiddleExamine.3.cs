@@ -445,6 +445,10 @@ namespace kanban
         /// </summary>
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int pId = -1;
 
             string examinePeople = string.Empty;
@@ -531,10 +535,21 @@ namespace kanban
         {
             // Always writes to the same file in the application folder, replacing any earlier
             // export, and then opens it with the program registered for .xls files.
-            this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\MiddleExamine.xls");
+            try
+            {
+                this.gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + "\\MiddleExamine.xls");
 
-            //打开EXCEL
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\MiddleExamine.xls");
+                //打开EXCEL
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\MiddleExamine.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
 
         }
 

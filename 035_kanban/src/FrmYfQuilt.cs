@@ -120,8 +120,19 @@ namespace kanban
         private void simpleButton_outcomeExcel_Click(object sender, EventArgs e)
         {            
 		    // A fixed file name in the startup folder is overwritten on every export.
-		    this.gridView1.ExportToXls(Application.StartupPath + @"\YfQuilt.xls");
-		    System.Diagnostics.Process.Start(Application.StartupPath + @"\YfQuilt.xls");
+		    try
+		    {
+		        this.gridView1.ExportToXls(Application.StartupPath + @"\YfQuilt.xls");
+		        System.Diagnostics.Process.Start(Application.StartupPath + @"\YfQuilt.xls");
+		    }
+		    catch (System.IO.IOException ex)
+		    {
+		        MessageBox.Show(ex.Message);
+		    }
+		    catch (UnauthorizedAccessException ex)
+		    {
+		        MessageBox.Show(ex.Message);
+		    }
         }
 
     }
