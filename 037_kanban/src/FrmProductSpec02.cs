@@ -92,8 +92,19 @@ namespace kanban
             }
             // Overwrites the same file under the preview folder each time, then opens it with the
             // shell's default program for .xls.
-            gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\preview\ProductSpec.xls");
-            System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\preview\ProductSpec.xls");
+            try
+            {
+                gridView1.ExportToXls(System.Windows.Forms.Application.StartupPath + @"\preview\ProductSpec.xls");
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\preview\ProductSpec.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void com_btn_new_Click(object sender, EventArgs e)
