@@ -2146,8 +2146,19 @@ namespace kanban
         /// </summary>
         private void simpleButton_outcomeExcel_Click(object sender, System.EventArgs e)
         {
-            bandedGridView1.ExportToXls(Application.StartupPath + @"\BarcodeTrace.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\BarcodeTrace.xls");
+            try
+            {
+                bandedGridView1.ExportToXls(Application.StartupPath + @"\BarcodeTrace.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\BarcodeTrace.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
     }
 }

@@ -298,178 +298,189 @@ namespace kanban
         /// </summary>
         private void simpleButton_outcomeExcel_Click(object sender, EventArgs e)
         {
-            if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+            try
             {
-                gridView3.ExportToXls(Application.StartupPath + "\\preview\\机台.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\机台.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
-            {
-                if (xtraTabControl2.SelectedTabPage == xtraTabPage3)
+                if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
                 {
-                    gridView4.ExportToXls(Application.StartupPath + "\\preview\\有效转数.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\有效转数.xls");
+                    gridView3.ExportToXls(Application.StartupPath + "\\preview\\机台.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\机台.xls");
                 }
-                else if (xtraTabControl2.SelectedTabPage == xtraTabPage4)
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
                 {
-                    gridView5.ExportToXls(Application.StartupPath + "\\preview\\无效转数.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\无效转数.xls");
-                }
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage5)
-            {
-                gridView6.ExportToXls(Application.StartupPath + "\\preview\\业绩分.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\业绩分.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage8)
-            {
-                gridView11.ExportToXls(Application.StartupPath + "\\preview\\周期业绩分.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\周期业绩分.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage6)
-            {
-                gridView8.ExportToXls(Application.StartupPath + "\\preview\\文化分.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\文化分.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage7)
-            {
-                if (xtraTabControl4.SelectedTabPage == xtraTabPage15)
-                {
-                    gridView10.ExportToXls(Application.StartupPath + "\\preview\\业务PK.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\业务PK.xls");
-                }
-                else if (xtraTabControl4.SelectedTabPage == xtraTabPage16)
-                {
-                    gridView17.ExportToXls(Application.StartupPath + "\\preview\\回款明细.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\回款明细.xls");
-                }
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage9)
-            {
-                gridView12.ExportToXls(Application.StartupPath + "\\preview\\品质奖励.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\品质奖励.xls");
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage10)
-            {
-
-                if (xtraTabControl3.SelectedTabPage == xtraTabPage11)
-                {
-                    gridView13.ExportToXls(Application.StartupPath + "\\preview\\操作工工资.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\操作工工资.xls");
-                }
-                else if (xtraTabControl3.SelectedTabPage == xtraTabPage12)
-                {
-                    // The production-record tab exports two grids, to two files, and opens both.
-                    gridView14.ExportToXls(Application.StartupPath + "\\preview\\生产记录.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\生产记录.xls");
-
-                    gridView20.ExportToXls(Application.StartupPath + "\\preview\\上机次数.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\上机次数.xls");
-                }
-                else if (xtraTabControl3.SelectedTabPage == xtraTabPage13)
-                {
-                    gridView15.ExportToXls(Application.StartupPath + "\\preview\\换产记录.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\换产记录.xls");
-                }
-                else if (xtraTabControl3.SelectedTabPage == xtraTabPage14)
-                {
-                    gridView16.ExportToXls(Application.StartupPath + "\\preview\\临时停机记录.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\临时停机记录.xls");
-                }
-                else if (xtraTabControl3.SelectedTabPage == xtraTabPage20)
-                {
-                    gridView21.ExportToXls(Application.StartupPath + "\\preview\\上机次数调整记录.xls");
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\上机次数调整记录.xls");
-                }
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage17)
-            {
-                string _god_a_id;
-
-                // Builds an IN clause listing the god_a_id of every grid row that has an outcome
-                // date. Seeding the list with -1 keeps the SQL valid when no row qualifies. For
-                // example, rows with ids 12 (has an outcome date) and 15 (none) give " and
-                // god_a_id in(-1,12)".
-                _god_a_id = " and god_a_id in(-1";
-
-                //更新制造单进出机台最大时间和最小时间
-                for (int i = 0; i < gridView18.DataRowCount; i++)
-                {
-                    int _god_a_id_1;
-                    string _gpo_da_outcome;
-
-                    _god_a_id_1 = -1;
-                    _gpo_da_outcome = string.Empty;
-
-                    if (!IsObjectNullOrEmpty(gridView18.GetRowCellValue(i, colgod_a_id)))
+                    if (xtraTabControl2.SelectedTabPage == xtraTabPage3)
                     {
-                        _god_a_id_1 = int.Parse(gridView18.GetRowCellValue(i, colgod_a_id).ToString());
+                        gridView4.ExportToXls(Application.StartupPath + "\\preview\\有效转数.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\有效转数.xls");
                     }
-                    if (!IsObjectNullOrEmpty(gridView18.GetRowCellValue(i, colgpo_da_outcome)))
+                    else if (xtraTabControl2.SelectedTabPage == xtraTabPage4)
                     {
-                        _gpo_da_outcome = ((DateTime)gridView18.GetRowCellValue(i, colgpo_da_outcome)).ToString("yyyy-MM-dd");
-                    }
-                    // A row is listed only when its formatted outcome date is non-empty. Rows
-                    // without a date never reach the update.
-                    if (!IsObjectNullOrEmpty(_gpo_da_outcome))
-                    {
-                        _god_a_id += ("," + _god_a_id_1.ToString());
+                        gridView5.ExportToXls(Application.StartupPath + "\\preview\\无效转数.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\无效转数.xls");
                     }
                 }
-                _god_a_id += ")";
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage5)
+                {
+                    gridView6.ExportToXls(Application.StartupPath + "\\preview\\业绩分.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\业绩分.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage8)
+                {
+                    gridView11.ExportToXls(Application.StartupPath + "\\preview\\周期业绩分.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\周期业绩分.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage6)
+                {
+                    gridView8.ExportToXls(Application.StartupPath + "\\preview\\文化分.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\文化分.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage7)
+                {
+                    if (xtraTabControl4.SelectedTabPage == xtraTabPage15)
+                    {
+                        gridView10.ExportToXls(Application.StartupPath + "\\preview\\业务PK.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\业务PK.xls");
+                    }
+                    else if (xtraTabControl4.SelectedTabPage == xtraTabPage16)
+                    {
+                        gridView17.ExportToXls(Application.StartupPath + "\\preview\\回款明细.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\回款明细.xls");
+                    }
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage9)
+                {
+                    gridView12.ExportToXls(Application.StartupPath + "\\preview\\品质奖励.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\品质奖励.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage10)
+                {
 
-                // For each worksheet that has production barcodes, sets the start date to the
-                // earliest and the end date to the latest barcode date, restricted by the id list
-                // built above. This runs before the export, but the grid is not reloaded here, so
-                // the file holds the values the grid already shows.
-                ExecuteUpdate("update gh_worksheet_main set gws_d_startdate = (select min(gbp_d_date) from gh_barcode_produce where gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id),gws_d_enddate = (select max(gbp_d_date) from gh_barcode_produce where gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id) where exists(select gbp_a_id from gh_barcode_produce where gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id) " + _god_a_id);
+                    if (xtraTabControl3.SelectedTabPage == xtraTabPage11)
+                    {
+                        gridView13.ExportToXls(Application.StartupPath + "\\preview\\操作工工资.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\操作工工资.xls");
+                    }
+                    else if (xtraTabControl3.SelectedTabPage == xtraTabPage12)
+                    {
+                        // The production-record tab exports two grids, to two files, and opens both.
+                        gridView14.ExportToXls(Application.StartupPath + "\\preview\\生产记录.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\生产记录.xls");
 
-                gridView18.ExportToXls(Application.StartupPath + "\\preview\\订单交期.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\订单交期.xls");
+                        gridView20.ExportToXls(Application.StartupPath + "\\preview\\上机次数.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\上机次数.xls");
+                    }
+                    else if (xtraTabControl3.SelectedTabPage == xtraTabPage13)
+                    {
+                        gridView15.ExportToXls(Application.StartupPath + "\\preview\\换产记录.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\换产记录.xls");
+                    }
+                    else if (xtraTabControl3.SelectedTabPage == xtraTabPage14)
+                    {
+                        gridView16.ExportToXls(Application.StartupPath + "\\preview\\临时停机记录.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\临时停机记录.xls");
+                    }
+                    else if (xtraTabControl3.SelectedTabPage == xtraTabPage20)
+                    {
+                        gridView21.ExportToXls(Application.StartupPath + "\\preview\\上机次数调整记录.xls");
+                        System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\上机次数调整记录.xls");
+                    }
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage17)
+                {
+                    string _god_a_id;
+
+                    // Builds an IN clause listing the god_a_id of every grid row that has an outcome
+                    // date. Seeding the list with -1 keeps the SQL valid when no row qualifies. For
+                    // example, rows with ids 12 (has an outcome date) and 15 (none) give " and
+                    // god_a_id in(-1,12)".
+                    _god_a_id = " and god_a_id in(-1";
+
+                    //更新制造单进出机台最大时间和最小时间
+                    for (int i = 0; i < gridView18.DataRowCount; i++)
+                    {
+                        int _god_a_id_1;
+                        string _gpo_da_outcome;
+
+                        _god_a_id_1 = -1;
+                        _gpo_da_outcome = string.Empty;
+
+                        if (!IsObjectNullOrEmpty(gridView18.GetRowCellValue(i, colgod_a_id)))
+                        {
+                            _god_a_id_1 = int.Parse(gridView18.GetRowCellValue(i, colgod_a_id).ToString());
+                        }
+                        if (!IsObjectNullOrEmpty(gridView18.GetRowCellValue(i, colgpo_da_outcome)))
+                        {
+                            _gpo_da_outcome = ((DateTime)gridView18.GetRowCellValue(i, colgpo_da_outcome)).ToString("yyyy-MM-dd");
+                        }
+                        // A row is listed only when its formatted outcome date is non-empty. Rows
+                        // without a date never reach the update.
+                        if (!IsObjectNullOrEmpty(_gpo_da_outcome))
+                        {
+                            _god_a_id += ("," + _god_a_id_1.ToString());
+                        }
+                    }
+                    _god_a_id += ")";
+
+                    // For each worksheet that has production barcodes, sets the start date to the
+                    // earliest and the end date to the latest barcode date, restricted by the id list
+                    // built above. This runs before the export, but the grid is not reloaded here, so
+                    // the file holds the values the grid already shows.
+                    ExecuteUpdate("update gh_worksheet_main set gws_d_startdate = (select min(gbp_d_date) from gh_barcode_produce where gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id),gws_d_enddate = (select max(gbp_d_date) from gh_barcode_produce where gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id) where exists(select gbp_a_id from gh_barcode_produce where gh_barcode_produce.gws_a_id = gh_worksheet_main.gws_a_id) " + _god_a_id);
+
+                    gridView18.ExportToXls(Application.StartupPath + "\\preview\\订单交期.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\订单交期.xls");
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_01)
+                {
+                    // Embedded child tabs delegate to their own form's OutcomeExcel, which decides
+                    // what to export.
+                    oFrmAnalysisDefects.OutcomeExcel();
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_02)
+                {
+                    oFrmAnalysisMaterialQuanlity.OutcomeExcel();
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_Graphics)
+                {
+                    //看板
+                    oFrmAnalysisGraphics.OutcomeExcel();
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_knowledge_base)
+                {
+                    //知识库
+                    oFrmKnowledgeBase.OutcomeExcel();
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_03)
+                {
+                    //其他现象调查
+                    oFrmKnowledgeBase_2.OutcomeExcel();
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_04)
+                {
+                    //不良原因调查表
+                    oFrmKnowledgeBase_3.OutcomeExcel();
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_05)
+                {
+                    //不良对策成效检讨报告书
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_kpi)
+                {
+                    //KPI
+                    oFrmAnalysisKpi.OutcomeExcel();
+                }
+                else if (xtraTabControl1.SelectedTabPage == xtraTabPage_A3Report)
+                {
+                    //A3
+                    oFrmA3Report.OutcomeExcel();
+                }
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_01)
+            catch (System.IO.IOException ex)
             {
-                // Embedded child tabs delegate to their own form's OutcomeExcel, which decides
-                // what to export.
-                oFrmAnalysisDefects.OutcomeExcel();
+                MessageBox.Show(ex.Message);
             }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_02)
+            catch (UnauthorizedAccessException ex)
             {
-                oFrmAnalysisMaterialQuanlity.OutcomeExcel();
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_Graphics)
-            {
-                //看板
-                oFrmAnalysisGraphics.OutcomeExcel();
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_knowledge_base)
-            {
-                //知识库
-                oFrmKnowledgeBase.OutcomeExcel();
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_03)
-            {
-                //其他现象调查
-                oFrmKnowledgeBase_2.OutcomeExcel();
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_04)
-            {
-                //不良原因调查表
-                oFrmKnowledgeBase_3.OutcomeExcel();
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_child_05)
-            {
-                //不良对策成效检讨报告书
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_kpi)
-            {
-                //KPI
-                oFrmAnalysisKpi.OutcomeExcel();
-            }
-            else if (xtraTabControl1.SelectedTabPage == xtraTabPage_A3Report)
-            {
-                //A3
-                oFrmA3Report.OutcomeExcel();
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -2096,14 +2096,24 @@ namespace kanban
         private void gcl_t_code_textEdit_EditValueChanged(object sender, EventArgs e)
         {
             gcl_a_id_lookUpEdit.EditValue = null;
+            object partialMatch = null;
             foreach (DataRow drTempCus in ds_COMMON.gh_customer_list.Rows)
             {
                 if (!IsObjectNullOrEmpty(drTempCus["gcl_t_code"])
-                    && drTempCus["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+                    && drTempCus["gcl_t_code"].ToString().ToUpper().Equals(gcl_t_code_textEdit.Text.ToUpper()))
                 {
-                    gcl_a_id_lookUpEdit.EditValue = drTempCus["gcl_a_id"];
+                    partialMatch = drTempCus["gcl_a_id"];
                     break;
                 }
+                if (partialMatch == null && !IsObjectNullOrEmpty(drTempCus["gcl_t_code"])
+                    && drTempCus["gcl_t_code"].ToString().ToUpper().Contains(gcl_t_code_textEdit.Text.ToUpper()))
+                {
+                    partialMatch = drTempCus["gcl_a_id"];
+                }
+            }
+            if (partialMatch != null)
+            {
+                gcl_a_id_lookUpEdit.EditValue = partialMatch;
             }
         }
         #endregion

@@ -1092,8 +1092,19 @@ namespace kanban
             // Exports gridView1 as displayed, not the underlying table, to MatchColorList.xls in
             // the application folder, then asks the shell to open the file with its associated
             // program.
-            gridView1.ExportToXls(Application.StartupPath + "\\MatchColorList.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\MatchColorList.xls");
+            try
+            {
+                gridView1.ExportToXls(Application.StartupPath + "\\MatchColorList.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\MatchColorList.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

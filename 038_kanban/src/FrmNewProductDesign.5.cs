@@ -292,10 +292,10 @@ namespace kanban
                     gmid_t_storePosition = GlobalManager.PStr(dr2["gmid_t_storePosition"]);
                     barcodeIntockNum = GlobalManager.PNumber(dr2["barcodeIntockNum"]);
 
-                    // A position is added to the text only if its name does not already appear
-                    // there. Rounding to one decimal affects only the text. For example, A1 with
-                    // 12.34 and B2 with 5 give "A1:12.3 B2:5 ".
-                    if (!GlobalManager.IsObjectNullOrEmpty(gmid_t_storePosition) && (!sInstockPosition.Contains(gmid_t_storePosition)))
+                    // A position is added to the text only if it is not already listed there as an
+                    // entry "name:". Rounding to one decimal affects only the text. For example, A1
+                    // with 12.34 and B2 with 5 give "A1:12.3 B2:5 ".
+                    if (!GlobalManager.IsObjectNullOrEmpty(gmid_t_storePosition) && (!(" " + sInstockPosition).Contains(" " + gmid_t_storePosition + ":")))
                     {
                         sInstockPosition = sInstockPosition + gmid_t_storePosition + ":" + Decimal.Round(barcodeIntockNum, 1).ToString() + " ";
 
@@ -322,6 +322,10 @@ namespace kanban
         /// </summary>
         private void gridView10_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             int gkd_a_id = -1;
             string gkd_t_updatePeople = string.Empty;
             string gkd_t_materialGrade = string.Empty;
@@ -669,8 +673,19 @@ namespace kanban
         /// </summary>
         private void simpleButton_outcomeSelectedMaterial_Click(object sender, EventArgs e)
         {
-            gridView10.ExportToXls(Application.StartupPath + "\\SelectedMaterial.xls");
-            Process.Start(Application.StartupPath + "\\SelectedMaterial.xls");
+            try
+            {
+                gridView10.ExportToXls(Application.StartupPath + "\\SelectedMaterial.xls");
+                Process.Start(Application.StartupPath + "\\SelectedMaterial.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -729,7 +744,7 @@ namespace kanban
                     gmid_t_storePosition = GlobalManager.PStr(dr2["gmid_t_storePosition"]);
                     barcodeIntockNum = GlobalManager.PNumber(dr2["barcodeIntockNum"]);
 
-                    if (!GlobalManager.IsObjectNullOrEmpty(gmid_t_storePosition) && (!sInstockPosition.Contains(gmid_t_storePosition)))
+                    if (!GlobalManager.IsObjectNullOrEmpty(gmid_t_storePosition) && (!(" " + sInstockPosition).Contains(" " + gmid_t_storePosition + ":")))
                     {
                         sInstockPosition = sInstockPosition + gmid_t_storePosition + ":" + Decimal.Round(barcodeIntockNum, 1).ToString() + " ";
 

@@ -2539,9 +2539,20 @@ namespace kanban
         {
             // Always writes to the same file in the preview folder under the application folder,
             // replacing the previous export; only visible, filtered rows and columns are written.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\BulkOrderTrace.xls");
-            // Opens the file with whatever program the system links to .xls files.
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\BulkOrderTrace.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\BulkOrderTrace.xls");
+                // Opens the file with whatever program the system links to .xls files.
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\BulkOrderTrace.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void comboBoxEdit_TraceStateFilter_SelectedValueChanged(object sender, EventArgs e)

@@ -325,8 +325,19 @@ namespace kanban
             // Writes the view with its current filters to a fixed file under the preview folder,
             // replacing the previous export. The shell then opens the file with its associated
             // program.
-            this.bandedGridView1.ExportToXls(Application.StartupPath + "\\preview\\OrderKeyProcessTrace.xls");
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\OrderKeyProcessTrace.xls");
+            try
+            {
+                this.bandedGridView1.ExportToXls(Application.StartupPath + "\\preview\\OrderKeyProcessTrace.xls");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\preview\\OrderKeyProcessTrace.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
 

@@ -415,7 +415,11 @@ namespace kanban
                 if (sNeedleDistance.Contains("/"))
                 {
                     string[] array = sNeedleDistance.Split('/');
-                    dr["NeedleSize"] = (int)(decimal.Parse(array[0]) / decimal.Parse(array[1]));
+                    decimal dNeedleTop, dNeedleBottom;
+                    if (decimal.TryParse(array[0], out dNeedleTop) && decimal.TryParse(array[1], out dNeedleBottom) && dNeedleBottom != 0)
+                    {
+                        dr["NeedleSize"] = (int)(dNeedleTop / dNeedleBottom);
+                    }
                 }
                 // Any nonzero value in the three check fields marks the row "后染", which lengthens
                 // the dye allowance below from 4 to 15 days.
@@ -770,8 +774,19 @@ namespace kanban
         {
             // Always writes the same file in the application folder, replacing the last export,
             // then opens it with the program the shell links to .xls files.
-            bandedGridView1.ExportToXls(Application.StartupPath + "\\OrderTrace.xls");
-            Process.Start(Application.StartupPath + "\\OrderTrace.xls");
+            try
+            {
+                bandedGridView1.ExportToXls(Application.StartupPath + "\\OrderTrace.xls");
+                Process.Start(Application.StartupPath + "\\OrderTrace.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void bandedGridView1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)

@@ -417,25 +417,36 @@ namespace kanban
 
             // The tab page decides which view is exported. A tab not matched by these branches
             // exports nothing.
-            if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
+            try
             {
-                this.gridView1.ExportToXls(Application.StartupPath + "\\OrderTraceDetailPurchase.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderTraceDetailPurchase.xls");
+                if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage1)
+                {
+                    this.gridView1.ExportToXls(Application.StartupPath + "\\OrderTraceDetailPurchase.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderTraceDetailPurchase.xls");
+                }
+                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
+                {
+                    this.gridView2.ExportToXls(Application.StartupPath + "\\OrderTraceDetailBarcode.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderTraceDetailBarcode.xls");
+                }
+                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage3)
+                {
+                    this.gridView3.ExportToXls(Application.StartupPath + "\\OrderTraceDetailOutcome.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderTraceDetailOutcome.xls");
+                }
+                else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage4)
+                {
+                    this.gridView4.ExportToXls(Application.StartupPath + "\\OrderTraceDetailDaily.xls");
+                    System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderTraceDetailDaily.xls");
+                }
             }
-            else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage2)
+            catch (System.IO.IOException ex)
             {
-                this.gridView2.ExportToXls(Application.StartupPath + "\\OrderTraceDetailBarcode.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderTraceDetailBarcode.xls");
+                MessageBox.Show(ex.Message);
             }
-            else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage3)
+            catch (UnauthorizedAccessException ex)
             {
-                this.gridView3.ExportToXls(Application.StartupPath + "\\OrderTraceDetailOutcome.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderTraceDetailOutcome.xls");
-            }
-            else if (this.xtraTabControl1.SelectedTabPage == this.xtraTabPage4)
-            {
-                this.gridView4.ExportToXls(Application.StartupPath + "\\OrderTraceDetailDaily.xls");
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\OrderTraceDetailDaily.xls");
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

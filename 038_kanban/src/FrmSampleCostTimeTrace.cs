@@ -1945,8 +1945,19 @@ namespace kanban
         {
             // Exports the grid as filtered and shown to a fixed file under the preview folder,
             // overwritten on each click, and opens it with the program associated with .xls files.
-            this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\SampleOrderTrace.xls");
-            Process.Start(Application.StartupPath + "\\preview\\SampleOrderTrace.xls");
+            try
+            {
+                this.gridView1.ExportToXls(Application.StartupPath + "\\preview\\SampleOrderTrace.xls");
+                Process.Start(Application.StartupPath + "\\preview\\SampleOrderTrace.xls");
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

@@ -40,6 +40,10 @@ namespace kanban
 
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
+            {
+                return;
+            }
             // Skipping the two stamp columns stops the event raised by setting them from stamping
             // again.
             if (e.Column != colgkt_t_inputPeople && e.Column != colgkt_d_inputTime)
