@@ -644,5 +644,109 @@ namespace kanban.Tests
             Assert.Equal("13900000010", Db.Scalar("select gcl_t_mobilephone from gh_customer_list where gcl_t_code = '010L'"));
             board.Close();
         }
+        [Fact]
+        public void Next_colour_takes_each_listed_colour_number_whole_and_the_preview_waits_for_a_whole_Lab_value()
+        {
+            Db.Exec("delete from gh_material_catalogue where gmc_t_colorNo in ('K010', 'K0101')");
+            Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_type, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_unit, gmc_i_state) values ('010K1', 1, '测色厂', '150D', 'K010', 'KG', 0)");
+            Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_type, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_unit, gmc_i_state) values ('010K2', 1, '测色厂', '300D', 'K0101', 'KG', 0)");
+            Db.Exec("delete from gh_common_color where ghc_t_name_ch = '基准010L'");
+            Db.Exec("insert into gh_common_color(ghc_t_name_ch, ghc_n_color_R, ghc_n_color_G, ghc_n_color_B) values ('基准010L', 10, 20, 30)");
+            FrmMain board;
+            Form screen = OpenByNav("nav_ColorMeasure", "FrmColorMeasure", out board);
+
+            Type(screen, "textEdit_colorList", "K010,K0101");
+            Assert.Contains("获取K010材料成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_nextColorNo")));
+            Assert.Contains("获取K0101材料成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_nextColorNo")));
+            Assert.Equal("300D", Ui.Field<DevExpress.XtraEditors.BaseEdit>(screen, "gmc_t_spec_textEdit").EditValue);
+
+            // a negative a is typed sign first
+            Type(screen, "gpma_n_LAB_L_textEdit", "50");
+            Type(screen, "gpma_n_LAB_B_textEdit", "10");
+            Ui.AnsweringMessageBoxes(() => Type(screen, "gpma_n_LAB_A_textEdit", "-"));
+            Ui.AnsweringMessageBoxes(() => Type(screen, "gpma_n_LAB_A_textEdit", "-20"));
+            Assert.False(string.IsNullOrEmpty(Ui.Field<DevExpress.XtraEditors.BaseEdit>(screen, "ghc_t_name_ch_comboBoxEdit").Text));
+            board.Close();
+        }
+
+        [Fact]
+        public void Customer_deleted_from_the_list_is_removed_on_save()
+        {
+            Db.Exec("delete from gh_customer_list where gcl_t_code = '010X'");
+            Db.Exec("insert into gh_customer_list(gcl_t_code, gcl_t_name, gcl_i_state) values ('010X', '删除客户', 0)");
+            FrmMain board;
+            Form screen = OpenByNav("nav_0704", "FrmKHML", out board);
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+
+            view.DeleteRow(Row(view, "gcl_t_code", "010X"));
+            var shown = Save(screen);
+
+            Assert.Contains("保存成功", shown);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from gh_customer_list where gcl_t_code = '010X'")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Supplier_code_repeating_a_row_hidden_by_the_filter_is_not_saved()
+        {
+            Db.Exec("delete from gh_provide_catalogue where gpc_t_code like '010%'");
+            Db.Exec("insert into gh_provide_catalogue(gpc_t_code, gpc_t_name, gpc_t_phone, gpc_n_tax_rate, gpc_i_state) values ('010P', '供方甲', '123', 13, 0)");
+            Db.Exec("insert into gh_provide_catalogue(gpc_t_code, gpc_t_name, gpc_t_phone, gpc_n_tax_rate, gpc_i_state) values ('010Q', '供方乙', '123', 13, 0)");
+            FrmMain board;
+            Form screen = OpenByNav("nav_0702", "FrmGYSML", out board);
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+
+            view.ActiveFilterString = "gpc_t_name = '供方乙'";
+            view.SetRowCellValue(Row(view, "gpc_t_code", "010Q"), "gpc_t_code", "010P");
+            var shown = Save(screen);
+
+            Assert.Contains("010P供应商编号不能重复", shown);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(*) from gh_provide_catalogue where gpc_t_code = '010P'")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Saved_express_label_picked_from_the_list_is_printed_again()
+        {
+            Db.Exec("delete from gh_express_delivery where ged_t_receive_people = '收件010R'");
+            Db.Exec("insert into gh_express_delivery(ged_t_receive_people, ged_t_receive_phone, ged_t_receive_company, ged_t_receive_address, ged_t_send_people, ged_t_send_phone, ged_t_send_company, ged_t_send_address, ged_n_adjust_x, ged_n_adjust_y, ged_t_updatePeople, ged_d_update) values ('收件010R', '138', '收件公司', '收件地址', '基础员', '139', '寄件公司', '寄件地址', 5, 0, '基础员', getdate())");
+            FrmMain board;
+            Form screen = OpenByNav("nav_ExpressDelivery", "FrmExpressDelivery", out board);
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            view.FocusedRowHandle = Row(view, "ged_t_receive_people", "收件010R");
+            Type(screen, "comboBoxEdit_type", "顺丰");
+
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_print"));
+
+            Form preview = Ui.EnumerateOpenForms().Last(f => f.Text == "XtraReport_ExpressDelivery");
+            Assert.Contains("收件010R", Descendants(preview).Select(c => c.Text).ToList());
+            Assert.Equal(5m, Convert.ToDecimal(Db.Scalar("select ged_n_adjust_x from gh_express_delivery where ged_t_receive_people = '收件010R'")));
+            preview.Close();
+            board.Close();
+        }
+
+        [Fact]
+        public void Needles_used_up_on_a_machine_leave_its_stock()
+        {
+            Db.Exec("delete from gh_use_needle where gun_t_storage = '010针机' or gun_t_destination = '010针机'");
+            Db.Exec("delete from gh_unit_list where gul_t_name = '010针机'");
+            Db.Exec("insert into gh_unit_list(gul_t_code, gul_t_name, gul_t_workShop) values ('010N', '010针机', '一车间')");
+            FrmMain board;
+            Form screen = OpenByNav("nav_MachineUseNeedle", "FrmMachineUseNeedle", out board);
+            foreach (var entry in new[] { Tuple.Create("换品种", "10"), Tuple.Create("日常消耗", "3") })
+            {
+                Ui.Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "gun_t_sheetType_comboBoxEdit").Text = entry.Item1;
+                Ui.Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "gun_t_spec_comboBoxEdit").Text = "2S-圆头针";
+                Ui.Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "gun_t_itemNo_comboBoxEdit").Text = "0#";
+                Ui.Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "comboBoxEdit_machine").Text = "010针机";
+                Type(screen, "textEdit_num", entry.Item2);
+                Assert.Contains("录入成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_input")));
+            }
+
+            GridView stock = Ui.Field<GridView>(screen, "gridView1");
+            int h = Enumerable.Range(0, stock.DataRowCount).First(i => "010针机".Equals(stock.GetRowCellValue(i, "gun_t_storage")) && "2S-圆头针".Equals(stock.GetRowCellValue(i, "gun_t_spec")) && "0#".Equals(stock.GetRowCellValue(i, "gun_t_itemNo")));
+            Assert.Equal(7m, Convert.ToDecimal(stock.GetRowCellValue(h, "instockNum")));
+            board.Close();
+        }
     }
 }

@@ -425,6 +425,30 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Flow_card_screen_clears_the_dry_box_for_an_order_not_dried_and_prints_its_card_without_it()
+        {
+            AddOrder(19031, "花边大货订单", "YLR-0195", "染色 定型 ", "*");
+            Db.Exec("update wk_product_order set wpo_t_text_40 = '烘干' where wpo_a_id = 19031");
+            AddOrder(19032, "花边大货订单", "YLR-0196", "染色 定型 ", "*");
+            AddFormula("YLR-0196");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Open(board, "FrmFlowCard");
+                StopPrintTimer(screen);
+                Focus(screen, 19031);
+                Assert.True(Ui.Field<CheckEdit>(screen, "checkEdit_dry_01").Checked);
+                Focus(screen, 19032);
+                Assert.False(Ui.Field<CheckEdit>(screen, "checkEdit_dry_01").Checked);
+                Set(screen, "comboBoxEdit_lotNumber", "L0196");
+                Set(screen, "comboBoxEdit_heatSetting_01", "155");
+                Assert.Contains("打印成功", Click(screen, "simpleButton_printProduceFlowCard"));
+                Assert.Equal("L0196|", Db.Scalar("select wpo_t_text_12 || '|' || coalesce(wpo_t_text_40, '') from wk_product_order where wpo_a_id = 19032"));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
         public void Flow_card_menu_creates_a_repeat_sample_of_the_focused_order()
         {
             AddDictionaryValue("客户简称", "C019客户");

@@ -87,6 +87,58 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Deleting_an_own_machine_plan_gives_its_quantity_back_to_the_order()
+        {
+            Login.As("T022_MP", "排机员", 9102);
+            Db.Exec("delete from wk_flower_sample where wfs_t_sheetCode = 'S022-MP'");
+            Db.Exec("insert into wk_flower_sample(wfs_t_sheetCode, wfs_t_orderType, wfs_d_input, wfs_n_produceFanNum) values ('S022-MP', '大货', ?, 20)", DateTime.Today);
+            object order = Db.Scalar("select wfs_a_id from wk_flower_sample where wfs_t_sheetCode = 'S022-MP'");
+            Db.Exec("delete from wk_machine_plan where wmp_a_id = 910201");
+            Db.Exec("insert into wk_machine_plan(wmp_a_id, wfs_a_id, wmp_n_planOrderNum, wmp_t_updatePeople) values (910201, ?, 12.5, '排机员')", order);
+
+            kanban.Common.FrmAddMachinePlan planner = new kanban.Common.FrmAddMachinePlan();
+            Ui.AnsweringMessageBoxes(() => { planner.Show(); Ui.Pump(200); });
+            GridView orders = Ui.Field<GridView>(planner, "gridView1");
+            int row = Enumerable.Range(0, orders.DataRowCount).First(h => Convert.ToInt32(order) == Convert.ToInt32(orders.GetRowCellValue(h, "wfs_a_id")));
+            Ui.AnsweringMessageBoxes(() => { orders.FocusedRowHandle = row; Ui.Call(planner, "gridView1_FocusedRowChanged", null, null); });
+            Assert.Equal(12.5m, Convert.ToDecimal(orders.GetRowCellValue(row, "AlreadPlanNum")));
+            Assert.Equal(7.5m, Convert.ToDecimal(orders.GetRowCellValue(row, "NeedPlanNum")));
+
+            // The planner deletes the plan in the lower grid with the Delete key and confirms.
+            GridView plans = Ui.Field<GridView>(planner, "gridView3");
+            Assert.Equal(1, plans.DataRowCount);
+            plans.FocusedRowHandle = 0;
+            Ui.AnsweringYes(() => Ui.Call(planner, "gridView3_KeyDown", plans, new KeyEventArgs(Keys.Delete)));
+
+            Assert.Null(Db.Scalar("select wmp_a_id from wk_machine_plan where wmp_a_id = 910201"));
+            Assert.Equal(0m, Convert.ToDecimal(orders.GetRowCellValue(row, "AlreadPlanNum")));
+            Assert.Equal(20m, Convert.ToDecimal(orders.GetRowCellValue(row, "NeedPlanNum")));
+            planner.Close();
+        }
+
+        [Fact]
+        public void First_tail_adjustment_of_a_remnant_adds_to_its_received_quantity()
+        {
+            Db.Exec("delete from gh_product_remaindefective where gpl_t_code = 'P022-TA'");
+            Db.Exec("insert into gh_product_remaindefective(gprd_t_type, gpl_t_code, gpl_t_colorNo, gprd_n_incomeNum, gprd_d_input, gprd_t_updatePeople) values ('余品', 'P022-TA', '01', 100, ?, '尾差员')", DateTime.Today);
+            FrmMain board = Board("T022_TA", "尾差员");
+
+            Ui.InModal("FrmProductRemainDefective", () => Ui.AnsweringMessageBoxes(() => new FrmProductRemainDefective().ShowDialog(board)), dialog =>
+            {
+                // The person types 0.5 into the remnant's tail adjustment cell.
+                GridView stock = Ui.Field<GridView>(dialog, "gridView1");
+                int row = Enumerable.Range(0, stock.DataRowCount).First(h => "P022-TA".Equals(stock.GetRowCellValue(h, "gpl_t_code")));
+                stock.FocusedRowHandle = row;
+                stock.SetRowCellValue(row, "gprd_n_adjustNum", 0.5m);
+                Assert.Equal(100.5m, Convert.ToDecimal(stock.GetRowCellValue(row, "gprd_n_incomeNum")));
+            });
+
+            Assert.Equal(100.5m, Convert.ToDecimal(Db.Scalar("select gprd_n_incomeNum from gh_product_remaindefective where gpl_t_code = 'P022-TA'")));
+            Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("select gprd_n_incomeNum_backup from gh_product_remaindefective where gpl_t_code = 'P022-TA'")));
+            Close(board);
+        }
+
+        [Fact]
         public void Screens_of_the_parts_show_the_buttons_their_own_case_sets_for_the_page()
         {
             FrmMain board = Board("T022_BS", "按钮员", "nav_0211", "nav_0901", "nav_MaterialDye", "nav_0101", "nav_1001");

@@ -368,5 +368,47 @@ namespace kanban.Tests
             Assert.Equal(2, Convert.ToDecimal(view.GetRowCellValue(h, "BadPoint_A")));
             Assert.Equal(1, Convert.ToDecimal(view.GetRowCellValue(h, "BigBadPoint_A")));
         }
+
+        [Fact]
+        public void Produce_needle_page_of_the_week_report_counts_the_leader_defects_in_the_total_as_in_the_shift()
+        {
+            Calendar(DateTime.Today, "9905", "2003年03月");
+            Db.Exec("delete from gh_unit_list where gul_t_name = 'T003针数机台'");
+            Db.Exec("insert into gh_unit_list(gul_t_name, gul_t_code) values ('T003针数机台', 'T003N')");
+            int unit = Convert.ToInt32(Db.Scalar("select gul_a_id from gh_unit_list where gul_t_name = 'T003针数机台'"));
+            Db.Exec("delete from gh_barcode_produce where goi_a_id = 3006");
+            Db.Exec("insert into gh_barcode_produce(gul_a_id, goi_a_id, gpl_a_id, gob_n_fan, gbp_d_date, gbp_t_group, gbp_t_producePeople, gbp_n_runNeedle, gbp_n_pieceRate) values (?, 3006, 3006, 1, ?, 'A班', 'T003甲', 12000, 1)", unit, DateTime.Today);
+            Db.Exec("delete from gh_badpoint_record_1 where goi_a_id = 3006");
+            Db.Exec("insert into gh_badpoint_record_1(goi_a_id, gpl_a_id, gob_n_fan, gbr_t_classPeople, gbr_n_badpoint_01, gbr_n_badpoint_16) values (3006, 3006, 1, 'T003甲', 3, 1)");
+
+            Form screen = Open(Board("T003_PN", "报表员", "nav_ReportWeek"), "nav_ReportWeek", "FrmReportWeek");
+            var tabs = Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1");
+            Assert.Empty(Ui.AnsweringMessageBoxes(() => tabs.SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage6")));
+            System.Data.DataRow machine = Ui.Field<System.Data.DataSet>(screen, "ds_Report").Tables["factory_produce_needle"].Select("gul_a_id = " + unit).Single();
+
+            Assert.Equal(4, Convert.ToDecimal(machine["BadPoint_A"]));
+            Assert.Equal(4, Convert.ToDecimal(machine["BadPoint_Total"]));
+            Assert.Equal(3000, Convert.ToDecimal(machine["BadPointNeedle_Total"]));
+        }
+
+        [Fact]
+        public void Week_report_lists_the_orders_of_a_maker_whose_plan_code_is_short_and_dashed()
+        {
+            Calendar(DateTime.Today, "9905", "2003年03月");
+            Db.Exec("delete from gh_order_info where goi_t_code = 'T003-D'");
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order) values (?, 'T003-D', ?)", Db.NextOrderId(), DateTime.Today);
+            int order = Convert.ToInt32(Db.Scalar("select goi_a_id from gh_order_info where goi_t_code = 'T003-D'"));
+            Db.Exec("insert into gh_order_detail(goi_a_id, gpl_t_code, god_da_delivery) values (?, 'W3-1', ?)", order, DateTime.Today);
+            Db.Exec("delete from gh_sample_list where gsl_a_id = 3007");
+            Db.Exec("insert into gh_sample_list(gsl_a_id, gsl_t_code, gsl_t_maker, gsl_d_makeDate, gsl_n_needlePiece, gsl_n_BCard_needleNum) values (3007, 'S3-1', 'T003短号', ?, 2, 4000)", DateTime.Today);
+
+            Form screen = Open(Board("T003_SD", "报表员", "nav_ReportWeek"), "nav_ReportWeek", "FrmReportWeek");
+            var tabs = Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1");
+            Assert.Empty(Ui.AnsweringMessageBoxes(() => tabs.SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage3")));
+            Pick(screen, "gsl_t_maker", "T003短号", "gridView3");
+
+            var orders = Ui.Field<System.Data.DataSet>(screen, "ds_Report").Tables["sample_make_order"];
+            Assert.Equal(new object[] { "W3-1" }, orders.Rows.Cast<System.Data.DataRow>().Select(r => r["gpl_t_code"]).ToArray());
+        }
     }
 }

@@ -128,6 +128,46 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void A_sample_is_saved_while_another_samples_needle_distance_is_not_in_whole_numbers()
+        {
+            AddSample(13201, "013-2A");
+            AddSample(13202, "013-2B");
+            // every save fills in the needle size of each sample that has a needle distance and none yet
+            Db.Exec("update gh_sample_list set gsl_t_needleDistance = '12/1.5', gsl_n_NeedleSize = null where gsl_a_id = 13202");
+            FrmMain board = Board("nav_0901");
+
+            var shown = RenameSample(Open(board, "nav_0901", "FrmZENNORIO"), "013-2A", "针距样品");
+            var shownRL = RenameSample(Create(board, "FrmZENNORIO_RL"), "013-2A", "RL针距样品");
+
+            Assert.Contains("保存成功", shown);
+            Assert.Contains("保存成功", shownRL);
+            Assert.Equal("RL针距样品", Db.Scalar("select gsl_t_name from gh_sample_list where gsl_a_id = 13201"));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gsl_n_NeedleSize from gh_sample_list where gsl_a_id = 13202"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Sample_page_offers_the_proxy_codes_of_every_agent_slot()
+        {
+            AddSample(13203, "013-2C");
+            Db.Exec("update gh_sample_list set gsl_t_proxyCode_01 = 'UK0132C', gsl_t_proxyCode_10 = 'ES0132C' where gsl_a_id = 13203");
+            FrmMain board = Board("nav_0901");
+            foreach (Form screen in new[] { Open(board, "nav_0901", "FrmZENNORIO"), Create(board, "FrmZENNORIO_RL"), Create(board, "FrmZENNORIO_SR") })
+            {
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                Click(screen, "com_btn_query");
+                list.FocusedRowHandle = Row(list, "gsl_t_code", "013-2C");
+                Ui.AnsweringMessageBoxes(() => { Ui.Field<TabControl>(screen, "com_tabControl").SelectedIndex = 1; Ui.Pump(300); });
+
+                var proxies = Ui.Field<ComboBoxEdit>(screen, "gbi_t_productProxyCode_textEdit").Properties.Items;
+
+                Assert.True(proxies.Contains("UK0132C"), screen.GetType().Name);
+                Assert.True(proxies.Contains("ES0132C"), screen.GetType().Name);   // 西班牙内衣's code, in slot 10
+            }
+            board.Close();
+        }
+
+        [Fact]
         public void Plate_making_lists_the_sample_shows_its_make_figures_and_refuses_to_finish_without_embroidery_way()
         {
             AddSample(13004, "013-D");
@@ -166,6 +206,27 @@ namespace kanban.Tests
             Assert.Equal("改针位", Db.Scalar("select gsm_t_remark from gh_sample_make where gsl_a_id = 13005 and gsm_i_index = 1 and gsm_t_make_people = '设计员'"));
             Assert.Equal("013E-V2.dst", Db.Scalar("select gsl_t_b_cardFileName from gh_sample_list where gsl_a_id = 13005"));
             Assert.Equal("013E-V2.dst", Ui.Field<GridView>(screen, "gridView4").GetRowCellValue(0, "gsm_t_cardFileName"));
+            board.Close();
+        }
+
+        [Fact]
+        public void FR_plate_making_works_out_a_face_thread_row_of_a_sample_without_needle_distance()
+        {
+            int gsc = AddSample(13026, "013-X");
+            Db.Exec("update gh_sample_list set gsl_n_rollNum = 3 where gsl_a_id = 13026");   // no needle distance chosen yet
+            Db.Exec("delete from gh_sample_material where gsc_a_id = ?", gsc);
+            Db.Exec("insert into gh_sample_material(gsc_a_id, gsl_a_id, gsm_t_item, gmc_t_type, gsm_n_pieceNeedleLength, gsm_n_rollNeedleNum) values (?, 13026, '12', '表线', 50, 2)", gsc);
+            FrmMain board = Board();
+            Form screen = Create(board, "FrmQHZB_FR");
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            Click(screen, "com_btn_query");
+            Ui.AnsweringMessageBoxes(() => { list.FocusedRowHandle = Row(list, "gsl_t_code", "013-X"); Ui.Pump(200); });
+            GridView materials = Ui.Field<GridView>(screen, "gridView2");
+
+            Ui.AnsweringMessageBoxes(() => materials.SetRowCellValue(0, "gsm_n_materialRate", 1.7m));
+
+            Assert.Equal(75m, Convert.ToDecimal(materials.GetRowCellValue(0, "gsm_n_needleLength")));
+            Assert.Equal(0m, Convert.ToDecimal(materials.GetRowCellValue(0, "gsm_n_fanCost")));
             board.Close();
         }
 
@@ -210,6 +271,47 @@ namespace kanban.Tests
 
             Assert.Contains("颜色不在范围内", shown);
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from gh_sample_incomedetail where gsi_t_sampleCode = '013-U'")));
+            board.Close();
+        }
+
+        [Fact]
+        public void Sample_stock_books_the_named_users_in_the_2_barcode_series()
+        {
+            AddSample(13024, "013-V");
+            Db.Exec("delete from gh_sample_incomedetail where gsi_t_incomeBarcode like '2%'");
+            FrmMain board = WindowTests.Board("T_013Z", "张三", "nav_SampleInstock");
+            Form screen = Open(board, "nav_SampleInstock", "FrmSampleInstock");
+            ShowPage(screen, "xtraTabControl1", "xtraTabPage2");
+
+            TypeAndLeave(screen, "gsl_t_code_textEdit", "013-V");
+            Ui.Field<ComboBoxEdit>(screen, "gsc_t_colorNo_comboBoxEdit").SelectedIndex = 0;
+            Ui.Field<ComboBoxEdit>(screen, "gsi_t_unit_comboBoxEdit").Text = "M";
+            Ui.Field<TextEdit>(screen, "gsi_n_num_textEdit").Text = "2";
+            Ui.Field<TextEdit>(screen, "gsi_t_storePosition_textEdit").Text = "A-02";
+            var shown = Ui.AnsweringYes(() => Click(screen, "simpleButton_sampleIncome"));
+
+            Assert.Contains("样品入库成功", shown);
+            Assert.Equal("20000001", Db.Scalar("select gsi_t_incomeBarcode from gh_sample_incomedetail where gsi_t_sampleCode = '013-V'"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Hang_card_list_keeps_to_the_chosen_days()
+        {
+            Db.Exec("delete from gh_hangcard_inout where ghio_t_productCode in ('013-HC1', '013-HC2')");
+            Db.Exec("insert into gh_hangcard_inout(ghio_d_input, ghio_t_productCode) values (?, '013-HC1')", new DateTime(2020, 3, 10));
+            Db.Exec("insert into gh_hangcard_inout(ghio_d_input, ghio_t_productCode) values (?, '013-HC2')", new DateTime(2020, 3, 11));
+            FrmMain board = Board("nav_SampleInstock");
+            Form screen = Open(board, "nav_SampleInstock", "FrmSampleInstock");
+            Enter(screen, "com_dateEdit_start", new DateTime(2020, 3, 10));
+            Enter(screen, "com_dateEdit_end", new DateTime(2020, 3, 10));
+
+            ShowPage(screen, "xtraTabControl1", "xtraTabPage8");
+
+            GridView cards = Ui.Field<GridView>(screen, "gridView7");
+            var listed = Enumerable.Range(0, cards.DataRowCount).Select(h => cards.GetRowCellValue(h, "ghio_t_productCode")).ToList();
+            Assert.Contains("013-HC1", listed);
+            Assert.DoesNotContain("013-HC2", listed);
             board.Close();
         }
 

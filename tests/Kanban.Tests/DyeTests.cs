@@ -431,6 +431,38 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Sending_material_to_dye_refuses_a_short_barcode_repeating_a_full_one_and_a_deleted_roll_leaves_the_vat_totals()
+        {
+            Db.Exec("delete from gh_material_dye_detail where gmdd_t_code = '190043'");
+            Db.Exec("delete from gh_stock_detail where gsd_t_changeOther_10 = 'V19043'");
+            Db.Exec("insert into gh_stock_detail(gsd_t_changeOther_10) values ('V19043')");
+            Db.Exec("delete from gh_material_incomedetail where gmid_t_incomeBarcode in ('19004301', '19004302')");
+            Db.Exec("insert into gh_material_incomedetail(gmid_t_incomeBarcode) values ('19004301')");
+            Db.Exec("insert into gh_material_incomedetail(gmid_t_incomeBarcode) values ('19004302')");
+            Form screen = Open("nav_MaterialDyeSend");
+            Ui.Field<TextEdit>(screen, "gsd_t_changeOther_10_textEdit").Text = "V19043";
+            Ui.Field<TextEdit>(screen, "gmdd_t_code_textEdit").Text = "190043";
+            Ui.Field<MemoEdit>(screen, "gmdd_t_sendBarcode_memoEdit").Text = "19004301 3 1.5\r\n4301 2 1";
+            Ui.Field<ComboBoxEdit>(screen, "gmdd_t_handFeel_comboBoxEdit").Text = "软";
+            Ui.Field<ComboBoxEdit>(screen, "gmdd_t_techRoad_comboBoxEdit").Text = "常规";
+            Assert.Contains("19004301条码重复", Click(screen, "simpleButton_sendDye"));
+            Assert.Null(Scalar("select gmdd_a_id from gh_material_dye_detail where gmdd_t_code = '190043'"));
+
+            Ui.Field<MemoEdit>(screen, "gmdd_t_sendBarcode_memoEdit").Text = "19004301 3 1.5\r\n4302 2 1";
+            Ui.Field<ComboBoxEdit>(screen, "gmdd_t_handFeel_comboBoxEdit").Text = "软";
+            Ui.Field<ComboBoxEdit>(screen, "gmdd_t_techRoad_comboBoxEdit").Text = "常规";
+            Click(screen, "simpleButton_sendDye");
+            Assert.Equal(5m, Convert.ToDecimal(Scalar("select gsd_n_sendNum from gh_stock_detail where gsd_t_changeOther_10 = 'V19043'")));
+            GridView rolls = Ui.Field<GridView>(screen, "gridView2");
+            rolls.FocusedRowHandle = Row(rolls, "gmdd_t_sendBarcode", "19004302");
+            Assert.Contains("确定要删除选中的出染记录？", Ui.AnsweringYes(() => Ui.Call(screen, "gridView2_KeyDown", null, new KeyEventArgs(Keys.Delete))));
+
+            Assert.Equal(1m, Convert.ToDecimal(Scalar("select gsd_n_sendRollNum from gh_stock_detail where gsd_t_changeOther_10 = 'V19043'")));
+            Assert.Equal(3m, Convert.ToDecimal(Scalar("select gsd_n_sendNum from gh_stock_detail where gsd_t_changeOther_10 = 'V19043'")));
+            Assert.Equal(1.5m, Convert.ToDecimal(Scalar("select gsd_n_sendWeight from gh_stock_detail where gsd_t_changeOther_10 = 'V19043'")));
+        }
+
+        [Fact]
         public void Sending_material_to_dye_needs_a_vat_and_the_hand_feel()
         {
             Form screen = Open("nav_MaterialDyeSend");

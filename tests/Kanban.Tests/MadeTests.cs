@@ -529,6 +529,29 @@ namespace kanban.Tests
             Close(board);
         }
 
+        [Fact]
+        public void LC_tech_sheet_saves_a_roll_number_edited_before_a_card_metre_is_entered()
+        {
+            Db.Exec("delete from gh_prodc_used where gpl_a_id = 5005");
+            Db.Exec("insert into gh_prodc_used(gpl_a_id, gmc_t_code, gmc_t_type, gpu_t_needle, gpu_n_roleNum) values (5005, '005-LCD', '底线', '2', 1000)");
+            Db.Exec("insert into gh_prodc_used(gpl_a_id, gmc_t_code, gmc_t_type, gpu_t_needle) values (5005, '005-LCB', '表线', '1')");
+            FrmMain board = Board();
+            Form tech = OpenLcTechSheet(board, "材料出售", "12/3");
+            GridView materials = Ui.Field<GridView>(tech, "gridView1");
+
+            materials.FocusedRowHandle = Row(materials, "gmc_t_code", "005-LCD");
+            Ui.AnsweringMessageBoxes(() => materials.SetFocusedRowCellValue("gpu_n_roleNum", 1200m));
+            materials.FocusedRowHandle = Row(materials, "gmc_t_code", "005-LCB");
+            Ui.AnsweringMessageBoxes(() => materials.SetFocusedRowCellValue("gpu_n_pieceCardMeter", 300m));
+            var shown = SaveLength(tech, 12m);
+
+            Assert.Contains("工艺保存成功", shown);
+            Assert.Equal(300m, Convert.ToDecimal(Db.Scalar("select gpu_n_pieceCardMeter from gh_prodc_used where gmc_t_code = '005-LCB'")));
+            Assert.Equal(1200m, Convert.ToDecimal(Db.Scalar("select gpu_n_roleNum from gh_prodc_used where gmc_t_code = '005-LCD'")));
+            Close(board);
+            Db.Exec("delete from gh_prodc_used where gpl_a_id = 5005");
+        }
+
         /// <summary>Opens the machine's production record (样机生产) of the board's focused sheet and runs the body in it.</summary>
         static void InProductionRecord(FrmMain board, int sheet, Action<Form> body)
         {
@@ -820,6 +843,26 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Whole_bad_lacing_piece_keeps_its_full_length_scrapped_when_its_points_change()
+        {
+            FrmMain board = Board("nav_0207");
+            Form screen;
+            QueryLacingExamination(board, 0, out screen);
+            Db.Exec("update gh_lacing_examinedetail set gled_t_wholeBad = '整支', gpl_n_length = 12, gcl_n_badPointMeter = 0.5 where gle_a_id = 5001");
+            TabControl tabs = Ui.Field<TabControl>(screen, "com_tabControl");
+            Ui.AnsweringMessageBoxes(() => { tabs.SelectedIndex = 1; Ui.Pump(300); });
+            GridView details = Ui.Field<GridView>(screen, "gridView2");
+            details.FocusedRowHandle = 0;
+
+            Ui.AnsweringMessageBoxes(() => details.SetRowCellValue(0, "gled_n_badpoint2", 4m));
+            Assert.Equal(12m, Convert.ToDecimal(details.GetRowCellValue(0, "gled_n_badmeter")));
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => Ui.Field<ToolStripButton>(screen, "com_btn_save").PerformClick()));
+
+            Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("select gled_n_badmeter from gh_lacing_examinedetail where gle_a_id = 5001")));
+            Close(board);
+        }
+
+        [Fact]
         public void Verified_lacing_examination_is_not_deleted()
         {
             FrmMain board = Board("nav_0207");
@@ -1058,6 +1101,29 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Surface_thread_lot_weight_entered_before_the_bobbin_count_leaves_the_length_as_it_is()
+        {
+            int sheet;
+            AddThreadSheet("005-S14", "BX01", out sheet);
+            FrmMain board = Board("nav_0108");
+            Form screen = OpenThreadPreparation(board, sheet, "表线", "gridView17", "005-S14T");
+            TextEdit count = Ui.Field<TextEdit>(screen, "gwp_n_count_textEdit");
+            TextEdit length = Ui.Field<TextEdit>(screen, "gwp_n_num_textEdit");
+            TextEdit lotWeight = Ui.Field<TextEdit>(screen, "textEdit_lotNum");
+
+            count.EditValue = null;
+            length.EditValue = 1000m;
+            lotWeight.EditValue = 2m;
+            Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "textEdit_lotNum_Leave", lotWeight, EventArgs.Empty));
+            Assert.Equal(1000m, length.EditValue);
+
+            count.EditValue = 10m;
+            Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "textEdit_lotNum_Leave", lotWeight, EventArgs.Empty));
+            Assert.Equal(17143m, Convert.ToDecimal(length.EditValue));
+            Close(board);
+        }
+
+        [Fact]
         public void Machine_plan_cell_opens_the_plan_editor_of_that_machine_and_day_to_move_a_sheet()
         {
             AddMachine(5001, "005机A");
@@ -1140,6 +1206,53 @@ namespace kanban.Tests
             Assert.DoesNotContain("上机时发生错误", shown);
             Assert.Equal("005机K", Db.Scalar("select gqqd_t_machine from gh_qzl_questiondetail where gws_a_id = ? and gqqd_d_produce is not null", picked));
             Assert.Equal(DBNull.Value, Db.Scalar("select gqqd_d_produce from gh_qzl_questiondetail where goi_a_id = 5010 and gpl_a_id = 5010"));
+            Close(board);
+        }
+
+        [Fact]
+        public void Machine_screen_cancels_only_the_last_production_record_of_a_fan_and_its_actions()
+        {
+            Db.Exec("delete from gh_worksheet_main where gul_a_id = 5015");
+            AddRunningSheet("005-K4", 5013, DateTime.Today);
+            Db.Exec("delete from gh_product_examinedetail where gped_t_barcode = '005-K4-1'");
+            Db.Exec("insert into gh_product_examinedetail(goi_a_id, gpl_a_id, gped_t_barcode) values (5010, 5013, '005-K4-1')");
+            int fan = Convert.ToInt32(Db.Scalar("select gped_a_id from gh_product_examinedetail where gped_t_barcode = '005-K4-1'"));
+            Db.Exec("delete from gh_barcode_produce where gob_t_barcode = '005-K4-1'");
+            Db.Exec("delete from gh_barcode_ineffective_time where gob_t_barcode = '005-K4-1'");
+            DateTime now = DateTime.Now;
+            foreach (int hours in new[] { 3, 1 })
+            {
+                Db.Exec("insert into gh_barcode_ineffective_time(gped_a_id, gob_t_barcode, gbit_t_workName, gbit_t_updatePeople, gbit_d_update) values (?, '005-K4-1', '上布', '制造员', ?)", fan, now.AddHours(-hours - 1));
+                Db.Exec("insert into gh_barcode_produce(gped_a_id, gob_t_barcode, gbp_t_producePeople, gbp_n_leftPiece, gbp_d_date, gbp_d_update) values (?, '005-K4-1', '制造员', ?, ?, ?)", fan, hours, DateTime.Today, now.AddHours(-hours));
+            }
+            FrmMain board = Board("nav_CDLR");
+            Form screen = MachineScreen(board);
+            Ui.Field<ComboBoxEdit>(screen, "barCode_comboBoxEdit").EditValue = "005-K4-1";
+
+            Ui.AnsweringYes(() => { Ui.Field<SimpleButton>(screen, "simpleButton_cleanBarcode").PerformClick(); Ui.Pump(200); });
+
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(1) from gh_barcode_produce where gob_t_barcode = '005-K4-1'")));
+            Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("select gbp_n_leftPiece from gh_barcode_produce where gob_t_barcode = '005-K4-1'")));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(1) from gh_barcode_ineffective_time where gob_t_barcode = '005-K4-1' and gbit_d_update < ?", now.AddHours(-3))));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(1) from gh_barcode_ineffective_time where gob_t_barcode = '005-K4-1'")));
+            Close(board);
+        }
+
+        [Fact]
+        public void Machine_screen_stores_a_fan_s_walk_off_defects_with_its_counts()
+        {
+            Db.Exec("delete from gh_worksheet_main where gul_a_id = 5015");
+            int sheet = AddRunningSheet("005-K5", 5014, DateTime.Today);
+            Db.Exec("delete from gh_order_tech_1 where goi_a_id = 5010 and gpl_a_id = 5014");
+            Db.Exec("delete from gh_product_pin_badpoint where gws_a_id = ?", sheet);
+            Db.Exec("insert into gh_product_pin_badpoint(gws_a_id, goi_a_id, gpl_a_id, gppb_t_fan, gppb_t_pieceNumber, gppb_t_pinNumber, gppb_t_position, gppb_t_badpoint_type) values (?, 5010, 5014, '1', '1-1', 12, '上', '走位')", sheet);
+            FrmMain board = Board("nav_CDLR");
+            Form screen = MachineScreen(board);
+
+            Ui.AnsweringMessageBoxes(() => { Ui.Field<ComboBoxEdit>(screen, "fan_comboBoxEdit").EditValue = "1"; Ui.Pump(200); });
+
+            Assert.Equal(1m, Convert.ToDecimal(Db.Scalar("select gqqd_n_badpoint6 from gh_qzl_questiondetail where gws_a_id = ?", sheet)));
+            Assert.Equal(1m, Convert.ToDecimal(Db.Scalar("select gqqd_n_badpointSum from gh_qzl_questiondetail where gws_a_id = ?", sheet)));
             Close(board);
         }
 

@@ -1132,5 +1132,128 @@ namespace kanban.Tests
             }
             finally { Close(board); }
         }
+
+        [Fact]
+        public void A_purchase_line_added_and_deleted_before_saving_leaves_the_other_purchases_alone()
+        {
+            int gtm = TradeMode();
+            Material("020CG5", gtm);
+            Db.Exec("delete from gh_stock_detail where gsi_a_id in (20016, 20017)");
+            Db.Exec("delete from gh_stock_input where gsi_a_id in (20016, 20017)");
+            Db.Exec("insert into gh_stock_input(gsi_a_id, gsi_t_code, gsi_da_purchase, gsi_t_principal, gsi_i_verify_state, gsi_i_close_state, gsi_i_dyeorder, gpc_a_id) values (20016, '020-CG6', ?, ?, 0, 0, 0, ?)", DateTime.Today, User, Supplier());
+            Db.Exec("insert into gh_stock_input(gsi_a_id, gsi_t_code, gsi_da_purchase, gsi_t_principal, gsi_i_verify_state, gsi_i_close_state, gsi_i_dyeorder, gpc_a_id) values (20017, '020-CG7', ?, ?, 0, 0, 0, ?)", DateTime.Today, User, Supplier());
+            Db.Exec("insert into gh_stock_detail(gsi_a_id, gmc_t_code, gmc_t_name, gmc_t_unit, gsd_d_num) values (20016, '020M6', '纱线020', 'KG', 60)");
+            Db.Exec("insert into gh_stock_detail(gsi_a_id, gmc_t_code, gmc_t_name, gmc_t_unit, gsd_d_num) values (20017, '020M7', '纱线020', 'KG', 70)");
+            FrmMain board = Board("T_020", "nav_0105");
+            try
+            {
+                Form screen = Open(board, "nav_0105", "FrmCGDD");
+                Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                list.FocusedRowHandle = Row(list, "gsi_t_code", "020-CG6");
+                Raised(() => Ui.Field<TabControl>(screen, "com_tabControl").SelectedTab = Ui.Field<TabPage>(screen, "com_relationTabPage"));
+                GridView lines = Ui.Field<GridView>(screen, "gridView2");
+                Assert.Equal(1, lines.DataRowCount);
+
+                lines.AddNewRow();
+                lines.SetFocusedRowCellValue("gmc_t_code", "020CG5");
+                lines.SetFocusedRowCellValue("gsd_d_num", 100m);
+                lines.UpdateCurrentRow();
+                lines.FocusedRowHandle = Row(lines, "gmc_t_code", "020CG5");
+                Assert.Empty(Click(screen, "com_btn_deleteDetail_Click"));
+
+                Assert.Equal(1, lines.DataRowCount);
+                Assert.Equal(60m, Convert.ToDecimal(Db.Scalar("select gsd_d_num from gh_stock_detail where gsi_a_id = 20016")));
+                Assert.Equal(70m, Convert.ToDecimal(Db.Scalar("select gsd_d_num from gh_stock_detail where gsi_a_id = 20017")));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
+        public void A_send_number_renamed_twice_in_a_row_keeps_the_last_name()
+        {
+            Db.Exec("delete from gh_product_outcomedetail where gpo_a_id in (20061, 20062)");
+            Db.Exec("delete from gh_product_outcome where gpo_a_id in (20061, 20062)");
+            foreach (int gpo in new[] { 20061, 20062 })
+            {
+                Db.Exec("insert into gh_product_outcome(gpo_a_id, gpo_t_code, gpo_da_outcome, gpo_t_sendNo, gpo_t_minister, gpo_i_verify_state) values (?, ?, ?, ?, ?, 0)", gpo, "020-FH" + gpo, DateTime.Today, "020S" + gpo, User);
+                Db.Exec("insert into gh_product_outcomedetail(gpo_a_id, goi_t_code, gpl_t_code) values (?, '020-XS6', 'P020-FH1')", gpo);
+            }
+            FrmMain board = Board("T_020", "nav_OutcomePlanList");
+            try
+            {
+                Form screen = Open(board, "nav_OutcomePlanList", "FrmOutcomePlanList");
+                Type(screen, "outcome_dateEdit_start", DateTime.Today.AddDays(-1));
+                Type(screen, "outcome_dateEdit_end", DateTime.Today.AddDays(1));
+                Assert.Empty(Click(screen, "simpleButton_outcome_query_Click"));
+                GridView sends = Ui.Field<GridView>(screen, "gridView6");
+                Raised(() => sends.FocusedRowHandle = Row(sends, "gpo_t_code", "020-FH20062"));
+                Raised(() => sends.FocusedRowHandle = Row(sends, "gpo_t_code", "020-FH20061"));
+
+                Assert.Empty(Raised(() => sends.SetFocusedRowCellValue("gpo_t_sendNo", "020S-A")));
+                Assert.Empty(Raised(() => sends.SetFocusedRowCellValue("gpo_t_sendNo", "020S-B")));
+                Assert.Equal("020S-B", Db.Scalar("select gpo_t_sendNo from gh_product_outcome where gpo_a_id = 20061"));
+                Assert.Equal("020S20062", Db.Scalar("select gpo_t_sendNo from gh_product_outcome where gpo_a_id = 20062"));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
+        public void The_fill_button_plans_every_received_lot_of_the_base_cloth()
+        {
+            int goi = AddOrder("020-LT2", User, "P020-LT2", 20112);
+            if (Id("select count(*) from gh_material_type where gmt_t_name = '底布'") == 0)
+                Db.Exec("insert into gh_material_type(gmt_t_code, gmt_t_name, gmt_i_state) values ('020DB', '底布', 0)");
+            int gmt = Id("select min(gmt_a_id) from gh_material_type where gmt_t_name = '底布'");
+            Db.Exec("delete from gh_material_catalogue where gmc_t_code = '020LOT2'");
+            Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_type, gmc_t_name, gmc_i_state) values ('020LOT2', 1, '底布020', 0)");
+            int gmc = Id("select gmc_a_id from gh_material_catalogue where gmc_t_code = '020LOT2'");
+            Db.Exec("delete from gh_prodc_used where gpl_a_id = 20112");
+            Db.Exec("insert into gh_prodc_used(gpl_a_id, gmc_a_id, gmt_a_id, gmc_t_code, gmc_t_name, gpu_n_cost) values (20112, ?, ?, '020LOT2', '底布020', 1)", gmc, gmt);
+            Db.Exec("delete from gh_order_material where gpl_a_id = 20112");
+            Db.Exec("delete from gh_stock_detail where gsi_a_id = 20018");
+            Db.Exec("insert into gh_stock_detail(gsi_a_id, goi_a_id, gpl_a_id, gmc_a_id, gmc_t_code, gsd_d_num) values (20018, ?, 20112, ?, '020LOT2', 50)", goi, gmc);
+            int gsd = Id("select gsd_a_id from gh_stock_detail where gsi_a_id = 20018");
+            Db.Exec("delete from gh_material_incomedetail where gmc_a_id = ?", gmc);
+            Db.Exec("insert into gh_material_incomedetail(gsd_a_id, gmc_a_id, gmid_t_lotNumber, gmid_d_num) values (?, ?, 'L020A', 10)", gsd, gmc);
+            Db.Exec("insert into gh_material_incomedetail(gsd_a_id, gmc_a_id, gmid_t_lotNumber, gmid_d_num) values (?, ?, 'L020B', 10)", gsd, gmc);
+            FrmMain board = Board("T_020", "nav_0102");
+            try
+            {
+                Form screen = Open(board, "nav_0102", "FrmXSDD");
+                Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                Raised(() => list.FocusedRowHandle = Row(list, "goi_t_code", "020-LT2"));
+                GridView materials = Ui.Field<GridView>(screen, "gridView18");
+                Assert.Empty(Click(screen, "simpleButton_fillMaterialLot_Click"));
+                Assert.Equal("L020A,L020B,", materials.GetRowCellValue(Row(materials, "gmc_a_id", gmc), "gom_t_planUse_lot"));
+                Assert.Equal("L020A,L020B,", Db.Scalar("select gom_t_planUse_lot from gh_order_material where gpl_a_id = 20112"));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
+        public void The_machine_board_shows_an_operator_listed_twice_on_the_roster()
+        {
+            Db.Exec("delete from gh_emp_info where gei_t_name = '操作工020D'");
+            Db.Exec("insert into gh_emp_info(gei_t_code, gei_t_name, gbi_a_id, gei_t_temp1, gei_t_workShop) values ('020OPD1', '操作工020D', 7, 'A', '一车间')");
+            Db.Exec("insert into gh_emp_info(gei_t_code, gei_t_name, gbi_a_id, gei_t_temp1, gei_t_workShop) values ('020OPD2', '操作工020D', 7, 'A', '一车间')");
+            Db.Exec("delete from gh_barcode_produce where gbp_t_producePeople = '操作工020D'");
+            Db.Exec("insert into gh_barcode_produce(gbp_t_producePeople, gbp_n_runNeedle, gbp_n_badpoint, gbp_d_date) values ('操作工020D', 20000, 1, ?)", DateTime.Today.AddDays(-1));
+            FrmMain board = Board("T_020", null);
+            try
+            {
+                Form screen = New("FrmShowMachineSalaryOnScreen", f => { Ui.Call(f, "SetKanbanName", "ValreRel KANBAN"); Ui.Call(f, "SetWorkshop", ""); });
+                GridView rows = Ui.Field<GridView>(screen, "gridView1");
+                List<string> cells = Enumerable.Range(0, rows.DataRowCount).SelectMany(i => Enumerable.Range(1, 19).Select(c => Convert.ToString(rows.GetRowCellValue(i, "show_" + c.ToString("00"))))).ToList();
+                screen.Close();
+                Assert.Contains(cells, text => text.Contains("操作工020D"));
+            }
+            finally
+            {
+                Db.Exec("delete from gh_emp_info where gei_t_name = '操作工020D'");
+                Close(board);
+            }
+        }
     }
 }

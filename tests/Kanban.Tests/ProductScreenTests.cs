@@ -288,6 +288,24 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Embroidery_preparation_puts_back_a_state_answered_No_so_a_later_saved_remark_does_not_save_it()
+        {
+            AddSampleOrder(21073, "P021-8");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Create(board, "FrmEmbroideryPrepare");
+                Focus(screen, "gbi_t_productCode", "P021-8");
+                GridColumn state = Ui.Field<GridColumn>(screen, "colgbi_t_material_prepare_state");
+                Assert.Contains("确定修改花型 P021-8 的状态？", Ui.AnsweringMessageBoxes(() => { Grid(screen).SetFocusedRowCellValue(state, "齐料"); Ui.Pump(100); }));
+                Assert.Equal("", Grid(screen).GetFocusedRowCellValue(state));
+                Assert.Contains("确定修改花型 P021-8 的状态？", Edit(screen, "colgbi_t_material_prepare_remark", "待纱"));
+                Assert.Equal("|待纱", Value("select coalesce(gbi_t_material_prepare_state, '') || '|' || gbi_t_material_prepare_remark from gh_business_info where gbi_a_id = 21073"));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
         public void Embroidery_mesh_preparation_lists_new_dye_orders_with_their_base_fabric_and_saves_the_shortage()
         {
             AddSampleOrder(21261, "P021-26", "新染");
