@@ -282,16 +282,8 @@ namespace kanban
                 //生产表序列表
                 // The next id comes from the single row of gh_product_list_seq: e.g. ID 120 gives
                 // gpl_a_id 121, and the row is moved from 120 to 121; when no row still holds 120,
-                // another user took that id and the sequence is read again. An empty sequence
-                // table makes Rows[0] throw here.
-                int ID;
-                do
-                {
-                    DataSet productId = GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
-                    ID = int.Parse(productId.Tables["ProductId"].Rows[0]["ID"].ToString());
-                    gpl_a_id = ID + 1;
-                }
-                while (ExecuteUpdate("update gh_product_list_seq set ID = " + gpl_a_id.ToString() + " where ID = " + ID.ToString()) == 0);
+                // another user took that id and the sequence is read again.
+                gpl_a_id = GetNextSeqId("gh_product_list_seq", 1);
 
                 // The design width is written into gpl_n_courseLength; the record starts in state
                 // 0, confirmed, with the current user as principal and today's date as the produce

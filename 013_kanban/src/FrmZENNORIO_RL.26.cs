@@ -409,17 +409,8 @@ namespace kanban
                 //引入序列ID
                 // The new id is the stored sequence value plus one, for example 1200 gives product
                 // 1201, and the update writes 1201 only where the value is still 1200; when it
-                // changes no row, another user took that id and the sequence is read again. Rows[0]
-                // needs the sequence table to have a row; otherwise an exception reaches the click
-                // handler's generic error.
-                int idOld;
-                do
-                {
-                    DataSet dsProductId = this.GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
-                    idOld = int.Parse(dsProductId.Tables["ProductId"].Rows[0]["ID"].ToString());
-                    nGpl_a_id = idOld + 1;
-                }
-                while (this.ExecuteUpdate("update gh_product_list_seq set ID = " + nGpl_a_id.ToString() + " where ID = " + idOld.ToString()) == 0);
+                // changes no row, another user took that id and the sequence is read again.
+                nGpl_a_id = this.GetNextSeqId("gh_product_list_seq", 1);
                 // The new product gets state 0, confirm '已确认', the current user as principal and
                 // the server date from getDate(). Numeric sample values go in as quoted text.
                 // gpl_n_courseLength receives the sample's design width, and the sample colour and

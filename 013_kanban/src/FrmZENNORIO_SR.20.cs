@@ -320,16 +320,8 @@ namespace kanban
                 // The new id is the stored ID plus 1, and that value is written back where ID
                 // equals the old value. For example, a stored 1041 gives product 1042, and the
                 // sequence then holds 1042. When the update changes no row, another user took that
-                // id first and the sequence is read again. Rows[0] requires the sequence table to
-                // hold a row.
-                int n_newid;
-                do
-                {
-                    DataSet ds_ProductId = GetDataSetFromDB("select ID from gh_product_list_seq", "ProductId");
-                    n_newid = int.Parse(ds_ProductId.Tables["ProductId"].Rows[0]["ID"].ToString());
-                    n_gpl_a_id = n_newid + 1;
-                }
-                while (ExecuteUpdate("update gh_product_list_seq set ID = " + n_gpl_a_id.ToString() + " where ID = " + n_newid.ToString()) == 0);
+                // id first and the sequence is read again.
+                n_gpl_a_id = GetNextSeqId("gh_product_list_seq", 1);
 
                 // The sample's design width goes into gpl_n_courseLength. The decimals are written
                 // as quoted text, the state is 0, the principal is the current user and the
