@@ -685,6 +685,8 @@ namespace kanban
             this.colgmc_t_gramWeight_region.Caption = "克重范围";
             this.colgmc_t_gramWeight_region.FieldName = "gmc_t_gramWeight_region";
             this.colgmc_t_gramWeight_region.Name = "colgmc_t_gramWeight_region";
+            this.colgmc_t_gramWeight_region.OptionsColumn.AllowEdit = false;
+            this.colgmc_t_gramWeight_region.OptionsColumn.AllowFocus = false;
             this.colgmc_t_gramWeight_region.Visible = true;
             this.colgmc_t_gramWeight_region.VisibleIndex = 12;
             // 
@@ -2322,8 +2324,11 @@ namespace kanban
                     decimal.TryParse(strs[0], out dValue1);
                     decimal.TryParse(strs[1], out dValue2);
 
-                    this.textEdit_lengthWeight.EditValue = (int)(dValue1 * dValue2);
-                    this.gmc_n_weightMeter_textEdit.EditValue = (int)(9000000 / (dValue1 * dValue2));
+                    if (dValue1 * dValue2 != 0)
+                    {
+                        this.textEdit_lengthWeight.EditValue = (int)(dValue1 * dValue2);
+                        this.gmc_n_weightMeter_textEdit.EditValue = (int)(9000000 / (dValue1 * dValue2));
+                    }
                 }
             }
             else if (strSpec.Contains("S/"))
@@ -2339,8 +2344,11 @@ namespace kanban
                     decimal dValue2 = 0;
                     decimal.TryParse(strs[0], out typeValue1);
                     decimal.TryParse(strs[1], out dValue2);
-                    this.textEdit_lengthWeight.EditValue = (int)Math.Ceiling(dValue2 * 5315 / typeValue1);
-                    this.gmc_n_weightMeter_textEdit.EditValue = (int)(9000000 / Math.Ceiling(dValue2 * 5315 / typeValue1));
+                    if (typeValue1 != 0 && Math.Ceiling(dValue2 * 5315 / typeValue1) != 0)
+                    {
+                        this.textEdit_lengthWeight.EditValue = (int)Math.Ceiling(dValue2 * 5315 / typeValue1);
+                        this.gmc_n_weightMeter_textEdit.EditValue = (int)(9000000 / Math.Ceiling(dValue2 * 5315 / typeValue1));
+                    }
                 }
             }
         }
@@ -2456,7 +2464,7 @@ namespace kanban
                         this.ExecuteUpdate("insert into gh_sample_color(gsl_a_id,gsc_t_colorNo,gsc_t_code,gsc_t_color," +
                             "gsc_t_update_people,gsc_d_update_time,gsc_t_barcode,gsc_n_gramWeight,gsc_t_composition,gsc_t_width_region,gsc_t_gramWeight_region) values('" + intgsl_a_id.ToString() +
                             "','" + ToSqlText(strgmc_t_colorNo) + "','" + ToSqlText(strgmc_t_code) + "(" + ToSqlText(strgmc_t_colorNo) +
-                            ")','" + ToSqlText(strgmc_t_colorNo) + "','" + ToSqlText(GlobalManager.UserName) + "',getDate(),'" + intgsc_t_barcode.ToString() + "','" +
+                            ")','" + ToSqlText(strgmc_t_color) + "','" + ToSqlText(GlobalManager.UserName) + "',getDate(),'" + intgsc_t_barcode.ToString() + "','" +
                             dcmgmc_n_areaWeight.ToString() + "','" + ToSqlText(strgmc_t_texture) + "','" + ToSqlText(strgmc_t_width_region) + "','" + ToSqlText(strgmc_t_gramWeight_region) + "')");
                         this.ShowMessage("关联材料出售成功");
                     }
