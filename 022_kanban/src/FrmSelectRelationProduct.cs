@@ -756,14 +756,15 @@ namespace kanban
             {
                 int gsl_i_make_state = 0;
                 string gsc_t_colorNo = comboBoxEdit_colorNo.Text;
+                gsl_b_smallPicture = null;
                 // Only the first sample row with this code is used.
                 DataSet SampleInfoDS = GetDataSetFromDB("select gsl_a_id,gsl_i_make_state,gsl_b_smallPicture from gh_sample_list where gsl_t_code = '" + EscapeSqlText(textEdit_productCode.Text) + "'", "SampleInfo");
                 if (SampleInfoDS.Tables["SampleInfo"].Rows.Count > 0)
                 {
                     if (!IsObjectNullOrEmpty(SampleInfoDS.Tables["SampleInfo"].Rows[0]["gsl_a_id"]))
                     {
-                        // The fields are only overwritten when the row has a value. Otherwise they
-                        // keep whatever they held before.
+                        // The fields are only overwritten when the row has a value. Otherwise
+                        // gsl_a_id keeps whatever it held before, and the picture stays empty.
                         gsl_a_id = int.Parse(SampleInfoDS.Tables["SampleInfo"].Rows[0]["gsl_a_id"].ToString());
                     }
                     if (!IsObjectNullOrEmpty(SampleInfoDS.Tables["SampleInfo"].Rows[0]["gsl_i_make_state"]))
