@@ -45,7 +45,7 @@ namespace kanban
         /// and both correction handlers append to it, and AutoPrint reads and removes only the
         /// head.
         /// </summary>
-        ArrayList printList = new ArrayList();
+        ArrayList printList = ArrayList.Synchronized(new ArrayList());
 
         /// <summary>
         /// Set while AutoPrint works on an entry, so a tick that arrives before the previous print
@@ -330,9 +330,13 @@ namespace kanban
         /// </summary>
         public void AutoPrint(object source, System.Timers.ElapsedEventArgs e)
         {
-            if (isPrinting)
+            lock (printList.SyncRoot)
             {
-                return;
+                if (isPrinting || printList.Count == 0)
+                {
+                    return;
+                }
+                isPrinting = true;
             }
 
             if (printList.Count > 0)
@@ -741,7 +745,7 @@ namespace kanban
 
                 wpl_t_color_comboBoxEdit.EditValue = string.Empty;
 
-                DataSet mDataSetAll = GM.GetDataSetFromDB("select gpt_t_other_color_1 from gh_jf_color left outer join gh_pantone_tpx on gh_pantone_tpx.gpt_t_color_code = gh_jf_color.gpt_t_color_code where gh_jf_color.gjf_t_color = '" + SqlText(color) + "'", "List");
+                DataSet mDataSetAll = GM.GetDataSetFromDB("select gpt_t_other_color_1 from gh_jf_color left outer join gh_pantone_tpx on gh_pantone_tpx.gpt_t_color_code = gh_jf_color.gpt_t_color_code where (gh_jf_color.gjf_t_color = '" + SqlText(color) + "' or replace(gh_jf_color.gjf_t_color,'SP','UP') = '" + SqlText(color) + "')", "List");
                 if (mDataSetAll.Tables[0].Rows.Count > 0)
                 {
                     wpl_t_color_comboBoxEdit.EditValue = mDataSetAll.Tables[0].Rows[0]["gpt_t_other_color_1"];
