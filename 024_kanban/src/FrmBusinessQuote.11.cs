@@ -111,15 +111,15 @@ namespace kanban
             // empty one, leaves it at zero and ends the method after the loop.
             if ("Y".Equals(calPriceUnit))
             {
-                yardMode = calPriceNum / gsc_n_machineFanYard;
+                yardMode = gsc_n_machineFanYard > 0 ? calPriceNum / gsc_n_machineFanYard : (decimal)0;
             }
             else if ("M".Equals(calPriceUnit))
             {
-                yardMode = (calPriceNum) / (gsc_n_machineFanMeter);
+                yardMode = gsc_n_machineFanMeter > 0 ? (calPriceNum) / (gsc_n_machineFanMeter) : (decimal)0;
             }
             else if ("Pc".Equals(calPriceUnit))
             {
-                yardMode = calPriceNum / gsc_n_machineFanFlower;
+                yardMode = gsc_n_machineFanFlower > 0 ? calPriceNum / gsc_n_machineFanFlower : (decimal)0;
             }
   
 
