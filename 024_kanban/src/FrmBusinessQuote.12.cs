@@ -114,7 +114,8 @@ namespace kanban
             }
             catch (Exception exp)
             {
-                //do nothing
+                isLoadData = false;
+                ShowErrorMessage("加载数据时发生错误");
             }
         }
 
