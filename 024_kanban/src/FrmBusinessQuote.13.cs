@@ -168,7 +168,7 @@ namespace kanban
             // Splits the lines by whether the sample type contains 全匹, each half sorted by product
             // code, which replaces the id order of the query within each half.
             DataRow[] drAll = dsExportSheetDetail.Tables["Quote"].Select("gsl_t_type like '%全匹%'", "gbi_t_productCode");
-            DataRow[] drPos = dsExportSheetDetail.Tables["Quote"].Select("gsl_t_type not like '%全匹%'", "gbi_t_productCode");
+            DataRow[] drPos = dsExportSheetDetail.Tables["Quote"].Select("gsl_t_type not like '%全匹%' or gsl_t_type is null", "gbi_t_productCode");
 
             try
             {
