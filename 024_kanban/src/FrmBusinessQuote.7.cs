@@ -136,7 +136,11 @@ namespace kanban {
 
                 // The where clause matches the ID that was read, so the row only changes if no one
                 // else has moved the counter since it was read.
-                ExecuteUpdate("update gh_business_quote_seq set id = " + new_id.ToString() + ",page_code = '" + pageCode + "' where id = " + old_id.ToString());
+                if (0 == ExecuteUpdate("update gh_business_quote_seq set id = " + new_id.ToString() + ",page_code = '" + pageCode + "' where id = " + old_id.ToString())) {
+                    // Another user moved the counter first, so the counter row is read again.
+                    gcl_a_id_lookUpEdit_EditValueChanged(sender, e);
+                    return;
+                }
             }
             gbq_t_code_textEdit.Text = "BJ" + pageCode;
             // Loads any quote rows already stored under the new page code.
