@@ -262,7 +262,12 @@ namespace kanban
                 }
 
                 // 更新种子
-                this.ExecuteUpdate("update gh_sample_find_seq set id = " + newId + ",page_code = '" + pageCode + "' where id = " + id);
+                if (0 == this.ExecuteUpdate("update gh_sample_find_seq set id = " + newId + ",page_code = '" + pageCode + "' where id = " + id))
+                {
+                    // The row was advanced by someone else in the meantime, so draw again.
+                    this.gcl_a_id_lookUpEdit_EditValueChanged(sender, e);
+                    return;
+                }
             }
             // The number is shown as "ZY" plus the day and the counter. The sequence row has
             // already been advanced, so choosing another customer draws a fresh number.
@@ -413,7 +418,7 @@ namespace kanban
 
                 if (tmpStr.Length > 0)
                 {
-                    string[] tmpStrEach = tmpStr[0].Split(' ');
+                    string[] tmpStrEach = tmpStr[0].Trim().Split(' ');
                     if (tmpStrEach.Length > 0)
                     {
                         gsl_t_code = tmpStrEach[0];
