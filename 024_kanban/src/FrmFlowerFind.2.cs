@@ -496,9 +496,9 @@ namespace kanban
                             + " where 2 > 1 " + whereTemp, "Histogram");
                     for (int t = 0; t < dsTemp.Tables[0].Rows.Count; t++)
                     {
-                        // p runs from 0 to 24, so only the first 25 value columns are copied into
-                        // yt; any yt entries from index 25 on stay 0.
-                        for (int p = 0; p < 25; p++)
+                        // p runs over every bin of the histogram, so each value column is copied
+                        // into yt.
+                        for (int p = 0; p < yt.Length; p++)
                         {
                             String cTemp = (p + 1).ToString();
 
