@@ -181,7 +181,7 @@ namespace kanban
                         // Only the house-code part is swapped, and the rest of the name is kept.
                         // With "A100 blue" and proxy code "UK55", the file is "UK55 blue.jpg";
                         // with an empty proxy code it is " blue.jpg".
-                        salesFlowerCode = salesFlowerCode.Replace(flowerCode, outcomeFlowerCode);
+                        if (flowerCode.Length > 0) salesFlowerCode = salesFlowerCode.Replace(flowerCode, outcomeFlowerCode);
                     }
 
                     // Rows with neither a stored picture nor a pattern file path produce no file.
