@@ -2869,15 +2869,19 @@ namespace kanban
                 }
 
                 // Checks the parsed barcode against stored barcodes and earlier entries in this
-                // batch, comparing the number text as entered, before short barcodes are
-                // completed.
-                if (!oBarcodeList.Contains(iSendNum.ToString()))
+                // batch, comparing the barcode after short barcodes are completed.
+                string sCheckBarcode = iSendNum.ToString();
+                if (sCheckBarcode.Length < 8)
                 {
-                    oBarcodeList.Add(iSendNum.ToString());
+                    sCheckBarcode = sFirstBarcode.Substring(0, 8 - sCheckBarcode.Length) + sCheckBarcode;
+                }
+                if (!oBarcodeList.Contains(sCheckBarcode))
+                {
+                    oBarcodeList.Add(sCheckBarcode);
                 }
                 else
                 {
-                    ShowWarninggMessage(iSendNum.ToString() + "条码重复");
+                    ShowWarninggMessage(sCheckBarcode + "条码重复");
                     return false;
                 }
 
