@@ -1027,6 +1027,7 @@ namespace kanban
             colgmr_t_lotnumber_ButtonEdit.Buttons.AddRange(new EditorButton[] {
                 new EditorButton()});
             colgmr_t_lotnumber_ButtonEdit.Name = "colgmr_t_lotnumber_ButtonEdit";
+            colgmr_t_lotnumber_ButtonEdit.ButtonClick += new ButtonPressedEventHandler(colgmr_t_lotnumber_ButtonEdit_ButtonClick);
             // 
             // colgpl_t_needleDistance
             // 
@@ -1067,6 +1068,7 @@ namespace kanban
             colgmr_t_storePosition_ButtonEdit.Buttons.AddRange(new EditorButton[] {
                 new EditorButton()});
             colgmr_t_storePosition_ButtonEdit.Name = "colgmr_t_storePosition_ButtonEdit";
+            colgmr_t_storePosition_ButtonEdit.ButtonClick += new ButtonPressedEventHandler(colgmr_t_storePosition_ButtonEdit_ButtonClick);
             // 
             // colgmt_t_name
             // 
@@ -1813,6 +1815,7 @@ namespace kanban
                 int iCurrentRowIndex = 0;
                 int iCurrentGodId = -1;
                 string lastMaterialCode = string.Empty;
+                int lastRowGodId = -1;
                 // The second pass writes cells. iCurrentRowIndex is the zero-based offset from
                 // sheet row 3, and iCurrentGodId remembers the last order written, so the order
                 // columns 1–6 are filled only on the first row of each new bulk order.
@@ -1945,12 +1948,13 @@ namespace kanban
                         {
                             curMaterialCode = gridView1.GetRowCellValue(i, colgmc_t_code).ToString();
                         }
-                        // The sheet row advances only when the material code changes. Consecutive
-                        // grid rows with the same code share one sheet row, and the last of them
-                        // sets the shared cells.
-                        if (!lastMaterialCode.Equals(curMaterialCode))
+                        // The sheet row advances when the material code or the bulk order changes.
+                        // Consecutive grid rows of one order with the same code share one sheet
+                        // row, and the last of them sets the shared cells.
+                        if (!lastMaterialCode.Equals(curMaterialCode) || lastRowGodId != god_a_id)
                         {
                             lastMaterialCode = curMaterialCode;
+                            lastRowGodId = god_a_id;
                             iCurrentRowIndex++;
                         }
                     }
