@@ -35,8 +35,7 @@ namespace kanban {
 				com_btn_changedetailfill.Visible = false;
 				com_btn_refreshstatistics.Visible = false;
 				break;
-			// Save's Enabled is not set in this case, so it keeps the value the previous state
-			// left.
+			// Save is visible and enabled here.
 			case ComButtonState.Detail:
 				com_btn_new.Visible = true;
 				com_btn_delete.Visible = true;
@@ -45,6 +44,7 @@ namespace kanban {
 
 				com_btn_new.Enabled = true;
 				com_btn_delete.Enabled = false;
+				com_btn_save.Enabled = true;
 				com_btn_export_excel.Enabled = true;
 
 				com_btn_deleteDetail.Visible = false;
