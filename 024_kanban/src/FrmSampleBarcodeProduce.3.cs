@@ -23,13 +23,13 @@ namespace kanban
         #region - List Default Value -
 
         /// <summary>
-        /// Sets both list date edits to midnight of today, so the first list covers today's shift
-        /// day.
+        /// Sets both list date edits to midnight of the current shift day (before 08:00 that is
+        /// the previous calendar day), so the first list covers the running shift day.
         /// </summary>
         protected override void SetDefaultValue()
         {
-            com_dateEdit_start.EditValue = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd"));
-            com_dateEdit_end.EditValue = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd"));
+            com_dateEdit_start.EditValue = DateTime.Parse(DateTime.Now.AddHours(-8).ToString("yyyy-MM-dd"));
+            com_dateEdit_end.EditValue = DateTime.Parse(DateTime.Now.AddHours(-8).ToString("yyyy-MM-dd"));
         }
 
         #endregion
