@@ -41,6 +41,7 @@ namespace kanban
             // released only by the close call in the finally block, so any early exit still goes
             // through that block.
             ExcelManager myExcel = new ExcelManager();
+            bool bSaved = false;
 
             try
             {
@@ -320,7 +321,7 @@ namespace kanban
                             // above, in decimal arithmetic. For example, 24 needles with a
                             // distance of 4 gives 6. The int distance is converted to decimal for
                             // the division.
-                            decimal decMachineNeedLen = decMachineNeedle / idx1_2;
+                            decimal decMachineNeedLen = idx1_2 == 0 ? 0 : decMachineNeedle / idx1_2;
 
                             // Continuing the example: (3320 + 320) / 0.95 / 1000 = 3.8316. The
                             // fixed 35 added on the next line brings it to 38.83.
@@ -734,7 +735,7 @@ namespace kanban
                                 decAreaCm2 = gsm_n_pieceNeedleLength * decProduceBandNum;
                             }
 
-                            decimal decMachineNeedLen = decMachineNeedle / idx1_2;
+                            decimal decMachineNeedLen = idx1_2 == 0 ? 0 : decMachineNeedle / idx1_2;
 
                             decimal decAreaTotalCm2 = (decAreaCm2 + decAreaFanCm2) / (decimal)(0.95) / 1000;
                             //扎单余量
@@ -1099,6 +1100,7 @@ namespace kanban
                 // The filled workbook is written to the caller's path with SaveCopyAs. Writing is
                 // reached only if every order was processed without an exception.
                 myExcel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             catch (Exception e1)
             {
@@ -1109,10 +1111,13 @@ namespace kanban
             finally
             {
                 // Closing comes before opening so that the workbook is released first.
-                // Process.Start with a file path hands the file to its associated program. Because
-                // both calls are in the finally block, they run even after an exception.
+                // Process.Start with a file path hands the file to its associated program. Closing
+                // runs even after an exception; the file is opened only once it has been saved.
                 myExcel.close();
-                Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    Process.Start(sFileSaveAsName);
+                }
             }
         }
     }
