@@ -468,8 +468,8 @@ namespace kanban
                         }
                         // Decimal division of the machine needle count by the per-piece needle
                         // value. 250 / 12 gives 20.83, shown as 20 after the int cast below, and a
-                        // pieceNeedle of 0 throws.
-                        decimal gcd_n_arrangeneedlenum = fMachineNeedle / pieceNeedle;
+                        // pieceNeedle of 0 gives 0.
+                        decimal gcd_n_arrangeneedlenum = pieceNeedle == 0 ? 0M : fMachineNeedle / pieceNeedle;
                         decimal gsd_n_marginNeedle = (gsd_n_marginNeedleTmp1 + gsd_n_marginNeedleTmp2) / 0.95M / 1000;
                         gsd_n_marginNeedle = gsd_n_marginNeedle + 35M;
                         if (gsm_n_pieceNeedleLength == 0)
