@@ -329,11 +329,11 @@ namespace kanban
         /// This field initialiser runs before the base constructor and InitializeComponent. A
         /// missing or unreadable file therefore throws from construction, as FileNotFoundException
         /// or OutOfMemoryException for a bad image format, and the form is never created. The
-        /// relative path resolves against the process's current directory, not the executable's
-        /// folder. Image.FromFile also keeps the file locked until the Image is disposed.
+        /// path is built from the executable's folder, not the process's current directory.
+        /// Image.FromFile also keeps the file locked until the Image is disposed.
         /// </summary>
-        private System.Drawing.Image hammerleImage = System.Drawing.Image.FromFile("hammerle.jpg");
-        private System.Drawing.Image melvalioImage = System.Drawing.Image.FromFile("melvalio.jpg");
+        private System.Drawing.Image hammerleImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "hammerle.jpg"));
+        private System.Drawing.Image melvalioImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "melvalio.jpg"));
 
         #region 初始化
         /// <summary>
