@@ -167,6 +167,7 @@ namespace kanban
 								ExcelMgr.GetCell(i * iRowHeight + 3, 12 + j).Value2 = colorNo;
 							}
 
+							string spCodes = string.Empty;
 							for(int j = 0;j < drList_SPRow.Length;j++)
 							{
 								string materialCode = string.Empty;
@@ -174,11 +175,13 @@ namespace kanban
 								{
 									materialCode = drList_SPRow[j]["gmc_t_code"].ToString();
 								}
-								// Backing codes go down column 10 from the order's row, one sheet
-								// row per entry, so with two entries order 0 writes rows 3 and 4.
-								ExcelMgr.GetCell(i * iRowHeight + 3 + j, 10).Value2 = materialCode;
+								// Backing codes share column 10 of the order's row, one line per
+								// entry, so with two entries order 0 writes both into row 3.
+								spCodes += (j == 0 ? string.Empty : "\r\n") + materialCode;
+								ExcelMgr.GetCell(i * iRowHeight + 3, 10).Value2 = spCodes;
 							}
 
+							string tyzCodes = string.Empty;
 							for(int j = 0;j < drList_TYZ.Length;j++)
 							{
 								string materialCode = string.Empty;
@@ -186,9 +189,10 @@ namespace kanban
 								{
 									materialCode = drList_TYZ[j]["gmc_t_code"].ToString();
 								}
-								// Dissolving-paper codes follow the same downward pattern in
+								// Dissolving-paper codes follow the same pattern in
 								// column 11.
-								ExcelMgr.GetCell(i * iRowHeight + 3 + j, 11).Value2 = materialCode;
+								tyzCodes += (j == 0 ? string.Empty : "\r\n") + materialCode;
+								ExcelMgr.GetCell(i * iRowHeight + 3, 11).Value2 = tyzCodes;
 							}
 						}
 						#endregion
@@ -448,11 +452,11 @@ namespace kanban
 								}
 
 								// bobbin个数
-								decimal bobbinNum = machineNeedle/(decimal)pieceNeedle;
+								decimal bobbinNum = pieceNeedle == 0 ? 0 : machineNeedle/(decimal)pieceNeedle;
 
 								// The bobbin count above is machine needles divided by needles per
-								// piece, so 600 / 6 gives 100, and a pieceNeedle of 0 makes that
-								// decimal division throw DivideByZeroException. This line then
+								// piece, so 600 / 6 gives 100, and a pieceNeedle of 0 gives a
+								// count of 0. This line then
 								// divides the length sum by 0.95 and by 1000 and adds 35. For
 								// example, 18200 / 0.95 / 1000 ≈ 19.16, plus 35 ≈ 54.16.
 								decimal fixLengthFinal = (fixLength + fixLengthForMargin)/(decimal)0.95/1000;
