@@ -56,8 +56,6 @@ namespace kanban
                 defaultLookAndFeel1.LookAndFeel.SetSkinStyle(e.Item.Tag.ToString());                
                 MainAdapter.SetUserSkinName(GlobalManager.UserCode, e.Item.Tag.ToString());
             }
-            defaultLookAndFeel1.LookAndFeel.SetSkinStyle(e.Item.Tag.ToString());
-            MainAdapter.SetUserSkinName(GlobalManager.UserCode, e.Item.Tag.ToString());
         }
 
         /// <summary>
