@@ -816,14 +816,15 @@ namespace kanban
         }
 
         /// <summary>
-        /// Close first runs the exit confirmation in FrmMain_FormClosing, and Process.Start then
-        /// launches kanban.exe from the application folder as a new process.
+        /// Close first runs the exit confirmation in FrmMain_FormClosing, and once the window has
+        /// closed Process.Start launches kanban.exe from the application folder as a new process.
         /// </summary>
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
             //重新登录
             this.Close();
-            Process.Start(Application.StartupPath + "\\kanban.exe");
+            if (this.IsDisposed)
+                Process.Start(Application.StartupPath + "\\kanban.exe");
         }
 
         /// <summary>
@@ -845,7 +846,8 @@ namespace kanban
         {
             //重新登录
             this.Close();
-            Process.Start(Application.StartupPath + "\\kanban.exe");
+            if (this.IsDisposed)
+                Process.Start(Application.StartupPath + "\\kanban.exe");
         }
 
         /// <summary>
@@ -959,7 +961,7 @@ namespace kanban
         /// Runs on the UI thread from BeginInvoke and does two things: it forces logout when the
         /// same user logged in elsewhere, then it may pop up FrmLYB for unanswered production
         /// messages. The SR factory returns before both. isFirstLoad, set above, keeps state across
-        /// calls and is cleared only inside the message block.
+        /// calls and is cleared at the end of the first call.
         /// </summary>
         private void OnTimeSetShowData()
         {
@@ -1018,8 +1020,8 @@ namespace kanban
                 #endregion
             }
             // BranchCode must parse as an integer. With BranchCode 1 this condition is false on
-            // every call, because isFirstLoad is cleared only inside this block, so that branch
-            // never reaches the message check. Any other branch checks on every call, the first
+            // the first call only, because isFirstLoad is cleared after it, so that branch
+            // skips only the first message check. Any other branch checks on every call, the first
             // one included.
             if (!isFirstLoad || 1 != int.Parse(GlobalManager.BranchCode))
             {
@@ -1043,10 +1045,9 @@ namespace kanban
                         newFormMDI.ShowDialog();
                     }
                 }
-                // Cleared after the first pass through this block; with BranchCode 1 this line is
-                // never reached.
-                isFirstLoad = false;
             }
+            // Cleared after the first call, for every branch.
+            isFirstLoad = false;
         }
         /// <summary>
         /// True for null, DBNull, an empty string, or any object whose ToString is empty;
