@@ -32,7 +32,7 @@ namespace kanban
             nCount ++;
             if (nCount == 10)
             {
-                Process.Start(Application.StartupPath + "\\QQPlayer\\QQPlayer.exe", Application.StartupPath + "\\QQPlayer\\vedio09.avi");
+                Process.Start(Application.StartupPath + "\\QQPlayer\\QQPlayer.exe", "\"" + Application.StartupPath + "\\QQPlayer\\vedio09.avi\"");
             }
 
             if (nCount > 300)
