@@ -265,19 +265,20 @@ namespace kanban
         /// and the current factory month, then runs each aggregate query once, then walks
         /// peopleList_1 and peopleList_2 to add one grid row per name, and finally adds twelve
         /// points to each chart. The day counts, the current factory month and the chart years all
-        /// use the local clock. Order totals come back from SQL already divided by 10000.
+        /// use the query date. Order totals come back from SQL already divided by 10000.
         /// </summary>
         private void FreshPageData()
         {
             String sCurrentYear = string.Empty;
+            DateTime queryDate = dateEdit_queryDate.DateTime;
 
-            if (DateTime.Now.Month <= 4)
+            if (queryDate.Month <= 4)
             {
-                sCurrentYear = DateTime.Now.AddYears(-1).Year + "年";
+                sCurrentYear = queryDate.AddYears(-1).Year + "年";
             }
             else
             {
-                sCurrentYear = DateTime.Now.Year + "年";
+                sCurrentYear = queryDate.Year + "年";
             }
 
             // Only the rows are cleared. The show_01 to show_12 columns created on Shown stay in
@@ -304,7 +305,7 @@ namespace kanban
             // Finds the factory-calendar month that contains today, and takes its first and last
             // calendar dates. The monthly and weekly figures cover this range, which need not
             // match the calendar month.
-            DataSet monthCDataSet = GlobalManager.GetDataSetFromDB("select min(factory_calendar_date) as monthStartDate,max(factory_calendar_date) as monthEndDate from c_factory_calendar where factory_calendar_month = (select top 1 factory_calendar_month from c_factory_calendar where factory_calendar_date = '" + DateTime.Now.ToString("yyyy-MM-dd") + "')", "MonthCalendar");
+            DataSet monthCDataSet = GlobalManager.GetDataSetFromDB("select min(factory_calendar_date) as monthStartDate,max(factory_calendar_date) as monthEndDate from c_factory_calendar where factory_calendar_month = (select top 1 factory_calendar_month from c_factory_calendar where factory_calendar_date = '" + queryDate.ToString("yyyy-MM-dd") + "')", "MonthCalendar");
 
             if (monthCDataSet.Tables[0].Rows.Count > 0)
             {
@@ -384,7 +385,7 @@ namespace kanban
 
                 // Before the period starts, currentDays is negative, so the pro-rated target is
                 // negative and the rate below stays 0.
-                ts = DateTime.Now.Subtract(targetStartDate);
+                ts = queryDate.Subtract(targetStartDate);
                 int currentDays = (int)ts.TotalDays;
                 if (allDays > 0)
                 {
@@ -545,8 +546,8 @@ namespace kanban
             this.ds_ShowSalesOnScreen.item_value_show_01.Clear();
             // The charts cover 1 January of last year through today, so the query returns months
             // of both years for the year-on-year comparison.
-            string lastYearStartDate = DateTime.Now.AddYears(-1).ToString("yyyy-01-01");
-            string lastYearMonthEndDate = DateTime.Now.ToString("yyyy-MM-dd");
+            string lastYearStartDate = queryDate.AddYears(-1).ToString("yyyy-01-01");
+            string lastYearMonthEndDate = queryDate.ToString("yyyy-MM-dd");
             // The table is later looked up by the name given to GetDataSetFromDB.
             DataSet orderMonthMoneyDataSet = GlobalManager.GetDataSetFromDB("select factory_calendar_month,sum(god_n_price_rmb * god_d_num) as god_d_sum_rmb from gh_order_info left outer join gh_order_detail on gh_order_info.goi_a_id = gh_order_detail.goi_a_id left outer join c_factory_calendar on c_factory_calendar.factory_calendar_date = gh_order_info.goi_da_order where gh_order_info.goi_t_code not like '%补%' and gh_order_detail.god_t_order_type not like '%备胚%' and gh_order_info.goi_da_order >= '" + lastYearStartDate + "' and gh_order_info.goi_da_order <= '" + lastYearMonthEndDate + "' group by factory_calendar_month", "OrderMonthMoney");
             // Always builds exactly twelve chart points, one per month. A month with no orders
@@ -562,8 +563,8 @@ namespace kanban
                 }
                 monthString = monthString + "月";
 
-                DataRow[] monthMoneyData = orderMonthMoneyDataSet.Tables["OrderMonthMoney"].Select("factory_calendar_month = '" + DateTime.Now.Year + "年" + monthString + "'");
-                DataRow[] monthMoneyDataLast = orderMonthMoneyDataSet.Tables["OrderMonthMoney"].Select("factory_calendar_month = '" + (DateTime.Now.Year - 1) + "年" + monthString + "'");
+                DataRow[] monthMoneyData = orderMonthMoneyDataSet.Tables["OrderMonthMoney"].Select("factory_calendar_month = '" + queryDate.Year + "年" + monthString + "'");
+                DataRow[] monthMoneyDataLast = orderMonthMoneyDataSet.Tables["OrderMonthMoney"].Select("factory_calendar_month = '" + (queryDate.Year - 1) + "年" + monthString + "'");
                 decimal monthMoney = 0;
                 if (monthMoneyData.Length > 0 && !GlobalManager.IsObjectNullOrEmpty(monthMoneyData[0]["god_d_sum_rmb"]))
                 {
@@ -658,7 +659,7 @@ namespace kanban
                 TimeSpan ts = targetEndDate.Subtract(targetStartDate);
                 int allDays = (int)ts.TotalDays;
 
-                ts = DateTime.Now.Subtract(targetStartDate);
+                ts = queryDate.Subtract(targetStartDate);
                 int currentDays = (int)ts.TotalDays;
                 if (allDays > 0)
                 {
@@ -711,8 +712,8 @@ namespace kanban
                 }
                 monthString = monthString + "月";
 
-                DataRow[] monthMoneyData = makeMonthNeedleDataSet.Tables["MakeMonthNeedle"].Select("factory_calendar_month = '" + DateTime.Now.Year + "年" + monthString + "'");
-                DataRow[] monthMoneyDataLast = makeMonthNeedleDataSet.Tables["MakeMonthNeedle"].Select("factory_calendar_month = '" + (DateTime.Now.Year - 1) + "年" + monthString + "'");
+                DataRow[] monthMoneyData = makeMonthNeedleDataSet.Tables["MakeMonthNeedle"].Select("factory_calendar_month = '" + queryDate.Year + "年" + monthString + "'");
+                DataRow[] monthMoneyDataLast = makeMonthNeedleDataSet.Tables["MakeMonthNeedle"].Select("factory_calendar_month = '" + (queryDate.Year - 1) + "年" + monthString + "'");
                 decimal monthMoney = 0;
                 if (monthMoneyData.Length > 0 && !GlobalManager.IsObjectNullOrEmpty(monthMoneyData[0]["gsl_n_BCard_needleNum"]))
                 {
