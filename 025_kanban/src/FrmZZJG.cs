@@ -992,7 +992,7 @@ namespace kanban
             }
             catch
             {
-
+                MessageBox.Show("系统或数据库错误！", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
