@@ -124,12 +124,12 @@ namespace kanban
                         Common.GlobalManager.AfterDealCalRate = oRow["price_afterDealCalRate"].ToString();
                     }
 
-                    if (oRow["price_steadyDayFee"] != null)
+                    if (oRow["price_steadyDayFee"] != null && oRow["price_steadyDayFee"] != DBNull.Value)
                     {
                         Common.GlobalManager.SteadyDayFee = decimal.Parse(oRow["price_steadyDayFee"].ToString());
                     }
 
-                    if (oRow["version_limit"] != null)
+                    if (oRow["version_limit"] != null && oRow["version_limit"] != DBNull.Value)
                     {
                         Common.GlobalManager.VersionLimit = decimal.Parse(oRow["version_limit"].ToString());
                     }
