@@ -1163,7 +1163,10 @@ namespace kanban
                 // not overwrite each other's sheets.
                 string tmpFilePath = Application.StartupPath + @"\preview\EmbroideryPrepare"
                + printType + productCode + ".xls";
-                GM.OutcomeGroupSampleSheetExcel(tmpFilePath, printType, dtInput, productCode, strWhere, true, true);
+                for (int i = 0; i < printCount; i++)
+                {
+                    GM.OutcomeGroupSampleSheetExcel(tmpFilePath, printType, dtInput, productCode, strWhere, true, i == printCount - 1);
+                }
 
                 // Marks every gh_business_info row with the same entry date and product code,
                 // matching how the list groups rows.
