@@ -2,7 +2,7 @@
  * Imports the lace bulk-order lines that have not yet been imported into product orders, and also
  * backs the order grid's date shortcuts, inline edits and single-sheet export. The import handler
  * first reads the Suzhou and Shenyang customer records. It then collects the pending
- * arrangement-detail rows, packs each into a pipe-delimited string, and unpacks them to build one
+ * arrangement-detail rows, packs each into a string array, and unpacks them to build one
  * insert per row. The new sheet ID is written back onto the source row, so a row that has been
  * imported is not selected again. The date-shortcut buttons and the import all finish by calling
  * simpleButton_query_Click, so the grid shows the new state.
@@ -139,21 +139,21 @@ namespace kanban
                     c23 += this.GetTechStr(g10, "定型");
                     c23 += this.GetTechStr(g11, "烘干");
 
-                    // Field order in the packed string: 0 sample code, 1 order code, 2 product
+                    // Field order in the packed array: 0 sample code, 1 order code, 2 product
                     // code, 3 spec, 4 product code again, 5 empty, 6 colour, 7 metres, 8 delivery
                     // date, 9 principal, 10 detail ID, 11 light source, 12 test holes, 13 process
                     // route, 14 order date, 15–18 bx/dx/ml/srz, 19 width, 20 course length, 21
                     // flower distance, 22 piece count. The unpacking loop relies on exactly these
-                    // 23 fields, so no value may contain '|'.
-                    artemp.Add(c1 + "|" + c2 + "|" + c3 + "|" + c4 + "|" + c5 + "|" + c6 + "|" + c7 + "|" + c9 + "|" + c12 + "|" + c10 + "|" + c13 + "|" + c14 + "|" + c15 + "|" + c23 + "|" + c11 + "|" + c16 + "|" + c17 + "|" + c18 + "|" + c19 + "|" + c20 + "|" + c21 + "|" + c22 + "|" + c8);
+                    // 23 fields.
+                    artemp.Add(new string[] { c1, c2, c3, c4, c5, c6, c7, c9, c12, c10, c13, c14, c15, c23, c11, c16, c17, c18, c19, c20, c21, c22, c8 });
                 }
 
                 
-                // Unpacks each string by index. The names here do not match the first loop: c8 is
+                // Unpacks each array by index. The names here do not match the first loop: c8 is
                 // the delivery date, c9 the principal, c10 the detail ID and c14 the order date.
                 for (int i = 0; i < artemp.Count; i++)
                 {
-                    string[] strGDArrTemp = artemp[i].ToString().Split('|');
+                    string[] strGDArrTemp = (string[])artemp[i];
                     string c1 = strGDArrTemp[0];//定样单号
                     string c2 = strGDArrTemp[1];
                     string c3 = strGDArrTemp[2];
