@@ -850,6 +850,10 @@ namespace kanban
 					} 
 					catch(Exception) 
 					{
+						if(printList.Count>0)
+						{
+							printList.RemoveAt(0);
+						}
 						GM.ShowWarninggMessage("打印时出错");
 					} 
 					finally 
