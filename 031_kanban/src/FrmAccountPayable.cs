@@ -2438,7 +2438,15 @@ namespace kanban
                     // The selection check-box column is hidden before exporting the reconciliation
                     // grid so the file carries no tick column.
                     coldeal_select.Visible = false;
-                    gridView3.ExportToXls(sFileSaveAsName);
+                    try
+                    {
+                        gridView3.ExportToXls(sFileSaveAsName);
+                    }
+                    finally
+                    {
+                        coldeal_select.Visible = true;
+                        coldeal_select.VisibleIndex = 0;
+                    }
                 }
             }
             finally
