@@ -20,6 +20,7 @@ namespace kanban
             string sFileName = System.Windows.Forms.Application.StartupPath + @"\excel\WQ_模板 - 销货对账单.xls";
 
             ExcelManager objExcel = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 objExcel.OpenExcelFile(sFileName);
@@ -86,7 +87,7 @@ namespace kanban
                         gpo_t_sendNo = gridView1.GetRowCellValue(row, colgpo_t_sendNo).ToString();
                     }
                     string gpo_da_outcome_gpl_t_code = gpo_da_outcome + "|" + gpl_t_code + "|" + gpl_t_colorNo + "|" + gpo_t_sendNo;
-                    if (!gpo_da_outcome_gpl_t_code_gpo_t_sendNos.Contains(gpo_da_outcome_gpl_t_code))
+                    if (gpo_da_outcome.Length > 0 && !gpo_da_outcome_gpl_t_code_gpo_t_sendNos.Contains(gpo_da_outcome_gpl_t_code))
                     {
                         gpo_da_outcome_gpl_t_code_gpo_t_sendNos.Add(gpo_da_outcome_gpl_t_code);
                     }
@@ -211,11 +212,15 @@ namespace kanban
                 objExcel.GetCell(23 + temp, 16).Value2 = gci_n_totalMoney;
 
                 objExcel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 objExcel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 		
