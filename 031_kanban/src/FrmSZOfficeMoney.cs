@@ -855,9 +855,12 @@ namespace kanban
                     // The unit price is split in proportion to the two cost parts: Price 10, total
                     // cost 3 and machine 1 give CalFee01 = 10*3/4 = 7.50, CalFee02 = 2.50 and
                     // CalFee03 = 0.9*10*1/4 = 2.25.
-                    dr["CalFee01"] = decimal.Round(Price * gsc_n_totalCostFanPrice / (gsc_n_totalCostFanPrice + gsc_n_machineFanPrice), 2);
-                    dr["CalFee02"] = decimal.Round(Price * gsc_n_machineFanPrice / (gsc_n_totalCostFanPrice + gsc_n_machineFanPrice), 2);
-                    dr["CalFee03"] = decimal.Round(0.90M * Price * gsc_n_machineFanPrice / (gsc_n_totalCostFanPrice + gsc_n_machineFanPrice), 2);
+                    if (gsc_n_totalCostFanPrice + gsc_n_machineFanPrice != 0)
+                    {
+                        dr["CalFee01"] = decimal.Round(Price * gsc_n_totalCostFanPrice / (gsc_n_totalCostFanPrice + gsc_n_machineFanPrice), 2);
+                        dr["CalFee02"] = decimal.Round(Price * gsc_n_machineFanPrice / (gsc_n_totalCostFanPrice + gsc_n_machineFanPrice), 2);
+                        dr["CalFee03"] = decimal.Round(0.90M * Price * gsc_n_machineFanPrice / (gsc_n_totalCostFanPrice + gsc_n_machineFanPrice), 2);
+                    }
                     // Commission is 85% of shipped quantity times the margin over both rounded
                     // fees; with price 12.00 and 100 shipped, 0.85*100*(12-7.50-2.25) = 191.25.
                     dr["OrderCommissionMoney"] = decimal.Round(0.85M * gpod_d_outcomeMeter * (god_n_price_rmb - GlobalManager.PNumber(dr["CalFee01"]) - GlobalManager.PNumber(dr["CalFee03"])), 2);
