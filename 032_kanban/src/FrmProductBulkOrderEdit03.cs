@@ -1470,6 +1470,7 @@ namespace kanban
             }
             catch (Exception)
             {
+                printList.RemoveAt(0);
                 GM.ShowWarninggMessage("打印时出错");
             }
             finally
