@@ -1458,6 +1458,11 @@ namespace kanban
                             masternum = GlobalManager.PNumber(tempsplitDs.Tables[0].Rows[0]["gmid_d_num"]);
 
                         }
+                        if (csplitnum <= 0 || csplitnum > num || csplitnum > masternum)
+                        {
+                            GlobalManager.ShowWarninggMessage("拆分数量不正确");
+                            return;
+                        }
                         // 新的入库单id
                         int maxIncomeDetailId = GlobalManager.GetNextSeqId("gh_material_income_seq", 1);
                         // 更新所选择条码的数量
