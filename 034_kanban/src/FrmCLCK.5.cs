@@ -301,7 +301,7 @@ namespace kanban
                     // must contain "库存合格". Otherwise the save is refused.
                     if (!"样品车间".Equals(gmo_t_department_lookUpEdit.Text))
                     {
-                        DataSet materialExamine = GlobalManager.GetDataSetFromDB("select top 1 gmid_a_id,gmi_da_income,gmid_t_examineColorResult,gmid_t_examinePeople from gh_material_income left outer join gh_material_incomedetail on gh_material_incomedetail.gmi_a_id = gh_material_income.gmi_a_id where gmc_a_id = " + materialIdNumber + " and gtm_a_id = " + tradeModeIdNumber + " and gmid_t_lotNumber = '" + lotNumber.ToString().Replace("'", "''") + "' ", "MaterialExamine");
+                        DataSet materialExamine = GlobalManager.GetDataSetFromDB("select top 1 gmid_a_id,gmi_da_income,gmid_t_examineColorResult,gmid_t_examinePeople from gh_material_income left outer join gh_material_incomedetail on gh_material_incomedetail.gmi_a_id = gh_material_income.gmi_a_id where gmc_a_id = " + materialIdNumber + " and gtm_a_id = " + tradeModeIdNumber + " and gmid_t_lotNumber = '" + lotNumber.ToString().Replace("'", "''") + "' order by gh_material_income.gmi_da_income asc", "MaterialExamine");
                         if (materialExamine.Tables["MaterialExamine"].Rows.Count > 0)
                         {
                             DataRow dr = materialExamine.Tables["MaterialExamine"].Rows[0];
