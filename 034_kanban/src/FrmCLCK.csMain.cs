@@ -405,9 +405,9 @@ where gh_material_outcome.gmo_da_outcome >= '" + com_dateEdit_start.DateTime.ToS
 
                 // Copies the material, lot, store position and barcode from the income detail, and
                 // stores the same quantity as both the requested and the issued amount. The select
-                // takes every income-detail row with this barcode and does not apply the
-                // nMaterialIncomeStartId filter used in the lookup.
-                ExecuteUpdate("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_t_storePosition,gmc_t_code,gmod_t_outcomeBarcode) select " + nRelationKeyCode + @" as gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber as gmod_t_lotNumber," + dNum + " as gmod_d_requestnum," + dNum + @" as gmod_d_num,gmid_t_storePosition as gmod_t_storePosition,gmc_t_code,gmid_t_incomeBarcode from gh_material_incomedetail where gmid_t_incomeBarcode = '" + gmod_t_outcomeBarcode_textEdit.Text.Replace("'", "''") + "'");
+                // takes only the newest income-detail row with this barcode at or above
+                // nMaterialIncomeStartId, which is the row used in the lookup.
+                ExecuteUpdate("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_t_storePosition,gmc_t_code,gmod_t_outcomeBarcode) select " + nRelationKeyCode + @" as gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber as gmod_t_lotNumber," + dNum + " as gmod_d_requestnum," + dNum + @" as gmod_d_num,gmid_t_storePosition as gmod_t_storePosition,gmc_t_code,gmid_t_incomeBarcode from gh_material_incomedetail where gmid_a_id = (select max(gmid_a_id) from gh_material_incomedetail where gmid_t_incomeBarcode = '" + gmod_t_outcomeBarcode_textEdit.Text.Replace("'", "''") + "' and gmid_a_id >= " + GlobalManager.nMaterialIncomeStartId + ")");
             }
         }
 
