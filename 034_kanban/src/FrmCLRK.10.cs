@@ -244,7 +244,8 @@ namespace kanban
             return isOk;
         }
         /// <summary>
-        /// Prints the lot focused in gridView2 with the factory's layout and always returns true.
+        /// Prints the lot focused in gridView2 with the factory's layout. Returns false only when
+        /// the "LC" printer dialog is cancelled; otherwise it returns true.
         /// </summary>
         private bool PrintSingleLabel()
         {
@@ -263,7 +264,10 @@ namespace kanban
                 }
                 ps.RawKind = (150);
                 printDocument1.DefaultPageSettings.PaperSize = ps;
-                printdialog.ShowDialog();
+                if (DialogResult.OK != printdialog.ShowDialog())
+                {
+                    return false;
+                }
                 foreach (PaperSize paperSize in printDocument1.PrinterSettings.PaperSizes)
                 {
                     if (paperSize.PaperName == "barcx") printDocument1.DefaultPageSettings.PaperSize = paperSize;
@@ -584,7 +588,7 @@ namespace kanban
                 str_gmid_n_weight = w.ToString() + "KG";
             }
             #endregion
-            if ("LC".Equals(GlobalManager.FactoryName))
+            if ("LC".Equals(GlobalManager.FactoryName) || "SR".Equals(GlobalManager.FactoryName))
             {
                 #region 打印进料标签
                 // The LC label puts the barcode in xrBarCode_income and repeats it as text
