@@ -188,9 +188,9 @@ namespace kanban
             }
 
             // Covers every detail row in the table with no barcode, not only this receipt's lines:
-            // the barcode is offset plus gmid_a_id. For id 512 that is 30000512 when the user name
-            // is LC, otherwise 10000512.
-            if ("LC".Equals(GlobalManager.UserName))
+            // the barcode is offset plus gmid_a_id. For id 512 that is 30000512 when the factory
+            // name is LC, otherwise 10000512.
+            if ("LC".Equals(GlobalManager.FactoryName))
             {
                 ExecuteUpdate("update gh_material_incomedetail set gmid_t_incomeBarcode = (30000000 + gmid_a_id) where gmid_t_incomeBarcode is null");
             }
