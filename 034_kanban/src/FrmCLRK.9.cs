@@ -436,7 +436,7 @@ namespace kanban
             // written back before the inserts, so the next call starts from the new id.
             DataSet ds = GetDataSetFromDB("select ID from gh_material_outcome_seq", "OutcomeId");
             // When the sequence has no row or its ID is empty, the header and detail inserts are
-            // skipped. The receipt is still flagged and the inventory procedure still runs.
+            // skipped. An exception is then raised, so the receipt is not flagged and can be run again.
             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && !IsObjectNullOrEmpty(ds.Tables[0].Rows[0]["ID"]))
             {
                 MaxValue = int.Parse(ds.Tables[0].Rows[0]["ID"].ToString()) + 1;
@@ -457,6 +457,10 @@ namespace kanban
                 sSql=@"insert into gh_material_outcomedetail(gmo_a_id, gmc_a_id, gmc_t_name, gmc_t_code, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_colorNo, gmc_t_color, gmc_t_unit, gtm_a_id, gmod_t_lotNumber,[gmod_d_requestnum], [gmod_d_num],gcl_a_id,gcl_t_name,goi_a_id,goi_t_code,gpl_a_id,gpl_t_code,gpl_t_series,gpl_t_colorNo,gpl_t_unitType,gpl_t_unit,goi_t_principal)
 select " + MaxValue.ToString() + @" as gmo_a_id,gmc_a_id, gmc_t_name, gmc_t_code, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_colorNo, gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber as gmod_t_lotNumber,gmid_d_num as gmod_d_requestnum,gmid_d_num as gmod_d_num,gcl_a_id,gcl_t_name,goi_a_id,goi_t_code,gpl_a_id,gpl_t_code,gpl_t_series,gpl_t_colorNo,gpl_t_unitType,gpl_t_unit,goi_t_principal from gh_material_incomedetail where gmi_a_id = " + iKeyCode.ToString() + "";
                 ExecuteUpdate(sSql);
+            }
+            else
+            {
+                throw new InvalidOperationException("gh_material_outcome_seq 无可用ID");
             }
 
             // The flag is set so that IsVirtualOutcomeOk refuses a second run. The stored
