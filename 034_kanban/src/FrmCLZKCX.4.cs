@@ -187,7 +187,7 @@ namespace kanban
                     if (DialogResult.Yes == ShowYesNoDialogBox(txt_samematerial))
                     {
                         // Runs only on Yes, and walks the same groups again. For each group it
-                        // looks up every matching id by name, texture, spec and colour number.
+                        // looks up every matching id by type, name, texture, spec and colour number.
                         // Single quotes in the values are doubled, so a name such as O'Neil
                         // becomes O''Neil inside the SQL literal.
                         foreach (DataRow tmp_row in sameMaterialDataSet.Tables["SameMaterial"].Rows)
@@ -214,7 +214,7 @@ namespace kanban
                             }
                             DataSet tmpId = new DataSet(); ;
 
-                            tmpId = GetDataSetFromDB("select gmc_a_id from gh_material_catalogue where gmc_t_name = '" + tmp_name.Replace("'", "''") + "' and gmc_t_texture = '" + tmp_texture.Replace("'", "''") + "' and gmc_t_spec = '" + tmp_spec.Replace("'", "''") + "' and gmc_t_colorNo = '" + tmp_colorno.Replace("'", "''") + "'", "MaterialId");
+                            tmpId = GetDataSetFromDB("select gmc_a_id from gh_material_catalogue where gmc_t_type = '" + tmp_row["gmc_t_type"].ToString().Replace("'", "''") + "' and gmc_t_name = '" + tmp_name.Replace("'", "''") + "' and gmc_t_texture = '" + tmp_texture.Replace("'", "''") + "' and gmc_t_spec = '" + tmp_spec.Replace("'", "''") + "' and gmc_t_colorNo = '" + tmp_colorno.Replace("'", "''") + "'", "MaterialId");
 
                             // The first id returned becomes the survivor, matchId. The query has
                             // no ORDER BY, so the database's row order decides which record is
