@@ -183,7 +183,7 @@ namespace kanban
                 //如果是价格码不需要check
                 if (gpl_t_code.ToString().StartsWith("9999"))
                 {
-                    return true;
+                    continue;
                 }
                 
                 //gpod_t_lotNumber
@@ -360,6 +360,22 @@ namespace kanban
                             outcomedetail_d_outcomeMeter = decimal.Parse(dsShareProductOutcomeMeter.Tables["OutcomeNum"].Rows[0]["gpod_n_actualMeter"].ToString());
                         }
 
+                        // Earlier unsaved lines of this bill (no id, or the negative id the grid gives a
+                        // new row) are not yet in the database, so their book quantities for the same
+                        // stock are added here.
+                        for (int j = 0; j < i; j++)
+                        {
+                            if ((IsObjectNullOrEmpty(this.gridView2.GetRowCellValue(j, colgpod_a_id)) || int.Parse(this.gridView2.GetRowCellValue(j, colgpod_a_id).ToString()) < 0)
+                                    && gpl_a_id.ToString().Equals(System.Convert.ToString(this.gridView2.GetRowCellValue(j, colgpl_a_id)))
+                                    && gtm_a_id.ToString().Equals(System.Convert.ToString(this.gridView2.GetRowCellValue(j, colgtm_a_id)))
+                                    && gpod_t_lotNumber.ToString().Equals(System.Convert.ToString(this.gridView2.GetRowCellValue(j, colgpod_t_lotNumber)))
+                                    && gpl_t_RL.ToString().Equals(System.Convert.ToString(this.gridView2.GetRowCellValue(j, colgpl_t_RL)))
+                                    && !IsObjectNullOrEmpty(this.gridView2.GetRowCellValue(j, colgpod_n_actualMeter)))
+                            {
+                                outcomedetail_d_outcomeMeter += decimal.Parse(this.gridView2.GetRowCellValue(j, colgpod_n_actualMeter).ToString());
+                            }
+                        }
+
                         // Example: stock-in 300 and already shipped 250 leave 50, so a book
                         // quantity of 60 is refused and 50 passes.
                         if (decimal.Parse(gpod_n_actualMeter.ToString()) > (incomedetail_d_incomeMeter - outcomedetail_d_outcomeMeter))
@@ -407,6 +423,19 @@ namespace kanban
                             if (!IsObjectNullOrEmpty(dsCheckOutcomeNum.Tables["CheckOutcomeNum"].Rows[0]["HasOutcomeNum"]))
                             {
                                 HasOutcomeNum = decimal.Parse(dsCheckOutcomeNum.Tables["CheckOutcomeNum"].Rows[0]["HasOutcomeNum"].ToString());
+                            }
+                        }
+
+                        // Earlier unsaved lines (no id or a negative one) for the same order and product
+                        // also count as shipped.
+                        for (int j = 0; j < i; j++)
+                        {
+                            if ((IsObjectNullOrEmpty(this.gridView2.GetRowCellValue(j, colgpod_a_id)) || int.Parse(this.gridView2.GetRowCellValue(j, colgpod_a_id).ToString()) < 0)
+                                    && goi_a_id.ToString().Equals(System.Convert.ToString(this.gridView2.GetRowCellValue(j, colgoi_a_id)))
+                                    && gpl_a_id.ToString().Equals(System.Convert.ToString(this.gridView2.GetRowCellValue(j, colgpl_a_id)))
+                                    && !IsObjectNullOrEmpty(this.gridView2.GetRowCellValue(j, colgpod_d_outcomeMeter)))
+                            {
+                                HasOutcomeNum += decimal.Parse(this.gridView2.GetRowCellValue(j, colgpod_d_outcomeMeter).ToString());
                             }
                         }
 
