@@ -232,7 +232,7 @@ namespace kanban
                 BeforeCheckRelationInput();
                 com_panel3.Focus();
                 gridViewDetailData.PostEditor();
-                if (gridViewDetailData.DataRowCount > -1)
+                if (gridViewDetailData.DataRowCount > 0)
                 {
                     //验证明细表是否通过非空校验
                     if (IsRelationInputOk())
