@@ -319,7 +319,7 @@ namespace kanban
             // 
             this.gmod_d_num_textEdit.Location = new System.Drawing.Point(436, 56);
             this.gmod_d_num_textEdit.Name = "gmod_d_num_textEdit";
-            this.gmod_d_num_textEdit.Properties.Mask.EditMask = "([1-9]\\d{0,13}\\.\\d{1,2}|0\\.\\d{1,2}[1-9]\\d*|0?\\.0+|0)|[1-9]\\d{0,13}";
+            this.gmod_d_num_textEdit.Properties.Mask.EditMask = "([1-9]\\d{0,13}\\.\\d{1,2}|0\\.\\d{1,2}|0?\\.0+|0)|[1-9]\\d{0,13}";
             this.gmod_d_num_textEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.gmod_d_num_textEdit.Size = new System.Drawing.Size(100, 21);
             this.gmod_d_num_textEdit.TabIndex = 6;
