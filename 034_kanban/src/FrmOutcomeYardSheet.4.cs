@@ -437,7 +437,6 @@ namespace kanban
                             if (!IsObjectNullOrEmpty(lastLot))
                             {
                                 zhidan.MergeCell(lastMergeIndex, 27, 12 + i - 1, 27);
-                                zhidan.MergeCell(lastMergeIndex, 25, 12 + i - 1, 26);
                             }
                             break;
                         }
