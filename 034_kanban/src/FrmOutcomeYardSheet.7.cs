@@ -53,6 +53,7 @@ namespace kanban
             string outpath = Application.StartupPath + @"\preview\BoxLabel.xls";
 
             ExcelManager em = new ExcelManager();
+            bool exported = false;
             try
             {
                 // The inner query sums length per roll (grouped by order, product, lot and roll
@@ -113,6 +114,7 @@ namespace kanban
                 }
                 // A copy is saved, so the template file itself is left unchanged.
                 em.SaveCopyAs(outpath);
+                exported = true;
             }
             catch
             {
@@ -121,9 +123,12 @@ namespace kanban
             finally
             {
                 // Closing the workbook happens whether or not the export succeeded, and the
-                // preview path is then opened.
+                // preview path is then opened only when the export succeeded.
                 em.close();
-                System.Diagnostics.Process.Start(outpath);
+                if (exported)
+                {
+                    System.Diagnostics.Process.Start(outpath);
+                }
             }
         }
     }
