@@ -907,13 +907,13 @@ namespace kanban
                         }
                     }
                 }
-                if (IsObjectNullOrEmpty(code) == false && !codeList.Contains(code))
+                if (IsObjectNullOrEmpty(code) == false && !IsBarcodeListed(incomeCode.Length == 5 ? "300" + incomeCode : incomeCode))
                 {
-                    // Only when the whole entry, quantity included, is five characters long is
+                    // Only when the barcode part, quantity excluded, is five characters long is
                     // "300" prepended to form the barcode to look up.
-                    if (code.Length == 5)
+                    if (incomeCode.Length == 5)
                     {
-                        incomeCode = "300" + code;
+                        incomeCode = "300" + incomeCode;
                     }
                     // Reads the received row for the barcode, limited to ids at or above
                     // GlobalManager.nMaterialIncomeStartId, along with the sum already issued
@@ -1055,6 +1055,21 @@ namespace kanban
         }
 
         /// <summary>
+        /// True when codeList already holds an entry for the given barcode.
+        /// </summary>
+        private bool IsBarcodeListed(string barcode)
+        {
+            foreach (object entry in codeList)
+            {
+                if (entry.ToString().Split('/')[0].Equals(barcode))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Inserts the header row with the id and code prepared by validation, today's server date,
         /// and the current user as both principal and minister. It then adds one detail row for
         /// each codeList entry.
@@ -1100,9 +1115,9 @@ namespace kanban
                             num = outNum;
                         }
                         // Copies material attributes, lot number and store position from the
-                        // received rows with this barcode, and stores the quantity as both the
+                        // received row read above, and stores the quantity as both the
                         // requested and the issued amount.
-                        this.ExecuteUpdate("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_t_storePosition,gmc_t_code,gmod_t_outcomeBarcode) select " + this.nNewPageId.ToString() + " as gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber as gmod_t_lotNumber," + num.ToString() + " as gmod_d_requestnum," + num.ToString() + " as gmod_d_num,gmid_t_storePosition as gmod_t_storePosition,gmc_t_code,gmid_t_incomeBarcode from gh_material_incomedetail where gmid_t_incomeBarcode = '" + SqlText(gmid_t_incomeBarcode) + "'");
+                        this.ExecuteUpdate("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_t_storePosition,gmc_t_code,gmod_t_outcomeBarcode) select " + this.nNewPageId.ToString() + " as gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber as gmod_t_lotNumber," + num.ToString() + " as gmod_d_requestnum," + num.ToString() + " as gmod_d_num,gmid_t_storePosition as gmod_t_storePosition,gmc_t_code,gmid_t_incomeBarcode from gh_material_incomedetail where gmid_t_incomeBarcode = '" + SqlText(gmid_t_incomeBarcode) + "' and gmid_a_id = " + incomeDs.Tables["MaterialIncome"].Rows[0]["gmid_a_id"].ToString());
                     }
                 }
             }
