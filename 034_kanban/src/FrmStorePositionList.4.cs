@@ -468,6 +468,7 @@ namespace kanban
             string sTargetFile = Application.StartupPath + "\\查找库位.xls";
 
             ExcelManager em = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 em.OpenExcelFile(sFilePath);
@@ -485,10 +486,10 @@ namespace kanban
 
                 ArrayList arrJFColor = new ArrayList();
                 Hashtable ht = new Hashtable();
-                // The loop reads rows iJfColor to iJfColor+199 by index, so the colour table needs
-                // at least iJfColor+200 rows or Rows[i] throws. Null colours are skipped but still
+                // The loop reads rows iJfColor to iJfColor+199 by index, stopping early at the end
+                // of the colour table. Null colours are skipped but still
                 // use up a slot in the box numbering.
-                for (int i = iJfColor; i < 200 + iJfColor; i++)
+                for (int i = iJfColor; i < 200 + iJfColor && i < dsColor.Tables["JfColor"].Rows.Count; i++)
                 {
                     string sJFcolor = string.Empty;
                     if (!IsObjectNullOrEmpty(dsColor.Tables["JfColor"].Rows[i]["gjf_t_color"]))
@@ -584,13 +585,17 @@ namespace kanban
                 // The template file is not overwritten; the filled copy goes to the program
                 // folder.
                 em.SaveCopyAs(sTargetFile);
+                bSaved = true;
             }
             finally
             {
-                // The finally block runs even if an earlier step throws, closing Excel and then
-                // starting the target file with its associated program.
+                // The finally block runs even if an earlier step throws, closing Excel; the target
+                // file is started with its associated program only when the copy was saved.
                 em.close();
-                Process.Start(sTargetFile);
+                if (bSaved)
+                {
+                    Process.Start(sTargetFile);
+                }
             }
         }
 
