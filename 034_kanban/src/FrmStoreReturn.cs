@@ -288,12 +288,13 @@ namespace kanban
                                 // Reverses StoreReturn. A return of 30 on a barcode that now holds
                                 // 20 brings it back to 50, and " 恢复 30" is added to the
                                 // lot-question note. The pay quantity is then set to match the
-                                // stock again.
+                                // stock again, and the returned total is summed again without
+                                // this return.
                                 if (dQuantity > 0)
                                 {
                                     sLotNumberQuestion = sLotNumberQuestion + " 恢复 " + dQuantity;
                                     this.ExecuteUpdate("update gh_material_incomedetail set gmid_d_num = gmid_d_num + " + dQuantity + ",gmid_t_lotNumberQuestion = '" + EscapeSql(sLotNumberQuestion) + "' where gmid_t_incomeBarcode = '" + EscapeSql(sBarcode) + "'");
-                                    ExecuteUpdate("update gh_material_incomedetail set gmid_d_paynum = gmid_d_num where gmid_t_incomeBarcode = '" + EscapeSql(sBarcode) + "'");
+                                    ExecuteUpdate("update gh_material_incomedetail set gmid_d_paynum = gmid_d_num,gmid_n_returnNum = (select sum(gsr_n_returnNum) from gh_store_retrun where gh_store_retrun.gsr_t_returnBarcode = gh_material_incomedetail.gmid_t_incomeBarcode and gh_store_retrun.gsr_a_id <> " + nId + ") where gmid_t_incomeBarcode = '" + EscapeSql(sBarcode) + "'");
                                 }
                             }
                             // The return row is deleted by id whether or not a matching income row
@@ -331,6 +332,9 @@ namespace kanban
             // "A1\r\nA2 A1" splits into A1, empty, A2, A1: the empty part is skipped and the
             // second A1 is ignored as a repeat.
             codeList = new System.Collections.ArrayList();
+            // The flag is cleared once before the barcodes are checked, so a confirmed reconciled
+            // barcode keeps it set for the whole return.
+            hasCheckInvoice = false;
             string[] arrCode = this.gsr_t_returnBarcode_memoEdit.Text.Replace('\r', ',').Replace('\n', ',').Replace('，', ',').Replace(' ', ',').Split(',');
             foreach (string sBarcodetmp in arrCode)
             {
@@ -382,9 +386,6 @@ namespace kanban
                                 ShowWarninggMessage(sBarcodetmp + "退货条码在库数量为0");
                                 return false;
                             }
-                            // The flag is cleared again for each barcode before that barcode's
-                            // reconciliation check.
-                            hasCheckInvoice = false;
                             if(IsBarcoeCheckInvoice(sBarcodetmp))
                             {
                                 // Returning a reconciled barcode needs a Yes. Answering No cancels
@@ -510,12 +511,12 @@ namespace kanban
                         // delete handler adds its own restore note later.
                         slotNumberQuestion = slotNumberQuestion + " " + newPageCode + " 退 " + dNumNow;
                         string sRemark = this.gsr_t_remark_memoEdit.Text;
-                        if (this.hasCheckInvoice)
+                        if (this.hasCheckInvoice && IsBarcoeCheckInvoice(barcode))
                         {
                             sRemark = "对账后退货 " + sRemark;
                         }
                         // gsr_d_input is the server time. The remark starts with the reconciled
-                        // prefix when the user confirmed returning a reconciled barcode.
+                        // prefix when this barcode is reconciled and the user confirmed returning it.
                         this.ExecuteUpdate("insert into gh_store_retrun(gsr_t_code,gpc_a_id,gsr_t_returnBarcode,gsr_n_returnNum,gsr_t_remark,gsr_t_inputPeople,gsr_d_input) values('" + EscapeSql(this.newPageCode) + "','" + nProvideId + "','" + EscapeSql(barcode) + "','" + dNumNow + "','" + EscapeSql(sRemark) + "','" + EscapeSql(GlobalManager.UserName) + "',getDate())");
                         this.ExecuteUpdate("update gh_material_incomedetail set gmid_d_num = gmid_d_num - " + dNumNow + ",gmid_t_lotNumberQuestion = '" + EscapeSql(slotNumberQuestion) + "' where gmid_t_incomeBarcode = '" + EscapeSql(barcode) + "'");
                         // After the stock drops, the pay quantity is set to the new stock and the
@@ -673,8 +674,12 @@ namespace kanban
             // size.
             paperSize.RawKind = 150;
             printDocument1.DefaultPageSettings.PaperSize = paperSize;
-            // The dialog lets the user pick a printer into printDocument1's settings.
-            dialog.ShowDialog();
+            // The dialog lets the user pick a printer into printDocument1's settings. Cancelling
+            // it prints nothing.
+            if (DialogResult.OK != dialog.ShowDialog())
+            {
+                return false;
+            }
             foreach (System.Drawing.Printing.PaperSize paPerSize in printDocument1.PrinterSettings.PaperSizes)
             {
                 // If the chosen printer has a paper named "barcx", that paper replaces the custom
