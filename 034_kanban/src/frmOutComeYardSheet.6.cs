@@ -158,12 +158,13 @@ namespace kanban
             // rather than 1. Barcode breaks ties within a roll.
             DataSet ds = GetDataSetFromDB("select gped_a_id,gped_t_barcode,gped_t_lotnumber,gpl_n_length,gped_t_roll_code,gped_t_package_code,gped_n_lastWidth,gped_n_lastBadpoint01,gped_n_lastBadpoint02,gped_n_lastBadpoint03,gped_n_lastBadpoint04,gped_n_lastBadpoint05,gped_n_lastBadpoint06,gped_n_lastBadpoint07,gped_n_lastBadpoint08,gped_n_lastBadpoint09,gped_n_lastBadpoint10,gped_n_lastBadpoint11,gped_n_lastBadpoint12,gped_n_lastBadpoint13,gped_n_lastBadpoint14,gped_n_lastBadpoint15,gped_n_lastBadpoint16,gped_n_lastBadpoint17,gped_n_lastBadpoint18,gped_n_lastBadpoint19,gped_n_qualityScore,gped_t_qualityLevel,gped_t_cutLength from gh_product_examinedetail where gped_d_sendCustomer = '" + sDate + "' and gcl_a_id_sendCustomer = '" + iCustomerID.ToString() + "' and gpl_a_id = '" + iProductID.ToString() + "' " + sSql + " order by convert(int,gped_t_package_code),convert(int,gped_t_roll_code),gped_t_barcode", "SendCustomer");
             kanban.Common.ExcelManager em = new kanban.Common.ExcelManager();
+            bool saved = false;
             try
             {
                 em = new kanban.Common.ExcelManager();
-                // Whatever happens while filling, the finally block closes Excel and opens the
-                // save path with its associated program. Exceptions are not caught here, so they
-                // reach the caller.
+                // Whatever happens while filling, the finally block closes Excel, and it opens the
+                // save path with its associated program only once the copy is saved. Exceptions
+                // are not caught here, so they reach the caller.
                 em.OpenExcelFile(sFileName);
 
                 // divNum turns stored meters into the display unit. It stays 1 for meters; when
@@ -259,13 +260,17 @@ namespace kanban
 
                 //转存地址
                 em.SaveCopyAs(sFileSaveAsName);
+                saved = true;
             }
             finally
             {
-                // close runs even if filling failed, and the save path is then opened whether or
-                // not the save happened.
+                // close runs even if filling failed, and the save path is then opened only if the
+                // save happened.
                 em.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (saved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 
@@ -404,6 +409,7 @@ namespace kanban
 
             }
             kanban.Common.ExcelManager em = new kanban.Common.ExcelManager();
+            bool labelSaved = false;
             try
             {
                 // The inner query sums length per order, product, lot and roll code, so a roll
@@ -414,16 +420,16 @@ namespace kanban
                 //打开地址
                 em.OpenExcelFile(sFileName);
 
-                // This layout repeats in 65-row blocks and allows 26 labels per block. cnt is the
-                // block count rounded up, and the loop copies each block onto the next. For 27
-                // rolls, cnt = ceiling(27 / 26) = 2, so rows 1-65 are copied once to rows 66-130;
-                // with 0 or up to 26 rolls nothing is copied.
+                // This layout repeats in 65-row blocks and label pairs take 10 rows each. cnt is
+                // the block count needed for all pairs, rounded up, and the loop copies each block
+                // onto the next. For 14 rolls, 7 pairs take 70 rows, so cnt = 2 and rows 1-65 are
+                // copied once to rows 66-130; with 0 or up to 12 rolls nothing is copied.
                 if (customercode.Contains("bralador"))
                 {
                     //总行数
                     int totalRows = dsCustomerLabel.Tables[0].Rows.Count;
                     //计算有多少页
-                    int cnt = (int)decimal.Ceiling(decimal.Parse(totalRows.ToString()) / new decimal(26));
+                    int cnt = (int)decimal.Ceiling(decimal.Parse(((totalRows + 1) / 2 * 10).ToString()) / new decimal(65));
 
                     for (int i = 0; i < cnt - 1; i++)
                     {
@@ -580,19 +586,23 @@ namespace kanban
                 }
                 //转存地址
                 em.SaveCopyAs(sFileSaveAsName);
+                labelSaved = true;
             }
             catch
             {
                 // Any failure in the query, template or filling shows the same single warning. The
-                // finally block still closes Excel and opens the preview path.
+                // finally block still closes Excel.
                 GlobalManager.ShowWarninggMessage("导出时发生错误");
             }
             finally
             {
                 // close always runs, and the preview file is then opened with its associated
-                // program.
+                // program only if it was saved.
                 em.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (labelSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
     }
