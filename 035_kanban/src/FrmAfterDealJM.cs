@@ -717,10 +717,11 @@ namespace kanban
                 }
 
                 // The total adds up earlier rows of this order line whose item name contains the
-                // searched text, so "切边" also counts rows of "切边匹数". The amount being entered is
-                // then added to it below.
+                // searched text, leaving out "匹数" rows unless the item itself is one. The amount
+                // being entered is then added to it below.
                 DataSet ds = GetDataSetFromDB("select sum(goa_n_num) as goa_n_num from gh_order_afterdeal where goi_a_id = " + goi_a_id + " "
-                                                       +"and gpl_a_id = " + gpl_a_id + " and goa_t_item like '%" + EscapeSql(goa_t_item) + "%'", "AfterdealNum");
+                                                       +"and gpl_a_id = " + gpl_a_id + " and goa_t_item like '%" + EscapeSql(goa_t_item) + "%'"
+                                                       + (goa_t_item.EndsWith("匹数") ? "" : " and goa_t_item not like '%匹数'"), "AfterdealNum");
 
                 // SUM over no rows yields one row holding null, which is why the value is checked
                 // before it is added. After this, goa_n_num is the earlier total plus the new
