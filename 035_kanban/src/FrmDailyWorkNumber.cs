@@ -117,8 +117,8 @@ namespace kanban
         bool isFirstQuery2 = true;
 
         /// <summary>
-        /// Summed stitch counts of shift A for the current barcode. They are set only when barcode
-        /// part two changes, and CalBadPoint reads them to split the defect total.
+        /// Summed stitch counts of shift A for the current barcode. They are set only when a barcode
+        /// part changes, and CalBadPoint reads them to split the defect total.
         /// </summary>
         decimal runNeedleA = 0; //A班运针数
         decimal runNeedleB = 0; //B班运针数
@@ -1067,6 +1067,7 @@ namespace kanban
             barCode_Part_1_textEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             barCode_Part_1_textEdit.Size = new System.Drawing.Size(40, 21);
             barCode_Part_1_textEdit.TabIndex = 66;
+            barCode_Part_1_textEdit.EditValueChanged += new System.EventHandler(barCode_Part_2_textEdit_EditValueChanged);
             barCode_Part_1_textEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(barCode_Part_1_textEdit_KeyDown);
             // 
             // labelControl11
@@ -1692,10 +1693,11 @@ namespace kanban
             // becomes 1234 and 5678.
             if (gped_t_barcode_comboBoxEdit.Text.Length == 8)
             {
-                barCode_Part_1_textEdit.Text = gped_t_barcode_comboBoxEdit.Text.Substring(0, 4);
-                // Part two is emptied first so that its change event fires even when the same last
-                // four digits are chosen again, which reruns the lookup.
+                // Part two is emptied first so that part one's change runs no lookup with the old
+                // part two, and so that its own change event fires even when the same last four
+                // digits are chosen again, which reruns the lookup.
                 barCode_Part_2_textEdit.Text = string.Empty;
+                barCode_Part_1_textEdit.Text = gped_t_barcode_comboBoxEdit.Text.Substring(0, 4);
                 barCode_Part_2_textEdit.Text = gped_t_barcode_comboBoxEdit.Text.Substring(4, 4);
             }
         }
