@@ -39,8 +39,8 @@ namespace kanban
             // got_n_number_04 from the first matching order tech row for the same order and
             // product, or null if there is none.
             DataSet dsID = GetDataSetFromDB("select gped_a_id,(select top 1 got_n_number_04 from gh_order_tech_1 where gh_order_tech_1.goi_a_id = gh_product_examinedetail.goi_a_id and gh_order_tech_1.gpl_a_id = gh_product_examinedetail.gpl_a_id) as got_n_number_04 from gh_product_examinedetail where gped_t_barcode = '" + queryBarcode.Replace("'", "''") + "' order by gped_a_id desc", "QueryId");
-            // If nothing matches, gped_a_id is not set here and keeps whatever value it already
-            // held when the later queries use it.
+            // CleanEdit above has already set gped_a_id to -1, so if nothing matches the later
+            // queries find no row.
             if (dsID.Tables["QueryId"].Rows.Count > 0)
             {
                 // Row 0 is the newest inspection for the barcode, so a normal scan targets the
@@ -318,22 +318,22 @@ namespace kanban
                 if (classPeopleListA.IndexOf(people) > -1)
                 {
                     people_A += people + " ";
-                    piece_A += System.Math.Round(coursePiece_1, 3).ToString();
+                    piece_A += (piece_A.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_1, 3).ToString();
                 }
                 if (classPeopleListA.IndexOf(people2) > -1)
                 {
                     people_A += people2 + " ";
-                    piece_A += System.Math.Round(coursePiece_2, 3).ToString();
+                    piece_A += (piece_A.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_2, 3).ToString();
                 }
                 if (classPeopleListA.IndexOf(people3) > -1)
                 {
                     people_A += people3 + " ";
-                    piece_A += System.Math.Round(coursePiece_3, 3).ToString();
+                    piece_A += (piece_A.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_3, 3).ToString();
                 }
                 if (classPeopleListA.IndexOf(people4) > -1)
                 {
                     people_A += people4 + " ";
-                    piece_A += System.Math.Round(coursePiece_4, 3).ToString();
+                    piece_A += (piece_A.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_4, 3).ToString();
                 }
 
                 // Same four-slot test against the B list. A worker in several lists appears in
@@ -341,44 +341,44 @@ namespace kanban
                 if (classPeopleListB.IndexOf(people) > -1)
                 {
                     people_B += people + " ";
-                    piece_B += System.Math.Round(coursePiece_1, 3).ToString();
+                    piece_B += (piece_B.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_1, 3).ToString();
                 }
                 if (classPeopleListB.IndexOf(people2) > -1)
                 {
                     people_B += people2 + " ";
-                    piece_B += System.Math.Round(coursePiece_2, 3).ToString();
+                    piece_B += (piece_B.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_2, 3).ToString();
                 }
                 if (classPeopleListB.IndexOf(people3) > -1)
                 {
                     people_B += people3 + " ";
-                    piece_B += System.Math.Round(coursePiece_3, 3).ToString();
+                    piece_B += (piece_B.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_3, 3).ToString();
                 }
                 if (classPeopleListB.IndexOf(people4) > -1)
                 {
                     people_B += people4 + " ";
-                    piece_B += System.Math.Round(coursePiece_4, 3).ToString();
+                    piece_B += (piece_B.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_4, 3).ToString();
                 }
 
                 // Same four-slot test against the C list.
                 if (classPeopleListC.IndexOf(people) > -1)
                 {
                     people_C += people + " ";
-                    piece_C += System.Math.Round(coursePiece_1, 3).ToString();
+                    piece_C += (piece_C.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_1, 3).ToString();
                 }
                 if (classPeopleListC.IndexOf(people2) > -1)
                 {
                     people_C += people2 + " ";
-                    piece_C += System.Math.Round(coursePiece_2, 3).ToString();
+                    piece_C += (piece_C.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_2, 3).ToString();
                 }
                 if (classPeopleListC.IndexOf(people3) > -1)
                 {
                     people_C += people3 + " ";
-                    piece_C += System.Math.Round(coursePiece_3, 3).ToString();
+                    piece_C += (piece_C.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_3, 3).ToString();
                 }
                 if (classPeopleListC.IndexOf(people4) > -1)
                 {
                     people_C += people4 + " ";
-                    piece_C += System.Math.Round(coursePiece_4, 3).ToString();
+                    piece_C += (piece_C.Length == 0 ? "" : " ") + System.Math.Round(coursePiece_4, 3).ToString();
                 }
 
                 code_textEdit.Text = code;
