@@ -77,7 +77,7 @@ namespace kanban
                 }
             }
 
-            if ("27".Equals(gbr_t_badpoint_type) || "35".Equals(gbr_t_badpoint_type) || decimal.Parse(this.badpointNum_textEdit.Text) < 0)
+            if ("27".Equals(gbr_t_badpoint_type) || "35".Equals(gbr_t_badpoint_type) || "36".Equals(gbr_t_badpoint_type) || "37".Equals(gbr_t_badpoint_type) || decimal.Parse(this.badpointNum_textEdit.Text) < 0)
             {
                 decimal CanConfirmBadpoint = 0;
                 decimal CanConfirmMachineLeaderBadpoint = 0;
