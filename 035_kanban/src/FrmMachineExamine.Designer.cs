@@ -172,7 +172,7 @@ namespace kanban
             // com_dateEdit_start
             // 
             this.com_dateEdit_start.EditValue = null;
-            for (int i = 0; i < 40; i++)
+            for (int i = 0; i < 1; i++)
             {
                 this.com_dateEdit_start.Properties.VistaTimeProperties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             }
@@ -180,7 +180,7 @@ namespace kanban
             // com_dateEdit_end
             // 
             this.com_dateEdit_end.EditValue = null;
-            for (int i = 0; i < 40; i++)
+            for (int i = 0; i < 1; i++)
             {
                 this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             }
