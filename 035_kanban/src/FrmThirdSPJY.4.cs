@@ -29,9 +29,9 @@ namespace kanban
         private void QueryBarCode()
         {
             CleanEdit();
-            // isLoadData is raised before any control gets a value and lowered only at the very
-            // end, after the enabled states are settled. It therefore spans every EditValue, Text
-            // and Enabled assignment below.
+            // isLoadData is raised before any control gets a value and lowered at the very end,
+            // after the enabled states are settled, or on the early return when no record is found.
+            // It therefore spans every EditValue, Text and Enabled assignment below.
             isLoadData = true;
 
             // The text is used exactly as typed or scanned, with no trimming, so any surrounding
@@ -41,8 +41,8 @@ namespace kanban
             // literal. Sorting by id descending puts the newest inspection record for this barcode
             // in row 0 and the one before it in row 1.
             DataSet dsQueryId = GetDataSetFromDB("select gped_a_id from gh_product_examinedetail where gped_t_barcode = '" + barCode.Replace("'", "''") + "' order by gped_a_id desc", "QueryId");
-            // If no row matches, gped_a_id is not assigned here, and the detail query below runs
-            // with whatever value the field already held.
+            // If no row matches, gped_a_id keeps the -1 CleanEdit set, so the detail query below
+            // finds no record.
             if (dsQueryId.Tables["QueryId"].Rows.Count > 0)
             {
                 // For a normal scan the highest id wins. With matching ids 57, 42 and 13,
@@ -79,6 +79,7 @@ namespace kanban
             {
                 ShowWarninggMessage("条码不正确");
                 barCode_textEdit.Text = string.Empty;
+                isLoadData = false;
                 return;
             }
             if (dsProductexamine.Tables["ProductExamine"].Rows.Count > 0)
