@@ -731,10 +731,10 @@ namespace kanban
                 else if ("回款".Equals(comboBoxEdit_saleDepartment.Text))
                 {
                     // The 回款 window ignores the start date. The format strings fix the month and
-                    // day, so only the year comes from the shifted end date: from 12-26 of the
-                    // year before to 1-25 of the year after.
+                    // day, so only the year comes from the end date: from 12-26 of the
+                    // year before to 12-25 of the same year.
                     string dTime4 = dateEnd.AddYears(-1).ToString("yyyy-12-26");
-                    string dTime5 = dateEnd.AddYears(1).ToString("yyyy-1-25");
+                    string dTime5 = dateEnd.ToString("yyyy-12-25");
 
                     // Shipment value per principal: metres times price, less any reduction,
                     // converted by exchange rate and in ten-thousands. Outcomes to the two listed
