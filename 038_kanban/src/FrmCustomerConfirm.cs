@@ -1641,7 +1641,10 @@ namespace kanban
             {
                 if (!IsObjectNullOrEmpty(textEdit_orderCode.Text))
                 {
-                    god_a_id = int.Parse(textEdit_orderCode.Text);
+                    if (!int.TryParse(textEdit_orderCode.Text, out god_a_id))
+                    {
+                        god_a_id = -1;
+                    }
                 }
                 if (god_a_id > 0)
                 {
