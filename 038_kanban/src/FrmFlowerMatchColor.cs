@@ -598,6 +598,7 @@ namespace kanban
             colorValueHashtable = new Hashtable();
             themeColorList = new ArrayList();
             seasonColorList = new ArrayList();
+            comboBoxEdit_colorCode.Properties.Items.Clear();
 
             DataSet dsFashionColor = GlobalManager.GetDataSetFromDB(
                 "select gkb_t_mainColor,gkb_t_fashionColor_01,gkb_t_fashionColor_02,gkb_t_fashionColor_03,gkb_t_fashionColor_04,gkb_t_fashionColor_05,gkb_t_fashionColor_06,gkb_t_fashionColor_07,gkb_t_mainColorValue,gkb_t_fashionColorValue_01,gkb_t_fashionColorValue_02,gkb_t_fashionColorValue_03,gkb_t_fashionColorValue_04,gkb_t_fashionColorValue_05,gkb_t_fashionColorValue_06,gkb_t_fashionColorValue_07 " +
