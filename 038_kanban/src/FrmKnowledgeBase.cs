@@ -540,7 +540,9 @@ namespace kanban
                     startLastWriteTime = oFileInfo.LastWriteTime;
 
                     FileStream oFileStream = System.IO.File.OpenRead(sFileItem);
-                    if (oFileStream.Length > 10000000L)
+                    long lFileLength = oFileStream.Length;
+                    oFileStream.Close();
+                    if (lFileLength > 10000000L)
                     {
                         GlobalManager.ShowWarninggMessage(oFileInfo.Name + "文件大小超过10M，不能上传");
                         return;
@@ -988,7 +990,8 @@ namespace kanban
 
             if (sGkb_t_fileName.Contains("."))
             {
-                sGkb_t_fileName = sGkb_t_fileName.Split(new char[] { '.' })[0] + "" + sGkb_t_title + "." + sGkb_t_fileName.Split(new char[] { '.' })[1];
+                int iDotIndex = sGkb_t_fileName.LastIndexOf('.');
+                sGkb_t_fileName = sGkb_t_fileName.Substring(0, iDotIndex) + "" + sGkb_t_title + sGkb_t_fileName.Substring(iDotIndex);
             }
             if (GlobalManager.IsObjectNullOrEmpty(sGkb_t_fileName))
             {
@@ -1078,7 +1081,8 @@ namespace kanban
 
                 if (sGkb_t_fileName.Contains("."))
                 {
-                    sGkb_t_fileName = sGkb_t_fileName.Split(new char[] { '.' })[0] + "" + sGkb_t_title + "." + sGkb_t_fileName.Split(new char[] { '.' })[1];
+                    int iDotIndex = sGkb_t_fileName.LastIndexOf('.');
+                    sGkb_t_fileName = sGkb_t_fileName.Substring(0, iDotIndex) + "" + sGkb_t_title + sGkb_t_fileName.Substring(iDotIndex);
                 }
                 if (GlobalManager.IsObjectNullOrEmpty(sGkb_t_fileName))
                 {
