@@ -769,6 +769,12 @@ namespace kanban
         {
 
 
+            if (treeList1.FocusedNode == null)
+            {
+                GlobalManager.ShowWarninggMessage("请选择一条主题企划");
+                return;
+            }
+
             int gkb_a_id = GlobalManager.PInt(treeList1.FocusedNode.GetValue(colgkb_a_id_8));
             int gkb_a_id_prior = GlobalManager.PInt(treeList1.FocusedNode.GetValue(colgkb_a_id_prior_8));
 
