@@ -58,8 +58,8 @@ namespace kanban
             this.endFreshTime = endTime;
             // Overdue checks compare against server time, so every client gets the same status
             // whatever its local clock says. The adapter fill below receives the day after endTime
-            // as its upper bound. The machine query compares goi_da_order against endTime's own
-            // date string instead.
+            // as its upper bound. The machine query compares goi_da_order against that same
+            // next-day date.
             DateTime nowTime = GlobalManager.GetServerTime();
 
             //刷新数据
@@ -74,7 +74,7 @@ namespace kanban
                 + "from gh_order_info "
                 + "left outer join gh_order_detail left outer join gh_barcode_produce on gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id and gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id left outer join gh_unit_list on gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id "
                 + "on gh_order_detail.goi_a_id = gh_order_info.goi_a_id "
-                + "where gh_unit_list.gul_t_name is not null and gh_order_info.goi_da_order >= '" + startTime.ToString("yyyy-MM-dd") + "' and gh_order_info.goi_da_order <= '" + endTime.ToString("yyyy-MM-dd") + "'"
+                + "where gh_unit_list.gul_t_name is not null and gh_order_info.goi_da_order >= '" + startTime.ToString("yyyy-MM-dd") + "' and gh_order_info.goi_da_order <= '" + endTime.AddDays(1).ToString("yyyy-MM-dd") + "'"
                 , "OrderProduceMachine");
             // Every loaded row is rewritten in place. The grid reads these derived columns
             // straight from the bound table.
