@@ -9571,7 +9571,7 @@ FROM (SELECT gh_material_safe_stock.gmss_a_id, gh_material_safe_stock.gmc_a_id, 
                                                                    WHERE gh_stock_detail.gmc_a_id = gh_material_safe_stock.gmc_a_id AND gh_stock_input.gsi_i_close_state = 0) T
                                 WHERE T.gsd_d_num > T.gmid_d_num), 0) AS decimal(18,4)) AS tocomeNum,
              CAST(isnull((SELECT SUM(round(gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum, 3)) FROM gh_order_info LEFT OUTER JOIN gh_order_detail ON gh_order_detail.goi_a_id = gh_order_info.goi_a_id LEFT OUTER JOIN gh_order_tech_1 ON gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id AND gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id LEFT OUTER JOIN gh_prodc_used ON gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id
-                          WHERE gh_prodc_used.gmc_a_id = gh_material_safe_stock.gmc_a_id AND gh_order_info.goi_i_close_state = 0 AND dateadd(month, 6, gh_order_info.goi_da_order) < getdate() AND gh_order_detail.god_t_order_type <> '配套网' AND gh_order_detail.god_t_order_type <> '样品订单' AND gh_order_detail.god_t_order_type <> '发库存' AND gh_order_info.goi_t_code NOT IN (SELECT gmo_t_code FROM gh_material_outcome)), 0) AS decimal(18,4)) AS touseNum
+                          WHERE gh_prodc_used.gmc_a_id = gh_material_safe_stock.gmc_a_id AND gh_order_info.goi_i_close_state = 0 AND dateadd(month, 6, gh_order_info.goi_da_order) > getdate() AND gh_order_detail.god_t_order_type <> '配套网' AND gh_order_detail.god_t_order_type <> '样品订单' AND gh_order_detail.god_t_order_type <> '发库存' AND gh_order_info.goi_t_code NOT IN (SELECT gmo_t_code FROM gh_material_outcome)), 0) AS decimal(18,4)) AS touseNum
       FROM gh_material_safe_stock) S
 GO
 

@@ -1469,10 +1469,10 @@ namespace kanban
 					}
 				}
 				// Demand per order line is gpu_n_cost times got_n_produceNum. It counts only
-				// orders that are still open, whose order date plus six months is before now,
+				// orders that are still open, whose order date plus six months is after now,
 				// whose order type is none of the three excluded types, and whose code never
 				// appears as an outcome code in gh_material_outcome.
-				System.Data.DataSet ds_OrderNeed = this.GetDataSetFromDB("select gh_prodc_used.gmc_a_id,gh_prodc_used.gpu_n_cost,gh_order_tech_1.got_n_produceNum,gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum as OrderMaterialNeed from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_order_tech_1 on gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id left outer join gh_prodc_used on gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id where gmc_a_id = '" + gmc_a_id.ToString() + "' and goi_i_close_state = 0 and dateadd(month,6,goi_da_order) < getDate() and god_t_order_type <> '配套网' and god_t_order_type <> '样品订单' and god_t_order_type <> '发库存' and gh_order_info.goi_t_code not in (select distinct gmo_t_code from gh_material_outcome)", "OrderNeed");
+				System.Data.DataSet ds_OrderNeed = this.GetDataSetFromDB("select gh_prodc_used.gmc_a_id,gh_prodc_used.gpu_n_cost,gh_order_tech_1.got_n_produceNum,gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum as OrderMaterialNeed from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_order_tech_1 on gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id left outer join gh_prodc_used on gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id where gmc_a_id = '" + gmc_a_id.ToString() + "' and goi_i_close_state = 0 and dateadd(month,6,goi_da_order) > getDate() and god_t_order_type <> '配套网' and god_t_order_type <> '样品订单' and god_t_order_type <> '发库存' and gh_order_info.goi_t_code not in (select distinct gmo_t_code from gh_material_outcome)", "OrderNeed");
 				foreach (System.Data.DataRow oRow in ds_OrderNeed.Tables["OrderNeed"].Rows)
 				{
 					decimal OrderMaterialNeed_temp = 0;
