@@ -35,7 +35,7 @@ namespace kanban
         /// The month window runs from the 26th of the previous month to the 25th of the current
         /// one. On 10 March, the 1st of March minus one month is 1 February, and adding 25 days
         /// gives 26 February; the end is 1 March plus 24 days, which is 25 March. Both values are
-        /// computed once when the form is created, so every hourly refresh keeps the same window.
+        /// recomputed at the start of each refresh, so the window follows the current date.
         /// </summary>
         private DateTime monthStartTime = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-01")).AddMonths(-1).AddDays(25);
         private DateTime monthEndTime = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-01")).AddDays(24);
@@ -89,6 +89,8 @@ namespace kanban
         /// </summary>
         private void FreshPageDate()
         {
+            monthStartTime = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-01")).AddMonths(-1).AddDays(25);
+            monthEndTime = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-01")).AddDays(24);
             //按班组机台车间等分维度,下搜索最近60天的PK数据,包含了就算PK结果
             string sSQL = @"
 SELECT A.factory_calendar_date, A.gul_a_id, A.gul_t_name, A.gul_n_capcity, 
@@ -128,24 +130,24 @@ gh_barcode_produce left outer join gh_worksheet_main on gh_worksheet_main.gws_a_
       gh_needledistance_salary ON gh_needledistance_salary.gul_a_id = A.gul_a_id AND 
       gh_needledistance_salary.gns_t_needledistance = A.gbp_t_needleDistance LEFT OUTER
        JOIN
-          (SELECT gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople, 
+          (SELECT gul_a_id, gbp_d_date, MAX(gbp_t_group) AS gbp_t_group, MAX(gbp_t_producePeople) AS gbp_t_producePeople, 
                SUM(gbp_n_runNeedle) AS gbp_n_runNeedle, SUM(gbp_n_badpoint) 
                AS gbp_n_badpoint, SUM(gbp_n_ineffectiveNeedle) 
                AS gbit_n_ineffectiveNeedle, MAX(gbp_t_planStandBy) 
                AS gbp_t_planStandBy
          FROM gh_barcode_produce
          WHERE (gbp_t_group LIKE '%A班%')
-         GROUP BY gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople) 
+         GROUP BY gul_a_id, gbp_d_date) 
       AS runNeedle_1 ON runNeedle_1.gul_a_id = A.gul_a_id AND 
       runNeedle_1.gbp_d_date = A.factory_calendar_date LEFT OUTER JOIN
-          (SELECT gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople, 
+          (SELECT gul_a_id, gbp_d_date, MAX(gbp_t_group) AS gbp_t_group, MAX(gbp_t_producePeople) AS gbp_t_producePeople, 
                SUM(gbp_n_runNeedle) AS gbp_n_runNeedle, SUM(gbp_n_badpoint) 
                AS gbp_n_badpoint, SUM(gbp_n_ineffectiveNeedle) 
                AS gbit_n_ineffectiveNeedle, MAX(gbp_t_planStandBy) 
                AS gbp_t_planStandBy
          FROM gh_barcode_produce
          WHERE (gbp_t_group LIKE '%B班%')
-         GROUP BY gul_a_id, gbp_d_date, gbp_t_group, gbp_t_producePeople) 
+         GROUP BY gul_a_id, gbp_d_date) 
       AS runNeedle_2 ON runNeedle_2.gul_a_id = A.gul_a_id AND 
       runNeedle_2.gbp_d_date = A.factory_calendar_date LEFT OUTER JOIN
           (SELECT gh_barcode_produce.gul_a_id, gh_barcode_produce.gbp_d_date, 
@@ -169,9 +171,9 @@ where A.gul_t_workShop = '@workShop'
             // which is why they sit inside quotes in the SQL; single quotes in the workshop name
             // are doubled so the literal stays intact. The query cross-joins every machine with
             // every calendar date, so a machine gets a row per day even when nothing ran. The
-            // literal zero columns reserve the slots the loop fills. Because the shift subqueries
-            // also group by operator, two operators on one shift yield several rows for that
-            // machine and day.
+            // literal zero columns reserve the slots the loop fills. The shift subqueries group by
+            // machine and date only, so each machine and day yields a single row with whole shift
+            // totals.
             sSQL = sSQL.Replace("@workShop", workShopList[nShowIndex].ToString().Replace("'", "''"));
             // The window is today minus 60 days through today, as yyyy-MM-dd; both the seven-day
             // grid and the month totals are taken from this set.
@@ -653,7 +655,7 @@ where A.gul_t_workShop = '@workShop'
 
             int monthSum_A = 0;
             int monthSum_B = 0;
-            // Month totals sum pk_score over the window fixed at construction, using the same
+            // Month totals sum pk_score over the window set at the start of this refresh, using the same
             // scored rows as the grid. Window dates outside the sixty-day query contribute
             // nothing.
             DataRow[] monthDrs = machineProducePkDataSet.Tables["MachineProducePk"].Select("factory_calendar_date >= '" + monthStartTime.ToString("yyyy-MM-dd") + "' and factory_calendar_date <= '" + monthEndTime.ToString("yyyy-MM-dd") + "'");
