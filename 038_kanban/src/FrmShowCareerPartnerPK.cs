@@ -711,6 +711,24 @@ namespace kanban
 					this.label_B_06.Size = new System.Drawing.Size(505,85);
 					this.label_B_07.Size = new System.Drawing.Size(505,85);
 				}
+				else
+				{
+					this.label_A_01.Size = new System.Drawing.Size(505,55);
+					this.label_A_02.Size = new System.Drawing.Size(505,55);
+					this.label_A_03.Size = new System.Drawing.Size(505,55);
+					this.label_A_04.Size = new System.Drawing.Size(505,60);
+					this.label_A_05.Size = new System.Drawing.Size(505,55);
+					this.label_A_06.Size = new System.Drawing.Size(505,55);
+					this.label_A_07.Size = new System.Drawing.Size(505,55);
+
+					this.label_B_01.Size = new System.Drawing.Size(505,55);
+					this.label_B_02.Size = new System.Drawing.Size(505,55);
+					this.label_B_03.Size = new System.Drawing.Size(505,55);
+					this.label_B_04.Size = new System.Drawing.Size(505,55);
+					this.label_B_05.Size = new System.Drawing.Size(505,55);
+					this.label_B_06.Size = new System.Drawing.Size(505,55);
+					this.label_B_07.Size = new System.Drawing.Size(505,55);
+				}
 
 				//左侧-Group A
 				this.label_watchword_A.Text = grpInfo.label_watchword_A;//口号
