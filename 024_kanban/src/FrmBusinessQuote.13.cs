@@ -653,10 +653,10 @@ namespace kanban
                 // The finally block runs whether or not filling and saving finished, closing the
                 // workbook through ExcelManager before the file is launched.
                 em.close();
-                // Process.Start hands the path to the Windows shell, which opens it with the
-                // program registered for its file type.
-                System.Diagnostics.Process.Start(sFileSaveAsName);
             }
+            // Process.Start hands the path to the Windows shell, which opens it with the
+            // program registered for its file type. It is reached only after a save.
+            System.Diagnostics.Process.Start(sFileSaveAsName);
         }
         #endregion
     }

@@ -295,11 +295,11 @@ namespace kanban
             }
             finally
             {
-                // Runs even when filling fails, so the Excel instance is always released. Then the
-                // saved file is opened with its default program.
+                // Runs even when filling fails, so the Excel instance is always released. After a
+                // save, the saved file is then opened with its default program.
                 excel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
             }
+            System.Diagnostics.Process.Start(sFileSaveAsName);
         }
 
         /// <summary>

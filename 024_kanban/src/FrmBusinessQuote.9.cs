@@ -232,10 +232,10 @@ namespace kanban
             finally
             {
                 // Runs after the try block whether or not filling succeeded: Excel is closed
-                // first, then the saved path is opened with its associated program.
+                // first; after a save, the saved path is then opened with its associated program.
                 excelMg.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
             }
+            System.Diagnostics.Process.Start(sFileSaveAsName);
         }
 
         //查询代理信息
@@ -551,6 +551,11 @@ namespace kanban
             String temp = memoEdit_codeList.Text.Replace('\r', ',').Replace('\n', ',').Replace('，', ',');
 
             string[] list = temp.Split(new char[] {','});
+            // Spaces around an entry, e.g. after a comma, are not part of the code.
+            for (int i = 0; i < list.Length; i++)
+            {
+                list[i] = list[i].Trim();
+            }
 
             // Entries already in codeList are skipped.
             foreach (string productCode in list)

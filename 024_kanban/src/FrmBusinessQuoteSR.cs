@@ -745,11 +745,11 @@ namespace kanban
             }
             finally
             {
-                // Runs whether or not filling succeeded: the workbook is closed, then the saved
-                // path is opened with its default program.
+                // Runs whether or not filling succeeded: the workbook is closed; after a save, the
+                // saved path is then opened with its default program.
                 excel.close();
-                Process.Start(sFileSaveAsName);
             }
+            Process.Start(sFileSaveAsName);
         }
 
         /// <summary>

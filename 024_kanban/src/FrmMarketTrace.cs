@@ -507,19 +507,12 @@ namespace kanban
         /// </summary>
         private void MarketTraceExportExcel(string sFileSaveAsName)
         {
-            try
-            {
-                // Only gridView1 is written, using its current columns, sort order and footer
-                // sums.
-                gridView1.ExportToXls(sFileSaveAsName);
-            }
-            finally
-            {
-                // Runs in finally, so the file is opened with the program registered for it even
-                // when ExportToXls throws; the exception then goes on to the click handler's
-                // catch.
-                Process.Start(sFileSaveAsName);
-            }
+            // Only gridView1 is written, using its current columns, sort order and footer
+            // sums.
+            gridView1.ExportToXls(sFileSaveAsName);
+            // The file is opened with the program registered for it only when ExportToXls
+            // returned; an exception goes on to the click handler's catch.
+            Process.Start(sFileSaveAsName);
         }
         #endregion
 

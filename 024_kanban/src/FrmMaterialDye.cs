@@ -2029,11 +2029,11 @@ namespace kanban
             }
             finally
             {
-                // Runs whether or not filling succeeded: Excel is closed first, then the target
-                // file is opened in its default program.
+                // Runs whether or not filling succeeded: Excel is closed first; after a save, the
+                // target file is then opened in its default program.
                 oExcelManager.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
             }
+            System.Diagnostics.Process.Start(sFileSaveAsName);
 
         }
 

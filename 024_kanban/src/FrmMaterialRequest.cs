@@ -1965,11 +1965,11 @@ namespace kanban
             }
             finally
             {
-                // Closing and opening the saved file both run in the finally block, so Excel is
-                // released and the file is launched whether or not the filling above threw.
+                // Closing runs in the finally block, so Excel is released whether or not the
+                // filling above threw; the file is launched only after it has been saved.
                 myExcel.close();
-                Process.Start(sFileSaveAsName);
             }
+            Process.Start(sFileSaveAsName);
         }
 
         /// <summary>
@@ -2754,8 +2754,8 @@ namespace kanban
             finally
             {
                 myExcel.close();
-                Process.Start(sFileSaveAsName);
             }
+            Process.Start(sFileSaveAsName);
         }
 
         /// <summary>

@@ -393,7 +393,7 @@ namespace kanban
             // com_dateEdit_start
             // 
             com_dateEdit_start.EditValue = null;
-            for (int i = 0; i < 59; i++)
+            for (int i = 0; i < 1; i++)
             {
                 com_dateEdit_start.Properties.VistaTimeProperties.Buttons.Add(new EditorButton());
             }
@@ -401,7 +401,7 @@ namespace kanban
             // com_dateEdit_end
             // 
             com_dateEdit_end.EditValue = null;
-            for (int i = 0; i < 59; i++)
+            for (int i = 0; i < 1; i++)
             {
                 com_dateEdit_end.Properties.VistaTimeProperties.Buttons.Add(new EditorButton());
             }

@@ -2244,10 +2244,9 @@ namespace kanban
             finally
             {
                 excelHelper.close();
-                
-                // 打开EXCEL文件
-                Process.Start(sFileSaveAsName);
             }
+            // 打开EXCEL文件
+            Process.Start(sFileSaveAsName);
         }
         #endregion
 

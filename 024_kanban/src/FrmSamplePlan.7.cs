@@ -101,8 +101,8 @@ namespace kanban
                 // The workbook is closed before the saved file is opened with its associated
                 // application.
                 xls.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
             }
+            System.Diagnostics.Process.Start(sFileSaveAsName);
         }
 
 
@@ -301,6 +301,7 @@ namespace kanban
             string sExcelFileName = Application.StartupPath + @"\excel\模板 - 样机后纱备料单.xls";
 
             ExcelManager xls = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 xls.OpenExcelFile(sExcelFileName);
@@ -496,6 +497,7 @@ namespace kanban
                 // Saved only if every plan and material row was processed. An exception skips the
                 // save and jumps to the catch.
                 xls.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             catch (Exception oException)
             {
@@ -506,9 +508,11 @@ namespace kanban
             finally
             {
                 xls.close();
-                // Opens the output path after closing the workbook, whether or not the save above
-                // ran.
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                // Opens the output path after closing the workbook, once the save above has run.
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
             return;
         }

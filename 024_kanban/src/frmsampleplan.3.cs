@@ -704,12 +704,12 @@ namespace kanban
 			}
 			finally
 			{
-				// These steps run even when an earlier step throws. Excel is therefore closed, and
-				// the save path is launched whether or not SaveCopyAs was reached. Process.Start
-				// opens the file with its associated program.
+				// This step runs even when an earlier step throws, so Excel is always closed.
 				ExcelMgr.close();
-				System.Diagnostics.Process.Start(sFileSaveAsName);
 			}
+			// Reached only after SaveCopyAs. Process.Start opens the file with its associated
+			// program.
+			System.Diagnostics.Process.Start(sFileSaveAsName);
 		}
 	}
 }
