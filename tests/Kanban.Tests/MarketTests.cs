@@ -228,6 +228,26 @@ namespace kanban.Tests
             board.Close();
         }
 
+        [Fact]
+        public void Find_sample_imports_a_pasted_list_with_a_space_after_each_comma()
+        {
+            int customer = AddCustomer("M024F4", "市场震");
+            Db.Exec("delete from gh_business_findsample where gcl_a_id = ?", customer);
+            AddSample(2400013, "M024FA");
+            AddSample(2400014, "M024FB");
+            FrmMain board = Board("M024_FS4", "市场震", "nav_FindSample");
+            Form screen = FindSampleFor(board, customer, "M024FA C1, M024FB C2");
+            SimpleButton import = Ui.Field<SimpleButton>(screen, "simpleButton_batchPriceInput");
+            Assert.True(import.Visible && import.Enabled);
+
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_batchPriceInput"));
+
+            Assert.Contains("品号列表导入成功", shown);
+            Assert.Equal("C2 ", Db.Scalar("select gsc_t_colorno from gh_business_findsample where gcl_a_id = ? and gsl_t_code = 'M024FB'", customer));
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("select count(*) from gh_business_findsample where gcl_a_id = ?", customer)));
+            board.Close();
+        }
+
         // ---------------------------------------------------------------- 各条件查询花色 FrmFlowerFind (nav_FlowerFind) and FrmShowSamplePicture
 
         [Fact]
@@ -373,6 +393,37 @@ namespace kanban.Tests
             Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "colgmr_t_lotnumber_ButtonEdit_ButtonClick", null, null));
 
             Assert.Equal("LOT-9", Db.Scalar("select gmr_t_lotnumber from gh_material_request where god_a_id = ? and gmc_a_id = 2400053", orderDetail));
+            board.Close();
+        }
+
+        [Fact]
+        public void Material_request_stores_the_lot_typed_into_the_list_when_its_cell_button_is_clicked()
+        {
+            Db.Exec("delete from gh_order_detail where goi_a_id = 2400055");
+            Db.Exec("delete from gh_order_info where goi_a_id = 2400055");
+            Db.Exec("insert into gh_order_info(goi_a_id, goi_t_code, goi_da_order) values (2400055, 'M024MR2', ?)", DateTime.Today);
+            Db.Exec("insert into gh_order_detail(goi_a_id, gpl_a_id, gpl_t_code, god_d_num, god_d_requestMaterial_time) values (2400055, 2400056, 'M024P2', 100, ?)", DateTime.Today);
+            int orderDetail = Convert.ToInt32(Db.Scalar("select god_a_id from gh_order_detail where goi_a_id = 2400055"));
+            Db.Exec("delete from gh_prodc_used where gpl_a_id = 2400056");
+            Db.Exec("insert into gh_prodc_used(gpl_a_id, gmc_a_id, gmc_t_code, gpu_n_pieceYarnMeter) values (2400056, 2400057, 'M024MAT2', 2)");
+            Db.Exec("delete from gh_material_request where god_a_id = ?", orderDetail);
+            // Only Admin (or branch 16) may edit the lot cell.
+            FrmMain board = Board("M024_MR2", "Admin", "nav_MaterialRequest");
+            Form screen = Open(board, "nav_MaterialRequest", "FrmMaterialRequest");
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
+            GridView requests = Ui.Field<GridView>(screen, "gridView1");
+            int row = Focus(requests, "god_a_id", orderDetail);
+            requests.SetFocusedRowCellValue("gmr_t_lotnumber", "LOT-7");
+
+            // The person clicks the "..." button at the right edge of the lot cell.
+            DataGridView cells = requests.GridControl.Controls.OfType<DataGridView>().Single();
+            DataGridViewColumn lot = cells.Columns["colgmr_t_lotnumber"];
+            Assert.True(cells.Visible && lot.Visible && !lot.ReadOnly);
+            int x = cells.GetCellDisplayRectangle(lot.Index, row, false).Width - 5;
+            var click = new DataGridViewCellMouseEventArgs(lot.Index, row, x, 5, new MouseEventArgs(MouseButtons.Left, 1, x, 5, 0));
+            Ui.AnsweringMessageBoxes(() => typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cells, new object[] { click }));
+
+            Assert.Equal("LOT-7", Db.Scalar("select gmr_t_lotnumber from gh_material_request where god_a_id = ? and gmc_a_id = 2400057", orderDetail));
             board.Close();
         }
 
@@ -560,6 +611,22 @@ namespace kanban.Tests
             board.Close();
         }
 
+        [Fact]
+        public void Sample_print_label_opens_after_the_working_folder_has_moved_away_from_the_program()
+        {
+            FrmMain board = Board("M024_PL3", "市场兑", "nav_SamplePrintLabel");
+            string folder = Environment.CurrentDirectory;
+            try
+            {
+                // As after a file dialog elsewhere: the working folder is no longer the program's.
+                Environment.CurrentDirectory = System.IO.Path.GetTempPath();
+                Form screen = Open(board, "nav_SamplePrintLabel", "FrmSamplePrintLabel");
+                Assert.True(screen.Visible);
+            }
+            finally { Environment.CurrentDirectory = folder; }
+            board.Close();
+        }
+
         // ---------------------------------------------------------------- 报价主界面 FrmBusinessQuote (the LC branch of nav_BusinessQuote)
 
         static void AddQuote(string code, int customer, decimal quote)
@@ -618,6 +685,27 @@ namespace kanban.Tests
 
             Assert.Contains("报价必须大于零", shown);
             Assert.Equal(DBNull.Value, Db.Scalar("select gbq_t_remark from gh_business_quote where gbq_t_code = 'BJ024002'"));
+            board.Close();
+        }
+
+        [Fact]
+        public void Business_quote_takes_an_order_quantity_on_a_line_without_output_per_run_and_saves_it()
+        {
+            int customer = AddCustomer("M024Q3", "市场离");
+            AddQuote("BJ024003", customer, 12m);
+            FrmMain board = Board("M024_BQ3", "市场离");
+            Form screen = QuoteOpened(board, "BJ024003");
+            GridView lines = Ui.Field<GridView>(screen, "gridView3");
+            lines.FocusedRowHandle = 0;
+
+            // The line's unit is yards, but its yards per run are not filled in.
+            lines.SetFocusedRowCellValue("gbq_n_calPriceNum", 3000m);
+            SimpleButton save = Ui.Field<SimpleButton>(screen, "simpleButton_batchPriceSave");
+            Assert.True(save.Visible && save.Enabled);
+            var shown = Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_batchPriceSave"));
+
+            Assert.Contains("报价保存成功", shown);
+            Assert.Equal(3000m, Convert.ToDecimal(Db.Scalar("select gbq_n_calPriceNum from gh_business_quote where gbq_t_code = 'BJ024003'")));
             board.Close();
         }
 
