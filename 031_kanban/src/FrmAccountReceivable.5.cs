@@ -125,6 +125,12 @@ namespace kanban
                     gridView1_FocusedRowChanged(null, null);
                     LockProductOutcome();
                 }
+                else
+                {
+                    ShowWarninggMessage("开票号码必须为8位");
+                    gridView1.SetFocusedRowCellValue(colgpod_t_invoiceNumber, null);
+                    return;
+                }
             }
             else if (e.Column == colgpod_n_cashMoney)
             {
@@ -174,7 +180,15 @@ namespace kanban
                 if (xtraTabControl2.SelectedTabPage == xtraTabPage3)
                 {
                     this.coldeal_select.Visible = false;
-                    gridView1.ExportToXls(Application.StartupPath + "\\AccountReceivableDetail" + nowTime + ".xls");
+                    try
+                    {
+                        gridView1.ExportToXls(Application.StartupPath + "\\AccountReceivableDetail" + nowTime + ".xls");
+                    }
+                    finally
+                    {
+                        this.coldeal_select.Visible = true;
+                        this.coldeal_select.VisibleIndex = 0;
+                    }
                     System.Diagnostics.Process.Start(Application.StartupPath + "\\AccountReceivableDetail" + nowTime + ".xls");
                 }
                 else if (xtraTabControl2.SelectedTabPage == xtraTabPage4)
