@@ -309,7 +309,7 @@ namespace kanban
                         {
                             string id = printInfo[0];
                             // A copy count that is not a whole number makes int.Parse throw. The
-                            // catch then handles it and the entry stays queued.
+                            // catch then handles it and drops the entry.
                             int printNumber = int.Parse(printInfo[1]);
                             // The spec subquery sits in the select list, so under SQL Server it
                             // must match at most one wk_product_spec row. More than one match
@@ -538,12 +538,13 @@ namespace kanban
                         }
 
                         // This step is reached on success, on a malformed entry, or when the id
-                        // finds no order. If anything before it throws, the entry stays at the
-                        // head of printList and is tried again on the next tick.
+                        // finds no order. If anything before it throws, the catch below drops the
+                        // entry, so a failing job is not tried again on every tick.
                         printList.RemoveAt(0);
                     }
                     catch (Exception)
                     {
+                        printList.RemoveAt(0);
                         // The exception's details are not shown. The user sees only a general
                         // printing-error warning.
                         GM.ShowWarninggMessage("打印时出错");
