@@ -471,13 +471,13 @@ namespace kanban
             this.com_label1.Text = "入库日期";
             // com_dateEdit_start
             this.com_dateEdit_start.EditValue = null;
-            for (int i = 0; i < 88; i++)
+            for (int i = 0; i < 1; i++)
             {
                 this.com_dateEdit_start.Properties.VistaTimeProperties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             }
             // com_dateEdit_end
             this.com_dateEdit_end.EditValue = null;
-            for (int i = 0; i < 88; i++)
+            for (int i = 0; i < 1; i++)
             {
                 this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             }
@@ -2427,6 +2427,7 @@ namespace kanban
         //进行excel导出
         private void OutcomeExcel(string sFileSaveAsName)
         {
+            bool bSaved = false;
             try
             {
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
@@ -2448,12 +2449,16 @@ namespace kanban
                         coldeal_select.VisibleIndex = 0;
                     }
                 }
+                bSaved = true;
             }
             finally
             {
-                // In the finally block the saved file is started in its associated program whether
-                // or not the export above completed.
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                // In the finally block the saved file is started in its associated program, but
+                // only when the export above completed.
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
         #endregion

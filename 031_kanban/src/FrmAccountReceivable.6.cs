@@ -86,7 +86,7 @@ namespace kanban
                     {
                         gpo_t_sendNo = gridView1.GetRowCellValue(row, colgpo_t_sendNo).ToString();
                     }
-                    string gpo_da_outcome_gpl_t_code = gpo_da_outcome + "|" + gpl_t_code + "|" + gpl_t_colorNo + "|" + gpo_t_sendNo;
+                    string gpo_da_outcome_gpl_t_code = gpo_da_outcome + "\0" + gpl_t_code + "\0" + gpl_t_colorNo + "\0" + gpo_t_sendNo;
                     if (gpo_da_outcome.Length > 0 && !gpo_da_outcome_gpl_t_code_gpo_t_sendNos.Contains(gpo_da_outcome_gpl_t_code))
                     {
                         gpo_da_outcome_gpl_t_code_gpo_t_sendNos.Add(gpo_da_outcome_gpl_t_code);
@@ -105,7 +105,7 @@ namespace kanban
                 for (int i = gpo_da_outcome_gpl_t_code_gpo_t_sendNos.Count - 1; i > -1; i--)
                 {
                     string gpo_da_outcome_gpl_t_code_gpo_t_sendNo = gpo_da_outcome_gpl_t_code_gpo_t_sendNos[i].ToString();
-                    string[] gpo_da_outcome_gpl_t_code_colorNo_sendNo = gpo_da_outcome_gpl_t_code_gpo_t_sendNo.Split('|');
+                    string[] gpo_da_outcome_gpl_t_code_colorNo_sendNo = gpo_da_outcome_gpl_t_code_gpo_t_sendNo.Split('\0');
                     if (gpo_da_outcome_gpl_t_code_colorNo_sendNo.Length >= 4)
                     {
                         string gpo_da_outcome = gpo_da_outcome_gpl_t_code_colorNo_sendNo[0];
