@@ -118,6 +118,29 @@ namespace kanban.Tests
             Assert.Equal(DBNull.Value, Db.Scalar("select gpod_t_invoiceNumber from gh_product_outcomedetail where gpod_a_id = ?", gpod) ?? DBNull.Value);
         }
 
+        [Fact]
+        public void Receivable_invoice_number_typed_into_the_grid_without_eight_digits_is_refused_and_not_shown()
+        {
+            DateTime day = new DateTime(2003, 1, 23);
+            int customer = Customer("C031T");
+            int order = Order("C031-T1", day, customer, "P031T", "K1", 10, 5);
+            int gpod = Shipment(31005, day, customer, order, "P031T", 10);
+            Form screen = ReceivableOf(day);
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            DevExpress.XtraGrid.Columns.GridColumn invoice = view.Columns.ColumnByFieldName("gpod_t_invoiceNumber");
+            Assert.True(invoice.Visible && invoice.OptionsColumn.AllowEdit);
+
+            List<string> shown = Ui.AnsweringMessageBoxes(() =>
+            {
+                view.FocusedRowHandle = 0;
+                view.SetRowCellValue(0, invoice, "0310003");
+            });
+
+            Assert.Equal(new[] { "开票号码必须为8位" }, shown);
+            Assert.Equal("", Convert.ToString(view.GetRowCellValue(0, invoice)));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gpod_t_invoiceNumber from gh_product_outcomedetail where gpod_a_id = ?", gpod) ?? DBNull.Value);
+        }
+
         // ---------------------------------------------------------------- 抢花亏损款表 FlowerLossMoney (nav_1004)
 
         [Fact]
@@ -185,6 +208,26 @@ namespace kanban.Tests
             Assert.True(row >= 0);
             Assert.Equal(1200m, Convert.ToDecimal(view.GetRowCellValue(row, "OutcomeMoneyRMB")));
             Assert.Equal(340m, Convert.ToDecimal(view.GetRowCellValue(row, "OrderCommissionMoney")));
+        }
+
+        [Fact]
+        public void Office_commission_lists_a_line_whose_colour_has_a_yard_price_but_no_cost_prices()
+        {
+            int customer = Customer("C031Y");
+            int order = Order("C031-Y1", DateTime.Today, customer, "P031Y", "K1", 100, 12, "陈明");
+            Shipment(31006, DateTime.Today, customer, order, "P031Y", 100);
+            Db.Exec("delete from gh_sample_color where gsl_a_id = 31006");
+            Db.Exec("delete from gh_sample_list where gsl_a_id = 31006");
+            Db.Exec("insert into gh_sample_list(gsl_a_id, gsl_t_code) values (31006, 'P031Y')");
+            Db.Exec("insert into gh_sample_color(gsl_a_id, gsc_t_colorNo, gsc_n_calYardPrice, gsc_n_calMeterPrice) values (31006, 'K1', 6, 5)");
+
+            Form screen = Open("nav_1005", "FrmSZOfficeMoney");
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            int row = Column(view, "goi_t_code").IndexOf("C031-Y1");
+
+            Assert.True(row >= 0);
+            Assert.Equal(1200m, Convert.ToDecimal(view.GetRowCellValue(row, "OutcomeMoneyRMB")));
+            Assert.Equal(1020m, Convert.ToDecimal(view.GetRowCellValue(row, "OrderCommissionMoney")));
         }
 
         // ---------------------------------------------------------------- 核销退预收表 FrmHXTJYLB (nav_1003)

@@ -401,6 +401,58 @@ namespace kanban.Tests
             }
             finally { Close(board); }
         }
+        [Fact]
+        public void Bulk_order_list_imports_a_lace_detail_whose_remark_holds_a_pipe_with_its_own_values_once()
+        {
+            Db.Exec("delete from wk_product_order where wpo_t_customer_purpose = 'GPL020P'");
+            Db.Exec("delete from gh_arrange_detail where gpl_t_code = 'GPL020P'");
+            Db.Exec("delete from gh_arrange_order where gao_a_id = 20030");
+            Db.Exec("insert into gh_arrange_order(gao_a_id, gao_a_code, gao_da_order, gcc_a_id, gao_t_principal) values (20030, 'GD020P', ?, 4, '苏州020')", DateTime.Today);
+            Db.Exec("insert into gh_arrange_detail(gao_a_id, gad_t_orderType, gpl_t_code, gpl_t_colorNo, gad_t_numMeter, gad_t_numFan, gad_da_deliver, gad_t_remark) values (20030, '花边大货', 'GPL020P', 'W020', 120, 3, ?, 'A|B')", DateTime.Today.AddDays(5));
+            object detail = Db.Scalar("select gad_a_id from gh_arrange_detail where gpl_t_code = 'GPL020P'");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Open(board, "FrmProductBulkOrder03");
+                SimpleButton import = Ui.Field<SimpleButton>(screen, "simpleButton_inputBulkExcel_LC");
+                Assert.True(import.Visible && import.Enabled);
+                Click(screen, "simpleButton_inputBulkExcel_LC");
+
+                Assert.Equal("A|B 花边大货|W020|GPL020P|苏州020", Db.Scalar("select wpo_t_remark || '|' || wpl_t_color || '|' || wpl_t_spec || '|' || wpo_t_text_16 from wk_product_order where wpo_t_customer_purpose = 'GPL020P'"));
+                Assert.Equal(Convert.ToString(Db.Scalar("select wpo_a_id from wk_product_order where wpo_t_customer_purpose = 'GPL020P'")), Convert.ToString(Db.Scalar("select gad_a_provideFactory_sheetId from gh_arrange_detail where gad_a_id = ?", detail)));
+                Click(screen, "simpleButton_inputBulkExcel_LC");
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(*) from wk_product_order where wpo_t_customer_purpose = 'GPL020P'")));
+            }
+            finally { Close(board); }
+        }
+
+        [Fact]
+        public void Bulk_order_flow_card_whose_printing_fails_is_not_tried_again_on_every_tick()
+        {
+            AddOrder(20031, "花边大货订单", "I020-31", DateTime.Today, "100米", "染色");
+            AddFormula("I020-31", "大货A", "M020A", 1.5m);
+            Db.Exec("update wk_product_order set wpl_t_spec = 'S020D' where wpo_a_id = 20031");
+            Db.Exec("update wk_product_formula set wpl_t_spec = 'S020D' where wpl_t_itemno = 'I020-31'");
+            Db.Exec("delete from wk_product_spec where wps_t_spec = 'S020D' or wps_a_id in (20031, 20032)");
+            Db.Exec("insert into wk_product_spec(wps_a_id, wps_t_type, wps_t_spec) values (20031, '花边规格', 'S020D'), (20032, '网布规格', 'S020D')");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Open(board, "FrmProductBulkOrder03");
+                Ui.Field<System.Timers.Timer>(screen, "oTimer").Enabled = false;
+                Ui.Pump(100);
+                Focus(screen, "wpo_a_id", 20031);
+                Set(screen, "comboBoxEdit_machineType", "溢流机");
+                Set(screen, "comboBoxEdit_colorConfirm", "客户");
+                Set(screen, "comboBoxEdit_testStandard", "GB");
+                Assert.Contains("打印成功", Click(screen, "simpleButton_printProduceFlowCard"));
+
+                Assert.Equal(new[] { "打印时出错" }, Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "AutoPrint", null, null)));
+                Assert.Empty(Ui.AnsweringMessageBoxes(() => Ui.Call(screen, "AutoPrint", null, null)));
+            }
+            finally { Close(board); }
+        }
+
         /// <summary>A pick-list value of the common dictionary (GM.SetCommonItem fills combo boxes from it).</summary>
         static void AddDictionaryValue(string list, string value)
         {
