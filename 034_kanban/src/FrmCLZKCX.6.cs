@@ -466,7 +466,7 @@ namespace kanban
                 //添加入仓单
                 ExecuteUpdate("insert into gh_material_incomedetail(gmi_a_id,gpc_a_id,gpc_t_name,gsi_a_id,gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber,gmid_d_num,gci_a_id,gmid_d_price,gsd_d_num,gmid_d_paynum,gmid_da_todate) select "
                     + gmi_a_id + " as gmi_a_id,1 as gpc_a_id,'初始库存' as gpc_t_name,gsi_a_id,'初始库存' as gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'9999' as gmid_t_lotNumber,"
-                    + this.textEdit_initNum.Text + " as gmid_d_num,gci_a_id," + this.textEdit_initNum.Text + " as gmid_d_price,gsd_d_num," + this.textEdit_initNum.Text + " as gmid_d_paynum,'2008-10-2' from gh_stock_detail where gmc_a_id = '" + gmc_a_id + "'");
+                    + this.textEdit_initNum.Text + " as gmid_d_num,gci_a_id,gsd_d_price as gmid_d_price,gsd_d_num," + this.textEdit_initNum.Text + " as gmid_d_paynum,'2008-10-2' from gh_stock_detail where gmc_a_id = '" + gmc_a_id + "'");
             }
             #endregion
         }
