@@ -1190,5 +1190,92 @@ namespace kanban.Tests
             Assert.Equal("P34271", lines.GetRowCellValue(0, "gpl_t_code"));
             Assert.Equal("M34271", lines.GetRowCellValue(0, "gmc_t_code"));
         }
+
+        /// <summary>Clicks a button of the screen that is shown and enabled, as a user can.</summary>
+        static void ClickUsable(object form, string button)
+        {
+            object b = Ui.Field<object>(form, button);
+            Assert.True(b is Control ? ((Control)b).Visible && ((Control)b).Enabled : ((ToolStripItem)b).Visible && ((ToolStripItem)b).Enabled);
+            Click(form, button);
+        }
+
+        [Fact]
+        public void Barcode_inventory_refuses_to_split_off_more_than_the_barcode_holds()
+        {
+            Db.Exec("delete from gh_material_incomedetail where gmc_a_id = 34481");
+            Receipt(34481, "RK34481", DateTime.Today, 34481, "L34-81", 10m);
+            Form screen = BarcodeInventory("B34481", "Admin");
+            Ui.Field<ComboBoxEdit>(screen, "gmid_t_storePosition_comboBoxEdit").Text = "C5-3-10";
+            Ui.Field<TextEdit>(screen, "textEdit_splitNum").Text = "15";
+
+            Assert.Contains("拆分数量不正确", Ui.AnsweringYes(() => ClickUsable(screen, "simpleButton_modifyStorePosition")));
+            Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("select gmid_d_num from gh_material_incomedetail where gmid_t_incomeBarcode = 'B34481'")));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from gh_material_incomedetail where gmc_a_id = 34481")));
+        }
+
+        [Fact]
+        public void Material_issue_slip_issues_a_scanned_barcode_received_on_two_lines_once()
+        {
+            Dictionary("部门", "打样34");
+            Db.Exec("delete from gh_material_outcomedetail where gmod_t_outcomeBarcode = 'B34482'");
+            Receipt(34482, "RK34482", DateTime.Today, 34482, "L34-82", 10m);
+            Db.Exec("insert into gh_material_incomedetail(gmi_a_id, gmc_a_id, gmc_t_code, gmc_t_name, gmc_t_unit, gtm_a_id, gmid_t_lotNumber, gmid_d_num, gmid_t_incomeBarcode, gmid_t_storePosition, gmid_da_todate) values (34482, 34482, 'M34482', '纱线34', 'KG', 1, 'L34-82', 5, 'B34482', 'A-02', ?)", DateTime.Today);
+            Form screen = Open("nav_0402");
+            Ui.AnsweringMessageBoxes(() => ClickUsable(screen, "com_btn_new"));
+            Enter(screen, "gmo_t_department_lookUpEdit", "打样34");
+            Assert.Contains("保存成功", Ui.AnsweringYes(() => ClickUsable(screen, "com_btn_save")));
+
+            Ui.Field<TextEdit>(screen, "gmid_d_num_textEdit").Text = "4";
+            Ui.Field<Control>(screen, "gmod_t_outcomeBarcode_textEdit").Text = "B34482";
+            Ui.AnsweringMessageBoxes(() => PressEnter(screen, "gmod_t_outcomeBarcode_textEdit"));
+
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from gh_material_outcomedetail where gmod_t_outcomeBarcode = 'B34482'")));
+            Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("select sum(gmod_d_num) from gh_material_outcomedetail where gmod_t_outcomeBarcode = 'B34482'")));
+        }
+
+        /// <summary>Adds a line of the order's product to the open product issue slip, its received lot picked, the given meters going out.</summary>
+        static void IssueLine(Form screen, int goi, decimal meters)
+        {
+            GridView lines = Ui.Field<GridView>(screen, "gridView2");
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            Pick(screen, "gridControl2", "colgpl_t_code_ButtonEdit", "FrmSelectOrderProduct", "god_a_id", goi);
+            lines.SetFocusedRowCellValue("gpl_t_RL", "L");
+            Pick(screen, "gridControl2", "colgpod_t_lotNumber_ButtonEdit", "FrmSelectProductLotnumber", "gpid_t_lotNumber", "PO" + goi);
+            lines.SetFocusedRowCellValue("gpod_d_outcomeMeter", meters);
+            lines.SetFocusedRowCellValue("gpod_n_actualMeter", meters);
+            lines.UpdateCurrentRow();
+        }
+
+        [Fact]
+        public void Product_issue_slip_refuses_two_new_lines_of_a_lot_that_together_ship_more_than_it_holds()
+        {
+            Form screen = ProductIssue(34483, 40m);
+            IssueLine(screen, 34483, 30m);
+
+            Assert.Contains("PO34483 L 缸号数量不足", Ui.AnsweringYes(() => ClickUsable(screen, "com_btn_save")));
+            Assert.Null(Db.Scalar("select gpod_a_id from gh_product_outcomedetail where goi_a_id = 34483"));
+        }
+
+        [Fact]
+        public void Product_issue_slip_checks_the_lines_after_a_price_code_line()
+        {
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 34");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state) values (34, 'C34', '客户34', 0)");
+            Order(34484, "PO34484", 34484, "P34484", 100m);
+            ProductReceipt(34484, "PO34484", 60m, DateTime.Today);
+            Order(34485, "PO34485", 34485, "999934485", 1m);
+            Form screen = Open("nav_0502");
+            Ui.AnsweringMessageBoxes(() => ClickUsable(screen, "com_btn_new"));
+            Enter(screen, "gcl_a_id_lookUpEdit", 34);
+            Pick(screen, "gridControl2", "colgpl_t_code_ButtonEdit", "FrmSelectOrderProduct", "god_a_id", 34485);
+            GridView lines = Ui.Field<GridView>(screen, "gridView2");
+            lines.SetFocusedRowCellValue("gpod_d_outcomeMeter", 1m);
+            lines.SetFocusedRowCellValue("gpod_n_actualMeter", 1m);
+            lines.UpdateCurrentRow();
+            IssueLine(screen, 34484, 70m);
+
+            Assert.Contains("PO34484 L 缸号数量不足", Ui.AnsweringYes(() => ClickUsable(screen, "com_btn_save")));
+            Assert.Null(Db.Scalar("select gpod_a_id from gh_product_outcomedetail where goi_a_id = 34484"));
+        }
     }
 }
