@@ -1009,15 +1009,20 @@ namespace kanban
         /// </summary>
         protected override void ExportExcel(string sFileSaveAsName)
         {
+            bool bSaved = false;
             try
             {
                 this.gridView1.ExportToXls(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 // This runs whether or not ExportToXls throws; any exception it raised is passed
                 // on after this call returns.
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 

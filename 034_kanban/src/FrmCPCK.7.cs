@@ -100,6 +100,7 @@ namespace kanban
                     }
                     // The finally block below runs on both success and exception, so Excel is
                     // closed and the file launched once per sheet.
+                    bool bSaved = false;
                     try
                     {
                         // A new manager per sheet means each file starts from the unfilled
@@ -231,12 +232,16 @@ namespace kanban
                         oExcelManager.GetCell(13, 10).Value2 = decimal.Round(decSumHeji, 2);
                         oExcelManager.GetCell(19, 10).Value2 = decimal.Round(decSumHeji, 2);
                         oExcelManager.SaveCopyAs(sFileSaveAsName);
+                        bSaved = true;
                     }
                     finally
                     {
                         oExcelManager.close();
                         // 打开Excel文件
-                        System.Diagnostics.Process.Start(sFileSaveAsName);
+                        if (bSaved)
+                        {
+                            System.Diagnostics.Process.Start(sFileSaveAsName);
+                        }
                     }
                 }
             }
@@ -249,6 +254,7 @@ namespace kanban
                 ExcelManager oExcelManager = new ExcelManager();
                 string beizhu = string.Empty;
                 string yewuyuan = string.Empty;
+                bool bSaved = false;
                 try
                 {
                     // Replaces the manager created above, so OpenExcelFile runs on this instance
@@ -385,6 +391,7 @@ namespace kanban
                     oExcelManager.GetCell(3, 4).Value2 = beizhu;
                     oExcelManager.GetCell(24, 18).Value2 = yewuyuan;
                     oExcelManager.SaveCopyAs(sFileSaveAsName);
+                    bSaved = true;
                 }
                 finally
                 {
@@ -392,7 +399,10 @@ namespace kanban
                     // launched.
                     oExcelManager.close();
                     // 打开Excel文件
-                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                    if (bSaved)
+                    {
+                        System.Diagnostics.Process.Start(sFileSaveAsName);
+                    }
                 }
             }
         }

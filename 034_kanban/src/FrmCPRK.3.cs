@@ -553,6 +553,7 @@ namespace kanban
             //读取excel模板导出excel 
             string sFileTemplate = System.Windows.Forms.Application.StartupPath + @"\excel\WQ_模板 - 装箱明细.xls";
             kanban.Common.ExcelManager oExcelManager = new kanban.Common.ExcelManager();
+            bool bSaved = false;
             try
             {
                 oExcelManager = new kanban.Common.ExcelManager();
@@ -784,6 +785,7 @@ namespace kanban
 
                 // The filled workbook is saved under the chosen name through SaveCopyAs.
                 oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
                 #endregion
 
             }
@@ -792,7 +794,10 @@ namespace kanban
                 // The workbook is always closed, and the saved file is then opened with its
                 // associated program.
                 oExcelManager.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 

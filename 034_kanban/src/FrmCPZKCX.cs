@@ -1250,6 +1250,7 @@ namespace kanban
             // even when filling or saving throws.
             ExcelManager manager = new ExcelManager();
             //Excel应用程序
+            bool bSaved = false;
             try
             {
                 manager.OpenExcelFile(sourceFileName);
@@ -1273,12 +1274,16 @@ namespace kanban
 
                 // 导出
                 manager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 manager.close();
-                // The output path is opened after close whether or not the save above succeeded.
-                Process.Start(sFileSaveAsName);
+                // The output path is opened after close only when the save above succeeded.
+                if (bSaved)
+                {
+                    Process.Start(sFileSaveAsName);
+                }
             }
         }
 

@@ -266,6 +266,7 @@ namespace kanban
                 }
 
                 ExcelManager zhidan = new ExcelManager();
+                bool bSaved = false;
                 try
                 {
                     zhidan = new ExcelManager();
@@ -531,6 +532,7 @@ namespace kanban
                         }
                     }
                     zhidan.SaveCopyAs(sFileSaveAsName);
+                    bSaved = true;
                 }
 
                 finally
@@ -539,7 +541,10 @@ namespace kanban
                     // throws. The saved copy is then opened with the program associated with its
                     // file type.
                     zhidan.close();
-                    Process.Start(sFileSaveAsName);
+                    if (bSaved)
+                    {
+                        Process.Start(sFileSaveAsName);
+                    }
                 }
             }
 

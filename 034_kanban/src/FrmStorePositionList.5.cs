@@ -127,6 +127,7 @@ namespace kanban
             string newFile = Application.StartupPath + "\\preview\\bxLabel.xls";
             string filePath = Application.StartupPath + "\\excel\\模板 - 面线批号标签.xls";
             ExcelManager report = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 // The template is only read; the filled workbook goes to the preview folder
@@ -182,13 +183,17 @@ namespace kanban
                     }
                 }
                 report.SaveCopyAs(newFile);
+                bSaved = true;
             }
             finally
             {
                 // The finally block always runs, so Excel is closed before the output file is
                 // opened with its associated program.
                 report.close();
-                Process.Start(newFile);
+                if (bSaved)
+                {
+                    Process.Start(newFile);
+                }
             }
         }
 

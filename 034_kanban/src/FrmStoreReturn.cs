@@ -879,6 +879,7 @@ namespace kanban
             string sTemplatePath = Application.StartupPath + "\\excel\\模板 - 材料退货单.xls";
             ExcelManager oExcelReader = new ExcelManager();
 
+            bool bSaved = false;
             try
             {
                 oExcelReader.OpenExcelFile(sTemplatePath);
@@ -925,13 +926,17 @@ namespace kanban
                 }
 
                 oExcelReader.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 // Excel is closed in every case, and the target path is then opened with its
-                // associated program.
+                // associated program once the copy was saved.
                 oExcelReader.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 
