@@ -1195,7 +1195,11 @@ namespace kanban.Tests
         static void ClickUsable(object form, string button)
         {
             object b = Ui.Field<object>(form, button);
-            Assert.True(b is Control ? ((Control)b).Visible && ((Control)b).Enabled : ((ToolStripItem)b).Visible && ((ToolStripItem)b).Enabled);
+            ToolStripItem item = b as ToolStripItem;
+            if (item != null)
+                Assert.True(item.Visible && item.Enabled, button);
+            for (Control c = b as Control; c != null; c = c.Parent)
+                Assert.True(c.Visible && c.Enabled, c.Name);
             Click(form, button);
         }
 
@@ -1276,6 +1280,101 @@ namespace kanban.Tests
 
             Assert.Contains("PO34484 L 缸号数量不足", Ui.AnsweringYes(() => ClickUsable(screen, "com_btn_save")));
             Assert.Null(Db.Scalar("select gpod_a_id from gh_product_outcomedetail where goi_a_id = 34484"));
+        }
+
+        [Fact]
+        public void Barcode_outcome_issues_a_barcode_once_though_an_older_receipt_holds_it_too()
+        {
+            Dictionary("部门", "外发加工");
+            Receipt(34951, "RK34951", DateTime.Today.AddYears(-2), 34951, "L34-951", 5m);
+            Receipt(34952, "RK34952", DateTime.Today, 34952, "L34-952", 6m);
+            Db.Exec("update gh_material_incomedetail set gmid_t_incomeBarcode = 'B34952' where gmi_a_id = 34951");
+            Db.Exec("delete from gh_material_outcomedetail where gmod_t_outcomeBarcode = 'B34952'");
+            int startId = GlobalManager.nMaterialIncomeStartId;
+            // the factory's receipts older than its start id are left out of the stock, as Program sets it at the start
+            GlobalManager.nMaterialIncomeStartId = Convert.ToInt32(Db.Scalar("select gmid_a_id from gh_material_incomedetail where gmi_a_id = 34952"));
+            try
+            {
+                Form screen = Open("nav_StoreBarcodeOutcome");
+                Ui.Field<LookUpEdit>(screen, "gmo_t_department_lookUpEdit").EditValue = "外发加工";
+                Ui.Field<MemoEdit>(screen, "gmod_t_outcomeBarcode_memoEdit").Text = "B34952/2";
+
+                Assert.Contains("条码出库成功", Ui.AnsweringMessageBoxes(() => ClickUsable(screen, "simpleButton_storeBarcodeOutcome")));
+            }
+            finally { GlobalManager.nMaterialIncomeStartId = startId; }
+
+            Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("select sum(gmod_d_num) from gh_material_outcomedetail where gmod_t_outcomeBarcode = 'B34952'")));
+        }
+
+        [Fact]
+        public void Barcode_outcome_of_a_barcode_entered_twice_issues_no_more_than_it_holds()
+        {
+            Dictionary("部门", "外发加工");
+            Receipt(34953, "RK34953", DateTime.Today, 34953, "L34-953", 6m);
+            Db.Exec("delete from gh_material_outcomedetail where gmod_t_outcomeBarcode = 'B34953'");
+            Form screen = Open("nav_StoreBarcodeOutcome");
+            Ui.Field<LookUpEdit>(screen, "gmo_t_department_lookUpEdit").EditValue = "外发加工";
+            Ui.Field<MemoEdit>(screen, "gmod_t_outcomeBarcode_memoEdit").Text = "B34953/4\r\nB34953/3";
+
+            Ui.AnsweringMessageBoxes(() => ClickUsable(screen, "simpleButton_storeBarcodeOutcome"));
+
+            Assert.True(Convert.ToDecimal(Db.Scalar("select coalesce(sum(gmod_d_num), 0) from gh_material_outcomedetail where gmod_t_outcomeBarcode = 'B34953'")) <= 6m);
+        }
+
+        [Fact]
+        public void Store_return_deleted_with_the_delete_key_no_longer_counts_in_the_barcodes_returned_total()
+        {
+            Supplier(34, "供应商34");
+            Receipt(34954, "RK34954", DateTime.Today, 34954, "L34-954", 7m);
+            Db.Exec("delete from gh_store_retrun where gsr_t_returnBarcode = 'B34954'");
+            Form screen = Open("nav_StoreReturn");
+            Ui.Field<LookUpEdit>(screen, "gpc_a_id_lookUpEdit").EditValue = 34;
+            Ui.Field<MemoEdit>(screen, "gsr_t_returnBarcode_memoEdit").Text = "B34954";
+            Assert.Contains("退货成功", Ui.AnsweringMessageBoxes(() => ClickUsable(screen, "simpleButton_storeReturn")));
+            Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("select gmid_n_returnNum from gh_material_incomedetail where gmid_t_incomeBarcode = 'B34954'")));
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            list.FocusedRowHandle = Column(list, "gsr_t_returnBarcode").IndexOf("B34954");
+
+            Assert.Contains("退货单删除成功", Ui.AnsweringYes(() => Ui.Call(screen, "gridView1_KeyDown", list, new KeyEventArgs(Keys.Delete))));
+
+            Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("select coalesce(gmid_n_returnNum, 0) from gh_material_incomedetail where gmid_t_incomeBarcode = 'B34954'")));
+        }
+
+        [Fact]
+        public void Store_return_marks_as_returned_after_reconciliation_only_the_reconciled_barcode()
+        {
+            Supplier(34, "供应商34");
+            Receipt(34955, "RK34955", DateTime.Today, 34955, "L34-955", 3m);
+            Receipt(34956, "RK34956", DateTime.Today, 34956, "L34-956", 4m);
+            Db.Exec("update gh_material_income set gmi_d_checkInvoice = ? where gmi_a_id = 34955", DateTime.Today);
+            Db.Exec("delete from gh_store_retrun where gsr_t_returnBarcode in ('B34955', 'B34956')");
+            Form screen = Open("nav_StoreReturn");
+            Ui.Field<LookUpEdit>(screen, "gpc_a_id_lookUpEdit").EditValue = 34;
+            Ui.Field<MemoEdit>(screen, "gsr_t_returnBarcode_memoEdit").Text = "B34955\r\nB34956";
+            Ui.Field<MemoEdit>(screen, "gsr_t_remark_memoEdit").Text = "色差34";
+
+            var shown = Ui.AnsweringYes(() => ClickUsable(screen, "simpleButton_storeReturn"));
+
+            Assert.Contains("B34955财务已对账，确定退货？", shown);
+            Assert.Equal("对账后退货 色差34", Db.Scalar("select gsr_t_remark from gh_store_retrun where gsr_t_returnBarcode = 'B34955'"));
+            Assert.Equal("色差34", Db.Scalar("select gsr_t_remark from gh_store_retrun where gsr_t_returnBarcode = 'B34956'"));
+        }
+
+        [Fact]
+        public void Product_issue_slip_without_lines_is_refused_and_not_saved()
+        {
+            Db.Exec("delete from gh_customer_list where gcl_a_id = 34");
+            Db.Exec("insert into gh_customer_list(gcl_a_id, gcl_t_code, gcl_t_name, gcl_i_state) values (34, 'C34', '客户34', 0)");
+            object slips = Db.Scalar("select count(*) from gh_product_outcome");
+            Form screen = Open("nav_0502");
+            ToolStripItem add = Ui.Field<ToolStripItem>(screen, "com_btn_new"), save = Ui.Field<ToolStripItem>(screen, "com_btn_save");
+            Assert.True(add.Visible && add.Enabled);
+            Ui.AnsweringMessageBoxes(() => add.PerformClick());
+            Enter(screen, "gcl_a_id_lookUpEdit", 34);
+            Assert.True(save.Visible && save.Enabled);
+
+            Assert.Contains("明细数据不能为空", Ui.AnsweringYes(() => save.PerformClick()));
+            Assert.Equal(slips, Db.Scalar("select count(*) from gh_product_outcome"));
         }
     }
 }
