@@ -376,7 +376,7 @@ namespace kanban
             // 
             com_dateEdit_end.EditValue = null;
             com_dateEdit_end.Location = new System.Drawing.Point(78, 12);
-            for (int i = 0; i < 41; i++)
+            for (int i = 0; i < 1; i++)
             {
                 com_dateEdit_end.Properties.VistaTimeProperties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             }
@@ -385,7 +385,7 @@ namespace kanban
             // 
             com_dateEdit_start.EditValue = null;
             com_dateEdit_start.Location = new System.Drawing.Point(641, 12);
-            for (int i = 0; i < 41; i++)
+            for (int i = 0; i < 1; i++)
             {
                 com_dateEdit_start.Properties.VistaTimeProperties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             }

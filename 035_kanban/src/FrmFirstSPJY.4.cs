@@ -24,15 +24,15 @@ namespace kanban
     internal partial class FrmFirstSPJY : ComInputForm
     {
         /// <summary>
-        /// Runs the whole load for the barcode in barCode_textEdit. Unless the barcode matches no
-        /// inspection row, it ends with isLoadData back at false and focus on either the first
+        /// Runs the whole load for the barcode in barCode_textEdit. It ends with isLoadData back at
+        /// false and, unless the barcode matches no inspection row, focus on either the first
         /// width reading or the machine name box, depending on whether the readings are locked.
         /// </summary>
         private void QueryBarCode()
         {
             CleanEdit();
-            // isLoadData stays true from here until the last statement of the method, so it is
-            // true for every control value set in between.
+            // isLoadData stays true from here until the last statement of the method (or the early
+            // return for an unknown barcode), so it is true for every control value set in between.
             isLoadData = true;
             string queryBarcode = barCode_textEdit.Text;
             // Finds every inspection row for this barcode, newest id first. The subquery attaches
@@ -122,6 +122,7 @@ namespace kanban
             {
                 ShowWarninggMessage("条码不正确");
                 barCode_textEdit.Text = string.Empty;
+                isLoadData = false;
                 return;
             }
             
@@ -485,8 +486,7 @@ namespace kanban
                 gped_n_firstWidth_1_1_textEdit.Focus();
             }
 
-            // Cleared only on this path; the early return for an unknown barcode leaves isLoadData
-            // true.
+            // Cleared here, and on the early return for an unknown barcode.
             isLoadData = false;
         }
     }

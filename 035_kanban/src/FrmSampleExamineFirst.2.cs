@@ -213,6 +213,7 @@ namespace kanban
                 // before the edit-state and defect refresh steps.
                 this.ShowWarninggMessage("打样条码在系统中不存在");
                 this.barCode_textEdit.Text = string.Empty;
+                isLoadData = false;
                 return;
             }
             #region 首件条码宽度设置

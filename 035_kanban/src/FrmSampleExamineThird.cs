@@ -2020,6 +2020,7 @@ namespace kanban
             {
                 ShowWarninggMessage("打样条码在系统中不存在");
                 barCode_textEdit.Text = string.Empty;
+                isLoadData = false;
                 return;
             }
 

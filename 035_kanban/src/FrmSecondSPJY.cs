@@ -2504,6 +2504,7 @@ namespace kanban
             {
                 ShowWarninggMessage("条码不正确");
                 barCode_textEdit.Text = string.Empty;
+                isLoadData = false;
                 return;
             }
             else if (ProducterExamineDataSet.Tables["ProductExamine"].Rows.Count > 0)
