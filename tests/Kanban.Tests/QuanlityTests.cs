@@ -374,6 +374,34 @@ namespace kanban.Tests
             Assert.Equal(DBNull.Value, Db.Scalar("select gped_d_productexamine from gh_product_examinedetail where gped_t_barcode = '03540002'"));
             screen.MdiParent.Close();
         }
+        [Fact]
+        public void Daily_work_looks_the_barcode_up_again_when_part_one_changes_and_when_one_is_picked_from_the_list()
+        {
+            AddOrderPiece("03540003", 35503, "Q035DY", 300, 100);
+            Db.Exec("delete from gh_order_barcode where gob_t_barcode = '03540004'");
+            Db.Exec("insert into gh_order_barcode(gob_t_barcode, goi_a_id, gpl_a_id, gob_n_fan, gpl_t_code, gpl_t_colorno) values ('03540004', 35503, 35503, 2, 'Q035DY', 'C1')");
+            AddExaminePiece("03540004", 35503, "Q035DY", 200, 200);
+            AddExaminePiece("03550003", 35504, "Q035DZ", 100, 300);
+            Form screen = DailyWorkScreen();
+            Ui.Field<TextEdit>(screen, "barCode_Part_1_textEdit").Text = "0354";
+            Ui.Field<TextEdit>(screen, "barCode_Part_2_textEdit").Text = "0003";
+
+            // part one corrected: the 4 defects are split by 03550003's 100 : 300 stitches
+            Ui.Field<TextEdit>(screen, "barCode_Part_1_textEdit").Text = "0355";
+            Ui.Field<TextEdit>(screen, "gped_n_badpoint1_textEdit").Text = "4";
+            Assert.Equal("1", Ui.Field<TextEdit>(screen, "gped_d_repairBadpoint_1_textEdit").Text);
+            Assert.Equal("3", Ui.Field<TextEdit>(screen, "gped_d_repairBadpoint_2_textEdit").Text);
+
+            // product, colour and order chosen, then 03540004 picked from the order's barcodes
+            Ui.Field<ComboBoxEdit>(screen, "gpl_t_code_comboBoxEdit").Text = "Q035DY";
+            ComboBoxEdit barcodes = Ui.Field<ComboBoxEdit>(screen, "gped_t_barcode_comboBoxEdit");
+            barcodes.SelectedIndex = barcodes.Properties.Items.IndexOf("03540004");
+            Assert.Equal("0354", Ui.Field<TextEdit>(screen, "barCode_Part_1_textEdit").Text);
+            Assert.Equal("0004", Ui.Field<TextEdit>(screen, "barCode_Part_2_textEdit").Text);
+            Ui.Field<TextEdit>(screen, "gped_n_badpoint1_textEdit").Text = "4";
+            Assert.Equal("2", Ui.Field<TextEdit>(screen, "gped_d_repairBadpoint_1_textEdit").Text);
+            screen.MdiParent.Close();
+        }
         /// <summary>A bulk piece of an order with its technique (repair level 1.2), barcode, machine record and examine row.</summary>
         static int AddOrderPiece(string barcode, int order, string product, decimal needleA, decimal needleB)
         {
@@ -627,6 +655,29 @@ namespace kanban.Tests
             ShowPage(screen, "xtraTabPage2");
             Assert.Contains("没有尚未结束的初检记录", Ui.AnsweringYes(() => Ui.Field<SimpleButton>(screen, "simpleButton_finishExamine").PerformClick()));
             Assert.Equal(DBNull.Value, Db.Scalar("select gbr_n_badpoint_01 from gh_badpoint_record_1 where gob_t_barcode = '03590002' and gbr_t_class = 'A班'"));
+            board.Close();
+        }
+        [Fact]
+        public void First_examine_shows_each_shift_workers_pieces_apart_and_asks_before_recording_bad_strips()
+        {
+            int id = AddOrderPiece("03590003", 35903, "Q035FU", 300, 100);
+            AddBadpointTypesAndOperator("03590003");
+            Db.Exec("insert into gh_badpoint_type_1(gbt_t_code, gbt_t_name) values ('36', '左边不良')");
+            Db.Exec("update gh_qzl_questiondetail set gqqd_t_people_2 = '机长丙', gqqd_n_coursepiece_2 = 5 where gped_t_barcode = '03590003'");
+            Db.Exec("insert into gh_barcode_produce(gped_a_id, gob_t_barcode, gbp_t_group, gbp_t_producepeople, gbp_n_runneedle) values (?, '03590003', 'A班', '机长丙', 50)", id);
+            Db.Exec("update gh_product_examinedetail set gped_t_people = null, gped_d_productexamine = null where gped_t_people = '初检丙'");
+            FrmMain board = BoardFor("Q035_FU", "初检丙", 7, "", "nav_spjy_1");
+            Form screen = Open(board, "nav_spjy_1", "FrmFirstSPJY");
+            Assert.Empty(Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "03590003"));
+            Assert.Equal("机长甲 机长丙 ", Ui.Field<TextEdit>(screen, "people_A_textEdit").Text);
+            Assert.Equal("10.000 5.000", Ui.Field<TextEdit>(screen, "piece_A_textEdit").Text);
+
+            Ui.Field<ComboBoxEdit>(screen, "gped_t_baddesc_comboBoxEdit").Text = "断纱";
+            Assert.Contains("确定输入不良条数？", BadpointInput(screen, "1", "36", "2"));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gbr_n_badpoint_36 from gh_badpoint_record_1 where gob_t_barcode = '03590003' and gbr_t_class = 'A班'"));
+            Ui.AnsweringYes(() => BadpointInput(screen, "1", "36", "2"));
+            Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("select gbr_n_badpoint_36 from gh_badpoint_record_1 where gob_t_barcode = '03590003' and gbr_t_class = 'A班'")));
+            Assert.Equal("断纱", Db.Scalar("select gped_t_baddesc from gh_product_examinedetail where gped_a_id = ?", id));
             board.Close();
         }
         /// <summary>A value typed into an editor and focus moved on (its Leave handler saves it).</summary>
