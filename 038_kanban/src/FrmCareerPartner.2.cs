@@ -25,7 +25,7 @@ namespace kanban
         protected override void OnLoad()
         {
             //修复数据
-            ExecuteUpdate("update gh_barcode_produce set gbp_n_ineffectiveNeedle = isnull((select sum(gbit_n_ineffectiveNeedle) from gh_barcode_ineffective_time where gh_barcode_ineffective_time.gbp_a_id = gh_barcode_produce.gbp_a_id),0) where gbp_n_ineffectiveNeedle <> isnull((select sum(gbit_n_ineffectiveNeedle) from gh_barcode_ineffective_time where gh_barcode_ineffective_time.gbp_a_id = gh_barcode_produce.gbp_a_id),0)");
+            ExecuteUpdate("update gh_barcode_produce set gbp_n_ineffectiveNeedle = isnull((select sum(gbit_n_ineffectiveNeedle) from gh_barcode_ineffective_time where gh_barcode_ineffective_time.gbp_a_id = gh_barcode_produce.gbp_a_id),0) where gbp_n_ineffectiveNeedle is null or gbp_n_ineffectiveNeedle <> isnull((select sum(gbit_n_ineffectiveNeedle) from gh_barcode_ineffective_time where gh_barcode_ineffective_time.gbp_a_id = gh_barcode_produce.gbp_a_id),0)");
             // Must run after the ineffective-needle sync above, because the total is the run count
             // plus the freshly summed ineffective count.
             ExecuteUpdate("update gh_barcode_produce set gbp_n_totalNeedle = gbp_n_runNeedle + gbp_n_ineffectiveNeedle where gbp_n_totalNeedle <> gbp_n_runNeedle + gbp_n_ineffectiveNeedle");
