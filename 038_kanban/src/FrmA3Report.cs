@@ -1825,7 +1825,9 @@ namespace kanban
                 {
                     FileInfo oFileInfo = new FileInfo(sFileName);
                     FileStream oFile01 = File.OpenRead(sFileName);
-                    if (oFile01.Length > 10000000)
+                    long lFileLength = oFile01.Length;
+                    oFile01.Close();
+                    if (lFileLength > 10000000)
                     {
                         kanban.Common.GlobalManager.ShowWarninggMessage(oFileInfo.Name + "文件大小超过10M，不能上传");
                         return;

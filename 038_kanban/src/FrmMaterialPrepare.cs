@@ -1022,7 +1022,11 @@ namespace kanban
                 return;
             }
 
-            int god_a_id = int.Parse(god_a_id_textEdit.Text);
+            int god_a_id;
+            if (!int.TryParse(god_a_id_textEdit.Text, out god_a_id))
+            {
+                god_a_id = -1;
+            }
 
             string strProductcode = string.Empty;
             string strColorNo = string.Empty;

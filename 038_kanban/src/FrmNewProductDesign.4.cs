@@ -336,7 +336,7 @@ namespace kanban
 			else 
 			{
 				int priorId = -1;
-				if  (GlobalManager.IsObjectNullOrEmpty(treeList1.FocusedNode.GetValue(colgkb_a_id_8))==false)
+				if  (treeList1.FocusedNode != null && GlobalManager.IsObjectNullOrEmpty(treeList1.FocusedNode.GetValue(colgkb_a_id_8))==false)
 				{
 					priorId = int.Parse(treeList1.FocusedNode.GetValue(colgkb_a_id_8).ToString());
 				}
@@ -357,6 +357,11 @@ namespace kanban
 
 		private void simpleButton_modifyPlan_Click(object sender, EventArgs e)
 		{
+			if (treeList1.FocusedNode == null)
+			{
+				GlobalManager.ShowWarninggMessage("请选择一个企划");
+				return;
+			}
 			int gkb_a_id = GlobalManager.PInt(treeList1.FocusedNode.GetValue(colgkb_a_id_8));
 			String planTitle = GlobalManager.PStr(treeList1.FocusedNode.GetValue(colgkb_t_title_8));
 			String people = String.Empty;
@@ -401,6 +406,11 @@ namespace kanban
 			if  (GlobalManager.IsObjectNullOrEmpty(gridView9.GetFocusedRowCellValue(colgmc_a_id))==false)
 			{
 				gmc_a_id = int.Parse(gridView9.GetFocusedRowCellValue(colgmc_a_id).ToString());
+			}
+			if (treeList1.FocusedNode == null)
+			{
+				GlobalManager.ShowWarninggMessage("请选择一个企划");
+				return;
 			}
 			int gkb_a_id = GlobalManager.PInt(treeList1.FocusedNode.GetValue(colgkb_a_id_8));
 			int gkb_a_id_prior = GlobalManager.PInt(treeList1.FocusedNode.GetValue(colgkb_a_id_prior_8));

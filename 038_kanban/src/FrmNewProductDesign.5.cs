@@ -51,7 +51,7 @@ namespace kanban
 
             // If the tree node has no id, gkb_a_id stays -1, the plan query below returns no rows,
             // and the handler stops with a warning.
-            if (!GlobalManager.IsObjectNullOrEmpty(treeList1.FocusedNode.GetValue(colgkb_a_id_8)))
+            if (treeList1.FocusedNode != null && !GlobalManager.IsObjectNullOrEmpty(treeList1.FocusedNode.GetValue(colgkb_a_id_8)))
             {
                 gkb_a_id = int.Parse(treeList1.FocusedNode.GetValue(colgkb_a_id_8).ToString());
             }
@@ -180,7 +180,7 @@ namespace kanban
         {
             int gkb_a_id = -1;
 
-            if (!GlobalManager.IsObjectNullOrEmpty(treeList1.FocusedNode.GetValue(colgkb_a_id_8)))
+            if (treeList1.FocusedNode != null && !GlobalManager.IsObjectNullOrEmpty(treeList1.FocusedNode.GetValue(colgkb_a_id_8)))
             {
                 gkb_a_id = int.Parse(treeList1.FocusedNode.GetValue(colgkb_a_id_8).ToString());
             }
@@ -550,7 +550,7 @@ namespace kanban
             {
                 int gkb_a_id = -1;
 
-                if (!GlobalManager.IsObjectNullOrEmpty(treeList1.FocusedNode.GetValue(colgkb_a_id_8)))
+                if (treeList1.FocusedNode != null && !GlobalManager.IsObjectNullOrEmpty(treeList1.FocusedNode.GetValue(colgkb_a_id_8)))
                 {
                     gkb_a_id = int.Parse(treeList1.FocusedNode.GetValue(colgkb_a_id_8).ToString());
                 }
