@@ -110,6 +110,26 @@ namespace kanban.Tests
             Assert.Contains("只能由录入人员删除", shown);
             Assert.Equal(1, Id("select count(1) from gh_material_safe_stock where gmc_a_id = ?", 903802));
         }
+        [Fact]
+        public void Safe_stock_counts_what_an_open_order_of_this_month_still_needs_in_the_purchase()
+        {
+            AddSafeStock(903804, "P038SS4", User);
+            AddOrderLine("P038-SS4", "新单", 903836);
+            Db.Exec("update gh_order_info set goi_i_close_state = 0 where goi_t_code = ?", "P038-SS4");
+            Db.Exec("insert into gh_order_tech_1(goi_a_id, gpl_a_id, got_n_produceNum) values (?, 903836, 10)", Id("select goi_a_id from gh_order_info where goi_t_code = ?", "P038-SS4"));
+            Db.Exec("delete from gh_prodc_used where gpl_a_id = ?", 903836);
+            Db.Exec("insert into gh_prodc_used(gpl_a_id, gmc_a_id, gpu_n_cost) values (903836, 903804, 3)");
+            Form screen = Open(Board(null), "nav_SafeStock", "FrmSafeStock");
+
+            Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
+
+            // safe 150 + still to use 10 x 3 - in stock 100
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            int row = Row(view, "gmc_t_code", "P038SS4");
+            Assert.Equal(30m, Dec(view.GetRowCellValue(row, "touseNum")));
+            Assert.Equal(80m, Dec(view.GetRowCellValue(row, "needPurchaseNum")));
+        }
+
         // ---- 信息查询: customer colour confirmations (FrmCustomerConfirm) ----
 
         static void AddSampleOrder(int id, string code, string product, int customer)
@@ -146,6 +166,19 @@ namespace kanban.Tests
         {
             Form screen = Open(Board(null), "nav_CustomerConfirm", "FrmCustomerConfirm");
             Ui.Field<ComboBoxEdit>(screen, "gcc_t_type_comboBoxEdit").Text = "样品";
+
+            var shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(screen, "simpleButton_inputCustomerConfirm").PerformClick());
+
+            Assert.Contains("客户不能为空", shown);
+        }
+
+        [Fact]
+        public void Customer_confirm_takes_a_bulk_order_id_that_is_not_a_number_for_no_order()
+        {
+            Form screen = Open(Board(null), "nav_CustomerConfirm", "FrmCustomerConfirm");
+            Ui.Field<ComboBoxEdit>(screen, "gcc_t_type_comboBoxEdit").SelectedItem = "大货产前样";
+            Ui.Field<TextEdit>(screen, "textEdit_orderCode").Text = "P038-1";
+            Ui.Call(screen, "textEdit_orderCode_Leave", null, EventArgs.Empty);
 
             var shown = Ui.AnsweringMessageBoxes(() => Ui.Field<SimpleButton>(screen, "simpleButton_inputCustomerConfirm").PerformClick());
 
@@ -1056,6 +1089,27 @@ namespace kanban.Tests
 
             Assert.Contains("新增成功", shown);
             Assert.Equal(theme, Id("select gkb_a_id_prior from gh_knowledge_base where gkb_t_title = '企划038B' and gkb_t_type_01 = '新产品开发企划'"));
+        }
+
+        [Fact]
+        public void New_product_design_refuses_an_existing_pattern_while_the_season_has_no_plan()
+        {
+            Form screen = Open(Board(null), "nav_NewProductDesign", "FrmNewProductDesign");
+            Ui.AnsweringMessageBoxes(() => Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage9"));
+            Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl2").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage2_3");
+            // the last season of the list, which has no theme and so no plan to focus
+            ComboBoxEdit season = Ui.Field<ComboBoxEdit>(screen, "gkb_t_type_02_comboBoxEdit");
+            season.SelectedItem = season.Properties.Items[season.Properties.Items.Count - 1];
+            Ui.Pump(100);
+            Assert.Null(Ui.Field<DevExpress.XtraTreeList.TreeList>(screen, "treeList1").FocusedNode);
+            Ui.Field<TextEdit>(screen, "textEdit_existsFlower").Text = "F038";
+            Ui.Field<TextEdit>(screen, "textEdit_existsFlowerChosenReason").Text = "理由038";
+            SimpleButton choose = Ui.Field<SimpleButton>(screen, "simpleButton_chosenExistsFlower");
+            Assert.True(choose.Visible && choose.Enabled);
+
+            var shown = Ui.AnsweringMessageBoxes(() => choose.PerformClick());
+
+            Assert.Contains("请选择一条主题企划", shown);
         }
 
         [Fact]
