@@ -929,7 +929,7 @@ namespace kanban
                                     + "select " + iMaterialIncomeId + " as gmi_a_id,1 as gpc_a_id,'初始库存' as gpc_t_name,"
                                     + "gsi_a_id,'初始库存' as gsi_t_code,gmc_a_id,gmc_t_name,"
                                     + "gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'9999' as gmid_t_lotNumber,"
-                                    + sStock + " as gmid_d_num,gci_a_id," + sStock + " as gmid_d_price,gsd_d_num," + sStock + " as gmid_d_paynum from gh_stock_detail "
+                                    + sStock + " as gmid_d_num,gci_a_id,gsd_d_price as gmid_d_price,gsd_d_num," + sStock + " as gmid_d_paynum from gh_stock_detail "
                                     + "where gmc_a_id = '" + iMaterialCode + "'");
                         }
                     }
@@ -987,7 +987,7 @@ namespace kanban
                                     + "select top 1 '" + SqlText(sMaterialCode) + "' as gmc_t_code, " + iMaterialIncomeId + " as gmi_a_id,1 as gpc_a_id,'初始库存' as gpc_t_name,"
                                     + "gsi_a_id,'初始库存' as gsi_t_code,gmc_a_id,gmc_t_name,"
                                     + "gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'" + SqlText(sLotNumber) + "' as gmid_t_lotNumber,"
-                                    + sStock + " as gmid_d_num,gci_a_id," + sStock + " as gmid_d_price,gsd_d_num," + sStock + " as gmid_d_paynum,'" + SqlText(sStoreLocation) + "' as gmid_t_storePosition from gh_stock_detail "
+                                    + sStock + " as gmid_d_num,gci_a_id,gsd_d_price as gmid_d_price,gsd_d_num," + sStock + " as gmid_d_paynum,'" + SqlText(sStoreLocation) + "' as gmid_t_storePosition from gh_stock_detail "
                                     + "where gmc_a_id = '" + iId + "' order by gsd_a_id desc");
                             }
                             else
