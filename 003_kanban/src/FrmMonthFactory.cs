@@ -668,7 +668,7 @@ namespace kanban
             this.f2_TextEdit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.f2_TextEdit.EditFormat.FormatString = "f2";
             this.f2_TextEdit.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.f2_TextEdit.Mask.EditMask = "([1-9]\\d{0,13}\\.\\d{1,2}|0\\.\\d{1,2}[1-9]\\d*|0?\\.0+|0)|[1-9]\\d{0,13}";
+            this.f2_TextEdit.Mask.EditMask = "([1-9]\\d{0,13}\\.\\d{1,2}|0\\.\\d{1,2}|0?\\.0+|0)|[1-9]\\d{0,13}";
             this.f2_TextEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.f2_TextEdit.Name = "f2_TextEdit";
             // 
