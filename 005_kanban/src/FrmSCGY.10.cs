@@ -6,7 +6,7 @@
  * row by its type and colour slot into the top-thread, bottom-thread, base-fabric or
  * other-material blocks. The allowance figures base_lenght and common_lenght_db come from editor
  * values and the wastage factor in textEdit25, and base_lenght can carry over from one grid row to
- * the next. The finally block always calls close and then opens the saved file with the shell.
+ * the next. The finally block always calls close, and opens the file with the shell once it is saved.
  */
 using System;
 using System.Collections.Generic;
@@ -45,6 +45,7 @@ namespace kanban
             }
             // Created before the try so the finally block can always call close on it.
             ExcelManager myExcel = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 // Everything below reads the current contents of ds_SCGY, the editors and
@@ -711,14 +712,18 @@ namespace kanban
             
                 // Reached only when every step above finished without an exception.
                 myExcel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
-                // Runs on success and on failure, so close is always called. The shell then opens
-                // sFileSaveAsName with its associated program, and any exception from the try
+                // Runs on success and on failure, so close is always called. Once saved, the shell
+                // opens sFileSaveAsName with its associated program, and any exception from the try
                 // still propagates afterwards.
                 myExcel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
     }

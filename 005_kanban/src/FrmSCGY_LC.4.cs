@@ -356,22 +356,27 @@ namespace kanban
         /// <summary>
         /// Copies the process-sheet template from the excel folder under the startup path to the
         /// chosen file, closes the Excel session, and opens the saved file with its associated
-        /// program. The close and open steps are in finally, so they run whether or not the copy
-        /// succeeded.
+        /// program. The close and open steps are in finally; close runs whether or not the copy
+        /// succeeded, the file is opened only once it is saved.
         /// </summary>
         protected override void ExportExcel(string sFileSaveAsName)
         {
             string templatePath = Application.StartupPath + "\\excel\\模板 - 工艺单.xls";
             ExcelManager excel = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 excel.OpenExcelFile(templatePath);
                 excel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 excel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 
