@@ -481,6 +481,7 @@ namespace kanban
             // The finally block below closes this Excel wrapper whether filling the sheet succeeds
             // or fails.
             ExcelManager xlspackage = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 xlspackage.OpenExcelFile(filenameModel);
@@ -587,13 +588,17 @@ namespace kanban
                 xlspackage.GetCell(9 + rows, 9).Value2 = "总计：" + x.ToString() + "箱"; //生产单总行数
                 // Saves the filled workbook under the dated customer file name built above.
                 xlspackage.SaveCopyAs(filename);
+                bSaved = true;
             }
             finally
             {
-                // Runs even if filling throws, so the Excel process is closed before the output
-                // file is opened for the user.
+                // Runs even if filling throws, so the Excel process is closed; the output file is
+                // then opened for the user only once it was saved.
                 xlspackage.close(); //强制退出 释放excel资源
-                System.Diagnostics.Process.Start(filename);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(filename);
+                }
             }
         }
         //选择加工客户后计算加工单价
