@@ -466,7 +466,7 @@ namespace kanban
 
         /// <summary>
         /// Opens the template, writes a title and one row per queried record, then saves a copy to
-        /// the chosen path. The excelManager is always closed, and the saved file is then opened.
+        /// the chosen path. The excelManager is always closed, and the file is then opened once saved.
         /// </summary>
         private void MakeSummaryExcel(string sFileSaveAsName)
         {
@@ -474,6 +474,7 @@ namespace kanban
             // directory, by a fixed file name.
             string sFileName = System.Windows.Forms.Application.StartupPath + @"\excel\模板 - 制版针数统计.xls";
             Common.ExcelManager excelManager = new Common.ExcelManager();
+            bool bSaved = false;
             try
             {
                 excelManager.OpenExcelFile(sFileName);
@@ -629,13 +630,17 @@ namespace kanban
                 // The filled workbook is written to the path the user chose, and nothing is saved
                 // back over the template.
                 excelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 // Closing Excel in finally releases the workbook whether or not filling succeeded,
-                // and the saved file is then opened with its associated program.
+                // and once saved, the file is then opened with its associated program.
                 excelManager.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
 
         }

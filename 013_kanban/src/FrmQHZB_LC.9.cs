@@ -418,6 +418,7 @@ namespace kanban
             // Opens the template from the excel folder under the startup path. The result is
             // written with SaveCopyAs to the chosen file.
             ExcelManager oExcel = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 oExcel.OpenExcelFile(sTemplateName);
@@ -467,13 +468,17 @@ namespace kanban
                     }
                 }
                 oExcel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
-                // Runs even when filling failed: Excel is closed and the file is opened. If that
-                // open throws, the exception reaches the caller's catch.
+                // Runs even when filling failed: Excel is closed, and the file is opened once it
+                // was saved. If that open throws, the exception reaches the caller's catch.
                 oExcel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 

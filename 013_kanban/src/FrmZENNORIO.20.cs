@@ -5,8 +5,8 @@
  * needle lengths and the materials of up to three colours. Every other factory uses the default
  * template. There only the maker and make date come from gh_sample_list, most other values come
  * from form controls, and the needle rows come from the database. Both paths insert the design
- * picture, call SaveCopyAs, and leave closing the workbook and opening the saved file to the
- * finally block.
+ * picture, call SaveCopyAs, and leave closing the workbook and opening the file once saved to
+ * the finally block.
  */
 using System;
 using System.Collections;
@@ -35,6 +35,7 @@ namespace kanban
             // close on it. One workbook is open in it from OpenExcelFile until close, and every
             // GetCell and SaveCopyAs call in either branch writes into that same workbook.
             ExcelManager zManager = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 // Stays -1 when the editor holds nothing, and every query below then filters on
@@ -44,7 +45,7 @@ namespace kanban
                 if (IsObjectNullOrEmpty(gsl_a_id_textEdit.EditValue) == false)
                 {
                     // int.Parse throws on text that is not a whole number. The exception leaves
-                    // through the finally block, so close and Process.Start still run.
+                    // through the finally block, so close still runs; the file is not opened.
                     iGSLAID = int.Parse(gsl_a_id_textEdit.EditValue.ToString());
                 }
                 // string.Equals is an ordinal, case-sensitive match, so a factory name such as
@@ -643,6 +644,7 @@ namespace kanban
 
                     //保存另存为
                     zManager.SaveCopyAs(sFileSaveAsName);
+                    bSaved = true;
                     #endregion
 
                     #endregion
@@ -982,18 +984,22 @@ order by gsm_t_needle",
 
                     //保存另存为
                     zManager.SaveCopyAs(sFileSaveAsName);
+                    bSaved = true;
 
                     #endregion
                 }
             }
             finally
             {
-                // close and then Process.Start run on every exit from the try, including when an
-                // exception is still propagating. Process.Start opens sFileSaveAsName through its
-                // shell file association.
+                // close runs on every exit from the try, including when an exception is still
+                // propagating. Once the copy is saved, Process.Start opens sFileSaveAsName through
+                // its shell file association.
                 zManager.close();
                 //保存之后，即打开
-                Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    Process.Start(sFileSaveAsName);
+                }
             }
         }
         #endregion
