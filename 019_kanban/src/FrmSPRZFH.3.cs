@@ -522,6 +522,7 @@ namespace kanban
             // The workbook is opened inside the try block so the finally below can close it even
             // when writing fails.
             ExcelManager excel = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 excel.OpenExcelFile(sTempFileName);
@@ -546,14 +547,18 @@ namespace kanban
                 // SaveCopyAs writes to the chosen file name rather than saving over the template
                 // that was opened.
                 excel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 // Runs whether or not the rows and the copy were written: the workbook is closed
-                // first, then the saved file is opened with the program the system associates with
-                // it.
+                // first, then, once saved, the file is opened with the program the system
+                // associates with it.
                 excel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
         
