@@ -2979,7 +2979,7 @@ namespace kanban
         {
             string sFileSysDate = System.Windows.Forms.Application.StartupPath + "\\excel\\模板 - 机台生产统计.xls";
             kanban.Common.ExcelManager oExcel = new kanban.Common.ExcelManager();
-
+            bool bSaved = false;
             try
             {
                 // The template is opened and filled in place, and SaveCopyAs below writes the
@@ -3010,13 +3010,17 @@ namespace kanban
                 }
 
                 oExcel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
-                // Both steps run even after an exception, so the target path is opened even if no
+                // close runs even after an exception, but the target path is opened only once the
                 // copy was saved; the exception then reaches the click handler's catch.
                 oExcel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);//自动打开生成的文档
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);//自动打开生成的文档
+                }
             }
         }
 
@@ -3065,7 +3069,7 @@ namespace kanban
         {
             string sFileSysDate = System.Windows.Forms.Application.StartupPath + "\\excel\\模板 - 车布生产统计.xls";
             kanban.Common.ExcelManager oExcel = new kanban.Common.ExcelManager();
-
+            bool bSaved = false;
             try
             {
                 oExcel.OpenExcelFile(sFileSysDate);
@@ -3115,11 +3119,15 @@ namespace kanban
                 }
 
                 oExcel.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 oExcel.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);//自动打开生成的文档
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);//自动打开生成的文档
+                }
             }
         }
 

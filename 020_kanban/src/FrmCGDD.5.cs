@@ -246,6 +246,7 @@ namespace kanban
         {
             string filename = Application.StartupPath + "\\excel\\模板 - 合并采购订单.xls";
             ExcelManager oExcelManager = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 oExcelManager.OpenExcelFile(filename);
@@ -276,6 +277,7 @@ namespace kanban
                     oExcelManager.GetCell(i + 8, 15).Value2 = gridView2.GetRowCellValue(i, this.colgsd_t_remark);
                 }
                 oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
                 // Runs only after the copy has been saved. It sets the buy state and records the
                 // current user as buyer only while the state is still 0 or null, so a repeat
                 // export keeps the first buyer. Single quotes in the user name are doubled to keep
@@ -284,10 +286,13 @@ namespace kanban
             }
             finally
             {
-                // The finally block closes the Excel instance and opens the saved file whether or
-                // not filling succeeded.
+                // The finally block closes the Excel instance whether or not filling succeeded, and
+                // opens the file once it was saved.
                 oExcelManager.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 

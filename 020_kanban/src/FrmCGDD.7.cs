@@ -262,6 +262,7 @@ namespace kanban
             // start folder.
             string sModelName = Application.StartupPath + @"\excel\模板 - 采购进度统计.xls";
             ExcelManager oExcelManager = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 oExcelManager.OpenExcelFile(sModelName);
@@ -343,13 +344,17 @@ namespace kanban
                 }
                 // Writes the filled workbook to the chosen path.
                 oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
-                // Closes the Excel session and then opens the saved file with the program Windows
-                // has registered for it.
+                // Closes the Excel session and then, once saved, opens the file with the program
+                // Windows has registered for it.
                 oExcelManager.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
        

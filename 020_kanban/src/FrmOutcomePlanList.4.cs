@@ -477,6 +477,7 @@ namespace kanban
             string fileName = Application.StartupPath + "\\OutcomePlanListSheet.xls";
             string template = Application.StartupPath + "\\excel\\模板 - 出货通知统计.xls";
             ExcelManager em = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 em.OpenExcelFile(template);
@@ -498,13 +499,17 @@ namespace kanban
                 }
                 // Writes the filled workbook to fileName in the startup folder.
                 em.SaveCopyAs(fileName);
+                bSaved = true;
             }
             finally
             {
-                // These two steps are in finally, so the workbook is closed and fileName is opened
-                // even when filling a cell throws.
+                // These two steps are in finally, so the workbook is closed even when filling a
+                // cell throws; fileName is opened only once it was saved.
                 em.close();
-                Process.Start(fileName);
+                if (bSaved)
+                {
+                    Process.Start(fileName);
+                }
             }
         }
         #endregion

@@ -2727,7 +2727,7 @@ namespace kanban
             this.textEdit_feeMoney.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.textEdit_feeMoney.Properties.EditFormat.FormatString = "f2";
             this.textEdit_feeMoney.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.textEdit_feeMoney.Properties.Mask.EditMask = "([1-9]\\d{0,13}\\.\\d{1,2}|0\\.\\d{1,2}[1-9]\\d*|0?\\.0+|0)|[1-9]\\d{0,13}";
+            this.textEdit_feeMoney.Properties.Mask.EditMask = "([1-9]\\d{0,13}\\.\\d{1,2}|0\\.\\d{1,2}|0?\\.0+|0)|[1-9]\\d{0,13}";
             this.textEdit_feeMoney.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.textEdit_feeMoney.Size = new System.Drawing.Size(75, 21);
             this.textEdit_feeMoney.TabIndex = 5;

@@ -247,6 +247,7 @@ namespace kanban
         /// </summary>
         private void PlanExcel(string sFileSaveAsName)
         {
+            bool bSaved = false;
             try
             {
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
@@ -255,12 +256,16 @@ namespace kanban
                     gridView1.ExportToXls(sFileSaveAsName);
                 else if (xtraTabControl1.SelectedTabPage == xtraTabPage3)
                     gridView3.ExportToXls(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
-                // Sits in finally, so the saved path is handed to Process.Start for the default
-                // program whether or not the export call returned normally.
-                Process.Start(sFileSaveAsName);
+                // Sits in finally, but the saved path is handed to Process.Start for the default
+                // program only when the export call returned normally.
+                if (bSaved)
+                {
+                    Process.Start(sFileSaveAsName);
+                }
             }
         }
 

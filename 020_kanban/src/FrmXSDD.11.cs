@@ -40,6 +40,7 @@ namespace kanban
                 // read, because the result is written with SaveCopyAs.
                 string sHtmlFileName = Application.StartupPath + @"\excel\模板 - 大货订单统计.xls";
                 ExcelManager excel = new ExcelManager();
+                bool bSaved = false;
                 try
                 {
                     // Everything after the open sits in try/finally so the Excel instance is
@@ -133,13 +134,17 @@ namespace kanban
                     // The copy goes to the caller's path, leaving the template file unchanged for
                     // the next export.
                     excel.SaveCopyAs(sFileSaveAsName);
+                    bSaved = true;
                 }
                 finally
                 {
                     excel.close();
                     // Runs in the finally block after the workbook is closed, opening the file at
-                    // sFileSaveAsName with the program Windows associates with it.
-                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                    // sFileSaveAsName with the program Windows associates with it once it is saved.
+                    if (bSaved)
+                    {
+                        System.Diagnostics.Process.Start(sFileSaveAsName);
+                    }
                 }
             }
             else if (this.com_tabControl.SelectedIndex == 1)

@@ -209,6 +209,7 @@ namespace kanban
             string sFileSaveAs = Application.StartupPath + "\\excel\\模板 - 工艺修改针数统计.xls";
 
             ExcelManager excelManager = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 excelManager.OpenExcelFile(sFileSaveAs);
@@ -288,13 +289,17 @@ namespace kanban
                 }
 
                 excelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 // Excel is closed before the saved file is opened with its associated program.
-                // Both steps run from finally.
+                // Both steps run from finally; the file is opened only once it was saved.
                 excelManager.close();
-                Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    Process.Start(sFileSaveAsName);
+                }
             }
         }
 

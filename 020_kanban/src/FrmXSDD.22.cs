@@ -272,6 +272,7 @@ namespace kanban
         {
             string sExcelFileName = Application.StartupPath + @"\excel\模板 - 大货生产排机统计.xls";
             ExcelManager excelManager = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 excelManager.OpenExcelFile(sExcelFileName);
@@ -347,13 +348,17 @@ namespace kanban
                     excelManager.GetCell(i + 3, 15).Value2 = dr["gpl_t_series"];
                 }
                 excelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 // Excel is closed in the finally block so the instance is released even if filling
-                // the sheet throws; the saved path is then opened with its associated program.
+                // the sheet throws; once saved, the path is then opened with its associated program.
                 excelManager.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             } 
         }
 

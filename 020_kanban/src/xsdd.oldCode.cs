@@ -249,7 +249,7 @@ namespace kanban
 			// written to the chosen name with SaveCopyAs.
 			string sExcelFile = Application.StartupPath + @"\excel\模板 - 限额领料单.xls";
 			ExcelManager excel = new ExcelManager();
-		
+			bool bSaved = false;
 			try 
 			{
 				excel.OpenExcelFile(sExcelFile);
@@ -467,6 +467,7 @@ namespace kanban
 				}
 
 				excel.SaveCopyAs(sFileSaveAsName);
+				bSaved = true;
 			}
 			catch 
 			{
@@ -476,7 +477,10 @@ namespace kanban
 			{
 				// Excel is closed before the saved file is opened with its associated program.
 				excel.close();
-				System.Diagnostics.Process.Start(sFileSaveAsName);
+				if (bSaved)
+				{
+					System.Diagnostics.Process.Start(sFileSaveAsName);
+				}
 			}
 		}
 
