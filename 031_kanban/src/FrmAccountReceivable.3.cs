@@ -279,7 +279,7 @@ namespace kanban
             this.gpod_n_invoiceMoney_textEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gpod_n_invoiceMoney_textEdit.Properties.EditFormat.FormatString = "f2";
             this.gpod_n_invoiceMoney_textEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gpod_n_invoiceMoney_textEdit.Properties.Mask.EditMask = "([1-9]\\d{0,13}\\.\\d{1,2}|0\\.\\d{1,2}[1-9]\\d*|0?\\.0+|0)|[1-9]\\d{0,13}";
+            this.gpod_n_invoiceMoney_textEdit.Properties.Mask.EditMask = "([1-9]\\d{0,13}\\.\\d{1,2}|0\\.\\d{1,2}|0?\\.0+|0)|[1-9]\\d{0,13}";
             this.gpod_n_invoiceMoney_textEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.gpod_n_invoiceMoney_textEdit.Size = new System.Drawing.Size(75, 21);
             this.gpod_n_invoiceMoney_textEdit.TabIndex = 64;
