@@ -177,8 +177,9 @@ namespace kanban
             string strFileName = Application.StartupPath + @"\excel\" + @"模板 - 材料出库汇总统计.xls";
 
             // The ExcelManager is closed in the finally block whether or not the write succeeds,
-            // and the saved file is then opened.
+            // and the file is then opened once saved.
             ExcelManager oExcelManager = new ExcelManager();
+            bool bSaved = false;
             try
             {
                 //打开模板。
@@ -216,11 +217,15 @@ where gh_material_outcome.gmo_da_outcome >= '" + com_dateEdit_start.DateTime.ToS
                 }
                 //将整个文件(一定要用另存为)，保存到要存入的文件名。
                 oExcelManager.SaveCopyAs(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
                 oExcelManager.close();
-                System.Diagnostics.Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    System.Diagnostics.Process.Start(sFileSaveAsName);
+                }
             }
         }
 

@@ -326,15 +326,20 @@ namespace kanban
         /// </summary>
         protected override void ExportExcel(string sFileSaveAsName)
         {
+            bool bSaved = false;
             try
             {
-                // Process.Start sits in the finally block, so it tries to open the target path
-                // with its associated program whether or not the export finished.
+                // Process.Start sits in the finally block, so it opens the target path with its
+                // associated program once the export finished.
                 gridView1.ExportToXls(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
-                Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    Process.Start(sFileSaveAsName);
+                }
             }
         }
 
@@ -461,15 +466,20 @@ namespace kanban
         /// <param name="exportAge">导出等级</param>
         protected override void ExportAgeExcel(int exportAge, string sFileSaveAsName)
         {
+            bool bSaved = false;
             try
             {
                 // Writes the view as it stands, including the split rows and the instocknum filter
                 // set by the earlier click.
                 gridView1.ExportToXls(sFileSaveAsName);
+                bSaved = true;
             }
             finally
             {
-                Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    Process.Start(sFileSaveAsName);
+                }
             }
         }
         /// <summary>
@@ -693,6 +703,7 @@ namespace kanban
             // code; a code missing from gh_product_list comes back null.
             DataSet dsRelationProduct = GetDataSetFromDB("select distinct gh_product_list.gpl_t_code from gh_prodc_used left outer join gh_product_list on gh_product_list.gpl_a_id = gh_prodc_used.gpl_a_id where gh_prodc_used.gmc_a_id = '" + gmc_a_id.ToString() + "' order by gh_product_list.gpl_t_code", "RelationProduct");
             ExcelManager excel = new ExcelManager();
+            bool bSaved = false;
             try
             {
 
@@ -716,13 +727,17 @@ namespace kanban
 
                 // The filled workbook is written to the path chosen in the dialog.
                 excel.SaveCopyAs(sFileSaveAsName);//另存为
+                bSaved = true;
             }
             finally
             {
-                // The workbook is closed before the saved file is opened, and both steps run even
-                // when filling fails.
+                // The workbook is closed before the saved file is opened; closing runs even when
+                // filling fails, opening only once the file was saved.
                 excel.close();
-                Process.Start(sFileSaveAsName);
+                if (bSaved)
+                {
+                    Process.Start(sFileSaveAsName);
+                }
             }
         }
     }
