@@ -726,6 +726,7 @@ namespace kanban
 
                 string strTemplate = Application.StartupPath + @"\excel\WQ_模板 - 大货面料准备计划.xls";
                 ExcelManager geh = new ExcelManager();
+                bool bSaved = false;
                 try
                 {
                     geh.OpenExcelFile(strTemplate);
@@ -765,13 +766,17 @@ namespace kanban
                     // The filled workbook is saved as a copy under the chosen name, so the
                     // template file itself is not written.
                     geh.SaveCopyAs(sFileName);
+                    bSaved = true;
                 }
                 finally
                 {
-                    // The workbook is closed and the saved file opened inside finally, after the
-                    // save attempt.
+                    // The workbook is closed inside finally, after the save attempt, and the file
+                    // opened once it was saved.
                     geh.close();
-                    Process.Start(sFileName);
+                    if (bSaved)
+                    {
+                        Process.Start(sFileName);
+                    }
                 }
             }
             else if (xtraTabControl1.SelectedTabPage == xtraTabPage2)
@@ -793,6 +798,7 @@ namespace kanban
 
                 string strTemplate = Application.StartupPath + @"\excel\WQ_模板 - 大货表线准备计划.xls";
                 ExcelManager geh = new ExcelManager();
+                bool bSaved = false;
                 try
                 {
                     geh.OpenExcelFile(strTemplate);
@@ -834,11 +840,15 @@ namespace kanban
                     }
 
                     geh.SaveCopyAs(sFileName);
+                    bSaved = true;
                 }
                 finally
                 {
                     geh.close();
-                    Process.Start(sFileName);
+                    if (bSaved)
+                    {
+                        Process.Start(sFileName);
+                    }
                 }
             }
 
