@@ -70,7 +70,7 @@ namespace kanban
         /// FIFO queue of "orderId,copies" strings, filled by simpleButton_income_Click on the UI
         /// thread and consumed from index 0 by AutoPrint on the timer thread.
         /// </summary>
-        private ArrayList printList = new ArrayList();
+        private ArrayList printList = ArrayList.Synchronized(new ArrayList());
         /// <summary>
         /// Set while AutoPrint is working on an entry, so a tick that fires during a slow print
         /// returns at once instead of printing the same head entry again.
@@ -96,12 +96,19 @@ namespace kanban
         /// </summary>
         public void AutoPrint(object source, ElapsedEventArgs e)
         {
-            if (!this.isPrinting && (this.printList.Count > 0))
+            lock (this.printList.SyncRoot)
+            {
+                if (this.isPrinting || (this.printList.Count == 0))
+                {
+                    return;
+                }
+                this.isPrinting = true;
+            }
+            if (this.printList.Count > 0)
             {
                 try
                 {
                     string[] parts;
-                    this.isPrinting = true;
                     if ((parts = this.printList[0].ToString().Split(new char[] { ',' })).Length == 2)
                     {
                         string orderId = parts[0];

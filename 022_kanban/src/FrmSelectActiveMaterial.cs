@@ -1093,10 +1093,13 @@ namespace kanban
                     // Example: 40S/2 gives s = 40 and d = 2. Then 2 × 5315 / 40 = 265.75, rounded
                     // up to 266 for the fineness, and 9000000 / 266 = 33834.58, truncated to 33834
                     // metres per kg.
-                    textEdit_lengthWeight.EditValue = (int)(System.Math.Ceiling(d * 5315 / s));
-                    if (System.Math.Ceiling(d * 5315 / s) != 0)
+                    if (s != 0)
                     {
-                        gmc_n_weightMeter_textEdit.EditValue = (int)((decimal)9000000 / (System.Math.Ceiling(d * 5315 / s)));
+                        textEdit_lengthWeight.EditValue = (int)(System.Math.Ceiling(d * 5315 / s));
+                        if (System.Math.Ceiling(d * 5315 / s) != 0)
+                        {
+                            gmc_n_weightMeter_textEdit.EditValue = (int)((decimal)9000000 / (System.Math.Ceiling(d * 5315 / s)));
+                        }
                     }
                 }
             }
