@@ -135,7 +135,7 @@ namespace kanban
             {
                 // Both paths are built from Application.StartupPath, so they do not depend on the
                 // current working directory.
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\QQPlayer\\QQPlayer.exe", Application.StartupPath + "\\QQPlayer\\vedio09.avi");
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\QQPlayer\\QQPlayer.exe", "\"" + Application.StartupPath + "\\QQPlayer\\vedio09.avi\"");
             }
             if (nCount > 300)
             {
