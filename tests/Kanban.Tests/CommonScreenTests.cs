@@ -139,6 +139,57 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Material_picker_spec_with_a_part_that_is_no_number_leaves_the_yarn_figures_instead_of_failing()
+        {
+            Login.As("T022_SP", "规格员", 9103);
+            FrmSelectRelationMaterial picker = new FrmSelectRelationMaterial();
+            Ui.AnsweringMessageBoxes(() => { picker.Show(); Ui.Pump(200); });
+            ComboBoxEdit spec = Ui.Field<ComboBoxEdit>(picker, "comboBoxEdit_spec");
+            Assert.True(spec.Visible && spec.Enabled);
+            BaseEdit fineness = Ui.Field<BaseEdit>(picker, "textEdit_lengthWeight");
+            BaseEdit metres = Ui.Field<BaseEdit>(picker, "gmc_n_weightMeter_textEdit");
+
+            // The person types each spec and tabs on out of the spec box.
+            spec.Text = "75D/2";
+            Ui.Call(picker, "comboBoxEdit_spec_Leave", spec, EventArgs.Empty);
+            Assert.Equal("150", Convert.ToString(fineness.EditValue));
+            Assert.Equal("60000", Convert.ToString(metres.EditValue));
+            foreach (string unreadable in new[] { "75D/2X", "XS/2" })
+            {
+                spec.Text = unreadable;
+                Ui.Call(picker, "comboBoxEdit_spec_Leave", spec, EventArgs.Empty);
+                Assert.Equal("60000", Convert.ToString(metres.EditValue));
+            }
+            picker.Close();
+        }
+
+        [Fact]
+        public void Linking_a_material_to_sample_sale_gives_the_new_sample_colour_the_materials_colour()
+        {
+            Db.Exec("delete from gh_sample_color where gsc_t_colorNo = 'C022SS'");
+            Db.Exec("delete from gh_sample_list where gsl_t_code = 'M022SS'");
+            Db.Exec("delete from gh_material_relation where gmc_a_id in (select gmc_a_id from gh_material_catalogue where gmc_t_code = 'M022SS')");
+            Db.Exec("delete from gh_material_catalogue where gmc_t_code = 'M022SS'");
+            Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_color, gmc_t_unit, gmc_i_state, gmc_t_width_region, gmc_t_gramWeight_region) values ('M022SS', '网布022', '75D', 'C022SS', '藏青', '米', 0, '150-155', '80-90')");
+            Db.Exec("insert into gh_material_relation(gmc_a_id, gmr_d_firstaccount, gmr_d_firstsurplus, gmr_i_state) select gmc_a_id, 0, 0, 0 from gh_material_catalogue where gmc_t_code = 'M022SS'");
+            Login.As("T022_SS", "Admin", 9104);
+            FrmSelectRelationMaterial picker = new FrmSelectRelationMaterial();
+            Ui.AnsweringMessageBoxes(() => { picker.Show(); Ui.Pump(200); });
+
+            // The person right-clicks the material's row and picks 关联材料出售 from its menu.
+            GridView list = Ui.Field<GridView>(picker, "gridView1");
+            list.FocusedRowHandle = Enumerable.Range(0, list.DataRowCount).First(h => "M022SS".Equals(list.GetRowCellValue(h, "gmc_t_code")));
+            Ui.Call(picker, "gridView1_MouseUp", list, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+            ContextMenuStrip menu = Ui.Field<ContextMenuStrip>(Ui.Field<object>(picker, "popupMenu1"), "view");
+            ToolStripItem link = menu.Items.Cast<ToolStripItem>().First(i => i.Text == "关联材料出售");
+            Assert.True(menu.Visible && link.Visible && link.Enabled);
+            Assert.Contains("关联材料出售成功", Ui.AnsweringMessageBoxes(() => link.PerformClick()));
+
+            Assert.Equal("藏青", Db.Scalar("select gsc_t_color from gh_sample_color where gsc_t_colorNo = 'C022SS'"));
+            picker.Close();
+        }
+
+        [Fact]
         public void Screens_of_the_parts_show_the_buttons_their_own_case_sets_for_the_page()
         {
             FrmMain board = Board("T022_BS", "按钮员", "nav_0211", "nav_0901", "nav_MaterialDye", "nav_0101", "nav_1001");

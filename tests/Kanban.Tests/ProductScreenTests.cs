@@ -494,6 +494,27 @@ namespace kanban.Tests
             finally { Close(board); }
         }
 
+        [Fact]
+        public void Stock_receipt_fills_the_colour_of_a_colour_number_stored_with_SP_that_the_list_shows_as_UP()
+        {
+            Db.Exec("delete from gh_jf_color where gjf_t_color = 'SP-0231'");
+            Db.Exec("delete from gh_pantone_tpx where gpt_t_color_code = 'TPX-0231'");
+            Db.Exec("insert into gh_pantone_tpx(gpt_t_color_code, gpt_t_other_color_1) values ('TPX-0231', '湖蓝')");
+            Db.Exec("insert into gh_jf_color(gjf_t_color, gpt_t_color_code) values ('SP-0231', 'TPX-0231')");
+            FrmMain board = Board();
+            try
+            {
+                Form screen = Create(board, "FrmProductIncome");
+                ComboBoxEdit itemNo = Ui.Field<ComboBoxEdit>(screen, "wpl_t_itemNo_comboBoxEdit");
+                Assert.True(itemNo.Visible && itemNo.Enabled);
+                int shown = itemNo.Properties.Items.IndexOf("UP-0231");
+                Assert.True(shown >= 0);
+                itemNo.SelectedIndex = shown;
+                Assert.Equal("湖蓝", Ui.Field<BaseEdit>(screen, "wpl_t_color_comboBoxEdit").Text);
+            }
+            finally { Close(board); }
+        }
+
         // ---------------------------------------------------------------- 009 FrmYarnColorCard
 
         [Fact]
