@@ -55,12 +55,12 @@ namespace kanban
             labelControl_state.Text = sState;
             if (sState.Contains("已够数"))
             {
-                pictureEdit_state.Image = Image.FromFile("ok.gif");
+                pictureEdit_state.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "ok.gif"));
                 labelControl_state.ForeColor = Color.Black;
             }
             else
             {
-                pictureEdit_state.Image = Image.FromFile("warning.gif");
+                pictureEdit_state.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "warning.gif"));
                 labelControl_state.ForeColor = Color.Red;
             }
         }

@@ -108,12 +108,12 @@ namespace kanban
         }
 
         /// <summary>
-        /// The relative file name resolves against the current working directory; a missing or
+        /// The file name is taken from the executable's folder; a missing or
         /// unreadable file throws out of Load, since nothing here catches it.
         /// </summary>
         private void FrmBackgroundJX_Load(object sender, EventArgs e)
         {
-            this.pictureEdit1.Image = Image.FromFile("背景图一.bmp");
+            this.pictureEdit1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "背景图一.bmp"));
         }
 
         /// <summary>
@@ -543,15 +543,15 @@ namespace kanban
                 // image stays in place.
                 if ("背景图一".Equals(sPicName))
                 {
-                    this.pictureEdit1.Image = Image.FromFile("背景图一.bmp");
+                    this.pictureEdit1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "背景图一.bmp"));
                 }
                 else if ("背景图二".Equals(sPicName))
                 {
-                    this.pictureEdit1.Image = Image.FromFile("背景图二.bmp");
+                    this.pictureEdit1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "背景图二.bmp"));
                 }
                 else if ("背景图三".Equals(sPicName))
                 {
-                    this.pictureEdit1.Image = Image.FromFile("背景图三.bmp");
+                    this.pictureEdit1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "背景图三.bmp"));
                 }
             }
             catch

@@ -314,12 +314,12 @@ namespace kanban
         Thread onTimeFreshShowDataThread = null;
         /// <summary>
         /// Field initializers run before the constructor body, so these three files are read,
-        /// relative to the current working directory, while the form is being constructed; a
+        /// from the executable's folder, while the form is being constructed; a
         /// missing file makes Image.FromFile throw and the form is never created.
         /// </summary>
-        Image okImage = Image.FromFile("ok.gif");
-        Image exceptionImage = Image.FromFile("exception.gif");
-        Image warningImage = Image.FromFile("warning.gif");
+        Image okImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "ok.gif"));
+        Image exceptionImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "exception.gif"));
+        Image warningImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "warning.gif"));
 
 		/// <summary>
 		/// InitializeComponent must come first, because the factory check below sets the caption on

@@ -314,12 +314,12 @@ namespace kanban
         /// </summary>
         private FrmIncomePackageDefects oFrmIncomePackageDefects = new FrmIncomePackageDefects();
         /// <summary>
-        /// The relative path resolves against the process's current working directory, not
-        /// necessarily the executable's folder. If the file is missing, Image.FromFile throws
+        /// The path is built from the executable's folder, not the process's current working
+        /// directory. If the file is missing, Image.FromFile throws
         /// FileNotFoundException during field initialization, so the form cannot be constructed.
         /// GDI+ also keeps the file locked while the image is alive.
         /// </summary>
-        private Image melvalioImage = Image.FromFile("melvalio.jpg");
+        private Image melvalioImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "melvalio.jpg"));
 
         /// <summary>
         /// The base constructor has already built the inherited controls by the time this body
