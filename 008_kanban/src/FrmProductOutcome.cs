@@ -19,7 +19,7 @@ namespace kanban
     {
         private DataSet listDataSource = new DataSet();
         private System.Media.SoundPlayer sndPlayerOk = new System.Media.SoundPlayer("ok.wav");
-        private ArrayList printList = new ArrayList();
+        private ArrayList printList = ArrayList.Synchronized(new ArrayList());
         private Boolean isPrinting = false;
         private System.Timers.Timer oTimer = new System.Timers.Timer(1000d);
 
@@ -264,13 +264,18 @@ namespace kanban
 
         public void AutoPrint(object source, ElapsedEventArgs e)
         {
-            if (isPrinting) return;
+            lock (printList.SyncRoot)
+            {
+                if (isPrinting || printList.Count == 0)
+                {
+                    return;
+                }
+                isPrinting = true;
+            }
             try
             {
                 if (printList.Count > 0)
                 {
-                    isPrinting = true;
-
                     String[] oneRow = printList[0].ToString().Split(',');
                     if (oneRow.Length == 2)
                     {
@@ -329,6 +334,7 @@ namespace kanban
             }
             catch (Exception)
             {
+                printList.RemoveAt(0);
                 GM.ShowWarninggMessage("打印时出错");
             }
             finally
