@@ -75,7 +75,7 @@ namespace kanban
         /// Queue of pending label jobs, each written as "id,copies"; for example "1205,3" prints
         /// three labels for receipt row 1205. Only the head entry is ever processed.
         /// </summary>
-        System.Collections.ArrayList printList = new System.Collections.ArrayList();
+        System.Collections.ArrayList printList = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList());
         /// <summary>
         /// Set while AutoPrint handles an entry, so a tick that arrives during a slow print returns
         /// at once instead of starting a second job.
@@ -451,9 +451,16 @@ namespace kanban
             {
                 if (printList.Count > 0)
                 {
+                    lock (printList.SyncRoot)
+                    {
+                        if (isPrinting)
+                        {
+                            return;
+                        }
+                        isPrinting = true;
+                    }
                     try
                     {
-                        isPrinting = true;
                         // Any entry that does not split into exactly two parts is still removed at
                         // the end, but nothing is printed for it.
                         string[] waitPrintInfo = printList[0].ToString().Split(',');
@@ -461,8 +468,8 @@ namespace kanban
                         if (waitPrintInfo.Length == 2)
                         {
                             string wpio_a_id = waitPrintInfo[0];
-                            // A count that is not numeric throws here and goes to the catch, so
-                            // the entry is not removed and is tried again on the next tick.
+                            // A count that is not numeric throws here and goes to the catch, which
+                            // drops the entry, so it is not tried again on every tick.
                             int printReportQty = int.Parse(waitPrintInfo[1]);
 
                             // These defaults stay empty or zero when no receipt row matches, so
@@ -538,6 +545,7 @@ namespace kanban
                     }
                     catch (Exception)
                     {
+                        printList.RemoveAt(0);
                         GM.ShowWarninggMessage("打印时出错");
                     }
                     finally
