@@ -92,7 +92,7 @@ namespace kanban
         private System.Media.SoundPlayer sndPlayerOk = new System.Media.SoundPlayer("ok.wav");
 
         //定时打印队列
-        private ArrayList printList = new ArrayList();
+        private ArrayList printList = ArrayList.Synchronized(new ArrayList());
 
         //是否正在打印标记
         private bool isPrinting = false;
@@ -1413,9 +1413,16 @@ namespace kanban
             {
                 if (printList.Count > 0)
                 {
+                    lock (printList.SyncRoot)
+                    {
+                        if (isPrinting)
+                        {
+                            return;
+                        }
+                        isPrinting = true;
+                    }
                     try
                     {
-                        isPrinting = true;
                         string[] sArrayTemp1 = printList[0].ToString().Split(',');
                         if (sArrayTemp1.Length == 2)
                         {
@@ -1481,6 +1488,7 @@ namespace kanban
                     }
                     catch (Exception)
                     {
+                        printList.RemoveAt(0);
                         GM.ShowWarninggMessage("打印时出错");
                     }
                     finally
