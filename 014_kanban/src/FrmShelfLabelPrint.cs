@@ -244,8 +244,8 @@ namespace kanban
                     if (data.Length == 2)
                     {
                         string sPrefix = data[0];
-                        // int.Parse throws on a non-numeric count; the catch then leaves the entry
-                        // at the head, so it is tried again on the next tick.
+                        // int.Parse throws on a non-numeric count; the catch then drops the entry,
+                        // so it is not tried again on every tick.
                         int boxLabelCount = int.Parse(data[1]);
                         ThoughtWorks.QRCode.Codec.QRCodeEncoder qrcodeHandler = new ThoughtWorks.QRCode.Codec.QRCodeEncoder();
                         // The QR code holds the UTF-8 bytes of the label text, drawn 2 pixels per
@@ -270,8 +270,8 @@ namespace kanban
                             report.Print();
                         }
                     }
-                    // Removal happens only after printing finishes or the entry is skipped as
-                    // malformed; after an exception the entry stays at the head.
+                    // Removal happens here after printing finishes or the entry is skipped as
+                    // malformed; after an exception the catch removes it.
                     lock (printList)
                     {
                         printList.RemoveAt(0);
@@ -279,6 +279,10 @@ namespace kanban
                 }
                 catch (Exception)
                 {
+                    lock (printList)
+                    {
+                        printList.RemoveAt(0);
+                    }
                     GM.ShowWarninggMessage("打印时出错");
                 }
                 finally
