@@ -31,10 +31,16 @@ namespace kanban
                 // ticks.
                 if (printList.Count > 0)
                 {
+                    lock (printList.SyncRoot)
+                    {
+                        if (isPrinting)
+                        {
+                            return;
+                        }
+                        isPrinting = true;
+                    }
                     try
                     {
-                        isPrinting = true;
-
                         // Entries have the form "orderId,copies", as added by the product-label
                         // menu item. For example, "1234,1" gives id "1234" and one copy.
                         string[] p = printList[0].ToString().Split(',');
@@ -224,14 +230,15 @@ namespace kanban
                             }
                         }
 
-                        // The entry is removed only after every copy has printed. If anything
-                        // above throws, the entry stays at the head and the next tick tries it
+                        // The entry is removed here after every copy has printed. If anything
+                        // above throws, the catch removes it, so the next tick does not try it
                         // again.
                         printList.RemoveAt(0);
 
                     }
                     catch (Exception se)
                     {
+                        printList.RemoveAt(0);
                         // The full exception text, stack trace included, is shown in the warning.
                         GM.ShowWarninggMessage("打印时出错" + se.ToString());
                     }

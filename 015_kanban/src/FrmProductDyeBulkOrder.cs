@@ -218,7 +218,7 @@ namespace kanban
         /// <summary>
         /// Untyped ArrayList, so every item read back from it must be cast.
         /// </summary>
-        private ArrayList printList = new ArrayList();
+        private ArrayList printList = ArrayList.Synchronized(new ArrayList());
         /// <summary>
         /// Starts false, meaning no print job is running when the form opens.
         /// </summary>
