@@ -284,12 +284,19 @@ namespace kanban
                 return;
             if (printList.Count > 0)
             {
+                lock (printList.SyncRoot)
+                {
+                    if (isPrinting)
+                    {
+                        return;
+                    }
+                    isPrinting = true;
+                }
                 try
                 {
-                    isPrinting = true;
-                    // The entry is removed only after the work inside the try finishes. If an
+                    // The entry is removed after the work inside the try finishes. If an
                     // exception is thrown, for example because the page count is not a number, the
-                    // entry stays at the front and is tried again on the next tick.
+                    // catch removes it, so it is not tried again on the next tick.
                     var str1 = printList[0].ToString();
                     var array = str1.Split(',');
                     // An entry that does not split into exactly two parts, or whose order is not
@@ -474,8 +481,9 @@ namespace kanban
                 }
                 catch (Exception)
                 {
+                    printList.RemoveAt(0);
                     // Any failure while fetching, building or printing shows one warning and
-                    // leaves the job queued, so a lasting failure shows this warning on every
+                    // drops the job, so a lasting failure does not show this warning on every
                     // tick.
                     GM.ShowWarninggMessage("打印时出错");
                 }

@@ -370,7 +370,7 @@ namespace kanban
         /// An ArrayList stores items as object, so each item must be cast back when read; a wrong
         /// cast fails only at run time. It starts empty.
         /// </summary>
-        private System.Collections.ArrayList printList = new System.Collections.ArrayList();
+        private System.Collections.ArrayList printList = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList());
         /// <summary>
         /// Starts false. Code that runs a print job can check it to avoid starting a second job
         /// while one runs.
