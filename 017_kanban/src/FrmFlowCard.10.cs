@@ -29,8 +29,8 @@ namespace kanban
         /// <summary>
         /// Handles one queue entry per call, in the form "orderId,copies". An entry is removed
         /// after it prints, or when it is skipped for a bad shape or a missing order. If anything
-        /// throws, a warning is shown and the entry stays at the head, so the next call tries it
-        /// again.
+        /// throws, a warning is shown and the entry is removed too, so the next call does not try
+        /// it again.
         /// </summary>
         public void AutoPrint(object source, ElapsedEventArgs e)
         {
@@ -39,9 +39,16 @@ namespace kanban
             // empty queue makes the call do nothing.
             if (!isPrinting && printList.Count > 0)
             {
+                lock (printList.SyncRoot)
+                {
+                    if (isPrinting)
+                    {
+                        return;
+                    }
+                    isPrinting = true;
+                }
                 try
                 {
-                    isPrinting = true;
                     // Always works on the head entry, so cards print in the order they were
                     // queued.
                     String id = printList[0].ToString();
@@ -57,7 +64,7 @@ namespace kanban
 
                         String wpo_a_id = ids[0];
                         // int.Parse throws on a non-numeric count, which lands in the catch and
-                        // leaves the entry queued.
+                        // drops the entry.
                         int printCount = int.Parse(ids[1]);
 
 
@@ -330,11 +337,12 @@ namespace kanban
 
                     }
                     // Reached after a print or a skipped entry; an exception jumps past this line
-                    // and keeps the entry.
+                    // to the catch, which removes the entry.
                     printList.RemoveAt(0);
                 }
                 catch (Exception)
                 {
+                    printList.RemoveAt(0);
                     GM.ShowWarninggMessage("打印时出错");
                 }
 

@@ -418,11 +418,11 @@ namespace kanban
         /// ArrayList is non-generic and stores every entry as object. Readers must cast each item,
         /// and a wrong cast only fails at run time. The list starts empty for each new form.
         /// </summary>
-        ArrayList printList = new ArrayList();
+        ArrayList printList = ArrayList.Synchronized(new ArrayList());
         /// <summary>
-        /// A plain bool with no locking, false when the form is built. System.Timers.Timer raises
-        /// Elapsed on a thread-pool thread unless SynchronizingObject is set. A flag shared between
-        /// that event and UI handlers is therefore read and written from two threads.
+        /// A plain bool, false when the form is built. System.Timers.Timer raises Elapsed on a
+        /// thread-pool thread unless SynchronizingObject is set, so AutoPrint tests and sets it
+        /// under the lock of printList.SyncRoot.
         /// </summary>
         bool isPrinting = false;
         /// <summary>
