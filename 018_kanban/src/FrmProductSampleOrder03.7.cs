@@ -336,8 +336,8 @@ namespace kanban
         /// <summary>
         /// Handles at most one queued command per call. isPrinting stops a call that arrives during
         /// a print from starting another, and the finally block always clears it. A command is
-        /// removed only after a pass that does not throw, so a failing command stays at the head
-        /// and is tried again on the next call. A command that does not split into exactly two
+        /// removed after its pass, and by the catch when the pass throws, so a failing command is
+        /// not tried again on the next call. A command that does not split into exactly two
         /// parts is removed without printing.
         /// </summary>
         public void AutoPrint(object source, System.Timers.ElapsedEventArgs e)
@@ -346,10 +346,16 @@ namespace kanban
             {
                 if (printList.Count > 0)
                 {
+                    lock (printList.SyncRoot)
+                    {
+                        if (isPrinting)
+                        {
+                            return;
+                        }
+                        isPrinting = true;
+                    }
                     try
                     {
-                        isPrinting = true;
-
                         string[] printCommand = printList[0].ToString().Split(',');
 
                         if (printCommand.Length == 2)
@@ -458,6 +464,7 @@ namespace kanban
                     }
                     catch (Exception ex)
                     {
+                        printList.RemoveAt(0);
                         GM.ShowWarninggMessage("打印时出错" + ex.ToString());
                     }
                     finally

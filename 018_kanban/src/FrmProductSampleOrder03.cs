@@ -106,7 +106,7 @@ namespace kanban
         /// Non-generic list that starts empty. It holds plain object references, so every read
         /// needs a cast to the stored type, and a wrong cast fails only at run time.
         /// </summary>
-        private ArrayList printList = new ArrayList();
+        private ArrayList printList = ArrayList.Synchronized(new ArrayList());
         /// <summary>
         /// One numeric column and nine numbered text columns. Their meaning is not fixed by the
         /// shown code.
@@ -225,8 +225,8 @@ namespace kanban
         /// </summary>
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_pantoneColorNo;
         /// <summary>
-        /// Starts false with each new form instance. Being a plain bool with no lock, it is only
-        /// reliable if read and written on one thread.
+        /// Starts false with each new form instance. AutoPrint runs on a timer thread, so it tests
+        /// and sets the flag under the lock of printList.SyncRoot.
         /// </summary>
         private bool isPrinting = false;
         /// <summary>

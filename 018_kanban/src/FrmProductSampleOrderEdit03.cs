@@ -52,7 +52,7 @@ namespace kanban
         private DevExpress.XtraEditors.LabelControl labelControl16;
         private DevExpress.XtraEditors.LabelControl labelControl1;
 
-        private ArrayList printList = new ArrayList();
+        private ArrayList printList = ArrayList.Synchronized(new ArrayList());
         private bool isPrinting = false;
         System.Timers.Timer oTimer = new System.Timers.Timer(1000); //当oTimer过了1000毫秒后就会执行里面的方法
 
@@ -875,9 +875,16 @@ namespace kanban
             {
                 return;
             }
+            lock (printList.SyncRoot)
+            {
+                if (isPrinting)
+                {
+                    return;
+                }
+                isPrinting = true;
+            }
             try
             {
-                isPrinting = true;
                 string[] printArray = printList[0].ToString().Split(',');
 
                 if (printArray.Length == 2)
@@ -937,6 +944,7 @@ namespace kanban
             }
             catch (Exception)
             {
+                printList.RemoveAt(0);
                 GM.ShowWarninggMessage("打印时出错");
             }
             finally
