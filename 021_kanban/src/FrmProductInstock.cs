@@ -65,7 +65,7 @@ namespace kanban
         /// Print queue of "wpio_a_id,copies" strings, handled first-in first-out from index 0; the
         /// UI thread adds entries and the timer thread removes them.
         /// </summary>
-        System.Collections.ArrayList printList = new System.Collections.ArrayList();
+        System.Collections.ArrayList printList = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList());
         /// <summary>
         /// Set for the length of one print job so that a later timer tick skips the queue instead
         /// of starting a second job.
@@ -529,11 +529,17 @@ namespace kanban
             // running, the tick does nothing.
             if(isPrinting==false && printList.Count>0)
             {
-                try
+                lock (printList.SyncRoot)
                 {
+                    if (isPrinting)
+                    {
+                        return;
+                    }
                     //开始打印
                     isPrinting=true;
-
+                }
+                try
+                {
                     // An entry that does not split into exactly two parts is removed without
                     // printing anything.
                     string[] printInfo = printList[0].ToString().Split(',');
@@ -619,8 +625,9 @@ namespace kanban
                 }
                 catch(Exception)
                 {
-                    // When an exception occurs the entry is not removed, so it stays at the head
-                    // of the queue and the next tick tries it again.
+                    // When an exception occurs the entry is removed too, so the next tick does
+                    // not try it again.
+                    printList.RemoveAt(0);
                     GM.ShowWarninggMessage("打印时出错");
                 }
                 finally
