@@ -120,11 +120,12 @@ namespace kanban
                         }
                     }
                     // Reached only when every copy succeeded; if printing or int.Parse throws, the
-                    // entry stays at the head and is attempted again on the next tick.
+                    // catch removes the entry, so it is not attempted again on the next tick.
                     this.printList.RemoveAt(0);
                 }
                 catch (Exception)
                 {
+                    this.printList.RemoveAt(0);
                     Common.GM.ShowWarninggMessage("打印时出错");
                 }
                 finally
