@@ -352,8 +352,7 @@ namespace kanban
                     {
                         string wpio_a_id = printInfo[0];
                         // If the count is not numeric, int.Parse throws and the catch shows a
-                        // warning. RemoveAt is then skipped, so the entry stays at the head and is
-                        // tried again on every tick.
+                        // warning and removes the entry, so it is not tried again on every tick.
                         int printCount = int.Parse(printInfo[1]);
 
                         string wpio_t_barcode = string.Empty;
@@ -424,12 +423,13 @@ namespace kanban
                         }
                     }
 
-                    // The head is removed only after a full pass, so entries print strictly in
-                    // queue order.
+                    // The head is removed after a full pass, or by the catch below after an
+                    // error, so entries print strictly in queue order.
                     printList.RemoveAt(0);
                 }
                 catch (Exception)
                 {
+                    printList.RemoveAt(0);
                     Common.GM.ShowWarninggMessage("打印时出错");
                 }
                 finally
