@@ -293,11 +293,18 @@ namespace kanban
                 if (printList.Count > 0)
                 {
 
+                    // Set before any work, so a tick that fires while this job is still
+                    // running skips it instead of starting a second print of the same entry.
+                    lock (printList.SyncRoot)
+                    {
+                        if (isPrinting)
+                        {
+                            return;
+                        }
+                        isPrinting = true;
+                    }
                     try
                     {
-                        // Set before any work, so a tick that fires while this job is still
-                        // running skips it instead of starting a second print of the same entry.
-                        isPrinting = true;
                         // Each entry has the form "orderId,copies", for example "123,2" prints two
                         // copies of order 123. An entry that does not split into exactly two parts
                         // is removed without printing.

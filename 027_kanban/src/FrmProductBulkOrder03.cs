@@ -455,10 +455,10 @@ namespace kanban
         /// A non-generic ArrayList: its items are object, so every read needs a cast. An item of
         /// the wrong type only fails at that cast, not when it is added.
         /// </summary>
-        private System.Collections.ArrayList printList = new System.Collections.ArrayList();
+        private System.Collections.ArrayList printList = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList());
         /// <summary>
-        /// Starts false. As a plain bool it gives no locking, so if the timer's Elapsed event reads
-        /// or writes it from another thread, there is no memory ordering unless the code adds it.
+        /// Starts false. As a plain bool it gives no locking, so AutoPrint, run by the timer's
+        /// Elapsed event on another thread, tests and sets it under the lock of printList.SyncRoot.
         /// </summary>
         private bool isPrinting = false;
         /// <summary>
