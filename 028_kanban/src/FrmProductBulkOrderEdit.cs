@@ -49,7 +49,7 @@ namespace kanban
 		private DevExpress.XtraEditors.ComboBoxEdit wpo_t_text_16_comboBoxEdit;
 		private DevExpress.XtraEditors.LabelControl labelControl16;
 		private DevExpress.XtraEditors.LabelControl labelControl1;
-		private System.Collections.ArrayList printList = new System.Collections.ArrayList();
+		private System.Collections.ArrayList printList = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList());
 		private bool isPrinting = false;//全局打印开关
 		private System.Timers.Timer oTimer = new System.Timers.Timer(1000); 
 
@@ -778,10 +778,16 @@ namespace kanban
 			{
 				if(printList.Count>0)
 				{
+					lock(printList.SyncRoot)
+					{
+						if(isPrinting)
+						{
+							return;
+						}
+						isPrinting=true;
+					}
 					try 
 					{
-						isPrinting=true;
-
 						string[] printArr = printList[0].ToString().Split(',');
 						if(printArr.Length==2)
 						{
