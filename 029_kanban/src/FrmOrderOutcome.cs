@@ -83,9 +83,9 @@ namespace kanban
         private DevExpress.XtraBars.BarButtonItem barButtonItem1;
         /// <summary>
         /// Print queue read by AutoPrint; each entry's ToString must be "id,count", and the head
-        /// entry is removed only after it has been handled without an exception.
+        /// entry is removed once it has been handled, or by the catch after an exception.
         /// </summary>
-        private ArrayList printList = new ArrayList();
+        private ArrayList printList = ArrayList.Synchronized(new ArrayList());
         /// <summary>
         /// Set while AutoPrint works on the queue head, so a tick that arrives during a slow print
         /// returns at once instead of printing the same entry twice.
@@ -1362,9 +1362,16 @@ namespace kanban
             {
                 if (printList.Count > 0)
                 {
+                    lock (printList.SyncRoot)
+                    {
+                        if (isPrinting)
+                        {
+                            return;
+                        }
+                        isPrinting = true;
+                    }
                     try
                     {
-                        isPrinting = true;
                         string infos = printList[0].ToString();
                         // An entry splits into an id and a copy count, so "1024,3" prints the
                         // label for row 1024 three times; an entry with any other number of parts
@@ -1373,8 +1380,8 @@ namespace kanban
                         if (infoList.Length == 2)
                         {
                             string printId = infoList[0];
-                            // A non-numeric count throws into the catch below, which skips
-                            // RemoveAt, so the same entry is attempted again on every later tick.
+                            // A non-numeric count throws into the catch below, which removes
+                            // the entry, so it is not attempted again on every later tick.
                             int printNum = int.Parse(infoList[1]);
 
                             string wpio_t_barcode = string.Empty;
@@ -1455,12 +1462,13 @@ namespace kanban
                                 xtreport_orderpreviews.Print();
                             }
                         }
-                        // The head is removed only when the block above completes, including when
+                        // The head is removed here when the block above completes, including when
                         // the entry had the wrong shape.
                         printList.RemoveAt(0);
                     }
                     catch (Exception)
                     {
+                        printList.RemoveAt(0);
                         GM.ShowWarninggMessage("打印时出错");
                     }
                     finally
