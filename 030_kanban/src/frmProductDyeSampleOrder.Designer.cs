@@ -103,7 +103,7 @@ namespace kanban
 
    
         private System.Timers.Timer oTimer = new System.Timers.Timer(1000d);
-        private System.Collections.ArrayList printList = new System.Collections.ArrayList();
+        private System.Collections.ArrayList printList = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList());
         private System.Boolean isPrinting = false;
         private void InitializeComponent()
         {

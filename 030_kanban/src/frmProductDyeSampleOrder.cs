@@ -378,9 +378,9 @@ namespace kanban
         /// <summary>
         /// Timer callback that handles at most one queue entry per tick; a tick that finds
         /// isPrinting set does nothing. The head entry is split into id and copy count, and the
-        /// print time is stamped after each copy. The entry is removed only after all copies
-        /// succeed. If anything throws, a warning is shown and the entry stays at the head to be
-        /// tried on the next tick.
+        /// print time is stamped after each copy. The entry is removed after all copies
+        /// succeed. If anything throws, a warning is shown and the entry is removed too, so it is
+        /// not tried again on the next tick.
         /// </summary>
         public void AutoPrint(object source, System.Timers.ElapsedEventArgs e)
         {
@@ -388,9 +388,16 @@ namespace kanban
             {
                 if (printList.Count > 0)
                 {
+                    lock (printList.SyncRoot)
+                    {
+                        if (isPrinting)
+                        {
+                            return;
+                        }
+                        isPrinting = true;
+                    }
                     try
                     {
-                        isPrinting = true;
                         string[] row = printList[0].ToString().Split(',');
                         // An entry that does not split into exactly two parts prints nothing but
                         // is still removed below.
@@ -411,6 +418,7 @@ namespace kanban
                     }
                     catch (Exception)
                     {
+                        printList.RemoveAt(0);
                         GM.ShowWarninggMessage("打印时出错");
                     }
                     finally
