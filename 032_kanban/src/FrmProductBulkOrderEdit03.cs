@@ -83,7 +83,7 @@ namespace kanban
 
         private DataSet listDataSource = new DataSet();
 
-        private ArrayList printList = new ArrayList();
+        private ArrayList printList = ArrayList.Synchronized(new ArrayList());
         private bool isPrinting = false;
         System.Timers.Timer oTimer = new System.Timers.Timer(1000); //当oTimer过了1000毫秒后就会执行里面的方法
 
@@ -1392,9 +1392,16 @@ namespace kanban
             {
                 return;
             }
+            lock (printList.SyncRoot)
+            {
+                if (isPrinting)
+                {
+                    return;
+                }
+                isPrinting = true;
+            }
             try
             {
-                isPrinting = true;
                 string[] printArray = printList[0].ToString().Split(',');
 
                 if (printArray.Length == 2)
