@@ -343,8 +343,6 @@ namespace kanban
             {
                 try
                 {
-                    isPrinting = true;
-
                     // An entry without exactly one comma skips printing but is still removed,
                     // because RemoveAt runs whether or not the entry was valid.
                     string[] printInfo = printList[0].ToString().Split(',');
