@@ -1,6 +1,6 @@
 /*
  * Enter in a recipe box moves focus to the next box of its slot, material then its ratio, as the
- * first boxes of slot A do (FrmProductBulkOrder03.6.cs); the box left saves itself on Leave.
+ * first boxes of slot A do (FrmProductBulkOrder03.RecipeSave.cs); the box left saves itself on Leave.
  */
 using System.Windows.Forms;
 

@@ -5,7 +5,7 @@
  * FormAccredit and closes the form when no parent browser comes back. Grid rows come from
  * FrmProductBulkOrderSingle03.GetQueryDataTable. Every query opens the shared base.DBConn first and
  * closes it when it finishes. The screen's Load and double-click handlers are the ones in
- * FrmProductBulkOrder03.5.cs.
+ * FrmProductBulkOrder03.QueryAndEdit.cs.
  */
 using System;
 using System.Drawing;
