@@ -1,6 +1,6 @@
 /*
  * Enter in a recipe box of slots B to F moves focus to the next box of its slot, material then its
- * ratio, as the first boxes of slot B do (FrmFlowCard.8.cs); the box left saves itself on Leave.
+ * ratio, as the first boxes of slot B do (FrmFlowCard.RecipeSave.cs); the box left saves itself on Leave.
  */
 using System.Windows.Forms;
 
