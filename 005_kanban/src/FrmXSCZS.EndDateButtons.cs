@@ -1,5 +1,5 @@
 /*
- * Sets the end date to null, then builds 906 default EditorButtons and adds them to its time
+ * Sets the end date to null, then builds one default EditorButton and adds it to its time
  * editor in one AddRange call.
  */
 #region

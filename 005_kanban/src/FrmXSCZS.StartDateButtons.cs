@@ -1,5 +1,5 @@
 /*
- * Creates 906 default buttons and adds them at once to the start-date picker's time editor.
+ * Creates one default button and adds it to the start-date picker's time editor.
  */
 using System.Collections.Generic;
 using System.Windows.Forms;
