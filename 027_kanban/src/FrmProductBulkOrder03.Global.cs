@@ -1,5 +1,5 @@
 /*
- * What the older half of the bulk order list (frmProductBulkOrder03.DesignerAndBinding.cs: its permission and data
+ * What the older half of the bulk order list (FrmProductBulkOrder03.DesignerAndBinding.cs: its permission and data
  * binding steps, from the other program version) names and this version does not hold: the
  * separators of its cell list, the order of its button rights, and its two query switches.
  */

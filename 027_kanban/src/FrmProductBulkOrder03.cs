@@ -4,7 +4,7 @@
  * six lettered groups (A to F) of material and rate editors, plus heat-setting, pre-heat,
  * water-soluble and drying editors, and buttons to copy a sample formula, import, print and
  * export. Besides the controls it holds a DataSet, an untyped print list, an isPrinting flag and a
- * one-second timer, all created by field initializers. The constructors (frmProductBulkOrder03.DesignerAndBinding.cs)
+ * one-second timer, all created by field initializers. The constructors (FrmProductBulkOrder03.DesignerAndBinding.cs)
  * start with InitializeComponent, so the control fields stay null until that call assigns them.
  */
 using System.Collections;
