@@ -97,7 +97,7 @@ namespace kanban
                     DateTime time3 = GlobalManager.PDateTime(row3["gbp_d_update"]);
                     DateTime time4 = GlobalManager.PDateTime(row3["gbp_d_date"]);
                     string str = GlobalManager.PStr(row3["gul_t_name"]);
-                    string str2 = GlobalManager.PStr(row3["gbp_t_class"]);
+                    string shiftClass = GlobalManager.PStr(row3["gbp_t_class"]);
                     // Shifts change at 07:35 and 19:35. An update at 03:00 on day D falls before
                     // 07:35, so it belongs to the night shift of D-1, with window D-1 19:35 to D
                     // 07:35. An update at 10:00 gives day D, 07:35 to 19:35, early shift. An
@@ -107,66 +107,66 @@ namespace kanban
                         time4 = GlobalManager.PDateTime(time.AddDays(-1.0).ToString("yyyy-MM-dd"));
                         time2 = GlobalManager.PDateTime(time.AddDays(-1.0).ToString("yyyy-MM-dd 19:35:00"));
                         time3 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd 07:35:00"));
-                        str2 = "晚班";
+                        shiftClass = "晚班";
                     }
                     else if (time < GlobalManager.PDateTime(time.ToString("yyyy-MM-dd 19:35:00")))
                     {
                         time4 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd"));
                         time2 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd 07:35:00"));
                         time3 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd 19:35:00"));
-                        str2 = "早班";
+                        shiftClass = "早班";
                     }
                     else
                     {
                         time4 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd"));
                         time2 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd 19:35:00"));
                         time3 = GlobalManager.PDateTime(time.AddDays(1.0).ToString("yyyy-MM-dd 07:35:00"));
-                        str2 = "晚班";
+                        shiftClass = "晚班";
                     }
                     // Records whose unit name contains this text always get team A, with no vote.
                     if (str.Contains("多头"))
                     {
                         // Setting the state to 1 marks the record as processed, so later loads no
                         // longer select it.
-                        GlobalManager.ExecuteUpdate("update gh_barcode_produce set gbp_i_updateClasss_state = 1,gbp_d_date = '" + time4.ToString("yyyy-MM-dd") + "',gbp_t_group = 'A班',gbp_t_class = '" + str2 + "' where gbp_a_id = " + num.ToString());
+                        GlobalManager.ExecuteUpdate("update gh_barcode_produce set gbp_i_updateClasss_state = 1,gbp_d_date = '" + time4.ToString("yyyy-MM-dd") + "',gbp_t_group = 'A班',gbp_t_class = '" + shiftClass + "' where gbp_a_id = " + num.ToString());
                     }
                     else
                     {
                         // The team defaults to A. The result is decided by rows from the same
                         // shift window whose unit name contains the given text.
-                        string str3 = "A班";
+                        string teamName = "A班";
                         bool flag = false;
                         ArrayList list = new ArrayList();
                         ArrayList list2 = new ArrayList();
                         foreach (DataRow row4 in set3.Tables[0].Select("gbp_d_update >= '" + time2.ToString("yyyy-MM-dd HH:mm:ss") + "' and gbp_d_update < '" + time3.ToString("yyyy-MM-dd HH:mm:ss") + "' and gul_t_name like '%大机%' "))
                         {
                             string input = GlobalManager.PStr(row4["gbp_t_producePeople"]);
-                            string str5 = GlobalManager.PStr(row4["PeopleGroup"]);
+                            string peopleGroup = GlobalManager.PStr(row4["PeopleGroup"]);
                             // If one of two specific producers appears in the window, their fixed
                             // team decides the result and the scan stops at once.
                             if ("陈明".Equals(input))
                             {
-                                str3 = "A班";
+                                teamName = "A班";
                                 flag = true;
                                 break;
                             }
                             if ("刘芳".Equals(input))
                             {
-                                str3 = "B班";
+                                teamName = "B班";
                                 flag = true;
                                 break;
                             }
                             // Otherwise each distinct producer is counted once, under A or B
                             // according to their PeopleGroup. A producer whose group contains
                             // neither letter is not counted.
-                            if (str5.Contains("A"))
+                            if (peopleGroup.Contains("A"))
                             {
                                 if (!list.Contains(input))
                                 {
                                     list.Add(input);
                                 }
                             }
-                            else if (str5.Contains("B") && !list2.Contains(input))
+                            else if (peopleGroup.Contains("B") && !list2.Contains(input))
                             {
                                 list2.Add(input);
                             }
@@ -175,9 +175,9 @@ namespace kanban
                         // Only records loaded as unprocessed take part in the vote.
                         if (!flag && (list.Count < list2.Count))
                         {
-                            str3 = "B班";
+                            teamName = "B班";
                         }
-                        GlobalManager.ExecuteUpdate("update gh_barcode_produce set gbp_i_updateClasss_state = 1,gbp_d_date = '" + time4.ToString("yyyy-MM-dd") + "',gbp_t_group = '" + str3 + "',gbp_t_class = '" + str2 + "' where gbp_a_id = " + num.ToString());
+                        GlobalManager.ExecuteUpdate("update gh_barcode_produce set gbp_i_updateClasss_state = 1,gbp_d_date = '" + time4.ToString("yyyy-MM-dd") + "',gbp_t_group = '" + teamName + "',gbp_t_class = '" + shiftClass + "' where gbp_a_id = " + num.ToString());
                     }
                 }
             }
