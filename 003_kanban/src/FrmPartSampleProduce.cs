@@ -130,10 +130,10 @@ namespace kanban
 				productDataRow = this.ds_PartSampleProduce.factory_sampleProduce_needle.Newfactory_sampleProduce_needleRow();
 				// Splits the key at '|': part 0 is the unit id and part 1 is the machine name, and
 				// only these two parts are read.
-				string[] array1 = pieceList[rownum].ToString().Split(new char[] { '|' });
+				string[] keyParts = pieceList[rownum].ToString().Split(new char[] { '|' });
 				
-				productDataRow["gul_a_id"] = array1[0];
-				productDataRow["gul_t_name"] = array1[1];
+				productDataRow["gul_a_id"] = keyParts[0];
+				productDataRow["gul_t_name"] = keyParts[1];
 				
 				xaNeedleA = 0;
 				xaNeedleB = 0;
@@ -151,9 +151,9 @@ namespace kanban
 				// Rows are matched by unit id alone, with the id placed unquoted into the filter
 				// expression. The shift test is a substring match, so a class value containing
 				// both A and B would be counted in both shifts.
-				rowA = xaDataSet.Tables["SampleProduce"].Select("gul_a_id = "+array1[0]+" and gbbp_t_peopleClass like '%A%'");
-				rowB = xaDataSet.Tables["SampleProduce"].Select("gul_a_id = "+array1[0]+" and gbbp_t_peopleClass like '%B%'");
-				rowC = xaDataSet.Tables["SampleProduce"].Select("gul_a_id = "+array1[0]+" and gbbp_t_peopleClass like '%C%'");
+				rowA = xaDataSet.Tables["SampleProduce"].Select("gul_a_id = "+keyParts[0]+" and gbbp_t_peopleClass like '%A%'");
+				rowB = xaDataSet.Tables["SampleProduce"].Select("gul_a_id = "+keyParts[0]+" and gbbp_t_peopleClass like '%B%'");
+				rowC = xaDataSet.Tables["SampleProduce"].Select("gul_a_id = "+keyParts[0]+" and gbbp_t_peopleClass like '%C%'");
 				
 				foreach(DataRow dr in rowA)
 				{
