@@ -147,28 +147,28 @@ namespace kanban
             {
                 lastMonth = ds_OutcomeOutcomeSeq.Tables["MaxOutcomeCode"].Rows[0]["page_code"].ToString();//上一次生成编号月份
             }
-            int num1 = 0;
+            int nextCodeNumber = 0;
             // If the stored value is YYMM0007 and YYMM is the current month, StartsWith holds and
             // the next number is YYMM0008.
             if (lastMonth.StartsWith(thisMonth))
             {
-                num1 = int.Parse(lastMonth) + 1;
+                nextCodeNumber = int.Parse(lastMonth) + 1;
             }
             else
             {
                 // When the month has changed or nothing is stored, numbering restarts: YYMM parsed
                 // as an integer, times 10000, plus 1 gives YYMM0001.
-                num1 = int.Parse(thisMonth) * 10000 + 1;
+                nextCodeNumber = int.Parse(thisMonth) * 10000 + 1;
             }
             // The number is written back at once, so it counts as used even if no quote is ever
             // saved under it. It is written only while the row still holds the value read; when
             // another client took a number in between, the next number is worked out again.
-            if (0 == GlobalManager.ExecuteUpdate("update gh_business_quote_seq set page_code = '" + num1.ToString() + "' where isnull(page_code,'') = '" + lastMonth.Replace("'", "''") + "'") && ds_OutcomeOutcomeSeq.Tables["MaxOutcomeCode"].Rows.Count > 0)
+            if (0 == GlobalManager.ExecuteUpdate("update gh_business_quote_seq set page_code = '" + nextCodeNumber.ToString() + "' where isnull(page_code,'') = '" + lastMonth.Replace("'", "''") + "'") && ds_OutcomeOutcomeSeq.Tables["MaxOutcomeCode"].Rows.Count > 0)
             {
                 simpleButton_createQuoteCode_Click(sender, e);
                 return;
             }
-            this.gbq_t_code_textEdit.Text = "BJ" + num1.ToString();
+            this.gbq_t_code_textEdit.Text = "BJ" + nextCodeNumber.ToString();
         }
 
         /// <summary>
