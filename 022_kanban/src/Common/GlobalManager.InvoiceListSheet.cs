@@ -307,7 +307,7 @@ namespace kanban.Common
 
                 // Holds distinct "PO|style|colour" keys in the order they are first met. They
                 // drive the output order and grouping of the line rows.
-                ArrayList array1 = new ArrayList();
+                ArrayList poStyleColorKeys = new ArrayList();
 
                 // Detail lines are grouped by PO, customer style, product code, colour, L/R, unit,
                 // width, currency and order price. Quantities, package counts, deductions and
@@ -330,9 +330,9 @@ namespace kanban.Common
 
                     // ArrayList.Contains compares strings by value, so a PO/style/colour
                     // combination seen earlier in several rows yields only one key.
-                    if (!array1.Contains(customer_po + "|" + customer_artno + "|" + customer_color))
+                    if (!poStyleColorKeys.Contains(customer_po + "|" + customer_artno + "|" + customer_color))
                     {
-                        array1.Add(customer_po + "|" + customer_artno + "|" + customer_color);
+                        poStyleColorKeys.Add(customer_po + "|" + customer_artno + "|" + customer_color);
                     }
 
                     if (!po_arrayList.Contains(customer_po))
@@ -350,9 +350,9 @@ namespace kanban.Common
 
                 // Each key can match several grouped rows, for example the same colour with two
                 // order prices, and each match becomes its own invoice row.
-                for (int i = 0; i < array1.Count; i++)
+                for (int i = 0; i < poStyleColorKeys.Count; i++)
                 {
-                    string[] customer_message_array = array1[i].ToString().Split('|');
+                    string[] customer_message_array = poStyleColorKeys[i].ToString().Split('|');
 
                     string c_po = customer_message_array[0];
                     string c_aritno = customer_message_array[1];
