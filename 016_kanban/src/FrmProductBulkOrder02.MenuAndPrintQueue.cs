@@ -297,8 +297,8 @@ namespace kanban
                     // The entry is removed after the work inside the try finishes. If an
                     // exception is thrown, for example because the page count is not a number, the
                     // catch removes it, so it is not tried again on the next tick.
-                    var str1 = printList[0].ToString();
-                    var array = str1.Split(',');
+                    var queueEntry = printList[0].ToString();
+                    var array = queueEntry.Split(',');
                     // An entry that does not split into exactly two parts, or whose order is not
                     // found, is still removed below without printing anything. A malformed job
                     // therefore cannot block the queue.
