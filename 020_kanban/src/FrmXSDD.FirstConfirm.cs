@@ -92,65 +92,65 @@ namespace kanban
             for (int i = 0; i < this.gridView13.DataRowCount; i++)
             {
                 object rowCellValue = this.gridView13.GetRowCellValue(i, this.colgws_i_machine_ok);
-                object obj3 = this.gridView13.GetRowCellValue(i, this.colgws_n_porduce_before);
-                object obj4 = this.gridView13.GetRowCellValue(i, this.colgws_n_porduce_after);
-                object obj5 = this.gridView13.GetRowCellValue(i, this.colgws_n_machineWidth);
+                object weightBefore = this.gridView13.GetRowCellValue(i, this.colgws_n_porduce_before);
+                object weightAfter = this.gridView13.GetRowCellValue(i, this.colgws_n_porduce_after);
+                object machineWidth = this.gridView13.GetRowCellValue(i, this.colgws_n_machineWidth);
                 // Both weights and the machine width must be present and greater than zero; a
                 // value that is not a number makes decimal.Parse throw instead of showing a
                 // warning.
-                if (base.IsObjectNullOrEmpty(obj3))
+                if (base.IsObjectNullOrEmpty(weightBefore))
                 {
                     base.ShowWarninggMessage("上机称重不能为空");
                     return false;
                 }
-                if (decimal.Parse(obj3.ToString()) <= 0M)
+                if (decimal.Parse(weightBefore.ToString()) <= 0M)
                 {
                     base.ShowWarninggMessage("上机称重必须大于0");
                     return false;
                 }
-                if (base.IsObjectNullOrEmpty(obj4))
+                if (base.IsObjectNullOrEmpty(weightAfter))
                 {
                     base.ShowWarninggMessage("下机称重不能为空");
                     return false;
                 }
-                if (decimal.Parse(obj4.ToString()) <= 0M)
+                if (decimal.Parse(weightAfter.ToString()) <= 0M)
                 {
                     base.ShowWarninggMessage("下机称重必须大于0");
                     return false;
                 }
-                if (base.IsObjectNullOrEmpty(obj5))
+                if (base.IsObjectNullOrEmpty(machineWidth))
                 {
                     base.ShowWarninggMessage("机上宽度不能为空");
                     return false;
                 }
-                if (decimal.Parse(obj5.ToString()) <= 0M)
+                if (decimal.Parse(machineWidth.ToString()) <= 0M)
                 {
                     base.ShowWarninggMessage("机上宽度必须大于0");
                     return false;
                 }
-                decimal num2 = 0M;
-                decimal num3 = 0M;
+                decimal costLineDifferRate = 0M;
+                decimal widthDifferRate = 0M;
                 // A rate cell left empty counts as 0, which falls inside both allowed ranges, so
                 // rows whose rates were never calculated still pass.
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetRowCellValue(i, this.colgws_n_costLine_differRate)))
                 {
-                    num2 = decimal.Parse(this.gridView13.GetRowCellValue(i, this.colgws_n_costLine_differRate).ToString());
+                    costLineDifferRate = decimal.Parse(this.gridView13.GetRowCellValue(i, this.colgws_n_costLine_differRate).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetRowCellValue(i, this.colgws_n_width_differRate)))
                 {
-                    num3 = decimal.Parse(this.gridView13.GetRowCellValue(i, this.colgws_n_width_differRate).ToString());
+                    widthDifferRate = decimal.Parse(this.gridView13.GetRowCellValue(i, this.colgws_n_width_differRate).ToString());
                 }
                 // The thread deviation rate must lie between -0.5 and 2 inclusive. For example,
                 // actual use 1.5 against a standard of 1.0 gives 0.5 and passes, while 3.5 against
                 // 1.0 gives 2.5 and is rejected.
-                if ((num2 < -0.5M) || (num2 > 2M))
+                if ((costLineDifferRate < -0.5M) || (costLineDifferRate > 2M))
                 {
                     base.ShowWarninggMessage("用线超出太大，不在范围内");
                     return false;
                 }
                 // A negative width rate means the machine width is narrower than the product
                 // width.
-                if (num3 < 0M)
+                if (widthDifferRate < 0M)
                 {
                     base.ShowWarninggMessage("下机幅宽必须大于成品幅宽");
                     return false;
@@ -184,14 +184,14 @@ namespace kanban
         {
             // The order id and product id fall back to -1 when the focused cells are empty.
             int num = -1;
-            int num2 = -1;
+            int productId = -1;
             if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id)))
             {
                 num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id).ToString());
             }
             if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2)))
             {
-                num2 = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2).ToString());
+                productId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2).ToString());
             }
             // Validate and EndEdit push the last edit from the controls into the bound table, so
             // the table adapter's Update writes the current grid contents.
@@ -201,7 +201,7 @@ namespace kanban
             // nFirstConfirm holds the result IsFirstConfirmOk left behind, 1 when all machines
             // passed and 0 when the user chose to save anyway. Quotes in the user name are doubled
             // so the SQL text stays well formed.
-            base.ExecuteUpdate("update gh_order_detail set god_i_firstconfirm_state = " + this.nFirstConfirm.ToString() + ",god_i_firstconfirm_people = '" + GlobalManager.UserName.Replace("'", "''") + "',god_i_firstconfirm_time = getDate() where goi_a_id = " + num.ToString() + " and gpl_a_id = " + num2.ToString());
+            base.ExecuteUpdate("update gh_order_detail set god_i_firstconfirm_state = " + this.nFirstConfirm.ToString() + ",god_i_firstconfirm_people = '" + GlobalManager.UserName.Replace("'", "''") + "',god_i_firstconfirm_time = getDate() where goi_a_id = " + num.ToString() + " and gpl_a_id = " + productId.ToString());
         }
 
         /// <summary>
@@ -212,50 +212,50 @@ namespace kanban
         private void gridView13_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             int num = -1;
-            int num2 = -1;
+            int productId = -1;
             if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id)))
             {
                 num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id).ToString());
             }
             if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2)))
             {
-                num2 = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2).ToString());
+                productId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2).ToString());
             }
             // Any edit shows the confirm button again. The remark, width and length branches below
             // hide it once they have saved straight to the database.
             this.simpleButton_firstconfirm.Visible = true;
             if ((e.Column == this.colgws_n_porduce_before) || (e.Column == this.colgws_n_porduce_after))
             {
-                decimal num3 = 0M;
-                decimal num4 = 0M;
+                decimal weightBefore = 0M;
+                decimal weightAfter = 0M;
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_before)))
                 {
-                    num3 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_before).ToString());
+                    weightBefore = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_before).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_after)))
                 {
-                    num4 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_after).ToString());
+                    weightAfter = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_after).ToString());
                 }
                 // Thread use is only filled in once both weights are non-zero. For example, 10.2
                 // before and 11.0 after gives 0.8.
-                if ((num3 != 0M) && (num4 != 0M))
+                if ((weightBefore != 0M) && (weightAfter != 0M))
                 {
-                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_porduce_lineCost, num4 - num3);
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_porduce_lineCost, weightAfter - weightBefore);
                 }
             }
             if (e.Column == this.colgws_n_porduce_lineCost)
             {
                 // Copies the product width from the first matching gh_order_tech_1 row. Setting it
                 // fires the width branch of this handler, which updates the width rate.
-                DataSet dataSetFromDB = base.GetDataSetFromDB("select goi_a_id,gpl_a_id,got_n_number_04 from gh_order_tech_1 where goi_a_id = " + num.ToString() + " and gpl_a_id = " + num2.ToString(), "OrderTech");
+                DataSet dataSetFromDB = base.GetDataSetFromDB("select goi_a_id,gpl_a_id,got_n_number_04 from gh_order_tech_1 where goi_a_id = " + num.ToString() + " and gpl_a_id = " + productId.ToString(), "OrderTech");
                 if (dataSetFromDB.Tables["OrderTech"].Rows.Count > 0)
                 {
                     this.gridView13.SetFocusedRowCellValue(this.colgws_n_productWidth, dataSetFromDB.Tables["OrderTech"].Rows[0]["got_n_number_04"]);
                 }
-                decimal num5 = 0M;
-                decimal num6 = 0M;
-                decimal num7 = 0M;
-                DataSet set2 = base.GetDataSetFromDB("select gpl_a_id,gmc_a_id,gmc_t_type,gpu_n_cost from gh_prodc_used where gpl_a_id = " + num2.ToString(), "MaterialUse");
+                decimal upperThreadCost = 0M;
+                decimal bottomThreadCost = 0M;
+                decimal lineCost = 0M;
+                DataSet set2 = base.GetDataSetFromDB("select gpl_a_id,gmc_a_id,gmc_t_type,gpu_n_cost from gh_prodc_used where gpl_a_id = " + productId.ToString(), "MaterialUse");
                 // Adds up the material rows for the product by thread type. With "表线" rows of 0.5
                 // and 0.3 and a "底线" row of 0.2, lineCost_1 becomes 0.8, lineCost_2 becomes 0.2
                 // and the total becomes 1.0. Rows of any other type, or with an empty type or
@@ -266,50 +266,50 @@ namespace kanban
                     {
                         if ("表线".Equals(row["gmc_t_type"].ToString()))
                         {
-                            num5 += decimal.Parse(row["gpu_n_cost"].ToString());
-                            num7 += decimal.Parse(row["gpu_n_cost"].ToString());
+                            upperThreadCost += decimal.Parse(row["gpu_n_cost"].ToString());
+                            lineCost += decimal.Parse(row["gpu_n_cost"].ToString());
                         }
                         else if ("底线".Equals(row["gmc_t_type"].ToString()))
                         {
-                            num6 += decimal.Parse(row["gpu_n_cost"].ToString());
-                            num7 += decimal.Parse(row["gpu_n_cost"].ToString());
+                            bottomThreadCost += decimal.Parse(row["gpu_n_cost"].ToString());
+                            lineCost += decimal.Parse(row["gpu_n_cost"].ToString());
                         }
                     }
                 }
-                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost_1, num5);
-                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost_2, num6);
-                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost, num7);
-                decimal num8 = 0M;
+                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost_1, upperThreadCost);
+                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost_2, bottomThreadCost);
+                this.gridView13.SetFocusedRowCellValue(this.colgws_n_lineCost, lineCost);
+                decimal produceLineCost = 0M;
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_lineCost)))
                 {
-                    num8 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_lineCost).ToString());
+                    produceLineCost = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_porduce_lineCost).ToString());
                 }
                 // The rate is only set when both amounts are positive, which also avoids dividing
                 // by zero. For example, actual 1.0 against a standard of 0.8 gives (1.0 - 0.8) /
                 // 0.8 = 0.25.
-                if ((num7 > 0M) && (num8 > 0M))
+                if ((lineCost > 0M) && (produceLineCost > 0M))
                 {
-                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_costLine_differRate, (num8 - num7) / num7);
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_costLine_differRate, (produceLineCost - lineCost) / lineCost);
                 }
             }
             if ((e.Column == this.colgws_n_productWidth) || (e.Column == this.colgws_n_machineWidth))
             {
-                decimal num9 = 0M;
-                decimal num10 = 0M;
+                decimal productWidth = 0M;
+                decimal machineWidth = 0M;
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_productWidth)))
                 {
-                    num9 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_productWidth).ToString());
+                    productWidth = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_productWidth).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_machineWidth)))
                 {
-                    num10 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_machineWidth).ToString());
+                    machineWidth = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_machineWidth).ToString());
                 }
                 // The rate is relative to the product width. For example, a machine width of 156
                 // against a product width of 150 gives 6 / 150 = 0.04. A negative result is what
                 // IsFirstConfirmOk rejects.
-                if ((num9 > 0M) && (num10 > 0M))
+                if ((productWidth > 0M) && (machineWidth > 0M))
                 {
-                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_width_differRate, (num10 - num9) / num9);
+                    this.gridView13.SetFocusedRowCellValue(this.colgws_n_width_differRate, (machineWidth - productWidth) / productWidth);
                 }
             }
             // Records who confirmed the machine and when, using the server time, whenever the pass
@@ -321,10 +321,10 @@ namespace kanban
             }
             // The worksheet row id used by the direct updates below; it stays -1 when the row has
             // no id.
-            int num11 = -1;
+            int worksheetId = -1;
             if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_a_id)))
             {
-                num11 = int.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_a_id).ToString());
+                worksheetId = int.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_a_id).ToString());
             }
             // The remark is saved straight to gh_worksheet_main together with the confirming user
             // and the server time, and the same user and time are shown in the grid. An empty
@@ -336,28 +336,28 @@ namespace kanban
                 {
                     str = this.gridView13.GetFocusedRowCellValue(this.colgws_t_machineRemark).ToString();
                 }
-                base.ExecuteUpdate("update gh_worksheet_main set gws_t_machineRemark = '" + str.Replace("'", "''") + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                base.ExecuteUpdate("update gh_worksheet_main set gws_t_machineRemark = '" + str.Replace("'", "''") + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + worksheetId.ToString());
                 this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
                 this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
                 this.simpleButton_firstconfirm.Visible = false;
             }
             if (e.Column == this.colgws_n_width_1)
             {
-                decimal num13 = 0M;
+                decimal width1 = 0M;
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_1)))
                 {
-                    num13 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_1).ToString());
+                    width1 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_1).ToString());
                 }
                 // The width must be strictly between 0 and 250, so both 0 and 250 are rejected. A
                 // rejected value only raises a warning: it stays in the cell but is not written to
                 // the database.
-                if ((num13 <= 0M) || (num13 >= 250M))
+                if ((width1 <= 0M) || (width1 >= 250M))
                 {
                     base.ShowWarninggMessage("幅宽必须在0-250CM");
                 }
                 else
                 {
-                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_1 = '" + num13.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_1 = '" + width1.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + worksheetId.ToString());
                     this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
                     this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
                     this.simpleButton_firstconfirm.Visible = false;
@@ -366,18 +366,18 @@ namespace kanban
             // The same rule and the same save as width 1, applied to the second width column.
             if (e.Column == this.colgws_n_width_2)
             {
-                decimal num14 = 0M;
+                decimal width2 = 0M;
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_2)))
                 {
-                    num14 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_2).ToString());
+                    width2 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_2).ToString());
                 }
-                if ((num14 <= 0M) || (num14 >= 250M))
+                if ((width2 <= 0M) || (width2 >= 250M))
                 {
                     base.ShowWarninggMessage("幅宽必须在0-250CM");
                 }
                 else
                 {
-                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_2 = '" + num14.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_2 = '" + width2.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + worksheetId.ToString());
                     this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
                     this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
                     this.simpleButton_firstconfirm.Visible = false;
@@ -386,18 +386,18 @@ namespace kanban
             // The same rule and the same save as width 1, applied to the third width column.
             if (e.Column == this.colgws_n_width_3)
             {
-                decimal num15 = 0M;
+                decimal width3 = 0M;
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_3)))
                 {
-                    num15 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_3).ToString());
+                    width3 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_width_3).ToString());
                 }
-                if ((num15 <= 0M) || (num15 >= 250M))
+                if ((width3 <= 0M) || (width3 >= 250M))
                 {
                     base.ShowWarninggMessage("幅宽必须在0-250CM");
                 }
                 else
                 {
-                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_3 = '" + num15.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_width_3 = '" + width3.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + worksheetId.ToString());
                     this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
                     this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
                     this.simpleButton_firstconfirm.Visible = false;
@@ -405,80 +405,80 @@ namespace kanban
             }
             if (e.Column == this.colgws_n_length)
             {
-                decimal num16 = 0M;
+                decimal firstPieceLength = 0M;
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_n_length)))
                 {
-                    num16 = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_length).ToString());
+                    firstPieceLength = decimal.Parse(this.gridView13.GetFocusedRowCellValue(this.colgws_n_length).ToString());
                 }
                 // The length must be strictly between 12 and 15, so 12 and 15 themselves are
                 // rejected even though the message names them. As with the widths, a rejected
                 // value is only warned about.
-                if ((num16 <= 12M) || (num16 >= 15M))
+                if ((firstPieceLength <= 12M) || (firstPieceLength >= 15M))
                 {
                     base.ShowWarninggMessage("幅长必须再12-15M");
                 }
                 else
                 {
-                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_length = '" + num16.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + num11.ToString());
+                    base.ExecuteUpdate("update gh_worksheet_main set gws_n_length = '" + firstPieceLength.ToString() + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + worksheetId.ToString());
                     this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
                     this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
                     this.simpleButton_firstconfirm.Visible = false;
-                    decimal num17 = 0M;
-                    decimal num18 = 0M;
+                    decimal specLength = 0M;
+                    decimal produceNum = 0M;
                     // Reads the product's specified length and its production count, both 0 when
                     // there is no row or the field is empty.
-                    DataSet set3 = base.GetDataSetFromDB("select got_n_number_07,got_n_produceNum from gh_order_tech_1 where goi_a_id = " + num.ToString() + " and gpl_a_id = " + num2.ToString(), "OrderTech");
+                    DataSet set3 = base.GetDataSetFromDB("select got_n_number_07,got_n_produceNum from gh_order_tech_1 where goi_a_id = " + num.ToString() + " and gpl_a_id = " + productId.ToString(), "OrderTech");
                     if (set3.Tables["OrderTech"].Rows.Count > 0)
                     {
                         if (!base.IsObjectNullOrEmpty(set3.Tables["OrderTech"].Rows[0]["got_n_number_07"]))
                         {
-                            num17 = decimal.Parse(set3.Tables["OrderTech"].Rows[0]["got_n_number_07"].ToString());
+                            specLength = decimal.Parse(set3.Tables["OrderTech"].Rows[0]["got_n_number_07"].ToString());
                         }
                         if (!base.IsObjectNullOrEmpty(set3.Tables["OrderTech"].Rows[0]["got_n_produceNum"]))
                         {
-                            num18 = decimal.Parse(set3.Tables["OrderTech"].Rows[0]["got_n_produceNum"].ToString());
+                            produceNum = decimal.Parse(set3.Tables["OrderTech"].Rows[0]["got_n_produceNum"].ToString());
                         }
                     }
                     // The first-piece length is allowed to be within 1% of the specified length.
                     // For example, a spec of 13.5 allows 13.365 to 13.635, so 13.7 triggers an
                     // alert. When the spec is 0, any length that passed the 12 to 15 check
                     // triggers one.
-                    if ((num16 < (num17 * 0.99M)) || (num16 > (num17 * 1.01M)))
+                    if ((firstPieceLength < (specLength * 0.99M)) || (firstPieceLength > (specLength * 1.01M)))
                     {
-                        string str2 = string.Empty;
-                        string str3 = string.Empty;
-                        string str4 = string.Empty;
+                        string productCode = string.Empty;
+                        string colorNo = string.Empty;
+                        string orderCode = string.Empty;
                         if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_t_code2)))
                         {
-                            str2 = this.gridView1.GetFocusedRowCellValue(this.colgpl_t_code2).ToString();
+                            productCode = this.gridView1.GetFocusedRowCellValue(this.colgpl_t_code2).ToString();
                         }
                         if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_t_colorNo2)))
                         {
-                            str3 = this.gridView1.GetFocusedRowCellValue(this.colgpl_t_colorNo2).ToString();
+                            colorNo = this.gridView1.GetFocusedRowCellValue(this.colgpl_t_colorNo2).ToString();
                         }
                         if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgoi_t_code)))
                         {
-                            str4 = this.gridView1.GetFocusedRowCellValue(this.colgoi_t_code).ToString();
+                            orderCode = this.gridView1.GetFocusedRowCellValue(this.colgoi_t_code).ToString();
                         }
                         // Alerts are only written when the factory name is "RL".
                         if ("RL".Equals(GlobalManager.FactoryName))
                         {
                             // The message starts with the order code, the product code and the
                             // colour number, each with quotes doubled.
-                            string messageText = str4.Replace("'", "''") + " " + str2.Replace("'", "''") + " " + str3.Replace("'", "''");
+                            string messageText = orderCode.Replace("'", "''") + " " + productCode.Replace("'", "''") + " " + colorNo.Replace("'", "''");
                             // Each branch inserts two message rows with the same text, one per
                             // recipient. The text shows the specified length and the first-piece
                             // length rounded to one decimal and the production count rounded to a
                             // whole number, for example 工艺幅长13.5 首匹幅长13.7，生产20匹.
-                            if (str2.StartsWith("L"))
+                            if (productCode.StartsWith("L"))
                             {
-                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','张三','','','" + messageText + " 工艺幅长" + decimal.Round(num17, 1).ToString() + " 首匹幅长" + decimal.Round(num16, 1).ToString() + "，生产" + decimal.Round(num18, 0).ToString() + "匹',1,0)");
-                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','王五','','','" + messageText + " 工艺幅长" + decimal.Round(num17, 1).ToString() + " 首匹幅长" + decimal.Round(num16, 1).ToString() + "，生产" + decimal.Round(num18, 0).ToString() + "匹',1,0)");
+                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','张三','','','" + messageText + " 工艺幅长" + decimal.Round(specLength, 1).ToString() + " 首匹幅长" + decimal.Round(firstPieceLength, 1).ToString() + "，生产" + decimal.Round(produceNum, 0).ToString() + "匹',1,0)");
+                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','王五','','','" + messageText + " 工艺幅长" + decimal.Round(specLength, 1).ToString() + " 首匹幅长" + decimal.Round(firstPieceLength, 1).ToString() + "，生产" + decimal.Round(produceNum, 0).ToString() + "匹',1,0)");
                             }
                             else
                             {
-                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','张三','','','" + messageText + " 工艺幅长" + decimal.Round(num17, 1).ToString() + " 首匹幅长" + decimal.Round(num16, 1).ToString() + "，生产" + decimal.Round(num18, 0).ToString() + "匹',1,0)");
-                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','王五','','','" + messageText + " 工艺幅长" + decimal.Round(num17, 1).ToString() + " 首匹幅长" + decimal.Round(num16, 1).ToString() + "，生产" + decimal.Round(num18, 0).ToString() + "匹',1,0)");
+                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','张三','','','" + messageText + " 工艺幅长" + decimal.Round(specLength, 1).ToString() + " 首匹幅长" + decimal.Round(firstPieceLength, 1).ToString() + "，生产" + decimal.Round(produceNum, 0).ToString() + "匹',1,0)");
+                                base.ExecuteUpdate("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) values(getDate(),'企业小助手','精益刺绣','王五','','','" + messageText + " 工艺幅长" + decimal.Round(specLength, 1).ToString() + " 首匹幅长" + decimal.Round(firstPieceLength, 1).ToString() + "，生产" + decimal.Round(produceNum, 0).ToString() + "匹',1,0)");
                             }
                         }
                     }
