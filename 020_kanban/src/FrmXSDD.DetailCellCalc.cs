@@ -31,74 +31,74 @@ namespace kanban
             // All locals start at zero so a missing cell takes part in the arithmetic as 0; every
             // non-empty numeric cell goes through decimal.Parse on its ToString(), which throws on
             // text that is not a number.
-            decimal num1 = new decimal(0);
-            decimal num2 = new decimal(0);
-            decimal num3 = new decimal(0);
-            decimal num4 = new decimal(0);
-            decimal num5 = new decimal(0);
-            decimal num6 = new decimal(0);
-            decimal num7 = new decimal(0);
-            string str1 = string.Empty;
-            decimal num8 = new decimal(0);
-            decimal num9 = new decimal(0);
-            decimal num10 = new decimal(0);
-            decimal num13 = new decimal(0);
-            decimal num14 = new decimal(0);
-            decimal num15 = new decimal(0);
-            // num1 (colgpl_n_coursePiece1) and num2 (colgpl_n_length1) are the two factors that
-            // convert total pieces into the piece count num4 and the remaining count num7 below.
+            decimal coursePiece = new decimal(0);
+            decimal length = new decimal(0);
+            decimal totalNum = new decimal(0);
+            decimal pieceCount = new decimal(0);
+            decimal remainingNum = new decimal(0);
+            decimal setProduceFan = new decimal(0);
+            decimal remainingPieceCount = new decimal(0);
+            string unit = string.Empty;
+            decimal flowerPiece = new decimal(0);
+            decimal flowerNum = new decimal(0);
+            decimal flowerPrice = new decimal(0);
+            decimal price = new decimal(0);
+            decimal exchangeRate = new decimal(0);
+            decimal exchangeRateQuote = new decimal(0);
+            // coursePiece (colgpl_n_coursePiece1) and length (colgpl_n_length1) are the two factors that
+            // convert total pieces into the piece count pieceCount and the remaining count remainingPieceCount below.
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpl_n_coursePiece1)))
             {
                 // 之前逻辑就是已经织机片数得到 车间走数
                 // 现在业务员说沿用以前提单的逻辑，饭片之间的走数和总片数都让业务员自由修改,然后织机转数和成布门幅会自动换算和得出。
-                num1 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgpl_n_coursePiece1).ToString());
+                coursePiece = decimal.Parse(gridView2.GetFocusedRowCellValue(colgpl_n_coursePiece1).ToString());
             }
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpl_n_length1)))
             {
-                num2 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgpl_n_length1).ToString());
+                length = decimal.Parse(gridView2.GetFocusedRowCellValue(colgpl_n_length1).ToString());
             }
-            // num5 is the total minus the stock number, the part of num3 still to be produced, and
-            // it equals num3 when the stock cell is empty; e.g. 1000 - 200 = 800.
+            // remainingNum is the total minus the stock number, the part of totalNum still to be produced, and
+            // it equals totalNum when the stock cell is empty; e.g. 1000 - 200 = 800.
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgod_d_num)))
             {
-                num3 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_num).ToString());  // 总片数
-                num5 = num3;
+                totalNum = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_num).ToString());  // 总片数
+                remainingNum = totalNum;
                 if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgod_d_stockNum)))
                 {
-                    num5 = num3 - decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_stockNum).ToString());
+                    remainingNum = totalNum - decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_stockNum).ToString());
                 }
-                // The guard keeps both divisions away from a zero divisor; with num1 = 5 and num2
-                // = 20, num3 = 1000 gives num4 = 10 and num5 = 800 gives num7 = 8.
-                if (num1 != new decimal(0) && num2 != new decimal(0))
+                // The guard keeps both divisions away from a zero divisor; with coursePiece = 5 and length
+                // = 20, totalNum = 1000 gives pieceCount = 10 and remainingNum = 800 gives remainingPieceCount = 8.
+                if (coursePiece != new decimal(0) && length != new decimal(0))
                 {
                     // 转数与总片数有关系
-                    num4 = num3 / (num1 * num2);  
-                    num7 = num5 / (num1 * num2);  
+                    pieceCount = totalNum / (coursePiece * length);  
+                    remainingPieceCount = remainingNum / (coursePiece * length);  
                 }
             }
-            // num6 (colgod_d_setProduceFan) is the base for the setDad rate, count and fan values,
+            // setProduceFan (colgod_d_setProduceFan) is the base for the setDad rate, count and fan values,
             // and zero disables them.
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgod_d_setProduceFan)))
             {
-                num6 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_setProduceFan).ToString());
+                setProduceFan = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_setProduceFan).ToString());
             }
-            // str1 is read but plays no part in any later calculation; the profit block reads the
+            // unit is read but plays no part in any later calculation; the profit block reads the
             // unit again into sMeterType.
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpl_t_unit)))
             {
-                str1 = gridView2.GetFocusedRowCellValue(colgpl_t_unit).ToString();
+                unit = gridView2.GetFocusedRowCellValue(colgpl_t_unit).ToString();
             }
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpl_n_flowerPiece)))
             {
-                num8 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgpl_n_flowerPiece).ToString());
+                flowerPiece = decimal.Parse(gridView2.GetFocusedRowCellValue(colgpl_n_flowerPiece).ToString());
             }
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgod_d_num_flower)))
             {
-                num9 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_num_flower).ToString());  // 花/朵
+                flowerNum = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_num_flower).ToString());  // 花/朵
             }
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgod_d_price_flower)))
             {
-                num10 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_price_flower).ToString());  // 花/朵单价
+                flowerPrice = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_price_flower).ToString());  // 花/朵单价
             }
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgod_n_leftNum)))
             {   
@@ -111,15 +111,15 @@ namespace kanban
             }
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgod_d_price)))
             {
-                num13 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_price).ToString()); // 米/码单价
+                price = decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_price).ToString()); // 米/码单价
             }
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgci_n_exchange_rate)))
             {
-                num14 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgci_n_exchange_rate).ToString());  // 客户汇率
+                exchangeRate = decimal.Parse(gridView2.GetFocusedRowCellValue(colgci_n_exchange_rate).ToString());  // 客户汇率
             }
             if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgci_n_exchange_rate_quote)))
             {
-                num15 = decimal.Parse(gridView2.GetFocusedRowCellValue(colgci_n_exchange_rate_quote).ToString());  // 议价汇率
+                exchangeRateQuote = decimal.Parse(gridView2.GetFocusedRowCellValue(colgci_n_exchange_rate_quote).ToString());  // 议价汇率
             }
             // iProductId stays -1 when the product cell is empty; the remark copy below needs it
             // to be positive, while the material query uses it as it stands.
@@ -129,15 +129,15 @@ namespace kanban
                 iProductId = int.Parse(gridView2.GetFocusedRowCellValue(colgpl_a_id).ToString());               
             }
             // 判断片数 走数
-            if (num8 > new decimal(0) && num2 > new decimal(0))
+            if (flowerPiece > new decimal(0) && length > new decimal(0))
             {
                 if (e.Column == this.colgod_d_num_flower)  // 花/朵
                 {
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_num, (object)(num2 * num9 / num8));  
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_num, (object)(length * flowerNum / flowerPiece));  
                 }
                 if (e.Column == this.colgod_d_price_flower)  // 花/朵单价
                 {
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_price, (object)(num10 * num8 / num2));
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_price, (object)(flowerPrice * flowerPiece / length));
                 }
             }
 
@@ -154,12 +154,12 @@ namespace kanban
                     // right cell is left unchanged.
                     if (checkEdit_autoRL.Checked) // 将总和平分到左右
                     {
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_leftNum, (object)(num3 / new decimal(2)));
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_rightNum, (object)(num3 / new decimal(2)));
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_leftNum, (object)(totalNum / new decimal(2)));
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_rightNum, (object)(totalNum / new decimal(2)));
                     }
                     else  // 默认 总和束缚住左右。
                     {
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_leftNum, (object)num3);
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_leftNum, (object)totalNum);
                     }
                     
                     // The total uses e.Value, the new quantity, times the current unit price, and
@@ -169,19 +169,19 @@ namespace kanban
                         // 总价 = 数量 * 单价
                         this.gridView2.SetFocusedRowCellValue(this.colgod_d_sum, (object)(decimal.Parse(e.Value.ToString()) * decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_price).ToString())));
                     }
-                    // The piece count and the three setDad values need num1 and num2 to be
-                    // non-zero, because num4 and num7 are only computed then.
-                    if (num1 != new decimal(0) && num2 != new decimal(0))
+                    // The piece count and the three setDad values need coursePiece and length to be
+                    // non-zero, because pieceCount and remainingPieceCount are only computed then.
+                    if (coursePiece != new decimal(0) && length != new decimal(0))
                     {
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_d_piece, (object)num4);
-                        // With num6 = 10, num7 = 8, num1 = 5, num2 = 20 and num5 = 800: the rate
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_d_piece, (object)pieceCount);
+                        // With setProduceFan = 10, remainingPieceCount = 8, coursePiece = 5, length = 20 and remainingNum = 800: the rate
                         // is (10 - 8) / 10 = 0.2, the count is 10 × 5 × 20 - 800 = 200 and the fan
-                        // value is 2; num6 = 0 writes zeros to avoid dividing by zero.
-                        if (num6 != new decimal(0))
+                        // value is 2; setProduceFan = 0 writes zeros to avoid dividing by zero.
+                        if (setProduceFan != new decimal(0))
                         {
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (object)((num6 - num7) / num6));
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, (object)(num6 * num1 * num2 - num5));
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, (object)(num6 - num7));
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (object)((setProduceFan - remainingPieceCount) / setProduceFan));
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, (object)(setProduceFan * coursePiece * length - remainingNum));
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, (object)(setProduceFan - remainingPieceCount));
                         }
                         else
                         {
@@ -195,26 +195,26 @@ namespace kanban
             else if (e.Column == this.colgod_d_price)  // 米/码单价
             {
                 // The total is recomputed only when both the new price and the quantity are
-                // present. The two local-currency prices are always rewritten from num13, which
+                // present. The two local-currency prices are always rewritten from price, which
                 // already holds the new price.
                 if (!IsObjectNullOrEmpty(e.Value) && !IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgod_d_num)))
                     this.gridView2.SetFocusedRowCellValue(this.colgod_d_sum, (object)(decimal.Parse(e.Value.ToString()) * decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgod_d_num).ToString())));
                 
                 // Exchange rates are stored per 100 units, so a price of 2 at a rate of 650 gives
                 // 2 × 650 / 100 = 13.
-                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb, (object)(num13 * num14 / new decimal(100)));// RMB单价
-                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb_quote, (object)(num13 * num15 / new decimal(100))); // 议价RMB单价
+                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb, (object)(price * exchangeRate / new decimal(100)));// RMB单价
+                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb_quote, (object)(price * exchangeRateQuote / new decimal(100))); // 议价RMB单价
             }
             else if (e.Column == this.colgod_d_setProduceFan || e.Column == this.colgod_d_stockNum)
             {                
-                // Same setDad formulas as in the quantity branch, but without the num1/num2 guard.
-                // When either is zero, num7 stays 0, so the rate becomes 1, the fan value becomes
-                // num6 and the count becomes -num5.
-                if (num6 != new decimal(0))
+                // Same setDad formulas as in the quantity branch, but without the coursePiece/length guard.
+                // When either is zero, remainingPieceCount stays 0, so the rate becomes 1, the fan value becomes
+                // setProduceFan and the count becomes -remainingNum.
+                if (setProduceFan != new decimal(0))
                 {
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (object)((num6 - num7) / num6));  
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, (object)(num6 * num1 * num2 - num5));  
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, (object)(num6 - num7));  
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (object)((setProduceFan - remainingPieceCount) / setProduceFan));  
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, (object)(setProduceFan * coursePiece * length - remainingNum));  
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, (object)(setProduceFan - remainingPieceCount));  
                 }
                 else
                 {
@@ -276,13 +276,13 @@ namespace kanban
             }
             else if (e.Column == this.colgci_n_exchange_rate) // 客户汇率
             {
-                // Uses num13, the price already on the row, with num14, the newly edited customer
+                // Uses price, the price already on the row, with exchangeRate, the newly edited customer
                 // rate.
-                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb, (object)(num13 * num14 / new decimal(100)));
+                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb, (object)(price * exchangeRate / new decimal(100)));
             }
             else if (e.Column == this.colgci_n_exchange_rate_quote) // 议价汇率
             {
-                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb_quote, (object)(num13 * num15 / new decimal(100)));
+                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb_quote, (object)(price * exchangeRateQuote / new decimal(100)));
             }
             else if (e.Column == this.colgod_t_order_type || e.Column == colgpl_a_id)  // 订单类型 或 产品编号
             {
