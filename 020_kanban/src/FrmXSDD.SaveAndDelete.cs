@@ -52,9 +52,9 @@ namespace kanban
 			{
 				DateTime now = DateTime.Now;
 				string text = string.Empty;
-				string text2 = string.Empty;
+				string lastCode = string.Empty;
 				// An aggregate without GROUP BY always returns one row, so with no matching code
-				// the row exists but the max is null, which leaves text2 empty and falls through
+				// the row exists but the max is null, which leaves lastCode empty and falls through
 				// to C1001.
 				string commandText = "select getDate() as ServerDate,max(goi_t_code) as goi_t_code from (select top 10 goi_t_code from " + "gh_order_info where goi_t_code not like '%-%' and goi_t_code not like '9999%' and goi_t_code like '%C%' order by goi_a_id desc" + ") A";
 				DataSet dataSetFromDB = GetDataSetFromDB(commandText, "OrderInfo");
@@ -68,25 +68,25 @@ namespace kanban
 					{
 						// Stripping the 补 marker lets a supplementary code of 8 characters reach
 						// the expected 7-character yyC#### shape.
-						text2 = dataSetFromDB.Tables["OrderInfo"].Rows[0]["goi_t_code"].ToString().Replace("补", "");
+						lastCode = dataSetFromDB.Tables["OrderInfo"].Rows[0]["goi_t_code"].ToString().Replace("补", "");
 					}
 				}
 				// Characters 3 to 6 of a 7-character code are the sequence. Example: newest code
 				// yyC1234 gives 1235, then "00001235".Substring(4,4) is "1235"; 9999 rolls over to
 				// 1001. The year prefix comes from the server date, so the sequence carries across
 				// a year change.
-				if (text2.Length == 7)
+				if (lastCode.Length == 7)
 				{
-					int num = int.Parse(text2.Substring(3, 4));
+					int num = int.Parse(lastCode.Substring(3, 4));
 					num++;
 					if (num > 9999)
 					{
 						num = 1001;
 					}
-					text2 = "0000" + num.ToString();
+					lastCode = "0000" + num.ToString();
 					// Substring(length of num, 4) keeps the last four characters of "0000"+num,
 					// which zero-pads small values: num 5 gives "00005".Substring(1,4) = "0005".
-					text = (now.ToString("yy") + "C") + text2.Substring(num.ToString().Length, 4);
+					text = (now.ToString("yy") + "C") + lastCode.Substring(num.ToString().Length, 4);
 				}
 				else
 				{
@@ -102,47 +102,47 @@ namespace kanban
 					// deleted lines are skipped before any column is touched.
 					if (dataRow.RowState != DataRowState.Deleted)
 					{
-						int num2 = -1;
-						string text3 = string.Empty;
-						string text4 = string.Empty;
-						decimal num3 = 0m;
-						string text5 = string.Empty;
+						int detailId = -1;
+						string productCode = string.Empty;
+						string colorNo = string.Empty;
+						decimal editedNum = 0m;
+						string unit = string.Empty;
 						if (!IsObjectNullOrEmpty(dataRow["god_a_id"]))
 						{
-							num2 = int.Parse(dataRow["god_a_id"].ToString());
+							detailId = int.Parse(dataRow["god_a_id"].ToString());
 						}
 						if (!IsObjectNullOrEmpty(dataRow["gpl_t_code"]))
 						{
-							text3 = dataRow["gpl_t_code"].ToString();
+							productCode = dataRow["gpl_t_code"].ToString();
 						}
 						if (!IsObjectNullOrEmpty(dataRow["gpl_t_colorNo"]))
 						{
-							text4 = dataRow["gpl_t_colorNo"].ToString();
+							colorNo = dataRow["gpl_t_colorNo"].ToString();
 						}
 						if (!IsObjectNullOrEmpty(dataRow["god_d_num"]))
 						{
-							num3 = decimal.Parse(dataRow["god_d_num"].ToString());
+							editedNum = decimal.Parse(dataRow["god_d_num"].ToString());
 						}
 						if (!IsObjectNullOrEmpty(dataRow["gpl_t_unit"]))
 						{
-							text5 = dataRow["gpl_t_unit"].ToString();
+							unit = dataRow["gpl_t_unit"].ToString();
 						}
-						decimal num4 = 0m;
-						int num5 = -1;
+						decimal storedNum = 0m;
+						int techId = -1;
 						// Reads the quantity still stored for this line together with the id of
 						// the matching gh_order_tech_1 record for the same order and product; this
 						// must run before the adapter update below, or the stored quantity would
 						// already equal the edited one.
-						DataSet dataSetFromDB2 = GetDataSetFromDB("select god_a_id,god_d_num,(select got_a_id from gh_order_tech_1 where gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id " + "and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id) as got_a_id from gh_order_detail where god_a_id = " + num2.ToString(), "OrderDetail");
+						DataSet dataSetFromDB2 = GetDataSetFromDB("select god_a_id,god_d_num,(select got_a_id from gh_order_tech_1 where gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id " + "and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id) as got_a_id from gh_order_detail where god_a_id = " + detailId.ToString(), "OrderDetail");
 						if (dataSetFromDB2.Tables["OrderDetail"].Rows.Count > 0)
 						{
 							if (!IsObjectNullOrEmpty(dataSetFromDB2.Tables["OrderDetail"].Rows[0]["god_d_num"]))
 							{
-								num4 = decimal.Parse(dataSetFromDB2.Tables["OrderDetail"].Rows[0]["god_d_num"].ToString());
+								storedNum = decimal.Parse(dataSetFromDB2.Tables["OrderDetail"].Rows[0]["god_d_num"].ToString());
 							}
 							if (!IsObjectNullOrEmpty(dataSetFromDB2.Tables["OrderDetail"].Rows[0]["got_a_id"]))
 							{
-								num5 = int.Parse(dataSetFromDB2.Tables["OrderDetail"].Rows[0]["got_a_id"].ToString());
+								techId = int.Parse(dataSetFromDB2.Tables["OrderDetail"].Rows[0]["got_a_id"].ToString());
 							}
 						}
 
@@ -150,29 +150,29 @@ namespace kanban
 						// positive stored quantity, has a tech record and has a changed quantity.
 						// Example: stored 100, edited 120 produces a text reporting 100 changed to
 						// 120, each rounded to one decimal place, with the line's unit.
-						if (num2 > 0 && num4 > 0m && num5 > 0 && num3 != num4){
+						if (detailId > 0 && storedNum > 0m && techId > 0 && editedNum != storedNum){
 							string s2 = string.Concat(new string[]{
                                 "大货",
-                                num2.ToString(),
+                                detailId.ToString(),
                                 " ",
-                                text3,
+                                productCode,
                                 " ",
-                                text4,
+                                colorNo,
                                 " 订单数量由",
-                                decimal.Round(num4, 1).ToString(),
-                                text5,
+                                decimal.Round(storedNum, 1).ToString(),
+                                unit,
                                 "变为",
-                                decimal.Round(num3, 1).ToString(),
-                                text5,
+                                decimal.Round(editedNum, 1).ToString(),
+                                unit,
                                 "，请及时处理"});
 
 							string traceContent = string.Concat(new string[]{
                                 "订单数量由",
-                                decimal.Round(num4, 1).ToString(),
-                                text5,
+                                decimal.Round(storedNum, 1).ToString(),
+                                unit,
                                 "变为",
-                                decimal.Round(num3, 1).ToString(),
-                                text5});
+                                decimal.Round(editedNum, 1).ToString(),
+                                unit});
 
 							// Only the LC factory records the change, writing one row to
 							// gh_produce_message and one to gh_bug_trace; at other factories the
@@ -183,9 +183,9 @@ namespace kanban
                                     "insert into gh_bug_trace(gbt_t_inputPeople,gbt_d_inputTime,gbt_t_productCode,gbt_t_productColorNo,gbt_t_bugType,gbt_t_bugContent,gbt_t_traceSate) values('",
                                     EscapeSqlText(GlobalManager.UserName),
                                     "',getDate(),'",
-                                    EscapeSqlText(text3),
+                                    EscapeSqlText(productCode),
                                     "','",
-                                    EscapeSqlText(text4),
+                                    EscapeSqlText(colorNo),
                                     "','大货','",
                                     EscapeSqlText(traceContent),
                                     "','新建')"
@@ -227,7 +227,7 @@ namespace kanban
 			{
 				DateTime now = DateTime.Now;
 				string text = string.Empty;
-				string text2 = string.Empty;
+				string lastCode = string.Empty;
 				// Unlike the new-order path, this reads only the single newest C code rather than
 				// the maximum of the ten newest, and does not strip 补.
 				DataSet dataSetFromDB2 = GetDataSetFromDB("select top 1 getDate() as ServerDate,goi_a_id,goi_t_code from gh_order_info where goi_t_code not like '%-%' and goi_t_code not like '9999%' and goi_t_code like '%C%' order by goi_a_id desc", "OrderInfo");
@@ -239,33 +239,33 @@ namespace kanban
 					}
 					if (!IsObjectNullOrEmpty(dataSetFromDB2.Tables["OrderInfo"].Rows[0]["goi_t_code"]))
 					{
-						text2 = dataSetFromDB2.Tables["OrderInfo"].Rows[0]["goi_t_code"].ToString();
+						lastCode = dataSetFromDB2.Tables["OrderInfo"].Rows[0]["goi_t_code"].ToString();
 					}
 				}
 				// Same numbering as for a new order. Example: orders 10 and 12 both hold yyC1500
 				// and the newest code is yyC1600, so order 12 is renamed yyC1601 and order 10
 				// keeps its code.
-				if (text2.Length == 7)
+				if (lastCode.Length == 7)
 				{
-					int num = int.Parse(text2.Substring(3, 4));
+					int num = int.Parse(lastCode.Substring(3, 4));
 					num++;
 					if (num > 9999)
 					{
 						num = 1001;
 					}
-					text2 = "0000" + num.ToString();
-					text = (now.ToString("yy") + "C") + text2.Substring(num.ToString().Length, 4);
+					lastCode = "0000" + num.ToString();
+					text = (now.ToString("yy") + "C") + lastCode.Substring(num.ToString().Length, 4);
 				}
 				else
 				{
 					text = now.ToString("yy") + "C1001";
 				}
-				int num2 = -1;
+				int orderId = -1;
 				if (!IsObjectNullOrEmpty(dataRow["goi_a_id"]))
 				{
-					num2 = int.Parse(dataRow["goi_a_id"].ToString());
+					orderId = int.Parse(dataRow["goi_a_id"].ToString());
 				}
-				ExecuteUpdate("update gh_order_info set goi_t_code = '" + text + "' where goi_a_id = " + num2.ToString());
+				ExecuteUpdate("update gh_order_info set goi_t_code = '" + text + "' where goi_a_id = " + orderId.ToString());
 			}
 
 			// At the RL factory, a positive line (over 0.1) is treated as cancelled when the same
@@ -459,19 +459,19 @@ namespace kanban
 				ShowWarninggMessage("请选择客户");
 				return;
 			}
-			int num2 = -1;
-			int num3 = -1;
+			int orderId = -1;
+			int productId = -1;
 			if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgoi_a_id1)))
 			{
-				num2 = int.Parse(gridView2.GetFocusedRowCellValue(colgoi_a_id1).ToString());
+				orderId = int.Parse(gridView2.GetFocusedRowCellValue(colgoi_a_id1).ToString());
 			}
 			if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpl_a_id)))
 			{
-				num3 = int.Parse(gridView2.GetFocusedRowCellValue(colgpl_a_id).ToString());
+				productId = int.Parse(gridView2.GetFocusedRowCellValue(colgpl_a_id).ToString());
 			}
 			// A line that is saved and already used cannot have its product changed; an unsaved
 			// line has no ids and skips the check.
-			if (num2 > 0 && num3 > 0 && IsOrderUsed(num2, num3))
+			if (orderId > 0 && productId > 0 && IsOrderUsed(orderId, productId))
 			{
 				ShowWarninggMessage("已使用，不能修改");
 				return;
@@ -541,11 +541,11 @@ namespace kanban
 					// matches the product code.
 					if ("RL".Equals(GlobalManager.FactoryName))
 					{
-						int num4 = -1;
+						int selectedProductId = -1;
 						if (!IsObjectNullOrEmpty(FormResults["gpl_a_id"]))
 						{
-							num4 = int.Parse(FormResults["gpl_a_id"].ToString());
-							dataSetFromDB = GetDataSetFromDB("select gpl_a_id,gpl_o_picture from gh_product_list where gpl_a_id = " + num4, "ProductPic");
+							selectedProductId = int.Parse(FormResults["gpl_a_id"].ToString());
+							dataSetFromDB = GetDataSetFromDB("select gpl_a_id,gpl_o_picture from gh_product_list where gpl_a_id = " + selectedProductId, "ProductPic");
 							if (dataSetFromDB.Tables["ProductPic"].Rows.Count > 0)
 							{
 								goi_o_picture_pictureEdit.EditValue = dataSetFromDB.Tables["ProductPic"].Rows[0]["gpl_o_picture"];
@@ -554,12 +554,12 @@ namespace kanban
 					}
 					else if ("SR".Equals(GlobalManager.FactoryName))
 					{
-						string str2 = string.Empty;
+						string productCode = string.Empty;
 						if (!IsObjectNullOrEmpty(FormResults["gpl_t_code"]))
 						{
-							str2 = FormResults["gpl_t_code"].ToString();
+							productCode = FormResults["gpl_t_code"].ToString();
 						}
-						dataSetFromDB = GetDataSetFromDB("select gsl_a_id,gsl_t_outsideCode from gh_sample_list where gsl_t_code = '" + EscapeSqlText(str2) + "'", "SampleInfo");
+						dataSetFromDB = GetDataSetFromDB("select gsl_a_id,gsl_t_outsideCode from gh_sample_list where gsl_t_code = '" + EscapeSqlText(productCode) + "'", "SampleInfo");
 						if (dataSetFromDB.Tables["SampleInfo"].Rows.Count > 0)
 						{
 							gridView2.SetFocusedRowCellValue(colgpl_t_printCode, dataSetFromDB.Tables["SampleInfo"].Rows[0]["gsl_t_outsideCode"]);
