@@ -264,37 +264,37 @@ namespace kanban
             for (int i = 0; i < this.ds_CGDD.gh_stock_input_query.Rows.Count; i++)
             {
                 DataRow row = this.ds_CGDD.gh_stock_input_query.Rows[i];
-                decimal num2 = 0M;
-                decimal num3 = 0M;
-                decimal num4 = 0M;
-                decimal num5 = 0M;
-                decimal num6 = 0M;
+                decimal payNum = 0M;
+                decimal orderNum = 0M;
+                decimal increaseRate = 0M;
+                decimal deductionNum = 0M;
+                decimal price = 0M;
                 // Empty or null source cells count as 0. A non-numeric string would make
                 // decimal.Parse throw.
                 if (!base.IsObjectNullOrEmpty(row["gmid_d_paynum"]))
                 {
-                    num2 = decimal.Parse(row["gmid_d_paynum"].ToString());
+                    payNum = decimal.Parse(row["gmid_d_paynum"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row["gsd_d_num"]))
                 {
-                    num3 = decimal.Parse(row["gsd_d_num"].ToString());
+                    orderNum = decimal.Parse(row["gsd_d_num"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row["gsd_n_increase"]))
                 {
-                    num4 = decimal.Parse(row["gsd_n_increase"].ToString());
+                    increaseRate = decimal.Parse(row["gsd_n_increase"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row["gsd_n_deductionNum"]))
                 {
-                    num5 = decimal.Parse(row["gsd_n_deductionNum"].ToString());
+                    deductionNum = decimal.Parse(row["gsd_n_deductionNum"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row["gsd_d_price"]))
                 {
-                    num6 = decimal.Parse(row["gsd_d_price"].ToString());
+                    price = decimal.Parse(row["gsd_d_price"].ToString());
                 }
-                if (num2 > ((num3 * (1M + num4)) + 0.1M))
+                if (payNum > ((orderNum * (1M + increaseRate)) + 0.1M))
                 {
-                    row["OverOrderNum"] = decimal.Round((decimal)(num2 - (num3 * (1M + num4))), 1);
-                    row["OverOrderMoney"] = decimal.Round((decimal)((num2 - (num3 * (1M + num4))) * num6), 1);
+                    row["OverOrderNum"] = decimal.Round((decimal)(payNum - (orderNum * (1M + increaseRate))), 1);
+                    row["OverOrderMoney"] = decimal.Round((decimal)((payNum - (orderNum * (1M + increaseRate))) * price), 1);
                 }
                 else
                 {
@@ -306,9 +306,9 @@ namespace kanban
                 // NeedPayNum is the paid quantity minus the deduction, for example 110 - 3 = 107.
                 // It is left blank when nothing was paid, and it can go negative if the deduction
                 // is larger than the paid quantity.
-                if (num2 > 0M)
+                if (payNum > 0M)
                 {
-                    row["NeedPayNum"] = (decimal)(num2 - num5);
+                    row["NeedPayNum"] = (decimal)(payNum - deductionNum);
                 }
                 else
                 {
@@ -321,28 +321,28 @@ namespace kanban
             for (int j = 0; j < this.ds_CGDD.material_use_trace.Rows.Count; j++)
             {
                 DataRow row2 = this.ds_CGDD.material_use_trace.Rows[j];
-                decimal num8 = 0M;
-                decimal num9 = 0M;
-                decimal num10 = 0M;
-                decimal num11 = 0M;
+                decimal unitCost = 0M;
+                decimal produceNum = 0M;
+                decimal orderNum = 0M;
+                decimal incomeNum = 0M;
                 DateTime time = new DateTime(0x76d, 1, 1);
                 DateTime time2 = new DateTime(0x76d, 1, 1);
                 string a = GlobalManager.PStr(row2["gsd_t_dye_type"]);
                 if (!base.IsObjectNullOrEmpty(row2["gpu_n_cost"]))
                 {
-                    num8 = decimal.Parse(row2["gpu_n_cost"].ToString());
+                    unitCost = decimal.Parse(row2["gpu_n_cost"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row2["got_n_produceNum"]))
                 {
-                    num9 = decimal.Parse(row2["got_n_produceNum"].ToString());
+                    produceNum = decimal.Parse(row2["got_n_produceNum"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row2["gsd_d_num"]))
                 {
-                    num10 = decimal.Parse(row2["gsd_d_num"].ToString());
+                    orderNum = decimal.Parse(row2["gsd_d_num"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row2["gmid_d_num"]))
                 {
-                    num11 = decimal.Parse(row2["gmid_d_num"].ToString());
+                    incomeNum = decimal.Parse(row2["gmid_d_num"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row2["gsd_da_todate"]))
                 {
@@ -356,7 +356,7 @@ namespace kanban
                 // 70% of the ordered quantity was received. For example, ordered 100 and received
                 // 60 gives 70 > 60, so it is still not arrived. If the income date is missing and
                 // the due date is present, the first branch is always taken.
-                if ((time2 <= new DateTime(0x76d, 1, 1)) || ((num10 * 0.7M) > num11))
+                if ((time2 <= new DateTime(0x76d, 1, 1)) || ((orderNum * 0.7M) > incomeNum))
                 {
                     // Not-arrived rows get a label only within the window from two days before the
                     // due date to one day after it, or when they are past that window. In both
@@ -396,7 +396,7 @@ namespace kanban
                     row2["MaterialTraceState"] = "超期入库";
                 }
                 // Material need is the unit cost times the produced quantity, rounded to 2 places.
-                row2["MaterialNeed"] = decimal.Round((decimal)(num8 * num9), 2);
+                row2["MaterialNeed"] = decimal.Round((decimal)(unitCost * produceNum), 2);
             }
             // For one named user the order list is narrowed to rows whose material name equals one
             // fixed value. Rows are removed from the last index down to 0, so removing a row never
@@ -404,15 +404,15 @@ namespace kanban
             // does not touch the other tables.
             if ("李华".Equals(GlobalManager.UserName))
             {
-                int num13 = this.ds_CGDD.gh_stock_input_query.Count;
-                for (int k = num13 - 1; k > -1; k--)
+                int rowCount = this.ds_CGDD.gh_stock_input_query.Count;
+                for (int k = rowCount - 1; k > -1; k--)
                 {
-                    string str2 = string.Empty;
+                    string materialName = string.Empty;
                     if (!base.IsObjectNullOrEmpty(this.ds_CGDD.gh_stock_input_query.Rows[k]["gmc_t_name"]))
                     {
-                        str2 = this.ds_CGDD.gh_stock_input_query.Rows[k]["gmc_t_name"].ToString();
+                        materialName = this.ds_CGDD.gh_stock_input_query.Rows[k]["gmc_t_name"].ToString();
                     }
-                    if (!"瑞丽底线".Equals(str2))
+                    if (!"瑞丽底线".Equals(materialName))
                     {
                         this.ds_CGDD.gh_stock_input_query.Rows.RemoveAt(k);
                     }
@@ -428,55 +428,55 @@ namespace kanban
             this.order_material_totalTableAdapter.Fill(this.ds_CGDD.order_material_total, defaultStartTime, defaultEndTime);
             foreach (DataRow row3 in this.ds_CGDD.order_material_total.Rows)
             {
-                string str3 = string.Empty;
-                decimal num14 = 0M;
-                decimal num15 = 0M;
-                decimal num16 = 0M;
-                decimal num17 = 0M;
-                decimal num18 = 0M;
+                string materialType = string.Empty;
+                decimal machinePiece = 0M;
+                decimal machineNum = 0M;
+                decimal needlePiece = 0M;
+                decimal lineCount = 0M;
+                decimal materialCalNum = 0M;
                 if (!base.IsObjectNullOrEmpty(row3["gmc_t_type"]))
                 {
-                    str3 = row3["gmc_t_type"].ToString();
+                    materialType = row3["gmc_t_type"].ToString();
                 }
                 if (!base.IsObjectNullOrEmpty(row3["got_n_machinePiece"]))
                 {
-                    num14 = decimal.Parse(row3["got_n_machinePiece"].ToString());
+                    machinePiece = decimal.Parse(row3["got_n_machinePiece"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row3["got_n_machineNum"]))
                 {
-                    num15 = decimal.Parse(row3["got_n_machineNum"].ToString());
+                    machineNum = decimal.Parse(row3["got_n_machineNum"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row3["gpu_n_needlePiece"]))
                 {
-                    num16 = decimal.Parse(row3["gpu_n_needlePiece"].ToString());
+                    needlePiece = decimal.Parse(row3["gpu_n_needlePiece"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row3["gpu_n_interactivelLne"]))
                 {
-                    num17 = decimal.Parse(row3["gpu_n_interactivelLne"].ToString());
+                    lineCount = decimal.Parse(row3["gpu_n_interactivelLne"].ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(row3["MaterialCalNum"]))
                 {
-                    num18 = decimal.Parse(row3["MaterialCalNum"].ToString());
+                    materialCalNum = decimal.Parse(row3["MaterialCalNum"].ToString());
                 }
-                if (num17 > 0M)
+                if (lineCount > 0M)
                 {
-                    num16 /= num17;
+                    needlePiece /= lineCount;
                 }
-                decimal num19 = 0M;
+                decimal wasteNum = 0M;
                 // Type "表线": waste = needle count × 1.5 / 100 × machine pieces × machine count.
                 // For example, 200 needles over 2 lines give 100, then 1.5, and with 10 pieces × 4
                 // machines the waste is 60.
-                if ("表线".Equals(str3))
+                if ("表线".Equals(materialType))
                 {
-                    num19 = ((num16 * 1.5M)
-                        / 100M) * (num14 * num15);
+                    wasteNum = ((needlePiece * 1.5M)
+                        / 100M) * (machinePiece * machineNum);
                 }
-                else if ("底线".Equals(str3))
+                else if ("底线".Equals(materialType))
                 {
-                    num19 = num18 * ((1M / 0.7M) - 1M);
+                    wasteNum = materialCalNum * ((1M / 0.7M) - 1M);
                 }
-                row3["MaterialWasteNum"] = num19;
-                row3["MaterialTotalNum"] = num18 + num19;
+                row3["MaterialWasteNum"] = wasteNum;
+                row3["MaterialTotalNum"] = materialCalNum + wasteNum;
             }
             // Sample confirmation timing in whole or fractional days, filled only once an actual
             // finish date exists. For example, a sample sent on day 0, estimated for day 10 and
