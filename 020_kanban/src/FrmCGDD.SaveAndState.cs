@@ -119,23 +119,23 @@ namespace kanban
             for (int i = 0; i < this.gridView2.DataRowCount; i++)
             {
                 object rowCellValue = this.gridView2.GetRowCellValue(i, this.colgmc_a_id);
-                object obj3 = this.gridView2.GetRowCellValue(i, this.colgmc_t_code1);
-                object obj4 = this.gridView2.GetRowCellValue(i, this.colgmc_t_name1);
-                object obj5 = this.gridView2.GetRowCellValue(i, this.colgtm_a_id);
-                object obj6 = this.gridView2.GetRowCellValue(i, this.colgsd_d_num);
-                object obj7 = this.gridView2.GetRowCellValue(i, this.colgsd_da_todate);
-                object obj8 = this.gridView2.GetRowCellValue(i, this.colgci_a_id);
-                object obj9 = this.gridView2.GetRowCellValue(i, this.colgsd_d_price);
-                object obj10 = this.gridView2.GetRowCellValue(i, this.colgsd_n_reduce);
-                object obj11 = this.gridView2.GetRowCellValue(i, this.colgsd_n_increase);
+                object materialCode = this.gridView2.GetRowCellValue(i, this.colgmc_t_code1);
+                object materialName = this.gridView2.GetRowCellValue(i, this.colgmc_t_name1);
+                object tradeMode = this.gridView2.GetRowCellValue(i, this.colgtm_a_id);
+                object purchaseNum = this.gridView2.GetRowCellValue(i, this.colgsd_d_num);
+                object deliveryDate = this.gridView2.GetRowCellValue(i, this.colgsd_da_todate);
+                object currency = this.gridView2.GetRowCellValue(i, this.colgci_a_id);
+                object price = this.gridView2.GetRowCellValue(i, this.colgsd_d_price);
+                object reduce = this.gridView2.GetRowCellValue(i, this.colgsd_n_reduce);
+                object increase = this.gridView2.GetRowCellValue(i, this.colgsd_n_increase);
                 this.gridView5.GetRowCellValue(i, this.colgmc_a_id_change);
                 this.gridView5.GetRowCellValue(i, this.colgsd_n_changeNum);
-                object obj12 = this.gridView2.GetRowCellValue(i, this.colgsd_n_salePrice);
+                object salePrice = this.gridView2.GetRowCellValue(i, this.colgsd_n_salePrice);
                 object antime = this.gridView2.GetRowCellValue(i, this.colgpu_n_cost);
-                object obj13 = this.gridView2.GetRowCellValue(i, this.collink_god_a_id);
-                object obj14 = this.gridView2.GetRowCellValue(i, this.colgsd_t_changeOther_092);
+                object linkGodId = this.gridView2.GetRowCellValue(i, this.collink_god_a_id);
+                object requester = this.gridView2.GetRowCellValue(i, this.colgsd_t_changeOther_092);
                 // A line needs both a material id and a material name.
-                if (IsObjectNullOrEmpty(rowCellValue) || IsObjectNullOrEmpty(obj4))
+                if (IsObjectNullOrEmpty(rowCellValue) || IsObjectNullOrEmpty(materialName))
                 {
                     ShowWarninggMessage("材料不能为空");
                     return false;
@@ -144,25 +144,25 @@ namespace kanban
                 // entry read from the database the same way.
                 if (this.gsi_t_type_comboBoxEdit.Text.Contains("按单采购") && !list.Contains(rowCellValue.ToString()))
                 {
-                    ShowWarninggMessage(obj3.ToString() + "编号材料不在采购范围内");
+                    ShowWarninggMessage(materialCode.ToString() + "编号材料不在采购范围内");
                     return false;
                 }
-                if (IsObjectNullOrEmpty(obj5))
+                if (IsObjectNullOrEmpty(tradeMode))
                 {
                     ShowWarninggMessage("贸易方式不能为空");
                     return false;
                 }
-                if (IsObjectNullOrEmpty(obj14))
+                if (IsObjectNullOrEmpty(requester))
                 {
                     ShowWarninggMessage("请购人员不能为空");
                     return false;
                 }
-                if (IsObjectNullOrEmpty(obj6))
+                if (IsObjectNullOrEmpty(purchaseNum))
                 {
                     ShowWarninggMessage("采购数量不能为空");
                     return false;
                 }
-                if (IsObjectNullOrEmpty(obj7))
+                if (IsObjectNullOrEmpty(deliveryDate))
                 {
                     ShowWarninggMessage("交期不能为空");
                     return false;
@@ -170,56 +170,56 @@ namespace kanban
                 // The delivery date is measured from the header purchase date. It must be 0 to 90
                 // days later: the same day passes, and 91 days later fails. The cast needs the
                 // cell to hold a DateTime.
-                TimeSpan span = ((DateTime)obj7).Subtract(this.gsi_da_purchase_dateEdit.DateTime);
+                TimeSpan span = ((DateTime)deliveryDate).Subtract(this.gsi_da_purchase_dateEdit.DateTime);
                 if ((span.TotalDays < 0.0) || (span.TotalDays > 90.0))
                 {
                     ShowWarninggMessage("交期不在范围内");
                     return false;
                 }
-                if (IsObjectNullOrEmpty(obj8))
+                if (IsObjectNullOrEmpty(currency))
                 {
                     ShowWarninggMessage("币种不能为空");
                     return false;
                 }
-                if (IsObjectNullOrEmpty(obj9))
+                if (IsObjectNullOrEmpty(price))
                 {
                     ShowWarninggMessage("材料单价不能为空");
                     return false;
                 }
                 // The unit price is parsed with decimal.Parse, so text that is not numeric throws
                 // instead of showing a warning. The range 0 to 3000 is inclusive.
-                if ((decimal.Parse(obj9.ToString()) < 0M) || (decimal.Parse(obj9.ToString()) > 3000M))
+                if ((decimal.Parse(price.ToString()) < 0M) || (decimal.Parse(price.ToString()) > 3000M))
                 {
                     ShowWarninggMessage("材料单价必须在0-3000之间");
                     return false;
                 }
-                if (IsObjectNullOrEmpty(obj10))
+                if (IsObjectNullOrEmpty(reduce))
                 {
                     ShowWarninggMessage("短装不能为空");
                     return false;
                 }
                 // Short tolerance is stored as a negative fraction and must lie in [-0.3, 0]. The
                 // default -0.05 passes; -0.35 or +0.01 fail.
-                if ((decimal.Parse(obj10.ToString()) > 0M) || (decimal.Parse(obj10.ToString()) < -0.3M))
+                if ((decimal.Parse(reduce.ToString()) > 0M) || (decimal.Parse(reduce.ToString()) < -0.3M))
                 {
                     ShowWarninggMessage("短装不在范围内");
                     return false;
                 }
-                if (IsObjectNullOrEmpty(obj11))
+                if (IsObjectNullOrEmpty(increase))
                 {
                     ShowWarninggMessage("溢装不能为空");
                     return false;
                 }
                 // Over tolerance is a positive fraction and must lie in [0, 0.3]. The default 0.05
                 // passes.
-                if ((decimal.Parse(obj11.ToString()) < 0M) || (decimal.Parse(obj11.ToString()) > 0.3M))
+                if ((decimal.Parse(increase.ToString()) < 0M) || (decimal.Parse(increase.ToString()) > 0.3M))
                 {
                     ShowWarninggMessage("溢装不在范围内");
                     return false;
                 }
                 // A sale price of zero counts as empty. A non-zero sale price is required exactly
                 // when the type is 材料出售, and is forbidden for every other type.
-                if (IsObjectNullOrEmptyOrZero(obj12))
+                if (IsObjectNullOrEmptyOrZero(salePrice))
                 {
                     if ("材料出售".Equals(this.gsi_t_type_comboBoxEdit.Text))
                     {
@@ -236,7 +236,7 @@ namespace kanban
                 // check above has already run for this line.
                 if ("大货按单采购".Equals(this.gsi_t_type_comboBoxEdit.Text))
                 {
-                    if (IsObjectNullOrEmpty(obj13))
+                    if (IsObjectNullOrEmpty(linkGodId))
                     {
                         ShowWarninggMessage("大货ID不能为空");
                         return false;
@@ -245,7 +245,7 @@ namespace kanban
                     int godId;
                     // If the linked id is not an integer, or no detail row is found, str stays
                     // empty and the cost rule below applies.
-                    if (int.TryParse(obj13.ToString(), out godId))
+                    if (int.TryParse(linkGodId.ToString(), out godId))
                     {
                         DataSet set2 = GetDataSetFromDB("select god_a_id,god_t_order_type from gh_order_detail where god_a_id = " + godId.ToString(), "OrderDetail");
                         if ((set2.Tables["OrderDetail"].Rows.Count > 0) && !IsObjectNullOrEmpty(set2.Tables["OrderDetail"].Rows[0]["god_t_order_type"]))
@@ -257,7 +257,7 @@ namespace kanban
                     // be present and greater than zero.
                     if (!"配套网".Equals(str) && (IsObjectNullOrEmpty(antime) || (decimal.Parse(antime.ToString()) <= 0M)))
                     {
-                        ShowWarninggMessage(obj3.ToString() + "编号材料不在大货单" + obj13.ToString() + "采购范围内");
+                        ShowWarninggMessage(materialCode.ToString() + "编号材料不在大货单" + linkGodId.ToString() + "采购范围内");
                         return false;
                     }
                 }
@@ -444,8 +444,8 @@ namespace kanban
                         // -1.
                         int keyCode = -1;
                         // The currency cell is always filled with 1 for a newly picked material.
-                        int num2 = 1;
-                        decimal num3 = 0M;
+                        int currencyId = 1;
+                        decimal price = 0M;
                         string str = string.Empty;
                         if (!IsObjectNullOrEmpty(this.FormResults["gmc_a_id"]))
                         {
@@ -458,15 +458,15 @@ namespace kanban
                         {
                             if (!IsObjectNullOrEmpty(set.Tables["gh_material_catalogue"].Rows[0]["gmc_n_price"]))
                             {
-                                num3 = decimal.Parse(set.Tables["gh_material_catalogue"].Rows[0]["gmc_n_price"].ToString());
+                                price = decimal.Parse(set.Tables["gh_material_catalogue"].Rows[0]["gmc_n_price"].ToString());
                             }
                             if (!IsObjectNullOrEmpty(set.Tables["gh_material_catalogue"].Rows[0]["gmc_t_typeCode"]))
                             {
                                 str = set.Tables["gh_material_catalogue"].Rows[0]["gmc_t_typeCode"].ToString();
                             }
                         }
-                        int num4 = -1;
-                        int num5 = -1;
+                        int orderId = -1;
+                        int productId = -1;
                         // Finds the order header and product line that use this material under the
                         // header's order code. Only the first matching row is taken. Because of
                         // the filter on gh_prodc_used.gmc_a_id, only rows that do use the material
@@ -476,11 +476,11 @@ namespace kanban
                         {
                             if (!IsObjectNullOrEmpty(set2.Tables["OrderDetail"].Rows[0]["goi_a_id"]))
                             {
-                                num4 = int.Parse(set2.Tables["OrderDetail"].Rows[0]["goi_a_id"].ToString());
+                                orderId = int.Parse(set2.Tables["OrderDetail"].Rows[0]["goi_a_id"].ToString());
                             }
                             if (!IsObjectNullOrEmpty(set2.Tables["OrderDetail"].Rows[0]["gpl_a_id"]))
                             {
-                                num5 = int.Parse(set2.Tables["OrderDetail"].Rows[0]["gpl_a_id"].ToString());
+                                productId = int.Parse(set2.Tables["OrderDetail"].Rows[0]["gpl_a_id"].ToString());
                             }
                         }
                         this.gridView2.SetFocusedRowCellValue(this.colgmc_a_id, this.FormResults["gmc_a_id"]);
@@ -493,14 +493,14 @@ namespace kanban
                         this.gridView2.SetFocusedRowCellValue(this.colgmc_t_color, this.FormResults["gmc_t_color"]);
                         this.gridView2.SetFocusedRowCellValue(this.colgmc_t_unit, this.FormResults["gmc_t_unit"]);
                         this.gridView2.SetFocusedRowCellValue(this.colgtm_a_id, this.FormResults["gtm_a_id"]);
-                        this.gridView2.SetFocusedRowCellValue(this.colgci_a_id, num2);
-                        this.gridView2.SetFocusedRowCellValue(this.colgsd_d_price, num3);
+                        this.gridView2.SetFocusedRowCellValue(this.colgci_a_id, currencyId);
+                        this.gridView2.SetFocusedRowCellValue(this.colgsd_d_price, price);
                         // Default tolerances of -0.05 and 0.05 lie inside the ranges that
                         // IsRelationInputOk accepts.
                         this.gridView2.SetFocusedRowCellValue(this.colgsd_n_reduce, -0.05);
                         this.gridView2.SetFocusedRowCellValue(this.colgsd_n_increase, 0.05);
-                        this.gridView2.SetFocusedRowCellValue(this.colgoi_a_id1, num4);
-                        this.gridView2.SetFocusedRowCellValue(this.colgpl_a_id, num5);
+                        this.gridView2.SetFocusedRowCellValue(this.colgoi_a_id1, orderId);
+                        this.gridView2.SetFocusedRowCellValue(this.colgpl_a_id, productId);
 
                         // For factories other than RL, the requester is the current user. For RL,
                         // the requester is the gpma_t_updatePeople of the newest application
@@ -528,17 +528,17 @@ namespace kanban
                         // 90-day check.
                         if (!IsObjectNullOrEmpty(this.gsi_da_purchase_dateEdit.Text))
                         {
-                            string str2 = string.Empty;
+                            string materialType = string.Empty;
                             if (!IsObjectNullOrEmpty(this.FormResults["gmt_t_name"]))
                             {
-                                str2 = this.FormResults["gmt_t_name"].ToString();
+                                materialType = this.FormResults["gmt_t_name"].ToString();
                             }
                             this.gridView2.SetFocusedRowCellValue(this.colgsd_da_todate, this.gsi_da_purchase_dateEdit.DateTime.AddDays(7.0));
-                            if ("表线".Equals(str2))
+                            if ("表线".Equals(materialType))
                             {
                                 this.gridView2.SetFocusedRowCellValue(this.colgsd_da_todate, this.gsi_da_purchase_dateEdit.DateTime.AddDays(10.0));
                             }
-                            else if ("底布".Equals(str2))
+                            else if ("底布".Equals(materialType))
                             {
                                 this.gridView2.SetFocusedRowCellValue(this.colgsd_da_todate, this.gsi_da_purchase_dateEdit.DateTime.AddDays(15.0));
                             }
