@@ -49,8 +49,8 @@ namespace kanban
             else
             {
                 int num = -1;
-                decimal num2 = new decimal(0);
-                decimal num3 = new decimal(0);
+                decimal distributedMoney = new decimal(0);
+                decimal undistributedMoney = new decimal(0);
                 DateTime time = new DateTime(1901, 1, 1);
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id)))
                 {
@@ -58,17 +58,17 @@ namespace kanban
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgcd_n_money1)))
                 {
-                    num2 = decimal.Parse(this.gridView5.GetFocusedRowCellValue(this.colgcd_n_money1).ToString());
+                    distributedMoney = decimal.Parse(this.gridView5.GetFocusedRowCellValue(this.colgcd_n_money1).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colUnDistributionMoney)))
                 {
-                    num3 = decimal.Parse(this.gridView5.GetFocusedRowCellValue(this.colUnDistributionMoney).ToString());
+                    undistributedMoney = decimal.Parse(this.gridView5.GetFocusedRowCellValue(this.colUnDistributionMoney).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgcr_d_receipt)))
                 {
                     time = (DateTime)this.gridView5.GetFocusedRowCellValue(this.colgcr_d_receipt);
                 }
-                int num4 = -1;
+                int orderId = -1;
                 string empty = string.Empty;
                 if (base.IsObjectNullOrEmpty(this.gpod_t_invoiceNumber_comboBoxEdit.Text))
                 {
@@ -81,7 +81,7 @@ namespace kanban
                     {
                         if (!base.IsObjectNullOrEmpty(dataSetFromDB.Tables["OrderInfo"].Rows[0]["goi_a_id"]))
                         {
-                            num4 = int.Parse(dataSetFromDB.Tables["OrderInfo"].Rows[0]["goi_a_id"].ToString());
+                            orderId = int.Parse(dataSetFromDB.Tables["OrderInfo"].Rows[0]["goi_a_id"].ToString());
                         }
                         if (!base.IsObjectNullOrEmpty(dataSetFromDB.Tables["OrderInfo"].Rows[0]["gpod_t_principal"]))
                         {
@@ -115,7 +115,7 @@ namespace kanban
                     {
                         base.ShowWarninggMessage("分配金额必须大于0");
                     }
-                    else if (decimal.Parse(this.gcd_n_money_textEdit.Text) > num3)
+                    else if (decimal.Parse(this.gcd_n_money_textEdit.Text) > undistributedMoney)
                     {
                         base.ShowWarninggMessage("分配金额超出了待分配金额");
                     }
@@ -125,56 +125,56 @@ namespace kanban
                     }
                     else
                     {
-                        base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_cash_distribution(gcr_a_id,gcd_d_distribution,goi_a_id,goi_t_code,gcd_n_money,gcd_t_remark,gcd_t_updatePeople,gcd_d_update) values('", num, "',convert(varchar(100),getDate(),23),'", num4, "','", EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text), "','", this.gcd_n_money_textEdit.Text, "','", EscapeSqlText(this.gcd_t_remark_textEdit.Text), "','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
-                        int num5 = -1;
+                        base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_cash_distribution(gcr_a_id,gcd_d_distribution,goi_a_id,goi_t_code,gcd_n_money,gcd_t_remark,gcd_t_updatePeople,gcd_d_update) values('", num, "',convert(varchar(100),getDate(),23),'", orderId, "','", EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text), "','", this.gcd_n_money_textEdit.Text, "','", EscapeSqlText(this.gcd_t_remark_textEdit.Text), "','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
+                        int cashDistributionId = -1;
                         DataSet dataSetFromDB2 = this.GetDataSetFromDB("select top 1 gcd_a_id from gh_cash_distribution where gcr_a_id = " + num + " and goi_t_code = '" + EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text) + "' and gcd_t_updatePeople = '" + EscapeSqlText(GlobalManager.UserName) + "' order by gcd_a_id desc", "CashDistribution");
                         if ((dataSetFromDB2.Tables["CashDistribution"].Rows.Count > 0) && !base.IsObjectNullOrEmpty(dataSetFromDB2.Tables["CashDistribution"].Rows[0]["gcd_a_id"]))
                         {
-                            num5 = int.Parse(dataSetFromDB2.Tables["CashDistribution"].Rows[0]["gcd_a_id"].ToString());
+                            cashDistributionId = int.Parse(dataSetFromDB2.Tables["CashDistribution"].Rows[0]["gcd_a_id"].ToString());
                         }
                         DataSet set3 = this.GetDataSetFromDB("select gpod_a_id,gpod_d_outcomeMeter,gpod_n_reduceMoney,gpod_n_cashMoney,god_d_price from gh_product_outcomedetail left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_product_outcomedetail.goi_a_id and gh_order_detail.gpl_a_id = gh_product_outcomedetail.gpl_a_id where gh_product_outcomedetail.gpod_t_invoiceNumber = '" + EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text) + "'", "ProductOutcome");
-                        decimal num6 = decimal.Parse(this.gcd_n_money_textEdit.Text);
+                        decimal remainingMoney = decimal.Parse(this.gcd_n_money_textEdit.Text);
                         foreach (DataRow row in set3.Tables["ProductOutcome"].Rows)
                         {
-                            int num7 = -1;
-                            decimal num8 = new decimal(0);
-                            decimal num9 = new decimal(0);
-                            decimal num10 = new decimal(0);
-                            decimal num11 = new decimal(0);
+                            int outcomeDetailId = -1;
+                            decimal outcomeMeter = new decimal(0);
+                            decimal reduceMoney = new decimal(0);
+                            decimal cashMoney = new decimal(0);
+                            decimal price = new decimal(0);
                             if (!base.IsObjectNullOrEmpty(row["gpod_a_id"]))
                             {
-                                num7 = int.Parse(row["gpod_a_id"].ToString());
+                                outcomeDetailId = int.Parse(row["gpod_a_id"].ToString());
                             }
                             if (!base.IsObjectNullOrEmpty(row["gpod_d_outcomeMeter"]))
                             {
-                                num8 = decimal.Parse(row["gpod_d_outcomeMeter"].ToString());
+                                outcomeMeter = decimal.Parse(row["gpod_d_outcomeMeter"].ToString());
                             }
                             if (!base.IsObjectNullOrEmpty(row["gpod_n_reduceMoney"]))
                             {
-                                num9 = decimal.Parse(row["gpod_n_reduceMoney"].ToString());
+                                reduceMoney = decimal.Parse(row["gpod_n_reduceMoney"].ToString());
                             }
                             if (!base.IsObjectNullOrEmpty(row["gpod_n_cashMoney"]))
                             {
-                                num10 = decimal.Parse(row["gpod_n_cashMoney"].ToString());
+                                cashMoney = decimal.Parse(row["gpod_n_cashMoney"].ToString());
                             }
                             if (!base.IsObjectNullOrEmpty(row["god_d_price"]))
                             {
-                                num11 = decimal.Parse(row["god_d_price"].ToString());
+                                price = decimal.Parse(row["god_d_price"].ToString());
                             }
-                            decimal num12 = (((num8 * num11) - num9) - num10);
-                            if (num12 > new decimal(0))
+                            decimal allocatedMoney = (((outcomeMeter * price) - reduceMoney) - cashMoney);
+                            if (allocatedMoney > new decimal(0))
                             {
-                                if (num6 < num12)
+                                if (remainingMoney < allocatedMoney)
                                 {
-                                    num12 = num6;
+                                    allocatedMoney = remainingMoney;
                                 }
-                                if (num12 > new decimal(0))
+                                if (allocatedMoney > new decimal(0))
                                 {
-                                    base.ExecuteUpdate(string.Concat(new object[] { "update gh_product_outcomedetail set gcr_a_id  = ", num, ",gcd_a_id = ", num5, ",gpod_n_cashMoney = '", (num10 + num12), "',gpod_t_cashPeople = '", EscapeSqlText(GlobalManager.UserName), "',gpod_d_cashTime = '", time.ToString("yyyy-MM-dd"), "' where gpod_a_id = ", num7 }));
-                                    base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_outcomedetail_cash(gpod_a_id,gcr_a_id,gcd_a_id,goc_d_distribution,goc_n_money,goc_t_remark,goc_t_updatePeople,goc_d_update) values(", num7, ",", num, ",", num5, ",getDate(),'", num12, "','','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
+                                    base.ExecuteUpdate(string.Concat(new object[] { "update gh_product_outcomedetail set gcr_a_id  = ", num, ",gcd_a_id = ", cashDistributionId, ",gpod_n_cashMoney = '", (cashMoney + allocatedMoney), "',gpod_t_cashPeople = '", EscapeSqlText(GlobalManager.UserName), "',gpod_d_cashTime = '", time.ToString("yyyy-MM-dd"), "' where gpod_a_id = ", outcomeDetailId }));
+                                    base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_outcomedetail_cash(gpod_a_id,gcr_a_id,gcd_a_id,goc_d_distribution,goc_n_money,goc_t_remark,goc_t_updatePeople,goc_d_update) values(", outcomeDetailId, ",", num, ",", cashDistributionId, ",getDate(),'", allocatedMoney, "','','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
                                 }
-                                num6 -= num12;
-                                if (num6 <= new decimal(0))
+                                remainingMoney -= allocatedMoney;
+                                if (remainingMoney <= new decimal(0))
                                 {
                                     break;
                                 }
@@ -182,8 +182,8 @@ namespace kanban
                         }
                         base.ExecuteUpdate("update gh_cash_receipt set goi_t_principal = '" + EscapeSqlText(empty) + "' where gcr_a_id = " + num);
                         this.gridView5.SetFocusedRowCellValue(this.colgoi_t_principal2, empty);
-                        this.gridView5.SetFocusedRowCellValue(this.colgcd_n_money1, num2 + decimal.Parse(this.gcd_n_money_textEdit.Text));
-                        this.gridView5.SetFocusedRowCellValue(this.colUnDistributionMoney, num3 - decimal.Parse(this.gcd_n_money_textEdit.Text));
+                        this.gridView5.SetFocusedRowCellValue(this.colgcd_n_money1, distributedMoney + decimal.Parse(this.gcd_n_money_textEdit.Text));
+                        this.gridView5.SetFocusedRowCellValue(this.colUnDistributionMoney, undistributedMoney - decimal.Parse(this.gcd_n_money_textEdit.Text));
                         this.gridView5_FocusedRowChanged(null, null);
                         this.gridView1_FocusedRowChanged(null, null);
                         base.ShowMessage("分配金额成功");
@@ -210,8 +210,8 @@ namespace kanban
                 int num = -1;
                 string str = string.Empty;
                 DateTime time = new DateTime(1901, 1, 1);
-                int num4 = -1;
-                decimal num5 = new decimal(0);
+                int outcomeDetailId = -1;
+                decimal cashRecordMoney = new decimal(0);
                 if (!base.IsObjectNullOrEmpty(this.gridView7.GetFocusedRowCellValue(this.colgoc_a_id)))
                 {
                     num = int.Parse(this.gridView7.GetFocusedRowCellValue(this.colgoc_a_id).ToString());
@@ -226,11 +226,11 @@ namespace kanban
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView7.GetFocusedRowCellValue(this.colgpod_a_id1)))
                 {
-                    num4 = int.Parse(this.gridView7.GetFocusedRowCellValue(this.colgpod_a_id1).ToString());
+                    outcomeDetailId = int.Parse(this.gridView7.GetFocusedRowCellValue(this.colgpod_a_id1).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView7.GetFocusedRowCellValue(this.colgoc_n_money)))
                 {
-                    num5 = decimal.Parse(this.gridView7.GetFocusedRowCellValue(this.colgoc_n_money).ToString());
+                    cashRecordMoney = decimal.Parse(this.gridView7.GetFocusedRowCellValue(this.colgoc_n_money).ToString());
                 }
                 if ((13 != int.Parse(GlobalManager.BranchCode)) && !"Admin".Equals(GlobalManager.UserName))
                 {
@@ -242,14 +242,14 @@ namespace kanban
                 }
                 else
                 {
-                    decimal num6 = new decimal(0);
-                    DataSet dataSetFromDB = this.GetDataSetFromDB("select gpod_a_id,gpod_n_cashMoney from gh_product_outcomedetail where gpod_a_id = " + num4, "OutcomeDetail");
+                    decimal detailCashMoney = new decimal(0);
+                    DataSet dataSetFromDB = this.GetDataSetFromDB("select gpod_a_id,gpod_n_cashMoney from gh_product_outcomedetail where gpod_a_id = " + outcomeDetailId, "OutcomeDetail");
                     if ((dataSetFromDB.Tables["OutcomeDetail"].Rows.Count > 0) && !base.IsObjectNullOrEmpty(dataSetFromDB.Tables["OutcomeDetail"].Rows[0]["gpod_n_cashMoney"]))
                     {
-                        num6 = decimal.Parse(dataSetFromDB.Tables["OutcomeDetail"].Rows[0]["gpod_n_cashMoney"].ToString());
+                        detailCashMoney = decimal.Parse(dataSetFromDB.Tables["OutcomeDetail"].Rows[0]["gpod_n_cashMoney"].ToString());
                     }
                     base.ExecuteUpdate("delete from gh_outcomedetail_cash where goc_a_id = " + num);
-                    base.ExecuteUpdate("update gh_product_outcomedetail set gpod_n_cashMoney = '" + (num6 - num5) + "' where gpod_a_id = " + num4);
+                    base.ExecuteUpdate("update gh_product_outcomedetail set gpod_n_cashMoney = '" + (detailCashMoney - cashRecordMoney) + "' where gpod_a_id = " + outcomeDetailId);
                     int focusedRowHandle = this.gridView1.FocusedRowHandle;
                     base.FreshListPageData();
                     this.gridView1.FocusedRowHandle = focusedRowHandle;
