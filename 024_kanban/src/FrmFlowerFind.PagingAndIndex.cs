@@ -377,18 +377,18 @@ namespace kanban
 
 
                 int index = 0;
-                foreach (string str3 in strArray)
+                foreach (string namePart in strArray)
                 {
-                    if (!this.IsObjectNullOrEmpty(str3))
+                    if (!this.IsObjectNullOrEmpty(namePart))
                     {
                         if (index == 0)
                         {
-                            flowerCode = str3;
+                            flowerCode = namePart;
                             index++;
                         }
                         else if (index == 1)
                         {
-                            flowerColor = str3;
+                            flowerColor = namePart;
                         }
                     }
                 }
@@ -482,75 +482,75 @@ namespace kanban
                     // All spaces are removed, then a slash splits code from colours, e.g. "A 123 /
                     // COL12" gives code A123 and colour text COL12.
                     string[] strArray2 = str.Replace(" ", "").Split(new char[] { '/' });
-                    string str2 = string.Empty;
-                    string str3 = string.Empty;
+                    string inputCode = string.Empty;
+                    string colorText = string.Empty;
                     if (strArray2.Length > 0)
                     {
-                        str2 = strArray2[0];
+                        inputCode = strArray2[0];
                     }
                     if (strArray2.Length > 1)
                     {
                         // After COL is removed each remaining character is a separate colour, e.g.
                         // COL12 gives colours 1 and 2.
-                        str3 = strArray2[1].Replace("COL", "");
+                        colorText = strArray2[1].Replace("COL", "");
                     }
-                    if (!this.IsObjectNullOrEmpty(str2))
+                    if (!this.IsObjectNullOrEmpty(inputCode))
                     {
                         // The company code column is the default, which 本司号 also uses; each agent
                         // name in the find type selects one of the proxy code columns 01 to 11.
-                        string str4 = "gsl_t_code = '" + EscapeSqlValue(str2) + "'";
+                        string codeCondition = "gsl_t_code = '" + EscapeSqlValue(inputCode) + "'";
                         if ("本司号".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_code = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_code = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         if ("英国".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_01 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_01 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("德国".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_02 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_02 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("法国".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_03 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_03 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("美国".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_04 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_04 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("意大利".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_05 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_05 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("德国成衣".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_06 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_06 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("黎巴嫩成衣".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_07 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_07 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("美国成衣".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_08 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_08 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("西班牙成衣".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_09 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_09 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("西班牙内衣".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_10 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_10 = '" + EscapeSqlValue(inputCode) + "'";
                         }
                         else if ("意大利成衣".Equals(this.comboBoxEdit_findType.Text))
                         {
-                            str4 = "gsl_t_proxyCode_11 = '" + EscapeSqlValue(str2) + "'";
+                            codeCondition = "gsl_t_proxyCode_11 = '" + EscapeSqlValue(inputCode) + "'";
                         }
 
                         // Only the first matching sample is used; its company code is collected
                         // once even when several entries resolve to it.
-                        DataSet set2 = this.GetDataSetFromDB("select gsl_a_id,gsl_t_code from gh_sample_list where " + str4, "SampleList");
+                        DataSet set2 = this.GetDataSetFromDB("select gsl_a_id,gsl_t_code from gh_sample_list where " + codeCondition, "SampleList");
                         if (set2.Tables["SampleList"].Rows.Count > 0)
                         {
                             if (!this.IsObjectNullOrEmpty(set2.Tables["SampleList"].Rows[0]["gsl_t_code"]) && !this.gslCodeFindList.Contains(set2.Tables["SampleList"].Rows[0]["gsl_t_code"].ToString()))
@@ -559,11 +559,11 @@ namespace kanban
                             }
                             // An entry without colours adds no FlowerColor rows for its pattern,
                             // which later lets every colour of that pattern through.
-                            for (int i = 0; i < str3.Length; i++)
+                            for (int i = 0; i < colorText.Length; i++)
                             {
                                 DataRow row = set.Tables["FlowerColor"].NewRow();
                                 row["Flower"] = set2.Tables["SampleList"].Rows[0]["gsl_t_code"].ToString();
-                                row["Color"] = str3.Substring(i, 1).ToUpper();
+                                row["Color"] = colorText.Substring(i, 1).ToUpper();
                                 set.Tables["FlowerColor"].Rows.Add(row);
                             }
                         }
@@ -571,7 +571,7 @@ namespace kanban
                         {
                             // One unknown code stops the whole search with a warning before the
                             // display table is refilled, so the grid keeps its previous cards.
-                            this.ShowWarninggMessage(str2 + "在系统中不存在");
+                            this.ShowWarninggMessage(inputCode + "在系统中不存在");
                             return;
                         }
                     }
