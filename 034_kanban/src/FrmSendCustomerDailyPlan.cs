@@ -217,13 +217,13 @@ namespace kanban
 			foreach (DataRow dataRow in this.listDataSource_2.Tables[0].Rows)
 			{
 				decimal num = GlobalManager.PNumber(dataRow["DailyProductOutcomeNum"]);
-				decimal num2 = GlobalManager.PNumber(dataRow["ProductOutcomeNum"]);
+				decimal productOutcomeNum = GlobalManager.PNumber(dataRow["ProductOutcomeNum"]);
 				// Values of zero or below are set to DBNull so the cell shows empty instead of 0.
 				if (num <= 0m)
 				{
 					dataRow["DailyProductOutcomeNum"] = DBNull.Value;
 				}
-				if (num2 <= 0m)
+				if (productOutcomeNum <= 0m)
 				{
 					dataRow["ProductOutcomeNum"] = DBNull.Value;
 				}
@@ -243,24 +243,24 @@ namespace kanban
 			for (int num = listDataSource.Tables[0].Rows.Count - 1; num >= 0; num--)
 			{
 				DataRow dataRow = listDataSource.Tables[0].Rows[num];
-				decimal num2 = GlobalManager.PNumber(dataRow["got_n_produceNum"]);
-				decimal num3 = GlobalManager.PNumber(dataRow["gbp_n_produceFan"]);
-				decimal num4 = GlobalManager.PNumber(dataRow["ArrangeSendFan"]);
-				decimal num5 = GlobalManager.PNumber(dataRow["ArrangeReceiveFan"]);
+				decimal produceNum = GlobalManager.PNumber(dataRow["got_n_produceNum"]);
+				decimal produceFan = GlobalManager.PNumber(dataRow["gbp_n_produceFan"]);
+				decimal arrangeSendFan = GlobalManager.PNumber(dataRow["ArrangeSendFan"]);
+				decimal arrangeReceiveFan = GlobalManager.PNumber(dataRow["ArrangeReceiveFan"]);
 				// Caps the produced figure at the process count. For example, a process count of
 				// 20 and 23 produced shows 20, and the green test in gridView1_CustomDrawCell
 				// still passes.
-				if (num2 < num3)
+				if (produceNum < produceFan)
 				{
-					dataRow["gbp_n_produceFan"] = num2;
+					dataRow["gbp_n_produceFan"] = produceNum;
 				}
 				// Zero counts are blanked so that lines with no send or receive records show an
 				// empty cell.
-				if (num4 == 0m)
+				if (arrangeSendFan == 0m)
 				{
 					dataRow["ArrangeSendFan"] = DBNull.Value;
 				}
-				if (num5 == 0m)
+				if (arrangeReceiveFan == 0m)
 				{
 					dataRow["ArrangeReceiveFan"] = DBNull.Value;
 				}
@@ -324,16 +324,16 @@ namespace kanban
 			if (e.RowHandle > -1 && (e.Column == colgbp_n_produceFan || e.Column == colgpod_d_outcomeMeter || e.Column == colArrangeSendFan || e.Column == colArrangeReceiveFan))
 			{
 				decimal num = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgot_n_produceNum));
-				decimal num2 = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgbp_n_produceFan));
-				decimal num3 = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgod_d_num));
-				decimal num4 = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgpod_d_outcomeMeter));
-				decimal num5 = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colArrangeSendFan));
-				decimal num6 = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colArrangeReceiveFan));
+				decimal produceFan = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgbp_n_produceFan));
+				decimal orderNum = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgod_d_num));
+				decimal outcomeMeter = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgpod_d_outcomeMeter));
+				decimal arrangeSendFan = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colArrangeSendFan));
+				decimal arrangeReceiveFan = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colArrangeReceiveFan));
 				if (e.Column == colgbp_n_produceFan)
 				{
 					// Green when less than one unit of process count is left. For example, 20
 					// planned and 19.5 produced leaves 0.5, so the cell is green.
-					if (num - num2 < 1m && num2 > 0m)
+					if (num - produceFan < 1m && produceFan > 0m)
 					{
 						e.Appearance.BackColor = Color.Lime;
 					}
@@ -342,7 +342,7 @@ namespace kanban
 				{
 					// Green when shipped meters reach 80 percent of the order quantity. For an
 					// order of 1000, 800 is green and 799 is not.
-					if (num3 * 0.8m <= num4 && num4 > 0m)
+					if (orderNum * 0.8m <= outcomeMeter && outcomeMeter > 0m)
 					{
 						e.Appearance.BackColor = Color.Lime;
 					}
@@ -350,12 +350,12 @@ namespace kanban
 				else if (e.Column == colArrangeSendFan)
 				{
 					// Green when the send count has caught up with the produced count.
-					if (num2 <= num5 && num5 > 0m)
+					if (produceFan <= arrangeSendFan && arrangeSendFan > 0m)
 					{
 						e.Appearance.BackColor = Color.Lime;
 					}
 				}
-				else if (e.Column == colArrangeReceiveFan && num5 <= num6 && num6 > 0m)
+				else if (e.Column == colArrangeReceiveFan && arrangeSendFan <= arrangeReceiveFan && arrangeReceiveFan > 0m)
 				{
 					// Green when the receive count has caught up with the send count.
 					e.Appearance.BackColor = Color.Lime;
@@ -371,19 +371,19 @@ namespace kanban
 				return;
 			}
 			decimal num = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colgdp_n_planNum_2));
-			decimal num2 = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colDailyProductOutcomeNum_2));
-			decimal num3 = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colgod_d_num_2));
-			decimal num4 = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colProductOutcomeNum_2));
+			decimal dailyProductOutcomeNum = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colDailyProductOutcomeNum_2));
+			decimal orderNum = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colgod_d_num_2));
+			decimal productOutcomeNum = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colProductOutcomeNum_2));
 			if (e.Column == colDailyProductOutcomeNum_2)
 			{
 				// Green when the outcome on the plan date meets the planned quantity. For example,
 				// a plan of 50 with 50 shipped that day is green.
-				if (num <= num2 && num2 > 0m)
+				if (num <= dailyProductOutcomeNum && dailyProductOutcomeNum > 0m)
 				{
 					e.Appearance.BackColor = Color.Lime;
 				}
 			}
-			else if (e.Column == colProductOutcomeNum_2 && num3 * 0.8m <= num4 && num4 > 0m)
+			else if (e.Column == colProductOutcomeNum_2 && orderNum * 0.8m <= productOutcomeNum && productOutcomeNum > 0m)
 			{
 				// Uses the same 80 percent of order quantity rule as the order grid.
 				e.Appearance.BackColor = Color.Lime;
@@ -431,12 +431,12 @@ namespace kanban
 					// The three ids tie the new plan to the focused order line and are what
 					// FreshPlanData joins on.
 					int num = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgod_a_id));
-					int num2 = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgoi_a_id));
-					int num3 = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgpl_a_id));
+					int orderId = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgoi_a_id));
+					int productId = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgpl_a_id));
 					// The plan type literal matches the filter in FreshPlanData, so the new row
 					// appears whenever its date falls within the current range. The update time
 					// comes from the database server's getDate().
-					GlobalManager.ExecuteUpdate("insert into gh_daily_plan(gdp_t_planType,gdp_d_plan,gdp_t_destination,gdp_t_updatePeople,gdp_d_updateTime,god_a_id,goi_a_id,gpl_a_id,gdp_n_planNum,gdp_t_remark) values('成品出货计划','" + gdp_d_plan_dateEdit.DateTime.ToString("yyyy-MM-dd") + "','" + SqlText(gdp_t_destination_comboBoxEdit.Text) + "','" + SqlText(GlobalManager.UserName) + "',getDate()," + num + ",'" + num2 + "','" + num3 + "','" + SqlText(gdp_n_planNum_textEdit.Text) + "','" + SqlText(gdp_t_remark_textEdit.Text) + "')");
+					GlobalManager.ExecuteUpdate("insert into gh_daily_plan(gdp_t_planType,gdp_d_plan,gdp_t_destination,gdp_t_updatePeople,gdp_d_updateTime,god_a_id,goi_a_id,gpl_a_id,gdp_n_planNum,gdp_t_remark) values('成品出货计划','" + gdp_d_plan_dateEdit.DateTime.ToString("yyyy-MM-dd") + "','" + SqlText(gdp_t_destination_comboBoxEdit.Text) + "','" + SqlText(GlobalManager.UserName) + "',getDate()," + num + ",'" + orderId + "','" + productId + "','" + SqlText(gdp_n_planNum_textEdit.Text) + "','" + SqlText(gdp_t_remark_textEdit.Text) + "')");
 					FreshPlanData();
 					GlobalManager.ShowMessage("录入成功");
 					// Clears quantity and remark but keeps date and destination, so several lines
@@ -456,9 +456,9 @@ namespace kanban
 				// 812.35 gives 187.65, which becomes 187.6. The destination is prefilled with the
 				// order's customer code.
 				decimal num = GlobalManager.PNumber(gridView1.GetFocusedRowCellValue(colgod_d_num));
-				decimal num2 = GlobalManager.PNumber(gridView1.GetFocusedRowCellValue(colgpod_d_outcomeMeter));
+				decimal outcomeMeter = GlobalManager.PNumber(gridView1.GetFocusedRowCellValue(colgpod_d_outcomeMeter));
 				string text = GlobalManager.PStr(gridView1.GetFocusedRowCellValue(colgcl_t_code));
-				gdp_n_planNum_textEdit.Text = decimal.Round(num - num2, 1).ToString();
+				gdp_n_planNum_textEdit.Text = decimal.Round(num - outcomeMeter, 1).ToString();
 				gdp_t_destination_comboBoxEdit.Text = text;
 			}
 		}
