@@ -345,9 +345,9 @@ namespace kanban
                 decimal totalWeight = new decimal(0);
                 decimal weight = new decimal(0);
                 decimal packageNum = new decimal(0);
-                decimal num1 = new decimal(0);
+                decimal totalNum = new decimal(0);
                 decimal defects1 = new decimal(0);
-                decimal num2 = new decimal(0);
+                decimal netNum = new decimal(0);
 
                 // Box-wide figures come from the stored box record, not from the per-roll sums
                 // above. If no record matches, every figure stays 0 and the size stays empty.
@@ -376,7 +376,7 @@ namespace kanban
                     }
                     if (!IsObjectNullOrEmpty(product["gpib_n_totalNum"]))
                     {
-                        num1 = decimal.Parse(product["gpib_n_totalNum"].ToString());
+                        totalNum = decimal.Parse(product["gpib_n_totalNum"].ToString());
                     }
                     if (!IsObjectNullOrEmpty(product["gpib_n_badpoint"]))
                     {
@@ -384,28 +384,28 @@ namespace kanban
                     }
                     if (!IsObjectNullOrEmpty(product["gpib_n_num"]))
                     {
-                        num2 = decimal.Parse(product["gpib_n_num"].ToString());
+                        netNum = decimal.Parse(product["gpib_n_num"].ToString());
                     }
                 }
 
                 // Same unit rules as the per-roll quantities, driven by the unit of the last roll
                 // processed in the group loop.
-                string num1Str = decimal.Round(num1, 1).ToString() + "M/" + decimal.Round(num1 / (Convert.ToDecimal(0.9144)), 1).ToString() + "Y";
-                string num2Str = decimal.Round(num2, 1).ToString() + "M/" + decimal.Round(num2 / (Convert.ToDecimal(0.9144)), 1).ToString() + "Y";
+                string totalNumStr = decimal.Round(totalNum, 1).ToString() + "M/" + decimal.Round(totalNum / (Convert.ToDecimal(0.9144)), 1).ToString() + "Y";
+                string netNumStr = decimal.Round(netNum, 1).ToString() + "M/" + decimal.Round(netNum / (Convert.ToDecimal(0.9144)), 1).ToString() + "Y";
                 if (gpl_t_unit.Contains("码"))
                 {
-                    num1Str = decimal.Round(num1 * (Convert.ToDecimal(0.9144)), 1).ToString() + "M/" + decimal.Round(num1, 1).ToString() + "Y";
-                    num2Str = decimal.Round(num2 * (Convert.ToDecimal(0.9144)), 1).ToString() + "M/" + decimal.Round(num2, 1).ToString() + "Y";
+                    totalNumStr = decimal.Round(totalNum * (Convert.ToDecimal(0.9144)), 1).ToString() + "M/" + decimal.Round(totalNum, 1).ToString() + "Y";
+                    netNumStr = decimal.Round(netNum * (Convert.ToDecimal(0.9144)), 1).ToString() + "M/" + decimal.Round(netNum, 1).ToString() + "Y";
                 }
                 else if (gpl_t_unit.Contains("朵"))
                 {
-                    num1Str = decimal.Round(num1, 0).ToString() + "Pc";
-                    num2Str = decimal.Round(num2, 0).ToString() + "Pc";
+                    totalNumStr = decimal.Round(totalNum, 0).ToString() + "Pc";
+                    netNumStr = decimal.Round(netNum, 0).ToString() + "Pc";
                 }
                 else if (gpl_t_unit.Contains("对"))
                 {
-                    num1Str = decimal.Round(num1, 0).ToString() + "Pair";
-                    num2Str = decimal.Round(num2, 0).ToString() + "Pair";
+                    totalNumStr = decimal.Round(totalNum, 0).ToString() + "Pair";
+                    netNumStr = decimal.Round(netNum, 0).ToString() + "Pair";
                 }
                 // Two totals rows are built, each with four two-column merged cells; columns 9 and
                 // 10 are not merged on these rows.
@@ -429,8 +429,8 @@ namespace kanban
                 // The first totals row shows the piece count, gross and net quantity and defects;
                 // the second leaves columns 1 to 2 empty and shows the weights and carton size.
                 excelManager.GetCell((5 * a1 + a2 + 5 + 2), 1).Value2 = "Total: " + decimal.Round(packageNum, 0).ToString() + "pcs";
-                excelManager.GetCell((5 * a1 + a2 + 5 + 2), 3).Value2 = "QTY: " + num1Str;
-                excelManager.GetCell((5 * a1 + a2 + 5 + 2), 5).Value2 = "Net QTY: " + num2Str;
+                excelManager.GetCell((5 * a1 + a2 + 5 + 2), 3).Value2 = "QTY: " + totalNumStr;
+                excelManager.GetCell((5 * a1 + a2 + 5 + 2), 5).Value2 = "Net QTY: " + netNumStr;
                 excelManager.GetCell((5 * a1 + a2 + 5 + 2), 7).Value2 = "Defects: " + decimal.Round(defects1, 0).ToString();
 
                 // The weights are the values stored by the gross-weight editor below, rounded to
@@ -562,27 +562,27 @@ namespace kanban
                 string[] tempNum = gpib_t_boxType.Split('|');
                 string[] tempNum1 = gpib_t_paperType.Split('|');
                 decimal gpip_t_totalWeight = decimal.Parse(gpib_n_totalWeight_textEdit.Text);
-                decimal num1 = new decimal(0);
-                decimal num2 = new decimal(0);
-                // num1 is the weight of one carton; num2 is the board weight per roll before it is
+                decimal cartonWeight = new decimal(0);
+                decimal boardWeight = new decimal(0);
+                // cartonWeight is the weight of one carton; boardWeight is the board weight per roll before it is
                 // multiplied below.
                 if (tempNum.Length >= 2 && !IsObjectNullOrEmpty(tempNum[1].Replace("KG", "").Replace(" ", "")))
                 {
-                    num1 = decimal.Parse(tempNum[1].Replace("KG", "").Replace(" ", ""));
+                    cartonWeight = decimal.Parse(tempNum[1].Replace("KG", "").Replace(" ", ""));
                 }
                 if (tempNum1.Length >= 2 && !IsObjectNullOrEmpty(tempNum1[1].Replace("KG", "").Replace(" ", "")))
                 {
-                    num2 = decimal.Parse(tempNum1[1].Replace("KG", "").Replace(" ", ""));
+                    boardWeight = decimal.Parse(tempNum1[1].Replace("KG", "").Replace(" ", ""));
                 }
                 // The number of rolls in the box sets how many boards are counted in the tare.
                 DataSet dataSet = GetDataSetFromDB("select gpip_a_id from gh_product_incomePackage where gpib_t_boxcode = '" + EscapeSql(gpib_t_boxcode_textEdit.Text) + "'", "IncomePackage");
-                int num3 = dataSet.Tables["IncomePackage"].Rows.Count;
+                int rollCount = dataSet.Tables["IncomePackage"].Rows.Count;
                 // Example: a gross weight of 20, a carton of 1.5 and boards of 0.2 for 4 rolls
                 // give a board total of 0.8, a tare of 2.3 and a net weight of 17.7.
-                num2 = num2 * num3;
+                boardWeight = boardWeight * rollCount;
                 // A net weight of zero or less is refused, because the type settings would then
                 // leave nothing for the fabric.
-                if (gpip_t_totalWeight - num1 - num2 <= 0)
+                if (gpip_t_totalWeight - cartonWeight - boardWeight <= 0)
                 {
                     ShowWarninggMessage("净重量不在范围内，请检查纸箱类型、纸板类型是否正确");
                     return;
@@ -590,7 +590,7 @@ namespace kanban
                 // Stores the gross weight, the combined carton-and-board weight and the net
                 // weight, all rounded to two decimals. The net weight is what the packing list
                 // later prints as Net WT.
-                ExecuteUpdate("update gh_product_incomeBox set gpib_n_totalWeight = '" + decimal.Round(gpip_t_totalWeight, 2).ToString() + "',gpib_n_boxWeight = '" + decimal.Round(num1 + num2, 2).ToString() + "',gpib_n_weight = '" + decimal.Round(gpip_t_totalWeight - num1 - num2, 2).ToString() + "' where gpib_t_boxcode = '" + EscapeSql(gpib_t_boxcode_textEdit.Text) + "'");
+                ExecuteUpdate("update gh_product_incomeBox set gpib_n_totalWeight = '" + decimal.Round(gpip_t_totalWeight, 2).ToString() + "',gpib_n_boxWeight = '" + decimal.Round(cartonWeight + boardWeight, 2).ToString() + "',gpib_n_weight = '" + decimal.Round(gpip_t_totalWeight - cartonWeight - boardWeight, 2).ToString() + "' where gpib_t_boxcode = '" + EscapeSql(gpib_t_boxcode_textEdit.Text) + "'");
                 // Reloads the list so the new weights show, then clears the editor for the next
                 // box.
                 FreshListPageData();
