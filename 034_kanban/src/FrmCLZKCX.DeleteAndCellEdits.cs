@@ -226,55 +226,55 @@ namespace kanban
             {
                 this.gridView1.PostEditor();
                 int num = -1;
-                int num2 = -1;
-                decimal num3 = 0m;
+                int tradeModeId = -1;
+                decimal inStockNum = 0m;
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
                 {
                     num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgtm_a_id)))
                 {
-                    num2 = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgtm_a_id).ToString());
+                    tradeModeId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgtm_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn8)))
                 {
-                    num3 = decimal.Parse(this.gridView1.GetFocusedRowCellValue(this.gridColumn8).ToString());
+                    inStockNum = decimal.Parse(this.gridView1.GetFocusedRowCellValue(this.gridColumn8).ToString());
                 }
-                decimal num4 = 0m;
-                decimal num5 = 0m;
-                DataSet dataSetFromDB = GetDataSetFromDB("select sum(gmid_d_num) as gmid_d_num from gh_material_incomedetail where gmc_a_id = " + num.ToString() + " and gtm_a_id = " + num2.ToString(), "IncomeNum");
-                DataSet set2 = GetDataSetFromDB("select sum(gmod_d_num) as gmod_d_num from gh_material_outcomedetail where gmc_a_id = " + num.ToString() + " and gtm_a_id = " + num2.ToString(), "OutcomeNum");
+                decimal incomeNum = 0m;
+                decimal outcomeNum = 0m;
+                DataSet dataSetFromDB = GetDataSetFromDB("select sum(gmid_d_num) as gmid_d_num from gh_material_incomedetail where gmc_a_id = " + num.ToString() + " and gtm_a_id = " + tradeModeId.ToString(), "IncomeNum");
+                DataSet set2 = GetDataSetFromDB("select sum(gmod_d_num) as gmod_d_num from gh_material_outcomedetail where gmc_a_id = " + num.ToString() + " and gtm_a_id = " + tradeModeId.ToString(), "OutcomeNum");
                 if ((dataSetFromDB.Tables["IncomeNum"].Rows.Count > 0) && !IsObjectNullOrEmpty(dataSetFromDB.Tables["IncomeNum"].Rows[0]["gmid_d_num"]))
                 {
-                    num4 = decimal.Parse(dataSetFromDB.Tables["IncomeNum"].Rows[0]["gmid_d_num"].ToString());
+                    incomeNum = decimal.Parse(dataSetFromDB.Tables["IncomeNum"].Rows[0]["gmid_d_num"].ToString());
                 }
                 if ((set2.Tables["OutcomeNum"].Rows.Count > 0) && !IsObjectNullOrEmpty(set2.Tables["OutcomeNum"].Rows[0]["gmod_d_num"]))
                 {
-                    num5 = decimal.Parse(set2.Tables["OutcomeNum"].Rows[0]["gmod_d_num"].ToString());
+                    outcomeNum = decimal.Parse(set2.Tables["OutcomeNum"].Rows[0]["gmod_d_num"].ToString());
                 }
-                decimal num6 = num3 - (num4 - num5);
-                if (num6 > 0m)
+                decimal shortfallNum = inStockNum - (incomeNum - outcomeNum);
+                if (shortfallNum > 0m)
                 {
-                    int num7 = -1;
-                    int num8 = -1;
+                    int stockInputId = -1;
+                    int materialIncomeId = -1;
                     DataSet set3 = GetDataSetFromDB("select top 1 gsi_a_id from gh_stock_input", "gh_stock_input");
                     DataSet set4 = GetDataSetFromDB("select top 1 gmi_a_id from gh_material_income", "gh_material_income");
                     if ((set3.Tables["gh_stock_input"].Rows.Count > 0) && !IsObjectNullOrEmpty(set3.Tables["gh_stock_input"].Rows[0]["gsi_a_id"]))
                     {
-                        num7 = int.Parse(set3.Tables["gh_stock_input"].Rows[0]["gsi_a_id"].ToString());
+                        stockInputId = int.Parse(set3.Tables["gh_stock_input"].Rows[0]["gsi_a_id"].ToString());
                     }
                     if ((set4.Tables["gh_material_income"].Rows.Count > 0) && !IsObjectNullOrEmpty(set4.Tables["gh_material_income"].Rows[0]["gmi_a_id"]))
                     {
-                        num8 = int.Parse(set4.Tables["gh_material_income"].Rows[0]["gmi_a_id"].ToString());
+                        materialIncomeId = int.Parse(set4.Tables["gh_material_income"].Rows[0]["gmi_a_id"].ToString());
                     }
-                    ExecuteUpdate("insert into gh_stock_detail(gsi_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit,gtm_a_id,gci_a_id,gsd_d_price,gsd_d_sum,gsd_da_todate,gsd_d_outcome,gsd_n_useinstock,gsd_d_num,gsd_t_lotnumber) select " + num7.ToString() + ",gmc_a_id,gmc_t_name,(select top 1 gmt_t_name from gh_material_type where gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type),gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit," + num2.ToString() + ",1,0,0,'2008-10-02','2008-10-02',0," + num6.ToString() + ",'9999' from gh_material_catalogue where gmc_a_id = '" + num.ToString() + "'");
-                    int num9 = -1;
-                    DataSet set5 = GetDataSetFromDB("select top 1 gsd_a_id from gh_stock_detail where gmc_a_id = '" + num.ToString() + "' and gtm_a_id = '" + num2.ToString() + "' order by gsd_a_id desc", "NewId");
+                    ExecuteUpdate("insert into gh_stock_detail(gsi_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit,gtm_a_id,gci_a_id,gsd_d_price,gsd_d_sum,gsd_da_todate,gsd_d_outcome,gsd_n_useinstock,gsd_d_num,gsd_t_lotnumber) select " + stockInputId.ToString() + ",gmc_a_id,gmc_t_name,(select top 1 gmt_t_name from gh_material_type where gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type),gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit," + tradeModeId.ToString() + ",1,0,0,'2008-10-02','2008-10-02',0," + shortfallNum.ToString() + ",'9999' from gh_material_catalogue where gmc_a_id = '" + num.ToString() + "'");
+                    int stockDetailId = -1;
+                    DataSet set5 = GetDataSetFromDB("select top 1 gsd_a_id from gh_stock_detail where gmc_a_id = '" + num.ToString() + "' and gtm_a_id = '" + tradeModeId.ToString() + "' order by gsd_a_id desc", "NewId");
                     if ((set5.Tables["NewId"].Rows.Count > 0) && !IsObjectNullOrEmpty(set5.Tables["NewId"].Rows[0]["gsd_a_id"]))
                     {
-                        num9 = int.Parse(set5.Tables["NewId"].Rows[0]["gsd_a_id"].ToString());
+                        stockDetailId = int.Parse(set5.Tables["NewId"].Rows[0]["gsd_a_id"].ToString());
                     }
-                    ExecuteUpdate("insert into gh_material_incomedetail(gmi_a_id,gpc_a_id,gpc_t_name,gsi_a_id,gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber,gmid_d_num,gci_a_id,gmid_d_price,gsd_d_num,gmid_d_paynum,gmid_t_storePosition,gmid_da_todate) select " + num8.ToString() + " as gmi_a_id,1 as gpc_a_id,'初始库存' as gpc_t_name,gsi_a_id,'初始库存' as gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'9999' as gmid_t_lotNumber," + num6.ToString() + " as gmid_d_num,gci_a_id,gsd_d_price as gmid_d_price,gsd_d_num," + num6.ToString() + " as gmid_d_paynum,'" + this.textEdit_position_name.Text.Replace("'", "''") + "' as gmid_t_storePosition,'2008-10-2' from gh_stock_detail where gsd_a_id = '" + num9.ToString() + "'");
+                    ExecuteUpdate("insert into gh_material_incomedetail(gmi_a_id,gpc_a_id,gpc_t_name,gsi_a_id,gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber,gmid_d_num,gci_a_id,gmid_d_price,gsd_d_num,gmid_d_paynum,gmid_t_storePosition,gmid_da_todate) select " + materialIncomeId.ToString() + " as gmi_a_id,1 as gpc_a_id,'初始库存' as gpc_t_name,gsi_a_id,'初始库存' as gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'9999' as gmid_t_lotNumber," + shortfallNum.ToString() + " as gmid_d_num,gci_a_id,gsd_d_price as gmid_d_price,gsd_d_num," + shortfallNum.ToString() + " as gmid_d_paynum,'" + this.textEdit_position_name.Text.Replace("'", "''") + "' as gmid_t_storePosition,'2008-10-2' from gh_stock_detail where gsd_a_id = '" + stockDetailId.ToString() + "'");
                 }
                 ShowMessage("修改在库数量成功");
             }
