@@ -136,21 +136,21 @@ namespace kanban
             if (!base.IsObjectNullOrEmpty(data.Rows[0]["ID"]))
             {
                 num = int.Parse(data.Rows[0]["ID"].ToString());
-                int num2 = num + 1;
+                int newId = num + 1;
                 string str = ((DateTime) data.Rows[0]["SERVER_DATE"]).ToString("yyyyMMdd").Replace("-", "").Replace(" ", "");
-                string str2 = string.Empty;
+                string lastPageCode = string.Empty;
                 if (!base.IsObjectNullOrEmpty(data.Rows[0]["PAGE_CODE"]))
                 {
-                    str2 = data.Rows[0]["PAGE_CODE"].ToString();
+                    lastPageCode = data.Rows[0]["PAGE_CODE"].ToString();
                 }
                 // The counter continues only when the last code starts with today's yyyyMMdd;
                 // otherwise, or when no code exists, the day restarts at 001.
-                if (!str2.Equals(string.Empty) && str.Equals(str2.Substring(0, 8)))
+                if (!lastPageCode.Equals(string.Empty) && str.Equals(lastPageCode.Substring(0, 8)))
                 {
                     // Characters 8 to 10 hold the counter; padding with zeros and keeping the last
                     // three digits turns 7 into 008, while 999 becomes 1000 and keeps only 000.
-                    string str3 = "000" + (int.Parse(str2.Substring(8, 3)) + 1);
-                    base.newPageCode = str + str3.Substring(str3.Length - 3, 3);
+                    string paddedCounter = "000" + (int.Parse(lastPageCode.Substring(8, 3)) + 1);
+                    base.newPageCode = str + paddedCounter.Substring(paddedCounter.Length - 3, 3);
                 }
                 else
                 {
@@ -159,9 +159,9 @@ namespace kanban
                 // UpdateID receives the old ID as well as the new values; any result other than 1
                 // falls through to the error and -1, even though newPageCode has already been
                 // changed.
-                if (1 == this.gh_product_outcome_seqTableAdapter.UpdateID(num2, base.newPageCode, num))
+                if (1 == this.gh_product_outcome_seqTableAdapter.UpdateID(newId, base.newPageCode, num))
                 {
-                    return num2;
+                    return newId;
                 }
             }
             base.ShowErrorMessage("获取数据库主键错误");
