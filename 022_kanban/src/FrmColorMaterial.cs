@@ -1663,7 +1663,7 @@ namespace kanban
 			for (int i = 0; i < this.gridView1.DataRowCount; i++)
 			{
 				string text = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
-				string text2 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorCode));
+				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorCode));
 				if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(text))
 				{
 					kanban.Common.GlobalManager.ShowWarninggMessage("颜色区域不能为空");
@@ -1674,12 +1674,12 @@ namespace kanban
 					kanban.Common.GlobalManager.ShowWarninggMessage("颜色区域不在范围内");
 					return;
 				}
-				if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(text2))
+				if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(colorCode))
 				{
 					kanban.Common.GlobalManager.ShowWarninggMessage("子色号不能为空");
 					return;
 				}
-				if (!this.colColorCode_ComboBox.Items.Contains(text2))
+				if (!this.colColorCode_ComboBox.Items.Contains(colorCode))
 				{
 					kanban.Common.GlobalManager.ShowWarninggMessage("子色号不在范围内");
 					return;
@@ -1691,8 +1691,8 @@ namespace kanban
 			for (int i = 0; i < this.gridView1.DataRowCount; i++)
 			{
 				string text = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
-				string text2 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorCode));
-				string text3 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorValue));
+				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorCode));
+				string colorValue = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorValue));
 				kanban.Common.GlobalManager.ExecuteUpdate(string.Concat(new string[]
 				{
 					"insert into gh_matchcolor_composition(gmcc_t_update_people,gmcc_d_update_time,gmcc_t_code,gmcc_t_name,gmcc_t_colorArea,gmcc_t_colorCode,gmcc_t_colorValue) values('",
@@ -1704,9 +1704,9 @@ namespace kanban
 					"','",
 					SqlText(text),
 					"','",
-					SqlText(text2),
+					SqlText(colorCode),
 					"','",
-					SqlText(text3),
+					SqlText(colorValue),
 					"')"
 				}));
 			}
@@ -1726,13 +1726,13 @@ namespace kanban
 		private void simpleButton_newColorCode_Click(object sender, EventArgs e)
 		{
 			string str = string.Empty;
-			string str2 = kanban.Common.GlobalManager.GetServerTime().ToString("yy");
+			string yearPrefix = kanban.Common.GlobalManager.GetServerTime().ToString("yy");
 			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcc_t_code from gh_matchcolor_composition order by gmcc_a_id desc", "gh_matchcolor_composition");
 			if (dataSetFromDB.Tables[0].Rows.Count > 0)
 			{
 				str = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gmcc_t_code"]);
 			}
-			if (str.StartsWith(str2))
+			if (str.StartsWith(yearPrefix))
 			{
 				// Counting continues within the year by integer increment. Past 9999 the number
 				// grows to seven digits, for example 129999 becomes 130000, and that no longer
@@ -1741,7 +1741,7 @@ namespace kanban
 			}
 			else
 			{
-				str = str2 + "0001";
+				str = yearPrefix + "0001";
 			}
 			this.gmcc_t_code_textEdit.Text = str;
 		}
@@ -1854,14 +1854,14 @@ namespace kanban
 			string text = string.Empty;
 			for (int i = 0; i < this.gridView1.DataRowCount; i++)
 			{
-				string text2 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
-				string text3 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorCode));
-				string text4 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorValue));
+				string colorArea = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
+				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorCode));
+				string colorValue = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorValue));
 				// Later base-fabric rows overwrite earlier ones, so only the last one's value sets
 				// the background, even when that value is empty.
-				if ("布底".Equals(text2))
+				if ("布底".Equals(colorArea))
 				{
-					text = text4;
+					text = colorValue;
 				}
 			}
 			Bitmap bitmap = new Bitmap(800, 200);
@@ -1881,12 +1881,12 @@ namespace kanban
 			int num = 0;
 			for (int j = 0; j < this.gridView1.DataRowCount; j++)
 			{
-				string text5 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(j, this.colColorArea));
-				string text6 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(j, this.colColorCode));
-				string text7 = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(j, this.colColorValue));
-				if ("纱线".Equals(text5) && !kanban.Common.GlobalManager.IsObjectNullOrEmpty(text7))
+				string colorArea = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(j, this.colColorArea));
+				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(j, this.colColorCode));
+				string colorValue = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(j, this.colColorValue));
+				if ("纱线".Equals(colorArea) && !kanban.Common.GlobalManager.IsObjectNullOrEmpty(colorValue))
 				{
-					solidBrush = new SolidBrush(kanban.Common.GlobalManager.GetStrColor(text7));
+					solidBrush = new SolidBrush(kanban.Common.GlobalManager.GetStrColor(colorValue));
 					// Stripe n spans x from 25+50n to 55+50n and y from 50 to 150. For example,
 					// the third drawn stripe (n=2) covers x 125–155. Yarn rows without a value do
 					// not advance n, so no gap is left for them. From the seventeenth stripe on
@@ -1978,45 +1978,45 @@ namespace kanban
 			}
 			int focusedRowHandle = this.gridView1.FocusedRowHandle;
 			string text = kanban.Common.GlobalManager.PStr(this.gridView1.GetFocusedRowCellValue(this.colColorArea));
-			string text2 = kanban.Common.GlobalManager.PStr(this.gridView1.GetFocusedRowCellValue(this.colColorCode));
-			string text3 = "-1";
+			string colorCode = kanban.Common.GlobalManager.PStr(this.gridView1.GetFocusedRowCellValue(this.colColorCode));
+			string catalogueType = "-1";
 			if ("布底".Equals(text))
 			{
-				text3 = "3";
+				catalogueType = "3";
 			}
 			else if ("纱线".Equals(text))
 			{
-				text3 = "1";
+				catalogueType = "1";
 			}
-			kanban.Common.GlobalManager.IsObjectNullOrEmpty(text2);
-			string text4 = string.Empty;
+			kanban.Common.GlobalManager.IsObjectNullOrEmpty(colorCode);
+			string colorCondition = string.Empty;
 			// With the default code "999999" and an empty colour code, no type or colour condition
 			// is added and the whole catalogue is listed. In every other case, an empty code
 			// becomes "UP" and matches only catalogue rows joined to that exact code.
-			if ("999999".Equals(this.gmcc_t_code_textEdit.Text) && kanban.Common.GlobalManager.IsObjectNullOrEmpty(text2))
+			if ("999999".Equals(this.gmcc_t_code_textEdit.Text) && kanban.Common.GlobalManager.IsObjectNullOrEmpty(colorCode))
 			{
-				text4 = string.Empty;
+				colorCondition = string.Empty;
 			}
 			else
 			{
-				text2 = "UP" + text2;
-				string text5 = string.Empty;
-				DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gjf_t_type_code from gh_jf_color where gjf_t_color = '" + SqlText(text2) + "'", "gh_jf_color");
+				colorCode = "UP" + colorCode;
+				string colorTypeCode = string.Empty;
+				DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gjf_t_type_code from gh_jf_color where gjf_t_color = '" + SqlText(colorCode) + "'", "gh_jf_color");
 				if (dataSetFromDB.Tables[0].Rows.Count > 0)
 				{
-					text5 = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gjf_t_type_code"]);
+					colorTypeCode = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gjf_t_type_code"]);
 				}
-				// If the code has no gh_jf_color row, text5 stays empty, so the main-colour
+				// If the code has no gh_jf_color row, colorTypeCode stays empty, so the main-colour
 				// variant matches rows whose type code is the empty string.
-				text4 = " and gh_material_catalogue.gmc_t_type = " + text3 + " and gh_jf_color.gjf_t_color = '" + SqlText(text2) + "'";
+				colorCondition = " and gh_material_catalogue.gmc_t_type = " + catalogueType + " and gh_jf_color.gjf_t_color = '" + SqlText(colorCode) + "'";
 				if (this.checkEdit_containMainColor.Checked)
 				{
-					text4 = string.Concat(new string[]
+					colorCondition = string.Concat(new string[]
 					{
 						" and gh_material_catalogue.gmc_t_type = ",
-						text3,
+						catalogueType,
 						" and gh_jf_color.gjf_t_type_code = '",
-						SqlText(text5),
+						SqlText(colorTypeCode),
 						"'"
 					});
 				}
@@ -2024,12 +2024,12 @@ namespace kanban
 			// The "2 > 1" condition is always true, so each optional filter can begin with " and".
 			// instocknum is total income minus total outcome per material, with a missing side
 			// counted as 0.000.
-			string text6 = "select gh_material_catalogue.gmc_a_id,gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo,gh_jf_color.gjf_t_color,gh_jf_color.gjf_t_type_code,isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) - isnull((select sum(gmod_d_num) from gh_material_outcomedetail where gh_material_outcomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) as instocknum from gh_material_catalogue left outer join gh_jf_color on gh_jf_color.gjf_t_color = gh_material_catalogue.gjf_t_color where 2 > 1 " + text4 + " order by gh_material_catalogue.gmc_t_type, gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo";
+			string materialListSql = "select gh_material_catalogue.gmc_a_id,gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo,gh_jf_color.gjf_t_color,gh_jf_color.gjf_t_type_code,isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) - isnull((select sum(gmod_d_num) from gh_material_outcomedetail where gh_material_outcomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) as instocknum from gh_material_catalogue left outer join gh_jf_color on gh_jf_color.gjf_t_color = gh_material_catalogue.gjf_t_color where 2 > 1 " + colorCondition + " order by gh_material_catalogue.gmc_t_type, gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo";
 			if (this.checkEdit_containMainColor.Checked)
 			{
-				text6 = "select gh_material_catalogue.gmc_a_id,gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo,gh_jf_color.gjf_t_color,gh_jf_color.gjf_t_type_code,isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) - isnull((select sum(gmod_d_num) from gh_material_outcomedetail where gh_material_outcomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) as instocknum from gh_material_catalogue left outer join gh_jf_color on gh_jf_color.gjf_t_color = gh_material_catalogue.gjf_t_color where 2 > 1 " + text4 + " order by gh_material_catalogue.gmc_t_type, gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo";
+				materialListSql = "select gh_material_catalogue.gmc_a_id,gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo,gh_jf_color.gjf_t_color,gh_jf_color.gjf_t_type_code,isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) - isnull((select sum(gmod_d_num) from gh_material_outcomedetail where gh_material_outcomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) as instocknum from gh_material_catalogue left outer join gh_jf_color on gh_jf_color.gjf_t_color = gh_material_catalogue.gjf_t_color where 2 > 1 " + colorCondition + " order by gh_material_catalogue.gmc_t_type, gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo";
 			}
-			this.materialListDataSource = kanban.Common.GlobalManager.GetDataSetFromDB(text6, "MaterialList");
+			this.materialListDataSource = kanban.Common.GlobalManager.GetDataSetFromDB(materialListSql, "MaterialList");
 			if (this.checkEdit_onlyInStock.Checked)
 			{
 				// Walks backwards so that RemoveAt does not shift rows not yet visited. It drops
@@ -2050,17 +2050,17 @@ namespace kanban
 				// season and theme only when those boxes have text, and candidates not in it are
 				// removed.
 				ArrayList arrayList = new ArrayList();
-				string text7 = string.Empty;
-				string text8 = string.Empty;
+				string seasonCondition = string.Empty;
+				string themeCondition = string.Empty;
 				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.comboBoxEdit_season.Text))
 				{
-					text7 = " and gkb_t_type_02 = '" + SqlText(this.comboBoxEdit_season.Text) + "'";
+					seasonCondition = " and gkb_t_type_02 = '" + SqlText(this.comboBoxEdit_season.Text) + "'";
 				}
 				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.comboBoxEdit_theme.Text))
 				{
-					text8 = " and gkb_t_title = '" + SqlText(this.comboBoxEdit_theme.Text) + "'";
+					themeCondition = " and gkb_t_title = '" + SqlText(this.comboBoxEdit_theme.Text) + "'";
 				}
-				DataSet dataSetFromDB2 = kanban.Common.GlobalManager.GetDataSetFromDB("select distinct gmc_a_id from gh_knowledge_deal where gkd_t_type = '材料海选' and gkb_a_id in (select gkb_a_id from gh_knowledge_base where gkb_a_id_prior in (select gkb_a_id from gh_knowledge_base A where A.gkb_t_type_01 = '新产品开发主题' " + text7 + " " + text8 + " ))", "SeasonMaterial");
+				DataSet dataSetFromDB2 = kanban.Common.GlobalManager.GetDataSetFromDB("select distinct gmc_a_id from gh_knowledge_deal where gkd_t_type = '材料海选' and gkb_a_id in (select gkb_a_id from gh_knowledge_base where gkb_a_id_prior in (select gkb_a_id from gh_knowledge_base A where A.gkb_t_type_01 = '新产品开发主题' " + seasonCondition + " " + themeCondition + " ))", "SeasonMaterial");
 				foreach (DataRow dataRow in dataSetFromDB2.Tables[0].Rows)
 				{
 					// Ids are compared as strings on both sides, so PInt then ToString normalises
@@ -2069,8 +2069,8 @@ namespace kanban
 				}
 				for (int i = this.materialListDataSource.Tables[0].Rows.Count - 1; i >= 0; i--)
 				{
-					int num2 = kanban.Common.GlobalManager.PInt(this.materialListDataSource.Tables[0].Rows[i]["gmc_a_id"]);
-					if (!arrayList.Contains(num2.ToString()))
+					int materialId = kanban.Common.GlobalManager.PInt(this.materialListDataSource.Tables[0].Rows[i]["gmc_a_id"]);
+					if (!arrayList.Contains(materialId.ToString()))
 					{
 						this.materialListDataSource.Tables[0].Rows.RemoveAt(i);
 					}
@@ -2241,18 +2241,18 @@ namespace kanban
 			// Takes the first six characters as the scheme code, matching the six-digit codes from
 			// the new-code button and the layout produced by
 			// simpleButton_newColorMaterialCode_Click.
-			string text2 = text.Substring(0, 6);
+			string schemeCode = text.Substring(0, 6);
 			// Stays -1 when no saved scheme line has that code, and -1 is then written as
 			// gmcc_a_id.
 			int num = -1;
-			DataSet dataSetFromDB2 = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcc_a_id,gmcc_t_code from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(text2) + "' order by gmcc_a_id desc", "gh_matchcolor_composition");
+			DataSet dataSetFromDB2 = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcc_a_id,gmcc_t_code from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(schemeCode) + "' order by gmcc_a_id desc", "gh_matchcolor_composition");
 			if (dataSetFromDB2.Tables[0].Rows.Count > 0)
 			{
 				num = kanban.Common.GlobalManager.PInt(dataSetFromDB2.Tables[0].Rows[0]["gmcc_a_id"]);
 			}
 			for (int i = 0; i < this.gridView4.DataRowCount; i++)
 			{
-				int num2 = kanban.Common.GlobalManager.PInt(this.gridView4.GetRowCellValue(i, this.colgmc_a_id4));
+				int materialId = kanban.Common.GlobalManager.PInt(this.gridView4.GetRowCellValue(i, this.colgmc_a_id4));
 				kanban.Common.GlobalManager.ExecuteUpdate(string.Concat(new string[]
 				{
 					"insert into gh_matchcolor_material(gmcm_t_update_people,gmcm_d_update_time,gmcc_a_id,gmcc_t_code,gmcm_t_code,gmc_a_id) values('",
@@ -2260,11 +2260,11 @@ namespace kanban
 					"',getDate(),",
 					num.ToString(),
 					",'",
-					SqlText(text2),
+					SqlText(schemeCode),
 					"','",
 					SqlText(text),
 					"',",
-					num2.ToString(),
+					materialId.ToString(),
 					")"
 				}));
 			}
@@ -2407,15 +2407,15 @@ namespace kanban
 			DataTable imageColorTable = kanban.Common.GlobalManager.GetImageColorTable((byte[])this.pictureEdit2.EditValue, num, false, int.Parse(this.comboBoxEdit_MergeColorDistance.Text));
 			DataRow[] array = imageColorTable.Select("", "ColorCodePointNum desc");
 			this.colorListDataSource.Tables[0].Clear();
-			DataRow[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			DataRow[] colorRows = array;
+			for (int i = 0; i < colorRows.Length; i++)
 			{
-				DataRow dataRow = array2[i];
+				DataRow dataRow = colorRows[i];
 				string text = kanban.Common.GlobalManager.PStr(dataRow["ColorCode"]);
-				int num2 = kanban.Common.GlobalManager.PInt(dataRow["ColorCodePointNum"]);
+				int pointCount = kanban.Common.GlobalManager.PInt(dataRow["ColorCodePointNum"]);
 				// The cut-off is (30×30)×0.00 = 0, so every returned colour with at least one
 				// point becomes a line. ColorCode is passed to AddAreaColor as returned.
-				if (num2 > (int)((decimal)(num * num) * 0.00m))
+				if (pointCount > (int)((decimal)(num * num) * 0.00m))
 				{
 					this.AddAreaColor("纱线", text);
 				}
@@ -2440,13 +2440,13 @@ namespace kanban
 			DataTable imageColorTable = kanban.Common.GlobalManager.GetImageColorTable((byte[])this.pictureEdit2.EditValue, num, true, int.Parse(this.comboBoxEdit_MergeColorDistance.Text));
 			DataRow[] array = imageColorTable.Select("", "ColorCodePointNum desc");
 			this.colorListDataSource.Tables[0].Clear();
-			DataRow[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			DataRow[] colorRows = array;
+			for (int i = 0; i < colorRows.Length; i++)
 			{
-				DataRow dataRow = array2[i];
+				DataRow dataRow = colorRows[i];
 				string text = "UP" + kanban.Common.GlobalManager.PStr(dataRow["ColorCode"]);
-				int num2 = kanban.Common.GlobalManager.PInt(dataRow["ColorCodePointNum"]);
-				if (num2 > (int)((decimal)(num * num) * 0.00m))
+				int pointCount = kanban.Common.GlobalManager.PInt(dataRow["ColorCodePointNum"]);
+				if (pointCount > (int)((decimal)(num * num) * 0.00m))
 				{
 					this.AddAreaColor("纱线", text);
 				}
