@@ -205,130 +205,130 @@ namespace kanban
                 if ((((e.Column == this.colgsc_t_mlName) || (e.Column == this.colgsc_t_srzName)) || ((e.Column == this.colgsc_t_bxName) || (e.Column == this.colgsc_t_gyName))) || (((e.Column == this.colgsc_t_color) || (e.Column == this.colgsc_t_bxName_2)) || ((e.Column == this.colgsc_t_bxName_3) || (e.Column == this.colgsc_t_mlName_2))))
                 {
                     string focusedRowCellValue = string.Empty;
-                    string str2 = string.Empty;
-                    string str3 = string.Empty;
-                    string str5 = string.Empty;
-                    string str6 = string.Empty;
-                    string str7 = string.Empty;
-                    string str8 = string.Empty;
-                    string str9 = string.Empty;
-                    string str10 = string.Empty;
-                    string str11 = string.Empty;
-                    string str12 = string.Empty;
-                    string str13 = string.Empty;
-                    string str14 = string.Empty;
-                    string str15 = string.Empty;
-                    string str16 = string.Empty;
+                    string srzName = string.Empty;
+                    string bxName = string.Empty;
+                    string gyName = string.Empty;
+                    string color = string.Empty;
+                    string mlCode = string.Empty;
+                    string srzCode = string.Empty;
+                    string bxCode = string.Empty;
+                    string bxName2 = string.Empty;
+                    string bxName3 = string.Empty;
+                    string gyCode = string.Empty;
+                    string bxCode2 = string.Empty;
+                    string mlName2 = string.Empty;
+                    string bxCode3 = string.Empty;
+                    string mlCode2 = string.Empty;
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_mlName)))
                     {
                         focusedRowCellValue = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_mlName).ToString();
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_srzName)))
                     {
-                        str2 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_srzName).ToString();
+                        srzName = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_srzName).ToString();
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName)))
                     {
-                        str3 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName).ToString();
+                        bxName = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName).ToString();
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_gyName)))
                     {
-                        str5 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_gyName).ToString();
+                        gyName = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_gyName).ToString();
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_color)))
                     {
-                        str6 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_color).ToString();
+                        color = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_color).ToString();
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName_2)))
                     {
-                        str10 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName_2).ToString();
+                        bxName2 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName_2).ToString();
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName_3)))
                     {
-                        str11 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName_3).ToString();
+                        bxName3 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_bxName_3).ToString();
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_mlName_2)))
                     {
-                        str14 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_mlName_2).ToString();
+                        mlName2 = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_mlName_2).ToString();
                     }
                     // Each code is the name with spaces removed, cut at the first '-'. For example
                     // "A1 - cotton" gives "A1". A name with no '-' is kept whole.
                     char[] separator = new char[] { '-' };
-                    str7 = focusedRowCellValue.Replace(" ", "").Split(separator)[0];
+                    mlCode = focusedRowCellValue.Replace(" ", "").Split(separator)[0];
                     char[] chArray2 = new char[] { '-' };
-                    str8 = str2.Replace(" ", "").Split(chArray2)[0];
+                    srzCode = srzName.Replace(" ", "").Split(chArray2)[0];
                     char[] chArray3 = new char[] { '-' };
-                    str9 = str3.Replace(" ", "").Split(chArray3)[0];
+                    bxCode = bxName.Replace(" ", "").Split(chArray3)[0];
                     char[] chArray4 = new char[] { '-' };
-                    str12 = str5.Replace(" ", "").Split(chArray4)[0];
+                    gyCode = gyName.Replace(" ", "").Split(chArray4)[0];
                     char[] chArray5 = new char[] { '-' };
-                    str13 = str10.Replace(" ", "").Split(chArray5)[0];
+                    bxCode2 = bxName2.Replace(" ", "").Split(chArray5)[0];
                     char[] chArray6 = new char[] { '-' };
-                    str15 = str11.Replace(" ", "").Split(chArray6)[0];
+                    bxCode3 = bxName3.Replace(" ", "").Split(chArray6)[0];
                     char[] chArray7 = new char[] { '-' };
-                    str16 = str14.Replace(" ", "").Split(chArray7)[0];
+                    mlCode2 = mlName2.Replace(" ", "").Split(chArray7)[0];
                     // An empty gy code is stored and used as "N".
-                    if (base.IsObjectNullOrEmpty(str12))
+                    if (base.IsObjectNullOrEmpty(gyCode))
                     {
-                        str12 = "N";
+                        gyCode = "N";
                     }
-                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_mlCode, str7);
-                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_srzCode, str8);
-                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_bxCode, str9);
-                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_gyCode, str12);
-                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_bxCode_2, str13);
-                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_bxCode_3, str15);
-                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_mlCode_2, str16);
+                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_mlCode, mlCode);
+                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_srzCode, srzCode);
+                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_bxCode, bxCode);
+                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_gyCode, gyCode);
+                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_bxCode_2, bxCode2);
+                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_bxCode_3, bxCode3);
+                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_mlCode_2, mlCode2);
                     // The second and third bx codes, and the second ml code, are appended only if
                     // not already contained. An empty code is always "contained", so it adds
                     // nothing.
-                    if (!str9.Contains(str13))
+                    if (!bxCode.Contains(bxCode2))
                     {
-                        str9 = str9 + str13;
+                        bxCode = bxCode + bxCode2;
                     }
-                    if (!str9.Contains(str15))
+                    if (!bxCode.Contains(bxCode3))
                     {
-                        str9 = str9 + str15;
+                        bxCode = bxCode + bxCode3;
                     }
-                    if (!str7.Contains(str16))
+                    if (!mlCode.Contains(mlCode2))
                     {
-                        str7 = str7 + str16;
+                        mlCode = mlCode + mlCode2;
                     }
                     // Colour number = ml + srz + "." + bx + "." + gy + colour. For example ml
                     // "A1-x", srz "S-y", bx "B2-z", empty gy and colour "R" give "A1S.B2.NR". This
                     // assignment re-enters the handler and rebuilds gsc_t_code.
-                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_colorNo, str7 + str8 + "." + str9 + "." + str12 + str6);
+                    this.gridView2.SetFocusedRowCellValue(this.colgsc_t_colorNo, mlCode + srzCode + "." + bxCode + "." + gyCode + color);
                 }
                 else if (((e.Column == this.colgsc_n_sampleWidth) || (e.Column == this.colgsc_n_sampleHeight)) || ((e.Column == this.colgsc_n_sampleReduce) || (e.Column == this.colgsc_n_sampleWeight)))
                 {
                     decimal num = new decimal(0);
-                    decimal num2 = new decimal(0);
-                    decimal num3 = new decimal(0);
-                    decimal num4 = new decimal(0);
+                    decimal sampleHeight = new decimal(0);
+                    decimal sampleReduce = new decimal(0);
+                    decimal sampleWeight = new decimal(0);
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleWidth)))
                     {
                         num = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleWidth).ToString());
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleHeight)))
                     {
-                        num2 = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleHeight).ToString());
+                        sampleHeight = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleHeight).ToString());
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleReduce)))
                     {
-                        num3 = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleReduce).ToString());
+                        sampleReduce = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleReduce).ToString());
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleWeight)))
                     {
-                        num4 = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleWeight).ToString());
+                        sampleWeight = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleWeight).ToString());
                     }
                     // Gram weight is only set when width and height are both positive, which
                     // avoids division by zero; otherwise the old value stays.
-                    if ((num > new decimal(0)) && (num2 > new decimal(0)))
+                    if ((num > new decimal(0)) && (sampleHeight > new decimal(0)))
                     {
                         // Gram weight = 10000 × (weight − reduce) / (width × height) − 15. For
                         // example width 10, height 20, weight 5 and reduce 1 give 40000 / 200 − 15
                         // = 185.
-                        this.gridView2.SetFocusedRowCellValue(this.colgsc_n_gramWeight, (new decimal(0x2710) * (num4 - num3)) / (num * num2) - new decimal(15));
+                        this.gridView2.SetFocusedRowCellValue(this.colgsc_n_gramWeight, (new decimal(0x2710) * (sampleWeight - sampleReduce)) / (num * sampleHeight) - new decimal(15));
                     }
                 }
             }
