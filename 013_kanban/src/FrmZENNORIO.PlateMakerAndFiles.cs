@@ -182,18 +182,18 @@ namespace kanban
         private void textEdit4_EditValueChanged(object sender, EventArgs e)
         {
             decimal num = new decimal(0);
-            decimal num2 = new decimal(0);
+            decimal courseDesignWidth = new decimal(0);
             if (!this.IsObjectNullOrEmpty(this.textEdit4.Text))
             {
                 num = decimal.Parse(this.textEdit4.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit16.Text))
             {
-                num2 = decimal.Parse(this.textEdit16.Text);
+                courseDesignWidth = decimal.Parse(this.textEdit16.Text);
             }
-            if ((num2 > decimal.Zero) && (num > decimal.Zero))
+            if ((courseDesignWidth > decimal.Zero) && (num > decimal.Zero))
             {
-                this.textEdit11.EditValue = decimal.Round((decimal) ((num2 / num) - decimal.One), 4);
+                this.textEdit11.EditValue = decimal.Round((decimal) ((courseDesignWidth / num) - decimal.One), 4);
             }
             else
             {
@@ -215,9 +215,9 @@ namespace kanban
         private void textEdit16_EditValueChanged(object sender, EventArgs e)
         {
             decimal num = new decimal(0);
-            decimal num2 = new decimal(0);
-            decimal num3 = new decimal(0);
-            decimal num4 = new decimal(0);
+            decimal courseDesignWidth = new decimal(0);
+            decimal totalWidth = new decimal(0);
+            decimal coursePiece = new decimal(0);
             decimal num5 = new decimal(0);
             if (!this.IsObjectNullOrEmpty(this.textEdit4.Text))
             {
@@ -225,19 +225,19 @@ namespace kanban
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit16.Text))
             {
-                num2 = decimal.Parse(this.textEdit16.Text);
+                courseDesignWidth = decimal.Parse(this.textEdit16.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit17.Text))
             {
-                num3 = decimal.Parse(this.textEdit17.Text);
+                totalWidth = decimal.Parse(this.textEdit17.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit3.Text))
             {
-                num4 = decimal.Parse(this.textEdit3.Text);
+                coursePiece = decimal.Parse(this.textEdit3.Text);
             }
-            if ((num2 > decimal.Zero) && (num > decimal.Zero))
+            if ((courseDesignWidth > decimal.Zero) && (num > decimal.Zero))
             {
-                this.textEdit11.EditValue = decimal.Round((decimal) ((num2 / num) - decimal.One), 4);
+                this.textEdit11.EditValue = decimal.Round((decimal) ((courseDesignWidth / num) - decimal.One), 4);
             }
             else
             {
@@ -246,7 +246,7 @@ namespace kanban
             // Cost = (textEdit16 + textEdit17) * textEdit3, rounded to 3 places; for example (1.2
             // + 0.3) * 2 = 3.000. Empty fields count as 0, so an empty multiplier gives a cost of
             // 0.
-            this.textEdit10.EditValue = decimal.Round((decimal) (((num2 + num3) * num4) + num5), 3);
+            this.textEdit10.EditValue = decimal.Round((decimal) (((courseDesignWidth + totalWidth) * coursePiece) + num5), 3);
         }
 
         /// <summary>
@@ -256,8 +256,8 @@ namespace kanban
         private void textEdit17_EditValueChanged(object sender, EventArgs e)
         {
             decimal num = new decimal(0);
-            decimal num2 = new decimal(0);
-            decimal num3 = new decimal(0);
+            decimal totalWidth = new decimal(0);
+            decimal coursePiece = new decimal(0);
             decimal num4 = new decimal(0);
             if (!this.IsObjectNullOrEmpty(this.textEdit16.Text))
             {
@@ -265,13 +265,13 @@ namespace kanban
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit17.Text))
             {
-                num2 = decimal.Parse(this.textEdit17.Text);
+                totalWidth = decimal.Parse(this.textEdit17.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit3.Text))
             {
-                num3 = decimal.Parse(this.textEdit3.Text);
+                coursePiece = decimal.Parse(this.textEdit3.Text);
             }
-            this.textEdit10.EditValue = decimal.Round((decimal) (((num + num2) * num3) + num4), 3);
+            this.textEdit10.EditValue = decimal.Round((decimal) (((num + totalWidth) * coursePiece) + num4), 3);
         }
 
         /// <summary>
@@ -281,8 +281,8 @@ namespace kanban
         private void textEdit3_EditValueChanged(object sender, EventArgs e)
         {
             decimal num = new decimal(0);
-            decimal num2 = new decimal(0);
-            decimal num3 = new decimal(0);
+            decimal totalWidth = new decimal(0);
+            decimal coursePiece = new decimal(0);
             decimal num4 = new decimal(0);
             if (!this.IsObjectNullOrEmpty(this.textEdit16.Text))
             {
@@ -290,13 +290,13 @@ namespace kanban
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit17.Text))
             {
-                num2 = decimal.Parse(this.textEdit17.Text);
+                totalWidth = decimal.Parse(this.textEdit17.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit3.Text))
             {
-                num3 = decimal.Parse(this.textEdit3.Text);
+                coursePiece = decimal.Parse(this.textEdit3.Text);
             }
-            this.textEdit10.EditValue = decimal.Round((decimal) (((num + num2) * num3) + num4), 3);
+            this.textEdit10.EditValue = decimal.Round((decimal) (((num + totalWidth) * coursePiece) + num4), 3);
         }
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace kanban
             }
             else if (e.Column == this.colgsn_t_needleMakeType)
             {
-                decimal num2 = new decimal(0);
+                decimal costRate = new decimal(0);
                 // Any stitch type not listed below, or an empty cell, leaves the rate at 0, the
                 // same value the table gives 热切割.
                 if (!this.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgsn_t_needleMakeType)))
@@ -460,50 +460,50 @@ namespace kanban
                     string str = this.gridView5.GetFocusedRowCellValue(this.colgsn_t_needleMakeType).ToString();
                     if ("单步针".Equals(str))
                     {
-                        num2 = 0.1M;
+                        costRate = 0.1M;
                     }
                     else if ("单步针(挂线多)".Equals(str))
                     {
-                        num2 = 0.15M;
+                        costRate = 0.15M;
                     }
                     else if ("单步针+细包".Equals(str))
                     {
-                        num2 = 0.15M;
+                        costRate = 0.15M;
                     }
                     else if ("单步针+细包(挂线多)".Equals(str))
                     {
-                        num2 = 0.2M;
+                        costRate = 0.2M;
                     }
                     else if ("细包+宽包".Equals(str))
                     {
-                        num2 = 0.2M;
+                        costRate = 0.2M;
                     }
                     else if ("细包+宽包(挂线多)".Equals(str))
                     {
-                        num2 = 0.25M;
+                        costRate = 0.25M;
                     }
                     else if ("宽包+掺针".Equals(str))
                     {
-                        num2 = 0.3M;
+                        costRate = 0.3M;
                     }
                     else if ("榻榻米+掺针".Equals(str))
                     {
-                        num2 = 0.3M;
+                        costRate = 0.3M;
                     }
                     else if ("掺针".Equals(str))
                     {
-                        num2 = 0.3M;
+                        costRate = 0.3M;
                     }
                     else if ("宽包".Equals(str))
                     {
-                        num2 = 0.3M;
+                        costRate = 0.3M;
                     }
                     else if ("热切割".Equals(str))
                     {
-                        num2 = 0M;
+                        costRate = 0M;
                     }
                 }
-                this.gridView5.SetFocusedRowCellValue(this.colgsn_n_exceptCostRate, num2);
+                this.gridView5.SetFocusedRowCellValue(this.colgsn_n_exceptCostRate, costRate);
             }
         }
 
@@ -515,16 +515,16 @@ namespace kanban
         private void gridView3_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             int num = -1;
-            int num2 = -1;
+            int makeRowIndex = -1;
             if (!this.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgsl_a_id2)))
             {
                 num = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgsl_a_id2).ToString());
             }
             if (!this.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgsm_i_index)))
             {
-                num2 = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgsm_i_index).ToString());
+                makeRowIndex = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgsm_i_index).ToString());
             }
-            this.gh_sample_needleTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_needle, new int?(num), new int?(num2));
+            this.gh_sample_needleTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_needle, new int?(num), new int?(makeRowIndex));
             if (this.isReloadPicture2)
             {
                 DataManager manager = new DataManager();
