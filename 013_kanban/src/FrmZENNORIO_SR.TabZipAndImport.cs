@@ -817,61 +817,61 @@ namespace kanban
                     string mark = string.Empty;
                     // Columns 1 to 10 hold barcode, type, sample type, code, colour number, design
                     // date, machine number, designer, needle piece and a marker.
-                    object obj0 = oExcelManager.GetCell(i, 1).Value2;
-                    object obj1 = oExcelManager.GetCell(i, 2).Value2;
-                    object obj2 = oExcelManager.GetCell(i, 3).Value2;
-                    object obj3 = oExcelManager.GetCell(i, 4).Value2;
-                    object obj4 = oExcelManager.GetCell(i, 5).Value2;
-                    object obj5 = oExcelManager.GetCell(i, 6).Value2;
-                    object obj6 = oExcelManager.GetCell(i, 7).Value2;
-                    object obj7 = oExcelManager.GetCell(i, 8).Value2;
-                    object obj8 = oExcelManager.GetCell(i, 9).Value2;
-                    object obj9 = oExcelManager.GetCell(i, 10).Value2;
+                    object barcodeCell = oExcelManager.GetCell(i, 1).Value2;
+                    object typeCell = oExcelManager.GetCell(i, 2).Value2;
+                    object sampleTypeCell = oExcelManager.GetCell(i, 3).Value2;
+                    object codeCell = oExcelManager.GetCell(i, 4).Value2;
+                    object colorNoCell = oExcelManager.GetCell(i, 5).Value2;
+                    object designDateCell = oExcelManager.GetCell(i, 6).Value2;
+                    object machineNoCell = oExcelManager.GetCell(i, 7).Value2;
+                    object designerCell = oExcelManager.GetCell(i, 8).Value2;
+                    object needlePieceCell = oExcelManager.GetCell(i, 9).Value2;
+                    object markCell = oExcelManager.GetCell(i, 10).Value2;
 
-                    if (IsObjectNullOrEmpty(obj0))
+                    if (IsObjectNullOrEmpty(barcodeCell))
                     {
                         break;
                     }
                     else
                     {
-                        sBarcode = obj0.ToString();
-                        if (!IsObjectNullOrEmpty(obj1))
+                        sBarcode = barcodeCell.ToString();
+                        if (!IsObjectNullOrEmpty(typeCell))
                         {
-                            sType = obj1.ToString();
+                            sType = typeCell.ToString();
                         }
-                        if (!IsObjectNullOrEmpty(obj2))
+                        if (!IsObjectNullOrEmpty(sampleTypeCell))
                         {
-                            sSampleType = obj2.ToString();
+                            sSampleType = sampleTypeCell.ToString();
                         }
-                        if (!IsObjectNullOrEmpty(obj3))
+                        if (!IsObjectNullOrEmpty(codeCell))
                         {
-                            sCode = obj3.ToString();
+                            sCode = codeCell.ToString();
                         }
-                        if (!IsObjectNullOrEmpty(obj4))
+                        if (!IsObjectNullOrEmpty(colorNoCell))
                         {
-                            sColorNo = obj4.ToString();
+                            sColorNo = colorNoCell.ToString();
                         }
-                        if (!IsObjectNullOrEmpty(obj5))
+                        if (!IsObjectNullOrEmpty(designDateCell))
                         {
-                            sDesignDate = obj5.ToString();
+                            sDesignDate = designDateCell.ToString();
                         }
-                        if (!IsObjectNullOrEmpty(obj6))
+                        if (!IsObjectNullOrEmpty(machineNoCell))
                         {
-                            sMachineNo = obj6.ToString();
+                            sMachineNo = machineNoCell.ToString();
                         }
-                        if (!IsObjectNullOrEmpty(obj7))
+                        if (!IsObjectNullOrEmpty(designerCell))
                         {
-                            sDesigner = obj7.ToString();
+                            sDesigner = designerCell.ToString();
                         }
-                        if (!IsObjectNullOrEmpty(obj8))
+                        if (!IsObjectNullOrEmpty(needlePieceCell))
                         {
                             // A needle-piece value that is not a whole number leaves nNeedlePiece
                             // at 0 instead of failing the import.
-                            int.TryParse(obj8.ToString(), out nNeedlePiece);
+                            int.TryParse(needlePieceCell.ToString(), out nNeedlePiece);
                         }
-                        if (!IsObjectNullOrEmpty(obj9))
+                        if (!IsObjectNullOrEmpty(markCell))
                         {
-                            mark = obj9.ToString();
+                            mark = markCell.ToString();
                         }
 
                         // Only rows whose column 10 holds one exact marker text are imported; all
