@@ -708,10 +708,10 @@ namespace kanban
                         rollNeedle = strNeedleSpacingUnit;
                     }
 
-                    string[] array1 = rollNeedle.Split('/');
+                    string[] pieceSpacingParts = rollNeedle.Split('/');
                     int pieceNeedleSpacingNum = 0;
                     int pieceSpacingTop, pieceSpacingBottom;
-                    if (array1.Length == 2 && int.TryParse(array1[0], out pieceSpacingTop) && int.TryParse(array1[1], out pieceSpacingBottom) && pieceSpacingBottom != 0)
+                    if (pieceSpacingParts.Length == 2 && int.TryParse(pieceSpacingParts[0], out pieceSpacingTop) && int.TryParse(pieceSpacingParts[1], out pieceSpacingBottom) && pieceSpacingBottom != 0)
                     {
                         pieceNeedleSpacingNum = pieceSpacingTop / pieceSpacingBottom;
                     }
