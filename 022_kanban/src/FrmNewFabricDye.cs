@@ -361,27 +361,27 @@ namespace kanban
                     int nextSeqId = GlobalManager.GetNextSeqId("gh_arrange_order_seq", 1);
                     // These two are inserted unquoted, so the text "null" becomes SQL NULL for the
                     // total and square weight columns.
-                    object obj2 = "null";
-                    object obj3 = "null";
-                    string str2 = string.Empty;
-                    string str3 = string.Empty;
-                    decimal num3 = 1M;
-                    string str4 = string.Empty;
-                    string str5 = string.Empty;
-                    string str6 = string.Empty;
-                    string str7 = string.Empty;
-                    string str8 = string.Empty;
-                    string str9 = string.Empty;
-                    string str10 = string.Empty;
-                    string str11 = string.Empty;
-                    string str12 = string.Empty;
+                    object totalWeight = "null";
+                    object squareWeight = "null";
+                    string series = string.Empty;
+                    string orderCode = string.Empty;
+                    decimal numFan = 1M;
+                    string bx = string.Empty;
+                    string dx = string.Empty;
+                    string srz = string.Empty;
+                    string fabricSource = string.Empty;
+                    string sendSampleRequest = string.Empty;
+                    string handFeelingSample = string.Empty;
+                    string testCustomer = string.Empty;
+                    string width = string.Empty;
+                    string flowerDistance = string.Empty;
                     // The saved remark adds the light source and match method to the user's text,
                     // and the test standard only when one is chosen, for example "note
                     // 对色光源：D65/4层".
-                    string str13 = this.gad_t_remark_textEdit.Text + " 对色光源：" + this.gad_t_dye_LightSource_comboBoxEdit.Text + "/" + this.gad_t_colorMatch_method_comboBoxEdit.Text;
+                    string remark = this.gad_t_remark_textEdit.Text + " 对色光源：" + this.gad_t_dye_LightSource_comboBoxEdit.Text + "/" + this.gad_t_colorMatch_method_comboBoxEdit.Text;
                     if (!GlobalManager.IsObjectNullOrEmpty(this.gad_t_testStandard_comboBoxEdit.Text))
                     {
-                        str13 = str13 + " 测试标准：" + this.gad_t_testStandard_comboBoxEdit.Text;
+                        remark = remark + " 测试标准：" + this.gad_t_testStandard_comboBoxEdit.Text;
                     }
                     // The header goes in first, with the current user as both principal and
                     // minister, verify state 1 and close state 0.
@@ -390,9 +390,9 @@ namespace kanban
                     // with unit 'M', count 1 and finish state 0; fields not on this form are
                     // stored as empty strings.
                     GlobalManager.ExecuteUpdate(string.Concat(new object[] 
-                { "insert into gh_arrange_detail(gao_a_id,gad_t_orderType,goi_t_code,gpl_t_code,gpl_t_colorNo,gpl_t_series,gpl_t_unit,gtm_a_id,gad_t_numFan,gad_t_numMeter,gad_da_deliver,gad_t_principal,gad_t_bx,gad_t_dx,gad_t_ml,gad_t_srz,gad_t_sequence_02,gad_t_sequence_03,gad_t_sequence_04,gad_t_sequence_19,gad_t_sequence_18,gad_t_sequence_07,gad_t_sequence_08,gad_t_sequence_09,gad_t_sequence_05,gad_t_sequence_06,gad_t_sequence_12,gad_t_sequence_10,gad_t_sequence_11,gad_t_remark,gad_t_confirm_sampleCode,gad_t_fabricSource,gad_n_totalWeight,gad_n_squareWeight,gad_t_dye_LightSource,gad_t_colorMatch_method,gad_t_sendSampleRequest,gad_t_handFeeling_sample,gad_t_testCustomer,gad_t_testStandard,gpl_t_width,gpl_t_courseLength,gpl_t_flowerDistance,gad_i_finish_state) values(", nextSeqId, ",'", str, "','", str3, "','", SqlText(this.gpl_t_code_textEdit.Text), "','", SqlText(this.gpl_t_colorNo_comboBoxEdit.Text), "','", str2, "','M',1,'", num3.ToString(), "','", SqlText(this.gad_t_numMeter_textEdit.Text), "','", time2.ToString("yyyy-MM-dd"), "','", SqlText(GlobalManager.UserName), "','", str4, "','", 
-                     str5, "','", SqlText(this.gad_t_ml_comboBoxEdit.Text), "','", str6, "','", SqlText(this.gad_t_sequence_02_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_03_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_04_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_19_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_18_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_07_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_08_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_09_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_05_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_06_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_12_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_10_comboBoxEdit.Text), "','", 
-                     SqlText(this.gad_t_sequence_11_comboBoxEdit.Text), "','", SqlText(str13), "','", SqlText(this.gad_t_confirm_sampleCode_comboBoxEdit.Text), "','", str7, "',", obj2, ",", obj3, ",'", SqlText(this.gad_t_dye_LightSource_comboBoxEdit.Text), "','", SqlText(this.gad_t_colorMatch_method_comboBoxEdit.Text), "','", str8, "','", str9, "','", str10, "','", SqlText(this.gad_t_testStandard_comboBoxEdit.Text), "','", str11, "','", SqlText(this.gpl_t_courseLength_textEdit.Text), "','", str12, "',0)"
+                { "insert into gh_arrange_detail(gao_a_id,gad_t_orderType,goi_t_code,gpl_t_code,gpl_t_colorNo,gpl_t_series,gpl_t_unit,gtm_a_id,gad_t_numFan,gad_t_numMeter,gad_da_deliver,gad_t_principal,gad_t_bx,gad_t_dx,gad_t_ml,gad_t_srz,gad_t_sequence_02,gad_t_sequence_03,gad_t_sequence_04,gad_t_sequence_19,gad_t_sequence_18,gad_t_sequence_07,gad_t_sequence_08,gad_t_sequence_09,gad_t_sequence_05,gad_t_sequence_06,gad_t_sequence_12,gad_t_sequence_10,gad_t_sequence_11,gad_t_remark,gad_t_confirm_sampleCode,gad_t_fabricSource,gad_n_totalWeight,gad_n_squareWeight,gad_t_dye_LightSource,gad_t_colorMatch_method,gad_t_sendSampleRequest,gad_t_handFeeling_sample,gad_t_testCustomer,gad_t_testStandard,gpl_t_width,gpl_t_courseLength,gpl_t_flowerDistance,gad_i_finish_state) values(", nextSeqId, ",'", str, "','", orderCode, "','", SqlText(this.gpl_t_code_textEdit.Text), "','", SqlText(this.gpl_t_colorNo_comboBoxEdit.Text), "','", series, "','M',1,'", numFan.ToString(), "','", SqlText(this.gad_t_numMeter_textEdit.Text), "','", time2.ToString("yyyy-MM-dd"), "','", SqlText(GlobalManager.UserName), "','", bx, "','", 
+                     dx, "','", SqlText(this.gad_t_ml_comboBoxEdit.Text), "','", srz, "','", SqlText(this.gad_t_sequence_02_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_03_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_04_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_19_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_18_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_07_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_08_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_09_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_05_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_06_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_12_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_10_comboBoxEdit.Text), "','", 
+                     SqlText(this.gad_t_sequence_11_comboBoxEdit.Text), "','", SqlText(remark), "','", SqlText(this.gad_t_confirm_sampleCode_comboBoxEdit.Text), "','", fabricSource, "',", totalWeight, ",", squareWeight, ",'", SqlText(this.gad_t_dye_LightSource_comboBoxEdit.Text), "','", SqlText(this.gad_t_colorMatch_method_comboBoxEdit.Text), "','", sendSampleRequest, "','", handFeelingSample, "','", testCustomer, "','", SqlText(this.gad_t_testStandard_comboBoxEdit.Text), "','", width, "','", SqlText(this.gpl_t_courseLength_textEdit.Text), "','", flowerDistance, "',0)"
                     }));
                     // The grid is reloaded after both inserts, so the new order shows at the top.
                     this.FreshListData();
