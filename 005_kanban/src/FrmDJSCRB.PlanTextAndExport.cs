@@ -100,7 +100,7 @@ namespace kanban
             // colCurrentPlan.Tag holds the date of the current plan column. Only when sPlanDate is
             // that date and the factory is "RL" does the cell show planned against actual figures
             // from GetOrderProduceFinish, fed with the same matching rows.
-            if (((object)colCurrentPlan.Tag).ToString().Equals(sPlanDate) && "RL".Equals(GlobalManager.FactoryName))
+            if (colCurrentPlan.Tag.ToString().Equals(sPlanDate) && "RL".Equals(GlobalManager.FactoryName))
             {
                 // 当天如果有计划，就显示计划
                 sReturn = GetOrderProduceFinish(rows, sMachineId, sPlanDate);
@@ -142,7 +142,7 @@ namespace kanban
             DataRow[] rows = table.Select("gul_a_id = '" + sMachineId + "' and gws_d_startdate <= '" + sPlanDate + "' and gws_d_enddate >= '" + sPlanDate + "'", "gws_d_startdate");
             ArrayList allProduceCode;
             ArrayList ready;
-            if (!((object)colCurrentPlan.Tag).ToString().Equals(sPlanDate))
+            if (!colCurrentPlan.Tag.ToString().Equals(sPlanDate))
             {
                 // allProduceCode keeps first-seen order without duplicates, and ready holds the
                 // codes with at least one worksheet whose material-ok state is above zero.

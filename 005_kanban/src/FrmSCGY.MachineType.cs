@@ -374,8 +374,8 @@ namespace kanban
                     if ("码".Equals(sUnit))
                         dRate = (decimal)0.9144;
                     gridView1.SetRowCellValue(i, colgpu_n_exceptCostRate, 1d);
-                    gridView1.SetRowCellValue(i, colgpu_n_cost, (decimal.Round((decimal)(dPrice / dRate), 1)).ToString());
-                    gridView1.SetRowCellValue(i, colgpu_n_calCost, (decimal.Round((decimal)(dPrice / dRate), 1)).ToString());
+                    gridView1.SetRowCellValue(i, colgpu_n_cost, (decimal.Round(dPrice / dRate, 1)).ToString());
+                    gridView1.SetRowCellValue(i, colgpu_n_calCost, (decimal.Round(dPrice / dRate, 1)).ToString());
                     gridView1.SetRowCellValue(i, colgpu_t_color, iColorIndex);
                     iColorIndex++;
                 }

@@ -173,7 +173,7 @@ namespace kanban
             {
                 // Example: quantity 100 and fanCostMeter 20 give 100 × 0.9144 = 91.44, then 91.44
                 // / 20 = 4.572, floored to 4. If hfFan is 6, it becomes 4.
-                decimal fan = decimal.Floor((decimal)(num * 0.9144m / fanCostMeter));
+                decimal fan = decimal.Floor(num * 0.9144m / fanCostMeter);
                 if (fan < gob_n_fan1)
                 {
                     textEdit_hfFan.EditValue = fan;
@@ -200,7 +200,7 @@ namespace kanban
             }
             if (num > 0 && fanCostMeter > 0)
             {
-                decimal fan = decimal.Floor((decimal)(num * 0.9144m / fanCostMeter));
+                decimal fan = decimal.Floor(num * 0.9144m / fanCostMeter);
                 if (fan < gob_n_fan1)
                 {
                     textEdit_hfFan.EditValue = fan;

@@ -293,7 +293,7 @@ namespace kanban
             {
                 gwp_a_id %= 100000;
             }
-            string gwp_t_barcode = ((int)(100000 + gwp_a_id)).ToString();
+            string gwp_t_barcode = (100000 + gwp_a_id).ToString();
             ExecuteUpdate("update gh_worksheet_prepare set gwp_t_barcode = '" + gwp_t_barcode + "' where gwp_a_id = " + gwp_a_id.ToString());
             //按产品分组后求最小值
             ExecuteUpdate("update gh_worksheet_main set gws_n_prepareBxFan = (select min(A.gwp_n_canProduceFan) from (select gpu_a_id,sum(gwp_n_canProduceFan) as gwp_n_canProduceFan from gh_worksheet_prepare left outer join gh_material_catalogue on gh_material_catalogue.gmc_a_id = gh_worksheet_prepare.gmc_a_id and gh_material_catalogue.gmc_t_type = 1 where gh_worksheet_prepare.gws_a_id = gh_worksheet_main.gws_a_id group by gpu_a_id) A) where gh_worksheet_main.gws_a_id = " + gws_a_id.ToString());
