@@ -759,13 +759,13 @@ namespace kanban
 
             if (useCar_dateEdit_start.EditValue != null)
             {
-                start = (DateTime)(useCar_dateEdit_start.DateTime);
+                start = useCar_dateEdit_start.DateTime;
             }
             if (useCar_dateEdit_end.EditValue != null)
             {
                 // The end bound is moved to midnight of the next day, so records from any time on
                 // the chosen end day fall inside the range.
-                end = ((DateTime)(useCar_dateEdit_end.DateTime)).AddDays(1);
+                end = useCar_dateEdit_end.DateTime.AddDays(1);
             }
 
             gh_cardFile_modify_queryTableAdapter.Fill(ds_ModifyCardFile.gh_cardFile_modify_query, start, end);
