@@ -1122,7 +1122,7 @@ namespace kanban
             {
                 // textEdit_filePath holds several full paths joined by '|'. Each piece must be an
                 // existing file path.
-                string[] fileNameArray = ((string)this.textEdit_filePath.Text).Split('|');
+                string[] fileNameArray = this.textEdit_filePath.Text.Split('|');
                 // RL requires at least one listed path containing ".dst", ".pat" or ".npf", then
                 // asks for the source folder. Cancelling the folder dialog leaves filePath empty,
                 // which is refused.
@@ -1209,7 +1209,7 @@ namespace kanban
                         }
                         // Split again so the appended paths also go through the count, existence
                         // and name checks.
-                        fileNameArray = ((string)this.textEdit_filePath.Text).Split('|');
+                        fileNameArray = this.textEdit_filePath.Text.Split('|');
                     }
                 }
                 // For every plant, more than 30 paths are refused before any file is opened.

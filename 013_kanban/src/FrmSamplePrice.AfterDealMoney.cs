@@ -324,7 +324,7 @@ namespace kanban
                 decimal cewidth = 1;
                 // Splits a width such as "4/4" into two integers. Without exactly one '/' the
                 // divisor stays 1, and so it does when a part is not an integer or is zero.
-                string[] width = fabricWidth.Split((char)'/');
+                string[] width = fabricWidth.Split('/');
                 int widthTop, widthBottom;
                 if (width.Length == 2 && int.TryParse(width[0], out widthTop) && int.TryParse(width[1], out widthBottom) && widthTop != 0 && widthBottom != 0)
                 {

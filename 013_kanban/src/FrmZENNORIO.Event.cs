@@ -380,7 +380,7 @@ namespace kanban
                 Font numberFont = new Font("Arial", 9, FontStyle.Bold);
                 Font numberFontSpecial = new Font("Arial", 11, FontStyle.Regular);
 
-                int left = (int)85;
+                int left = 85;
                 int top = 15;
                 int labelStepHeight = 15;
 

@@ -443,7 +443,7 @@ namespace kanban
                 dm.OpenOleDbConnection();
                 byte[] bs = dm.BinaryQuery(gsp_a_image_file);
                 dm.CloseOleDbConnection();
-                this.pictureEdit4.EditValue = (object)bs;
+                this.pictureEdit4.EditValue = bs;
             }
 
             if (this.gridView2.FocusedRowHandle > -1)

@@ -67,7 +67,7 @@ namespace kanban
             this.gridViewListData.PostEditor();
 
             // The unsaved-data check runs only when tabControlSelectedIndex is 1.
-            if (((int)tabControlSelectedIndex) == 1)
+            if (tabControlSelectedIndex == 1)
             {
                 if (IsBasicTableChanged() || IsDetailTableChanged())
                 {
@@ -149,7 +149,7 @@ namespace kanban
             }
             string[] filenames;
 
-            filenames = ((string)args[0]).Split(new Char[] { '|' });
+            filenames = args[0].Split(new Char[] { '|' });
 
             ZipOutputStream zipStream = new ZipOutputStream(File.Create(args[1]));
             // Level 9 is the highest Deflate level, trading speed for size.
@@ -195,7 +195,7 @@ namespace kanban
             // args[1] plus the entry name, so args[1] needs a trailing separator, and tempDir is
             // its folder part. Example: args[1] C:\t\out\ gives tempDir C:\t\out, and the entry
             // a/b.txt gives dir C:\t\out\a\.
-            string tempDir = Path.GetDirectoryName(((string)args[1]));
+            string tempDir = Path.GetDirectoryName(args[1]);
             Directory.CreateDirectory(tempDir);
 
             ZipInputStream s = new ZipInputStream(File.OpenRead(args[0]));
