@@ -323,7 +323,7 @@ namespace kanban.Common
 
             // Creates only the fans after the highest existing one. For example, with total 10 and
             // existing max 6, fans 7 to 10 are inserted, so calling again adds nothing.
-            for (int i = nBarcodeMaxFan; i < (int)(nTotalProduceNum); i++)
+            for (int i = nBarcodeMaxFan; i < nTotalProduceNum; i++)
             {
                 // Four-digit fan text: fan 7 gives "00000007"... trimmed to "0007". Fans above
                 // 9999 keep only their last four digits.
@@ -336,7 +336,7 @@ namespace kanban.Common
                 ExecuteUpdate("insert into gh_order_barcode(goi_a_id,gpl_a_id,gob_n_fan,gob_n_produceNum,gob_n_printCount,gpl_t_code,gpl_t_colorNo,gob_t_barcode_1,gob_t_barcode_2,gob_t_barcode) values(" 
                     + goi_a_id.ToString() + "," 
                     + gpl_a_id.ToString() + "," 
-                    + ((int)(i + 1)).ToString() + ",'" 
+                    + (i + 1).ToString() + ",'" 
                     + got_n_produceNum.ToString() + "',0,'" 
                     + EscapeSqlText(gpl_t_code) + "','" 
                     + EscapeSqlText(gpl_t_colorNo) + "','" 
