@@ -142,26 +142,26 @@ namespace kanban
                 decimal tempGsc_n_fanBottomCostMoney = (decimal)0;
                 decimal tempGsc_n_bottomWasteMoney = (decimal)0;
 
-                if (!IsObjectNullOrEmpty((object)temp["gmc_t_type"]))
+                if (!IsObjectNullOrEmpty(temp["gmc_t_type"]))
                 {
                     tempGmc_t_type = temp["gmc_t_type"].ToString();
                 }
-                if (!IsObjectNullOrEmpty((object)temp["gsm_n_fanCostMoney"]))
+                if (!IsObjectNullOrEmpty(temp["gsm_n_fanCostMoney"]))
                 {
-                    tempGsc_n_fanCostMoney = decimal.Parse(((object)temp["gsm_n_fanCostMoney"]).ToString());
+                    tempGsc_n_fanCostMoney = decimal.Parse(temp["gsm_n_fanCostMoney"].ToString());
                 }
-                if (!IsObjectNullOrEmpty((object)temp["gsm_n_wasteMoney"]))
+                if (!IsObjectNullOrEmpty(temp["gsm_n_wasteMoney"]))
                 {
-                    tempGsc_n_wasteMoney = decimal.Parse(((object)temp["gsm_n_wasteMoney"]).ToString());
+                    tempGsc_n_wasteMoney = decimal.Parse(temp["gsm_n_wasteMoney"].ToString());
                 }
 
                 if (!IsObjectNullOrEmpty(temp["gsm_n_fanBottomCostMoney"]))
                 {
-                    tempGsc_n_fanBottomCostMoney = decimal.Parse(((object)temp["gsm_n_fanBottomCostMoney"]).ToString());
+                    tempGsc_n_fanBottomCostMoney = decimal.Parse(temp["gsm_n_fanBottomCostMoney"].ToString());
                 }
                 if (!IsObjectNullOrEmpty(temp["gsm_n_bottomWasteMoney"]))
                 {
-                    tempGsc_n_bottomWasteMoney = decimal.Parse(((object)temp["gsm_n_bottomWasteMoney"]).ToString());
+                    tempGsc_n_bottomWasteMoney = decimal.Parse(temp["gsm_n_bottomWasteMoney"].ToString());
                 }
 
                 // The type text picks the bucket; anything that matches none of the three named

@@ -152,7 +152,7 @@ namespace kanban
         private void gridView2_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
             // Matches the column by its Name property, so only the lot-number column is coloured.
-            if ("colgbm_t_lotNumber".Equals(((DevExpress.XtraGrid.Columns.GridColumn)e.Column).Name))
+            if ("colgbm_t_lotNumber".Equals(e.Column.Name))
             {
                 // The row must have a data row and a non-empty lot number. Rows without a data row
                 // are left with their normal appearance.
