@@ -204,7 +204,7 @@ namespace kanban
             }
             else if (!IsObjectNullOrEmpty(gmo_da_outcome_dateEdit.EditValue))
             {
-                outcomeTime = (DateTime)gmo_da_outcome_dateEdit.DateTime;
+                outcomeTime = gmo_da_outcome_dateEdit.DateTime;
             }
 
             DateTime belongendTime = GetLastInventoryMaterialEndTime();

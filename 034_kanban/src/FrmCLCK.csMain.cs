@@ -491,10 +491,10 @@ where gh_material_outcome.gmo_da_outcome >= '" + com_dateEdit_start.DateTime.ToS
 
             // A custom page size from GlobalManager.GetWidth(100) by GlobalManager.GetWidth(80) is
             // set before the dialog opens, so the dialog starts with it.
-            System.Drawing.Printing.PaperSize paperSize = new System.Drawing.Printing.PaperSize("Your Paper Name", GlobalManager.GetWidth((int)(100)), GlobalManager.GetWidth((int)(80)));
+            System.Drawing.Printing.PaperSize paperSize = new System.Drawing.Printing.PaperSize("Your Paper Name", GlobalManager.GetWidth(100), GlobalManager.GetWidth(80));
             if ("LC".Equals(GlobalManager.FactoryName))
             {
-                paperSize = new System.Drawing.Printing.PaperSize("Your Paper Name", GlobalManager.GetWidth((int)(100)), GlobalManager.GetWidth((int)(80)));
+                paperSize = new System.Drawing.Printing.PaperSize("Your Paper Name", GlobalManager.GetWidth(100), GlobalManager.GetWidth(80));
             }
             paperSize.RawKind = 0x96;
             printDocument1.DefaultPageSettings.PaperSize = paperSize;

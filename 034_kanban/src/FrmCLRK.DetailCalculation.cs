@@ -410,7 +410,7 @@ namespace kanban
 
             // Reads the flag from the first row of the loaded receipt table. Int32.Equals is used,
             // so only a stored value that is a boxed Int32 equal to 1 counts as already done.
-            if (((int)1).Equals(ds_CLRK.gh_material_income.Rows[0]["gmi_i_virtualoutcome_state"]))
+            if (1.Equals(ds_CLRK.gh_material_income.Rows[0]["gmi_i_virtualoutcome_state"]))
             {
                 ShowWarninggMessage("已虚拟出库");
                 return false;
