@@ -706,7 +706,7 @@ namespace kanban
                 }
 
                 // The planned bolt count is rounded up, so a plan of 12.3 allows 13 bolts.
-                planProduceFan = (decimal)Math.Ceiling(planProduceFan);
+                planProduceFan = Math.Ceiling(planProduceFan);
 
                 // "手工打卷" is summed under "打卷". Because the query uses LIKE '%…%', the total then
                 // covers both rolling items, and rolling of either kind shares one cap.

@@ -60,7 +60,7 @@ namespace kanban
             #endregion
             //载入初始数据
             this.gh_badpoint_type_1TableAdapter.Fill(this.ds_SampleExamineFirst.gh_badpoint_type_1);
-            ((GridView)this.gridView1).FocusedRowHandle = this.gridView1.DataRowCount - 1;
+            this.gridView1.FocusedRowHandle = this.gridView1.DataRowCount - 1;
             // Builds both code lists from the rows just filled. Each list only grows here, and
             // OnLoad runs once, so the counts stay fixed for the life of the form.
             foreach (System.Data.DataRow dRow in this.ds_SampleExamineFirst.gh_badpoint_type_1.Rows)
@@ -458,7 +458,7 @@ namespace kanban
             // Refilling from the adapter discards the class values FreshBadpointShow wrote into
             // the table for the previous barcode.
             this.gh_badpoint_type_1TableAdapter.Fill(this.ds_SampleExamineFirst.gh_badpoint_type_1);
-            ((GridView)this.gridView1).FocusedRowHandle = this.gridView1.DataRowCount - 1;
+            this.gridView1.FocusedRowHandle = this.gridView1.DataRowCount - 1;
             // Captions return to the bare shift letters until a new barcode supplies piece counts.
             this.colgbt_t_classA.Caption = "A";
             this.colgbt_t_classB.Caption = "B";

@@ -3178,11 +3178,11 @@ namespace kanban
 
             if (examine_dateEdit_start.EditValue != null)
             {
-                startTime = (DateTime)examine_dateEdit_start.DateTime;
+                startTime = examine_dateEdit_start.DateTime;
             }
             if (examine_dateEdit_end.EditValue != null)
             {
-                endTime = (DateTime)examine_dateEdit_end.DateTime;
+                endTime = examine_dateEdit_end.DateTime;
             }
 
             // Loads every row the adapter returns for the range. The filter on the examiner column
