@@ -392,8 +392,7 @@ namespace kanban
         {
             // Returns true unconditionally, so every click that passes the unsaved-changes check
             // reaches PushSample.
-            bool ret = true;
-            return ret;
+            return true;
         }
 
         private void PushSample()

@@ -294,8 +294,7 @@ namespace kanban
 
         private bool IsDeleteSampleOk()
         {
-            bool retvalue = true;
-            return retvalue;
+            return true;
         }
         private void DeleteSample()
         {

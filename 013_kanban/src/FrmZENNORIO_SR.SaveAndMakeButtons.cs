@@ -455,8 +455,7 @@ namespace kanban
         /// </summary>
         bool IsPushSampleOk()
         {
-            bool flag = true;
-            return flag;
+            return true;
         }
         #endregion
 
