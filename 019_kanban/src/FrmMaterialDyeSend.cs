@@ -1836,8 +1836,7 @@ namespace kanban
         /// </summary>
         protected override bool IsListPageConditionInputOk()
         {
-            bool bReturn = true;
-            return bReturn;
+            return true;
         }
 
         /// <summary>
