@@ -377,8 +377,7 @@ namespace kanban
         protected override bool IsDetailDeleteOk()
         {
             // Lines can always be deleted.
-            bool bRet = true;
-            return bRet;
+            return true;
         }
 
         /// <summary>
