@@ -456,8 +456,7 @@ namespace kanban.Common
         {
             // Millimetres to pixels at 100 per inch (25.4 mm), truncated. For example, 50 gives
             // 5000 / 25.4 = 196.85, which becomes 196.
-            int width = (int)(nSize * 100 / 25.4);
-            return width;
+            return (int)(nSize * 100 / 25.4);
         }
         #endregion
 

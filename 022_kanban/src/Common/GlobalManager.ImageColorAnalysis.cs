@@ -1265,8 +1265,7 @@ namespace kanban.Common
             // Index follows DayOfWeek, where Sunday is 0, so the list starts with 星期日; e.g. a
             // Monday gives index 1, 星期一.
             String[] dayofweek = { "星期日", "星期一", "星期二", "星期三", "星期四", "星期五", "星期六" };
-            string week = dayofweek[Convert.ToInt32(oDate.DayOfWeek)];
-            return week;
+            return dayofweek[Convert.ToInt32(oDate.DayOfWeek)];
         }
 
 
