@@ -43,8 +43,7 @@ namespace kanban
         public static DataSet CheckEmp(string nodeid)
         {
             string strSql = "select gei_a_id from gh_emp_info where gbi_a_id=" + SqlNumber(nodeid);
-            DataSet ds = GlobalManager.GetDataSetFromDB(strSql, "gh_emp_info");
-            return ds;
+            return GlobalManager.GetDataSetFromDB(strSql, "gh_emp_info");
         }
 
         /// <summary>
