@@ -135,8 +135,7 @@ namespace kanban
         /// </summary>
         protected override bool IsListPageConditionInputOk()
         {
-            bool result = true;
-            return result;
+            return true;
         }
 
         /// <summary>
