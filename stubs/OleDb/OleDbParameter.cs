@@ -152,8 +152,7 @@ namespace System.Data.OleDb
 
         object ICloneable.Clone()
         {
-            var clone = (OleDbParameter)MemberwiseClone();
-            return clone;
+            return MemberwiseClone();
         }
     }
 }
