@@ -252,7 +252,7 @@ namespace kanban
 
             // Loads employee names with gbi_a_id 14, sorted by name; the 14 is joined into the SQL
             // as a quoted literal. Below, each row is sorted into a list by its gsi_a_id.
-            DataSet dataSet4 = GetDataSetFromDB("select gei_t_name,gsi_a_id from gh_emp_info where gbi_a_id = '" + 14 + "' order by gei_t_name", "gh_emp_info");
+            DataSet dataSet4 = GetDataSetFromDB("select gei_t_name,gsi_a_id from gh_emp_info where gbi_a_id = '" + (int)GlobalManager.BusinessType.Department + "' order by gei_t_name", "gh_emp_info");
             // Clears all three pickers first, so reloading the form replaces their items instead
             // of appending to them.
             textEdit12.Properties.Items.Clear();
@@ -278,11 +278,11 @@ namespace kanban
                     // A name with gsi_a_id 13 goes to textEdit12. A name with 14 goes to both the
                     // maker picker and the notice maker picker, so those two always offer the same
                     // names.
-                    if (sequenceId == 13)
+                    if (sequenceId == (int)GlobalManager.SequenceType.CustomerService)
                     {
                         textEdit12.Properties.Items.Add(dr["gei_t_name"].ToString());
                     }
-                    else if (sequenceId == 14)
+                    else if (sequenceId == (int)GlobalManager.SequenceType.Design)
                     {
                         comboBoxEdit_make_people.Properties.Items.Add(dr["gei_t_name"].ToString());
                         gbi_t_noticeMaker_comboBoxEdit.Properties.Items.Add(dr["gei_t_name"].ToString());
@@ -392,19 +392,19 @@ namespace kanban
 
             // Branches 1, 2, 3, 14 and 16 all receive create, make and modify rights; any other
             // branch gets none from this chain. BranchCode is parsed again in each test.
-            if (1 == int.Parse(GlobalManager.BranchCode))
+            if ((int)GlobalManager.BusinessType.Administrative == int.Parse(GlobalManager.BranchCode))
             {
                 canCreate = true;
                 canMake = true;
                 canModify = true;
             }
-            else if (2 == int.Parse(GlobalManager.BranchCode) || 3 == int.Parse(GlobalManager.BranchCode))
+            else if ((int)GlobalManager.BusinessType.CustomerService == int.Parse(GlobalManager.BranchCode) || (int)GlobalManager.BusinessType.ObserveOrder == int.Parse(GlobalManager.BranchCode))
             {
                 canCreate = true;
                 canMake = true;
                 canModify = true;
             }
-            else if (14 == int.Parse(GlobalManager.BranchCode) || 16 == int.Parse(GlobalManager.BranchCode))
+            else if ((int)GlobalManager.BusinessType.Design == int.Parse(GlobalManager.BranchCode) || (int)GlobalManager.BusinessType.TechDevelop == int.Parse(GlobalManager.BranchCode))
             {
                 // These two branches can also get code editing, but only if the user's own
                 // employee record passes the check below.
@@ -424,7 +424,7 @@ namespace kanban
                 }
                 // Only gsi_a_id 14, the same value that puts a name into the maker lists above,
                 // opens code editing here.
-                if (sequenceId == 14)
+                if (sequenceId == (int)GlobalManager.SequenceType.Design)
                 {
                     // Takes the same two steps as the earlier grant at the top: the field becomes
                     // writable and canChangeCode is set. Both paths therefore leave the form in
