@@ -513,7 +513,7 @@ namespace kanban.Made.DB.ds_SPJYBLTJTableAdapters {
             }
             finally {
                 // Only a previous state of Closed leads to Close. A caller that passed a closed
-                // connection gets it opened at step 413 and closed here, while a caller whose
+                // connection gets it opened above and closed here, while a caller whose
                 // connection was already Open still has it open after the return. This holds
                 // whether the insert succeeded or threw.
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
