@@ -156,7 +156,7 @@ namespace kanban.Common
             }
             else
             {
-                // The sequence value becomes wml_a_id, and step 154 derives the code from that id.
+                // The sequence value becomes wml_a_id, and the update below derives the code from that id.
                 string seq = GM.GetSheetNewSequenceCode("物料");
                 // The literal text null goes into the SQL unquoted, so an empty width is stored as
                 // NULL. Otherwise the text is inserted as a number; the input mask allows up to
