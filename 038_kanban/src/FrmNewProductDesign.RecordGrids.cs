@@ -308,31 +308,31 @@ namespace kanban
             // so is a null argument.
             if ((this.gridView1.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
             {
-                int num = -1;
-                string str = string.Empty;
+                int recordId = -1;
+                string updatePeople = string.Empty;
                 // This early default date stands in when the input date cell is empty. It is
                 // always older than 30 days before the server time, so such a row fails the age
                 // check.
-                DateTime time2 = new DateTime(0x76d, 1, 1);
+                DateTime inputDate = new DateTime(0x76d, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgkb_a_id)))
                 {
-                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgkb_a_id).ToString());
+                    recordId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgkb_a_id).ToString());
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgkb_t_updatePeople)))
                 {
-                    str = this.gridView1.GetFocusedRowCellValue(this.colgkb_t_updatePeople).ToString();
+                    updatePeople = this.gridView1.GetFocusedRowCellValue(this.colgkb_t_updatePeople).ToString();
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgkb_d_input)))
                 {
-                    time2 = (DateTime)this.gridView1.GetFocusedRowCellValue(this.colgkb_d_input);
+                    inputDate = (DateTime)this.gridView1.GetFocusedRowCellValue(this.colgkb_d_input);
                 }
-                // An empty updater cell leaves str empty, and a mismatch with UserName ends the
+                // An empty updater cell leaves updatePeople empty, and a mismatch with UserName ends the
                 // handler with a warning.
-                if (!str.Equals(GlobalManager.UserName))
+                if (!updatePeople.Equals(GlobalManager.UserName))
                 {
                     GlobalManager.ShowWarninggMessage("只能由录入人员删除");
                 }
-                else if (time2 < GlobalManager.GetServerTime().AddDays(-30.0))
+                else if (inputDate < GlobalManager.GetServerTime().AddDays(-30.0))
                 {
                     // The cutoff is server time minus 30 days, time of day included. With server
                     // time at noon, a record entered at 10:00 exactly 30 days earlier is already
@@ -342,9 +342,9 @@ namespace kanban
                 }
                 else if (DialogResult.Yes == GlobalManager.ShowYesNoDialogBox("确定删除选中的记录？"))
                 {
-                    // The database row is deleted first, by gkb_a_id. num stays -1 when the id
+                    // The database row is deleted first, by gkb_a_id. recordId stays -1 when the id
                     // cell is empty.
-                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + num);
+                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + recordId);
                     // Removing the row from the view after the database delete keeps the grid in
                     // step without a full reload.
                     this.gridView1.DeleteRow(this.gridView1.FocusedRowHandle);
@@ -364,28 +364,28 @@ namespace kanban
         {
             if ((this.gridView2.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
             {
-                int num = -1;
-                string str = string.Empty;
+                int recordId = -1;
+                string updatePeople = string.Empty;
                 // The same early default date makes a row without an input date fail the 30-day
                 // check.
-                DateTime time2 = new DateTime(0x76d, 1, 1);
+                DateTime inputDate = new DateTime(0x76d, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgkb_a_id_2)))
                 {
-                    num = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgkb_a_id_2).ToString());
+                    recordId = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgkb_a_id_2).ToString());
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgkb_t_updatePeople_2)))
                 {
-                    str = this.gridView2.GetFocusedRowCellValue(this.colgkb_t_updatePeople_2).ToString();
+                    updatePeople = this.gridView2.GetFocusedRowCellValue(this.colgkb_t_updatePeople_2).ToString();
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgkb_d_input_2)))
                 {
-                    time2 = (DateTime)this.gridView2.GetFocusedRowCellValue(this.colgkb_d_input_2);
+                    inputDate = (DateTime)this.gridView2.GetFocusedRowCellValue(this.colgkb_d_input_2);
                 }
-                if (!str.Equals(GlobalManager.UserName))
+                if (!updatePeople.Equals(GlobalManager.UserName))
                 {
                     GlobalManager.ShowWarninggMessage("只能由录入人员删除");
                 }
-                else if (time2 < GlobalManager.GetServerTime().AddDays(-30.0))
+                else if (inputDate < GlobalManager.GetServerTime().AddDays(-30.0))
                 {
                     GlobalManager.ShowWarninggMessage("只能删除30天内的记录");
                 }
@@ -393,7 +393,7 @@ namespace kanban
                 {
                     // Deletes by id in the database, then removes the grid row and refreshes the
                     // second pane through its focus handler.
-                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + num);
+                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + recordId);
                     this.gridView2.DeleteRow(this.gridView2.FocusedRowHandle);
                     this.gridView2_FocusedRowChanged(null, null);
                     GlobalManager.ShowMessage("删除成功");
@@ -409,26 +409,26 @@ namespace kanban
         {
             if ((this.gridView3.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
             {
-                int num = -1;
-                string str = string.Empty;
-                DateTime time2 = new DateTime(0x76d, 1, 1);
+                int recordId = -1;
+                string updatePeople = string.Empty;
+                DateTime inputDate = new DateTime(0x76d, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgkb_a_id_3)))
                 {
-                    num = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgkb_a_id_3).ToString());
+                    recordId = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgkb_a_id_3).ToString());
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgkb_t_updatePeople_3)))
                 {
-                    str = this.gridView3.GetFocusedRowCellValue(this.colgkb_t_updatePeople_3).ToString();
+                    updatePeople = this.gridView3.GetFocusedRowCellValue(this.colgkb_t_updatePeople_3).ToString();
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgkb_d_input_3)))
                 {
-                    time2 = (DateTime)this.gridView3.GetFocusedRowCellValue(this.colgkb_d_input_3);
+                    inputDate = (DateTime)this.gridView3.GetFocusedRowCellValue(this.colgkb_d_input_3);
                 }
-                if (!str.Equals(GlobalManager.UserName))
+                if (!updatePeople.Equals(GlobalManager.UserName))
                 {
                     GlobalManager.ShowWarninggMessage("只能由录入人员删除");
                 }
-                else if (time2 < GlobalManager.GetServerTime().AddDays(-30.0))
+                else if (inputDate < GlobalManager.GetServerTime().AddDays(-30.0))
                 {
                     GlobalManager.ShowWarninggMessage("只能删除30天内的记录");
                 }
@@ -436,7 +436,7 @@ namespace kanban
                 {
                     // On confirmation it deletes the database row, removes the grid row, then
                     // refreshes pane three.
-                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + num);
+                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + recordId);
                     this.gridView3.DeleteRow(this.gridView3.FocusedRowHandle);
                     this.gridView3_FocusedRowChanged(null, null);
                     GlobalManager.ShowMessage("删除成功");
@@ -452,26 +452,26 @@ namespace kanban
         {
             if ((this.gridView4.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
             {
-                int num = -1;
-                string str = string.Empty;
-                DateTime time2 = new DateTime(0x76d, 1, 1);
+                int recordId = -1;
+                string updatePeople = string.Empty;
+                DateTime inputDate = new DateTime(0x76d, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView4.GetFocusedRowCellValue(this.colgkb_a_id_4)))
                 {
-                    num = int.Parse(this.gridView4.GetFocusedRowCellValue(this.colgkb_a_id_4).ToString());
+                    recordId = int.Parse(this.gridView4.GetFocusedRowCellValue(this.colgkb_a_id_4).ToString());
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView4.GetFocusedRowCellValue(this.colgkb_t_updatePeople_4)))
                 {
-                    str = this.gridView4.GetFocusedRowCellValue(this.colgkb_t_updatePeople_4).ToString();
+                    updatePeople = this.gridView4.GetFocusedRowCellValue(this.colgkb_t_updatePeople_4).ToString();
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView4.GetFocusedRowCellValue(this.colgkb_d_input_4)))
                 {
-                    time2 = (DateTime)this.gridView4.GetFocusedRowCellValue(this.colgkb_d_input_4);
+                    inputDate = (DateTime)this.gridView4.GetFocusedRowCellValue(this.colgkb_d_input_4);
                 }
-                if (!str.Equals(GlobalManager.UserName))
+                if (!updatePeople.Equals(GlobalManager.UserName))
                 {
                     GlobalManager.ShowWarninggMessage("只能由录入人员删除");
                 }
-                else if (time2 < GlobalManager.GetServerTime().AddDays(-30.0))
+                else if (inputDate < GlobalManager.GetServerTime().AddDays(-30.0))
                 {
                     GlobalManager.ShowWarninggMessage("只能删除30天内的记录");
                 }
@@ -479,7 +479,7 @@ namespace kanban
                 {
                     // The database delete comes before the grid removal, and the pane refresh
                     // comes last.
-                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + num);
+                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + recordId);
                     this.gridView4.DeleteRow(this.gridView4.FocusedRowHandle);
                     this.gridView4_FocusedRowChanged(null, null);
                     GlobalManager.ShowMessage("删除成功");
@@ -495,33 +495,33 @@ namespace kanban
         {
             if ((this.gridView5.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
             {
-                int num = -1;
-                string str = string.Empty;
-                DateTime time2 = new DateTime(0x76d, 1, 1);
+                int recordId = -1;
+                string updatePeople = string.Empty;
+                DateTime inputDate = new DateTime(0x76d, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgkb_a_id_5)))
                 {
-                    num = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgkb_a_id_5).ToString());
+                    recordId = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgkb_a_id_5).ToString());
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgkb_t_updatePeople_5)))
                 {
-                    str = this.gridView5.GetFocusedRowCellValue(this.colgkb_t_updatePeople_5).ToString();
+                    updatePeople = this.gridView5.GetFocusedRowCellValue(this.colgkb_t_updatePeople_5).ToString();
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgkb_d_input_5)))
                 {
-                    time2 = (DateTime)this.gridView5.GetFocusedRowCellValue(this.colgkb_d_input_5);
+                    inputDate = (DateTime)this.gridView5.GetFocusedRowCellValue(this.colgkb_d_input_5);
                 }
-                if (!str.Equals(GlobalManager.UserName))
+                if (!updatePeople.Equals(GlobalManager.UserName))
                 {
                     GlobalManager.ShowWarninggMessage("只能由录入人员删除");
                 }
-                else if (time2 < GlobalManager.GetServerTime().AddDays(-30.0))
+                else if (inputDate < GlobalManager.GetServerTime().AddDays(-30.0))
                 {
                     GlobalManager.ShowWarninggMessage("只能删除30天内的记录");
                 }
                 else if (DialogResult.Yes == GlobalManager.ShowYesNoDialogBox("确定删除选中的记录？"))
                 {
                     // Same delete, remove and refresh order for the fifth grid.
-                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + num);
+                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + recordId);
                     this.gridView5.DeleteRow(this.gridView5.FocusedRowHandle);
                     this.gridView5_FocusedRowChanged(null, null);
                     GlobalManager.ShowMessage("删除成功");
@@ -536,33 +536,33 @@ namespace kanban
         {
             if ((this.gridView6.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
             {
-                int num = -1;
-                string str = string.Empty;
-                DateTime time2 = new DateTime(0x76d, 1, 1);
+                int recordId = -1;
+                string updatePeople = string.Empty;
+                DateTime inputDate = new DateTime(0x76d, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView6.GetFocusedRowCellValue(this.colgkb_a_id_6)))
                 {
-                    num = int.Parse(this.gridView6.GetFocusedRowCellValue(this.colgkb_a_id_6).ToString());
+                    recordId = int.Parse(this.gridView6.GetFocusedRowCellValue(this.colgkb_a_id_6).ToString());
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView6.GetFocusedRowCellValue(this.colgkb_t_updatePeople_6)))
                 {
-                    str = this.gridView6.GetFocusedRowCellValue(this.colgkb_t_updatePeople_6).ToString();
+                    updatePeople = this.gridView6.GetFocusedRowCellValue(this.colgkb_t_updatePeople_6).ToString();
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView6.GetFocusedRowCellValue(this.colgkb_d_input_6)))
                 {
-                    time2 = (DateTime)this.gridView6.GetFocusedRowCellValue(this.colgkb_d_input_6);
+                    inputDate = (DateTime)this.gridView6.GetFocusedRowCellValue(this.colgkb_d_input_6);
                 }
-                if (!str.Equals(GlobalManager.UserName))
+                if (!updatePeople.Equals(GlobalManager.UserName))
                 {
                     GlobalManager.ShowWarninggMessage("只能由录入人员删除");
                 }
-                else if (time2 < GlobalManager.GetServerTime().AddDays(-30.0))
+                else if (inputDate < GlobalManager.GetServerTime().AddDays(-30.0))
                 {
                     GlobalManager.ShowWarninggMessage("只能删除30天内的记录");
                 }
                 else if (DialogResult.Yes == GlobalManager.ShowYesNoDialogBox("确定删除选中的记录？"))
                 {
                     // Same delete, remove and refresh order for the sixth grid.
-                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + num);
+                    GlobalManager.ExecuteUpdate("delete from gh_knowledge_base where gkb_a_id = " + recordId);
                     this.gridView6.DeleteRow(this.gridView6.FocusedRowHandle);
                     this.gridView6_FocusedRowChanged(null, null);
                     GlobalManager.ShowMessage("删除成功");
