@@ -72,9 +72,9 @@ namespace kanban
                 // row below; each price column is the minimum over that sample's gh_sample_color
                 // rows and is null when it has none. Only samples with a small picture are
                 // returned.
-                DataSet set = this.GetDataSetFromDB("SELECT -1 as sortIndex,9999 as colorCircleDistance,gsl_a_id,gsl_t_code,gsl_b_smallPicture,(select min(gsc_n_calMeterPrice) from gh_sample_color where gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id) as gsc_n_calMeterPrice,(select min(gsc_n_calYardPrice) from gh_sample_color where gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id) as gsc_n_calYardPrice,(select min(gsc_n_calFlowerPrice) from gh_sample_color where gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id) as gsc_n_calFlowerPrice FROM gh_sample_list WHERE (gsl_b_smallPicture IS NOT NULL) " + filterGSLID + " order by gsl_a_id desc", "gh_sample_list");
+                DataSet pageSampleSet = this.GetDataSetFromDB("SELECT -1 as sortIndex,9999 as colorCircleDistance,gsl_a_id,gsl_t_code,gsl_b_smallPicture,(select min(gsc_n_calMeterPrice) from gh_sample_color where gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id) as gsc_n_calMeterPrice,(select min(gsc_n_calYardPrice) from gh_sample_color where gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id) as gsc_n_calYardPrice,(select min(gsc_n_calFlowerPrice) from gh_sample_color where gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id) as gsc_n_calFlowerPrice FROM gh_sample_list WHERE (gsl_b_smallPicture IS NOT NULL) " + filterGSLID + " order by gsl_a_id desc", "gh_sample_list");
                 int index = 0;
-                foreach (DataRow row in set.Tables["gh_sample_list"].Rows)
+                foreach (DataRow row in pageSampleSet.Tables["gh_sample_list"].Rows)
                 {
                     // The row's position in gslIdList becomes its sortIndex, so the cards follow
                     // the list order instead of the query's descending id order.
@@ -89,7 +89,7 @@ namespace kanban
                 }
                 this.gridControl1.DataSource = null;
                 // An empty filter with sortIndex as the sort returns every row in gslIdList order.
-                DataRow[] rowArray2 = set.Tables["gh_sample_list"].Select("", "sortIndex");
+                DataRow[] rowArray2 = pageSampleSet.Tables["gh_sample_list"].Select("", "sortIndex");
                 decimal gsc_n_calMeterPrice = 0M;
                 decimal gsc_n_calYardPrice = 0M;
                 decimal gsc_n_calFlowerPrice = 0M;
@@ -316,8 +316,8 @@ namespace kanban
         {
             // Appends the code of every sample in the chosen group to the code list, one per line,
             // without clearing it first, so choosing several groups accumulates their codes.
-            DataSet set = this.GetDataSetFromDB("select gcl_a_id,gsl_t_code from gh_business_findSample where gbf_t_code = '" + EscapeSqlValue(this.gbf_t_code_comboBoxEdit.Text) + "'", "FindSample");
-            foreach (DataRow row in set.Tables["FindSample"].Rows)
+            DataSet findSampleSet = this.GetDataSetFromDB("select gcl_a_id,gsl_t_code from gh_business_findSample where gbf_t_code = '" + EscapeSqlValue(this.gbf_t_code_comboBoxEdit.Text) + "'", "FindSample");
+            foreach (DataRow row in findSampleSet.Tables["FindSample"].Rows)
             {
                 if (!IsObjectNullOrEmpty(row["gsl_t_code"]))
                 {
@@ -351,7 +351,7 @@ namespace kanban
             }
             // The current user's existing index rows are loaded once, and every file below is
             // matched against this in-memory copy.
-            DataSet set = this.GetDataSetFromDB("select gfp_a_id,gfp_t_flowerCode,gfp_t_flowerColor,gfp_t_flowerPath from gh_flower_path where gfp_t_updatePeople = '" + EscapeSqlValue(GlobalManager.UserName) + "'", "FlowerPath");
+            DataSet flowerPathSet = this.GetDataSetFromDB("select gfp_a_id,gfp_t_flowerCode,gfp_t_flowerColor,gfp_t_flowerPath from gh_flower_path where gfp_t_updatePeople = '" + EscapeSqlValue(GlobalManager.UserName) + "'", "FlowerPath");
             this.fileList.Clear();
             // Files directly in the chosen folder are added here, because GetAllDirList only
             // collects files from subfolders.
@@ -395,7 +395,7 @@ namespace kanban
 
                 // The lookup is against the set loaded before the walk, so two files with the same
                 // code and colour in one run both reach the insert branch.
-                DataRow[] rowArray = set.Tables["FlowerPath"].Select("gfp_t_flowerCode = '" + EscapeSqlValue(flowerCode) + "' and gfp_t_flowerColor = '" + EscapeSqlValue(flowerColor) + "'");
+                DataRow[] rowArray = flowerPathSet.Tables["FlowerPath"].Select("gfp_t_flowerCode = '" + EscapeSqlValue(flowerCode) + "' and gfp_t_flowerColor = '" + EscapeSqlValue(flowerColor) + "'");
                 if (rowArray.Length > 0)
                 {
                     int gfp_a_id = -1;
@@ -468,8 +468,8 @@ namespace kanban
             }
             else
             {
-                DataSet set = new DataSet();
-                DataTable table = set.Tables.Add("FlowerColor");
+                DataSet flowerColorSet = new DataSet();
+                DataTable table = flowerColorSet.Tables.Add("FlowerColor");
                 table.Columns.Add("Flower");
                 table.Columns.Add("Color");
                 this.gslCodeFindList.Clear();
@@ -477,11 +477,11 @@ namespace kanban
                 // full-width spaces and tabs become spaces, so codes may be pasted one per line or
                 // comma-separated.
                 string[] strArray = this.memoEdit_codeList.Text.Replace('\r', ',').Replace('\n', ',').Replace('，', ',').Replace("　", " ").Replace("\t", " ").Split(new char[] { ',' });
-                foreach (string str in strArray)
+                foreach (string codeEntry in strArray)
                 {
                     // All spaces are removed, then a slash splits code from colours, e.g. "A 123 /
                     // COL12" gives code A123 and colour text COL12.
-                    string[] strArray2 = str.Replace(" ", "").Split(new char[] { '/' });
+                    string[] strArray2 = codeEntry.Replace(" ", "").Split(new char[] { '/' });
                     string inputCode = string.Empty;
                     string colorText = string.Empty;
                     if (strArray2.Length > 0)
@@ -550,21 +550,21 @@ namespace kanban
 
                         // Only the first matching sample is used; its company code is collected
                         // once even when several entries resolve to it.
-                        DataSet set2 = this.GetDataSetFromDB("select gsl_a_id,gsl_t_code from gh_sample_list where " + codeCondition, "SampleList");
-                        if (set2.Tables["SampleList"].Rows.Count > 0)
+                        DataSet sampleListSet = this.GetDataSetFromDB("select gsl_a_id,gsl_t_code from gh_sample_list where " + codeCondition, "SampleList");
+                        if (sampleListSet.Tables["SampleList"].Rows.Count > 0)
                         {
-                            if (!this.IsObjectNullOrEmpty(set2.Tables["SampleList"].Rows[0]["gsl_t_code"]) && !this.gslCodeFindList.Contains(set2.Tables["SampleList"].Rows[0]["gsl_t_code"].ToString()))
+                            if (!this.IsObjectNullOrEmpty(sampleListSet.Tables["SampleList"].Rows[0]["gsl_t_code"]) && !this.gslCodeFindList.Contains(sampleListSet.Tables["SampleList"].Rows[0]["gsl_t_code"].ToString()))
                             {
-                                this.gslCodeFindList.Add(set2.Tables["SampleList"].Rows[0]["gsl_t_code"].ToString());
+                                this.gslCodeFindList.Add(sampleListSet.Tables["SampleList"].Rows[0]["gsl_t_code"].ToString());
                             }
                             // An entry without colours adds no FlowerColor rows for its pattern,
                             // which later lets every colour of that pattern through.
                             for (int i = 0; i < colorText.Length; i++)
                             {
-                                DataRow row = set.Tables["FlowerColor"].NewRow();
-                                row["Flower"] = set2.Tables["SampleList"].Rows[0]["gsl_t_code"].ToString();
+                                DataRow row = flowerColorSet.Tables["FlowerColor"].NewRow();
+                                row["Flower"] = sampleListSet.Tables["SampleList"].Rows[0]["gsl_t_code"].ToString();
                                 row["Color"] = colorText.Substring(i, 1).ToUpper();
-                                set.Tables["FlowerColor"].Rows.Add(row);
+                                flowerColorSet.Tables["FlowerColor"].Rows.Add(row);
                             }
                         }
                         else
@@ -578,14 +578,14 @@ namespace kanban
                 }
                 this.gh_sample_list_queryTableAdapter.Fill(this.ds_FlowerFind.gh_sample_list_query, -1);
                 this.gridControl1.DataSource = null;
-                DataSet set3 = new DataSet();
+                DataSet flowerPathSet = new DataSet();
                 for (int j = 0; j < this.gslCodeFindList.Count; j++)
                 {
                     string gsl_t_code = this.gslCodeFindList[j].ToString();
                     // Only the current user's indexed files whose names end in bmp, jpg or png are
                     // considered for each collected code.
-                    set3 = this.GetDataSetFromDB("select gfp_a_id,gfp_t_flowerCode,gfp_t_flowerColor,gfp_t_fileName,gfp_t_flowerPath from gh_flower_path where gfp_t_flowerCode = '" + EscapeSqlValue(gsl_t_code) + "' and gfp_t_updatePeople = '" + EscapeSqlValue(GlobalManager.UserName) + "' and (gfp_t_fileName like '%bmp' or gfp_t_fileName like '%jpg' or gfp_t_fileName like '%png')", "FlowerPath");
-                    foreach (DataRow row2 in set3.Tables["FlowerPath"].Rows)
+                    flowerPathSet = this.GetDataSetFromDB("select gfp_a_id,gfp_t_flowerCode,gfp_t_flowerColor,gfp_t_fileName,gfp_t_flowerPath from gh_flower_path where gfp_t_flowerCode = '" + EscapeSqlValue(gsl_t_code) + "' and gfp_t_updatePeople = '" + EscapeSqlValue(GlobalManager.UserName) + "' and (gfp_t_fileName like '%bmp' or gfp_t_fileName like '%jpg' or gfp_t_fileName like '%png')", "FlowerPath");
+                    foreach (DataRow row2 in flowerPathSet.Tables["FlowerPath"].Rows)
                     {
                         string gfp_a_id = string.Empty;
                         string gfp_t_flowerPath = string.Empty;
@@ -610,24 +610,24 @@ namespace kanban
                         // The requested colours are looked up by pattern code, which matches
                         // because both the FlowerColor rows and this query use the sample's
                         // company code.
-                        DataRow[] rowArray2 = set.Tables["FlowerColor"].Select("Flower = '" + EscapeSqlValue(gfp_t_flowerCode) + "'");
-                        bool flag = false;
+                        DataRow[] rowArray2 = flowerColorSet.Tables["FlowerColor"].Select("Flower = '" + EscapeSqlValue(gfp_t_flowerCode) + "'");
+                        bool colorMatched = false;
                         foreach (DataRow row3 in rowArray2)
                         {
                             // A file passes when its colour ends with any requested colour, e.g. a
                             // requested 2 matches indexed colours 2 and 12.
                             if (!this.IsObjectNullOrEmpty(row3["Color"]) && gfp_t_flowerColor.EndsWith(row3["Color"].ToString()))
                             {
-                                flag = true;
+                                colorMatched = true;
                             }
                         }
                         // A pattern requested without colours lets every indexed file of it
                         // through.
                         if (rowArray2.Length == 0)
                         {
-                            flag = true;
+                            colorMatched = true;
                         }
-                        if (flag)
+                        if (colorMatched)
                         {
                             FileInfo fileInfo = new FileInfo(gfp_t_flowerPath);
                             // Files missing from disk or of 100,000,000 bytes or more are skipped
