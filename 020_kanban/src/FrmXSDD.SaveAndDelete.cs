@@ -51,7 +51,7 @@ namespace kanban
 			if (IsObjectNullOrEmpty(goi_t_code_textEdit.EditValue))
 			{
 				DateTime now = DateTime.Now;
-				string text = string.Empty;
+				string newCode = string.Empty;
 				string lastCode = string.Empty;
 				// An aggregate without GROUP BY always returns one row, so with no matching code
 				// the row exists but the max is null, which leaves lastCode empty and falls through
@@ -77,22 +77,22 @@ namespace kanban
 				// a year change.
 				if (lastCode.Length == 7)
 				{
-					int num = int.Parse(lastCode.Substring(3, 4));
-					num++;
-					if (num > 9999)
+					int sequenceNo = int.Parse(lastCode.Substring(3, 4));
+					sequenceNo++;
+					if (sequenceNo > 9999)
 					{
-						num = 1001;
+						sequenceNo = 1001;
 					}
-					lastCode = "0000" + num.ToString();
-					// Substring(length of num, 4) keeps the last four characters of "0000"+num,
-					// which zero-pads small values: num 5 gives "00005".Substring(1,4) = "0005".
-					text = (now.ToString("yy") + "C") + lastCode.Substring(num.ToString().Length, 4);
+					lastCode = "0000" + sequenceNo.ToString();
+					// Substring(length of sequenceNo, 4) keeps the last four characters of "0000"+sequenceNo,
+					// which zero-pads small values: sequenceNo 5 gives "00005".Substring(1,4) = "0005".
+					newCode = (now.ToString("yy") + "C") + lastCode.Substring(sequenceNo.ToString().Length, 4);
 				}
 				else
 				{
-					text = now.ToString("yy") + "C1001";
+					newCode = now.ToString("yy") + "C1001";
 				}
-				goi_t_code_textEdit.Text = text;
+				goi_t_code_textEdit.Text = newCode;
 			}
 			else
 			{
@@ -226,7 +226,7 @@ namespace kanban
 			foreach (DataRow dataRow in dataSetFromDB.Tables["SameOrderCode"].Rows)
 			{
 				DateTime now = DateTime.Now;
-				string text = string.Empty;
+				string newCode = string.Empty;
 				string lastCode = string.Empty;
 				// Unlike the new-order path, this reads only the single newest C code rather than
 				// the maximum of the ten newest, and does not strip 补.
@@ -247,25 +247,25 @@ namespace kanban
 				// keeps its code.
 				if (lastCode.Length == 7)
 				{
-					int num = int.Parse(lastCode.Substring(3, 4));
-					num++;
-					if (num > 9999)
+					int sequenceNo = int.Parse(lastCode.Substring(3, 4));
+					sequenceNo++;
+					if (sequenceNo > 9999)
 					{
-						num = 1001;
+						sequenceNo = 1001;
 					}
-					lastCode = "0000" + num.ToString();
-					text = (now.ToString("yy") + "C") + lastCode.Substring(num.ToString().Length, 4);
+					lastCode = "0000" + sequenceNo.ToString();
+					newCode = (now.ToString("yy") + "C") + lastCode.Substring(sequenceNo.ToString().Length, 4);
 				}
 				else
 				{
-					text = now.ToString("yy") + "C1001";
+					newCode = now.ToString("yy") + "C1001";
 				}
 				int orderId = -1;
 				if (!IsObjectNullOrEmpty(dataRow["goi_a_id"]))
 				{
 					orderId = int.Parse(dataRow["goi_a_id"].ToString());
 				}
-				ExecuteUpdate("update gh_order_info set goi_t_code = '" + text + "' where goi_a_id = " + orderId.ToString());
+				ExecuteUpdate("update gh_order_info set goi_t_code = '" + newCode + "' where goi_a_id = " + orderId.ToString());
 			}
 
 			// At the RL factory, a positive line (over 0.1) is treated as cancelled when the same
@@ -348,21 +348,21 @@ namespace kanban
 		protected override bool IsBasicDetailDeleteOk()
 		{
 			bool result = true;
-			string str = string.Empty;
+			string principalName = string.Empty;
 			if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgoi_t_principal)))
 			{
-				str = gridView1.GetFocusedRowCellValue(colgoi_t_principal).ToString();
+				principalName = gridView1.GetFocusedRowCellValue(colgoi_t_principal).ToString();
 			}
-			if (!GlobalManager.UserName.Equals(str))
+			if (!GlobalManager.UserName.Equals(principalName))
 			{
 				ShowWarninggMessage("不是自己的订单，不能删除");
 				return false;
 			}
-			int num;
+			int verifyState;
 			if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgoi_i_verify_state)))
 			{
-				num = int.Parse(gridView1.GetFocusedRowCellValue(colgoi_i_verify_state).ToString());
-				if (1.Equals(num))
+				verifyState = int.Parse(gridView1.GetFocusedRowCellValue(colgoi_i_verify_state).ToString());
+				if (1.Equals(verifyState))
 				{
 					ShowWarninggMessage("已审核，不能删除");
 					return false;
@@ -419,15 +419,15 @@ namespace kanban
 
 			// With no customer selected the id stays -1, the query matches nothing, and the
 			// contact list is left empty.
-			int num = -1;
+			int customerId = -1;
 			if (!IsObjectNullOrEmpty(gcl_a_id_lookUpEdit.EditValue))
 			{
-				num = int.Parse(gcl_a_id_lookUpEdit.EditValue.ToString());
+				customerId = int.Parse(gcl_a_id_lookUpEdit.EditValue.ToString());
 			}
 
 			// Offers the distinct contact names used on this customer's orders in the past year;
 			// if there is exactly one, it is selected automatically.
-			DataSet dataSetFromDB = GetDataSetFromDB("select distinct goi_t_customer_do as gcp_t_name from gh_order_info where gcl_a_id = '" + num + "' and goi_da_order > dateadd(year,-1,getDate()) order by goi_t_customer_do", "gh_customer_person");
+			DataSet dataSetFromDB = GetDataSetFromDB("select distinct goi_t_customer_do as gcp_t_name from gh_order_info where gcl_a_id = '" + customerId + "' and goi_da_order > dateadd(year,-1,getDate()) order by goi_t_customer_do", "gh_customer_person");
 			goi_t_customer_do_textEdit.Properties.Items.Clear();
 			foreach (DataRow dataRow in dataSetFromDB.Tables["gh_customer_person"].Rows)
 			{
@@ -449,10 +449,10 @@ namespace kanban
 
         private void colgpl_t_code1_ButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-			int num = -1;
+			int customerId = -1;
 			if (!IsObjectNullOrEmpty(gcl_a_id_lookUpEdit.EditValue))
 			{
-				num = int.Parse(gcl_a_id_lookUpEdit.EditValue.ToString());
+				customerId = int.Parse(gcl_a_id_lookUpEdit.EditValue.ToString());
 			}
 			else
 			{
@@ -480,7 +480,7 @@ namespace kanban
 			try
 			{
 				FormParameters.Clear();
-				FormParameters.Add("gcl_a_id", num);
+				FormParameters.Add("gcl_a_id", customerId);
 				FormParameters.Add("ActiveFilterString", activeFilterString);
 				// The previous filter and focused row are passed in so the picker reopens where
 				// the user left it, and they are read back after OK.
@@ -520,8 +520,8 @@ namespace kanban
 					// Takes the newest line (highest detail id) this customer ordered for this
 					// product and copies its contact id, price, sales fee and unit; the historical
 					// unit overwrites the unit the picker just set.
-					string str = "select top 1 gci_a_id,god_d_price,god_n_saleFee,gpl_t_unit,god_t_remark from gh_order_info left outer join gh_order_detail " + "on gh_order_detail.goi_a_id = gh_order_info.goi_a_id where gcl_a_id = " + num + " and gpl_a_id = " + FormResults["gpl_a_id"].ToString() + " order by god_a_id desc";
-					DataSet dataSetFromDB = GetDataSetFromDB(str, "OrderPrice");
+					string priceQuery = "select top 1 gci_a_id,god_d_price,god_n_saleFee,gpl_t_unit,god_t_remark from gh_order_info left outer join gh_order_detail " + "on gh_order_detail.goi_a_id = gh_order_info.goi_a_id where gcl_a_id = " + customerId + " and gpl_a_id = " + FormResults["gpl_a_id"].ToString() + " order by god_a_id desc";
+					DataSet dataSetFromDB = GetDataSetFromDB(priceQuery, "OrderPrice");
 					if (dataSetFromDB.Tables["OrderPrice"].Rows.Count > 0)
 					{
 						gridView2.SetFocusedRowCellValue(colgci_a_id, dataSetFromDB.Tables["OrderPrice"].Rows[0]["gci_a_id"]);
