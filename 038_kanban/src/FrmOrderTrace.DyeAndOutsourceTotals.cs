@@ -39,7 +39,7 @@ namespace kanban
         /// </summary>
         private void CalMsg05()
         {
-            int num = 0;
+            int orderCount = 0;
             decimal sumValue = 0;
             //已出染未染回订单
             for (int i = 0; i < bandedGridView1.DataRowCount; i++)
@@ -59,14 +59,14 @@ namespace kanban
                         // yet returned.
                         if ("".Equals(gsc_end) || gsc_end.Contains("预警"))
                         {
-                            num++;
+                            orderCount++;
                             sumValue += (arrangeNum - receiveNum) * price;
                         }
                     }
                 }
             }
             // The total is shown in units of 10000, so a sumValue of 123456 is displayed as 12.3.
-            labelControl_msg_05.Text = "已出染未染回订单："+num+"单 "+Math.Round(sumValue / 10000,1)+"万元";
+            labelControl_msg_05.Text = "已出染未染回订单："+orderCount+"单 "+Math.Round(sumValue / 10000,1)+"万元";
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace kanban
         /// </summary>
         private void CalMsg06()
         {
-            int num = 0;
+            int orderCount = 0;
             decimal sumValue = 0;
             //已染回未完成订单
             for (int i = 0; i < bandedGridView1.DataRowCount; i++)
@@ -94,7 +94,7 @@ namespace kanban
                     {
                         if ("".Equals(ghc_begin) || ghc_begin.Contains("预警"))
                         {
-                            num++;
+                            orderCount++;
                             // The remaining quantity is the order quantity minus the reduced and
                             // outgoing quantities; for example, order 1000, reduce 50, out 300 and
                             // price 8 add 650 × 8 = 5200.
@@ -103,7 +103,7 @@ namespace kanban
                     }
                 }
             }
-            labelControl_msg_06.Text = "已染回未完成订单：" + num + "单 " + Math.Round(sumValue / 10000, 1) + "万元";
+            labelControl_msg_06.Text = "已染回未完成订单：" + orderCount + "单 " + Math.Round(sumValue / 10000, 1) + "万元";
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace kanban
         /// </summary>
         private void CalMsg07()
         {
-            int num = 0;
+            int orderCount = 0;
             decimal sumValue = 0;
             //委外订单
             for (int i = 0; i < bandedGridView1.DataRowCount; i++)
@@ -124,13 +124,13 @@ namespace kanban
 
                 if (GlobalManager.IsObjectNullOrEmpty(machine) == false && machine.Contains("#") ==false)
                 {
-                    num++;
+                    orderCount++;
                     // Only the reduced quantity is subtracted here, so outgoing quantity does not
                     // lower the value, unlike in CalMsg06.
                     sumValue += (orderNum - reduceNum) * price;
                 }
             }
-            labelControl_msg_07.Text = "委外订单：" + num + "单 " + Math.Round(sumValue / 10000, 1) + "万元";
+            labelControl_msg_07.Text = "委外订单：" + orderCount + "单 " + Math.Round(sumValue / 10000, 1) + "万元";
         }
 
 
