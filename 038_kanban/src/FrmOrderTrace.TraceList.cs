@@ -148,26 +148,26 @@ namespace kanban
                     // With any box ticked, only the listed types are kept, so ordinary orders
                     // whose type is in no box are removed. The list is rebuilt for every row, but
                     // its contents depend only on the boxes.
-                    ArrayList list = new ArrayList();
+                    ArrayList keptOrderTypes = new ArrayList();
                     if (checkEdit_orderType01.Checked)
                     {
-                        list.Add("发库存");
+                        keptOrderTypes.Add("发库存");
                     }
                     if (checkEdit_orderType02.Checked)
                     {
-                        list.Add("配套网");
-                        list.Add("材料出售");
+                        keptOrderTypes.Add("配套网");
+                        keptOrderTypes.Add("材料出售");
                     }
                     if (checkEdit_orderType03.Checked)
                     {
-                        list.Add("样品订单");
+                        keptOrderTypes.Add("样品订单");
                     }
                     if (checkEdit_orderType04.Checked)
                     {
-                        list.Add("补货");
+                        keptOrderTypes.Add("补货");
                     }
                     
-                    if (!list.Contains(sOrderType))
+                    if (!keptOrderTypes.Contains(sOrderType))
                     {
                         ds_OrderTrace.v_order_trace.Rows.RemoveAt(i);
                     }
@@ -414,9 +414,9 @@ namespace kanban
                 string sNeedleDistance = GlobalManager.PStr(dr["gpl_t_needleDistance"]);
                 if (sNeedleDistance.Contains("/"))
                 {
-                    string[] array = sNeedleDistance.Split('/');
+                    string[] needleDistanceParts = sNeedleDistance.Split('/');
                     decimal dNeedleTop, dNeedleBottom;
-                    if (decimal.TryParse(array[0], out dNeedleTop) && decimal.TryParse(array[1], out dNeedleBottom) && dNeedleBottom != 0)
+                    if (decimal.TryParse(needleDistanceParts[0], out dNeedleTop) && decimal.TryParse(needleDistanceParts[1], out dNeedleBottom) && dNeedleBottom != 0)
                     {
                         dr["NeedleSize"] = (int)(dNeedleTop / dNeedleBottom);
                     }
