@@ -162,18 +162,18 @@ namespace kanban
             {
                 gob_n_fan1 = decimal.Parse(textEdit_hfFan.Text);
             }
-            decimal num = 0;
+            decimal rollQuantity = 0;
             if (!IsObjectNullOrEmpty(textEdit_mlBarcodeNum_1.Text))
             {
-                num = decimal.Parse(textEdit_mlBarcodeNum_1.Text);
+                rollQuantity = decimal.Parse(textEdit_mlBarcodeNum_1.Text);
             }
             // Skips the cap when the quantity or fanCostMeter is zero or negative. This also
             // prevents division by zero.
-            if (num > 0 && fanCostMeter > 0)
+            if (rollQuantity > 0 && fanCostMeter > 0)
             {
                 // Example: quantity 100 and fanCostMeter 20 give 100 × 0.9144 = 91.44, then 91.44
                 // / 20 = 4.572, floored to 4. If hfFan is 6, it becomes 4.
-                decimal fan = decimal.Floor(num * 0.9144m / fanCostMeter);
+                decimal fan = decimal.Floor(rollQuantity * 0.9144m / fanCostMeter);
                 if (fan < gob_n_fan1)
                 {
                     textEdit_hfFan.EditValue = fan;
@@ -193,14 +193,14 @@ namespace kanban
             {
                 gob_n_fan1 = decimal.Parse(textEdit_hfFan.Text);
             }
-            decimal num = 0;
+            decimal rollQuantity = 0;
             if (!IsObjectNullOrEmpty(textEdit_mlBarcodeNum_2.Text))
             {
-                num = decimal.Parse(textEdit_mlBarcodeNum_2.Text);
+                rollQuantity = decimal.Parse(textEdit_mlBarcodeNum_2.Text);
             }
-            if (num > 0 && fanCostMeter > 0)
+            if (rollQuantity > 0 && fanCostMeter > 0)
             {
-                decimal fan = decimal.Floor(num * 0.9144m / fanCostMeter);
+                decimal fan = decimal.Floor(rollQuantity * 0.9144m / fanCostMeter);
                 if (fan < gob_n_fan1)
                 {
                     textEdit_hfFan.EditValue = fan;
