@@ -537,8 +537,8 @@ namespace kanban
                 if (!IsObjectNullOrEmpty(drValue["gmi_da_income"]))
                 {
                     // A direct cast, so the column must hold a DateTime whenever it is not empty.
-                    DateTime time = (DateTime)drValue["gmi_da_income"];
-                    strGMI_TIME_INCOME = time.ToString("yyyy-MM-dd");
+                    DateTime incomeDate = (DateTime)drValue["gmi_da_income"];
+                    strGMI_TIME_INCOME = incomeDate.ToString("yyyy-MM-dd");
                 }
                 if (!IsObjectNullOrEmpty(drValue["gmid_t_storePosition"]))
                 {
