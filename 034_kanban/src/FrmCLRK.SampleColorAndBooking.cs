@@ -257,9 +257,9 @@ namespace kanban  {
             // Each part must parse to more than zero; an unparseable or empty part (e.g. from a
             // trailing comma in "10,") parses as 0 and rejects the whole entry.
             foreach (string numText in gmid_d_num.Split(',')) {
-                decimal num = new decimal(0);
-                decimal.TryParse(numText, out num);
-                if (num <= new decimal(0)) {
+                decimal partNum = new decimal(0);
+                decimal.TryParse(numText, out partNum);
+                if (partNum <= new decimal(0)) {
                     ShowWarninggMessage("入库数量必须大于0");
                     return;
                 }
