@@ -404,8 +404,8 @@ namespace kanban
                         if (row.Length == 2)
                         {
                             string id = row[0];
-                            int num = int.Parse(row[1]);
-                            for (int i = 0; i < num; i++)
+                            int printCount = int.Parse(row[1]);
+                            for (int i = 0; i < printCount; i++)
                             {
 
                                 GM.OutcomeSampleLDSheet(GM.PInt(id), true, false);
