@@ -5,7 +5,7 @@
  * layout-specific column headings at rows 13–14 and writes one row per grouped order line from row
  * 15 down, while keeping running totals. After that it writes a total row, a footer block and a
  * joined PO list. The finally block owns the workbook's lifetime: it prints or opens the file only
- * when flag is still true, and it always closes the workbook.
+ * when isExportOk is still true, and it always closes the workbook.
  */
 using System;
 using System.Data;
@@ -37,7 +37,7 @@ namespace kanban.Common
         /// </summary>
         public static bool OutcomeInvoiceListSheetExcel(string sFileSaveAsName, string gpo_t_sendNo, bool isPrint, int nPrintCount,bool lchk)
         {
-            bool flag = true;
+            bool isExportOk = true;
             // The template is looked up under an excel folder beside the running executable, so
             // the path depends on where the client is installed rather than on the working
             // directory.
@@ -86,12 +86,12 @@ namespace kanban.Common
                 }
 
                 // With two or more destinations the method returns false. The finally block still
-                // runs, but because flag is false it neither prints nor opens anything, and it
+                // runs, but because isExportOk is false it neither prints nor opens anything, and it
                 // only closes the template.
                 if (sendtoCustomerList.Count > 1)
                 {
                     ShowWarninggMessage("只能发往同一家客户");
-                    flag = false;
+                    isExportOk = false;
                     return false;
                 }
 
@@ -655,26 +655,26 @@ namespace kanban.Common
                 em.GetCell(6, 24).Value2 = sCustomerPo;
 
                 // SaveCopyAs writes the filled workbook to the target path. If this step throws,
-                // the catch clears flag, so nothing is printed or opened.
+                // the catch clears isExportOk, so nothing is printed or opened.
                 em.SaveCopyAs(sFileSaveAsName);
 
-                return flag;
+                return isExportOk;
             }
             catch
             {
                 // Any exception is reported with one generic message and turned into a false
                 // result; the exception details are not kept.
                 ShowErrorMessage("导出发票时发生错误");
-                flag = false;
+                isExportOk = false;
                 return false;
             }
             finally
             {
                 // The finally block runs after every return above. Printing and opening depend on
-                // flag, which only a full successful run leaves true.
+                // isExportOk, which only a full successful run leaves true.
                 if (isPrint)
                 {
-                    if (flag)
+                    if (isExportOk)
                     {
                         // The sheet is printed once per requested copy, before the workbook is
                         // closed.
@@ -692,7 +692,7 @@ namespace kanban.Common
                     // compete for the same Excel session.
                     em.close();
 
-                    if (flag)
+                    if (isExportOk)
                     {
                         // Process.Start on a file path opens it with the program registered for
                         // that file type.
