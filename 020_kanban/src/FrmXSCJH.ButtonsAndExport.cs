@@ -363,8 +363,8 @@ namespace kanban
                 {
                     // Formatting to yyyy-MM-dd and parsing back drops the time of day, so both
                     // dates are compared as whole calendar days.
-                    DateTime time = (DateTime)row["gws_d_enddate"];
-                    gws_d_enddate = DateTime.Parse(time.ToString("yyyy-MM-dd"));
+                    DateTime endDateTime = (DateTime)row["gws_d_enddate"];
+                    gws_d_enddate = DateTime.Parse(endDateTime.ToString("yyyy-MM-dd"));
                 }
                 if (!this.IsObjectNullOrEmpty(row["god_da_lastMachineFinish"]))
                     god_da_lastMachineFinish = DateTime.Parse(((DateTime)row["god_da_lastMachineFinish"]).ToString("yyyy-MM-dd"));
