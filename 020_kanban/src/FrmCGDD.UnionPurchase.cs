@@ -277,7 +277,7 @@ namespace kanban
 
                 // Collects distinct union code plus material code keys in the order they first
                 // appear in the sorted rows; each key becomes one sheet row.
-                System.Collections.ArrayList list = new System.Collections.ArrayList();
+                System.Collections.ArrayList unionMaterialKeys = new System.Collections.ArrayList();
                 for (int i = 0; i < ds.Tables["PurchaseProcess"].Rows.Count; i++)
                 {
                     DataRow row = ds.Tables["PurchaseProcess"].Rows[i];
@@ -293,15 +293,15 @@ namespace kanban
                     }
                     // Several order lines with the same code and material, for example three lines
                     // for one material under code 24031501, produce a single key.
-                    if (!list.Contains(gsd_t_unionCode + "," + gmc_t_code))
+                    if (!unionMaterialKeys.Contains(gsd_t_unionCode + "," + gmc_t_code))
                     {
-                        list.Add(gsd_t_unionCode + "," + gmc_t_code);
+                        unionMaterialKeys.Add(gsd_t_unionCode + "," + gmc_t_code);
                     }
                 }
 
-                for (int i = 0; i < list.Count; i++)
+                for (int i = 0; i < unionMaterialKeys.Count; i++)
                 {
-                    string[] material = list[i].ToString().Split(',');
+                    string[] material = unionMaterialKeys[i].ToString().Split(',');
                     string union_code_to_find = material[0];
                     string material_code_to_find = material[1];
                     // Gathers every row of the current key from the in-memory table; no new
