@@ -16,7 +16,7 @@ namespace kanban
     {
         private bool IsCopySampleInfoOk()
         {
-            bool flag = true;
+            bool isCopyInfoOk = true;
             if (this.IsObjectNullOrEmpty(this.comboBoxEdit10.Text))
             {
                 base.ShowWarninggMessage("请先选择样品分类");
@@ -51,7 +51,7 @@ namespace kanban
                     this.gsc_a_id_needle = int.Parse(this.gridView2.GetRowCellValue(this.gridView2.DataRowCount - 1, this.colgsc_a_id).ToString());
                 }
             }
-            return flag;
+            return isCopyInfoOk;
         }
     }
 }
