@@ -653,10 +653,10 @@ namespace kanban
             // e.g. "5/2" gives 2 and "3/4" gives 0. Any text without exactly one slash, with a
             // non-integer part or with a zero second part leaves 0, which later skips every row's
             // calculation.
-            string[] array = strNeedleSpacingUnit.Split('/');
+            string[] needleSpacingParts = strNeedleSpacingUnit.Split('/');
             int needleSpacingNum = 0;
             int needleSpacingTop, needleSpacingBottom;
-            if (array.Length == 2 && int.TryParse(array[0], out needleSpacingTop) && int.TryParse(array[1], out needleSpacingBottom) && needleSpacingBottom != 0)
+            if (needleSpacingParts.Length == 2 && int.TryParse(needleSpacingParts[0], out needleSpacingTop) && int.TryParse(needleSpacingParts[1], out needleSpacingBottom) && needleSpacingBottom != 0)
             {
                 needleSpacingNum = needleSpacingTop / needleSpacingBottom;
             }
