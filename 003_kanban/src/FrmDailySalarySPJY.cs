@@ -702,12 +702,12 @@ namespace kanban
             {
                 // If a cell is empty, these fallbacks are passed instead: a fixed early date and
                 // an empty inspector name.
-                DateTime time = new DateTime(1901, 1, 1);
+                DateTime examineDate = new DateTime(1901, 1, 1);
                 string gped_t_people = string.Empty;
 
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgped_d_productExamine)))
                 {
-                    time = (DateTime)this.gridView1.GetFocusedRowCellValue(this.colgped_d_productExamine);
+                    examineDate = (DateTime)this.gridView1.GetFocusedRowCellValue(this.colgped_d_productExamine);
                 }
 
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgped_t_people)))
@@ -717,7 +717,7 @@ namespace kanban
 
                 // Loads the pieces for the focused row's date and inspector; the detail grid's
                 // footer then counts barcodes and sums their converted stitch count and amount.
-                this.gh_product_examinedetailTableAdapter.Fill(this.ds_DailySalarySPJY.gh_product_examinedetail, time, gped_t_people);
+                this.gh_product_examinedetailTableAdapter.Fill(this.ds_DailySalarySPJY.gh_product_examinedetail, examineDate, gped_t_people);
             }
         }
 
