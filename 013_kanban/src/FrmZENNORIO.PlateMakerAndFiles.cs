@@ -36,41 +36,41 @@ namespace kanban
         /// </summary>
         private bool IsSampleMakePeopleOk()
         {
-            int num = -1;
-            bool flag = true;
+            int sampleMakeId = -1;
+            bool isMakePeopleOk = true;
             if (this.gridView3.FocusedRowHandle < 0)
             {
                 this.ShowWarninggMessage("请选择一条制版记录");
-                flag = false;
-                return flag;
+                isMakePeopleOk = false;
+                return isMakePeopleOk;
             }
             if (this.IsObjectNullOrEmpty(this.comboBoxEdit_make_people.Text))
             {
                 this.ShowWarninggMessage("请选择指定的制版人员");
-                flag = false;
-                return flag;
+                isMakePeopleOk = false;
+                return isMakePeopleOk;
             }
             if (!this.comboBoxEdit_make_people.Properties.Items.Contains(this.comboBoxEdit_make_people.Text))
             {
                 this.ShowWarninggMessage("制版人员不在范围内");
-                flag = false;
-                return flag;
+                isMakePeopleOk = false;
+                return isMakePeopleOk;
             }
-            // If the focused row has no gsm_a_id, num stays -1 and the lookup below runs with -1
+            // If the focused row has no gsm_a_id, sampleMakeId stays -1 and the lookup below runs with -1
             // as the key.
             if (!this.IsObjectNullOrEmpty(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_id)))
             {
-                num = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_id).ToString());
+                sampleMakeId = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_id).ToString());
             }
-            DataSet dataSetFromDB = base.GetDataSetFromDB("select gsm_a_id,gsm_d_apply from gh_sample_make where gsm_a_id = '" + num.ToString() + "'", "gh_sample_make");
+            DataSet dataSetFromDB = base.GetDataSetFromDB("select gsm_a_id,gsm_d_apply from gh_sample_make where gsm_a_id = '" + sampleMakeId.ToString() + "'", "gh_sample_make");
             // A non-empty gsm_d_apply means the plate has already been claimed, so the user must
             // confirm a reassignment; a "No" answer makes the check fail and leaves the row
             // untouched.
             if ((dataSetFromDB.Tables["gh_sample_make"].Rows.Count > 0) && (!this.IsObjectNullOrEmpty(dataSetFromDB.Tables["gh_sample_make"].Rows[0]["gsm_d_apply"]) && (DialogResult.Yes != this.ShowYesNoDialogBox("此制版已经被领取，确定重新指定"))))
             {
-                flag = false;
+                isMakePeopleOk = false;
             }
-            return flag;
+            return isMakePeopleOk;
         }
 
         /// <summary>
@@ -80,15 +80,15 @@ namespace kanban
         /// </summary>
         private void SampleMakePeople()
         {
-            int num = -1;
+            int sampleMakeId = -1;
             if (!this.IsObjectNullOrEmpty(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_id)))
             {
-                num = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_id).ToString());
+                sampleMakeId = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_id).ToString());
             }
             // Single quotes are doubled because the name is pasted straight into the SQL literal;
             // a name such as O'Neil becomes O''Neil.
             string people = this.comboBoxEdit_make_people.Text.Replace("'", "''");
-            this.ExecuteUpdate("update gh_sample_make set gsm_t_apply_people = '" + people + "', gsm_d_apply = getDate() where gsm_a_id = '" + num.ToString() + "'");
+            this.ExecuteUpdate("update gh_sample_make set gsm_t_apply_people = '" + people + "', gsm_d_apply = getDate() where gsm_a_id = '" + sampleMakeId.ToString() + "'");
             this.ExecuteUpdate("update gh_sample_list set gsl_t_applyer = '" + people + "',gsl_d_applyDate = getDate() where gsl_a_id = '" + this.GetRelationPageRelationKeyCode() + "'");
         }
 
@@ -124,8 +124,8 @@ namespace kanban
 
         private bool IsSampleOrderTimeOk()
         {
-            bool flag = true;
-            return flag;
+            bool isOrderTimeOk = true;
+            return isOrderTimeOk;
         }
 
         private void SampleOrderTime()
@@ -166,8 +166,8 @@ namespace kanban
 
         private bool IsDeleteSampleOk()
         {
-            bool flag = true;
-            return flag;
+            bool isDeleteOk = true;
+            return isDeleteOk;
         }
 
         private void DeleteSample()
@@ -181,19 +181,19 @@ namespace kanban
         /// </summary>
         private void textEdit4_EditValueChanged(object sender, EventArgs e)
         {
-            decimal num = new decimal(0);
+            decimal courseWidth = new decimal(0);
             decimal courseDesignWidth = new decimal(0);
             if (!this.IsObjectNullOrEmpty(this.textEdit4.Text))
             {
-                num = decimal.Parse(this.textEdit4.Text);
+                courseWidth = decimal.Parse(this.textEdit4.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit16.Text))
             {
                 courseDesignWidth = decimal.Parse(this.textEdit16.Text);
             }
-            if ((courseDesignWidth > decimal.Zero) && (num > decimal.Zero))
+            if ((courseDesignWidth > decimal.Zero) && (courseWidth > decimal.Zero))
             {
-                this.textEdit11.EditValue = decimal.Round((decimal) ((courseDesignWidth / num) - decimal.One), 4);
+                this.textEdit11.EditValue = decimal.Round((decimal) ((courseDesignWidth / courseWidth) - decimal.One), 4);
             }
             else
             {
@@ -201,7 +201,7 @@ namespace kanban
             }
             // textEdit20 always mirrors the value parsed from textEdit4, or 0 when that box is
             // empty.
-            this.textEdit20.EditValue = num;
+            this.textEdit20.EditValue = courseWidth;
         }
 
         private void textEdit4_Leave(object sender, EventArgs e)
@@ -214,14 +214,14 @@ namespace kanban
         /// </summary>
         private void textEdit16_EditValueChanged(object sender, EventArgs e)
         {
-            decimal num = new decimal(0);
+            decimal courseWidth = new decimal(0);
             decimal courseDesignWidth = new decimal(0);
             decimal totalWidth = new decimal(0);
             decimal coursePiece = new decimal(0);
             decimal num5 = new decimal(0);
             if (!this.IsObjectNullOrEmpty(this.textEdit4.Text))
             {
-                num = decimal.Parse(this.textEdit4.Text);
+                courseWidth = decimal.Parse(this.textEdit4.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit16.Text))
             {
@@ -235,9 +235,9 @@ namespace kanban
             {
                 coursePiece = decimal.Parse(this.textEdit3.Text);
             }
-            if ((courseDesignWidth > decimal.Zero) && (num > decimal.Zero))
+            if ((courseDesignWidth > decimal.Zero) && (courseWidth > decimal.Zero))
             {
-                this.textEdit11.EditValue = decimal.Round((decimal) ((courseDesignWidth / num) - decimal.One), 4);
+                this.textEdit11.EditValue = decimal.Round((decimal) ((courseDesignWidth / courseWidth) - decimal.One), 4);
             }
             else
             {
@@ -255,13 +255,13 @@ namespace kanban
         /// </summary>
         private void textEdit17_EditValueChanged(object sender, EventArgs e)
         {
-            decimal num = new decimal(0);
+            decimal courseDesignWidth = new decimal(0);
             decimal totalWidth = new decimal(0);
             decimal coursePiece = new decimal(0);
             decimal num4 = new decimal(0);
             if (!this.IsObjectNullOrEmpty(this.textEdit16.Text))
             {
-                num = decimal.Parse(this.textEdit16.Text);
+                courseDesignWidth = decimal.Parse(this.textEdit16.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit17.Text))
             {
@@ -271,7 +271,7 @@ namespace kanban
             {
                 coursePiece = decimal.Parse(this.textEdit3.Text);
             }
-            this.textEdit10.EditValue = decimal.Round((decimal) (((num + totalWidth) * coursePiece) + num4), 3);
+            this.textEdit10.EditValue = decimal.Round((decimal) (((courseDesignWidth + totalWidth) * coursePiece) + num4), 3);
         }
 
         /// <summary>
@@ -280,13 +280,13 @@ namespace kanban
         /// </summary>
         private void textEdit3_EditValueChanged(object sender, EventArgs e)
         {
-            decimal num = new decimal(0);
+            decimal courseDesignWidth = new decimal(0);
             decimal totalWidth = new decimal(0);
             decimal coursePiece = new decimal(0);
             decimal num4 = new decimal(0);
             if (!this.IsObjectNullOrEmpty(this.textEdit16.Text))
             {
-                num = decimal.Parse(this.textEdit16.Text);
+                courseDesignWidth = decimal.Parse(this.textEdit16.Text);
             }
             if (!this.IsObjectNullOrEmpty(this.textEdit17.Text))
             {
@@ -296,7 +296,7 @@ namespace kanban
             {
                 coursePiece = decimal.Parse(this.textEdit3.Text);
             }
-            this.textEdit10.EditValue = decimal.Round((decimal) (((num + totalWidth) * coursePiece) + num4), 3);
+            this.textEdit10.EditValue = decimal.Round((decimal) (((courseDesignWidth + totalWidth) * coursePiece) + num4), 3);
         }
 
         /// <summary>
@@ -325,17 +325,17 @@ namespace kanban
                     // sZipFilePath starts at "c:" and is overwritten by each file's directory, so
                     // it ends up holding the folder of the last file in the selection.
                     this.sZipFilePath = "c:";
-                    foreach (string str in dialog.FileNames)
+                    foreach (string filePath in dialog.FileNames)
                     {
                         if (this.IsObjectNullOrEmpty(this.textEdit_filePath.Text))
                         {
-                            this.textEdit_filePath.Text = str;
+                            this.textEdit_filePath.Text = filePath;
                         }
                         else
                         {
-                            this.textEdit_filePath.Text = this.textEdit_filePath.Text + "|" + str;
+                            this.textEdit_filePath.Text = this.textEdit_filePath.Text + "|" + filePath;
                         }
-                        FileInfo info = new FileInfo(str);
+                        FileInfo info = new FileInfo(filePath);
                         this.sZipFilePath = info.DirectoryName;
                     }
                 }
@@ -359,35 +359,35 @@ namespace kanban
             }
             else
             {
-                int num = -1;
-                string str = string.Empty;
+                int produceFileId = -1;
+                string sampleCode = string.Empty;
                 if (this.comboBoxEdit_fileType.SelectedIndex == 0)
                 {
                     if (!this.IsObjectNullOrEmpty(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file)))
                     {
-                        num = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file).ToString());
+                        produceFileId = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file).ToString());
                     }
                 }
                 else if (this.comboBoxEdit_fileType.SelectedIndex == 1)
                 {
                     if (!this.IsObjectNullOrEmpty(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file_2)))
                     {
-                        num = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file_2).ToString());
+                        produceFileId = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file_2).ToString());
                     }
                 }
                 else if ((this.comboBoxEdit_fileType.SelectedIndex == 2) && !this.IsObjectNullOrEmpty(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file_3)))
                 {
-                    num = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file_3).ToString());
+                    produceFileId = int.Parse(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsm_a_produce_file_3).ToString());
                 }
                 if (!this.IsObjectNullOrEmpty(this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsl_t_code1)))
                 {
-                    str = this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsl_t_code1).ToString();
+                    sampleCode = this.gridView3.GetRowCellValue(this.gridView3.FocusedRowHandle, this.colgsl_t_code1).ToString();
                 }
                 // The suggested name is "<sample code> <format>", and unzipping below depends on
                 // that pattern. The extracted folder name is derived by stripping " <format>.zip"
                 // from the saved path.
                 SaveFileDialog dialog = new SaveFileDialog {
-                    FileName = str + " " + this.comboBoxEdit_fileType.Text,
+                    FileName = sampleCode + " " + this.comboBoxEdit_fileType.Text,
                     DefaultExt = this.comboBoxEdit_fileType.Text,
                     Filter = "花型文件压缩(*.zip)|*.zip"
                 };
@@ -399,7 +399,7 @@ namespace kanban
                     // it, because each call sequence uses a fresh DataManager.
                     manager.ReSetOleDbConnection("");
                     manager.OpenOleDbConnection();
-                    byte[] incomeRecord = manager.BinaryQuery(num);
+                    byte[] incomeRecord = manager.BinaryQuery(produceFileId);
                     manager.CloseOleDbConnection();
                     if (!this.IsObjectNullOrEmpty(incomeRecord))
                     {
@@ -440,15 +440,15 @@ namespace kanban
         {
             if (e.Column == this.colgsn_n_needleNumber)
             {
-                decimal num = new decimal(0);
+                decimal makeNeedleNumber = new decimal(0);
                 for (int i = 0; i < this.gridView5.DataRowCount; i++)
                 {
                     if (!this.IsObjectNullOrEmpty(this.gridView5.GetRowCellValue(i, this.colgsn_n_needleNumber)))
                     {
-                        num += decimal.Parse(this.gridView5.GetRowCellValue(i, this.colgsn_n_needleNumber).ToString());
+                        makeNeedleNumber += decimal.Parse(this.gridView5.GetRowCellValue(i, this.colgsn_n_needleNumber).ToString());
                     }
                 }
-                this.gridView3.SetFocusedRowCellValue(this.colgsm_n_makeNeedleNumber, num);
+                this.gridView3.SetFocusedRowCellValue(this.colgsm_n_makeNeedleNumber, makeNeedleNumber);
             }
             else if (e.Column == this.colgsn_t_needleMakeType)
             {
@@ -457,48 +457,48 @@ namespace kanban
                 // same value the table gives 热切割.
                 if (!this.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgsn_t_needleMakeType)))
                 {
-                    string str = this.gridView5.GetFocusedRowCellValue(this.colgsn_t_needleMakeType).ToString();
-                    if ("单步针".Equals(str))
+                    string needleMakeType = this.gridView5.GetFocusedRowCellValue(this.colgsn_t_needleMakeType).ToString();
+                    if ("单步针".Equals(needleMakeType))
                     {
                         costRate = 0.1M;
                     }
-                    else if ("单步针(挂线多)".Equals(str))
+                    else if ("单步针(挂线多)".Equals(needleMakeType))
                     {
                         costRate = 0.15M;
                     }
-                    else if ("单步针+细包".Equals(str))
+                    else if ("单步针+细包".Equals(needleMakeType))
                     {
                         costRate = 0.15M;
                     }
-                    else if ("单步针+细包(挂线多)".Equals(str))
+                    else if ("单步针+细包(挂线多)".Equals(needleMakeType))
                     {
                         costRate = 0.2M;
                     }
-                    else if ("细包+宽包".Equals(str))
+                    else if ("细包+宽包".Equals(needleMakeType))
                     {
                         costRate = 0.2M;
                     }
-                    else if ("细包+宽包(挂线多)".Equals(str))
+                    else if ("细包+宽包(挂线多)".Equals(needleMakeType))
                     {
                         costRate = 0.25M;
                     }
-                    else if ("宽包+掺针".Equals(str))
+                    else if ("宽包+掺针".Equals(needleMakeType))
                     {
                         costRate = 0.3M;
                     }
-                    else if ("榻榻米+掺针".Equals(str))
+                    else if ("榻榻米+掺针".Equals(needleMakeType))
                     {
                         costRate = 0.3M;
                     }
-                    else if ("掺针".Equals(str))
+                    else if ("掺针".Equals(needleMakeType))
                     {
                         costRate = 0.3M;
                     }
-                    else if ("宽包".Equals(str))
+                    else if ("宽包".Equals(needleMakeType))
                     {
                         costRate = 0.3M;
                     }
-                    else if ("热切割".Equals(str))
+                    else if ("热切割".Equals(needleMakeType))
                     {
                         costRate = 0M;
                     }
@@ -514,17 +514,17 @@ namespace kanban
         /// </summary>
         private void gridView3_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            int num = -1;
+            int sampleId = -1;
             int makeRowIndex = -1;
             if (!this.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgsl_a_id2)))
             {
-                num = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgsl_a_id2).ToString());
+                sampleId = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgsl_a_id2).ToString());
             }
             if (!this.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgsm_i_index)))
             {
                 makeRowIndex = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgsm_i_index).ToString());
             }
-            this.gh_sample_needleTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_needle, new int?(num), new int?(makeRowIndex));
+            this.gh_sample_needleTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_needle, new int?(sampleId), new int?(makeRowIndex));
             if (this.isReloadPicture2)
             {
                 DataManager manager = new DataManager();
@@ -680,22 +680,22 @@ namespace kanban
         {
             if (this.gridView1.FocusedRowHandle >= 0)
             {
-                int num = -1;
-                string str = string.Empty;
+                int sampleId = -1;
+                string sampleCode = string.Empty;
                 if (!this.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgsl_a_id)))
                 {
-                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgsl_a_id).ToString());
+                    sampleId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgsl_a_id).ToString());
                 }
                 if (!this.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgsl_t_code)))
                 {
-                    str = this.gridView1.GetFocusedRowCellValue(this.colgsl_t_code).ToString();
+                    sampleCode = this.gridView1.GetFocusedRowCellValue(this.colgsl_t_code).ToString();
                 }
                 this.comboBoxEdit_colorNo.Properties.Items.Clear();
                 this.comboBoxEdit_colorNo.EditValue = null;
                 this.lookUpEdit_customer.EditValue = null;
                 // Trade mode defaults to key 1 whenever the sample changes.
                 this.lookUpEdit_tradeMode.EditValue = 1;
-                DataSet dataSetFromDB = base.GetDataSetFromDB("select gsc_a_id,gsl_a_id,gsc_t_colorNo from gh_sample_color where gsl_a_id = " + num.ToString(), "SampleColor");
+                DataSet dataSetFromDB = base.GetDataSetFromDB("select gsc_a_id,gsl_a_id,gsc_t_colorNo from gh_sample_color where gsl_a_id = " + sampleId.ToString(), "SampleColor");
                 foreach (DataRow row in dataSetFromDB.Tables["SampleColor"].Rows)
                 {
                     if (!this.IsObjectNullOrEmpty(row["gsc_t_colorNo"]))
@@ -704,12 +704,12 @@ namespace kanban
                     }
                 }
                 this.pictureEdit3.EditValue = null;
-                if (num > 0)
+                if (sampleId > 0)
                 {
                     // The stored small picture is DES-encrypted; Security is given its key and IV
                     // string and decrypts the bytes before they are shown. Samples with no id or
                     // no picture leave pictureEdit3 empty.
-                    dataSetFromDB = base.GetDataSetFromDB("select gsl_a_id,gsl_b_smallPicture from gh_sample_list where gsl_a_id = '" + num + "'", "SmallPicture");
+                    dataSetFromDB = base.GetDataSetFromDB("select gsl_a_id,gsl_b_smallPicture from gh_sample_list where gsl_a_id = '" + sampleId + "'", "SmallPicture");
                     if ((dataSetFromDB.Tables["SmallPicture"].Rows.Count > 0) && !this.IsObjectNullOrEmpty(dataSetFromDB.Tables["SmallPicture"].Rows[0]["gsl_b_smallPicture"]))
                     {
                         Security security = new Security();
@@ -721,27 +721,27 @@ namespace kanban
                 // stock, incoming, outgoing, business and order tabs are keyed by sample code.
                 if (this.xtraTabPage10 == this.xtraTabControl2.SelectedTabPage)
                 {
-                    this.gh_sample_color_queryTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_color_query, new int?(num));
+                    this.gh_sample_color_queryTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_color_query, new int?(sampleId));
                 }
                 else if (this.xtraTabPage5 == this.xtraTabControl2.SelectedTabPage)
                 {
-                    this.sample_instock_queryTableAdapter.Fill(this.ds_ZENNORIO.sample_instock_query, str);
+                    this.sample_instock_queryTableAdapter.Fill(this.ds_ZENNORIO.sample_instock_query, sampleCode);
                 }
                 else if (this.xtraTabPage6 == this.xtraTabControl2.SelectedTabPage)
                 {
-                    this.gh_sample_incomedetailTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_incomedetail, str);
+                    this.gh_sample_incomedetailTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_incomedetail, sampleCode);
                 }
                 else if (this.xtraTabPage7 == this.xtraTabControl2.SelectedTabPage)
                 {
-                    this.gh_sample_outcomedetailTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_outcomedetail, str);
+                    this.gh_sample_outcomedetailTableAdapter.Fill(this.ds_ZENNORIO.gh_sample_outcomedetail, sampleCode);
                 }
                 else if (this.xtraTabPage8 == this.xtraTabControl2.SelectedTabPage)
                 {
-                    this.gh_business_detailTableAdapter.Fill(this.ds_ZENNORIO.gh_business_detail, str);
+                    this.gh_business_detailTableAdapter.Fill(this.ds_ZENNORIO.gh_business_detail, sampleCode);
                 }
                 else if (this.xtraTabPage9 == this.xtraTabControl2.SelectedTabPage)
                 {
-                    this.gh_order_detailTableAdapter.Fill(this.ds_ZENNORIO.gh_order_detail, str);
+                    this.gh_order_detailTableAdapter.Fill(this.ds_ZENNORIO.gh_order_detail, sampleCode);
                 }
             }
         }
@@ -769,13 +769,13 @@ namespace kanban
             }
             if ("RL".Equals(GlobalManager.FactoryName))
             {
-                string text = this.comboBoxEdit10.Text;
-                if (this.IsObjectNullOrEmpty(text))
+                string sampleType = this.comboBoxEdit10.Text;
+                if (this.IsObjectNullOrEmpty(sampleType))
                 {
                     this.comboBoxEdit8.Enabled = true;
                     this.textEdit2.Enabled = true;
                 }
-                else if (text.StartsWith("R"))
+                else if (sampleType.StartsWith("R"))
                 {
                     this.comboBoxEdit8.Enabled = true;
                     this.textEdit2.Enabled = false;
