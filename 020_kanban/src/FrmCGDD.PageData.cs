@@ -152,9 +152,9 @@ namespace kanban
                     this.gsi_t_code_textEdit.Properties.Items.Add(row["goi_t_code"].ToString());
                 }
             }
-            DataSet set2 = this.GetDataSetFromDB("select gmt_t_name from gh_material_type", "gh_material_type");
+            DataSet dsMaterialType = this.GetDataSetFromDB("select gmt_t_name from gh_material_type", "gh_material_type");
             this.selectMaterialType_comboBoxEdit.Properties.Items.Clear();
-            foreach (DataRow row2 in set2.Tables["gh_material_type"].Rows)
+            foreach (DataRow row2 in dsMaterialType.Tables["gh_material_type"].Rows)
             {
                 if (!base.IsObjectNullOrEmpty(row2["gmt_t_name"]))
                 {
@@ -163,11 +163,11 @@ namespace kanban
             }
             // Employees whose gbi_a_id is 2 fill two lists. The current user is put first in the
             // change-person list, so the name can appear twice if the user is also in this set.
-            DataSet set3 = this.GetDataSetFromDB("select gei_a_id,gei_t_code,gei_t_name from gh_emp_info where gbi_a_id = " + 2.ToString(), "PeopleInfo");
+            DataSet dsPeople = this.GetDataSetFromDB("select gei_a_id,gei_t_code,gei_t_name from gh_emp_info where gbi_a_id = " + 2.ToString(), "PeopleInfo");
             this.colgsd_t_changeOther_09_ComboBox.Items.Clear();
             this.gcc_t_principal_comboBoxEdit.Properties.Items.Clear();
             this.colgsd_t_changeOther_09_ComboBox.Items.Add(GlobalManager.UserName);
-            foreach (DataRow row3 in set3.Tables["PeopleInfo"].Rows)
+            foreach (DataRow row3 in dsPeople.Tables["PeopleInfo"].Rows)
             {
                 if (!base.IsObjectNullOrEmpty(row3["gei_t_name"]))
                 {
@@ -177,8 +177,8 @@ namespace kanban
             }
             ColorManager.SetGridViewBackColor(this.gridView5);
             this.gmo_t_department_comboBoxEdit.Properties.Items.Clear();
-            DataSet set4 = this.GetDataSetFromDB("select gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 3.ToString(), "Department");
-            foreach (DataRow row4 in set4.Tables["Department"].Rows)
+            DataSet dsDepartment = this.GetDataSetFromDB("select gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 3.ToString(), "Department");
+            foreach (DataRow row4 in dsDepartment.Tables["Department"].Rows)
             {
                 if (!base.IsObjectNullOrEmpty(row4["gdd_t_value"]))
                 {
@@ -196,10 +196,10 @@ namespace kanban
             this.gcc_d_sendSample_dateEdit.EditValue = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd"));
             // Dictionary groups 0x17 and 0x18 fill the material name list and the spec list. Both
             // results use the same table name because each one lives in its own DataSet.
-            DataSet set5 = this.GetDataSetFromDB("select gdd_a_id,gdm_a_id,gdd_t_code,gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 0x17.ToString(), "gh_dictionary_detail");
-            DataSet set6 = this.GetDataSetFromDB("select gdd_a_id,gdm_a_id,gdd_t_code,gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 0x18.ToString(), "gh_dictionary_detail");
+            DataSet dsMaterialName = this.GetDataSetFromDB("select gdd_a_id,gdm_a_id,gdd_t_code,gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 0x17.ToString(), "gh_dictionary_detail");
+            DataSet dsMaterialSpec = this.GetDataSetFromDB("select gdd_a_id,gdm_a_id,gdd_t_code,gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 0x18.ToString(), "gh_dictionary_detail");
             this.gmc_t_name_textEdit.Properties.Items.Clear();
-            foreach (DataRow row5 in set5.Tables["gh_dictionary_detail"].Rows)
+            foreach (DataRow row5 in dsMaterialName.Tables["gh_dictionary_detail"].Rows)
             {
                 if (!base.IsObjectNullOrEmpty(row5["gdd_t_value"]))
                 {
@@ -207,7 +207,7 @@ namespace kanban
                 }
             }
             this.gmc_t_spec_textEdit.Properties.Items.Clear();
-            foreach (DataRow row6 in set6.Tables["gh_dictionary_detail"].Rows)
+            foreach (DataRow row6 in dsMaterialSpec.Tables["gh_dictionary_detail"].Rows)
             {
                 if (!base.IsObjectNullOrEmpty(row6["gdd_t_value"]))
                 {
@@ -325,8 +325,8 @@ namespace kanban
                 decimal produceNum = 0M;
                 decimal orderNum = 0M;
                 decimal incomeNum = 0M;
-                DateTime time = new DateTime(0x76d, 1, 1);
-                DateTime time2 = new DateTime(0x76d, 1, 1);
+                DateTime dueDate = new DateTime(0x76d, 1, 1);
+                DateTime incomeDate = new DateTime(0x76d, 1, 1);
                 string a = GlobalManager.PStr(row2["gsd_t_dye_type"]);
                 if (!base.IsObjectNullOrEmpty(row2["gpu_n_cost"]))
                 {
@@ -346,17 +346,17 @@ namespace kanban
                 }
                 if (!base.IsObjectNullOrEmpty(row2["gsd_da_todate"]))
                 {
-                    time = (DateTime)row2["gsd_da_todate"];
+                    dueDate = (DateTime)row2["gsd_da_todate"];
                 }
                 if (!base.IsObjectNullOrEmpty(row2["gmi_da_income"]))
                 {
-                    time2 = (DateTime)row2["gmi_da_income"];
+                    incomeDate = (DateTime)row2["gmi_da_income"];
                 }
                 // A material counts as not arrived when it has no income date or when less than
                 // 70% of the ordered quantity was received. For example, ordered 100 and received
                 // 60 gives 70 > 60, so it is still not arrived. If the income date is missing and
                 // the due date is present, the first branch is always taken.
-                if ((time2 <= new DateTime(0x76d, 1, 1)) || ((orderNum * 0.7M) > incomeNum))
+                if ((incomeDate <= new DateTime(0x76d, 1, 1)) || ((orderNum * 0.7M) > incomeNum))
                 {
                     // Not-arrived rows get a label only within the window from two days before the
                     // due date to one day after it, or when they are past that window. In both
@@ -364,7 +364,7 @@ namespace kanban
                     // earlier than two days before the due date keep whatever state was loaded. A
                     // missing due date stays at the marker date, so such rows always fall into the
                     // overdue branch.
-                    if ((DateTime.Now >= time.AddDays(-2.0)) && (DateTime.Now <= time.AddDays(1.0)))
+                    if ((DateTime.Now >= dueDate.AddDays(-2.0)) && (DateTime.Now <= dueDate.AddDays(1.0)))
                     {
                         if (!GlobalManager.IsObjectNullOrEmpty(a))
                         {
@@ -375,7 +375,7 @@ namespace kanban
                             row2["MaterialTraceState"] = "临期未到";
                         }
                     }
-                    else if (DateTime.Now > time.AddDays(1.0))
+                    else if (DateTime.Now > dueDate.AddDays(1.0))
                     {
                         if (!GlobalManager.IsObjectNullOrEmpty(a))
                         {
@@ -387,7 +387,7 @@ namespace kanban
                         }
                     }
                 }
-                else if (time2 <= time)
+                else if (incomeDate <= dueDate)
                 {
                     row2["MaterialTraceState"] = "正常入库";
                 }
@@ -485,27 +485,27 @@ namespace kanban
             this.gh_customer_confirm_queryTableAdapter.Fill(this.ds_CGDD.gh_customer_confirm_query, defaultStartTime, defaultEndTime);
             foreach (DataRow row4 in this.ds_CGDD.gh_customer_confirm_query.Rows)
             {
-                DateTime time3 = new DateTime(0x76d, 1, 1);
-                DateTime time4 = new DateTime(0x76d, 1, 1);
-                DateTime time5 = new DateTime(0x76d, 1, 1);
+                DateTime sendSampleDate = new DateTime(0x76d, 1, 1);
+                DateTime estimateFinishDate = new DateTime(0x76d, 1, 1);
+                DateTime actualFinishDate = new DateTime(0x76d, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(row4["gcc_d_sendSample"]))
                 {
-                    time3 = (DateTime)row4["gcc_d_sendSample"];
+                    sendSampleDate = (DateTime)row4["gcc_d_sendSample"];
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(row4["gcc_d_estimateFinish"]))
                 {
-                    time4 = (DateTime)row4["gcc_d_estimateFinish"];
+                    estimateFinishDate = (DateTime)row4["gcc_d_estimateFinish"];
                 }
                 if (!GlobalManager.IsObjectNullOrEmpty(row4["gcc_d_actualFinish"]))
                 {
-                    time5 = (DateTime)row4["gcc_d_actualFinish"];
+                    actualFinishDate = (DateTime)row4["gcc_d_actualFinish"];
                 }
-                if (time5 > new DateTime(0x76d, 1, 1))
+                if (actualFinishDate > new DateTime(0x76d, 1, 1))
                 {
-                    TimeSpan span = time5.Subtract(time4);
-                    TimeSpan span2 = time5.Subtract(time3);
-                    row4["FinishDiffDays"] = span.TotalDays;
-                    row4["FinishCostDays"] = span2.TotalDays;
+                    TimeSpan finishDiff = actualFinishDate.Subtract(estimateFinishDate);
+                    TimeSpan finishCost = actualFinishDate.Subtract(sendSampleDate);
+                    row4["FinishDiffDays"] = finishDiff.TotalDays;
+                    row4["FinishCostDays"] = finishCost.TotalDays;
                 }
                 else
                 {
