@@ -216,10 +216,10 @@ namespace kanban
 			frmSendCustomerDailyPlan.listDataSource_2 = GlobalManager.GetDataSetFromDB("select gdp_a_id,gdp_d_plan,gdp_t_updatePeople,gdp_d_updateTime,gh_daily_plan.god_a_id,gh_daily_plan.goi_a_id,gh_daily_plan.gpl_a_id,gdp_n_planNum,gdp_t_remark,gh_order_detail.god_t_order_type,gh_order_detail.gpl_t_code,gh_order_detail.gpl_t_colorNo,gh_order_detail.god_d_num,gh_order_detail.gpl_t_unit,got_n_produceNum,gdp_t_destination,goi_da_order,god_da_delivery,(select sum(gpod_d_outcomeMeter) from gh_product_outcome left outer join gh_product_outcomedetail on gh_product_outcomedetail.gpo_a_id = gh_product_outcome.gpo_a_id where gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id and gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id and gh_product_outcome.gpo_da_outcome = gh_daily_plan.gdp_d_plan) as DailyProductOutcomeNum,(select sum(gpod_d_outcomeMeter) from gh_product_outcome left outer join gh_product_outcomedetail on gh_product_outcomedetail.gpo_a_id = gh_product_outcome.gpo_a_id where gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id and gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) as ProductOutcomeNum from gh_daily_plan left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_daily_plan.goi_a_id and gh_order_detail.gpl_a_id = gh_daily_plan.gpl_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_order_detail.goi_a_id left outer join gh_order_tech_1 on gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id where gdp_t_planType = '成品出货计划' and gdp_d_plan >= '" + dateTime.ToString("yyyy-MM-dd") + "' and gdp_d_plan <= '" + dateTime2.ToString("yyyy-MM-dd") + "' order by gdp_d_plan", "List");
 			foreach (DataRow dataRow in this.listDataSource_2.Tables[0].Rows)
 			{
-				decimal num = GlobalManager.PNumber(dataRow["DailyProductOutcomeNum"]);
+				decimal dailyProductOutcomeNum = GlobalManager.PNumber(dataRow["DailyProductOutcomeNum"]);
 				decimal productOutcomeNum = GlobalManager.PNumber(dataRow["ProductOutcomeNum"]);
 				// Values of zero or below are set to DBNull so the cell shows empty instead of 0.
-				if (num <= 0m)
+				if (dailyProductOutcomeNum <= 0m)
 				{
 					dataRow["DailyProductOutcomeNum"] = DBNull.Value;
 				}
@@ -240,9 +240,9 @@ namespace kanban
 			// count and latest produce date, the shipped meters, and the send and receive detail
 			// counts for each line.
 			listDataSource = GlobalManager.GetDataSetFromDB("select (select top 1 gcl_t_code from gh_customer_list where gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id) as gcl_t_code,gh_order_detail.god_a_id,gh_order_detail.goi_a_id,gh_order_detail.gpl_a_id,gh_order_detail.god_t_order_type,gh_order_detail.gpl_t_code,gh_order_detail.gpl_t_colorNo,god_d_num,gpl_t_unit,gh_order_info.goi_da_order,gh_order_detail.god_da_delivery,got_n_produceNum,(select sum(gbp_n_produceFan) from gh_barcode_produce where gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id and gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) as gbp_n_produceFan,(select count(1) from gh_arrange_senddetail where gh_arrange_senddetail.goi_a_id = gh_order_detail.goi_a_id and gh_arrange_senddetail.gpl_a_id = gh_order_detail.gpl_a_id) as ArrangeSendFan,(select max(gbp_d_date) from gh_barcode_produce where gh_barcode_produce.goi_a_id = gh_order_detail.goi_a_id and gh_barcode_produce.gpl_a_id = gh_order_detail.gpl_a_id) as gbp_d_date,(select sum(gpod_d_outcomeMeter) from gh_product_outcomedetail where gh_product_outcomedetail.goi_a_id = gh_order_detail.goi_a_id and gh_product_outcomedetail.gpl_a_id = gh_order_detail.gpl_a_id) as gpod_d_outcomeMeter,(select count(1) from gh_arrange_receivedetail where gh_arrange_receivedetail.goi_a_id = gh_order_detail.goi_a_id and gh_arrange_receivedetail.gpl_a_id = gh_order_detail.gpl_a_id) as ArrangeReceiveFan from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_order_tech_1 on gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id where gh_order_info.goi_da_order >= '" + dateTime.AddDays(-180.0).ToString("yyyy-MM-dd") + "' and god_a_id > 0 and gh_order_detail.god_t_order_type in ('新单','翻单','样品订单','配套网','材料出售','发库存') order by god_a_id ", "List");
-			for (int num = listDataSource.Tables[0].Rows.Count - 1; num >= 0; num--)
+			for (int rowIndex = listDataSource.Tables[0].Rows.Count - 1; rowIndex >= 0; rowIndex--)
 			{
-				DataRow dataRow = listDataSource.Tables[0].Rows[num];
+				DataRow dataRow = listDataSource.Tables[0].Rows[rowIndex];
 				decimal produceNum = GlobalManager.PNumber(dataRow["got_n_produceNum"]);
 				decimal produceFan = GlobalManager.PNumber(dataRow["gbp_n_produceFan"]);
 				decimal arrangeSendFan = GlobalManager.PNumber(dataRow["ArrangeSendFan"]);
@@ -323,7 +323,7 @@ namespace kanban
 			// columns.
 			if (e.RowHandle > -1 && (e.Column == colgbp_n_produceFan || e.Column == colgpod_d_outcomeMeter || e.Column == colArrangeSendFan || e.Column == colArrangeReceiveFan))
 			{
-				decimal num = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgot_n_produceNum));
+				decimal produceNum = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgot_n_produceNum));
 				decimal produceFan = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgbp_n_produceFan));
 				decimal orderNum = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgod_d_num));
 				decimal outcomeMeter = GlobalManager.PNumber(gridView1.GetRowCellValue(e.RowHandle, colgpod_d_outcomeMeter));
@@ -333,7 +333,7 @@ namespace kanban
 				{
 					// Green when less than one unit of process count is left. For example, 20
 					// planned and 19.5 produced leaves 0.5, so the cell is green.
-					if (num - produceFan < 1m && produceFan > 0m)
+					if (produceNum - produceFan < 1m && produceFan > 0m)
 					{
 						e.Appearance.BackColor = Color.Lime;
 					}
@@ -370,7 +370,7 @@ namespace kanban
 			{
 				return;
 			}
-			decimal num = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colgdp_n_planNum_2));
+			decimal planNum = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colgdp_n_planNum_2));
 			decimal dailyProductOutcomeNum = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colDailyProductOutcomeNum_2));
 			decimal orderNum = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colgod_d_num_2));
 			decimal productOutcomeNum = GlobalManager.PNumber(gridView2.GetRowCellValue(e.RowHandle, colProductOutcomeNum_2));
@@ -378,7 +378,7 @@ namespace kanban
 			{
 				// Green when the outcome on the plan date meets the planned quantity. For example,
 				// a plan of 50 with 50 shipped that day is green.
-				if (num <= dailyProductOutcomeNum && dailyProductOutcomeNum > 0m)
+				if (planNum <= dailyProductOutcomeNum && dailyProductOutcomeNum > 0m)
 				{
 					e.Appearance.BackColor = Color.Lime;
 				}
@@ -430,13 +430,13 @@ namespace kanban
 				{
 					// The three ids tie the new plan to the focused order line and are what
 					// FreshPlanData joins on.
-					int num = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgod_a_id));
+					int orderDetailId = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgod_a_id));
 					int orderId = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgoi_a_id));
 					int productId = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgpl_a_id));
 					// The plan type literal matches the filter in FreshPlanData, so the new row
 					// appears whenever its date falls within the current range. The update time
 					// comes from the database server's getDate().
-					GlobalManager.ExecuteUpdate("insert into gh_daily_plan(gdp_t_planType,gdp_d_plan,gdp_t_destination,gdp_t_updatePeople,gdp_d_updateTime,god_a_id,goi_a_id,gpl_a_id,gdp_n_planNum,gdp_t_remark) values('成品出货计划','" + gdp_d_plan_dateEdit.DateTime.ToString("yyyy-MM-dd") + "','" + SqlText(gdp_t_destination_comboBoxEdit.Text) + "','" + SqlText(GlobalManager.UserName) + "',getDate()," + num + ",'" + orderId + "','" + productId + "','" + SqlText(gdp_n_planNum_textEdit.Text) + "','" + SqlText(gdp_t_remark_textEdit.Text) + "')");
+					GlobalManager.ExecuteUpdate("insert into gh_daily_plan(gdp_t_planType,gdp_d_plan,gdp_t_destination,gdp_t_updatePeople,gdp_d_updateTime,god_a_id,goi_a_id,gpl_a_id,gdp_n_planNum,gdp_t_remark) values('成品出货计划','" + gdp_d_plan_dateEdit.DateTime.ToString("yyyy-MM-dd") + "','" + SqlText(gdp_t_destination_comboBoxEdit.Text) + "','" + SqlText(GlobalManager.UserName) + "',getDate()," + orderDetailId + ",'" + orderId + "','" + productId + "','" + SqlText(gdp_n_planNum_textEdit.Text) + "','" + SqlText(gdp_t_remark_textEdit.Text) + "')");
 					FreshPlanData();
 					GlobalManager.ShowMessage("录入成功");
 					// Clears quantity and remark but keeps date and destination, so several lines
@@ -455,11 +455,11 @@ namespace kanban
 				// one decimal by decimal.Round's default to-even rule. For example, 1000 minus
 				// 812.35 gives 187.65, which becomes 187.6. The destination is prefilled with the
 				// order's customer code.
-				decimal num = GlobalManager.PNumber(gridView1.GetFocusedRowCellValue(colgod_d_num));
+				decimal orderNum = GlobalManager.PNumber(gridView1.GetFocusedRowCellValue(colgod_d_num));
 				decimal outcomeMeter = GlobalManager.PNumber(gridView1.GetFocusedRowCellValue(colgpod_d_outcomeMeter));
-				string text = GlobalManager.PStr(gridView1.GetFocusedRowCellValue(colgcl_t_code));
-				gdp_n_planNum_textEdit.Text = decimal.Round(num - outcomeMeter, 1).ToString();
-				gdp_t_destination_comboBoxEdit.Text = text;
+				string customerCode = GlobalManager.PStr(gridView1.GetFocusedRowCellValue(colgcl_t_code));
+				gdp_n_planNum_textEdit.Text = decimal.Round(orderNum - outcomeMeter, 1).ToString();
+				gdp_t_destination_comboBoxEdit.Text = customerCode;
 			}
 		}
 
@@ -468,12 +468,12 @@ namespace kanban
 			// Only the Delete key on a real data row starts a deletion.
 			if (gridView2.FocusedRowHandle > -1 && e.KeyCode == Keys.Delete)
 			{
-				int num = GlobalManager.PInt(gridView2.GetFocusedRowCellValue(colgdp_a_id_2));
+				int planId = GlobalManager.PInt(gridView2.GetFocusedRowCellValue(colgdp_a_id_2));
 				DateTime dateTime = GlobalManager.PDateTime(gridView2.GetFocusedRowCellValue(colgdp_d_plan_2));
-				string obj = GlobalManager.PStr(gridView2.GetFocusedRowCellValue(colgdp_t_updatePeople_2));
+				string updatePeople = GlobalManager.PStr(gridView2.GetFocusedRowCellValue(colgdp_t_updatePeople_2));
 				// Ownership is an exact, case-sensitive match between the stored user name and the
 				// current user.
-				if (!GlobalManager.UserName.Equals(obj))
+				if (!GlobalManager.UserName.Equals(updatePeople))
 				{
 					GlobalManager.ShowWarninggMessage("只能删除自己录入的记录");
 				}
@@ -485,7 +485,7 @@ namespace kanban
 				{
 					// The database row is deleted first, and then the row is removed from the view
 					// without re-running the query.
-					GlobalManager.ExecuteUpdate("delete from gh_daily_plan where gdp_a_id = " + num);
+					GlobalManager.ExecuteUpdate("delete from gh_daily_plan where gdp_a_id = " + planId);
 					gridView2.DeleteRow(gridView2.FocusedRowHandle);
 					GlobalManager.ShowMessage("删除成功");
 				}
@@ -524,16 +524,16 @@ namespace kanban
 		{
 			if (gridView2.FocusedRowHandle > -1)
 			{
-				int num = GlobalManager.PInt(gridView2.GetFocusedRowCellValue(colgdp_a_id_2));
+				int planId = GlobalManager.PInt(gridView2.GetFocusedRowCellValue(colgdp_a_id_2));
 				string s = GlobalManager.PStr(gridView2.GetFocusedRowCellValue(colgdp_t_remark_2));
 				DateTime dateTime = GlobalManager.PDateTime(gridView2.GetFocusedRowCellValue(colgdp_d_plan_2));
 				if (e.Column == colgdp_t_remark_2)
 				{
-					GlobalManager.ExecuteUpdate("update gh_daily_plan set gdp_t_remark = '" + SqlText(s) + "' where gdp_a_id = " + num);
+					GlobalManager.ExecuteUpdate("update gh_daily_plan set gdp_t_remark = '" + SqlText(s) + "' where gdp_a_id = " + planId);
 				}
 				else if (e.Column == colgdp_d_plan_2)
 				{
-					GlobalManager.ExecuteUpdate("update gh_daily_plan set gdp_d_plan = '" + dateTime.ToString("yyyy-MM-dd") + "' where gdp_a_id = " + num);
+					GlobalManager.ExecuteUpdate("update gh_daily_plan set gdp_d_plan = '" + dateTime.ToString("yyyy-MM-dd") + "' where gdp_a_id = " + planId);
 				}
 			}
 		}
