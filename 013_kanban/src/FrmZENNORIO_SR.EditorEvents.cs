@@ -29,42 +29,42 @@ namespace kanban
         /// </summary>
         private void checkEdit_verify_state_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            string str;
-            DataSet set;
+            string verifyPeople;
+            DataSet dsSampleList;
             // Stays -1 when the id editor is empty, so the queries below then match no row.
-            int num = -1;
+            int sampleId = -1;
             if (!base.IsObjectNullOrEmpty(this.gsl_a_id_textEdit.EditValue))
             {
-                num = int.Parse(this.gsl_a_id_textEdit.EditValue.ToString());
+                sampleId = int.Parse(this.gsl_a_id_textEdit.EditValue.ToString());
             }
             // Commits pending edits from the bound controls before the database is read and
             // written.
             this.ghsamplelistBindingSource.EndEdit();
             if (1.Equals(this.checkEdit_verify_state.EditValue))
             {
-                str = string.Empty;
+                verifyPeople = string.Empty;
                 // Reads the stored reviewer from the database rather than the form, so the check
                 // uses the value last saved.
-                set = base.GetDataSetFromDB("select gsl_a_id,gsl_i_verify_state,gsl_t_verify_people from gh_sample_list where gsl_a_id = " + num.ToString(), "SampleList");
-                if (set.Tables["SampleList"].Rows.Count > 0)
+                dsSampleList = base.GetDataSetFromDB("select gsl_a_id,gsl_i_verify_state,gsl_t_verify_people from gh_sample_list where gsl_a_id = " + sampleId.ToString(), "SampleList");
+                if (dsSampleList.Tables["SampleList"].Rows.Count > 0)
                 {
-                    if (!base.IsObjectNullOrEmpty(set.Tables["SampleList"].Rows[0]["gsl_t_verify_people"]))
+                    if (!base.IsObjectNullOrEmpty(dsSampleList.Tables["SampleList"].Rows[0]["gsl_t_verify_people"]))
                     {
-                        str = set.Tables["SampleList"].Rows[0]["gsl_t_verify_people"].ToString();
+                        verifyPeople = dsSampleList.Tables["SampleList"].Rows[0]["gsl_t_verify_people"].ToString();
                     }
                 }
-                // Only the user recorded as reviewer may withdraw. When no reviewer is stored, str
+                // Only the user recorded as reviewer may withdraw. When no reviewer is stored, verifyPeople
                 // stays empty and any user with a non-empty name is refused.
-                if (!str.Equals(kanban.Common.GlobalManager.UserName))
+                if (!verifyPeople.Equals(kanban.Common.GlobalManager.UserName))
                 {
                     e.Cancel = true;
-                    base.ShowWarninggMessage("只能由审核人员" + str + "取消审核");
+                    base.ShowWarninggMessage("只能由审核人员" + verifyPeople + "取消审核");
                 }
                 else
                 {
                     // Withdrawing clears both the state and the reviewer name. The verify time is
                     // left as it was.
-                    base.ExecuteUpdate("update gh_sample_list set gsl_i_verify_state = 0,gsl_t_verify_people = '' where gsl_a_id = " + num.ToString());
+                    base.ExecuteUpdate("update gh_sample_list set gsl_i_verify_state = 0,gsl_t_verify_people = '' where gsl_a_id = " + sampleId.ToString());
                     base.FreshRelationPageData(base.GetRelationPageRelationKeyCode());
                     base.ShowMessage("取消审核成功");
                 }
@@ -73,7 +73,7 @@ namespace kanban
             {
                 // The user name is put into the SQL text with single quotes doubled, so a quote in
                 // the name stays inside the string literal.
-                base.ExecuteUpdate("update gh_sample_list set gsl_i_verify_state = 1,gsl_d_verify_time = getDate(),gsl_t_verify_people = '" + (kanban.Common.GlobalManager.UserName ?? string.Empty).Replace("'", "''") + "' where gsl_a_id = " + num.ToString());
+                base.ExecuteUpdate("update gh_sample_list set gsl_i_verify_state = 1,gsl_d_verify_time = getDate(),gsl_t_verify_people = '" + (kanban.Common.GlobalManager.UserName ?? string.Empty).Replace("'", "''") + "' where gsl_a_id = " + sampleId.ToString());
                 base.FreshRelationPageData(base.GetRelationPageRelationKeyCode());
                 base.ShowMessage("审核成功");
             }
@@ -191,12 +191,12 @@ namespace kanban
             // "T01(A1S.B2.NR)".
             if (e.Column == this.colgsc_t_colorNo)
             {
-                string str = string.Empty;
+                string colorNo = string.Empty;
                 if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_t_colorNo)))
                 {
-                    str = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_colorNo).ToString();
+                    colorNo = this.gridView2.GetFocusedRowCellValue(this.colgsc_t_colorNo).ToString();
                 }
-                this.gridView2.SetFocusedRowCellValue(this.colgsc_t_code, this.textEdit1.Text + "(" + str + ")");
+                this.gridView2.SetFocusedRowCellValue(this.colgsc_t_code, this.textEdit1.Text + "(" + colorNo + ")");
             }
             if ("RL".Equals(kanban.Common.GlobalManager.FactoryName))
             {
@@ -301,13 +301,13 @@ namespace kanban
                 }
                 else if (((e.Column == this.colgsc_n_sampleWidth) || (e.Column == this.colgsc_n_sampleHeight)) || ((e.Column == this.colgsc_n_sampleReduce) || (e.Column == this.colgsc_n_sampleWeight)))
                 {
-                    decimal num = new decimal(0);
+                    decimal sampleWidth = new decimal(0);
                     decimal sampleHeight = new decimal(0);
                     decimal sampleReduce = new decimal(0);
                     decimal sampleWeight = new decimal(0);
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleWidth)))
                     {
-                        num = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleWidth).ToString());
+                        sampleWidth = decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleWidth).ToString());
                     }
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsc_n_sampleHeight)))
                     {
@@ -323,12 +323,12 @@ namespace kanban
                     }
                     // Gram weight is only set when width and height are both positive, which
                     // avoids division by zero; otherwise the old value stays.
-                    if ((num > new decimal(0)) && (sampleHeight > new decimal(0)))
+                    if ((sampleWidth > new decimal(0)) && (sampleHeight > new decimal(0)))
                     {
                         // Gram weight = 10000 × (weight − reduce) / (width × height) − 15. For
                         // example width 10, height 20, weight 5 and reduce 1 give 40000 / 200 − 15
                         // = 185.
-                        this.gridView2.SetFocusedRowCellValue(this.colgsc_n_gramWeight, (new decimal(0x2710) * (sampleWeight - sampleReduce)) / (num * sampleHeight) - new decimal(15));
+                        this.gridView2.SetFocusedRowCellValue(this.colgsc_n_gramWeight, (new decimal(0x2710) * (sampleWeight - sampleReduce)) / (sampleWidth * sampleHeight) - new decimal(15));
                     }
                 }
             }
@@ -351,12 +351,12 @@ namespace kanban
         {
             if ("RL".Equals(kanban.Common.GlobalManager.FactoryName) && !this.comboBoxEdit10.Text.StartsWith("R"))
             {
-                string str = string.Empty;
-                decimal num = new decimal(0);
+                string needleDistance = string.Empty;
+                decimal needleWidth = new decimal(0);
                 if (!base.IsObjectNullOrEmpty(this.textEdit2.Text))
                 {
                     // A non-numeric non-empty text makes decimal.Parse throw.
-                    num = decimal.Parse(this.textEdit2.Text);
+                    needleWidth = decimal.Parse(this.textEdit2.Text);
                 }
                 // Picks the i whose band ((i − 0.5) × 2.7, (i + 0.5) × 2.7] holds the value and
                 // writes (4 × i) + "/4". For example, 5.4 lies in (4.05, 6.75], so i = 2 and the
@@ -364,13 +364,13 @@ namespace kanban
                 // clear the combo box.
                 for (int i = 1; i <= 50; i++)
                 {
-                    if ((num > ((i - 0.5M) * new decimal(2.7))) && (num <= ((i + 0.5M) * new decimal(2.7))))
+                    if ((needleWidth > ((i - 0.5M) * new decimal(2.7))) && (needleWidth <= ((i + 0.5M) * new decimal(2.7))))
                     {
-                        str = (i * 4).ToString() + "/4";
+                        needleDistance = (i * 4).ToString() + "/4";
                         break;
                     }
                 }
-                this.comboBoxEdit8.EditValue = str;
+                this.comboBoxEdit8.EditValue = needleDistance;
             }
         }
 
