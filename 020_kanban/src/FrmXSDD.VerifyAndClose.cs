@@ -15,7 +15,7 @@ namespace kanban
         /// </summary>
         protected override bool IsVerifyStateOk()
         {
-        	bool flag = true;
+        	bool isVerifyOk = true;
         	// An empty principal field is taken to mean the order has not been saved yet, so every
         	// later rule is skipped.
         	if(IsObjectNullOrEmpty(goi_t_principal_textEdit.EditValue))
@@ -61,7 +61,7 @@ namespace kanban
 					}
 				}
 			}
-        	return flag;
+        	return isVerifyOk;
         }
         
         /// <summary>
@@ -95,7 +95,7 @@ namespace kanban
         /// </summary>
         protected override bool IsCancelCloseStateOk()
         {
-            bool flag = true;
+            bool isCancelCloseOk = true;
         	if(IsObjectNullOrEmpty(goi_t_principal_textEdit.EditValue))
 			{
 				ShowWarninggMessage("请先进行保存");
@@ -112,7 +112,7 @@ namespace kanban
 				ShowWarninggMessage("只能由审核人员取消关闭");
 				return false;
 			}
-        	return flag;
+        	return isCancelCloseOk;
         }
         
         /// <summary>
@@ -131,7 +131,7 @@ namespace kanban
         /// </summary>
         protected override bool IsCloseStateOk()
         {
-        	bool flag = true;
+        	bool isCloseOk = true;
         	if(IsObjectNullOrEmpty(goi_t_principal_textEdit.EditValue))
 			{
 				ShowWarninggMessage("请先进行保存");
@@ -148,7 +148,7 @@ namespace kanban
 				ShowWarninggMessage("只能由审核人员进行关闭");
 				return false;
 			}
-        	return flag;
+        	return isCloseOk;
         }
         
         /// <summary>
