@@ -131,13 +131,13 @@ namespace kanban
         /// </summary>
         protected override int GetNewRelationKeyCode()
         {
-            int num;
+            int lastId;
             DataTable data = this.gh_product_outcome_seqTableAdapter.GetData();
             if (!base.IsObjectNullOrEmpty(data.Rows[0]["ID"]))
             {
-                num = int.Parse(data.Rows[0]["ID"].ToString());
-                int newId = num + 1;
-                string str = ((DateTime) data.Rows[0]["SERVER_DATE"]).ToString("yyyyMMdd").Replace("-", "").Replace(" ", "");
+                lastId = int.Parse(data.Rows[0]["ID"].ToString());
+                int newId = lastId + 1;
+                string serverDate = ((DateTime) data.Rows[0]["SERVER_DATE"]).ToString("yyyyMMdd").Replace("-", "").Replace(" ", "");
                 string lastPageCode = string.Empty;
                 if (!base.IsObjectNullOrEmpty(data.Rows[0]["PAGE_CODE"]))
                 {
@@ -145,21 +145,21 @@ namespace kanban
                 }
                 // The counter continues only when the last code starts with today's yyyyMMdd;
                 // otherwise, or when no code exists, the day restarts at 001.
-                if (!lastPageCode.Equals(string.Empty) && str.Equals(lastPageCode.Substring(0, 8)))
+                if (!lastPageCode.Equals(string.Empty) && serverDate.Equals(lastPageCode.Substring(0, 8)))
                 {
                     // Characters 8 to 10 hold the counter; padding with zeros and keeping the last
                     // three digits turns 7 into 008, while 999 becomes 1000 and keeps only 000.
                     string paddedCounter = "000" + (int.Parse(lastPageCode.Substring(8, 3)) + 1);
-                    base.newPageCode = str + paddedCounter.Substring(paddedCounter.Length - 3, 3);
+                    base.newPageCode = serverDate + paddedCounter.Substring(paddedCounter.Length - 3, 3);
                 }
                 else
                 {
-                    base.newPageCode = str + "001";
+                    base.newPageCode = serverDate + "001";
                 }
                 // UpdateID receives the old ID as well as the new values; any result other than 1
                 // falls through to the error and -1, even though newPageCode has already been
                 // changed.
-                if (1 == this.gh_product_outcome_seqTableAdapter.UpdateID(newId, base.newPageCode, num))
+                if (1 == this.gh_product_outcome_seqTableAdapter.UpdateID(newId, base.newPageCode, lastId))
                 {
                     return newId;
                 }
