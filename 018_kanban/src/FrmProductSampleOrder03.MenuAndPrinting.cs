@@ -80,7 +80,7 @@ namespace kanban
                             string pantoneColorNo = comboBoxEdit_pantoneColorNo.Text.Replace("'", "''");
                             // The IN list opens with the typed code itself, so it holds at least
                             // one value even when the code is unknown or has no neighbours.
-                            string str = " and wpl_t_pantoneColorNo in ('" + pantoneColorNo + "'";
+                            string pantoneCondition = " and wpl_t_pantoneColorNo in ('" + pantoneColorNo + "'";
 
                             // -1 stays the centre when the code is not in wk_pantone_tpx; with
                             // range 3 the window then covers ids -4 to 2.
@@ -97,9 +97,9 @@ namespace kanban
                             ds = GM.GetDataSetFromDB("select wpt_a_id,wpt_t_code from wk_pantone_tpx where wpt_a_id >= " + (code - GM.PInt(comboBoxEdit_searchRange.Text)).ToString() + " and wpt_a_id <= " + (code + GM.PInt(comboBoxEdit_searchRange.Text)).ToString(), "List");
                             foreach (DataRow dataRow in ds.Tables[0].Rows)
                             {
-                                str = str + ",'" + GM.PStr(dataRow["wpt_t_code"]).Replace("'", "''") + "'";
+                                pantoneCondition = pantoneCondition + ",'" + GM.PStr(dataRow["wpt_t_code"]).Replace("'", "''") + "'";
                             }
-                            str = str + ")";
+                            pantoneCondition = pantoneCondition + ")";
 
                             // The filter fixes wpo_t_type to sample orders and lists the newest id
                             // first; the result is kept in listDataSource as well as bound to the
@@ -143,7 +143,7 @@ namespace kanban
                                 + "wpo_t_cancelOrderPeople,"
                                 + "wpo_d_cancelOrderTime,"
                                 + "wpo_t_cancelOrderReason "
-                                + "from wk_product_order where wpo_t_type = '花边打样订单' " + str + " order by wpo_a_id desc "
+                                + "from wk_product_order where wpo_t_type = '花边打样订单' " + pantoneCondition + " order by wpo_a_id desc "
                                 , "List");
 
                             gridControl1.DataSource = listDataSource.Tables[0];
@@ -295,9 +295,9 @@ namespace kanban
                 string itemNo = GM.PStr(gridView1.GetFocusedRowCellValue(colwpl_t_itemNo));
 
                 // The cast truncates toward zero, so a stored 12.7 is offered as 12.
-                int num01 = (int)GM.PNumber(gridView1.GetFocusedRowCellValue(colwpo_n_num_01));
+                int colorNoSeq = (int)GM.PNumber(gridView1.GetFocusedRowCellValue(colwpo_n_num_01));
 
-                string newNum01 = GM.ShowInputBox("请输入色号序号", "修改色号序号", num01.ToString(), MousePosition.X, MousePosition.Y); ;
+                string newNum01 = GM.ShowInputBox("请输入色号序号", "修改色号序号", colorNoSeq.ToString(), MousePosition.X, MousePosition.Y); ;
                 if (GM.IsObjectNullOrEmpty(newNum01))
                 {
                     return;
