@@ -513,8 +513,8 @@ namespace kanban
         private bool IsAfterDealInputOk()
         {
             // Checks run in a fixed order, and the first failure shows its warning and returns
-            // false. flag is never changed, so reaching the end means the entry is accepted.
-            bool flag = true;
+            // false. isInputOk is never changed, so reaching the end means the entry is accepted.
+            bool isInputOk = true;
 
             // The work date is the end picker, compared with the server clock rather than the
             // local one. It must lie within the last 60 days and not in the future. For example,
@@ -839,7 +839,7 @@ namespace kanban
 
             // Items that match no branch above, such as "其他", the sample items, the flower items
             // and the garment-piece items, reach this point with no cap.
-            return flag;
+            return isInputOk;
         }
 
         /// <summary>
