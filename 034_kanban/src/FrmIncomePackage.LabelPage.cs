@@ -99,7 +99,7 @@ namespace kanban
             string lotNumber = string.Empty;
             decimal width = 0;
             decimal totalNum = 0;
-            decimal num = 0;
+            decimal netNum = 0;
             decimal badpoint1 = 0;
             decimal badpoint2 = 0;
             // packageMeter1 and packageMeter2 hold the two reduceMeter columns. Layouts H and M
@@ -165,7 +165,7 @@ namespace kanban
                 }
                 if (!IsObjectNullOrEmpty(row["gpip_n_num"]))
                 {
-                    num = decimal.Parse(row["gpip_n_num"].ToString());
+                    netNum = decimal.Parse(row["gpip_n_num"].ToString());
                 }
                 // The two bad-point counts are never printed separately. Every layout shows their
                 // sum rounded to a whole number.
@@ -253,12 +253,12 @@ namespace kanban
                 packageDate = DateTime.Now.ToString("yyyy/MM/dd");
             }
 
-            // By default, totalNum and num are taken as meters and shown with their yard
+            // By default, totalNum and netNum are taken as meters and shown with their yard
             // equivalent, using 0.9144 meters per yard and one decimal. For example, 50.25 gives
             // "50.2M / 55.0Y". decimal.Round uses round-half-to-even, so 50.25 becomes 50.2, not
-            // 50.3. totalNum is the gross quantity and num the quantity after deduction.
+            // 50.3. totalNum is the gross quantity and netNum the quantity after deduction.
             string strNum = decimal.Round(totalNum, 1) + "M / " + decimal.Round((totalNum / 0.9144M), 1) + "Y";
-            string strNum2 = decimal.Round(num, 1) + "M / " + decimal.Round((num / 0.9144M), 1) + "Y";
+            string strNum2 = decimal.Round(netNum, 1) + "M / " + decimal.Round((netNum / 0.9144M), 1) + "Y";
 
             // When the unit contains 码, the stored numbers are yards and the conversion is
             // reversed. For example, 60.0 gives 60.0 × 0.9144 = 54.864, which shows as "54.9M /
@@ -266,19 +266,19 @@ namespace kanban
             if (unit.Contains("码"))
             {
                 strNum = decimal.Round(totalNum * 0.9144M, 1) + "M / " + decimal.Round(totalNum, 1) + "Y";
-                strNum2 = decimal.Round(num * 0.9144M, 1) + "M / " + decimal.Round(num, 1) + "Y";
+                strNum2 = decimal.Round(netNum * 0.9144M, 1) + "M / " + decimal.Round(netNum, 1) + "Y";
             }
             else if (unit.Contains("朵"))
             {
                 // For piece and pair units there is no conversion. The quantity is rounded to a
                 // whole number, half to even, so 12.5 prints as "12Pc".
                 strNum = decimal.Round(totalNum, 0) + "Pc";
-                strNum2 = decimal.Round(num, 0) + "Pc";
+                strNum2 = decimal.Round(netNum, 0) + "Pc";
             }
             else if (unit.Contains("对"))
             {
                 strNum = decimal.Round(totalNum, 0) + "Pair";
-                strNum2 = decimal.Round(num, 0) + "Pair";
+                strNum2 = decimal.Round(netNum, 0) + "Pair";
             }
 
             // The customer's label type picks one layout. A and F share a layout, as do D and L.
@@ -573,14 +573,14 @@ namespace kanban
                 }
 
                 // Layout J recomputes the after-deduction quantity to two decimals. For example,
-                // num 50.255 meters gives "50.26M / 54.96Y". Because this assignment replaces any
+                // netNum 50.255 meters gives "50.26M / 54.96Y". Because this assignment replaces any
                 // value set above, a piece or pair unit also comes out here in M / Y form, while
                 // the gross strNum keeps the format chosen earlier.
-                strNum2 = decimal.Round(num, 2).ToString() + "M / " + decimal.Round((num / 0.9144M), 2).ToString() + "Y";
+                strNum2 = decimal.Round(netNum, 2).ToString() + "M / " + decimal.Round((netNum / 0.9144M), 2).ToString() + "Y";
 
                 if (unit.Contains("码"))
                 {
-                    strNum2 = decimal.Round(num*0.9144M, 2).ToString() + "M / " + decimal.Round(num, 2).ToString() + "Y";
+                    strNum2 = decimal.Round(netNum*0.9144M, 2).ToString() + "M / " + decimal.Round(netNum, 2).ToString() + "Y";
                 }
 
                 //产品代码
