@@ -185,7 +185,7 @@ namespace kanban
                 object tradeModeID = this.gridView2.GetRowCellValue(i, colgtm_a_id);
                 object lotNumber = this.gridView2.GetRowCellValue(i, colgmod_t_lotNumber);
                 object requestNum = this.gridView2.GetRowCellValue(i, colgmod_d_requestnum);
-                object num = this.gridView2.GetRowCellValue(i, colgmod_d_num);
+                object actualNum = this.gridView2.GetRowCellValue(i, colgmod_d_num);
                 object usedLineID1 = this.gridView2.GetRowCellValue(i, colgul_a_id1);
                 object linkOrderMaterialID = this.gridView2.GetRowCellValue(i, colgpl_a_id);
                 object storePosition = this.gridView2.GetRowCellValue(i, colgmod_t_storePosition);
@@ -242,7 +242,7 @@ namespace kanban
                     return false;
                 }
 
-                if (IsObjectNullOrEmpty(num))
+                if (IsObjectNullOrEmpty(actualNum))
                 {
                     ShowWarninggMessage(materialColor + "实领数量不能为空");
                     return false;
@@ -290,7 +290,7 @@ namespace kanban
                         }
                     }
 
-                    if (decimal.Parse(num.ToString()) > (incomeBarcodeNum - outcomeBarcodeNum))
+                    if (decimal.Parse(actualNum.ToString()) > (incomeBarcodeNum - outcomeBarcodeNum))
                     {
                         ShowWarninggMessage(lotNumber.ToString() + " 缸号 " + storePosition.ToString() + " 库位 " + (incomeBarcodeNum - outcomeBarcodeNum).ToString() + "，数量不足");
                         return false;
@@ -367,7 +367,7 @@ namespace kanban
                     }
                 }
 
-                if (decimal.Parse(num.ToString()) > (incomeBarcodeNumber - outcomeBarcodeNumber))
+                if (decimal.Parse(actualNum.ToString()) > (incomeBarcodeNumber - outcomeBarcodeNumber))
                 {
                     ShowWarninggMessage(barcode.ToString() + " 条码 " + (incomeBarcodeNumber - outcomeBarcodeNumber).ToString() + "，数量不足");
                     return false;
@@ -407,7 +407,7 @@ namespace kanban
 
                     // Example: change quantity 200, already issued 150, so remaining is 50; an
                     // actual quantity of 60 is refused.
-                    if (decimal.Parse(num.ToString()) > (changeNum - outcomeNum))
+                    if (decimal.Parse(actualNum.ToString()) > (changeNum - outcomeNum))
                     {
                         ShowWarninggMessage("委外加工材料数量超出范围");
                         return false;
@@ -557,7 +557,7 @@ namespace kanban
                     // Both limit prompts run only when the request and the actual quantity are
                     // non-negative, and only for factory "RL". In other factories the computed
                     // limits are not applied.
-                    if (decimal.Parse(num.ToString()) >= 0 && decimal.Parse(requestNum.ToString()) >= 0)
+                    if (decimal.Parse(actualNum.ToString()) >= 0 && decimal.Parse(requestNum.ToString()) >= 0)
                     {
                         if ("RL".Equals(GlobalManager.FactoryName))
                         {
@@ -578,7 +578,7 @@ namespace kanban
                             // Warns when the actual quantity exceeds the request plus the
                             // tolerance. Example: request 50 and tolerance 14.29 allow up to 64.29
                             // without asking.
-                            if (decimal.Parse(num.ToString()) > (decimal.Parse(requestNum.ToString()) + limitNum))
+                            if (decimal.Parse(actualNum.ToString()) > (decimal.Parse(requestNum.ToString()) + limitNum))
                             {
                                 if (DialogResult.Yes != ShowYesNoDialogBox(materialColor + "出库数量超过允许范围，确定出库？"))
                                 {
