@@ -550,15 +550,15 @@ namespace kanban
             // therefore leaves empty entries, which the emptiness check below drops.
             String temp = memoEdit_codeList.Text.Replace('\r', ',').Replace('\n', ',').Replace('，', ',');
 
-            string[] list = temp.Split(new char[] {','});
+            string[] enteredCodes = temp.Split(new char[] {','});
             // Spaces around an entry, e.g. after a comma, are not part of the code.
-            for (int i = 0; i < list.Length; i++)
+            for (int i = 0; i < enteredCodes.Length; i++)
             {
-                list[i] = list[i].Trim();
+                enteredCodes[i] = enteredCodes[i].Trim();
             }
 
             // Entries already in codeList are skipped.
-            foreach (string productCode in list)
+            foreach (string productCode in enteredCodes)
             {
                 if (!IsObjectNullOrEmpty(productCode) && !codeList.Contains(productCode))
                 {
