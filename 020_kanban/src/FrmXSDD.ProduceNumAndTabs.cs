@@ -488,10 +488,10 @@ namespace kanban
 			// check stops it from being added twice when the type is chosen again.
 			if ("测试客户A".Equals(goi_t_testType_comboBoxEdit.Text))
 			{
-				string str = "PH要求4-6 ";
-				if (!goi_t_remark_textEdit.Text.Contains(str))
+				string phRequirement = "PH要求4-6 ";
+				if (!goi_t_remark_textEdit.Text.Contains(phRequirement))
 				{
-					goi_t_remark_textEdit.Text = str + goi_t_remark_textEdit.Text;
+					goi_t_remark_textEdit.Text = phRequirement + goi_t_remark_textEdit.Text;
 				}
 			}
 		}
