@@ -71,10 +71,10 @@ namespace kanban
             {
                 GlobalManager.ShowWarninggMessage("打印张数不能为空"); return;
             }
-            int num = GlobalManager.PInt(this.textEdit_labelNum.Text);
+            int labelNum = GlobalManager.PInt(this.textEdit_labelNum.Text);
             // The input mask allows 1–999, so this check is what caps the count at 500; for
             // example, 600 fits the mask but stops here.
-            if (num <= 0 || num > 500)
+            if (labelNum <= 0 || labelNum > 500)
             {
                 GlobalManager.ShowWarninggMessage("打印张数必须在0-500之间"); return;
             }
