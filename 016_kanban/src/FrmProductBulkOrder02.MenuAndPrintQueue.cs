@@ -298,14 +298,14 @@ namespace kanban
                     // exception is thrown, for example because the page count is not a number, the
                     // catch removes it, so it is not tried again on the next tick.
                     var queueEntry = printList[0].ToString();
-                    var array = queueEntry.Split(',');
+                    var entryParts = queueEntry.Split(',');
                     // An entry that does not split into exactly two parts, or whose order is not
                     // found, is still removed below without printing anything. A malformed job
                     // therefore cannot block the queue.
-                    if (array.Length == 2)
+                    if (entryParts.Length == 2)
                     {
-                        string wpo_a_id = array[0];
-                        var pageCount = int.Parse(array[1]);
+                        string wpo_a_id = entryParts[0];
+                        var pageCount = int.Parse(entryParts[1]);
                         // The wps_n_num_01 column comes from a scalar subquery on the matching
                         // spec. SQL Server rejects such a subquery if it returns more than one
                         // row, so each spec should have only one wk_product_spec row.
