@@ -86,18 +86,18 @@ namespace kanban
                             // catalogue to its type code. The left join keeps the catalogue row
                             // when no type code matches; gmtc_n_areaWeight is then null, and
                             // areaWigth stays 0.
-                            DataSet set = GetDataSetFromDB("select gh_material_catalogue.gmc_n_width,gh_material_type_code.gmtc_n_areaWeight from gh_material_catalogue left outer join gh_material_type_code on gh_material_type_code.gmtc_t_code = gh_material_catalogue.gmc_t_typeCode where gmc_a_id = " + para4.ToString(), "MaterialWeight");
+                            DataSet dsMaterialWeight = GetDataSetFromDB("select gh_material_catalogue.gmc_n_width,gh_material_type_code.gmtc_n_areaWeight from gh_material_catalogue left outer join gh_material_type_code on gh_material_type_code.gmtc_t_code = gh_material_catalogue.gmc_t_typeCode where gmc_a_id = " + para4.ToString(), "MaterialWeight");
                             // When no row comes back, for example when para4 is -1, width and
                             // areaWigth stay 0 and the check below rejects the row.
-                            if (set.Tables["MaterialWeight"].Rows.Count > 0)
+                            if (dsMaterialWeight.Tables["MaterialWeight"].Rows.Count > 0)
                             {
-                                if (!IsObjectNullOrEmpty(set.Tables["MaterialWeight"].Rows[0]["gmc_n_width"]))
+                                if (!IsObjectNullOrEmpty(dsMaterialWeight.Tables["MaterialWeight"].Rows[0]["gmc_n_width"]))
                                 {
-                                    width = decimal.Parse(set.Tables["MaterialWeight"].Rows[0]["gmc_n_width"].ToString());
+                                    width = decimal.Parse(dsMaterialWeight.Tables["MaterialWeight"].Rows[0]["gmc_n_width"].ToString());
                                 }
-                                if (!IsObjectNullOrEmpty(set.Tables["MaterialWeight"].Rows[0]["gmtc_n_areaWeight"]))
+                                if (!IsObjectNullOrEmpty(dsMaterialWeight.Tables["MaterialWeight"].Rows[0]["gmtc_n_areaWeight"]))
                                 {
-                                    areaWigth = decimal.Parse(set.Tables["MaterialWeight"].Rows[0]["gmtc_n_areaWeight"].ToString());
+                                    areaWigth = decimal.Parse(dsMaterialWeight.Tables["MaterialWeight"].Rows[0]["gmtc_n_areaWeight"].ToString());
                                 }
                             }
                             // The weight factor must be positive. Any zero factor, or a negative
