@@ -81,11 +81,11 @@ namespace kanban
                         GlobalManager.CreateOrderBarcode(goi_a_id, gpl_a_id);
                     }
 
-                    DateTime time = new DateTime(1901, 01, 01);
+                    DateTime orderDate = new DateTime(1901, 01, 01);
                     DataSet orderInfoSet = GetDataSetFromDB("select goi_a_id,goi_da_order from gh_order_info where goi_a_id = " + goi_a_id, "OrderInfo");
                     if (orderInfoSet.Tables["OrderInfo"].Rows.Count > 0 && !IsObjectNullOrEmpty((orderInfoSet.Tables["OrderInfo"].Rows[0]["goi_da_order"])))
                     {
-                        time = (DateTime)orderInfoSet.Tables["OrderInfo"].Rows[0]["goi_da_order"];
+                        orderDate = (DateTime)orderInfoSet.Tables["OrderInfo"].Rows[0]["goi_da_order"];
                     }
                     // Only detail rows with no receive time are updated, so saving again keeps the
                     // first receiver, date and day count. The day count runs from the order's
