@@ -1530,17 +1530,17 @@ namespace kanban
 		/// </summary>
 		public void AddAreaColor(string sArea, string sColorCode)
 		{
-			string text = string.Empty;
+			string colorValue = string.Empty;
 			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gh_jf_color.gjf_t_color,gh_pantone_tpx.gpt_t_color_number from gh_jf_color left outer join gh_pantone_tpx on gh_pantone_tpx.gpt_t_color_code = gh_jf_color.gpt_t_color_code where gh_jf_color.gjf_t_color = '" + SqlText(sColorCode) + "'", "gh_pantone_tpx");
 			if (dataSetFromDB.Tables[0].Rows.Count > 0)
 			{
-				text = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gpt_t_color_number"]);
+				colorValue = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gpt_t_color_number"]);
 			}
 			DataRow dataRow = this.colorListDataSource.Tables[0].NewRow();
 			dataRow["ColorArea"] = sArea;
 			dataRow["ColorCode"] = sColorCode.Replace("UP", "");
-			dataRow["ColorImage"] = kanban.Common.GlobalManager.GetImageByte(this.GetColorImage(text));
-			dataRow["ColorValue"] = text;
+			dataRow["ColorImage"] = kanban.Common.GlobalManager.GetImageByte(this.GetColorImage(colorValue));
+			dataRow["ColorValue"] = colorValue;
 			this.colorListDataSource.Tables[0].Rows.Add(dataRow);
 		}
 
@@ -1603,13 +1603,13 @@ namespace kanban
 		/// </summary>
 		private void simpleButton_deleteColor_Click(object sender, EventArgs e)
 		{
-			string text = Interaction.InputBox("请输入需要删除的配色编号", "删除配色", "", Control.MousePosition.X, Control.MousePosition.Y);
-			if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(text))
+			string schemeCode = Interaction.InputBox("请输入需要删除的配色编号", "删除配色", "", Control.MousePosition.X, Control.MousePosition.Y);
+			if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(schemeCode))
 			{
 				return;
 			}
 			string a = string.Empty;
-			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcc_t_code,gmcc_t_update_people from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(text) + "' order by gmcc_a_id desc", "gh_matchcolor_composition");
+			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcc_t_code,gmcc_t_update_people from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(schemeCode) + "' order by gmcc_a_id desc", "gh_matchcolor_composition");
 			if (dataSetFromDB.Tables[0].Rows.Count == 0)
 			{
 				kanban.Common.GlobalManager.ShowWarninggMessage("配色编号不存在，不能删除");
@@ -1623,7 +1623,7 @@ namespace kanban
 			}
 			// Removes all lines with that code in one statement, then requeries so gridView2 no
 			// longer shows them.
-			kanban.Common.GlobalManager.ExecuteUpdate("delete from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(text) + "'");
+			kanban.Common.GlobalManager.ExecuteUpdate("delete from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(schemeCode) + "'");
 			this.QueryMatchcolorCompositionList();
 			kanban.Common.GlobalManager.ShowMessage("删除配色成功");
 		}
@@ -1662,14 +1662,14 @@ namespace kanban
 			// the list Load filled.
 			for (int i = 0; i < this.gridView1.DataRowCount; i++)
 			{
-				string text = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
+				string colorArea = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
 				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorCode));
-				if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(text))
+				if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(colorArea))
 				{
 					kanban.Common.GlobalManager.ShowWarninggMessage("颜色区域不能为空");
 					return;
 				}
-				if (!this.colColorArea_ComboBox.Items.Contains(text))
+				if (!this.colColorArea_ComboBox.Items.Contains(colorArea))
 				{
 					kanban.Common.GlobalManager.ShowWarninggMessage("颜色区域不在范围内");
 					return;
@@ -1690,7 +1690,7 @@ namespace kanban
 			// here.
 			for (int i = 0; i < this.gridView1.DataRowCount; i++)
 			{
-				string text = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
+				string colorArea = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
 				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorCode));
 				string colorValue = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorValue));
 				kanban.Common.GlobalManager.ExecuteUpdate(string.Concat(new string[]
@@ -1702,7 +1702,7 @@ namespace kanban
 					"','",
 					SqlText(this.gmcc_t_name_textEdit.Text),
 					"','",
-					SqlText(text),
+					SqlText(colorArea),
 					"','",
 					SqlText(colorCode),
 					"','",
@@ -1725,25 +1725,25 @@ namespace kanban
 		/// </summary>
 		private void simpleButton_newColorCode_Click(object sender, EventArgs e)
 		{
-			string str = string.Empty;
+			string schemeCode = string.Empty;
 			string yearPrefix = kanban.Common.GlobalManager.GetServerTime().ToString("yy");
 			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcc_t_code from gh_matchcolor_composition order by gmcc_a_id desc", "gh_matchcolor_composition");
 			if (dataSetFromDB.Tables[0].Rows.Count > 0)
 			{
-				str = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gmcc_t_code"]);
+				schemeCode = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gmcc_t_code"]);
 			}
-			if (str.StartsWith(yearPrefix))
+			if (schemeCode.StartsWith(yearPrefix))
 			{
 				// Counting continues within the year by integer increment. Past 9999 the number
 				// grows to seven digits, for example 129999 becomes 130000, and that no longer
 				// starts with the prefix.
-				str = (int.Parse(str) + 1).ToString();
+				schemeCode = (int.Parse(schemeCode) + 1).ToString();
 			}
 			else
 			{
-				str = yearPrefix + "0001";
+				schemeCode = yearPrefix + "0001";
 			}
-			this.gmcc_t_code_textEdit.Text = str;
+			this.gmcc_t_code_textEdit.Text = schemeCode;
 		}
 
 		/// <summary>
@@ -1770,15 +1770,15 @@ namespace kanban
 		/// </summary>
 		private void SetFocusedRowColorValue()
 		{
-			string str = "UP" + kanban.Common.GlobalManager.PStr(this.gridView1.GetFocusedRowCellValue(this.colColorCode));
-			string text = string.Empty;
-			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gh_jf_color.gjf_t_color,gh_pantone_tpx.gpt_t_color_number from gh_jf_color left outer join gh_pantone_tpx on gh_pantone_tpx.gpt_t_color_code = gh_jf_color.gpt_t_color_code where gh_jf_color.gjf_t_color = '" + SqlText(str) + "'", "gh_pantone_tpx");
+			string colorCode = "UP" + kanban.Common.GlobalManager.PStr(this.gridView1.GetFocusedRowCellValue(this.colColorCode));
+			string colorValue = string.Empty;
+			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gh_jf_color.gjf_t_color,gh_pantone_tpx.gpt_t_color_number from gh_jf_color left outer join gh_pantone_tpx on gh_pantone_tpx.gpt_t_color_code = gh_jf_color.gpt_t_color_code where gh_jf_color.gjf_t_color = '" + SqlText(colorCode) + "'", "gh_pantone_tpx");
 			if (dataSetFromDB.Tables[0].Rows.Count > 0)
 			{
-				text = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gpt_t_color_number"]);
+				colorValue = kanban.Common.GlobalManager.PStr(dataSetFromDB.Tables[0].Rows[0]["gpt_t_color_number"]);
 			}
-			this.gridView1.SetFocusedRowCellValue(this.colColorValue, text);
-			this.gridView1.SetFocusedRowCellValue(this.colColorImage, kanban.Common.GlobalManager.GetImageByte(this.GetColorImage(text)));
+			this.gridView1.SetFocusedRowCellValue(this.colColorValue, colorValue);
+			this.gridView1.SetFocusedRowCellValue(this.colColorImage, kanban.Common.GlobalManager.GetImageByte(this.GetColorImage(colorValue)));
 			if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colColorArea)))
 			{
 				this.gridView1.SetFocusedRowCellValue(this.colColorArea, "纱线");
@@ -1851,7 +1851,7 @@ namespace kanban
 		/// </summary>
 		private void DrawColorImage()
 		{
-			string text = string.Empty;
+			string backgroundColorValue = string.Empty;
 			for (int i = 0; i < this.gridView1.DataRowCount; i++)
 			{
 				string colorArea = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(i, this.colColorArea));
@@ -1861,15 +1861,15 @@ namespace kanban
 				// the background, even when that value is empty.
 				if ("布底".Equals(colorArea))
 				{
-					text = colorValue;
+					backgroundColorValue = colorValue;
 				}
 			}
 			Bitmap bitmap = new Bitmap(800, 200);
 			Graphics graphics = Graphics.FromImage(bitmap);
 			SolidBrush solidBrush = new SolidBrush(Color.White);
-			if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(text))
+			if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(backgroundColorValue))
 			{
-				solidBrush = new SolidBrush(kanban.Common.GlobalManager.GetStrColor(text));
+				solidBrush = new SolidBrush(kanban.Common.GlobalManager.GetStrColor(backgroundColorValue));
 			}
 			graphics.FillPolygon(solidBrush, new Point[]
 			{
@@ -1878,7 +1878,7 @@ namespace kanban
 				new Point(800, 200),
 				new Point(0, 200)
 			});
-			int num = 0;
+			int stripeIndex = 0;
 			for (int j = 0; j < this.gridView1.DataRowCount; j++)
 			{
 				string colorArea = kanban.Common.GlobalManager.PStr(this.gridView1.GetRowCellValue(j, this.colColorArea));
@@ -1893,12 +1893,12 @@ namespace kanban
 					// (n=16, x 825), stripes fall outside the bitmap.
 					graphics.FillPolygon(solidBrush, new Point[]
 					{
-						new Point(25 + 50 * num, 50),
-						new Point(55 + 50 * num, 50),
-						new Point(55 + 50 * num, 150),
-						new Point(25 + 50 * num, 150)
+						new Point(25 + 50 * stripeIndex, 50),
+						new Point(55 + 50 * stripeIndex, 50),
+						new Point(55 + 50 * stripeIndex, 150),
+						new Point(25 + 50 * stripeIndex, 150)
 					});
-					num++;
+					stripeIndex++;
 				}
 			}
 			this.pictureEdit1.EditValue = bitmap;
@@ -1918,11 +1918,11 @@ namespace kanban
 		{
 			if (this.gridView2.FocusedRowHandle > -1)
 			{
-				string text = kanban.Common.GlobalManager.PStr(this.gridView2.GetFocusedRowCellValue(this.colgmcc_t_code));
-				if (DialogResult.Yes == kanban.Common.GlobalManager.ShowYesNoDialogBox("确定显示" + text + "的颜色明细？"))
+				string schemeCode = kanban.Common.GlobalManager.PStr(this.gridView2.GetFocusedRowCellValue(this.colgmcc_t_code));
+				if (DialogResult.Yes == kanban.Common.GlobalManager.ShowYesNoDialogBox("确定显示" + schemeCode + "的颜色明细？"))
 				{
 					this.colorListDataSource.Tables[0].Clear();
-					DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gmcc_a_id,gmcc_t_code,gmcc_t_name,gmcc_t_colorArea,gmcc_t_colorCode,gmcc_t_colorValue,gmcc_t_update_people,gmcc_d_update_time from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(text) + "'", "gh_matchcolor_composition");
+					DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gmcc_a_id,gmcc_t_code,gmcc_t_name,gmcc_t_colorArea,gmcc_t_colorCode,gmcc_t_colorValue,gmcc_t_update_people,gmcc_d_update_time from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(schemeCode) + "'", "gh_matchcolor_composition");
 					foreach (DataRow dataRow in dataSetFromDB.Tables[0].Rows)
 					{
 						DataRow dataRow2 = this.colorListDataSource.Tables[0].NewRow();
@@ -1936,7 +1936,7 @@ namespace kanban
 						this.colorListDataSource.Tables[0].Rows.Add(dataRow2);
 					}
 					this.gridControl1.DataSource = this.colorListDataSource.Tables[0];
-					this.gmcc_t_code_textEdit.Text = text;
+					this.gmcc_t_code_textEdit.Text = schemeCode;
 					this.DrawColorImage();
 				}
 			}
@@ -1977,14 +1977,14 @@ namespace kanban
 				this.materialListDataSource.Tables[0].Clear();
 			}
 			int focusedRowHandle = this.gridView1.FocusedRowHandle;
-			string text = kanban.Common.GlobalManager.PStr(this.gridView1.GetFocusedRowCellValue(this.colColorArea));
+			string colorArea = kanban.Common.GlobalManager.PStr(this.gridView1.GetFocusedRowCellValue(this.colColorArea));
 			string colorCode = kanban.Common.GlobalManager.PStr(this.gridView1.GetFocusedRowCellValue(this.colColorCode));
 			string catalogueType = "-1";
-			if ("布底".Equals(text))
+			if ("布底".Equals(colorArea))
 			{
 				catalogueType = "3";
 			}
-			else if ("纱线".Equals(text))
+			else if ("纱线".Equals(colorArea))
 			{
 				catalogueType = "1";
 			}
@@ -2036,8 +2036,8 @@ namespace kanban
 				// materials with stock at or below zero, for example net 0.000 or -2.5.
 				for (int i = this.materialListDataSource.Tables[0].Rows.Count - 1; i >= 0; i--)
 				{
-					decimal num = kanban.Common.GlobalManager.PNumber(this.materialListDataSource.Tables[0].Rows[i]["instocknum"]);
-					if (num <= 0)
+					decimal inStockNum = kanban.Common.GlobalManager.PNumber(this.materialListDataSource.Tables[0].Rows[i]["instocknum"]);
+					if (inStockNum <= 0)
 					{
 						this.materialListDataSource.Tables[0].Rows.RemoveAt(i);
 					}
@@ -2195,24 +2195,24 @@ namespace kanban
 					return;
 				}
 			}
-			string text = this.gmcc_t_code_textEdit.Text;
-			string str = string.Empty;
-			DataSet dataSetFromDB2 = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcm_t_code from gh_matchcolor_material where gmcc_t_code = '" + SqlText(text) + "' order by gmcm_a_id desc", "gh_matchcolor_material");
+			string schemeCode = this.gmcc_t_code_textEdit.Text;
+			string colorMaterialCode = string.Empty;
+			DataSet dataSetFromDB2 = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcm_t_code from gh_matchcolor_material where gmcc_t_code = '" + SqlText(schemeCode) + "' order by gmcm_a_id desc", "gh_matchcolor_material");
 			if (dataSetFromDB2.Tables[0].Rows.Count > 0)
 			{
-				str = kanban.Common.GlobalManager.PStr(dataSetFromDB2.Tables[0].Rows[0]["gmcm_t_code"]);
+				colorMaterialCode = kanban.Common.GlobalManager.PStr(dataSetFromDB2.Tables[0].Rows[0]["gmcm_t_code"]);
 			}
-			if (str.StartsWith(text))
+			if (colorMaterialCode.StartsWith(schemeCode))
 			{
 				// Ten-digit codes can exceed Int32.MaxValue (2147483647), so the increment uses
 				// long.
-				str = (long.Parse(str) + 1L).ToString();
+				colorMaterialCode = (long.Parse(colorMaterialCode) + 1L).ToString();
 			}
 			else
 			{
-				str = text + "0001";
+				colorMaterialCode = schemeCode + "0001";
 			}
-			this.gmcm_t_code_textEdit.Text = str;
+			this.gmcm_t_code_textEdit.Text = colorMaterialCode;
 		}
 
 		/// <summary>
@@ -2237,18 +2237,18 @@ namespace kanban
 				kanban.Common.GlobalManager.ShowWarninggMessage("配色材料明细不能为空");
 				return;
 			}
-			string text = this.gmcm_t_code_textEdit.Text;
+			string colorMaterialCode = this.gmcm_t_code_textEdit.Text;
 			// Takes the first six characters as the scheme code, matching the six-digit codes from
 			// the new-code button and the layout produced by
 			// simpleButton_newColorMaterialCode_Click.
-			string schemeCode = text.Substring(0, 6);
+			string schemeCode = colorMaterialCode.Substring(0, 6);
 			// Stays -1 when no saved scheme line has that code, and -1 is then written as
 			// gmcc_a_id.
-			int num = -1;
+			int schemeId = -1;
 			DataSet dataSetFromDB2 = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcc_a_id,gmcc_t_code from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(schemeCode) + "' order by gmcc_a_id desc", "gh_matchcolor_composition");
 			if (dataSetFromDB2.Tables[0].Rows.Count > 0)
 			{
-				num = kanban.Common.GlobalManager.PInt(dataSetFromDB2.Tables[0].Rows[0]["gmcc_a_id"]);
+				schemeId = kanban.Common.GlobalManager.PInt(dataSetFromDB2.Tables[0].Rows[0]["gmcc_a_id"]);
 			}
 			for (int i = 0; i < this.gridView4.DataRowCount; i++)
 			{
@@ -2258,11 +2258,11 @@ namespace kanban
 					"insert into gh_matchcolor_material(gmcm_t_update_people,gmcm_d_update_time,gmcc_a_id,gmcc_t_code,gmcm_t_code,gmc_a_id) values('",
 					SqlText(kanban.Common.GlobalManager.UserName),
 					"',getDate(),",
-					num.ToString(),
+					schemeId.ToString(),
 					",'",
 					SqlText(schemeCode),
 					"','",
-					SqlText(text),
+					SqlText(colorMaterialCode),
 					"',",
 					materialId.ToString(),
 					")"
@@ -2278,13 +2278,13 @@ namespace kanban
 		/// </summary>
 		private void simpleButton_deleteColorMaterial_Click(object sender, EventArgs e)
 		{
-			string text = Interaction.InputBox("请输入需要删除的配色材料编号", "删除配色材料", "", Control.MousePosition.X, Control.MousePosition.Y);
-			if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(text))
+			string colorMaterialCode = Interaction.InputBox("请输入需要删除的配色材料编号", "删除配色材料", "", Control.MousePosition.X, Control.MousePosition.Y);
+			if (kanban.Common.GlobalManager.IsObjectNullOrEmpty(colorMaterialCode))
 			{
 				return;
 			}
 			string a = string.Empty;
-			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcm_t_code,gmcm_t_update_people from gh_matchcolor_material where gmcm_t_code = '" + SqlText(text) + "' order by gmcm_a_id desc", "gh_matchcolor_material");
+			DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select top 1 gmcm_t_code,gmcm_t_update_people from gh_matchcolor_material where gmcm_t_code = '" + SqlText(colorMaterialCode) + "' order by gmcm_a_id desc", "gh_matchcolor_material");
 			if (dataSetFromDB.Tables[0].Rows.Count == 0)
 			{
 				kanban.Common.GlobalManager.ShowWarninggMessage("配色材料编号不存在，不能删除");
@@ -2296,7 +2296,7 @@ namespace kanban
 				kanban.Common.GlobalManager.ShowWarninggMessage("只能删除自己的记录");
 				return;
 			}
-			kanban.Common.GlobalManager.ExecuteUpdate("delete from gh_matchcolor_material where gmcm_t_code = '" + SqlText(text) + "'");
+			kanban.Common.GlobalManager.ExecuteUpdate("delete from gh_matchcolor_material where gmcm_t_code = '" + SqlText(colorMaterialCode) + "'");
 			this.QueryMatchcolorMaterialList();
 			kanban.Common.GlobalManager.ShowMessage("删除配色材料成功");
 		}
@@ -2318,14 +2318,14 @@ namespace kanban
 		{
 			if (e.RowHandle > -1 && e.Column == this.colgmcc_t_colorCode)
 			{
-				string text = kanban.Common.GlobalManager.PStr(this.gridView2.GetRowCellValue(e.RowHandle, this.colgmcc_t_colorCode));
-				if (!text.StartsWith("UP"))
+				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView2.GetRowCellValue(e.RowHandle, this.colgmcc_t_colorCode));
+				if (!colorCode.StartsWith("UP"))
 				{
-					text = "UP" + text;
+					colorCode = "UP" + colorCode;
 				}
-				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.colorValueHashtable[text]))
+				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.colorValueHashtable[colorCode]))
 				{
-					e.Appearance.BackColor = kanban.Common.GlobalManager.GetStrColor(this.colorValueHashtable[text].ToString());
+					e.Appearance.BackColor = kanban.Common.GlobalManager.GetStrColor(this.colorValueHashtable[colorCode].ToString());
 				}
 			}
 		}
@@ -2338,14 +2338,14 @@ namespace kanban
 		{
 			if (e.RowHandle > -1 && e.Column == this.colgjf_t_color3)
 			{
-				string text = kanban.Common.GlobalManager.PStr(this.gridView3.GetRowCellValue(e.RowHandle, this.colgjf_t_color3));
-				if (!text.StartsWith("UP"))
+				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView3.GetRowCellValue(e.RowHandle, this.colgjf_t_color3));
+				if (!colorCode.StartsWith("UP"))
 				{
-					text = "UP" + text;
+					colorCode = "UP" + colorCode;
 				}
-				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.colorValueHashtable[text]))
+				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.colorValueHashtable[colorCode]))
 				{
-					e.Appearance.BackColor = kanban.Common.GlobalManager.GetStrColor(this.colorValueHashtable[text].ToString());
+					e.Appearance.BackColor = kanban.Common.GlobalManager.GetStrColor(this.colorValueHashtable[colorCode].ToString());
 				}
 			}
 		}
@@ -2357,14 +2357,14 @@ namespace kanban
 		{
 			if (e.RowHandle > -1 && e.Column == this.colgjf_t_color4)
 			{
-				string text = kanban.Common.GlobalManager.PStr(this.gridView4.GetRowCellValue(e.RowHandle, this.colgjf_t_color4));
-				if (!text.StartsWith("UP"))
+				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView4.GetRowCellValue(e.RowHandle, this.colgjf_t_color4));
+				if (!colorCode.StartsWith("UP"))
 				{
-					text = "UP" + text;
+					colorCode = "UP" + colorCode;
 				}
-				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.colorValueHashtable[text]))
+				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.colorValueHashtable[colorCode]))
 				{
-					e.Appearance.BackColor = kanban.Common.GlobalManager.GetStrColor(this.colorValueHashtable[text].ToString());
+					e.Appearance.BackColor = kanban.Common.GlobalManager.GetStrColor(this.colorValueHashtable[colorCode].ToString());
 				}
 			}
 		}
@@ -2376,14 +2376,14 @@ namespace kanban
 		{
 			if (e.RowHandle > -1 && e.Column == this.colgjf_t_color5)
 			{
-				string text = kanban.Common.GlobalManager.PStr(this.gridView5.GetRowCellValue(e.RowHandle, this.colgjf_t_color5));
-				if (!text.StartsWith("UP"))
+				string colorCode = kanban.Common.GlobalManager.PStr(this.gridView5.GetRowCellValue(e.RowHandle, this.colgjf_t_color5));
+				if (!colorCode.StartsWith("UP"))
 				{
-					text = "UP" + text;
+					colorCode = "UP" + colorCode;
 				}
-				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.colorValueHashtable[text]))
+				if (!kanban.Common.GlobalManager.IsObjectNullOrEmpty(this.colorValueHashtable[colorCode]))
 				{
-					e.Appearance.BackColor = kanban.Common.GlobalManager.GetStrColor(this.colorValueHashtable[text].ToString());
+					e.Appearance.BackColor = kanban.Common.GlobalManager.GetStrColor(this.colorValueHashtable[colorCode].ToString());
 				}
 			}
 		}
@@ -2401,23 +2401,23 @@ namespace kanban
 				kanban.Common.GlobalManager.ShowWarninggMessage("图片不能为空");
 				return;
 			}
-			int num = 30;
+			int sampleSize = 30;
 			// The cast to byte[] and the int.Parse of the threshold text both run before the
 			// editing table is cleared.
-			DataTable imageColorTable = kanban.Common.GlobalManager.GetImageColorTable((byte[])this.pictureEdit2.EditValue, num, false, int.Parse(this.comboBoxEdit_MergeColorDistance.Text));
-			DataRow[] array = imageColorTable.Select("", "ColorCodePointNum desc");
+			DataTable imageColorTable = kanban.Common.GlobalManager.GetImageColorTable((byte[])this.pictureEdit2.EditValue, sampleSize, false, int.Parse(this.comboBoxEdit_MergeColorDistance.Text));
+			DataRow[] sortedColorRows = imageColorTable.Select("", "ColorCodePointNum desc");
 			this.colorListDataSource.Tables[0].Clear();
-			DataRow[] colorRows = array;
+			DataRow[] colorRows = sortedColorRows;
 			for (int i = 0; i < colorRows.Length; i++)
 			{
 				DataRow dataRow = colorRows[i];
-				string text = kanban.Common.GlobalManager.PStr(dataRow["ColorCode"]);
+				string colorCode = kanban.Common.GlobalManager.PStr(dataRow["ColorCode"]);
 				int pointCount = kanban.Common.GlobalManager.PInt(dataRow["ColorCodePointNum"]);
 				// The cut-off is (30×30)×0.00 = 0, so every returned colour with at least one
 				// point becomes a line. ColorCode is passed to AddAreaColor as returned.
-				if (pointCount > (int)((decimal)(num * num) * 0.00m))
+				if (pointCount > (int)((decimal)(sampleSize * sampleSize) * 0.00m))
 				{
-					this.AddAreaColor("纱线", text);
+					this.AddAreaColor("纱线", colorCode);
 				}
 			}
 			this.DrawColorImage();
@@ -2436,19 +2436,19 @@ namespace kanban
 				kanban.Common.GlobalManager.ShowWarninggMessage("图片不能为空");
 				return;
 			}
-			int num = 50;
-			DataTable imageColorTable = kanban.Common.GlobalManager.GetImageColorTable((byte[])this.pictureEdit2.EditValue, num, true, int.Parse(this.comboBoxEdit_MergeColorDistance.Text));
-			DataRow[] array = imageColorTable.Select("", "ColorCodePointNum desc");
+			int sampleSize = 50;
+			DataTable imageColorTable = kanban.Common.GlobalManager.GetImageColorTable((byte[])this.pictureEdit2.EditValue, sampleSize, true, int.Parse(this.comboBoxEdit_MergeColorDistance.Text));
+			DataRow[] sortedColorRows = imageColorTable.Select("", "ColorCodePointNum desc");
 			this.colorListDataSource.Tables[0].Clear();
-			DataRow[] colorRows = array;
+			DataRow[] colorRows = sortedColorRows;
 			for (int i = 0; i < colorRows.Length; i++)
 			{
 				DataRow dataRow = colorRows[i];
-				string text = "UP" + kanban.Common.GlobalManager.PStr(dataRow["ColorCode"]);
+				string colorCode = "UP" + kanban.Common.GlobalManager.PStr(dataRow["ColorCode"]);
 				int pointCount = kanban.Common.GlobalManager.PInt(dataRow["ColorCodePointNum"]);
-				if (pointCount > (int)((decimal)(num * num) * 0.00m))
+				if (pointCount > (int)((decimal)(sampleSize * sampleSize) * 0.00m))
 				{
-					this.AddAreaColor("纱线", text);
+					this.AddAreaColor("纱线", colorCode);
 				}
 			}
 			this.DrawColorImage();
@@ -2465,10 +2465,10 @@ namespace kanban
 		{
 			if (this.gridView5.FocusedRowHandle > -1)
 			{
-				string text = kanban.Common.GlobalManager.PStr(this.gridView5.GetFocusedRowCellValue(this.colgmcm_t_code5));
-				string str = text.Substring(0, 6);
+				string colorMaterialCode = kanban.Common.GlobalManager.PStr(this.gridView5.GetFocusedRowCellValue(this.colgmcm_t_code5));
+				string schemeCode = colorMaterialCode.Substring(0, 6);
 				this.colorListDataSource.Tables[0].Clear();
-				DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gmcc_a_id,gmcc_t_code,gmcc_t_name,gmcc_t_colorArea,gmcc_t_colorCode,gmcc_t_colorValue,gmcc_t_update_people,gmcc_d_update_time from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(str) + "'", "gh_matchcolor_composition");
+				DataSet dataSetFromDB = kanban.Common.GlobalManager.GetDataSetFromDB("select gmcc_a_id,gmcc_t_code,gmcc_t_name,gmcc_t_colorArea,gmcc_t_colorCode,gmcc_t_colorValue,gmcc_t_update_people,gmcc_d_update_time from gh_matchcolor_composition where gmcc_t_code = '" + SqlText(schemeCode) + "'", "gh_matchcolor_composition");
 				foreach (DataRow dataRow in dataSetFromDB.Tables[0].Rows)
 				{
 					DataRow dataRow2 = this.colorListDataSource.Tables[0].NewRow();
@@ -2482,12 +2482,12 @@ namespace kanban
 					this.colorListDataSource.Tables[0].Rows.Add(dataRow2);
 				}
 				this.gridControl1.DataSource = this.colorListDataSource.Tables[0];
-				this.gmcc_t_code_textEdit.Text = str;
+				this.gmcc_t_code_textEdit.Text = schemeCode;
 				// The preview redraw also requeries the candidates, using the scheme just loaded.
 				this.DrawColorImage();
-				this.materialListDataSource_2 = kanban.Common.GlobalManager.GetDataSetFromDB("select gh_material_catalogue.gmc_a_id,gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo,gh_jf_color.gjf_t_color,gh_jf_color.gjf_t_type_code,isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) - isnull((select sum(gmod_d_num) from gh_material_outcomedetail where gh_material_outcomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) as instocknum from gh_matchcolor_material left outer join gh_material_catalogue on gh_material_catalogue.gmc_a_id = gh_matchcolor_material.gmc_a_id left outer join gh_jf_color on gh_jf_color.gjf_t_color = gh_material_catalogue.gjf_t_color where gh_matchcolor_material.gmcm_t_code = '" + SqlText(text) + "' order by gmcm_a_id", "MaterialList");
+				this.materialListDataSource_2 = kanban.Common.GlobalManager.GetDataSetFromDB("select gh_material_catalogue.gmc_a_id,gh_material_catalogue.gmc_t_name,gh_material_catalogue.gmc_t_spec,gh_material_catalogue.gmc_t_colorNo,gh_jf_color.gjf_t_color,gh_jf_color.gjf_t_type_code,isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) - isnull((select sum(gmod_d_num) from gh_material_outcomedetail where gh_material_outcomedetail.gmc_a_id = gh_material_catalogue.gmc_a_id),0.000) as instocknum from gh_matchcolor_material left outer join gh_material_catalogue on gh_material_catalogue.gmc_a_id = gh_matchcolor_material.gmc_a_id left outer join gh_jf_color on gh_jf_color.gjf_t_color = gh_material_catalogue.gjf_t_color where gh_matchcolor_material.gmcm_t_code = '" + SqlText(colorMaterialCode) + "' order by gmcm_a_id", "MaterialList");
 				this.gridControl4.DataSource = this.materialListDataSource_2.Tables[0];
-				this.gmcm_t_code_textEdit.Text = text;
+				this.gmcm_t_code_textEdit.Text = colorMaterialCode;
 				// The close offer appears only when isSelectMaterial is set. gmcm_t_code_select
 				// already holds the loaded code when the form closes.
 				if (this.isSelectMaterial && DialogResult.Yes == kanban.Common.GlobalManager.ShowYesNoDialogBox("是否关闭此窗口？"))
