@@ -33,7 +33,7 @@ namespace kanban
         /// </summary>
         protected override bool IsRelationInputOk()
         {
-            bool flag = true;
+            bool isInputOk = true;
             if (IsObjectNullOrEmpty(this.gsi_t_type_comboBoxEdit.Text))
             {
                 ShowWarninggMessage("采购类型不能为空");
@@ -68,13 +68,13 @@ namespace kanban
                 ShowWarninggMessage("供应商不能为空");
                 return false;
             }
-            // list holds the allowed material ids as strings and list2 the order detail ids. Both
+            // allowedMaterialIds holds the allowed material ids as strings and orderDetailIds the order detail ids. Both
             // stay empty unless the type contains 按单采购.
-            ArrayList list = new ArrayList();
-            ArrayList list2 = new ArrayList();
+            ArrayList allowedMaterialIds = new ArrayList();
+            ArrayList orderDetailIds = new ArrayList();
             if (this.gsi_t_type_comboBoxEdit.Text.Contains("按单采购"))
             {
-                DataSet set;
+                DataSet materialSet;
                 // Single quotes are doubled so the code stays inside the SQL string literal.
                 string code = this.gsi_t_code_textEdit.Text.Replace("'", "''");
                 if (this.gsi_i_sample_state_checkEdit.Checked)
@@ -83,16 +83,16 @@ namespace kanban
                     // gsc_a_id. Both the main material and the bottom material count as allowed.
                     // Duplicates can be added here, which does no harm to the Contains lookups
                     // later.
-                    set = GetDataSetFromDB("select gbi_t_code,gmc_a_id,gmc_a_id_bottom from gh_business_info left outer join gh_sample_material on gh_sample_material.gsc_a_id = gh_business_info.gsc_a_id where gbi_t_code = '" + code + "'", "SampleMaterial");
-                    foreach (DataRow row in set.Tables["SampleMaterial"].Rows)
+                    materialSet = GetDataSetFromDB("select gbi_t_code,gmc_a_id,gmc_a_id_bottom from gh_business_info left outer join gh_sample_material on gh_sample_material.gsc_a_id = gh_business_info.gsc_a_id where gbi_t_code = '" + code + "'", "SampleMaterial");
+                    foreach (DataRow row in materialSet.Tables["SampleMaterial"].Rows)
                     {
                         if (!IsObjectNullOrEmpty(row["gmc_a_id"]))
                         {
-                            list.Add(row["gmc_a_id"].ToString());
+                            allowedMaterialIds.Add(row["gmc_a_id"].ToString());
                         }
                         if (!IsObjectNullOrEmpty(row["gmc_a_id_bottom"]))
                         {
-                            list.Add(row["gmc_a_id_bottom"].ToString());
+                            allowedMaterialIds.Add(row["gmc_a_id_bottom"].ToString());
                         }
                     }
                 }
@@ -101,16 +101,16 @@ namespace kanban
                     // Order path: order header, then order details, then the products-used rows.
                     // The outer joins can yield rows with a null gmc_a_id or god_a_id; those
                     // values are skipped, and Contains keeps each id only once.
-                    set = GetDataSetFromDB("select goi_t_code,gmc_a_id,god_a_id from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_prodc_used on gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id where goi_t_code = '" + code + "'", "ProductMaterial");
-                    foreach (DataRow row in set.Tables["ProductMaterial"].Rows)
+                    materialSet = GetDataSetFromDB("select goi_t_code,gmc_a_id,god_a_id from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_prodc_used on gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id where goi_t_code = '" + code + "'", "ProductMaterial");
+                    foreach (DataRow row in materialSet.Tables["ProductMaterial"].Rows)
                     {
-                        if (!IsObjectNullOrEmpty(row["gmc_a_id"]) && !list.Contains(row["gmc_a_id"].ToString()))
+                        if (!IsObjectNullOrEmpty(row["gmc_a_id"]) && !allowedMaterialIds.Contains(row["gmc_a_id"].ToString()))
                         {
-                            list.Add(row["gmc_a_id"].ToString());
+                            allowedMaterialIds.Add(row["gmc_a_id"].ToString());
                         }
-                        if (!IsObjectNullOrEmpty(row["god_a_id"]) && !list2.Contains(row["god_a_id"].ToString()))
+                        if (!IsObjectNullOrEmpty(row["god_a_id"]) && !orderDetailIds.Contains(row["god_a_id"].ToString()))
                         {
-                            list2.Add(row["god_a_id"].ToString());
+                            orderDetailIds.Add(row["god_a_id"].ToString());
                         }
                     }
                 }
@@ -142,7 +142,7 @@ namespace kanban
                 }
                 // Ids are compared as text. A grid value of 42 becomes "42" and must equal an
                 // entry read from the database the same way.
-                if (this.gsi_t_type_comboBoxEdit.Text.Contains("按单采购") && !list.Contains(rowCellValue.ToString()))
+                if (this.gsi_t_type_comboBoxEdit.Text.Contains("按单采购") && !allowedMaterialIds.Contains(rowCellValue.ToString()))
                 {
                     ShowWarninggMessage(materialCode.ToString() + "编号材料不在采购范围内");
                     return false;
@@ -170,8 +170,8 @@ namespace kanban
                 // The delivery date is measured from the header purchase date. It must be 0 to 90
                 // days later: the same day passes, and 91 days later fails. The cast needs the
                 // cell to hold a DateTime.
-                TimeSpan span = ((DateTime)deliveryDate).Subtract(this.gsi_da_purchase_dateEdit.DateTime);
-                if ((span.TotalDays < 0.0) || (span.TotalDays > 90.0))
+                TimeSpan leadTime = ((DateTime)deliveryDate).Subtract(this.gsi_da_purchase_dateEdit.DateTime);
+                if ((leadTime.TotalDays < 0.0) || (leadTime.TotalDays > 90.0))
                 {
                     ShowWarninggMessage("交期不在范围内");
                     return false;
@@ -241,30 +241,30 @@ namespace kanban
                         ShowWarninggMessage("大货ID不能为空");
                         return false;
                     }
-                    string str = string.Empty;
+                    string orderType = string.Empty;
                     int godId;
-                    // If the linked id is not an integer, or no detail row is found, str stays
+                    // If the linked id is not an integer, or no detail row is found, orderType stays
                     // empty and the cost rule below applies.
                     if (int.TryParse(linkGodId.ToString(), out godId))
                     {
-                        DataSet set2 = GetDataSetFromDB("select god_a_id,god_t_order_type from gh_order_detail where god_a_id = " + godId.ToString(), "OrderDetail");
-                        if ((set2.Tables["OrderDetail"].Rows.Count > 0) && !IsObjectNullOrEmpty(set2.Tables["OrderDetail"].Rows[0]["god_t_order_type"]))
+                        DataSet orderDetailSet = GetDataSetFromDB("select god_a_id,god_t_order_type from gh_order_detail where god_a_id = " + godId.ToString(), "OrderDetail");
+                        if ((orderDetailSet.Tables["OrderDetail"].Rows.Count > 0) && !IsObjectNullOrEmpty(orderDetailSet.Tables["OrderDetail"].Rows[0]["god_t_order_type"]))
                         {
-                            str = set2.Tables["OrderDetail"].Rows[0]["god_t_order_type"].ToString();
+                            orderType = orderDetailSet.Tables["OrderDetail"].Rows[0]["god_t_order_type"].ToString();
                         }
                     }
                     // Unless the linked detail's order type is 配套网, the line's colgpu_n_cost must
                     // be present and greater than zero.
-                    if (!"配套网".Equals(str) && (IsObjectNullOrEmpty(antime) || (decimal.Parse(antime.ToString()) <= 0M)))
+                    if (!"配套网".Equals(orderType) && (IsObjectNullOrEmpty(antime) || (decimal.Parse(antime.ToString()) <= 0M)))
                     {
                         ShowWarninggMessage(materialCode.ToString() + "编号材料不在大货单" + linkGodId.ToString() + "采购范围内");
                         return false;
                     }
                 }
             }
-            // flag never changes, so this returns true once every header and line check has
+            // isInputOk never changes, so this returns true once every header and line check has
             // passed.
-            return flag;
+            return isInputOk;
         }
 
         /// <summary>
@@ -297,19 +297,19 @@ namespace kanban
         /// </summary>
         protected override bool IsDetailDeleteOk()
         {
-            bool flag = true;
-            int num = -1;
+            bool isDeleteOk = true;
+            int stockDetailId = -1;
             DataRow row = this.gridView2.GetDataRow(this.gridView2.FocusedRowHandle);
             if (!IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgsd_a_id)) && row != null && row.HasVersion(DataRowVersion.Original))
             {
-                num = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsd_a_id).ToString());
+                stockDetailId = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgsd_a_id).ToString());
             }
-            if (IsStockDetailUsed(num))
+            if (IsStockDetailUsed(stockDetailId))
             {
                 ShowWarninggMessage("已使用，不能删除");
                 return false;
             }
-            return flag;
+            return isDeleteOk;
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace kanban
         /// </summary>
         protected override bool IsBasicDetailDeleteOk()
         {
-            bool flag = true;
+            bool isDeleteOk = true;
             string objB = string.Empty;
             if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgsi_t_principal)))
             {
@@ -393,7 +393,7 @@ namespace kanban
                     return false;
                 }
             }
-            return flag;
+            return isDeleteOk;
         }
 
         /// <summary>
@@ -446,23 +446,23 @@ namespace kanban
                         // The currency cell is always filled with 1 for a newly picked material.
                         int currencyId = 1;
                         decimal price = 0M;
-                        string str = string.Empty;
+                        string typeCode = string.Empty;
                         if (!IsObjectNullOrEmpty(this.FormResults["gmc_a_id"]))
                         {
                             keyCode = int.Parse(this.FormResults["gmc_a_id"].ToString());
                         }
                         // Reads the catalogue price as the default unit price and the type code,
                         // which is used later to choose the LC delivery date.
-                        DataSet set = GetDataSetFromDB("select gmc_a_id,gmc_n_price,gmc_t_typeCode from gh_material_catalogue where gmc_a_id = '" + keyCode + "'", "gh_material_catalogue");
-                        if (set.Tables["gh_material_catalogue"].Rows.Count > 0)
+                        DataSet catalogueSet = GetDataSetFromDB("select gmc_a_id,gmc_n_price,gmc_t_typeCode from gh_material_catalogue where gmc_a_id = '" + keyCode + "'", "gh_material_catalogue");
+                        if (catalogueSet.Tables["gh_material_catalogue"].Rows.Count > 0)
                         {
-                            if (!IsObjectNullOrEmpty(set.Tables["gh_material_catalogue"].Rows[0]["gmc_n_price"]))
+                            if (!IsObjectNullOrEmpty(catalogueSet.Tables["gh_material_catalogue"].Rows[0]["gmc_n_price"]))
                             {
-                                price = decimal.Parse(set.Tables["gh_material_catalogue"].Rows[0]["gmc_n_price"].ToString());
+                                price = decimal.Parse(catalogueSet.Tables["gh_material_catalogue"].Rows[0]["gmc_n_price"].ToString());
                             }
-                            if (!IsObjectNullOrEmpty(set.Tables["gh_material_catalogue"].Rows[0]["gmc_t_typeCode"]))
+                            if (!IsObjectNullOrEmpty(catalogueSet.Tables["gh_material_catalogue"].Rows[0]["gmc_t_typeCode"]))
                             {
-                                str = set.Tables["gh_material_catalogue"].Rows[0]["gmc_t_typeCode"].ToString();
+                                typeCode = catalogueSet.Tables["gh_material_catalogue"].Rows[0]["gmc_t_typeCode"].ToString();
                             }
                         }
                         int orderId = -1;
@@ -471,16 +471,16 @@ namespace kanban
                         // header's order code. Only the first matching row is taken. Because of
                         // the filter on gh_prodc_used.gmc_a_id, only rows that do use the material
                         // are returned.
-                        DataSet set2 = GetDataSetFromDB("select gh_order_detail.goi_a_id,gh_order_detail.gpl_a_id from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_prodc_used on gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id where gh_order_info.goi_t_code = '" + this.gsi_t_code_textEdit.Text.Replace("'", "''") + "' and gh_prodc_used.gmc_a_id = " + keyCode.ToString(), "OrderDetail");
-                        if (set2.Tables["OrderDetail"].Rows.Count > 0)
+                        DataSet orderDetailSet = GetDataSetFromDB("select gh_order_detail.goi_a_id,gh_order_detail.gpl_a_id from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_prodc_used on gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id where gh_order_info.goi_t_code = '" + this.gsi_t_code_textEdit.Text.Replace("'", "''") + "' and gh_prodc_used.gmc_a_id = " + keyCode.ToString(), "OrderDetail");
+                        if (orderDetailSet.Tables["OrderDetail"].Rows.Count > 0)
                         {
-                            if (!IsObjectNullOrEmpty(set2.Tables["OrderDetail"].Rows[0]["goi_a_id"]))
+                            if (!IsObjectNullOrEmpty(orderDetailSet.Tables["OrderDetail"].Rows[0]["goi_a_id"]))
                             {
-                                orderId = int.Parse(set2.Tables["OrderDetail"].Rows[0]["goi_a_id"].ToString());
+                                orderId = int.Parse(orderDetailSet.Tables["OrderDetail"].Rows[0]["goi_a_id"].ToString());
                             }
-                            if (!IsObjectNullOrEmpty(set2.Tables["OrderDetail"].Rows[0]["gpl_a_id"]))
+                            if (!IsObjectNullOrEmpty(orderDetailSet.Tables["OrderDetail"].Rows[0]["gpl_a_id"]))
                             {
-                                productId = int.Parse(set2.Tables["OrderDetail"].Rows[0]["gpl_a_id"].ToString());
+                                productId = int.Parse(orderDetailSet.Tables["OrderDetail"].Rows[0]["gpl_a_id"].ToString());
                             }
                         }
                         this.gridView2.SetFocusedRowCellValue(this.colgmc_a_id, this.FormResults["gmc_a_id"]);
@@ -513,10 +513,10 @@ namespace kanban
                         }
                         else
                         {
-                            DataSet set3 = GlobalManager.GetDataSetFromDB("select gpma_t_spec,gpma_t_colorNo,gpma_t_updatePeople from gh_purchaseMaterial_apply where gpma_t_applytype in ('捞色','采购') and gpma_d_update > dateadd(day,-7,getDate()) and gpma_t_spec = '" + GlobalManager.PStr(this.FormResults["gmc_t_spec"]) + "' and gpma_t_colorNo = '" + GlobalManager.PStr(this.FormResults["gmc_t_colorNo"]) + "' order by gpma_a_id desc", "gh_purchaseMaterial_apply");
-                            if (set3.Tables[0].Rows.Count > 0)
+                            DataSet applySet = GlobalManager.GetDataSetFromDB("select gpma_t_spec,gpma_t_colorNo,gpma_t_updatePeople from gh_purchaseMaterial_apply where gpma_t_applytype in ('捞色','采购') and gpma_d_update > dateadd(day,-7,getDate()) and gpma_t_spec = '" + GlobalManager.PStr(this.FormResults["gmc_t_spec"]) + "' and gpma_t_colorNo = '" + GlobalManager.PStr(this.FormResults["gmc_t_colorNo"]) + "' order by gpma_a_id desc", "gh_purchaseMaterial_apply");
+                            if (applySet.Tables[0].Rows.Count > 0)
                             {
-                                this.gridView2.SetFocusedRowCellValue(this.colgsd_t_changeOther_092, set3.Tables[0].Rows[0]["gpma_t_updatePeople"]);
+                                this.gridView2.SetFocusedRowCellValue(this.colgsd_t_changeOther_092, applySet.Tables[0].Rows[0]["gpma_t_updatePeople"]);
                             }
                         }
 
@@ -545,7 +545,7 @@ namespace kanban
                             if ("LC".Equals(GlobalManager.FactoryName))
                             {
                                 this.gridView2.SetFocusedRowCellValue(this.colgsd_da_todate, this.gsi_da_purchase_dateEdit.DateTime.AddDays(10.0));
-                                if (((str.Contains("JX") || str.Contains("A-SETA")) || (str.Contains("NM") || str.Contains("金线"))) || str.Contains("GX"))
+                                if (((typeCode.Contains("JX") || typeCode.Contains("A-SETA")) || (typeCode.Contains("NM") || typeCode.Contains("金线"))) || typeCode.Contains("GX"))
                                 {
                                     this.gridView2.SetFocusedRowCellValue(this.colgsd_da_todate, this.gsi_da_purchase_dateEdit.DateTime.AddDays(15.0));
                                 }
@@ -571,7 +571,7 @@ namespace kanban
         /// </summary>
         protected override bool IsCancelVerifyStateOk()
         {
-            bool flag = true;
+            bool isCancelVerifyOk = true;
             if (IsObjectNullOrEmpty(this.gsi_t_principal_textEdit.EditValue))
             {
                 ShowWarninggMessage("请先进行保存");
@@ -592,7 +592,7 @@ namespace kanban
                 ShowWarninggMessage("只能由审核人员取消审核");
                 return false;
             }
-            return flag;
+            return isCancelVerifyOk;
         }
 
         /// <summary>
@@ -610,13 +610,13 @@ namespace kanban
         /// </summary>
         protected override bool IsVerifyStateOk()
         {
-            bool flag = true;
+            bool isVerifyOk = true;
             if (IsObjectNullOrEmpty(this.gsi_t_principal_textEdit.EditValue))
             {
                 ShowWarninggMessage("请先进行保存");
                 return false;
             }
-            return flag;
+            return isVerifyOk;
         }
 
         /// <summary>
@@ -636,7 +636,7 @@ namespace kanban
         /// </summary>
         protected override bool IsCancelCloseStateOk()
         {
-            bool flag = true;
+            bool isCancelCloseOk = true;
             if (IsObjectNullOrEmpty(this.gsi_t_principal_textEdit.EditValue))
             {
                 ShowWarninggMessage("请先进行保存");
@@ -652,7 +652,7 @@ namespace kanban
                 ShowWarninggMessage("只能由采购人员取消关闭");
                 return false;
             }
-            return flag;
+            return isCancelCloseOk;
         }
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace kanban
         /// </summary>
         protected override bool IsCloseStateOk()
         {
-            bool flag = true;
+            bool isCloseOk = true;
             if (IsObjectNullOrEmpty(this.gsi_t_principal_textEdit.EditValue))
             {
                 ShowWarninggMessage("请先进行保存");
@@ -686,7 +686,7 @@ namespace kanban
                 ShowWarninggMessage("只能由采购人员进行关闭");
                 return false;
             }
-            return flag;
+            return isCloseOk;
         }
 
         /// <summary>
