@@ -144,9 +144,9 @@ namespace kanban
         /// </summary>
         private void FrmNewFabricDye_Load(object sender, EventArgs e)
         {
-            DataSet set = GlobalManager.GetDataSetFromDB("select gcc_t_name from gh_coloring_catalogue");
+            DataSet dyeWorksSet = GlobalManager.GetDataSetFromDB("select gcc_t_name from gh_coloring_catalogue");
             this.gcc_t_name_comboBoxEdit.Properties.Items.Clear();
-            foreach (DataRow row in set.Tables[0].Rows)
+            foreach (DataRow row in dyeWorksSet.Tables[0].Rows)
             {
                 // These names become the only accepted values for the dye-works box, because the
                 // save check requires the typed text to be one of these items.
@@ -178,11 +178,11 @@ namespace kanban
                 string outsideCode = string.Empty;
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gpl_t_code))
                 {
-                    DataSet set = GlobalManager.GetDataSetFromDB("select gsl_a_id,gsl_t_outsideCode from gh_sample_list where gsl_t_code = '" + SqlText(this.gpl_t_code) + "' ");
-                    if (set.Tables[0].Rows.Count > 0)
+                    DataSet sampleSet = GlobalManager.GetDataSetFromDB("select gsl_a_id,gsl_t_outsideCode from gh_sample_list where gsl_t_code = '" + SqlText(this.gpl_t_code) + "' ");
+                    if (sampleSet.Tables[0].Rows.Count > 0)
                     {
-                        this.gsl_a_id = GlobalManager.PInt(set.Tables[0].Rows[0]["gsl_a_id"]);
-                        outsideCode = GlobalManager.PStr(set.Tables[0].Rows[0]["gsl_t_outsideCode"]);
+                        this.gsl_a_id = GlobalManager.PInt(sampleSet.Tables[0].Rows[0]["gsl_a_id"]);
+                        outsideCode = GlobalManager.PStr(sampleSet.Tables[0].Rows[0]["gsl_t_outsideCode"]);
                     }
                 }
                 this.gpl_t_code_textEdit.Text = this.gpl_t_code;
@@ -195,9 +195,9 @@ namespace kanban
                 }
                 // Collects the distinct base-fabric spec values used by this sample's colours,
                 // sorted, as the choices for the spec box.
-                DataSet set2 = GlobalManager.GetDataSetFromDB("select distinct gmc_t_colorNo from gh_sample_material left outer join gh_sample_color on gh_sample_color.gsc_a_id = gh_sample_material.gsc_a_id where gh_sample_material.gmc_t_type = '底布' and gh_sample_color.gsl_a_id = " + this.gsl_a_id.ToString() + " order by gmc_t_colorNo");
+                DataSet specSet = GlobalManager.GetDataSetFromDB("select distinct gmc_t_colorNo from gh_sample_material left outer join gh_sample_color on gh_sample_color.gsc_a_id = gh_sample_material.gsc_a_id where gh_sample_material.gmc_t_type = '底布' and gh_sample_color.gsl_a_id = " + this.gsl_a_id.ToString() + " order by gmc_t_colorNo");
                 this.gad_t_ml_comboBoxEdit.Properties.Items.Clear();
-                foreach (DataRow row in set2.Tables[0].Rows)
+                foreach (DataRow row in specSet.Tables[0].Rows)
                 {
                     this.gad_t_ml_comboBoxEdit.Properties.Items.Add(GlobalManager.PStr(row["gmc_t_colorNo"]));
                 }
@@ -218,16 +218,16 @@ namespace kanban
         /// </summary>
         private void FreshListData()
         {
-            string str = string.Empty;
+            string principalCondition = string.Empty;
             // Any user except Admin sees only orders where they are the principal; Admin sees them
             // all.
             if (!"Admin".Equals(GlobalManager.UserName))
             {
-                str = str + " and gao_t_principal = '" + SqlText(GlobalManager.UserName) + "' ";
+                principalCondition = principalCondition + " and gao_t_principal = '" + SqlText(GlobalManager.UserName) + "' ";
             }
             // The subquery takes the planned dye text from the newest product order linked to the
             // detail's provide-factory sheet, so at most one value comes back per row.
-            this.listDataSource = GlobalManager.GetDataSetFromDB("select gad_a_id,gao_da_order,gcc_t_name,gao_t_principal,gad_t_ml,gpl_t_colorNo,gpl_t_code,gpl_t_courseLength,gad_t_confirm_sampleCode,gad_t_numMeter,gad_t_remark,(select top 1 wpo_t_text_43 from wk_product_order where wk_product_order.link_wpo_a_id = gh_arrange_detail.gad_a_provideFactory_sheetId order by wpo_a_id desc) as wpo_t_text_43 from gh_arrange_order left outer join gh_arrange_detail on gh_arrange_detail.gao_a_id = gh_arrange_order.gao_a_id left outer join gh_coloring_catalogue on gh_coloring_catalogue.gcc_a_id = gh_arrange_order.gcc_a_id where gao_da_order >= '2022-6-1' and gad_t_orderType = '网布样品 ' " + str + " order by gad_a_id desc ");
+            this.listDataSource = GlobalManager.GetDataSetFromDB("select gad_a_id,gao_da_order,gcc_t_name,gao_t_principal,gad_t_ml,gpl_t_colorNo,gpl_t_code,gpl_t_courseLength,gad_t_confirm_sampleCode,gad_t_numMeter,gad_t_remark,(select top 1 wpo_t_text_43 from wk_product_order where wk_product_order.link_wpo_a_id = gh_arrange_detail.gad_a_provideFactory_sheetId order by wpo_a_id desc) as wpo_t_text_43 from gh_arrange_order left outer join gh_arrange_detail on gh_arrange_detail.gao_a_id = gh_arrange_order.gao_a_id left outer join gh_coloring_catalogue on gh_coloring_catalogue.gcc_a_id = gh_arrange_order.gcc_a_id where gao_da_order >= '2022-6-1' and gad_t_orderType = '网布样品 ' " + principalCondition + " order by gad_a_id desc ");
             foreach (DataRow row in this.listDataSource.Tables[0].Rows)
             {
                 if (GlobalManager.IsObjectNullOrEmpty(row["wpo_t_text_43"]))
@@ -251,9 +251,9 @@ namespace kanban
             this.gpl_t_courseLength_textEdit.Text = string.Empty;
             if (!GlobalManager.IsObjectNullOrEmpty(this.gad_t_ml_comboBoxEdit.Text))
             {
-                DataSet set = GlobalManager.GetDataSetFromDB("select distinct gmc_t_color from gh_sample_material left outer join gh_sample_color on gh_sample_color.gsc_a_id = gh_sample_material.gsc_a_id where gh_sample_material.gmc_t_type = '底布' and gh_sample_color.gsl_a_id = " + this.gsl_a_id.ToString() + " and gmc_t_colorNo = '" + SqlText(this.gad_t_ml_comboBoxEdit.Text) + "' order by gmc_t_color");
+                DataSet sampleMaterialSet = GlobalManager.GetDataSetFromDB("select distinct gmc_t_color from gh_sample_material left outer join gh_sample_color on gh_sample_color.gsc_a_id = gh_sample_material.gsc_a_id where gh_sample_material.gmc_t_type = '底布' and gh_sample_color.gsl_a_id = " + this.gsl_a_id.ToString() + " and gmc_t_colorNo = '" + SqlText(this.gad_t_ml_comboBoxEdit.Text) + "' order by gmc_t_color");
                 this.gpl_t_colorNo_comboBoxEdit.Properties.Items.Clear();
-                foreach (DataRow row in set.Tables[0].Rows)
+                foreach (DataRow row in sampleMaterialSet.Tables[0].Rows)
                 {
                     this.gpl_t_colorNo_comboBoxEdit.Properties.Items.Add(GlobalManager.PStr(row["gmc_t_color"]));
                 }
@@ -262,22 +262,22 @@ namespace kanban
                 {
                     this.gpl_t_colorNo_comboBoxEdit.SelectedIndex = 0;
                 }
-                string str = string.Empty;
+                string widthText = string.Empty;
                 // Only the first sorted spec row is used for the width, even when the colour rows
                 // carry more than one spec.
-                set = GlobalManager.GetDataSetFromDB("select distinct gmc_t_spec from gh_sample_material left outer join gh_sample_color on gh_sample_color.gsc_a_id = gh_sample_material.gsc_a_id where gh_sample_material.gmc_t_type = '底布' and gh_sample_color.gsl_a_id = " + this.gsl_a_id.ToString() + " and gmc_t_colorNo = '" + SqlText(this.gad_t_ml_comboBoxEdit.Text) + "' order by gmc_t_spec");
-                if (set.Tables[0].Rows.Count > 0)
+                sampleMaterialSet = GlobalManager.GetDataSetFromDB("select distinct gmc_t_spec from gh_sample_material left outer join gh_sample_color on gh_sample_color.gsc_a_id = gh_sample_material.gsc_a_id where gh_sample_material.gmc_t_type = '底布' and gh_sample_color.gsl_a_id = " + this.gsl_a_id.ToString() + " and gmc_t_colorNo = '" + SqlText(this.gad_t_ml_comboBoxEdit.Text) + "' order by gmc_t_spec");
+                if (sampleMaterialSet.Tables[0].Rows.Count > 0)
                 {
-                    str = GlobalManager.PStr(set.Tables[0].Rows[0]["gmc_t_spec"]);
+                    widthText = GlobalManager.PStr(sampleMaterialSet.Tables[0].Rows[0]["gmc_t_spec"]);
                 }
                 // Strips the unit before parsing, for example "150CM" becomes "150cm", then "150",
                 // which PNumber reads as 150, so 150 fills the width box; a result of 0 or less
                 // leaves the width blank for the user to type.
-                str = str.ToLower().Replace("cm", "");
-                decimal num = GlobalManager.PNumber(str);
-                if (num > 0M)
+                widthText = widthText.ToLower().Replace("cm", "");
+                decimal widthValue = GlobalManager.PNumber(widthText);
+                if (widthValue > 0M)
                 {
-                    this.gpl_t_courseLength_textEdit.Text = str;
+                    this.gpl_t_courseLength_textEdit.Text = widthText;
                 }
             }
         }
@@ -344,17 +344,17 @@ namespace kanban
                 }
                 else if (!"经轴机".Equals(this.gad_t_sequence_04_comboBoxEdit.Text) || (DialogResult.Yes == GlobalManager.ShowYesNoDialogBox("确定经轴机染色？")))
                 {
-                    string str = "网布样品";
+                    string orderType = "网布样品";
                     // The delivery date saved on the detail is always the dye date plus three
                     // days, for example a dye date on the 10th gives delivery on the 13th.
-                    DateTime time2 = this.gao_da_order_dateEdit.DateTime.AddDays(3.0);
-                    int num = -1;
-                    // Looks the chosen name up again to get its id; num stays -1 when no row
+                    DateTime deliveryDate = this.gao_da_order_dateEdit.DateTime.AddDays(3.0);
+                    int dyeWorksId = -1;
+                    // Looks the chosen name up again to get its id; dyeWorksId stays -1 when no row
                     // matches.
-                    DataSet set = GlobalManager.GetDataSetFromDB("select gcc_a_id,gcc_t_name from gh_coloring_catalogue where gcc_t_name = '" + SqlText(this.gcc_t_name_comboBoxEdit.Text) + "'");
-                    if (set.Tables[0].Rows.Count > 0)
+                    DataSet dyeWorksSet = GlobalManager.GetDataSetFromDB("select gcc_a_id,gcc_t_name from gh_coloring_catalogue where gcc_t_name = '" + SqlText(this.gcc_t_name_comboBoxEdit.Text) + "'");
+                    if (dyeWorksSet.Tables[0].Rows.Count > 0)
                     {
-                        num = GlobalManager.PInt(set.Tables[0].Rows[0]["gcc_a_id"]);
+                        dyeWorksId = GlobalManager.PInt(dyeWorksSet.Tables[0].Rows[0]["gcc_a_id"]);
                     }
                     // One sequence value serves as the header's gao_a_id and as the detail's link
                     // to it, which is how the grid query joins the two rows.
@@ -385,12 +385,12 @@ namespace kanban
                     }
                     // The header goes in first, with the current user as both principal and
                     // minister, verify state 1 and close state 0.
-                    GlobalManager.ExecuteUpdate(string.Concat(new object[] { "insert into gh_arrange_order(gao_a_id,gao_a_code,gao_da_order,gcc_a_id,gao_t_principal,gao_t_minister,gao_i_verify_state,gao_i_close_state) values(", nextSeqId, ",'','", this.gao_da_order_dateEdit.DateTime.ToString("yyyy-MM-dd"), "','", num, "','", SqlText(GlobalManager.UserName), "','", SqlText(GlobalManager.UserName), "',1,0)" }));
+                    GlobalManager.ExecuteUpdate(string.Concat(new object[] { "insert into gh_arrange_order(gao_a_id,gao_a_code,gao_da_order,gcc_a_id,gao_t_principal,gao_t_minister,gao_i_verify_state,gao_i_close_state) values(", nextSeqId, ",'','", this.gao_da_order_dateEdit.DateTime.ToString("yyyy-MM-dd"), "','", dyeWorksId, "','", SqlText(GlobalManager.UserName), "','", SqlText(GlobalManager.UserName), "',1,0)" }));
                     // The detail row stores the order type, the form's fields and the step values,
                     // with unit 'M', count 1 and finish state 0; fields not on this form are
                     // stored as empty strings.
                     GlobalManager.ExecuteUpdate(string.Concat(new object[] 
-                { "insert into gh_arrange_detail(gao_a_id,gad_t_orderType,goi_t_code,gpl_t_code,gpl_t_colorNo,gpl_t_series,gpl_t_unit,gtm_a_id,gad_t_numFan,gad_t_numMeter,gad_da_deliver,gad_t_principal,gad_t_bx,gad_t_dx,gad_t_ml,gad_t_srz,gad_t_sequence_02,gad_t_sequence_03,gad_t_sequence_04,gad_t_sequence_19,gad_t_sequence_18,gad_t_sequence_07,gad_t_sequence_08,gad_t_sequence_09,gad_t_sequence_05,gad_t_sequence_06,gad_t_sequence_12,gad_t_sequence_10,gad_t_sequence_11,gad_t_remark,gad_t_confirm_sampleCode,gad_t_fabricSource,gad_n_totalWeight,gad_n_squareWeight,gad_t_dye_LightSource,gad_t_colorMatch_method,gad_t_sendSampleRequest,gad_t_handFeeling_sample,gad_t_testCustomer,gad_t_testStandard,gpl_t_width,gpl_t_courseLength,gpl_t_flowerDistance,gad_i_finish_state) values(", nextSeqId, ",'", str, "','", orderCode, "','", SqlText(this.gpl_t_code_textEdit.Text), "','", SqlText(this.gpl_t_colorNo_comboBoxEdit.Text), "','", series, "','M',1,'", numFan.ToString(), "','", SqlText(this.gad_t_numMeter_textEdit.Text), "','", time2.ToString("yyyy-MM-dd"), "','", SqlText(GlobalManager.UserName), "','", bx, "','", 
+                { "insert into gh_arrange_detail(gao_a_id,gad_t_orderType,goi_t_code,gpl_t_code,gpl_t_colorNo,gpl_t_series,gpl_t_unit,gtm_a_id,gad_t_numFan,gad_t_numMeter,gad_da_deliver,gad_t_principal,gad_t_bx,gad_t_dx,gad_t_ml,gad_t_srz,gad_t_sequence_02,gad_t_sequence_03,gad_t_sequence_04,gad_t_sequence_19,gad_t_sequence_18,gad_t_sequence_07,gad_t_sequence_08,gad_t_sequence_09,gad_t_sequence_05,gad_t_sequence_06,gad_t_sequence_12,gad_t_sequence_10,gad_t_sequence_11,gad_t_remark,gad_t_confirm_sampleCode,gad_t_fabricSource,gad_n_totalWeight,gad_n_squareWeight,gad_t_dye_LightSource,gad_t_colorMatch_method,gad_t_sendSampleRequest,gad_t_handFeeling_sample,gad_t_testCustomer,gad_t_testStandard,gpl_t_width,gpl_t_courseLength,gpl_t_flowerDistance,gad_i_finish_state) values(", nextSeqId, ",'", orderType, "','", orderCode, "','", SqlText(this.gpl_t_code_textEdit.Text), "','", SqlText(this.gpl_t_colorNo_comboBoxEdit.Text), "','", series, "','M',1,'", numFan.ToString(), "','", SqlText(this.gad_t_numMeter_textEdit.Text), "','", deliveryDate.ToString("yyyy-MM-dd"), "','", SqlText(GlobalManager.UserName), "','", bx, "','", 
                      dx, "','", SqlText(this.gad_t_ml_comboBoxEdit.Text), "','", srz, "','", SqlText(this.gad_t_sequence_02_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_03_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_04_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_19_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_18_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_07_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_08_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_09_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_05_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_06_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_12_comboBoxEdit.Text), "','", SqlText(this.gad_t_sequence_10_comboBoxEdit.Text), "','", 
                      SqlText(this.gad_t_sequence_11_comboBoxEdit.Text), "','", SqlText(remark), "','", SqlText(this.gad_t_confirm_sampleCode_comboBoxEdit.Text), "','", fabricSource, "',", totalWeight, ",", squareWeight, ",'", SqlText(this.gad_t_dye_LightSource_comboBoxEdit.Text), "','", SqlText(this.gad_t_colorMatch_method_comboBoxEdit.Text), "','", sendSampleRequest, "','", handFeelingSample, "','", testCustomer, "','", SqlText(this.gad_t_testStandard_comboBoxEdit.Text), "','", width, "','", SqlText(this.gpl_t_courseLength_textEdit.Text), "','", flowerDistance, "',0)"
                     }));
