@@ -32,14 +32,14 @@ namespace kanban
             {
                 // Stays -1 when the focused row has no id, so the lookup below still gets a valid
                 // integer to put in the query.
-                int num = -1;
+                int worksheetId = -1;
                 if (!IsObjectNullOrEmpty(this.gridView12.GetFocusedRowCellValue(this.colgws_a_id1)))
                 {
-                    num = int.Parse(this.gridView12.GetFocusedRowCellValue(this.colgws_a_id1).ToString());
+                    worksheetId = int.Parse(this.gridView12.GetFocusedRowCellValue(this.colgws_a_id1).ToString());
                 }
                 // A plan that already has rows in gh_barcode_produce has gone into production, so
                 // its row is kept and the user is warned instead.
-                DataSet dataSetFromDB = base.GetDataSetFromDB("select gws_a_id from gh_barcode_produce where gws_a_id = " + num.ToString(), "BarcodeProduce");
+                DataSet dataSetFromDB = base.GetDataSetFromDB("select gws_a_id from gh_barcode_produce where gws_a_id = " + worksheetId.ToString(), "BarcodeProduce");
                 if (dataSetFromDB.Tables["BarcodeProduce"].Rows.Count > 0)
                 {
                     base.ShowWarninggMessage("该计划已录入生产记录，不能删除");
@@ -80,7 +80,7 @@ namespace kanban
         /// </summary>
         private bool IsFirstConfirmOk()
         {
-            bool flag = true;
+            bool isConfirmOk = true;
             if (this.gridView1.FocusedRowHandle < 0)
             {
                 base.ShowWarninggMessage("请选择一条订单产品");
@@ -155,13 +155,13 @@ namespace kanban
                     base.ShowWarninggMessage("下机幅宽必须大于成品幅宽");
                     return false;
                 }
-                int num = 0;
+                int machineOk = 0;
                 if (!base.IsObjectNullOrEmpty(rowCellValue))
                 {
-                    num = int.Parse(rowCellValue.ToString());
+                    machineOk = int.Parse(rowCellValue.ToString());
                 }
                 // An empty machine_ok cell is treated the same as 0, meaning not passed.
-                if (num == 0)
+                if (machineOk == 0)
                 {
                     this.nFirstConfirm = 0;
                     // The question is asked once for every row that has not passed, so several
@@ -173,7 +173,7 @@ namespace kanban
                     }
                 }
             }
-            return flag;
+            return isConfirmOk;
         }
 
         /// <summary>
@@ -183,11 +183,11 @@ namespace kanban
         private void FirstConfirm()
         {
             // The order id and product id fall back to -1 when the focused cells are empty.
-            int num = -1;
+            int orderId = -1;
             int productId = -1;
             if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id)))
             {
-                num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id).ToString());
+                orderId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id).ToString());
             }
             if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2)))
             {
@@ -201,7 +201,7 @@ namespace kanban
             // nFirstConfirm holds the result IsFirstConfirmOk left behind, 1 when all machines
             // passed and 0 when the user chose to save anyway. Quotes in the user name are doubled
             // so the SQL text stays well formed.
-            base.ExecuteUpdate("update gh_order_detail set god_i_firstconfirm_state = " + this.nFirstConfirm.ToString() + ",god_i_firstconfirm_people = '" + GlobalManager.UserName.Replace("'", "''") + "',god_i_firstconfirm_time = getDate() where goi_a_id = " + num.ToString() + " and gpl_a_id = " + productId.ToString());
+            base.ExecuteUpdate("update gh_order_detail set god_i_firstconfirm_state = " + this.nFirstConfirm.ToString() + ",god_i_firstconfirm_people = '" + GlobalManager.UserName.Replace("'", "''") + "',god_i_firstconfirm_time = getDate() where goi_a_id = " + orderId.ToString() + " and gpl_a_id = " + productId.ToString());
         }
 
         /// <summary>
@@ -211,11 +211,11 @@ namespace kanban
         /// </summary>
         private void gridView13_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            int num = -1;
+            int orderId = -1;
             int productId = -1;
             if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id)))
             {
-                num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id).ToString());
+                orderId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgoi_a_id).ToString());
             }
             if (!base.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpl_a_id2)))
             {
@@ -247,7 +247,7 @@ namespace kanban
             {
                 // Copies the product width from the first matching gh_order_tech_1 row. Setting it
                 // fires the width branch of this handler, which updates the width rate.
-                DataSet dataSetFromDB = base.GetDataSetFromDB("select goi_a_id,gpl_a_id,got_n_number_04 from gh_order_tech_1 where goi_a_id = " + num.ToString() + " and gpl_a_id = " + productId.ToString(), "OrderTech");
+                DataSet dataSetFromDB = base.GetDataSetFromDB("select goi_a_id,gpl_a_id,got_n_number_04 from gh_order_tech_1 where goi_a_id = " + orderId.ToString() + " and gpl_a_id = " + productId.ToString(), "OrderTech");
                 if (dataSetFromDB.Tables["OrderTech"].Rows.Count > 0)
                 {
                     this.gridView13.SetFocusedRowCellValue(this.colgws_n_productWidth, dataSetFromDB.Tables["OrderTech"].Rows[0]["got_n_number_04"]);
@@ -255,12 +255,12 @@ namespace kanban
                 decimal upperThreadCost = 0M;
                 decimal bottomThreadCost = 0M;
                 decimal lineCost = 0M;
-                DataSet set2 = base.GetDataSetFromDB("select gpl_a_id,gmc_a_id,gmc_t_type,gpu_n_cost from gh_prodc_used where gpl_a_id = " + productId.ToString(), "MaterialUse");
+                DataSet materialUseSet = base.GetDataSetFromDB("select gpl_a_id,gmc_a_id,gmc_t_type,gpu_n_cost from gh_prodc_used where gpl_a_id = " + productId.ToString(), "MaterialUse");
                 // Adds up the material rows for the product by thread type. With "表线" rows of 0.5
                 // and 0.3 and a "底线" row of 0.2, lineCost_1 becomes 0.8, lineCost_2 becomes 0.2
                 // and the total becomes 1.0. Rows of any other type, or with an empty type or
                 // cost, are skipped.
-                foreach (DataRow row in set2.Tables["MaterialUse"].Rows)
+                foreach (DataRow row in materialUseSet.Tables["MaterialUse"].Rows)
                 {
                     if (!base.IsObjectNullOrEmpty(row["gmc_t_type"]) && !base.IsObjectNullOrEmpty(row["gpu_n_cost"]))
                     {
@@ -331,12 +331,12 @@ namespace kanban
             // remark is stored as an empty string.
             if (e.Column == this.colgws_t_machineRemark)
             {
-                string str = string.Empty;
+                string machineRemark = string.Empty;
                 if (!base.IsObjectNullOrEmpty(this.gridView13.GetFocusedRowCellValue(this.colgws_t_machineRemark)))
                 {
-                    str = this.gridView13.GetFocusedRowCellValue(this.colgws_t_machineRemark).ToString();
+                    machineRemark = this.gridView13.GetFocusedRowCellValue(this.colgws_t_machineRemark).ToString();
                 }
-                base.ExecuteUpdate("update gh_worksheet_main set gws_t_machineRemark = '" + str.Replace("'", "''") + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + worksheetId.ToString());
+                base.ExecuteUpdate("update gh_worksheet_main set gws_t_machineRemark = '" + machineRemark.Replace("'", "''") + "',gws_t_afterDealConfirmPeople = '" + GlobalManager.UserName.Replace("'", "''") + "',gws_da_afterDealConfirm = getDate() where gws_a_id = " + worksheetId.ToString());
                 this.gridView13.SetFocusedRowCellValue(this.colgws_t_afterDealConfirmPeople, GlobalManager.UserName);
                 this.gridView13.SetFocusedRowCellValue(this.colgws_da_afterDealConfirm, GlobalManager.GetServerTime());
                 this.simpleButton_firstconfirm.Visible = false;
@@ -427,16 +427,16 @@ namespace kanban
                     decimal produceNum = 0M;
                     // Reads the product's specified length and its production count, both 0 when
                     // there is no row or the field is empty.
-                    DataSet set3 = base.GetDataSetFromDB("select got_n_number_07,got_n_produceNum from gh_order_tech_1 where goi_a_id = " + num.ToString() + " and gpl_a_id = " + productId.ToString(), "OrderTech");
-                    if (set3.Tables["OrderTech"].Rows.Count > 0)
+                    DataSet orderTechSet = base.GetDataSetFromDB("select got_n_number_07,got_n_produceNum from gh_order_tech_1 where goi_a_id = " + orderId.ToString() + " and gpl_a_id = " + productId.ToString(), "OrderTech");
+                    if (orderTechSet.Tables["OrderTech"].Rows.Count > 0)
                     {
-                        if (!base.IsObjectNullOrEmpty(set3.Tables["OrderTech"].Rows[0]["got_n_number_07"]))
+                        if (!base.IsObjectNullOrEmpty(orderTechSet.Tables["OrderTech"].Rows[0]["got_n_number_07"]))
                         {
-                            specLength = decimal.Parse(set3.Tables["OrderTech"].Rows[0]["got_n_number_07"].ToString());
+                            specLength = decimal.Parse(orderTechSet.Tables["OrderTech"].Rows[0]["got_n_number_07"].ToString());
                         }
-                        if (!base.IsObjectNullOrEmpty(set3.Tables["OrderTech"].Rows[0]["got_n_produceNum"]))
+                        if (!base.IsObjectNullOrEmpty(orderTechSet.Tables["OrderTech"].Rows[0]["got_n_produceNum"]))
                         {
-                            produceNum = decimal.Parse(set3.Tables["OrderTech"].Rows[0]["got_n_produceNum"].ToString());
+                            produceNum = decimal.Parse(orderTechSet.Tables["OrderTech"].Rows[0]["got_n_produceNum"].ToString());
                         }
                     }
                     // The first-piece length is allowed to be within 1% of the specified length.
