@@ -1318,8 +1318,8 @@ namespace kanban
         /// </summary>
         private void labelControl_Hue_Leave(object sender, EventArgs e)
         {
-            string str = labelControl_Hue.Text;
-            string[] strs = str.Split('-');
+            string hueRange = labelControl_Hue.Text;
+            string[] strs = hueRange.Split('-');
 
             this.rangeTrackBarControl_Hue.Value = new DevExpress.XtraEditors.Repository.TrackBarRange(int.Parse(strs[0]), int.Parse(strs[1]));
         }
@@ -1329,8 +1329,8 @@ namespace kanban
         /// </summary>
         private void labelControl_Saturation_Leave(object sender, EventArgs e)
         {
-            string str = labelControl_Saturation.Text;
-            string[] strs = str.Split('-');
+            string saturationRange = labelControl_Saturation.Text;
+            string[] strs = saturationRange.Split('-');
 
             this.rangeTrackBarControl_Saturation.Value = new DevExpress.XtraEditors.Repository.TrackBarRange(int.Parse(strs[0]), int.Parse(strs[1]));
         }
@@ -1340,8 +1340,8 @@ namespace kanban
         /// </summary>
         private void labelControl_Brightness_Leave(object sender, EventArgs e)
         {
-            string str = labelControl_Brightness.Text;
-            string[] strs = str.Split('-');
+            string brightnessRange = labelControl_Brightness.Text;
+            string[] strs = brightnessRange.Split('-');
 
             this.rangeTrackBarControl_Brightness.Value = new DevExpress.XtraEditors.Repository.TrackBarRange(int.Parse(strs[0]), int.Parse(strs[1]));
         }
