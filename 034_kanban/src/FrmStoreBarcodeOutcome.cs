@@ -887,10 +887,10 @@ namespace kanban
             foreach (string code in codeArr)
             {
                 // An entry may carry a quantity after a slash or a space, e.g. "12345/2.5" gives
-                // barcode "12345" and quantity 2.5. Without a quantity, num stays 0.
+                // barcode "12345" and quantity 2.5. Without a quantity, outcomeNum stays 0.
                 string[] value = code.Replace(' ', '/').Split('/');
                 string incomeCode = value[0];
-                decimal num = 0;
+                decimal outcomeNum = 0;
                 if (value.Length > 1)
                 {
                     // Every later non-empty part must parse as a decimal; if several do, the last
@@ -899,7 +899,7 @@ namespace kanban
                     {
                         if (!IsObjectNullOrEmpty(value[i]))
                         {
-                            if (!decimal.TryParse(value[i], out num))
+                            if (!decimal.TryParse(value[i], out outcomeNum))
                             {
                                 ShowWarninggMessage(incomeCode + "出库数量" + value[i] + "格式不正确");
                                 return false;
@@ -955,14 +955,14 @@ namespace kanban
                         // is accepted and later means all 6.
                         if (gmid_d_num - gmod_d_num > 0)
                         {
-                            if (num > gmid_d_num - gmod_d_num)
+                            if (outcomeNum > gmid_d_num - gmod_d_num)
                             {
-                                ShowWarninggMessage(incomeCode + "出库数量" + num.ToString() + "大于在库数量" + (gmid_d_num - gmod_d_num).ToString());
+                                ShowWarninggMessage(incomeCode + "出库数量" + outcomeNum.ToString() + "大于在库数量" + (gmid_d_num - gmod_d_num).ToString());
                                 return false;
                             }
                             else
                             {
-                                codeList.Add(incomeCode + "/" + num.ToString());
+                                codeList.Add(incomeCode + "/" + outcomeNum.ToString());
                             }
                         }
                         else
@@ -1094,7 +1094,7 @@ namespace kanban
                 {
                     decimal gmid_d_num = 0;
                     decimal gmod_d_num = 0;
-                    decimal num = 0;
+                    decimal issueNum = 0;
                     if (!IsObjectNullOrEmpty(incomeDs.Tables["MaterialIncome"].Rows[0]["gmid_d_num"]))
                     {
                         gmid_d_num = decimal.Parse(incomeDs.Tables["MaterialIncome"].Rows[0]["gmid_d_num"].ToString());
@@ -1104,20 +1104,20 @@ namespace kanban
                         gmod_d_num = decimal.Parse(incomeDs.Tables["MaterialIncome"].Rows[0]["gmod_d_num"].ToString());
                     }
 
-                    num = gmid_d_num - gmod_d_num;
+                    issueNum = gmid_d_num - gmod_d_num;
                     // A detail row is written only while stock remains. A positive stated quantity
                     // is issued as entered; otherwise the whole remainder is issued, e.g. 6 when
                     // 10 were received and 4 issued.
-                    if (num > 0)
+                    if (issueNum > 0)
                     {
                         if (outNum > 0)
                         {
-                            num = outNum;
+                            issueNum = outNum;
                         }
                         // Copies material attributes, lot number and store position from the
                         // received row read above, and stores the quantity as both the
                         // requested and the issued amount.
-                        this.ExecuteUpdate("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_t_storePosition,gmc_t_code,gmod_t_outcomeBarcode) select " + this.nNewPageId.ToString() + " as gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber as gmod_t_lotNumber," + num.ToString() + " as gmod_d_requestnum," + num.ToString() + " as gmod_d_num,gmid_t_storePosition as gmod_t_storePosition,gmc_t_code,gmid_t_incomeBarcode from gh_material_incomedetail where gmid_t_incomeBarcode = '" + SqlText(gmid_t_incomeBarcode) + "' and gmid_a_id = " + incomeDs.Tables["MaterialIncome"].Rows[0]["gmid_a_id"].ToString());
+                        this.ExecuteUpdate("insert into gh_material_outcomedetail(gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmod_t_lotNumber,gmod_d_requestnum,gmod_d_num,gmod_t_storePosition,gmc_t_code,gmod_t_outcomeBarcode) select " + this.nNewPageId.ToString() + " as gmo_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber as gmod_t_lotNumber," + issueNum.ToString() + " as gmod_d_requestnum," + issueNum.ToString() + " as gmod_d_num,gmid_t_storePosition as gmod_t_storePosition,gmc_t_code,gmid_t_incomeBarcode from gh_material_incomedetail where gmid_t_incomeBarcode = '" + SqlText(gmid_t_incomeBarcode) + "' and gmid_a_id = " + incomeDs.Tables["MaterialIncome"].Rows[0]["gmid_a_id"].ToString());
                     }
                 }
             }
