@@ -81,8 +81,8 @@ namespace kanban.Common
                     {
                         // The direct cast expects the column to hold a DateTime; only the date
                         // part is kept, in year-month-day form.
-                        DateTime time = (DateTime)row["gsi_da_purchase"];
-                        purchaseDate = time.ToString("yyyy-MM-dd");
+                        DateTime purchaseDateTime = (DateTime)row["gsi_da_purchase"];
+                        purchaseDate = purchaseDateTime.ToString("yyyy-MM-dd");
                     }
                     if (!IsObjectNullOrEmpty(row["gpc_a_id"]))
                     {
@@ -294,10 +294,10 @@ namespace kanban.Common
                     manager.GetCell(5, 7).Value2 = phone;
                     manager.GetCell(6, 3).Value2 = purchaseDate;
                     manager.GetCell(6, 15).Value2 = gsd_t_unionCode;
-                    // The list holds distinct "MATERIALCODE,INPUTCODE" keys in query order. Each
+                    // materialInputKeys holds distinct "MATERIALCODE,INPUTCODE" keys in query order. Each
                     // key becomes one sheet row.
-                    ArrayList list = new ArrayList();
-                    // rowOffset stays 0 in this method, so the sheet row for list entry index is
+                    ArrayList materialInputKeys = new ArrayList();
+                    // rowOffset stays 0 in this method, so the sheet row for materialInputKeys entry index is
                     // index + 8.
                     int rowOffset = 0;
                     for (int j = 0; j < materialSet.Tables["PurchaseMaterial"].Rows.Count; j++)
@@ -314,15 +314,15 @@ namespace kanban.Common
                         }
                         // Both codes are upper-cased before the duplicate check, so pairs that
                         // differ only in letter case share one row.
-                        if (!list.Contains(rowMaterialCode.ToUpper() + "," + rowInputCode.ToUpper()))
+                        if (!materialInputKeys.Contains(rowMaterialCode.ToUpper() + "," + rowInputCode.ToUpper()))
                         {
-                            list.Add(rowMaterialCode.ToUpper() + "," + rowInputCode.ToUpper());
+                            materialInputKeys.Add(rowMaterialCode.ToUpper() + "," + rowInputCode.ToUpper());
                         }
                     }
                     // lastCode marks where a new material group starts, so its group columns are
                     // written only on the first pair of that material.
                     string lastCode = string.Empty;
-                    for (int index = 0; index < list.Count; index++)
+                    for (int index = 0; index < materialInputKeys.Count; index++)
                     {
                         // The template holds 18 item rows. From the 19th entry (index 18, 0x12)
                         // on, a row is inserted and the formatted row above is copied into it so
@@ -332,7 +332,7 @@ namespace kanban.Common
                             manager.InsertRow(index + 9);
                             manager.CopyRow(index + 8, index + 9);
                         }
-                        string[] parts = list[index].ToString().Split(new char[] { ',' });
+                        string[] parts = materialInputKeys[index].ToString().Split(new char[] { ',' });
                         // A code that itself contains a comma splits into more than two parts;
                         // that pair is skipped and its sheet row stays empty.
                         if (parts.Length == 2)
