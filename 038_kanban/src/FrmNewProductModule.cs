@@ -372,7 +372,7 @@ namespace kanban
                 // a later text row draws over an earlier one.
                 float left = GlobalManager.PFloat(gridView1.GetRowCellValue(i, colgpt_t_left));
                 float top = GlobalManager.PFloat(gridView1.GetRowCellValue(i, colgpt_t_top));
-                string text = GlobalManager.PStr(gridView1.GetRowCellValue(i, colgpt_t_text));
+                string captionText = GlobalManager.PStr(gridView1.GetRowCellValue(i, colgpt_t_text));
                 string font = GlobalManager.PStr(gridView1.GetRowCellValue(i, colgpt_t_font));
                 float fltfontSize = GlobalManager.PFloat(gridView1.GetRowCellValue(i, colgpt_t_fontSize));
                 // TPX is appended because the colour list shows codes with it removed.
@@ -390,7 +390,7 @@ namespace kanban
                 SolidBrush sb = new SolidBrush(GlobalManager.GetStrColor(colorNumber));
                 // The text's top-left corner is placed at (left, top), and the Font(string, float)
                 // constructor takes the size in points.
-                graBg.DrawString(text, new System.Drawing.Font(font, fltfontSize), sb, new PointF(left, top));
+                graBg.DrawString(captionText, new System.Drawing.Font(font, fltfontSize), sb, new PointF(left, top));
             }
 
             // The Graphics is released before the image goes to the preview; the composed image
