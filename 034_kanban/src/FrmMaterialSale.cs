@@ -852,7 +852,7 @@ namespace kanban
                 ShowWarninggMessage("请选择一条记录");
                 return;
             }
-            decimal num = decimal.Parse(gmod_d_num_textEdit.Text);
+            decimal saleNum = decimal.Parse(gmod_d_num_textEdit.Text);
             decimal salePrice = 0;
             if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgsd_n_salePrice)))
             {
@@ -881,10 +881,10 @@ namespace kanban
                     + "select ?,gmc_a_id,gmc_t_code,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,?,?,?,?,? from gh_stock_detail where gsd_a_id = ?", conn);
                 cmd.Parameters.AddWithValue("?", id);
                 cmd.Parameters.AddWithValue("?", gmod_t_lotNumber_textEdit.Text);
-                cmd.Parameters.AddWithValue("?", num);
-                cmd.Parameters.AddWithValue("?", num);
+                cmd.Parameters.AddWithValue("?", saleNum);
+                cmd.Parameters.AddWithValue("?", saleNum);
                 cmd.Parameters.AddWithValue("?", salePrice);
-                cmd.Parameters.AddWithValue("?", salePrice * num);
+                cmd.Parameters.AddWithValue("?", salePrice * saleNum);
                 cmd.Parameters.AddWithValue("?", gridView1.GetFocusedRowCellValue(colgsd_a_id));
                 cmd.ExecuteNonQuery();
             }
