@@ -118,7 +118,7 @@ namespace kanban
                 // missing position gives an empty string; a line with 0 or a positive quantity is
                 // skipped below.
                 int gmc_id = -1;
-                decimal num = 0;
+                decimal outcomeNum = 0;
                 string position = string.Empty;
                 if (!IsObjectNullOrEmpty(gridView2.GetRowCellValue(i, colgmc_a_id)))
                 {
@@ -126,7 +126,7 @@ namespace kanban
                 }
                 if (!IsObjectNullOrEmpty(gridView2.GetRowCellValue(i, colgmod_d_num)))
                 {
-                    num = decimal.Parse(gridView2.GetRowCellValue(i, colgmod_d_num).ToString());
+                    outcomeNum = decimal.Parse(gridView2.GetRowCellValue(i, colgmod_d_num).ToString());
                 }
                 if (!IsObjectNullOrEmpty(gridView2.GetRowCellValue(i, colgmod_t_storePosition)))
                 {
@@ -136,7 +136,7 @@ namespace kanban
                 // below ignore case, and the catalogue is stored in upper case.
                 position = position.ToUpper();
                 //负数出库时，保存仓库位置
-                if (num < 0 && !IsObjectNullOrEmpty(position))
+                if (outcomeNum < 0 && !IsObjectNullOrEmpty(position))
                 {
                     string oldPosotion = string.Empty;
                     // Reads the material's current position list; when the material has no
