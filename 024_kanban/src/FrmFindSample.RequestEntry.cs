@@ -243,7 +243,7 @@ namespace kanban
                     oldPageCode = dt_GetSeqInfo.Rows[0]["PAGE_CODE"].ToString();
                 }
 
-                string num = string.Empty;
+                string paddedCounter = string.Empty;
                 // A stored code holds its day in characters 0 to 7 and a three-digit counter in
                 // characters 8 to 10. An empty code or a different day restarts the counter at
                 // 001.
@@ -255,10 +255,10 @@ namespace kanban
                 else
                 {
                     // 日期相同表示今天不是第一笔
-                    num = ("000" + (int.Parse(oldPageCode.Substring(8, 3)) + 1).ToString());
+                    paddedCounter = ("000" + (int.Parse(oldPageCode.Substring(8, 3)) + 1).ToString());
                     // The counter is padded and its last three characters kept. For example, a
                     // stored counter of 009 becomes 10, then "00010", then "010".
-                    pageCode = todayYearMonthDay + num.Substring(num.Length - 3, 3);
+                    pageCode = todayYearMonthDay + paddedCounter.Substring(paddedCounter.Length - 3, 3);
                 }
 
                 // 更新种子
@@ -394,12 +394,12 @@ namespace kanban
                     }
                 }
             }
-            foreach (string str in this.codeList)
+            foreach (string codeEntry in this.codeList)
             {
                 // Each entry reads as "code colour.../type". The part before the first '/' is
                 // split on spaces into the code and the colour words, and the part after it sets
                 // the type. For example, "A1 C1 C2/T" gives code A1, colour "C1 C2 " and type T.
-                string[] tmpStr = str.Split('/');
+                string[] tmpStr = codeEntry.Split('/');
                 string gsl_t_code = string.Empty;
                 string gbf_t_colorCode_cs = string.Empty;
                 // The type defaults to "A4", or to "挂卡" for factory LC. A type chosen in the combo
