@@ -900,7 +900,7 @@ namespace kanban.Common
                 sMax = PStr(ds.Tables["MaxCode"].Rows[0]["page_code"]);
             }
 
-            int num = 0;
+            int newCodeNumber = 0;
 
             // On the same day the stored code is simply incremented. On a new day, or with no
             // stored code, numbering restarts at day * nLength + 1; for example, with day D and
@@ -908,25 +908,25 @@ namespace kanban.Common
             // with today's date but isn't numeric throws at int.Parse.
             if (sMax.StartsWith(sNow))//依日期变化而变化
             {
-                num = int.Parse(sMax) + 1;
+                newCodeNumber = int.Parse(sMax) + 1;
             }
             else
             {
                 // A large nLength can push day * nLength past the int range; for example, 10000
                 // times any six-digit day is too big.
-                num = int.Parse(sNow) * nLength + 1;
+                newCodeNumber = int.Parse(sNow) * nLength + 1;
             }
 
             // Stores the new number without the prefix, so the next call continues from it, only
             // while the row still holds the code that was read; when another client issued a code
             // in between, the next code is taken again. The returned code is the prefix followed
             // by the number.
-            if (0 == ExecuteUpdate(@"update " + sSheetName + " set page_code = '" + num.ToString() + "' where isnull(page_code,'') = '" + sMax.Replace("'", "''") + "'") && ds.Tables["MaxCode"].Rows.Count > 0)
+            if (0 == ExecuteUpdate(@"update " + sSheetName + " set page_code = '" + newCodeNumber.ToString() + "' where isnull(page_code,'') = '" + sMax.Replace("'", "''") + "'") && ds.Tables["MaxCode"].Rows.Count > 0)
             {
                 return GetSheetNewCode(sSheetName, sPrefix, nLength);
             }
 
-            return sPrefix + num.ToString();
+            return sPrefix + newCodeNumber.ToString();
         }
     }
 }
