@@ -424,11 +424,11 @@ namespace kanban
                 // PNumber turns the meter and price cells into decimals. Decimal.Round rounds
                 // halves to even: 120.5 m at 3.456 gives 416.448, stored as 416.45, while an exact
                 // 2.345 would become 2.34.
-                decimal num = GlobalManager.PNumber(this.gridView1.GetFocusedRowCellValue(this.colgad_t_numMeter2));
+                decimal meterNum = GlobalManager.PNumber(this.gridView1.GetFocusedRowCellValue(this.colgad_t_numMeter2));
                 //更新单价
                 decimal price = GlobalManager.PNumber(this.gridView1.GetFocusedRowCellValue(this.colgad_n_price1));
                 //更新金额
-                decimal sum = Decimal.Round(num * price, 2);
+                decimal sum = Decimal.Round(meterNum * price, 2);
 
                 // Price and sum are written together, and the sum is pushed into the grid's sum
                 // column so the row matches the database.
