@@ -2050,7 +2050,7 @@ namespace kanban
                 }
             }
             {
-                ArrayList list = new ArrayList();
+                ArrayList barcodeLines = new ArrayList();
                 if (IsObjectNullOrEmpty(this.gmdd_t_sendBarcode_memoEdit.Text))
                 {
                     ShowWarninggMessage("条码列表不能为空");
@@ -2065,19 +2065,19 @@ namespace kanban
                     // Blank items are dropped, and an item repeating the exact text of an earlier
                     // one is kept once; the same barcode with other figures stays in and is caught
                     // by the duplicate check below.
-                    if (!IsObjectNullOrEmpty(htmlString.Replace(" ", "")) && !list.Contains(htmlString))
+                    if (!IsObjectNullOrEmpty(htmlString.Replace(" ", "")) && !barcodeLines.Contains(htmlString))
                     {
-                        list.Add(htmlString);
+                        barcodeLines.Add(htmlString);
                     }
                 }
-                if (list.Count == 0)
+                if (barcodeLines.Count == 0)
                 {
                     ShowWarninggMessage("条码行数必须大于0");
                     return false;
                 }
-                for (int i = 0; i < list.Count; i++)
+                for (int i = 0; i < barcodeLines.Count; i++)
                 {
-                    string strLineValue = list[i].ToString();
+                    string strLineValue = barcodeLines[i].ToString();
                     // Fields are split on single spaces and empty pieces are skipped, so extra
                     // spaces do no harm, but a tab is not a separator. The first three non-empty
                     // pieces are barcode, length and weight; later pieces are ignored.
