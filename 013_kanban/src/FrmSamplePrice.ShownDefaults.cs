@@ -166,8 +166,8 @@ namespace kanban
                     // needles and size 24 give 21 remainder 20, so rollNum becomes 22 when
                     // useNeedleNum is 20 or less.
                     rollNum = nMachineNeedleNum / nNeedleSize;
-                    int num = (nMachineNeedleNum % nNeedleSize);
-                    if (num >= useNeedleNum)
+                    int leftoverNeedles = (nMachineNeedleNum % nNeedleSize);
+                    if (leftoverNeedles >= useNeedleNum)
                     {
                         rollNum += 1;
                     }
