@@ -338,9 +338,9 @@ namespace kanban
         /// <returns></returns>
         private bool IsMakeFinishOk()
         {
-            bool flag = true;
+            bool isSaveOk = true;
 
-            flag = IsSaveSampleMakeOk();
+            isSaveOk = IsSaveSampleMakeOk();
 
             if (IsObjectNullOrEmpty(gsc_t_colorNo_comboBoxEdit.Text))
             {
@@ -367,7 +367,7 @@ namespace kanban
             }
 
 
-            return flag;
+            return isSaveOk;
         }
 
         /// <summary>
