@@ -15,52 +15,52 @@ namespace kanban
     {
         private bool IsDeleteMaterialOk()
         {
-            bool flag = true;
+            bool isDeleteOk = true;
             if (this.gridView1.FocusedRowHandle < 0)
             {
                 return false;
             }
-            int num = -1;
+            int materialId = -1;
             if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
             {
-                num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                materialId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
             }
-            string str = string.Empty;
-            foreach (DataRow row in GetDataSetFromDB("select gh_product_list.gpl_t_code,gh_product_list.gpl_t_colorNo from gh_prodc_used left outer join gh_product_list on gh_product_list.gpl_a_id = gh_prodc_used.gpl_a_id where gh_prodc_used.gmc_a_id = " + num.ToString(), "MaterialUse").Tables["MaterialUse"].Rows)
+            string usageMessage = string.Empty;
+            foreach (DataRow row in GetDataSetFromDB("select gh_product_list.gpl_t_code,gh_product_list.gpl_t_colorNo from gh_prodc_used left outer join gh_product_list on gh_product_list.gpl_a_id = gh_prodc_used.gpl_a_id where gh_prodc_used.gmc_a_id = " + materialId.ToString(), "MaterialUse").Tables["MaterialUse"].Rows)
             {
-                if (IsObjectNullOrEmpty(str))
+                if (IsObjectNullOrEmpty(usageMessage))
                 {
-                    str = "材料已被以下产品使用，不能删除" + '\r' + '\n' + row["gpl_t_code"].ToString() + " " + row["gpl_t_colorNo"].ToString();
+                    usageMessage = "材料已被以下产品使用，不能删除" + '\r' + '\n' + row["gpl_t_code"].ToString() + " " + row["gpl_t_colorNo"].ToString();
                 }
                 else
                 {
-                    str = str + '\r' + '\n' + row["gpl_t_code"].ToString() + " " + row["gpl_t_colorNo"].ToString();
+                    usageMessage = usageMessage + '\r' + '\n' + row["gpl_t_code"].ToString() + " " + row["gpl_t_colorNo"].ToString();
                 }
             }
-            if (!IsObjectNullOrEmpty(str))
+            if (!IsObjectNullOrEmpty(usageMessage))
             {
-                ShowMessage(str);
+                ShowMessage(usageMessage);
                 return false;
             }
             if (DialogResult.Yes != ShowYesNoDialogBox("确定要删除该材料？"))
             {
                 return false;
             }
-            return flag;
+            return isDeleteOk;
         }
 
         private void DeleteMaterial()
         {
-            int num = -1;
+            int materialId = -1;
             if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
             {
-                num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                materialId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
             }
-            ExecuteUpdate("delete from gh_material_catalogue where gmc_a_id = " + num.ToString());
-            ExecuteUpdate("delete from gh_material_relation where gmc_a_id = " + num.ToString());
-            ExecuteUpdate("delete from gh_stock_detail where gmc_a_id = " + num.ToString());
-            ExecuteUpdate("delete from gh_material_incomedetail where gmc_a_id = " + num.ToString());
-            ExecuteUpdate("delete from gh_material_outcomedetail where gmc_a_id = " + num.ToString());
+            ExecuteUpdate("delete from gh_material_catalogue where gmc_a_id = " + materialId.ToString());
+            ExecuteUpdate("delete from gh_material_relation where gmc_a_id = " + materialId.ToString());
+            ExecuteUpdate("delete from gh_stock_detail where gmc_a_id = " + materialId.ToString());
+            ExecuteUpdate("delete from gh_material_incomedetail where gmc_a_id = " + materialId.ToString());
+            ExecuteUpdate("delete from gh_material_outcomedetail where gmc_a_id = " + materialId.ToString());
         }
 
         private void gmc_t_color_ButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -68,27 +68,27 @@ namespace kanban
             try
             {
                 this.gridView1.PostEditor();
-                int num = -1;
-                string str = string.Empty;
+                int materialId = -1;
+                string materialColor = string.Empty;
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
                 {
-                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                    materialId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn12)))
                 {
-                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn12).ToString().Replace("'", "''");
+                    materialColor = this.gridView1.GetFocusedRowCellValue(this.gridColumn12).ToString().Replace("'", "''");
                 }
                 if ("SR".Equals(global::kanban.Common.GlobalManager.FactoryName))
                 {
-                    ExecuteUpdate("update gh_material_catalogue set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_material_catalogue set gmc_t_color = '" + materialColor + "' where gmc_a_id = '" + materialId + "'");
                 }
                 else
                 {
-                    ExecuteUpdate("update gh_material_catalogue set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
-                    ExecuteUpdate("update gh_stock_detail set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
-                    ExecuteUpdate("update gh_sample_material set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
-                    ExecuteUpdate("update gh_sample_material set gmc_t_color_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
-                    ExecuteUpdate("update gh_prodc_used set gmc_t_color = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_material_catalogue set gmc_t_color = '" + materialColor + "' where gmc_a_id = '" + materialId + "'");
+                    ExecuteUpdate("update gh_stock_detail set gmc_t_color = '" + materialColor + "' where gmc_a_id = '" + materialId + "'");
+                    ExecuteUpdate("update gh_sample_material set gmc_t_color = '" + materialColor + "' where gmc_a_id = '" + materialId + "'");
+                    ExecuteUpdate("update gh_sample_material set gmc_t_color_bottom = '" + materialColor + "' where gmc_a_id_bottom = '" + materialId + "'");
+                    ExecuteUpdate("update gh_prodc_used set gmc_t_color = '" + materialColor + "' where gmc_a_id = '" + materialId + "'");
                 }
                 ShowMessage("修改材料颜色成功");
             }
@@ -104,23 +104,23 @@ namespace kanban
             try
             {
                 this.gridView1.PostEditor();
-                int num = -1;
-                string str = string.Empty;
+                int materialId = -1;
+                string supplierNo = string.Empty;
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
                 {
-                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                    materialId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn13)))
                 {
-                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn13).ToString().Replace("'", "''");
+                    supplierNo = this.gridView1.GetFocusedRowCellValue(this.gridColumn13).ToString().Replace("'", "''");
                 }
-                ExecuteUpdate("update gh_material_catalogue set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_stock_detail set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_sample_material set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_sample_material set gmc_t_colorNo_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
-                ExecuteUpdate("update gh_prodc_used set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_material_incomedetail set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_material_outcomedetail set gmc_t_colorNo = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_material_catalogue set gmc_t_colorNo = '" + supplierNo + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_stock_detail set gmc_t_colorNo = '" + supplierNo + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_colorNo = '" + supplierNo + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_colorNo_bottom = '" + supplierNo + "' where gmc_a_id_bottom = '" + materialId + "'");
+                ExecuteUpdate("update gh_prodc_used set gmc_t_colorNo = '" + supplierNo + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_material_incomedetail set gmc_t_colorNo = '" + supplierNo + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_material_outcomedetail set gmc_t_colorNo = '" + supplierNo + "' where gmc_a_id = '" + materialId + "'");
                 ShowMessage("修改供应商号成功");
             }
             catch (Exception exception)
@@ -135,21 +135,21 @@ namespace kanban
             try
             {
                 this.gridView1.PostEditor();
-                int num = -1;
-                string str = string.Empty;
+                int materialId = -1;
+                string materialMaker = string.Empty;
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
                 {
-                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                    materialId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn2)))
                 {
-                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn2).ToString().Replace("'", "''");
+                    materialMaker = this.gridView1.GetFocusedRowCellValue(this.gridColumn2).ToString().Replace("'", "''");
                 }
-                ExecuteUpdate("update gh_material_catalogue set gmc_t_name = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_stock_detail set gmc_t_name = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_sample_material set gmc_t_name = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_sample_material set gmc_t_name_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
-                ExecuteUpdate("update gh_prodc_used set gmc_t_name = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_material_catalogue set gmc_t_name = '" + materialMaker + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_stock_detail set gmc_t_name = '" + materialMaker + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_name = '" + materialMaker + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_name_bottom = '" + materialMaker + "' where gmc_a_id_bottom = '" + materialId + "'");
+                ExecuteUpdate("update gh_prodc_used set gmc_t_name = '" + materialMaker + "' where gmc_a_id = '" + materialId + "'");
                 ShowMessage("修改材料厂商成功");
             }
             catch (Exception exception)
@@ -164,23 +164,23 @@ namespace kanban
             try
             {
                 this.gridView1.PostEditor();
-                int num = -1;
-                string str = string.Empty;
+                int materialId = -1;
+                string materialSpec = string.Empty;
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
                 {
-                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                    materialId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn14)))
                 {
-                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn14).ToString().Replace("'", "''");
+                    materialSpec = this.gridView1.GetFocusedRowCellValue(this.gridColumn14).ToString().Replace("'", "''");
                 }
                 if (DialogResult.Yes == ShowYesNoDialogBox("使用该材料的样品单，采购单将同步修改材料规格，确定修改材料规格？"))
                 {
-                    ExecuteUpdate("update gh_material_catalogue set gmc_t_spec = '" + str + "' where gmc_a_id = '" + num + "'");
-                    ExecuteUpdate("update gh_stock_detail set gmc_t_spec = '" + str + "' where gmc_a_id = '" + num + "'");
-                    ExecuteUpdate("update gh_sample_material set gmc_t_spec = '" + str + "' where gmc_a_id = '" + num + "'");
-                    ExecuteUpdate("update gh_sample_material set gmc_t_spec_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
-                    ExecuteUpdate("update gh_prodc_used set gmc_t_spec = '" + str + "' where gmc_a_id = '" + num + "'");
+                    ExecuteUpdate("update gh_material_catalogue set gmc_t_spec = '" + materialSpec + "' where gmc_a_id = '" + materialId + "'");
+                    ExecuteUpdate("update gh_stock_detail set gmc_t_spec = '" + materialSpec + "' where gmc_a_id = '" + materialId + "'");
+                    ExecuteUpdate("update gh_sample_material set gmc_t_spec = '" + materialSpec + "' where gmc_a_id = '" + materialId + "'");
+                    ExecuteUpdate("update gh_sample_material set gmc_t_spec_bottom = '" + materialSpec + "' where gmc_a_id_bottom = '" + materialId + "'");
+                    ExecuteUpdate("update gh_prodc_used set gmc_t_spec = '" + materialSpec + "' where gmc_a_id = '" + materialId + "'");
                     ShowMessage("修改材料规格成功");
                 }
             }
@@ -196,21 +196,21 @@ namespace kanban
             try
             {
                 this.gridView1.PostEditor();
-                int num = -1;
-                string str = string.Empty;
+                int materialId = -1;
+                string materialComposition = string.Empty;
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
                 {
-                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                    materialId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.gridColumn15)))
                 {
-                    str = this.gridView1.GetFocusedRowCellValue(this.gridColumn15).ToString().Replace("'", "''");
+                    materialComposition = this.gridView1.GetFocusedRowCellValue(this.gridColumn15).ToString().Replace("'", "''");
                 }
-                ExecuteUpdate("update gh_material_catalogue set gmc_t_texture = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_stock_detail set gmc_t_texture = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_sample_material set gmc_t_texture = '" + str + "' where gmc_a_id = '" + num + "'");
-                ExecuteUpdate("update gh_sample_material set gmc_t_texture_bottom = '" + str + "' where gmc_a_id_bottom = '" + num + "'");
-                ExecuteUpdate("update gh_prodc_used set gmc_t_texture = '" + str + "' where gmc_a_id = '" + num + "'");
+                ExecuteUpdate("update gh_material_catalogue set gmc_t_texture = '" + materialComposition + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_stock_detail set gmc_t_texture = '" + materialComposition + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_texture = '" + materialComposition + "' where gmc_a_id = '" + materialId + "'");
+                ExecuteUpdate("update gh_sample_material set gmc_t_texture_bottom = '" + materialComposition + "' where gmc_a_id_bottom = '" + materialId + "'");
+                ExecuteUpdate("update gh_prodc_used set gmc_t_texture = '" + materialComposition + "' where gmc_a_id = '" + materialId + "'");
                 ShowMessage("修改材料成分成功");
             }
             catch (Exception exception)
@@ -225,12 +225,12 @@ namespace kanban
             try
             {
                 this.gridView1.PostEditor();
-                int num = -1;
+                int materialId = -1;
                 int tradeModeId = -1;
                 decimal inStockNum = 0m;
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id)))
                 {
-                    num = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
+                    materialId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgmc_a_id).ToString());
                 }
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgtm_a_id)))
                 {
@@ -242,37 +242,37 @@ namespace kanban
                 }
                 decimal incomeNum = 0m;
                 decimal outcomeNum = 0m;
-                DataSet dataSetFromDB = GetDataSetFromDB("select sum(gmid_d_num) as gmid_d_num from gh_material_incomedetail where gmc_a_id = " + num.ToString() + " and gtm_a_id = " + tradeModeId.ToString(), "IncomeNum");
-                DataSet set2 = GetDataSetFromDB("select sum(gmod_d_num) as gmod_d_num from gh_material_outcomedetail where gmc_a_id = " + num.ToString() + " and gtm_a_id = " + tradeModeId.ToString(), "OutcomeNum");
+                DataSet dataSetFromDB = GetDataSetFromDB("select sum(gmid_d_num) as gmid_d_num from gh_material_incomedetail where gmc_a_id = " + materialId.ToString() + " and gtm_a_id = " + tradeModeId.ToString(), "IncomeNum");
+                DataSet outcomeNumSet = GetDataSetFromDB("select sum(gmod_d_num) as gmod_d_num from gh_material_outcomedetail where gmc_a_id = " + materialId.ToString() + " and gtm_a_id = " + tradeModeId.ToString(), "OutcomeNum");
                 if ((dataSetFromDB.Tables["IncomeNum"].Rows.Count > 0) && !IsObjectNullOrEmpty(dataSetFromDB.Tables["IncomeNum"].Rows[0]["gmid_d_num"]))
                 {
                     incomeNum = decimal.Parse(dataSetFromDB.Tables["IncomeNum"].Rows[0]["gmid_d_num"].ToString());
                 }
-                if ((set2.Tables["OutcomeNum"].Rows.Count > 0) && !IsObjectNullOrEmpty(set2.Tables["OutcomeNum"].Rows[0]["gmod_d_num"]))
+                if ((outcomeNumSet.Tables["OutcomeNum"].Rows.Count > 0) && !IsObjectNullOrEmpty(outcomeNumSet.Tables["OutcomeNum"].Rows[0]["gmod_d_num"]))
                 {
-                    outcomeNum = decimal.Parse(set2.Tables["OutcomeNum"].Rows[0]["gmod_d_num"].ToString());
+                    outcomeNum = decimal.Parse(outcomeNumSet.Tables["OutcomeNum"].Rows[0]["gmod_d_num"].ToString());
                 }
                 decimal shortfallNum = inStockNum - (incomeNum - outcomeNum);
                 if (shortfallNum > 0m)
                 {
                     int stockInputId = -1;
                     int materialIncomeId = -1;
-                    DataSet set3 = GetDataSetFromDB("select top 1 gsi_a_id from gh_stock_input", "gh_stock_input");
-                    DataSet set4 = GetDataSetFromDB("select top 1 gmi_a_id from gh_material_income", "gh_material_income");
-                    if ((set3.Tables["gh_stock_input"].Rows.Count > 0) && !IsObjectNullOrEmpty(set3.Tables["gh_stock_input"].Rows[0]["gsi_a_id"]))
+                    DataSet stockInputSet = GetDataSetFromDB("select top 1 gsi_a_id from gh_stock_input", "gh_stock_input");
+                    DataSet materialIncomeSet = GetDataSetFromDB("select top 1 gmi_a_id from gh_material_income", "gh_material_income");
+                    if ((stockInputSet.Tables["gh_stock_input"].Rows.Count > 0) && !IsObjectNullOrEmpty(stockInputSet.Tables["gh_stock_input"].Rows[0]["gsi_a_id"]))
                     {
-                        stockInputId = int.Parse(set3.Tables["gh_stock_input"].Rows[0]["gsi_a_id"].ToString());
+                        stockInputId = int.Parse(stockInputSet.Tables["gh_stock_input"].Rows[0]["gsi_a_id"].ToString());
                     }
-                    if ((set4.Tables["gh_material_income"].Rows.Count > 0) && !IsObjectNullOrEmpty(set4.Tables["gh_material_income"].Rows[0]["gmi_a_id"]))
+                    if ((materialIncomeSet.Tables["gh_material_income"].Rows.Count > 0) && !IsObjectNullOrEmpty(materialIncomeSet.Tables["gh_material_income"].Rows[0]["gmi_a_id"]))
                     {
-                        materialIncomeId = int.Parse(set4.Tables["gh_material_income"].Rows[0]["gmi_a_id"].ToString());
+                        materialIncomeId = int.Parse(materialIncomeSet.Tables["gh_material_income"].Rows[0]["gmi_a_id"].ToString());
                     }
-                    ExecuteUpdate("insert into gh_stock_detail(gsi_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit,gtm_a_id,gci_a_id,gsd_d_price,gsd_d_sum,gsd_da_todate,gsd_d_outcome,gsd_n_useinstock,gsd_d_num,gsd_t_lotnumber) select " + stockInputId.ToString() + ",gmc_a_id,gmc_t_name,(select top 1 gmt_t_name from gh_material_type where gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type),gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit," + tradeModeId.ToString() + ",1,0,0,'2008-10-02','2008-10-02',0," + shortfallNum.ToString() + ",'9999' from gh_material_catalogue where gmc_a_id = '" + num.ToString() + "'");
+                    ExecuteUpdate("insert into gh_stock_detail(gsi_a_id,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit,gtm_a_id,gci_a_id,gsd_d_price,gsd_d_sum,gsd_da_todate,gsd_d_outcome,gsd_n_useinstock,gsd_d_num,gsd_t_lotnumber) select " + stockInputId.ToString() + ",gmc_a_id,gmc_t_name,(select top 1 gmt_t_name from gh_material_type where gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type),gmc_t_texture,gmc_t_spec,gmc_t_colorno,gmc_t_color,gmc_t_unit," + tradeModeId.ToString() + ",1,0,0,'2008-10-02','2008-10-02',0," + shortfallNum.ToString() + ",'9999' from gh_material_catalogue where gmc_a_id = '" + materialId.ToString() + "'");
                     int stockDetailId = -1;
-                    DataSet set5 = GetDataSetFromDB("select top 1 gsd_a_id from gh_stock_detail where gmc_a_id = '" + num.ToString() + "' and gtm_a_id = '" + tradeModeId.ToString() + "' order by gsd_a_id desc", "NewId");
-                    if ((set5.Tables["NewId"].Rows.Count > 0) && !IsObjectNullOrEmpty(set5.Tables["NewId"].Rows[0]["gsd_a_id"]))
+                    DataSet newStockDetailSet = GetDataSetFromDB("select top 1 gsd_a_id from gh_stock_detail where gmc_a_id = '" + materialId.ToString() + "' and gtm_a_id = '" + tradeModeId.ToString() + "' order by gsd_a_id desc", "NewId");
+                    if ((newStockDetailSet.Tables["NewId"].Rows.Count > 0) && !IsObjectNullOrEmpty(newStockDetailSet.Tables["NewId"].Rows[0]["gsd_a_id"]))
                     {
-                        stockDetailId = int.Parse(set5.Tables["NewId"].Rows[0]["gsd_a_id"].ToString());
+                        stockDetailId = int.Parse(newStockDetailSet.Tables["NewId"].Rows[0]["gsd_a_id"].ToString());
                     }
                     ExecuteUpdate("insert into gh_material_incomedetail(gmi_a_id,gpc_a_id,gpc_t_name,gsi_a_id,gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotNumber,gmid_d_num,gci_a_id,gmid_d_price,gsd_d_num,gmid_d_paynum,gmid_t_storePosition,gmid_da_todate) select " + materialIncomeId.ToString() + " as gmi_a_id,1 as gpc_a_id,'初始库存' as gpc_t_name,gsi_a_id,'初始库存' as gsi_t_code,gmc_a_id,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,'9999' as gmid_t_lotNumber," + shortfallNum.ToString() + " as gmid_d_num,gci_a_id,gsd_d_price as gmid_d_price,gsd_d_num," + shortfallNum.ToString() + " as gmid_d_paynum,'" + this.textEdit_position_name.Text.Replace("'", "''") + "' as gmid_t_storePosition,'2008-10-2' from gh_stock_detail where gsd_a_id = '" + stockDetailId.ToString() + "'");
                 }
