@@ -21,7 +21,7 @@ namespace kanban
 
         private void goi_t_code_comboBoxEdit_SelectedIndexChanged(object sender, EventArgs e)
         {
-            decimal num = new decimal(0);
+            decimal needReceiveMoney = new decimal(0);
 
             DataSet dataSetFromDB = this.GetDataSetFromDB(@"select gh_product_outcomedetail.gpod_t_invoiceNumber,sum(gpod_d_outcomeMeter * god_d_price - isnull(gpod_n_reduceMoney,0) - isnull(gpod_n_cashMoney,0)) as NeedReceiveMoney 
                 from gh_product_outcomedetail
@@ -34,10 +34,10 @@ namespace kanban
 
             if ((dataSetFromDB.Tables["OrderNeedReceiveMoney"].Rows.Count > 0) && !base.IsObjectNullOrEmpty(dataSetFromDB.Tables["OrderNeedReceiveMoney"].Rows[0]["NeedReceiveMoney"]))
             {
-                num = decimal.Parse(dataSetFromDB.Tables["OrderNeedReceiveMoney"].Rows[0]["NeedReceiveMoney"].ToString());
+                needReceiveMoney = decimal.Parse(dataSetFromDB.Tables["OrderNeedReceiveMoney"].Rows[0]["NeedReceiveMoney"].ToString());
             }
 
-            this.gcd_n_money_textEdit.EditValue = decimal.Round(num, 2);
+            this.gcd_n_money_textEdit.EditValue = decimal.Round(needReceiveMoney, 2);
         }
 
         private void simpleButton_cashDistribution_Click(object sender, EventArgs e)
@@ -48,13 +48,13 @@ namespace kanban
             }
             else
             {
-                int num = -1;
+                int cashReceiptId = -1;
                 decimal distributedMoney = new decimal(0);
                 decimal undistributedMoney = new decimal(0);
-                DateTime time = new DateTime(1901, 1, 1);
+                DateTime receiptDate = new DateTime(1901, 1, 1);
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id)))
                 {
-                    num = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id).ToString());
+                    cashReceiptId = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgcd_n_money1)))
                 {
@@ -66,7 +66,7 @@ namespace kanban
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgcr_d_receipt)))
                 {
-                    time = (DateTime)this.gridView5.GetFocusedRowCellValue(this.colgcr_d_receipt);
+                    receiptDate = (DateTime)this.gridView5.GetFocusedRowCellValue(this.colgcr_d_receipt);
                 }
                 int orderId = -1;
                 string empty = string.Empty;
@@ -125,16 +125,16 @@ namespace kanban
                     }
                     else
                     {
-                        base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_cash_distribution(gcr_a_id,gcd_d_distribution,goi_a_id,goi_t_code,gcd_n_money,gcd_t_remark,gcd_t_updatePeople,gcd_d_update) values('", num, "',convert(varchar(100),getDate(),23),'", orderId, "','", EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text), "','", this.gcd_n_money_textEdit.Text, "','", EscapeSqlText(this.gcd_t_remark_textEdit.Text), "','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
+                        base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_cash_distribution(gcr_a_id,gcd_d_distribution,goi_a_id,goi_t_code,gcd_n_money,gcd_t_remark,gcd_t_updatePeople,gcd_d_update) values('", cashReceiptId, "',convert(varchar(100),getDate(),23),'", orderId, "','", EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text), "','", this.gcd_n_money_textEdit.Text, "','", EscapeSqlText(this.gcd_t_remark_textEdit.Text), "','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
                         int cashDistributionId = -1;
-                        DataSet dataSetFromDB2 = this.GetDataSetFromDB("select top 1 gcd_a_id from gh_cash_distribution where gcr_a_id = " + num + " and goi_t_code = '" + EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text) + "' and gcd_t_updatePeople = '" + EscapeSqlText(GlobalManager.UserName) + "' order by gcd_a_id desc", "CashDistribution");
+                        DataSet dataSetFromDB2 = this.GetDataSetFromDB("select top 1 gcd_a_id from gh_cash_distribution where gcr_a_id = " + cashReceiptId + " and goi_t_code = '" + EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text) + "' and gcd_t_updatePeople = '" + EscapeSqlText(GlobalManager.UserName) + "' order by gcd_a_id desc", "CashDistribution");
                         if ((dataSetFromDB2.Tables["CashDistribution"].Rows.Count > 0) && !base.IsObjectNullOrEmpty(dataSetFromDB2.Tables["CashDistribution"].Rows[0]["gcd_a_id"]))
                         {
                             cashDistributionId = int.Parse(dataSetFromDB2.Tables["CashDistribution"].Rows[0]["gcd_a_id"].ToString());
                         }
-                        DataSet set3 = this.GetDataSetFromDB("select gpod_a_id,gpod_d_outcomeMeter,gpod_n_reduceMoney,gpod_n_cashMoney,god_d_price from gh_product_outcomedetail left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_product_outcomedetail.goi_a_id and gh_order_detail.gpl_a_id = gh_product_outcomedetail.gpl_a_id where gh_product_outcomedetail.gpod_t_invoiceNumber = '" + EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text) + "'", "ProductOutcome");
+                        DataSet productOutcomeSet = this.GetDataSetFromDB("select gpod_a_id,gpod_d_outcomeMeter,gpod_n_reduceMoney,gpod_n_cashMoney,god_d_price from gh_product_outcomedetail left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_product_outcomedetail.goi_a_id and gh_order_detail.gpl_a_id = gh_product_outcomedetail.gpl_a_id where gh_product_outcomedetail.gpod_t_invoiceNumber = '" + EscapeSqlText(this.gpod_t_invoiceNumber_comboBoxEdit.Text) + "'", "ProductOutcome");
                         decimal remainingMoney = decimal.Parse(this.gcd_n_money_textEdit.Text);
-                        foreach (DataRow row in set3.Tables["ProductOutcome"].Rows)
+                        foreach (DataRow row in productOutcomeSet.Tables["ProductOutcome"].Rows)
                         {
                             int outcomeDetailId = -1;
                             decimal outcomeMeter = new decimal(0);
@@ -170,8 +170,8 @@ namespace kanban
                                 }
                                 if (allocatedMoney > new decimal(0))
                                 {
-                                    base.ExecuteUpdate(string.Concat(new object[] { "update gh_product_outcomedetail set gcr_a_id  = ", num, ",gcd_a_id = ", cashDistributionId, ",gpod_n_cashMoney = '", (cashMoney + allocatedMoney), "',gpod_t_cashPeople = '", EscapeSqlText(GlobalManager.UserName), "',gpod_d_cashTime = '", time.ToString("yyyy-MM-dd"), "' where gpod_a_id = ", outcomeDetailId }));
-                                    base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_outcomedetail_cash(gpod_a_id,gcr_a_id,gcd_a_id,goc_d_distribution,goc_n_money,goc_t_remark,goc_t_updatePeople,goc_d_update) values(", outcomeDetailId, ",", num, ",", cashDistributionId, ",getDate(),'", allocatedMoney, "','','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
+                                    base.ExecuteUpdate(string.Concat(new object[] { "update gh_product_outcomedetail set gcr_a_id  = ", cashReceiptId, ",gcd_a_id = ", cashDistributionId, ",gpod_n_cashMoney = '", (cashMoney + allocatedMoney), "',gpod_t_cashPeople = '", EscapeSqlText(GlobalManager.UserName), "',gpod_d_cashTime = '", receiptDate.ToString("yyyy-MM-dd"), "' where gpod_a_id = ", outcomeDetailId }));
+                                    base.ExecuteUpdate(string.Concat(new object[] { "insert into gh_outcomedetail_cash(gpod_a_id,gcr_a_id,gcd_a_id,goc_d_distribution,goc_n_money,goc_t_remark,goc_t_updatePeople,goc_d_update) values(", outcomeDetailId, ",", cashReceiptId, ",", cashDistributionId, ",getDate(),'", allocatedMoney, "','','", EscapeSqlText(GlobalManager.UserName), "',getDate())" }));
                                 }
                                 remainingMoney -= allocatedMoney;
                                 if (remainingMoney <= new decimal(0))
@@ -180,7 +180,7 @@ namespace kanban
                                 }
                             }
                         }
-                        base.ExecuteUpdate("update gh_cash_receipt set goi_t_principal = '" + EscapeSqlText(empty) + "' where gcr_a_id = " + num);
+                        base.ExecuteUpdate("update gh_cash_receipt set goi_t_principal = '" + EscapeSqlText(empty) + "' where gcr_a_id = " + cashReceiptId);
                         this.gridView5.SetFocusedRowCellValue(this.colgoi_t_principal2, empty);
                         this.gridView5.SetFocusedRowCellValue(this.colgcd_n_money1, distributedMoney + decimal.Parse(this.gcd_n_money_textEdit.Text));
                         this.gridView5.SetFocusedRowCellValue(this.colUnDistributionMoney, undistributedMoney - decimal.Parse(this.gcd_n_money_textEdit.Text));
@@ -207,22 +207,22 @@ namespace kanban
         {
             if (((e != null) && (e.KeyValue == 46)) && ((this.gridView7.FocusedRowHandle > -1) && (System.Windows.Forms.DialogResult.Yes == base.ShowYesNoDialogBox("确定要删除选中的出货明细回款记录？"))))
             {
-                int num = -1;
-                string str = string.Empty;
-                DateTime time = new DateTime(1901, 1, 1);
+                int outcomeCashId = -1;
+                string updatePeople = string.Empty;
+                DateTime updateTime = new DateTime(1901, 1, 1);
                 int outcomeDetailId = -1;
                 decimal cashRecordMoney = new decimal(0);
                 if (!base.IsObjectNullOrEmpty(this.gridView7.GetFocusedRowCellValue(this.colgoc_a_id)))
                 {
-                    num = int.Parse(this.gridView7.GetFocusedRowCellValue(this.colgoc_a_id).ToString());
+                    outcomeCashId = int.Parse(this.gridView7.GetFocusedRowCellValue(this.colgoc_a_id).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView7.GetFocusedRowCellValue(this.colgoc_t_updatePeople)))
                 {
-                    str = this.gridView7.GetFocusedRowCellValue(this.colgoc_t_updatePeople).ToString();
+                    updatePeople = this.gridView7.GetFocusedRowCellValue(this.colgoc_t_updatePeople).ToString();
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView7.GetFocusedRowCellValue(this.colgoc_d_update)))
                 {
-                    time = (DateTime)this.gridView7.GetFocusedRowCellValue(this.colgoc_d_update);
+                    updateTime = (DateTime)this.gridView7.GetFocusedRowCellValue(this.colgoc_d_update);
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView7.GetFocusedRowCellValue(this.colgpod_a_id1)))
                 {
@@ -236,7 +236,7 @@ namespace kanban
                 {
                     base.ShowWarninggMessage("只能由财务删除");
                 }
-                else if (GlobalManager.GetServerTime().AddDays(-9000.0) > time)
+                else if (GlobalManager.GetServerTime().AddDays(-9000.0) > updateTime)
                 {
                     base.ShowWarninggMessage("只能删除900天内的出货明细回款记录");
                 }
@@ -248,7 +248,7 @@ namespace kanban
                     {
                         detailCashMoney = decimal.Parse(dataSetFromDB.Tables["OutcomeDetail"].Rows[0]["gpod_n_cashMoney"].ToString());
                     }
-                    base.ExecuteUpdate("delete from gh_outcomedetail_cash where goc_a_id = " + num);
+                    base.ExecuteUpdate("delete from gh_outcomedetail_cash where goc_a_id = " + outcomeCashId);
                     base.ExecuteUpdate("update gh_product_outcomedetail set gpod_n_cashMoney = '" + (detailCashMoney - cashRecordMoney) + "' where gpod_a_id = " + outcomeDetailId);
                     int focusedRowHandle = this.gridView1.FocusedRowHandle;
                     base.FreshListPageData();
@@ -263,12 +263,12 @@ namespace kanban
         {
             if (this.gridView5.FocusedRowHandle > -1)
             {
-                int num = -1;
+                int cashReceiptId = -1;
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id)))
                 {
-                    num = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id).ToString());
+                    cashReceiptId = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id).ToString());
                 }
-                this.gh_outcomedetail_cashTableAdapter.FillBy(this.ds_AccountReceivable.gh_outcomedetail_cash, new int?(num));
+                this.gh_outcomedetail_cashTableAdapter.FillBy(this.ds_AccountReceivable.gh_outcomedetail_cash, new int?(cashReceiptId));
             }
         }
 
@@ -276,19 +276,19 @@ namespace kanban
         {
             if (this.gridView5.FocusedRowHandle > -1)
             {
-                int num = -1;
-                string str = string.Empty;
+                int cashReceiptId = -1;
+                string principal = string.Empty;
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id)))
                 {
-                    num = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id).ToString());
+                    cashReceiptId = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgcr_a_id).ToString());
                 }
                 if (!base.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgoi_t_principal2)))
                 {
-                    str = this.gridView5.GetFocusedRowCellValue(this.colgoi_t_principal2).ToString();
+                    principal = this.gridView5.GetFocusedRowCellValue(this.colgoi_t_principal2).ToString();
                 }
                 if ((e.Column == this.colgoi_t_principal2) && (System.Windows.Forms.DialogResult.Yes == base.ShowYesNoDialogBox("确定修改担当？")))
                 {
-                    base.ExecuteUpdate("update gh_cash_receipt set goi_t_principal = '" + EscapeSqlText(str) + "' where gcr_a_id = " + num);
+                    base.ExecuteUpdate("update gh_cash_receipt set goi_t_principal = '" + EscapeSqlText(principal) + "' where gcr_a_id = " + cashReceiptId);
                 }
             }
         }
@@ -332,8 +332,8 @@ namespace kanban
             this.goi_t_principal_comboBoxEdit.Text = string.Empty;
             if (!base.IsObjectNullOrEmpty(this.gcl_a_id_lookUpEdit.EditValue))
             {
-                int num = int.Parse(this.gcl_a_id_lookUpEdit.EditValue.ToString());
-                DataSet dataSetFromDB = this.GetDataSetFromDB("select top 1 gcl_a_id,goi_t_principal from gh_cash_receipt where gcl_a_id = " + num + " and goi_t_principal is not null order by gcr_a_id desc", "CashReceipt");
+                int customerId = int.Parse(this.gcl_a_id_lookUpEdit.EditValue.ToString());
+                DataSet dataSetFromDB = this.GetDataSetFromDB("select top 1 gcl_a_id,goi_t_principal from gh_cash_receipt where gcl_a_id = " + customerId + " and goi_t_principal is not null order by gcr_a_id desc", "CashReceipt");
                 if (dataSetFromDB.Tables["CashReceipt"].Rows.Count > 0)
                 {
                     this.goi_t_principal_comboBoxEdit.EditValue = dataSetFromDB.Tables["CashReceipt"].Rows[0]["goi_t_principal"];
