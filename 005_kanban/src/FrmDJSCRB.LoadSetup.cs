@@ -85,60 +85,60 @@ namespace kanban
                 // Loads production records that are still unprocessed (state null) for one
                 // workshop, from a fixed start date up to yesterday. PeopleGroup is taken from the
                 // newest employee row whose name matches the producer.
-                DataSet set3 = GlobalManager.GetDataSetFromDB("select gbp_a_id,gbp_d_date,gbp_d_update,gbp_t_class,gbp_t_group,gbp_t_producePeople,gul_t_name,(select top 1 gei_t_temp1 from gh_emp_info where gh_emp_info.gei_t_name = gh_barcode_produce.gbp_t_producePeople order by gei_a_id desc) as PeopleGroup from gh_barcode_produce left outer join gh_unit_list on gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id where gul_t_workshop = '丹东车间' and gbp_d_date >= '2022-5-25' and gbp_d_date <= '" + DateTime.Now.AddDays(-1.0).ToString("yyyy-M-dd") + "' and gbp_i_updateClasss_state is null");
-                foreach (DataRow row3 in set3.Tables[0].Rows)
+                DataSet unprocessedProduceSet = GlobalManager.GetDataSetFromDB("select gbp_a_id,gbp_d_date,gbp_d_update,gbp_t_class,gbp_t_group,gbp_t_producePeople,gul_t_name,(select top 1 gei_t_temp1 from gh_emp_info where gh_emp_info.gei_t_name = gh_barcode_produce.gbp_t_producePeople order by gei_a_id desc) as PeopleGroup from gh_barcode_produce left outer join gh_unit_list on gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id where gul_t_workshop = '丹东车间' and gbp_d_date >= '2022-5-25' and gbp_d_date <= '" + DateTime.Now.AddDays(-1.0).ToString("yyyy-M-dd") + "' and gbp_i_updateClasss_state is null");
+                foreach (DataRow row3 in unprocessedProduceSet.Tables[0].Rows)
                 {
                     // The three copies of the update time are replaced in every branch below. They
                     // end up as the shift date and the start and end of that shift's window.
-                    int num = GlobalManager.PInt(row3["gbp_a_id"]);
+                    int produceId = GlobalManager.PInt(row3["gbp_a_id"]);
                     GlobalManager.PDateTime(row3["gbp_d_date"]);
-                    DateTime time = GlobalManager.PDateTime(row3["gbp_d_update"]);
-                    DateTime time2 = GlobalManager.PDateTime(row3["gbp_d_update"]);
-                    DateTime time3 = GlobalManager.PDateTime(row3["gbp_d_update"]);
-                    DateTime time4 = GlobalManager.PDateTime(row3["gbp_d_date"]);
-                    string str = GlobalManager.PStr(row3["gul_t_name"]);
+                    DateTime updateTime = GlobalManager.PDateTime(row3["gbp_d_update"]);
+                    DateTime shiftStart = GlobalManager.PDateTime(row3["gbp_d_update"]);
+                    DateTime shiftEnd = GlobalManager.PDateTime(row3["gbp_d_update"]);
+                    DateTime shiftDate = GlobalManager.PDateTime(row3["gbp_d_date"]);
+                    string unitName = GlobalManager.PStr(row3["gul_t_name"]);
                     string shiftClass = GlobalManager.PStr(row3["gbp_t_class"]);
                     // Shifts change at 07:35 and 19:35. An update at 03:00 on day D falls before
                     // 07:35, so it belongs to the night shift of D-1, with window D-1 19:35 to D
                     // 07:35. An update at 10:00 gives day D, 07:35 to 19:35, early shift. An
                     // update at 21:00 gives day D, D 19:35 to D+1 07:35, night shift.
-                    if (time < GlobalManager.PDateTime(time.ToString("yyyy-MM-dd 07:35:00")))
+                    if (updateTime < GlobalManager.PDateTime(updateTime.ToString("yyyy-MM-dd 07:35:00")))
                     {
-                        time4 = GlobalManager.PDateTime(time.AddDays(-1.0).ToString("yyyy-MM-dd"));
-                        time2 = GlobalManager.PDateTime(time.AddDays(-1.0).ToString("yyyy-MM-dd 19:35:00"));
-                        time3 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd 07:35:00"));
+                        shiftDate = GlobalManager.PDateTime(updateTime.AddDays(-1.0).ToString("yyyy-MM-dd"));
+                        shiftStart = GlobalManager.PDateTime(updateTime.AddDays(-1.0).ToString("yyyy-MM-dd 19:35:00"));
+                        shiftEnd = GlobalManager.PDateTime(updateTime.AddDays(0.0).ToString("yyyy-MM-dd 07:35:00"));
                         shiftClass = "晚班";
                     }
-                    else if (time < GlobalManager.PDateTime(time.ToString("yyyy-MM-dd 19:35:00")))
+                    else if (updateTime < GlobalManager.PDateTime(updateTime.ToString("yyyy-MM-dd 19:35:00")))
                     {
-                        time4 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd"));
-                        time2 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd 07:35:00"));
-                        time3 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd 19:35:00"));
+                        shiftDate = GlobalManager.PDateTime(updateTime.AddDays(0.0).ToString("yyyy-MM-dd"));
+                        shiftStart = GlobalManager.PDateTime(updateTime.AddDays(0.0).ToString("yyyy-MM-dd 07:35:00"));
+                        shiftEnd = GlobalManager.PDateTime(updateTime.AddDays(0.0).ToString("yyyy-MM-dd 19:35:00"));
                         shiftClass = "早班";
                     }
                     else
                     {
-                        time4 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd"));
-                        time2 = GlobalManager.PDateTime(time.AddDays(0.0).ToString("yyyy-MM-dd 19:35:00"));
-                        time3 = GlobalManager.PDateTime(time.AddDays(1.0).ToString("yyyy-MM-dd 07:35:00"));
+                        shiftDate = GlobalManager.PDateTime(updateTime.AddDays(0.0).ToString("yyyy-MM-dd"));
+                        shiftStart = GlobalManager.PDateTime(updateTime.AddDays(0.0).ToString("yyyy-MM-dd 19:35:00"));
+                        shiftEnd = GlobalManager.PDateTime(updateTime.AddDays(1.0).ToString("yyyy-MM-dd 07:35:00"));
                         shiftClass = "晚班";
                     }
                     // Records whose unit name contains this text always get team A, with no vote.
-                    if (str.Contains("多头"))
+                    if (unitName.Contains("多头"))
                     {
                         // Setting the state to 1 marks the record as processed, so later loads no
                         // longer select it.
-                        GlobalManager.ExecuteUpdate("update gh_barcode_produce set gbp_i_updateClasss_state = 1,gbp_d_date = '" + time4.ToString("yyyy-MM-dd") + "',gbp_t_group = 'A班',gbp_t_class = '" + shiftClass + "' where gbp_a_id = " + num.ToString());
+                        GlobalManager.ExecuteUpdate("update gh_barcode_produce set gbp_i_updateClasss_state = 1,gbp_d_date = '" + shiftDate.ToString("yyyy-MM-dd") + "',gbp_t_group = 'A班',gbp_t_class = '" + shiftClass + "' where gbp_a_id = " + produceId.ToString());
                     }
                     else
                     {
                         // The team defaults to A. The result is decided by rows from the same
                         // shift window whose unit name contains the given text.
                         string teamName = "A班";
-                        bool flag = false;
-                        ArrayList list = new ArrayList();
-                        ArrayList list2 = new ArrayList();
-                        foreach (DataRow row4 in set3.Tables[0].Select("gbp_d_update >= '" + time2.ToString("yyyy-MM-dd HH:mm:ss") + "' and gbp_d_update < '" + time3.ToString("yyyy-MM-dd HH:mm:ss") + "' and gul_t_name like '%大机%' "))
+                        bool fixedProducerFound = false;
+                        ArrayList teamAProducers = new ArrayList();
+                        ArrayList teamBProducers = new ArrayList();
+                        foreach (DataRow row4 in unprocessedProduceSet.Tables[0].Select("gbp_d_update >= '" + shiftStart.ToString("yyyy-MM-dd HH:mm:ss") + "' and gbp_d_update < '" + shiftEnd.ToString("yyyy-MM-dd HH:mm:ss") + "' and gul_t_name like '%大机%' "))
                         {
                             string input = GlobalManager.PStr(row4["gbp_t_producePeople"]);
                             string peopleGroup = GlobalManager.PStr(row4["PeopleGroup"]);
@@ -147,13 +147,13 @@ namespace kanban
                             if ("陈明".Equals(input))
                             {
                                 teamName = "A班";
-                                flag = true;
+                                fixedProducerFound = true;
                                 break;
                             }
                             if ("刘芳".Equals(input))
                             {
                                 teamName = "B班";
-                                flag = true;
+                                fixedProducerFound = true;
                                 break;
                             }
                             // Otherwise each distinct producer is counted once, under A or B
@@ -161,23 +161,23 @@ namespace kanban
                             // neither letter is not counted.
                             if (peopleGroup.Contains("A"))
                             {
-                                if (!list.Contains(input))
+                                if (!teamAProducers.Contains(input))
                                 {
-                                    list.Add(input);
+                                    teamAProducers.Add(input);
                                 }
                             }
-                            else if (peopleGroup.Contains("B") && !list2.Contains(input))
+                            else if (peopleGroup.Contains("B") && !teamBProducers.Contains(input))
                             {
-                                list2.Add(input);
+                                teamBProducers.Add(input);
                             }
                         }
                         // B wins only with strictly more distinct producers, so a tie goes to A.
                         // Only records loaded as unprocessed take part in the vote.
-                        if (!flag && (list.Count < list2.Count))
+                        if (!fixedProducerFound && (teamAProducers.Count < teamBProducers.Count))
                         {
                             teamName = "B班";
                         }
-                        GlobalManager.ExecuteUpdate("update gh_barcode_produce set gbp_i_updateClasss_state = 1,gbp_d_date = '" + time4.ToString("yyyy-MM-dd") + "',gbp_t_group = '" + teamName + "',gbp_t_class = '" + shiftClass + "' where gbp_a_id = " + num.ToString());
+                        GlobalManager.ExecuteUpdate("update gh_barcode_produce set gbp_i_updateClasss_state = 1,gbp_d_date = '" + shiftDate.ToString("yyyy-MM-dd") + "',gbp_t_group = '" + teamName + "',gbp_t_class = '" + shiftClass + "' where gbp_a_id = " + produceId.ToString());
                     }
                 }
             }
