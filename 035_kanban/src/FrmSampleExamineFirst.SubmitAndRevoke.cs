@@ -103,21 +103,21 @@ namespace kanban
         {
             // Pending means rows owned by this user with no submit date. The barcode currently in
             // the entry box is left out so that a record still being entered is not submitted.
-            bool flag = true;
-            DataSet set = this.GetDataSetFromDB(("select gbb_a_id from gh_business_barcode where gbb_t_firstExaminePeople = '" + EscapeSql(GlobalManager.UserName) + "' and gbb_d_firstExamine is null and gbb_t_barcode <> '" + EscapeSql(this.barCode_textEdit.Text)) + "'", "ToFinishExamine");
-            if (set.Tables["ToFinishExamine"].Rows.Count == 0)
+            bool isFinishOk = true;
+            DataSet toFinishExamineSet = this.GetDataSetFromDB(("select gbb_a_id from gh_business_barcode where gbb_t_firstExaminePeople = '" + EscapeSql(GlobalManager.UserName) + "' and gbb_d_firstExamine is null and gbb_t_barcode <> '" + EscapeSql(this.barCode_textEdit.Text)) + "'", "ToFinishExamine");
+            if (toFinishExamineSet.Tables["ToFinishExamine"].Rows.Count == 0)
             {
                 this.ShowWarninggMessage("没有尚未结束的初检记录");
                 return false;
             }
             // FinishExamine does not recount, so it may update a different number of rows if the
             // data changed after this count.
-            this.nToFinishExamineCount = set.Tables["ToFinishExamine"].Rows.Count;
+            this.nToFinishExamineCount = toFinishExamineSet.Tables["ToFinishExamine"].Rows.Count;
             if (DialogResult.Yes != this.ShowYesNoDialogBox("确定要结束" + this.nToFinishExamineCount.ToString() + "条初检记录？"))
             {
                 return false;
             }
-            return flag;
+            return isFinishOk;
         }
 
         private void FinishExamine()
@@ -185,19 +185,19 @@ namespace kanban
                 }
                 if (DialogResult.Yes == this.ShowYesNoDialogBox("确定要删除选中的初检记录？"))
                 {
-                    // If the id cell is empty, num stays -1 and both updates run with gbb_a_id =
+                    // If the id cell is empty, businessBarcodeId stays -1 and both updates run with gbb_a_id =
                     // -1.
-                    int num = -1;
+                    int businessBarcodeId = -1;
                     if (!base.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgbb_a_id)))
                     {
-                        num = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgbb_a_id).ToString());
+                        businessBarcodeId = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgbb_a_id).ToString());
                     }
                     // Deleting clears the inspector, the submit date and the fifteen width
                     // readings, which returns the barcode to an uninspected state.
-                    this.ExecuteUpdate("update gh_business_barcode set gbb_t_firstExaminePeople = null,gbb_d_firstExamine = null,gbb_n_firstWidth_1_1 = null,gbb_n_firstWidth_1_2 = null,gbb_n_firstWidth_1_3 = null,gbb_n_firstWidth_1_4 = null,gbb_n_firstWidth_1_5 = null,gbb_n_firstWidth_2_1 = null,gbb_n_firstWidth_2_2 = null,gbb_n_firstWidth_2_3 = null,gbb_n_firstWidth_2_4 = null,gbb_n_firstWidth_2_5 = null,gbb_n_firstWidth_3_1 = null,gbb_n_firstWidth_3_2 = null,gbb_n_firstWidth_3_3 = null,gbb_n_firstWidth_3_4 = null,gbb_n_firstWidth_3_5 = null where gbb_a_id = " + num.ToString());
+                    this.ExecuteUpdate("update gh_business_barcode set gbb_t_firstExaminePeople = null,gbb_d_firstExamine = null,gbb_n_firstWidth_1_1 = null,gbb_n_firstWidth_1_2 = null,gbb_n_firstWidth_1_3 = null,gbb_n_firstWidth_1_4 = null,gbb_n_firstWidth_1_5 = null,gbb_n_firstWidth_2_1 = null,gbb_n_firstWidth_2_2 = null,gbb_n_firstWidth_2_3 = null,gbb_n_firstWidth_2_4 = null,gbb_n_firstWidth_2_5 = null,gbb_n_firstWidth_3_1 = null,gbb_n_firstWidth_3_2 = null,gbb_n_firstWidth_3_3 = null,gbb_n_firstWidth_3_4 = null,gbb_n_firstWidth_3_5 = null where gbb_a_id = " + businessBarcodeId.ToString());
                     // The bad-point counts are kept in gh_business_barcode_produce under the same
                     // gbb_a_id, so they must be cleared separately.
-                    this.ExecuteUpdate("update gh_business_barcode_produce set gbbp_n_badpoint_first_01 = null,gbbp_n_badpoint_first_02 = null,gbbp_n_badpoint_first_03 = null,gbbp_n_badpoint_first_04 = null,gbbp_n_badpoint_first_05 = null,gbbp_n_badpoint_first_06 = null,gbbp_n_badpoint_first_07 = null,gbbp_n_badpoint_first_08 = null,gbbp_n_badpoint_first_09 = null,gbbp_n_badpoint_first_10 = null,gbbp_n_badpoint_first_11 = null,gbbp_n_badpoint_first_12 = null,gbbp_n_badpoint_first_13 = null,gbbp_n_badpoint_first_14 = null,gbbp_n_badpoint_first_15 = null,gbbp_n_badpoint_first_16 = null,gbbp_n_badpoint_first_17 = null,gbbp_n_badpoint_first_18 = null,gbbp_n_badpoint_first_19 = null,gbbp_n_badpoint_first_20 = null,gbbp_n_badpoint_first_21 = null,gbbp_n_badpoint_first_22 = null,gbbp_n_badpoint_first_23 = null,gbbp_n_badpoint_first_24 = null,gbbp_n_badpoint_first_25 = null,gbbp_n_badpoint_first_26 = null,gbbp_n_badpoint_first_27 = null,gbbp_n_badpoint_first_28 = null,gbbp_n_badpoint_first_29 = null,gbbp_n_badpoint_first_30 = null,gbbp_n_badpoint_first_31 = null,gbbp_n_badpoint_first_32 = null,gbbp_n_badpoint_first_33 = null,gbbp_n_badpoint_first_34 = null,gbbp_n_badpoint_first_35 = null,gbbp_n_badpoint_first_36 = null where gbb_a_id = " + num.ToString());
+                    this.ExecuteUpdate("update gh_business_barcode_produce set gbbp_n_badpoint_first_01 = null,gbbp_n_badpoint_first_02 = null,gbbp_n_badpoint_first_03 = null,gbbp_n_badpoint_first_04 = null,gbbp_n_badpoint_first_05 = null,gbbp_n_badpoint_first_06 = null,gbbp_n_badpoint_first_07 = null,gbbp_n_badpoint_first_08 = null,gbbp_n_badpoint_first_09 = null,gbbp_n_badpoint_first_10 = null,gbbp_n_badpoint_first_11 = null,gbbp_n_badpoint_first_12 = null,gbbp_n_badpoint_first_13 = null,gbbp_n_badpoint_first_14 = null,gbbp_n_badpoint_first_15 = null,gbbp_n_badpoint_first_16 = null,gbbp_n_badpoint_first_17 = null,gbbp_n_badpoint_first_18 = null,gbbp_n_badpoint_first_19 = null,gbbp_n_badpoint_first_20 = null,gbbp_n_badpoint_first_21 = null,gbbp_n_badpoint_first_22 = null,gbbp_n_badpoint_first_23 = null,gbbp_n_badpoint_first_24 = null,gbbp_n_badpoint_first_25 = null,gbbp_n_badpoint_first_26 = null,gbbp_n_badpoint_first_27 = null,gbbp_n_badpoint_first_28 = null,gbbp_n_badpoint_first_29 = null,gbbp_n_badpoint_first_30 = null,gbbp_n_badpoint_first_31 = null,gbbp_n_badpoint_first_32 = null,gbbp_n_badpoint_first_33 = null,gbbp_n_badpoint_first_34 = null,gbbp_n_badpoint_first_35 = null,gbbp_n_badpoint_first_36 = null where gbb_a_id = " + businessBarcodeId.ToString());
                     this.simpleButton_refresh_Click(null, null);
                 }
             }
@@ -219,30 +219,30 @@ namespace kanban
                 }
                 // Used when the row has no submit date. 1901-01-01 is far more than 60 days before
                 // any current server time, so such rows are always refused.
-                DateTime time = new DateTime(0x76d, 1, 1);
+                DateTime submitDate = new DateTime(0x76d, 1, 1);
                 if (!base.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgbb_d_firstExamine1)))
                 {
-                    time = (DateTime)this.gridView3.GetFocusedRowCellValue(this.colgbb_d_firstExamine1);
+                    submitDate = (DateTime)this.gridView3.GetFocusedRowCellValue(this.colgbb_d_firstExamine1);
                 }
                 // The limit is measured against server time, not the local clock, so a submission
                 // from exactly 60 days ago is still allowed.
-                if (GlobalManager.GetServerTime() > time.AddDays(60.0))
+                if (GlobalManager.GetServerTime() > submitDate.AddDays(60.0))
                 {
                     MessageBox.Show("只能取消60天内的送数记录", "系统警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else if (DialogResult.Yes == this.ShowYesNoDialogBox("确定要删除选中的初检送数记录？"))
                 {
-                    int num = -1;
+                    int businessBarcodeId = -1;
                     if (!base.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgbb_a_id1)))
                     {
-                        num = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgbb_a_id1).ToString());
+                        businessBarcodeId = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgbb_a_id1).ToString());
                     }
                     // Only the submit date is cleared, so the record returns to the inspector's
                     // pending list with its measurements intact.
-                    this.ExecuteUpdate("update gh_business_barcode set gbb_d_firstExamine = null where gbb_a_id = " + num.ToString());
+                    this.ExecuteUpdate("update gh_business_barcode set gbb_d_firstExamine = null where gbb_a_id = " + businessBarcodeId.ToString());
                     // The parent's date is recomputed from its remaining submitted barcodes. If
                     // none remain, MAX returns null and the parent's date becomes null.
-                    this.ExecuteUpdate("update gh_business_info set gbi_d_firstExamine = (select max(gbb_d_firstExamine) from gh_business_barcode where gh_business_barcode.gbi_a_id = gh_business_info.gbi_a_id) where gbi_a_id in (select gbi_a_id from gh_business_barcode where gh_business_barcode.gbb_a_id = " + num.ToString() + ")");
+                    this.ExecuteUpdate("update gh_business_info set gbi_d_firstExamine = (select max(gbb_d_firstExamine) from gh_business_barcode where gh_business_barcode.gbi_a_id = gh_business_info.gbi_a_id) where gbi_a_id in (select gbi_a_id from gh_business_barcode where gh_business_barcode.gbb_a_id = " + businessBarcodeId.ToString() + ")");
                     this.simpleButton_examine_query_Click(null, null);
                 }
             }
