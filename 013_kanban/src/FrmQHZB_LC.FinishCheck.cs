@@ -78,10 +78,10 @@ namespace kanban
                 // Single quotes are doubled before the code goes into the SQL literal. "top 1"
                 // with "order by goi_a_id desc" picks the newest record whose got_d_update falls
                 // within the last 12 months.
-                DataSet set2 = GetDataSetFromDB("select top 1 goi_i_verify_state from gh_order_tech_1 where gpl_t_code = '" + sampleCode_string.Replace("'", "''") + "' and got_d_update >= dateadd(month,-12,getDate()) order by goi_a_id desc", "OrderTech");
-                if (set2.Tables["OrderTech"].Rows.Count > 0 && !IsObjectNullOrEmpty(set2.Tables["OrderTech"].Rows[0]["goi_i_verify_state"]))
+                DataSet orderTechSet = GetDataSetFromDB("select top 1 goi_i_verify_state from gh_order_tech_1 where gpl_t_code = '" + sampleCode_string.Replace("'", "''") + "' and got_d_update >= dateadd(month,-12,getDate()) order by goi_a_id desc", "OrderTech");
+                if (orderTechSet.Tables["OrderTech"].Rows.Count > 0 && !IsObjectNullOrEmpty(orderTechSet.Tables["OrderTech"].Rows[0]["goi_i_verify_state"]))
                 {
-                    state = int.Parse(set2.Tables["OrderTech"].Rows[0]["goi_i_verify_state"].ToString());
+                    state = int.Parse(orderTechSet.Tables["OrderTech"].Rows[0]["goi_i_verify_state"].ToString());
                 }
                 // state stays -1 when no record or no state value is found, so only an explicit 1
                 // blocks. The message asks the user to cancel the approval of the bulk machine
@@ -114,24 +114,24 @@ namespace kanban
             // id. These stored values, not the edit fields, drive the ownership rule, the LC
             // estimate prompt and the minimum needles per piece. When no row matches, they stay
             // empty or 0.
-            DataSet set3 = GetDataSetFromDB("select gsl_a_id,gsl_t_maker,gsl_i_verify_state,gsl_n_estimate_width,gsl_n_BCard_needleNum from gh_sample_list where gsl_a_id = " + id.ToString(), "SampleApplyer");
-            if (set3.Tables["SampleApplyer"].Rows.Count > 0)
+            DataSet storedSampleSet = GetDataSetFromDB("select gsl_a_id,gsl_t_maker,gsl_i_verify_state,gsl_n_estimate_width,gsl_n_BCard_needleNum from gh_sample_list where gsl_a_id = " + id.ToString(), "SampleApplyer");
+            if (storedSampleSet.Tables["SampleApplyer"].Rows.Count > 0)
             {
-                if (!IsObjectNullOrEmpty(set3.Tables["SampleApplyer"].Rows[0]["gsl_i_verify_state"]))
+                if (!IsObjectNullOrEmpty(storedSampleSet.Tables["SampleApplyer"].Rows[0]["gsl_i_verify_state"]))
                 {
-                    int.Parse(set3.Tables["SampleApplyer"].Rows[0]["gsl_i_verify_state"].ToString());
+                    int.Parse(storedSampleSet.Tables["SampleApplyer"].Rows[0]["gsl_i_verify_state"].ToString());
                 }
-                if (!IsObjectNullOrEmpty(set3.Tables["SampleApplyer"].Rows[0]["gsl_t_maker"]))
+                if (!IsObjectNullOrEmpty(storedSampleSet.Tables["SampleApplyer"].Rows[0]["gsl_t_maker"]))
                 {
-                    makePersonName = set3.Tables["SampleApplyer"].Rows[0]["gsl_t_maker"].ToString();
+                    makePersonName = storedSampleSet.Tables["SampleApplyer"].Rows[0]["gsl_t_maker"].ToString();
                 }
-                if (!IsObjectNullOrEmpty(set3.Tables["SampleApplyer"].Rows[0]["gsl_n_estimate_width"]))
+                if (!IsObjectNullOrEmpty(storedSampleSet.Tables["SampleApplyer"].Rows[0]["gsl_n_estimate_width"]))
                 {
-                    estimateWidthValue = decimal.Parse(set3.Tables["SampleApplyer"].Rows[0]["gsl_n_estimate_width"].ToString());
+                    estimateWidthValue = decimal.Parse(storedSampleSet.Tables["SampleApplyer"].Rows[0]["gsl_n_estimate_width"].ToString());
                 }
                 // The stored needle count becomes the lower bound for needles per piece, which is
                 // checked later for everyone except Admin.
-                needleNumValue = PNumber(set3.Tables["SampleApplyer"].Rows[0]["gsl_n_BCard_needleNum"]);
+                needleNumValue = PNumber(storedSampleSet.Tables["SampleApplyer"].Rows[0]["gsl_n_BCard_needleNum"]);
             }
             // There are two paths. A changed code must look valid and be unused. An unchanged code
             // is subject only to the rule about editing another maker's plate.
@@ -147,8 +147,8 @@ namespace kanban
                 }
                 // Any gh_sample_list row that already carries this exact code blocks the change,
                 // including the row being edited.
-                DataSet set4 = GetDataSetFromDB("select gsl_t_code from gh_sample_list where gsl_t_code = '" + this.gsl_t_code_textEdit.Text.Replace("'", "''") + "'", "SampleCode");
-                if (set4.Tables["SampleCode"].Rows.Count > 0)
+                DataSet sameCodeSet = GetDataSetFromDB("select gsl_t_code from gh_sample_list where gsl_t_code = '" + this.gsl_t_code_textEdit.Text.Replace("'", "''") + "'", "SampleCode");
+                if (sameCodeSet.Tables["SampleCode"].Rows.Count > 0)
                 {
                     ShowWarninggMessage("修改品号在系统中已存在");
                     return false;
