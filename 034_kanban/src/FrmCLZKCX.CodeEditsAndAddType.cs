@@ -201,7 +201,7 @@ namespace kanban
         /// </summary>
         private bool IsActiveMaterialOk()
         {
-            bool flag = true;
+            bool isActiveOk = true;
             if (IsObjectNullOrEmpty(textEdit_code.EditValue))
             {
                 ShowWarninggMessage("材料编号不能为空");
@@ -219,7 +219,7 @@ namespace kanban
                 ShowWarninggMessage("材料编号不存在");
                 return false;
             }
-            return flag;
+            return isActiveOk;
         }
 
         /// <summary>
@@ -580,7 +580,7 @@ namespace kanban
         /// </summary>
         private bool IsAddMaterialTypeOk()
         {
-            bool flag = true;
+            bool isAddTypeOk = true;
             if (IsObjectNullOrEmpty(textEdit_code.Text.Trim()))
             {
                 ShowWarninggMessage("材料编号不能为空");
@@ -714,7 +714,7 @@ namespace kanban
                 return false;
             }
 
-            return flag;
+            return isAddTypeOk;
         }
 
         /// <summary>
