@@ -607,7 +607,7 @@ namespace kanban
         /// </summary>
         bool IsApplySampleOk()
         {
-            bool flag = true;
+            bool isApplyOk = true;
 
 
             //测试线领取是做染色工作，工作任务集到染工
@@ -672,7 +672,7 @@ namespace kanban
                 }
             }
 
-            return flag;
+            return isApplyOk;
         }
         #endregion
 
