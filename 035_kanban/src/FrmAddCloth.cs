@@ -194,8 +194,8 @@ namespace kanban
                         barCode_textEdit.Focus();
                         // Same last-digit display for the sample grid, e.g. 10 rows display as
                         // "0".
-                        string str = gridView2.DataRowCount.ToString();
-                        labelControl_rowCount.Text = str.Substring(str.Length - 1, 1); ;
+                        string sampleRowCount = gridView2.DataRowCount.ToString();
+                        labelControl_rowCount.Text = sampleRowCount.Substring(sampleRowCount.Length - 1, 1); ;
                         sndPlayerOk.Play();
                         lastInputTime = DateTime.Now;
                     }
