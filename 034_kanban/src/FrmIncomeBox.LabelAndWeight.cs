@@ -221,7 +221,7 @@ namespace kanban
                         gpl_t_unit = string.Empty;
 
                         decimal businessNum = new decimal(0);
-                        decimal num = new decimal(0);
+                        decimal rollNetNum = new decimal(0);
                         decimal defects = new decimal(0);
                         if (!IsObjectNullOrEmpty(product["gpl_t_unit"]))
                         {
@@ -233,7 +233,7 @@ namespace kanban
                         }
                         if (!IsObjectNullOrEmpty(product["gpip_n_num"]))
                         {
-                            num = decimal.Parse(product["gpip_n_num"].ToString());
+                            rollNetNum = decimal.Parse(product["gpip_n_num"].ToString());
                         }
                         if (!IsObjectNullOrEmpty(product["gpip_n_piece_badpoint"]))
                         {
@@ -241,30 +241,30 @@ namespace kanban
                         }
 
                         ll += businessNum;
-                        bb += num;
+                        bb += rollNetNum;
                         cc += defects;
 
                         // The default treats the stored quantity as metres and converts to yards
                         // by dividing by 0.9144. For example, 45.72 gives "45.7M/50.0Y".
                         string QTY = decimal.Round(businessNum, 1).ToString() + "M/" + decimal.Round(businessNum / (Convert.ToDecimal(0.9144)), 1).ToString() + "Y";
-                        string NetQTY = decimal.Round(num, 1).ToString() + "M/" + decimal.Round(num / (Convert.ToDecimal(0.9144)), 1).ToString() + "Y";
+                        string NetQTY = decimal.Round(rollNetNum, 1).ToString() + "M/" + decimal.Round(rollNetNum / (Convert.ToDecimal(0.9144)), 1).ToString() + "Y";
                         // A unit containing 码 means the quantity is already in yards, so the metre
                         // figure is obtained by multiplying by 0.9144. Units containing 朵 or 对 are
                         // shown as whole counts with Pc or Pair and no conversion.
                         if (gpl_t_unit.Contains("码"))
                         {
                             QTY = decimal.Round(businessNum * (Convert.ToDecimal(0.9144)), 1).ToString() + "M/" + decimal.Round(businessNum, 1).ToString() + "Y";
-                            NetQTY = decimal.Round(num * (Convert.ToDecimal(0.9144)), 1).ToString() + "M/" + decimal.Round(num, 1).ToString() + "Y";
+                            NetQTY = decimal.Round(rollNetNum * (Convert.ToDecimal(0.9144)), 1).ToString() + "M/" + decimal.Round(rollNetNum, 1).ToString() + "Y";
                         }
                         else if (gpl_t_unit.Contains("朵"))
                         {
                             QTY = decimal.Round(businessNum, 0).ToString() + "Pc";
-                            NetQTY = decimal.Round(num, 0).ToString() + "Pc";
+                            NetQTY = decimal.Round(rollNetNum, 0).ToString() + "Pc";
                         }
                         else if (gpl_t_unit.Contains("对"))
                         {
                             QTY = decimal.Round(businessNum, 0).ToString() + "Pair";
-                            NetQTY = decimal.Round(num, 0).ToString() + "Pair";
+                            NetQTY = decimal.Round(rollNetNum, 0).ToString() + "Pair";
                         }
 
                         // Even-indexed rolls open a new row (a2 grows) in columns 1 to 5, and
