@@ -1435,7 +1435,7 @@ namespace kanban
                         // 材料色号
                         string gmc_t_colorNo = GlobalManager.PStr(gridView1.GetFocusedRowCellValue(colgmc_t_colorNo));
                         // 材料库存量
-                        decimal num = GlobalManager.PNumber(gridView1.GetFocusedRowCellValue(colBarcodeInstockNum));
+                        decimal instockNum = GlobalManager.PNumber(gridView1.GetFocusedRowCellValue(colBarcodeInstockNum));
                         // 被分割条码原数量
                         int masterId = -1;
                         // masterId stays -1 and masternum stays 0 when the barcode has no income
@@ -1458,7 +1458,7 @@ namespace kanban
                             masternum = GlobalManager.PNumber(tempsplitDs.Tables[0].Rows[0]["gmid_d_num"]);
 
                         }
-                        if (csplitnum <= 0 || csplitnum > num || csplitnum > masternum)
+                        if (csplitnum <= 0 || csplitnum > instockNum || csplitnum > masternum)
                         {
                             GlobalManager.ShowWarninggMessage("拆分数量不正确");
                             return;
@@ -1476,7 +1476,7 @@ namespace kanban
                         //进行日志记录
                         GlobalManager.RecordOperateLog("拆分条码", this.Name, oldbarcode, gmc_t_spec, gmc_t_colorNo, oldStoragepposition, gmid_t_storePosition_comboBoxEdit.Text + " " + textEdit_splitNum.Text);
                         // 更新在库数量
-                        gridView1.SetFocusedRowCellValue(colBarcodeInstockNum, num - csplitnum);
+                        gridView1.SetFocusedRowCellValue(colBarcodeInstockNum, instockNum - csplitnum);
 
                         // Before this message, only the focused row's in-stock cell was lowered by
                         // the split quantity. The new barcode row shows up only after the next
