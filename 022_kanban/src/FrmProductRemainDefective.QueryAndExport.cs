@@ -116,12 +116,12 @@ namespace kanban
                 listDataSource = GlobalManager.GetDataSetFromDB("select 0 as deal_select,gprd_a_id,gprd_t_updatePeople,gprd_d_updateTime,gprd_d_input,gprd_t_type,gpl_t_code,gpl_t_colorNo,gpl_t_rl,gpl_t_unit,gprd_n_incomeNum,goi_t_code,gcl_t_name,gprd_t_remark,gprd_t_position,gprd_t_boxCode,gprd_n_incomeNum,(select sum(gprd_n_outcomeNum) from gh_product_remainDefective A where A.gprd_a_id_outcome = gh_product_remainDefective.gprd_a_id) as gprd_n_outcomeNum,(gprd_n_incomeNum - isnull((select sum(gprd_n_outcomeNum) from gh_product_remainDefective A where A.gprd_a_id_outcome = gh_product_remainDefective.gprd_a_id),0)) as InstockNum,gprd_t_reason,grdr_n_standMeter_rate, 0.000 as StandMeter,gprd_n_adjustNum,gprd_t_updatePeople,gprd_t_lotNumber from gh_product_remainDefective where gprd_n_incomeNum >= 0 and (gprd_n_incomeNum - isnull((select sum(gprd_n_outcomeNum) from gh_product_remainDefective A where A.gprd_a_id_outcome = gh_product_remainDefective.gprd_a_id),0)) <> 0 ", "List");
                 decimal number1 = 0;
                 decimal number2 = 0;
-                string str = "";
+                string lotNumber = "";
                 foreach (DataRow rr in listDataSource.Tables[0].Rows)
                 {
                     number1 = GlobalManager.PNumber(rr["InstockNum"]);
                     number2 = GlobalManager.PNumber(rr["grdr_n_standMeter_rate"]);
-                    str = GlobalManager.PStr(rr["gprd_t_lotNumber"]);
+                    lotNumber = GlobalManager.PStr(rr["gprd_t_lotNumber"]);
                     // Example: InstockNum 120 at rate 0.4921 gives 59.052, stored as 59.05. If
                     // either value is zero or negative, StandMeter keeps its 0.000.
                     if (number1 > 0 && number2 > 0)
@@ -130,9 +130,9 @@ namespace kanban
                     }
                     // Shows only the part of the lot number before the first space, so "L123 A"
                     // becomes "L123". The change is made in the loaded table only.
-                    if (str.Contains(" "))
+                    if (lotNumber.Contains(" "))
                     {
-                        rr["gprd_t_lotNumber"] = str.Split(' ')[0];
+                        rr["gprd_t_lotNumber"] = lotNumber.Split(' ')[0];
                     }
                 }
                 gridControl1.DataSource = listDataSource.Tables[0];
