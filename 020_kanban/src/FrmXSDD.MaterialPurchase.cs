@@ -95,8 +95,8 @@ namespace kanban
                 {
                     // Asks the user for the date, proposing the order date plus 14 days; the
                     // dialog is placed 300 pixels up and left of the mouse pointer.
-                    string str = GlobalManager.ShowInputBox("请输入计划齐料日期", "计划齐料日期", goi_da_order.AddDays(14).ToString("yyyy-MM-dd"), Control.MousePosition.X - 300, Control.MousePosition.Y - 300);
-                    planDate = GlobalManager.PDateTime(str);
+                    string enteredPlanDate = GlobalManager.ShowInputBox("请输入计划齐料日期", "计划齐料日期", goi_da_order.AddDays(14).ToString("yyyy-MM-dd"), Control.MousePosition.X - 300, Control.MousePosition.Y - 300);
+                    planDate = GlobalManager.PDateTime(enteredPlanDate);
 
                     // The entered date must lie between the order date and 90 days after it, both
                     // ends allowed; an entry 91 days after the order date is refused. An accepted
