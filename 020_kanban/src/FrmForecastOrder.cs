@@ -102,17 +102,17 @@ namespace kanban
         /// </summary>
         private void CalForecastMoney()
         {
-            decimal num = new decimal(0);
+            decimal forecastNum = new decimal(0);
             decimal price = new decimal(0);
             if (!GlobalManager.IsObjectNullOrEmpty(gof_n_forecast_num_textEdit.Text))
             {
-                num = decimal.Parse(gof_n_forecast_num_textEdit.Text);
+                forecastNum = decimal.Parse(gof_n_forecast_num_textEdit.Text);
             }
             if (!GlobalManager.IsObjectNullOrEmpty(gof_n_forecast_price_textEdit.Text))
             {
                 price = decimal.Parse(gof_n_forecast_price_textEdit.Text);
             }
-            gof_n_forecast_money_textEdit.EditValue = num * price;
+            gof_n_forecast_money_textEdit.EditValue = forecastNum * price;
         }
 
         private void simpleButton_forecast_input_Click(object sender, EventArgs e)
