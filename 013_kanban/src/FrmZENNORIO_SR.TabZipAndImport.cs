@@ -556,12 +556,12 @@ namespace kanban
             oSaveDialog.FileName = textEdit1.Text + " 工艺单";
 
             decimal dNeedlePiece = new decimal(0.0);
-            DataSet set = GetDataSetFromDB("select gsl_a_id,gsl_n_needlePiece from gh_sample_list where gsl_a_id = '" + GetRelationPageRelationKeyCode() + "'", "gh_sample_list");
-            if (set.Tables["gh_sample_list"].Rows.Count > 0)
+            DataSet dsSampleList = GetDataSetFromDB("select gsl_a_id,gsl_n_needlePiece from gh_sample_list where gsl_a_id = '" + GetRelationPageRelationKeyCode() + "'", "gh_sample_list");
+            if (dsSampleList.Tables["gh_sample_list"].Rows.Count > 0)
             {
-                if (!IsObjectNullOrEmpty(set.Tables["gh_sample_list"].Rows[0]["gsl_n_needlePiece"]))
+                if (!IsObjectNullOrEmpty(dsSampleList.Tables["gh_sample_list"].Rows[0]["gsl_n_needlePiece"]))
                 {
-                    dNeedlePiece = decimal.Parse(set.Tables["gh_sample_list"].Rows[0]["gsl_n_needlePiece"].ToString());
+                    dNeedlePiece = decimal.Parse(dsSampleList.Tables["gh_sample_list"].Rows[0]["gsl_n_needlePiece"].ToString());
                 }
             }
             // A missing or empty needle-piece value stays 0, so samples never saved with a pattern
