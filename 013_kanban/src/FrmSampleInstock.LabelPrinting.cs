@@ -43,7 +43,7 @@ namespace kanban
             string barCode = "";//对应条码数字
             string labelDate = "";//对应标签：日期
             string unit = "";//对应标签：数量单位
-            string num = "";//对应标签：数量
+            string quantity = "";//对应标签：数量
             string productStore = "";//对应标签：存放位置
             string productWidth = "";//对应标签：幅宽
             string barCodeString = "";//对应标签：barcode
@@ -111,7 +111,7 @@ namespace kanban
                     // The remaining quantity is parsed from its text and rounded to two places
                     // with Decimal.Round's default to-even rule, so 12.345 prints as 12.34.
                     decimal decNum = Decimal.Round(Decimal.Parse(ds.Tables["SampleInfo"].Rows[0]["gsi_n_num"].ToString()), 2);
-                    num = decNum.ToString();
+                    quantity = decNum.ToString();
                 }
                 if (!IsObjectNullOrEmpty(ds.Tables["SampleInfo"].Rows[0]["gsl_t_type"]))
                 {
@@ -254,7 +254,7 @@ namespace kanban
 
                 // The quantity line is written as "position: quantity+unit", for example "B2:
                 // 4.5M".
-                g.DrawString(productStore + ": " + num + unit, printFontSoft, blackBrush, new PointF(iSpacePotX + 0, iSpacePotY + lineHeight * 4), strFmt);
+                g.DrawString(productStore + ": " + quantity + unit, printFontSoft, blackBrush, new PointF(iSpacePotX + 0, iSpacePotY + lineHeight * 4), strFmt);
                 g.DrawString(strongPoint_01 + " " + strongPoint_02 + " " + strongPoint_03, printFontSoftFooter, blackBrush, new PointF(iSpacePotX + 0, iSpacePotY + lineHeight * 5), strFmt);
 
                 // The barcode is built from the stock record's incomeBarcode and drawn at half its
