@@ -271,7 +271,7 @@ namespace kanban
                     }
                     // Holds "code,amount" strings for the ten largest receivables in query order,
                     // largest first. It is turned into chart rows after the loop.
-                    ArrayList list = new ArrayList();
+                    ArrayList topReceivables = new ArrayList();
 
                     // Receivable per customer is shipped value less reductions and cash received,
                     // converted with the exchange rate. It covers every shipment from a fixed
@@ -298,20 +298,20 @@ namespace kanban
                             customerCode = customerCode.Substring(0, 10);
                         }
                         // Every customer adds to the receivable total. Only indices 0 to 9 go into
-                        // list, which are the ten largest given the descending sort.
+                        // topReceivables, which are the ten largest given the descending sort.
                         receivable += receivableAmount;
                         if (receivableIndex < 10)
                         {
-                            list.Add(customerCode + "," + receivableAmount);
+                            topReceivables.Add(customerCode + "," + receivableAmount);
                         }
                     }
-                    // Walking list backwards adds the top ten to item_value_show_14 smallest
+                    // Walking topReceivables backwards adds the top ten to item_value_show_14 smallest
                     // first. Each entry is split on ',' to recover the label and the amount. The
                     // amount is divided by 10000 and rounded to two places, so 1,234,567 becomes
                     // 123.46.
-                    for (int listIndex = list.Count - 1; listIndex >= 0; listIndex--)
+                    for (int listIndex = topReceivables.Count - 1; listIndex >= 0; listIndex--)
                     {
-                        string[] itemParts = list[listIndex].ToString().Split(new char[] { ',' });
+                        string[] itemParts = topReceivables[listIndex].ToString().Split(new char[] { ',' });
                         DataRow receivableTopRow = this.ds_Report.item_value_show_14.Newitem_value_show_14Row();
                         receivableTopRow["ItemName"] = itemParts[0];
                         receivableTopRow["ItemValue"] = decimal.Round(decimal.Parse(itemParts[1]) / new decimal(0x2710), 2);
