@@ -1,5 +1,5 @@
 //------------------------------------------------------------------------------
-// The module's own settings class, as the other modules carry (020_kanban/src/Properties): the table adapters of
+// The module's own settings class, as the other modules carry (BrisaRix.SmartFactory.Management/Properties): the table adapters of
 // this part read kanban.Properties.Settings.Default.ConnectionString, and the settings class in Common is internal
 // to Common. The value comes from the program's configuration file (kanban.Properties.Settings.ConnectionString).
 //------------------------------------------------------------------------------
