@@ -1,5 +1,5 @@
 /*
- * The designer code of FrmMonthDepartment, which no file of the first commit holds: written from the fields of
+ * The designer code of FrmMonthDepartment, which no other file holds: written from the fields of
  * FrmMonthDepartment.cs, the tables its code fills and its handlers.
  */
 namespace kanban

@@ -1,5 +1,5 @@
 /*
- * The designer code of FrmReportWeek, which no file of the first commit holds: written from the fields of FrmReportWeek.cs,
+ * The designer code of FrmReportWeek, which no other file holds: written from the fields of FrmReportWeek.cs,
  * the tables and pages its code reads, and its handlers.
  */
 namespace kanban

@@ -1,5 +1,5 @@
 /*
- * The designer code of FrmCDLR, which no given piece holds: the fields and InitializeComponent of the
+ * The designer code of FrmCDLR, which no other file holds: the fields and InitializeComponent of the
  * controls, views, columns, data set and table adapters the pieces use, written from their names and the
  * handlers the pieces hold (each wired to its control). The header shows the worksheet, product and
  * piece pickers; the home page holds the defect pattern, the defect area, the on/off machine entry, the

@@ -1,5 +1,5 @@
 /*
- * The designer code of FrmSCGY_LC, which no given piece holds. It is FrmSCGY's (the same sheet for the other
+ * The designer code of FrmSCGY_LC, which no other file holds. It is FrmSCGY's (the same sheet for the other
  * factories) cut down to the controls, columns, bindings and handlers FrmSCGY_LC declares: the group boxes
  * and tab pages it does not keep as fields stay local here, and its own editors (process route, image
  * reversal, pre-production sample date, left and right pictures, two buttons and three material columns)

@@ -1,6 +1,6 @@
 /*
  * The field declarations of the controls, views, columns, editors, binding sources and table adapters that
- * InitializeComponent (FrmXSCZS.CreateControls.cs and the designer pieces) creates; no given piece declares them.
+ * InitializeComponent (FrmXSCZS.CreateControls.cs and the designer pieces) creates; no other piece declares them.
  */
 namespace kanban
 {

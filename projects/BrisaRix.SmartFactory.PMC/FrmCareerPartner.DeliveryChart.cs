@@ -1,5 +1,5 @@
 /*
- * The delivery tab's chart, which no given piece builds: the rows gridView18 shows (after its column
+ * The delivery tab's chart, which no other piece builds: the rows gridView18 shows (after its column
  * filters) are counted by the trace state of the measure chosen in comboBoxEdit_deliveryDataType, and
  * order_outcome_trace_chart gets one row per state with its count, for chartControl2.
  */

@@ -1,5 +1,5 @@
 /*
- * The designer part of FrmCareerPartner, which no given piece holds: the controls its code uses, laid out on
+ * The designer part of FrmCareerPartner, which no other file holds: the controls its code uses, laid out on
  * ComInputForm's list page (com_panel1: workshop, month buttons and export; com_panel2: the appraisal tabs),
  * each grid bound to its ds_CareerPartner table with that table's columns, and the handlers of the code hooked.
  */

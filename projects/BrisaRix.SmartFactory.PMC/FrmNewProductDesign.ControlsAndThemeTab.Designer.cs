@@ -1,5 +1,5 @@
 /*
- * The first part of the designer's InitializeComponent, which no given piece holds: it creates every
+ * The first part of the designer's InitializeComponent, which no other file holds: it creates every
  * control the form declares, lays out the top bar, the outer tab control and the theme page (tab 1),
  * binds the theme grid, hooks the handlers no piece hooks, and then runs the later parts
  * InitializeComponentPart2 to Part5 in order (Part5 closes the layout).

@@ -434,7 +434,7 @@ namespace kanban.Tests
             AddSample(13014, "013-N");
             Db.Exec("update gh_sample_list set gsl_t_needleDistance = '12G', gsl_n_needlePiece = 1000, gsl_t_designer = '设计员' where gsl_a_id = 13014");
             FrmMain board = Board();
-            GlobalManager.PriceHashtable = new System.Collections.Hashtable { { "13014", 2.345m } };   // the prices a sample list keeps, which nothing in the given code fills
+            GlobalManager.PriceHashtable = new System.Collections.Hashtable { { "13014", 2.345m } };   // the prices a sample list keeps, which nothing in the program fills
             string brief = null, figures = null;
             try
             {

@@ -1,4 +1,4 @@
-// Table adapters of ds_AccountPayable that no piece of the first commit holds, written from their callers in the style of
+// Table adapters of ds_AccountPayable that its other pieces don't hold, written from their callers in the style of
 // its pieces: each query takes its values as parameters.
 #pragma warning disable 1591
 

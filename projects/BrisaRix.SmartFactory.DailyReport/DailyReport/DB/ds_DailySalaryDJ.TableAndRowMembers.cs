@@ -1,4 +1,4 @@
-// The members of the given table and row pieces of ds_DailySalaryDJ that no file of the first commit holds, written from their callers (the screens' grids and code)
+// The members of the table and row pieces of ds_DailySalaryDJ that no other file holds, written from their callers (the screens' grids and code)
 // in the style of ds_COMMON; each query takes its values as parameters.
 #pragma warning disable 1591
 

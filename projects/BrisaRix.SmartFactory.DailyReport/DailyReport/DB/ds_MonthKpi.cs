@@ -1,4 +1,4 @@
-// The typed DataSet and its tables of ds_MonthKpi that no file of the first commit holds, written from their callers (the screens' grids and code)
+// The typed DataSet and its tables of ds_MonthKpi that no other file holds, written from their callers (the screens' grids and code)
 // in the style of ds_COMMON; each query takes its values as parameters.
 #pragma warning disable 1591
 

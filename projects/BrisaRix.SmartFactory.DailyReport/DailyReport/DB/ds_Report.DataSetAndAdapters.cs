@@ -1,4 +1,4 @@
-// The parts of the typed DataSet, its tables and rows of ds_Report that no file of the first commit holds, written from their callers (the screens' grids and code)
+// The parts of the typed DataSet, its tables and rows of ds_Report that no other file holds, written from their callers (the screens' grids and code)
 // in the style of ds_COMMON; each query takes its values as parameters.
 #pragma warning disable 1591
 

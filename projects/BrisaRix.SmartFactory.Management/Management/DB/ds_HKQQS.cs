@@ -1,4 +1,4 @@
-// Members of the typed DataSet ds_HKQQS that no piece of the first commit holds (the DataSet shell, tables,
+// Members of the typed DataSet ds_HKQQS that its other pieces don't hold (the DataSet shell, tables,
 // rows and row events its pieces and callers use), written in the style of its pieces.
 #pragma warning disable 1591
 

@@ -1,4 +1,4 @@
-// Table adapters of ds_OutcomePlanList that no piece of the first commit holds (or the parts of them that none holds),
+// Table adapters of ds_OutcomePlanList that its other pieces don't hold (or the parts of them that none holds),
 // written from their callers in the style of its pieces: each query takes its values as parameters.
 #pragma warning disable 1591
 

@@ -1,4 +1,4 @@
-// The rest of gh_business_quoteTableAdapter (its given pieces hold Insert and Update with values): connection, commands,
+// The rest of gh_business_quoteTableAdapter (its other pieces hold Insert and Update with values): connection, commands,
 // the fill by quote code that the screen calls, and Update of the table.
 #pragma warning disable 1591
 

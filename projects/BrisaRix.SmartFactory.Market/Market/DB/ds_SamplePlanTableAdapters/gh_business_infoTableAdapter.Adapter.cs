@@ -1,4 +1,4 @@
-// The rest of gh_business_infoTableAdapter (its given piece holds Insert): connection, commands and the fills that the
+// The rest of gh_business_infoTableAdapter (its other piece holds Insert): connection, commands and the fills that the
 // plan screen calls, by machine and date or by date alone.
 #pragma warning disable 1591
 
