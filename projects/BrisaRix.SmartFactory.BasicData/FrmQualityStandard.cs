@@ -57,9 +57,7 @@ namespace kanban
         protected override bool IsBasicInputOk()
         {
             // Always true, so no input check ever blocks a save.
-            bool rt = true;
-
-            return rt;
+            return true;
         }
 
         /// <summary>

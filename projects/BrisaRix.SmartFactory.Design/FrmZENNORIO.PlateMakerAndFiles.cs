@@ -124,8 +124,7 @@ namespace kanban
 
         private bool IsSampleOrderTimeOk()
         {
-            bool isOrderTimeOk = true;
-            return isOrderTimeOk;
+            return true;
         }
 
         private void SampleOrderTime()
@@ -166,8 +165,7 @@ namespace kanban
 
         private bool IsDeleteSampleOk()
         {
-            bool isDeleteOk = true;
-            return isDeleteOk;
+            return true;
         }
 
         private void DeleteSample()

@@ -249,9 +249,7 @@ namespace kanban
 
         private bool IsSampleOrderTimeOk()
         {
-            bool retvalue = true;
-
-            return retvalue;
+            return true;
         }
         private void SampleOrderTime()
         {

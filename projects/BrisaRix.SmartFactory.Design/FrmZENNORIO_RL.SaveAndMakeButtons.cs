@@ -420,9 +420,7 @@ namespace kanban
         /// </summary>
         private bool IsPushSampleOk()
         {
-            bool bResult = true;
-           
-            return bResult;
+            return true;
         }
 
         /// <summary>

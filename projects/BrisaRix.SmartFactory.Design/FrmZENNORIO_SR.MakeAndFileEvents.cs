@@ -186,9 +186,7 @@ namespace kanban{
          }
          private Boolean IsSampleOrderTimeOk()
          {
-             Boolean bl = true;
-
-             return bl;
+             return true;
          }
          private void SampleOrderTime()
          {
@@ -270,10 +268,7 @@ namespace kanban{
         }
         private Boolean IsDeleteSampleOk()
         {
-            Boolean bl = true;
- 
-
-            return bl;
+            return true;
         }
         private void DeleteSample()
         {

@@ -84,9 +84,7 @@ namespace kanban
 		protected override bool IsListPageConditionInputOk()
 		{
 			// Has no conditions, so it always returns true.
-			bool state = true;
-
-			return state;
+			return true;
 		}
 
 		protected override void FreshListPageData()
@@ -198,9 +196,7 @@ namespace kanban
 
 		protected override bool IsAddNewRelationOk()
 		{
-			bool state = true;
-
-			return state;
+			return true;
 		}
 
 		protected override void FreshRelationPageData(int keyCode)
@@ -382,9 +378,7 @@ namespace kanban
 
 		protected override bool IsDetailDeleteOk()
 		{
-			bool state = true;
-
-			return state;
+			return true;
 		}
 
 		protected override void DeleteDetailTable()

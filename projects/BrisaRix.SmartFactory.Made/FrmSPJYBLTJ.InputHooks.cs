@@ -101,10 +101,7 @@ namespace kanban
         protected override Boolean IsListPageConditionInputOk()
         {
             // Always true: the list query has no conditions to check.
-            Boolean checkOk = true;
-
-
-            return checkOk;
+            return true;
         }
 
         /// <summary>

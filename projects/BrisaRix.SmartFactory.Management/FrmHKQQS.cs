@@ -1486,9 +1486,7 @@ namespace kanban
         /// </summary>
         protected override bool IsListPageConditionInputOk()
         {
-            bool ok = true;
- 
-            return ok;
+            return true;
         }
 
         protected override void FreshListPageData()
@@ -1623,9 +1621,7 @@ namespace kanban
 
         protected virtual bool IsQueryPageConditionInputOk()
         {
-            bool ok = true;
-
-            return ok;
+            return true;
         }
 
         /// <summary>
@@ -1759,9 +1755,7 @@ namespace kanban
 
         protected virtual bool IsAnalysisPageConditionInputOk()
         {
-            bool ok = true;
-
-            return ok;
+            return true;
         }
 
         /// <summary>

@@ -87,9 +87,7 @@ namespace kanban
         {
             // No condition is checked, so any date range is accepted, including an empty one or a
             // start later than the end.
-            bool isFlag = true;
-
-            return isFlag;
+            return true;
         }
 
         /// <summary>

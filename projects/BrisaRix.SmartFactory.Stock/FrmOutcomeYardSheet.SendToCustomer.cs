@@ -89,9 +89,7 @@ namespace kanban
         /// </summary>
         protected override bool IsListPageConditionInputOk()
         {
-            bool bOk = true;
-
-            return bOk;
+            return true;
         }
 
         protected override void FreshListPageData()

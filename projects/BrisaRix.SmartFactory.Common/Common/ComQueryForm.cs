@@ -381,9 +381,7 @@ namespace kanban.Common
         protected virtual bool IsListPageConditionInputOk()
         {
             // The base check always passes; subclasses override it to validate their inputs.
-            bool bIsInputOk = true;
-
-            return bIsInputOk;
+            return true;
         }
 
         /// <summary>
@@ -433,9 +431,7 @@ namespace kanban.Common
         /// </summary>
         protected virtual bool IsExportExcelOk(SaveFileDialog oSaveDialog)
         {
-            bool bIsInputOk = true;
-
-            return bIsInputOk;
+            return true;
         }
 
         /// <summary>
@@ -496,9 +492,7 @@ namespace kanban.Common
         {
             // With the base empty key, the detail and analysis tabs can never open until a
             // subclass overrides this.
-            string sUnionKeyCode = string.Empty;
-
-            return sUnionKeyCode;
+            return string.Empty;
         }
         /// <summary>
         /// 刷新查询页数据

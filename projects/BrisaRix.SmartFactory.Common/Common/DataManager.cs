@@ -77,8 +77,7 @@ namespace kanban.Common
             command.CommandType = System.Data.CommandType.TableDirect;
             dataAdapter = new System.Data.OleDb.OleDbDataAdapter(command);
             commandBuilder = new System.Data.OleDb.OleDbCommandBuilder(dataAdapter);
-            int recordsAffected = dataAdapter.Update(dataTable);
-            return recordsAffected;
+            return dataAdapter.Update(dataTable);
         }
         public int ExecuteUpdate(string strSql, bool useTransaction)
         {

@@ -639,9 +639,7 @@ namespace kanban.Common
             // The stream is left open because the image keeps reading from it while it lives.
             MemoryStream ms = new MemoryStream(buffer);
             {
-                Image image = Image.FromStream(ms);
-
-                return image;
+                return Image.FromStream(ms);
             }
         }
         #endregion
