@@ -178,7 +178,7 @@ namespace kanban
 
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46)
+            if (e != null && e.KeyValue == (int)Keys.Delete)
             {
                 if (DialogResult.Yes == this.ShowYesNoDialogBox("确定要删除选中的记录？"))
                 {

@@ -205,7 +205,7 @@ namespace kanban
 
         private void gridView7_KeyDown(object sender, KeyEventArgs e)
         {
-            if (((e != null) && (e.KeyValue == 46)) && ((this.gridView7.FocusedRowHandle > -1) && (System.Windows.Forms.DialogResult.Yes == base.ShowYesNoDialogBox("确定要删除选中的出货明细回款记录？"))))
+            if (((e != null) && (e.KeyValue == (int)Keys.Delete)) && ((this.gridView7.FocusedRowHandle > -1) && (System.Windows.Forms.DialogResult.Yes == base.ShowYesNoDialogBox("确定要删除选中的出货明细回款记录？"))))
             {
                 int outcomeCashId = -1;
                 string updatePeople = string.Empty;

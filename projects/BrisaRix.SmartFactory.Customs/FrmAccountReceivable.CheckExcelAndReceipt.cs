@@ -408,7 +408,7 @@ namespace kanban
 
 		private void gridView5_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (e!= null && e.KeyValue == 46 && gridView5.FocusedRowHandle > -1)
+			if (e!= null && e.KeyValue == (int)Keys.Delete && gridView5.FocusedRowHandle > -1)
 			{
 				if(System.Windows.Forms.DialogResult.Yes == ShowYesNoDialogBox("确定要删除选中的收款记录？"))
 				{

@@ -19,7 +19,7 @@ namespace kanban
         {
             // Key value 46 is the Delete key, and a non-negative focused handle means a data row
             // is selected.
-            if (e != null && e.KeyValue == 46 && gridView2.FocusedRowHandle > -1)
+            if (e != null && e.KeyValue == (int)Keys.Delete && gridView2.FocusedRowHandle > -1)
             {
                 int aid = int.Parse(gridView2.GetFocusedRowCellValue(colgbq_a_id_2).ToString());
                 string inputName = gridView2.GetFocusedRowCellValue(colgbq_t_inputPeople_2).ToString();

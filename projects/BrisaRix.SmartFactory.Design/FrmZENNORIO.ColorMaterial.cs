@@ -59,7 +59,7 @@ namespace kanban
             {
                 // A focused row handle of -1 or less means no real data row is focused, so the key
                 // is ignored.
-                if (e.KeyValue == 46 && this.gridView12.FocusedRowHandle > -1)
+                if (e.KeyValue == (int)Keys.Delete && this.gridView12.FocusedRowHandle > -1)
                 {
                     // 45 Insert  46 Del
                     if ("Admin".Equals(GlobalManager.UserName) && System.Windows.Forms.DialogResult.Yes == GlobalManager.ShowYesNoDialogBox("确定删除配色？"))

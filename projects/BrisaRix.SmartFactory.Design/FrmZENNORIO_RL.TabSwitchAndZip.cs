@@ -309,7 +309,7 @@ namespace kanban
         private void gridView3_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Only key value 46 on a focused plate-making row goes on to the delete path.
-            if (e == null || e.KeyValue != 46 || gridView3.FocusedRowHandle < 0)
+            if (e == null || e.KeyValue != (int)Keys.Delete || gridView3.FocusedRowHandle < 0)
             {
                 return;
             }

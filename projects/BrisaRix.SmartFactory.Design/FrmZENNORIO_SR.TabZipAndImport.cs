@@ -317,7 +317,7 @@ namespace kanban
             if (e != null)
             {
                 // Key value 46 is the Delete key; it acts only when a pattern-job row is focused.
-                if (e.KeyValue == 46)
+                if (e.KeyValue == (int)Keys.Delete)
                 {
                     if (gridView3.FocusedRowHandle > -1)
                     {

@@ -2473,7 +2473,7 @@ namespace kanban
         /// </summary>
         private void gridView2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46)
+            if (e != null && e.KeyValue == (int)Keys.Delete)
             {
                 if (this.gridView2.FocusedRowHandle < 0)
                 {
@@ -2838,7 +2838,7 @@ namespace kanban
         /// </summary>
         private void gridView3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46)
+            if (e != null && e.KeyValue == (int)Keys.Delete)
             {
                 if (this.gridView3.FocusedRowHandle < 0)
                 {

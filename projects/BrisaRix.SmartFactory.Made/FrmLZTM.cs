@@ -2337,7 +2337,7 @@ namespace kanban
         /// </summary>
         private void gridView1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46 && gridView1.FocusedRowHandle == gridView1.DataRowCount - 1)
+            if (e != null && e.KeyValue == (int)Keys.Delete && gridView1.FocusedRowHandle == gridView1.DataRowCount - 1)
             {
                 string got_t_updatePeople = string.Empty;
                 DataSet tech = GetDataSetFromDB("select got_t_updatePeople from gh_order_tech_1 where goi_a_id = " + goi_a_id.ToString() + " and gpl_a_id = " + gpl_a_id.ToString(), "OrderTech");

@@ -2156,7 +2156,7 @@ namespace kanban
         {
             // Key code 46 is Keys.Delete; FocusedRowHandle above -1 rules out the auto-filter row
             // and the case of no focused data row.
-            if (this.gridView1.FocusedRowHandle > -1 && e != null && e.KeyValue == 46)
+            if (this.gridView1.FocusedRowHandle > -1 && e != null && e.KeyValue == (int)Keys.Delete)
             {
                 // Only four user names may delete production rows; anyone else is turned away
                 // without a message.
@@ -2201,7 +2201,7 @@ namespace kanban
 
         private void gridView2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (this.gridView2.FocusedRowHandle > -1 && e != null && e.KeyValue == 46)
+            if (this.gridView2.FocusedRowHandle > -1 && e != null && e.KeyValue == (int)Keys.Delete)
             {
                 // Only three user names may delete auxiliary actions, one fewer than for
                 // production rows.

@@ -237,7 +237,7 @@ namespace kanban
         {
             // Reacts only to key value 46 on a data row; negative handles, such as the auto-filter
             // row's, are skipped.
-            if (e != null && e.KeyValue == 46 && gridView1.FocusedRowHandle >= 0)
+            if (e != null && e.KeyValue == (int)Keys.Delete && gridView1.FocusedRowHandle >= 0)
             {
                 int gof_a_id = -1;
                 string gof_t_inputPeople = string.Empty;

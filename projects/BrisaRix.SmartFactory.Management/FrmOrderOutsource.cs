@@ -164,7 +164,7 @@ namespace kanban
             if (e != null)
             {
                 // KeyValue 46 is the Delete key.
-                if (e.KeyValue == 46)
+                if (e.KeyValue == (int)Keys.Delete)
                 {
                     // A negative handle means the auto-filter row or no data row is focused, so
                     // nothing is deleted.

@@ -304,7 +304,7 @@ namespace kanban
         private void gridView1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Key value 46 is the Delete key; the key is ignored when no data row is focused.
-            if (e != null && e.KeyValue == 46 && gridView1.FocusedRowHandle > -1)
+            if (e != null && e.KeyValue == (int)Keys.Delete && gridView1.FocusedRowHandle > -1)
             {
                 int n_gad_a_id = GlobalManager.PInt(gridView1.GetFocusedRowCellValue(colgad_a_id));
                 DateTime dt_da_order = GlobalManager.PDateTime(gridView1.GetFocusedRowCellValue(colgao_da_order));

@@ -40,7 +40,7 @@ namespace kanban
 			{
 				// FocusedRowHandle above -1 means a data row is focused, so the cell reads below
 				// have a row to read from.
-				if (e.KeyValue == 46 && this.gridView21.FocusedRowHandle > -1)
+				if (e.KeyValue == (int)Keys.Delete && this.gridView21.FocusedRowHandle > -1)
 				{
 					// Stays -1 when the id cell is empty, so the package lookup and the delete
 					// then run with -1 as the key.

@@ -444,7 +444,7 @@ namespace kanban
             // Acts only on Enter (key value 13), after the whole barcode has been typed into the
             // box.
             if (e != null)
-                if (e.KeyValue == 13)
+                if (e.KeyValue == (int)Keys.Enter)
                 {
                     if (IsScanFindSampleOk())
                     {

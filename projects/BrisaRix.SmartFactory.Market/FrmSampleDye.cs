@@ -1418,7 +1418,7 @@ namespace kanban
         /// </summary>
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46)  // Delete
+            if (e != null && e.KeyValue == (int)Keys.Delete)  // Delete
             {
                 // Negative handles, such as no focused row or the auto-filter row, are ignored
                 // without a message.

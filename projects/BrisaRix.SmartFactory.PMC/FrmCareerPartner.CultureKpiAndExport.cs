@@ -130,7 +130,7 @@ namespace kanban
         /// </summary>
         private void gridView9_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46 && gridView9.FocusedRowHandle >= 0)
+            if (e != null && e.KeyValue == (int)Keys.Delete && gridView9.FocusedRowHandle >= 0)
             {
                 //Delete键
                 int _a_id;

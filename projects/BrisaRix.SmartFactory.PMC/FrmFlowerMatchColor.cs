@@ -246,7 +246,7 @@ namespace kanban
         {
             // KeyValue 46 is the Delete key. A handle above -1 means a data row is focused, so
             // nothing is deleted on an empty grid.
-            if (e != null && e.KeyValue == 46 && gridView1.FocusedRowHandle > -1)
+            if (e != null && e.KeyValue == (int)Keys.Delete && gridView1.FocusedRowHandle > -1)
             {
                 gridView1.DeleteRow(gridView1.FocusedRowHandle);
                 // The preview is rebuilt after every deletion because it is drawn only from the

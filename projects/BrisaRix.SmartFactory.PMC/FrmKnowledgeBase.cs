@@ -719,7 +719,7 @@ namespace kanban
         //////////////////////////////////////////////////////////////////////////////////////////
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (gridView1.FocusedRowHandle > -1 && e != null && e.KeyValue == 46)
+            if (gridView1.FocusedRowHandle > -1 && e != null && e.KeyValue == (int)Keys.Delete)
             {
                 int iGkb_a_id = -1;
                 string sGkb_t_updatePeople = string.Empty;

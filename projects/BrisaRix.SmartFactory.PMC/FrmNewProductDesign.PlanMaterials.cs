@@ -546,7 +546,7 @@ namespace kanban
         /// </summary>
         private void treeList1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46)
+            if (e != null && e.KeyValue == (int)Keys.Delete)
             {
                 int gkb_a_id = -1;
 

@@ -108,7 +108,7 @@ namespace kanban
         private void gridView11_KeyDown(object sender, KeyEventArgs e)
         {
             // 46 is the Delete key code; the handler only runs when a row is focused.
-            if (this.gridView11.FocusedRowHandle > -1 && e != null && e.KeyValue == 46)
+            if (this.gridView11.FocusedRowHandle > -1 && e != null && e.KeyValue == (int)Keys.Delete)
             {
                 int id = -1;
                 string update_people = string.Empty;

@@ -159,7 +159,7 @@ namespace kanban
         {
             // KeyValue 13 is Enter, which ends a scan. Lengths other than 8 or 10 do nothing and
             // leave the text in place.
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 // The tab is switched before the check, so the matching list is shown even when
                 // the check rejects the scan.
@@ -485,7 +485,7 @@ namespace kanban
         /// </summary>
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46 && gridView1.FocusedRowHandle >= 0)
+            if (e != null && e.KeyValue == (int)Keys.Delete && gridView1.FocusedRowHandle >= 0)
             {
                 // This local id shadows the field and comes from the focused row, not from the
                 // last scan.

@@ -932,7 +932,7 @@ namespace kanban
         {
             // 46 is the Delete key. Negative row handles, such as the auto-filter row the designer
             // turns on, are skipped.
-            if(e != null && e.KeyValue == 46)
+            if(e != null && e.KeyValue == (int)Keys.Delete)
             {
                 if (gridView1.FocusedRowHandle >= 0)
                 {
@@ -967,7 +967,7 @@ namespace kanban
         {
             // 13 is the Enter key. Pressing it in the order box jumps the list to that order's
             // finishing dates.
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 QueryOrderExamineDate();
             }

@@ -141,7 +141,7 @@ namespace kanban
         private void barCode_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyValue 13 is the Enter key, which ends a scan; other keys do nothing here.
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 // An 8-character code is handled as a bulk piece, and the bulk tab is selected
                 // even if validation then fails.

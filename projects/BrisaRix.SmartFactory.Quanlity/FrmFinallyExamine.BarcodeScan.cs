@@ -174,7 +174,7 @@ namespace kanban
         /// </summary>
         private void barCode_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 // Only text of exactly 8 characters starts a lookup; any other length is ignored
                 // without a message and stays in the box.

@@ -134,7 +134,7 @@ namespace kanban
         {
             // KeyValue 13 is the Enter key. The lookup runs only when the text is exactly 8
             // characters, so a 7- or 9-character entry followed by Enter does nothing.
-            if (e != null && e.KeyValue == 13 && barCode_textEdit.Text.Length == 8)
+            if (e != null && e.KeyValue == (int)Keys.Enter && barCode_textEdit.Text.Length == 8)
             {
                 // Marks that this record came from the scan path; the finish handler reads it to
                 // send focus back to the barcode box and then resets it.

@@ -97,7 +97,7 @@ namespace kanban
         {
             // KeyValue 13 is Enter. The lookup runs only when the text is exactly 10 characters,
             // so Enter on a shorter or longer entry does nothing and gives no message.
-            if (e != null && e.KeyValue == 13 && this.barCode_textEdit.Text.Length == 10)
+            if (e != null && e.KeyValue == (int)Keys.Enter && this.barCode_textEdit.Text.Length == 10)
             {
                 this.QueryBarCode();
             }

@@ -2168,11 +2168,11 @@ namespace kanban
         {
             // KeyValue 37 is Left, 39 is Right and 13 is Enter in the WinForms key codes. In part
             // one, all three move focus to part two.
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 barCode_2_textEdit.Focus();
             }
-            if (e != null && (e.KeyValue == 39 || e.KeyValue == 13))
+            if (e != null && (e.KeyValue == (int)Keys.Right || e.KeyValue == (int)Keys.Enter))
             {
                 barCode_2_textEdit.Focus();
             }
@@ -2187,11 +2187,11 @@ namespace kanban
         {
             // In part two, Left, Right and Enter all return focus to part one, whose Enter handler
             // empties it for the next scan.
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 barCode_1_textEdit.Focus();
             }
-            if (e != null && (e.KeyValue == 39 || e.KeyValue == 13))
+            if (e != null && (e.KeyValue == (int)Keys.Right || e.KeyValue == (int)Keys.Enter))
             {
                 barCode_1_textEdit.Focus();
             }
@@ -2205,15 +2205,15 @@ namespace kanban
         /// </summary>
         private void gped_d_repairBadpoint_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_n_middle_remark_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 gped_d_repairPeople_comboBoxEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 gped_d_repairPeople_comboBoxEdit.Focus();
             }
@@ -2225,15 +2225,15 @@ namespace kanban
         /// </summary>
         private void gped_d_repairPeople_comboBoxEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_d_repairBadpoint_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 gped_d_repairPeople_2_comboBoxEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 gped_d_repairBadpoint_1_textEdit.Focus();
             }
@@ -2244,15 +2244,15 @@ namespace kanban
         /// </summary>
         private void gped_d_repairPeople_2_comboBoxEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_d_repairPeople_comboBoxEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 gped_d_repairBadpoint_1_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 gped_d_repairBadpoint_1_textEdit.Focus();
             }
@@ -2263,15 +2263,15 @@ namespace kanban
         /// </summary>
         private void gped_d_repairBadpoint_1_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_d_repairPeople_2_comboBoxEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 gped_d_repairBadpoint_2_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 gped_d_repairBadpoint_2_textEdit.Focus();
             }
@@ -2282,15 +2282,15 @@ namespace kanban
         /// </summary>
         private void gped_d_repairBadpoint_2_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_d_repairBadpoint_1_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 gped_d_repairBadpoint_3_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 gped_d_repairBadpoint_3_textEdit.Focus();
             }
@@ -2301,15 +2301,15 @@ namespace kanban
         /// </summary>
         private void gped_d_repairBadpoint_3_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_d_repairBadpoint_2_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 gped_d_repairBadpoint_4_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 gped_d_repairBadpoint_4_textEdit.Focus();
             }
@@ -2320,15 +2320,15 @@ namespace kanban
         /// </summary>
         private void gped_d_repairBadpoint_4_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_d_repairBadpoint_3_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 gped_d_repairBadpoint_5_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 gped_d_repairBadpoint_5_textEdit.Focus();
             }
@@ -2339,15 +2339,15 @@ namespace kanban
         /// </summary>
         private void gped_d_repairBadpoint_5_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_d_repairBadpoint_4_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 gped_n_middle_remark_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 gped_n_middle_remark_textEdit.Focus();
             }
@@ -2359,15 +2359,15 @@ namespace kanban
         /// </summary>
         private void gped_n_middle_remark_textEdit_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 37)
+            if (e != null && e.KeyValue == (int)Keys.Left)
             {
                 gped_d_repairBadpoint_5_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 39)
+            if (e != null && e.KeyValue == (int)Keys.Right)
             {
                 barCode_textEdit.Focus();
             }
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 barCode_textEdit.Focus();
             }
@@ -2431,7 +2431,7 @@ namespace kanban
         {
             // Enter (13) looks up the newest record only when exactly 8 characters were typed.
             // Shorter input is ignored and stays in the field.
-            if (e != null && e.KeyValue == 13 && barCode_textEdit.Text.Length == 8)
+            if (e != null && e.KeyValue == (int)Keys.Enter && barCode_textEdit.Text.Length == 8)
             {
                 isScanBarcode = true;
 
@@ -2441,7 +2441,7 @@ namespace kanban
             // Space (32) with 8 characters looks up the record before the newest for the same
             // barcode. The flag is switched off right after, so later lookups use the newest
             // again.
-            if (e != null && e.KeyValue == 32 && barCode_textEdit.Text.Length == 8)
+            if (e != null && e.KeyValue == (int)Keys.Space && barCode_textEdit.Text.Length == 8)
             {
                 isScanBarcode = true;
                 isQueryHistory = true;
@@ -3214,7 +3214,7 @@ namespace kanban
         {
             // Delete (46) on a real data row; negative handles are group or filter rows. A record
             // claimed by another user cannot be cancelled.
-            if (e != null && e.KeyValue == 46 && gridView1.FocusedRowHandle >= 0)
+            if (e != null && e.KeyValue == (int)Keys.Delete && gridView1.FocusedRowHandle >= 0)
             {
                 if(!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgped_t_middle_examinePeople)) && !GlobalManager.UserName.Equals(gridView1.GetFocusedRowCellValue(colgped_t_middle_examinePeople).ToString()))
                 {
@@ -3243,7 +3243,7 @@ namespace kanban
 
         private void gridView2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46)
+            if (e != null && e.KeyValue == (int)Keys.Delete)
             {
                 // Cancelling a submission is limited to the Admin account and one other named
                 // account. Other users pressing Delete get no message.

@@ -29,7 +29,7 @@ namespace kanban
         {
             if (e != null)
             {
-                if (e.KeyValue == 39 || e.KeyValue == 13)//39是右方向键
+                if (e.KeyValue == (int)Keys.Right || e.KeyValue == (int)Keys.Enter)//39是右方向键
                 {
                     this.gmid_t_lotNumber_textEdit.Focus();
                 }
@@ -43,7 +43,7 @@ namespace kanban
         {
             if (e != null)
             {
-                if (e.KeyValue == 39 || e.KeyValue == 13)//39是右方向键
+                if (e.KeyValue == (int)Keys.Right || e.KeyValue == (int)Keys.Enter)//39是右方向键
                 {
                     this.gmid_t_storePosition_comboBoxEdit.Focus();
                 }
@@ -58,7 +58,7 @@ namespace kanban
         {
             if (e != null)
             {
-                if (e.KeyValue == 39 || e.KeyValue == 13)//39是右方向键
+                if (e.KeyValue == (int)Keys.Right || e.KeyValue == (int)Keys.Enter)//39是右方向键
                 {
                     // The click handler is called directly with null sender and null arguments,
                     // not through the button.

@@ -227,7 +227,7 @@ namespace kanban
         {
             if (gridView7.FocusedRowHandle > -1)
             {
-                if (e.KeyValue == 46)
+                if (e.KeyValue == (int)Keys.Delete)
                 {
                     int gsed_a_id = -1;
                     string gsed_t_updatePeople = string.Empty;

@@ -323,7 +323,7 @@ namespace kanban
         /// </summary>
         private void gpid_t_queryCode_textEdit_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 13)
+            if (e != null && e.KeyValue == (int)Keys.Enter)
             {
                 try
                 {

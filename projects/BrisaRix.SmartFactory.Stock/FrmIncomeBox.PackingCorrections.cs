@@ -588,7 +588,7 @@ namespace kanban
                 return;
             }
             // Enter only acts when both a box code and a notice code have been entered.
-            if (e != null && e.KeyValue == 13 && !IsObjectNullOrEmpty(gpib_t_boxcode_textEdit.Text) && !IsObjectNullOrEmpty(gop_t_code_textEdit.Text))
+            if (e != null && e.KeyValue == (int)Keys.Enter && !IsObjectNullOrEmpty(gpib_t_boxcode_textEdit.Text) && !IsObjectNullOrEmpty(gop_t_code_textEdit.Text))
             {
                 if (DialogResult.Yes == ShowYesNoDialogBox("确定要修改箱子的出货通知编号？"))
                 {

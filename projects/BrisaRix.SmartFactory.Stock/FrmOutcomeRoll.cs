@@ -532,7 +532,7 @@ namespace kanban
         {
             // Key value 46 is Delete; a negative handle means no data row is focused, for example
             // the auto filter row.
-            if(e != null && e.KeyValue == 46 && this.gridView1.FocusedRowHandle >= 0)
+            if(e != null && e.KeyValue == (int)Keys.Delete && this.gridView1.FocusedRowHandle >= 0)
             {
                 int gped_a_id = -1;
                 string gped_t_roll_people = string.Empty;

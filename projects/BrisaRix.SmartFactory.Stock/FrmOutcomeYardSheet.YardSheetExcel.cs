@@ -559,7 +559,7 @@ namespace kanban
             // KeyValue 46 is the Delete key; other keys are ignored.
             if (e != null)
             {
-                if (e.KeyValue == 46)
+                if (e.KeyValue == (int)Keys.Delete)
                 {
                     // Negative handles belong to DevExpress group or new-item rows, which have no
                     // record to clear.

@@ -230,7 +230,7 @@ namespace kanban
 
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e != null && e.KeyValue == 46 && this.gridView1.FocusedRowHandle > -1)
+            if (e != null && e.KeyValue == (int)Keys.Delete && this.gridView1.FocusedRowHandle > -1)
             {
                 this.com_btn_delete_Click(null, null);
             }

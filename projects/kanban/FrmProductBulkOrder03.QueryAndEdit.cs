@@ -437,7 +437,7 @@ namespace kanban
 		{
             // Delete requests are ignored when no row is focused and otherwise go through the
             // delete button's full checks and confirmation.
-            if (e != null && e.KeyValue == 46)   //KeyValue = 46，为DEL的键值
+            if (e != null && e.KeyValue == (int)Keys.Delete)   //KeyValue = 46，为DEL的键值
             {
                 if (this.gridView1.FocusedRowHandle > -1)
                 {

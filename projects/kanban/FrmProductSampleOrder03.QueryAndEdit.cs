@@ -334,7 +334,7 @@ namespace kanban
         {
             // KeyValue 46 is the Delete key. e is checked for null before reading it, and the
             // focused-row test is repeated inside the delete handler.
-            if (e != null && e.KeyValue == 46)
+            if (e != null && e.KeyValue == (int)Keys.Delete)
             {
                 if (gridView1.FocusedRowHandle > -1)
                 {

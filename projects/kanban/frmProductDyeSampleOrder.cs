@@ -540,7 +540,7 @@ namespace kanban
         {
             // Key value 46 is the Delete key. It runs the same checks as the toolbar delete
             // button.
-            if (e != null && e.KeyValue == 46)
+            if (e != null && e.KeyValue == (int)Keys.Delete)
             {
                 if (gridView1.FocusedRowHandle > -1)
                 {
