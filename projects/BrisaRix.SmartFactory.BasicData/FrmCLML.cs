@@ -83,7 +83,7 @@ namespace kanban
 
             //材料名称
             this.com_dictionary_detailTableAdapter.Fill(this.ds_COMMON.gh_dictionary_detail, 23);
-            foreach (DataRow dr in ((DataTable)this.ds_COMMON.gh_dictionary_detail).Rows)
+            foreach (DataRow dr in this.ds_COMMON.gh_dictionary_detail.Rows)
             {
                 if (!this.IsObjectNullOrEmpty(dr["gdd_t_value"]))
                 {
@@ -92,7 +92,7 @@ namespace kanban
             }
             //材料规格
             this.com_dictionary_detailTableAdapter.Fill(this.ds_COMMON.gh_dictionary_detail, 24);
-            foreach (DataRow dr in ((DataTable)this.ds_COMMON.gh_dictionary_detail).Rows)
+            foreach (DataRow dr in this.ds_COMMON.gh_dictionary_detail.Rows)
             {
                 if (!this.IsObjectNullOrEmpty(dr["gdd_t_value"]))
                 {
@@ -101,7 +101,7 @@ namespace kanban
             }
             //材料颜色
             this.com_dictionary_detailTableAdapter.Fill(this.ds_COMMON.gh_dictionary_detail, 2);
-            foreach (DataRow dr in ((DataTable)this.ds_COMMON.gh_dictionary_detail).Rows)
+            foreach (DataRow dr in this.ds_COMMON.gh_dictionary_detail.Rows)
             {
                 if (!this.IsObjectNullOrEmpty(dr["gdd_t_value"]))
                 {
