@@ -758,7 +758,7 @@ namespace kanban.Common
             if (!GetLastInputInfo(ref vLastInputInfo)) return 0;
             // Idle milliseconds are the current tick count minus the tick of the last keyboard or
             // mouse input.
-            return (long)unchecked((uint)System.Environment.TickCount - (uint)vLastInputInfo.dwTime); //空闲时间
+            return (long)unchecked((uint)System.Environment.TickCount - vLastInputInfo.dwTime); //空闲时间
         }
         #endregion //计算闲置时间结束
 

@@ -819,7 +819,7 @@ namespace kanban.Common
 			}
 			// PostMessage queues the close command and returns without waiting for the keyboard to
 			// shut.
-			PostMessage(PanelHandle, WM_SYSCOMMAND, (uint)SC_CLOSE, 0);
+			PostMessage(PanelHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
 		}
         /// <summary>
         /// Sorting by descending id with top 1 returns the newest matching record. -1 means no
