@@ -364,7 +364,7 @@ namespace kanban
             // TopLevel must be false before Parent is set, because Windows Forms refuses to add a
             // top-level form to a control.
             this.oFrmPartSampleProduce.TopLevel = false;
-            this.oFrmPartSampleProduce.Parent = (Control)xtraTabPage4;
+            this.oFrmPartSampleProduce.Parent = xtraTabPage4;
             this.oFrmPartSampleProduce.ControlBox = false;
             this.oFrmPartSampleProduce.Dock = DockStyle.Fill;
             this.oFrmPartSampleProduce.Show();
