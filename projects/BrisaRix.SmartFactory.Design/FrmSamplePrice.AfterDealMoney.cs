@@ -463,7 +463,7 @@ namespace kanban
                 }
                 // Rate per 10000 stitches from the text box. Example: 80000 stitches give 22.5 × 8
                 // = 180, and × 1.12 = 201.60; an empty box gives 0.
-                money = (decimal)(22.5) * (decimal)gsl_n_totalNeedle / (decimal)10000;
+                money = (decimal)(22.5) * gsl_n_totalNeedle / (decimal)10000;
                 money = money * (decimal)1.12;
             }
             return decimal.Round(money, 2);

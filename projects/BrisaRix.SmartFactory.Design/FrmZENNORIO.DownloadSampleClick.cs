@@ -163,7 +163,7 @@ namespace kanban
                                 // gives 0.44.
                                 decimal gpd_price_01 = 0;
 
-                                if ((comboBoxEdit10.Text as string).StartsWith("L"))
+                                if (comboBoxEdit10.Text.StartsWith("L"))
                                 {
                                     if ("4/4".Equals(comboBoxEdit8.Text) || "8/4".Equals(comboBoxEdit8.Text))
                                     {
