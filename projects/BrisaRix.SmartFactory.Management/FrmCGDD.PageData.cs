@@ -293,8 +293,8 @@ namespace kanban
                 }
                 if (payNum > ((orderNum * (1M + increaseRate)) + 0.1M))
                 {
-                    row["OverOrderNum"] = decimal.Round((decimal)(payNum - (orderNum * (1M + increaseRate))), 1);
-                    row["OverOrderMoney"] = decimal.Round((decimal)((payNum - (orderNum * (1M + increaseRate))) * price), 1);
+                    row["OverOrderNum"] = decimal.Round(payNum - (orderNum * (1M + increaseRate)), 1);
+                    row["OverOrderMoney"] = decimal.Round((payNum - (orderNum * (1M + increaseRate))) * price, 1);
                 }
                 else
                 {
@@ -308,7 +308,7 @@ namespace kanban
                 // is larger than the paid quantity.
                 if (payNum > 0M)
                 {
-                    row["NeedPayNum"] = (decimal)(payNum - deductionNum);
+                    row["NeedPayNum"] = payNum - deductionNum;
                 }
                 else
                 {
@@ -396,7 +396,7 @@ namespace kanban
                     row2["MaterialTraceState"] = "超期入库";
                 }
                 // Material need is the unit cost times the produced quantity, rounded to 2 places.
-                row2["MaterialNeed"] = decimal.Round((decimal)(unitCost * produceNum), 2);
+                row2["MaterialNeed"] = decimal.Round(unitCost * produceNum, 2);
             }
             // For one named user the order list is narrowed to rows whose material name equals one
             // fixed value. Rows are removed from the last index down to 0, so removing a row never

@@ -133,11 +133,11 @@ namespace kanban
             {
                 if (e.Column == this.colgod_d_num_flower)  // 花/朵
                 {
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_num, (object)(length * flowerNum / flowerPiece));  
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_num, length * flowerNum / flowerPiece);  
                 }
                 if (e.Column == this.colgod_d_price_flower)  // 花/朵单价
                 {
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_price, (object)(flowerPrice * flowerPiece / length));
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_price, flowerPrice * flowerPiece / length);
                 }
             }
 
@@ -154,12 +154,12 @@ namespace kanban
                     // right cell is left unchanged.
                     if (checkEdit_autoRL.Checked) // 将总和平分到左右
                     {
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_leftNum, (object)(totalNum / new decimal(2)));
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_rightNum, (object)(totalNum / new decimal(2)));
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_leftNum, totalNum / new decimal(2));
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_rightNum, totalNum / new decimal(2));
                     }
                     else  // 默认 总和束缚住左右。
                     {
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_leftNum, (object)totalNum);
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_n_leftNum, totalNum);
                     }
                     
                     // The total uses e.Value, the new quantity, times the current unit price, and
@@ -167,27 +167,27 @@ namespace kanban
                     if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgod_d_price)))  // 米价
                     {
                         // 总价 = 数量 * 单价
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_d_sum, (object)(decimal.Parse(e.Value.ToString()) * decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_price).ToString())));
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_d_sum, decimal.Parse(e.Value.ToString()) * decimal.Parse(gridView2.GetFocusedRowCellValue(colgod_d_price).ToString()));
                     }
                     // The piece count and the three setDad values need coursePiece and length to be
                     // non-zero, because pieceCount and remainingPieceCount are only computed then.
                     if (coursePiece != new decimal(0) && length != new decimal(0))
                     {
-                        this.gridView2.SetFocusedRowCellValue(this.colgod_d_piece, (object)pieceCount);
+                        this.gridView2.SetFocusedRowCellValue(this.colgod_d_piece, pieceCount);
                         // With setProduceFan = 10, remainingPieceCount = 8, coursePiece = 5, length = 20 and remainingNum = 800: the rate
                         // is (10 - 8) / 10 = 0.2, the count is 10 × 5 × 20 - 800 = 200 and the fan
                         // value is 2; setProduceFan = 0 writes zeros to avoid dividing by zero.
                         if (setProduceFan != new decimal(0))
                         {
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (object)((setProduceFan - remainingPieceCount) / setProduceFan));
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, (object)(setProduceFan * coursePiece * length - remainingNum));
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, (object)(setProduceFan - remainingPieceCount));
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (setProduceFan - remainingPieceCount) / setProduceFan);
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, setProduceFan * coursePiece * length - remainingNum);
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, setProduceFan - remainingPieceCount);
                         }
                         else
                         {
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (object)0);
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, (object)0);
-                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, (object)0);
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, 0);
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, 0);
+                            this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, 0);
                         }
                     }
                 }
@@ -198,12 +198,12 @@ namespace kanban
                 // present. The two local-currency prices are always rewritten from price, which
                 // already holds the new price.
                 if (!IsObjectNullOrEmpty(e.Value) && !IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgod_d_num)))
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_sum, (object)(decimal.Parse(e.Value.ToString()) * decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgod_d_num).ToString())));
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_sum, decimal.Parse(e.Value.ToString()) * decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgod_d_num).ToString()));
                 
                 // Exchange rates are stored per 100 units, so a price of 2 at a rate of 650 gives
                 // 2 × 650 / 100 = 13.
-                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb, (object)(price * exchangeRate / new decimal(100)));// RMB单价
-                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb_quote, (object)(price * exchangeRateQuote / new decimal(100))); // 议价RMB单价
+                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb, price * exchangeRate / new decimal(100));// RMB单价
+                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb_quote, price * exchangeRateQuote / new decimal(100)); // 议价RMB单价
             }
             else if (e.Column == this.colgod_d_setProduceFan || e.Column == this.colgod_d_stockNum)
             {                
@@ -212,15 +212,15 @@ namespace kanban
                 // setProduceFan and the count becomes -remainingNum.
                 if (setProduceFan != new decimal(0))
                 {
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (object)((setProduceFan - remainingPieceCount) / setProduceFan));  
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, (object)(setProduceFan * coursePiece * length - remainingNum));  
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, (object)(setProduceFan - remainingPieceCount));  
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (setProduceFan - remainingPieceCount) / setProduceFan);  
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, setProduceFan * coursePiece * length - remainingNum);  
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, setProduceFan - remainingPieceCount);  
                 }
                 else
                 {
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, (object)0);
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, (object)0);
-                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, (object)0);
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadRate, 0);
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadNum, 0);
+                    this.gridView2.SetFocusedRowCellValue(this.colgod_d_setDadFan, 0);
                 }
             }
             else if (e.Column == this.colgod_da_delivery || e.Column == this.colgod_da_arrive_customer)
@@ -278,11 +278,11 @@ namespace kanban
             {
                 // Uses price, the price already on the row, with exchangeRate, the newly edited customer
                 // rate.
-                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb, (object)(price * exchangeRate / new decimal(100)));
+                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb, price * exchangeRate / new decimal(100));
             }
             else if (e.Column == this.colgci_n_exchange_rate_quote) // 议价汇率
             {
-                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb_quote, (object)(price * exchangeRateQuote / new decimal(100)));
+                this.gridView2.SetFocusedRowCellValue(this.colgod_n_price_rmb_quote, price * exchangeRateQuote / new decimal(100));
             }
             else if (e.Column == this.colgod_t_order_type || e.Column == colgpl_a_id)  // 订单类型 或 产品编号
             {

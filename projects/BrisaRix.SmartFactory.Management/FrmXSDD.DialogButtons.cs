@@ -9,9 +9,9 @@ namespace kanban
         private void simpleButton_packageLabel_Click(object sender, System.EventArgs e)
         {
             // A negative handle means no data row is focused, so the click does nothing.
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)this.gridView1).FocusedRowHandle > -1)
+            if (this.gridView1.FocusedRowHandle > -1)
             {
-                int god_a_id = kanban.Common.GlobalManager.PInt(((DevExpress.XtraGrid.Views.Base.ColumnView)this.gridView1).GetFocusedRowCellValue(this.colgod_a_id1));
+                int god_a_id = kanban.Common.GlobalManager.PInt(this.gridView1.GetFocusedRowCellValue(this.colgod_a_id1));
                 FrmPackageLabel frmPackageLabel = new FrmPackageLabel();
                 frmPackageLabel.god_a_id = god_a_id;
                 frmPackageLabel.ShowDialog();

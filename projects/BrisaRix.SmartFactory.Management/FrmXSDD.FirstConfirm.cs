@@ -28,7 +28,7 @@ namespace kanban
         {
             // 0x2e is the Delete key code, so only Delete triggers the removal; other keys pass
             // through untouched.
-            if ((e != null) && (0x2e == ((int) e.KeyValue)))
+            if ((e != null) && (0x2e == e.KeyValue))
             {
                 // Stays -1 when the focused row has no id, so the lookup below still gets a valid
                 // integer to put in the query.

@@ -393,7 +393,7 @@ namespace kanban
             }
 
 
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).SetFocusedRowCellValue(colgod_t_beforeProduceCode, rb_t_code);
+            this.gridView1.SetFocusedRowCellValue(colgod_t_beforeProduceCode, rb_t_code);
         }
         #endregion
 
@@ -411,13 +411,13 @@ namespace kanban
                 this.gridView18.PostEditor();
                 int goi_a_id = -1;
                 int gpl_a_id = -1;
-                if (!IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).GetFocusedRowCellValue(colgoi_a_id)))
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(colgoi_a_id)))
                 {
-                    goi_a_id = int.Parse(((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).GetFocusedRowCellValue(colgoi_a_id).ToString());
+                    goi_a_id = int.Parse(this.gridView1.GetFocusedRowCellValue(colgoi_a_id).ToString());
                 }
-                if (!IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).GetFocusedRowCellValue(colgpl_a_id2)))
+                if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(colgpl_a_id2)))
                 {
-                    gpl_a_id = int.Parse(((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).GetFocusedRowCellValue(colgpl_a_id2).ToString());
+                    gpl_a_id = int.Parse(this.gridView1.GetFocusedRowCellValue(colgpl_a_id2).ToString());
                 }
                 int gmc_a_id = -1;
                 decimal gsd_n_useinstock = 0;
@@ -518,9 +518,9 @@ namespace kanban
                 return;
             }
             int gpl_a_id = -1;
-            if (!IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).GetFocusedRowCellValue(colgpl_a_id2)))
+            if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(colgpl_a_id2)))
             {
-                gpl_a_id = int.Parse(((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).GetFocusedRowCellValue(colgpl_a_id2).ToString());
+                gpl_a_id = int.Parse(this.gridView1.GetFocusedRowCellValue(colgpl_a_id2).ToString());
             }
             // With no product id in the focused row, gpl_a_id stays -1 and the update matches no
             // row, yet the success message still appears.
@@ -539,9 +539,9 @@ namespace kanban
         private void simpleButton_outcomeYardSheet_Click(object sender, EventArgs e)
         {
 
-            if (!IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).GetFocusedRowCellValue(colgoi_t_code)))
+            if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(colgoi_t_code)))
             {
-                GlobalManager.GOI_T_CODE = ((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gridView1)).GetFocusedRowCellValue(colgoi_t_code).ToString();
+                GlobalManager.GOI_T_CODE = this.gridView1.GetFocusedRowCellValue(colgoi_t_code).ToString();
             }
             GlobalManager.ShowProcessForm("kanban_processForm.cmd");
             ((IMainForm)this.MdiParent).ChooseOpenMDIChild("nav_OutcomeYardSheet");
