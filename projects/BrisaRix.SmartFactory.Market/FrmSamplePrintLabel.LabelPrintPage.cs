@@ -476,13 +476,13 @@ namespace kanban
         private void FrmSamplePrintLabel_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //光标移至入库编码输入框
-            if (e != null && (int)Keys.Escape == (int)e.KeyValue)
+            if (e != null && (int)Keys.Escape == e.KeyValue)
             {
                 gbi_t_code_textEdit.Focus();
             }
 
             //打包
-            if (e != null && (int)Keys.Add == (int)e.KeyValue)
+            if (e != null && (int)Keys.Add == e.KeyValue)
             {
                 // The click handler is called directly with null sender and arguments, so it must
                 // not rely on either.
@@ -494,7 +494,7 @@ namespace kanban
         {
             // Delete acts only on a non-negative row handle, meaning a real data row is focused in
             // the grid.
-            if (e != null && (int)Keys.Delete == (int)e.KeyValue && this.gridView1.FocusedRowHandle >= 0)
+            if (e != null && (int)Keys.Delete == e.KeyValue && this.gridView1.FocusedRowHandle >= 0)
             {
                 //创建人才可以删除记录
                 if (!IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgpip_t_packagePeople))
