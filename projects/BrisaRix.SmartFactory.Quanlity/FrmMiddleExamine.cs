@@ -208,8 +208,8 @@ namespace kanban
 
       // Removing the two pages from the tab control's Controls collection takes their tabs off the
       // screen. The page objects are still referenced by the fields named here.
-      this.com_tabControl.Controls.Remove((Control)this.com_traceTabPage);
-      this.com_tabControl.Controls.Remove((Control)this.com_relationTabPage);
+      this.com_tabControl.Controls.Remove(this.com_traceTabPage);
+      this.com_tabControl.Controls.Remove(this.com_relationTabPage);
       // Hides the tool strip rather than removing it, so the control still exists and can be shown
       // again by setting Visible back to true.
       this.com_toolStrip.Visible = false;
