@@ -110,7 +110,7 @@ namespace kanban
             // Full-width commas, commas and spaces all separate entries. Empty pieces from
             // adjacent separators are dropped below, as are repeats, keeping first-seen order:
             // "A|1，A|1 B|2" yields A|1 and B|2.
-            string[] sTemp = textEdit_bxCode.Text.Replace("，", ",").Replace(" ", ",").Split((char)(','));
+            string[] sTemp = textEdit_bxCode.Text.Replace("，", ",").Replace(" ", ",").Split(',');
             foreach (string stemp in sTemp)
             {
                 if (!IsObjectNullOrEmpty(stemp) && !arrList.Contains(stemp))

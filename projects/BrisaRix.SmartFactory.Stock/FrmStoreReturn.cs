@@ -859,7 +859,7 @@ namespace kanban
             g.DrawString(sLocation, fontBold, MyBrush, new PointF(X, Y + tmpY * 7), MyFormat);
             g.DrawString(sStoreLabel, fontBold, MyBrush, new PointF(X, Y + tmpY * 8), MyFormat);
             g.DrawString(sProduceSeq, fontBold, MyBrush, new PointF(X, Y + tmpY * 9), MyFormat);
-            g.DrawImage((Image)barcodeMaterialCode.GetCodeImage(barcode, Code128.Encode.Code128B), new PointF((float)X + 178, (float)Y + tmpY * 8));
+            g.DrawImage(barcodeMaterialCode.GetCodeImage(barcode, Code128.Encode.Code128B), new PointF((float)X + 178, (float)Y + tmpY * 8));
             g.DrawString(barcode, fontBold, MyBrush, new PointF((float)X + 178 + 30, (float)Y + tmpY * 8 + 40), MyFormat);
 
             // The print state, the printing user and the server time are written once for each
