@@ -134,8 +134,8 @@ namespace kanban
                 // Decimal.Parse of the integer text just yields the same whole number as a
                 // decimal. A zero width or height would throw DivideByZeroException, which the
                 // catch below absorbs.
-                iWidthX = Decimal.Parse(((int)(847)).ToString()) / Decimal.Parse(this.pictureEdit1.Width.ToString());
-                iWidthY = Decimal.Parse(((int)(613)).ToString()) / Decimal.Parse(this.pictureEdit1.Height.ToString());
+                iWidthX = Decimal.Parse(847.ToString()) / Decimal.Parse(this.pictureEdit1.Width.ToString());
+                iWidthY = Decimal.Parse(613.ToString()) / Decimal.Parse(this.pictureEdit1.Height.ToString());
                 // Converts control coordinates to design-grid coordinates. Example: if the
                 // maximized picture is 1694×1226, both factors are 0.5, so a click at (500, 80)
                 // becomes (250, 40). That falls in row one (26–53) and the second column
@@ -346,8 +346,8 @@ namespace kanban
             bool isAvilable;
             // Same scale factors as in the click handler, but with no try/catch here, so any
             // exception from this handler propagates.
-            iWidthX = Decimal.Parse(((int)(847)).ToString()) / Decimal.Parse(this.pictureEdit1.Width.ToString());
-            iWidthY = Decimal.Parse(((int)(613)).ToString()) / Decimal.Parse(this.pictureEdit1.Height.ToString());
+            iWidthX = Decimal.Parse(847.ToString()) / Decimal.Parse(this.pictureEdit1.Width.ToString());
+            iWidthY = Decimal.Parse(613.ToString()) / Decimal.Parse(this.pictureEdit1.Height.ToString());
             iWidthPercentX = (decimal)e.X * iWidthX;
             iWidthPercentY = (decimal)e.Y * iWidthY;
             // Starts false and is only ever set to true, so the final cursor choice reflects

@@ -430,16 +430,16 @@ namespace kanban
             if (this.EditControl != null)
             {
                 //新增按钮有效性
-                com_btn_new.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.NewCommand]);
+                com_btn_new.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map(this.EditControl.GlDetailAuthority[(int)DetailAuthority.NewCommand]);
 
                 //修改按钮有效性
-                com_btn_modify.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Modify]);
+                com_btn_modify.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map(this.EditControl.GlDetailAuthority[(int)DetailAuthority.Modify]);
 
                 //删除按钮有效性
-                com_btn_delete.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Delete]);
+                com_btn_delete.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map(this.EditControl.GlDetailAuthority[(int)DetailAuthority.Delete]);
 
                 //打印按钮有效性
-                simpleButton_printProduceFlowCard.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map((int)this.EditControl.GlDetailAuthority[(int)DetailAuthority.Print]);
+                simpleButton_printProduceFlowCard.Enabled = kanban.Common.Method.MtToolbarButtonState.Enabled_Map(this.EditControl.GlDetailAuthority[(int)DetailAuthority.Print]);
             }
         }
 
