@@ -314,7 +314,7 @@ namespace DevExpress.XtraTreeList
         /// <summary>Keys compare by value, so an int parent field finds a long or decimal key.</summary>
         private static object Normal(object key)
         {
-            return key is IConvertible && !(key is string) && !(key is DateTime) && !(key is bool) ? (object)Convert.ToDecimal(key) : key;
+            return key is IConvertible && !(key is string) && !(key is DateTime) && !(key is bool) ? Convert.ToDecimal(key) : key;
         }
 
         private static object ReadValue(object row, string fieldName)
