@@ -7,7 +7,7 @@ namespace kanban
     partial class FrmZENNORIO
     {
 
-        private void InitializeComponentPart10()
+        private void InitializeBusinessPanel()
         {
             // 
             // colgbi_t_customer_productCode_R

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO : Common.ComInputForm
     {
-        private void InitializeComponentPart8()
+        private void InitializeColorAndMakeTabs()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             this.layoutControlItem21.Control = this.dateEdit1;

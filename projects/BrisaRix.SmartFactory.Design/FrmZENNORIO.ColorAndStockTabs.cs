@@ -24,7 +24,7 @@ namespace kanban
         /// Do not change the method contents inside the source code editor. The Forms designer might
         /// not be able to load this method if it was changed manually
         /// </summary>
-        private void InitializeComponentPart11()
+        private void InitializeColorAndStockTabs()
         {
             this.groupControl_techCenter_03.Controls.Add(this.gsl_i_designTech_03_04_checkEdit);
             this.groupControl_techCenter_03.Controls.Add(this.gsl_i_designTech_03_03_checkEdit);

@@ -3,7 +3,7 @@ namespace kanban
 {
     internal partial class FrmZENNORIO : ComInputForm
     {
-        private void InitializeComponentPart2()
+        private void BeginControlsInitAndSetUpQueryPanel()
         {
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit6.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit4.Properties)).BeginInit();

@@ -24,7 +24,7 @@ namespace kanban
         /// <summary>
         /// Each slot is filled before AddRange because a fresh array holds only nulls.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeEndDateEditor()
         {
             // 
             // dateEdit_end

@@ -20,7 +20,7 @@ namespace kanban
         /// 设计器支持所需的方法 - 不要使用代码编辑器修改
         /// 此方法的内容。
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeHeaderEditors()
         {
             colgsl_t_proxyCode_08.Visible = true;
             colgsl_t_proxyCode_08.VisibleIndex = 39;

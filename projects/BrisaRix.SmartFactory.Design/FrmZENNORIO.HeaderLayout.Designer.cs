@@ -8,7 +8,7 @@ namespace kanban
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeHeaderLayout()
         {
             comboBoxEdit8.Properties.Items.AddRange(new object[] {
             "4/4",

@@ -1,5 +1,5 @@
 // The start of FrmZENNORIO's InitializeComponent, which no piece holds: it creates the components the
-// InitializeComponentPart pieces set up and opens their initialization, then runs the pieces in order.
+// pieces set up and opens their initialization, then runs the pieces in order.
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -1067,18 +1067,18 @@ namespace kanban
             this.panel15.SuspendLayout();
             this.panel14.SuspendLayout();
             this.SuspendLayout();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
-            this.InitializeComponentPart12();
-            this.InitializeComponentPart13();
+            this.BeginControlsInitAndSetUpQueryPanel();
+            this.InitializeStartDateButtons();
+            this.InitializeEndDateEditor();
+            this.InitializeListGrid();
+            this.InitializeHeaderEditors();
+            this.InitializeHeaderLayout();
+            this.InitializeColorAndMakeTabs();
+            this.InitializeSamplingTabs();
+            this.InitializeBusinessPanel();
+            this.InitializeColorAndStockTabs();
+            this.InitializeOrderTabsAndAdapters();
+            this.EndControlsInit();
         }
     }
 }

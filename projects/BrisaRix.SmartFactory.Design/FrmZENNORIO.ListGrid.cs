@@ -28,7 +28,7 @@ namespace kanban
         /// The three state columns share one check editor that stores 1 or 0, and each format
         /// condition shows an image when its state equals 1.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeListGrid()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();

@@ -16,9 +16,9 @@ namespace kanban
 	internal partial class FrmZENNORIO
 	{
 		/// <summary>
-		/// InitializeComponentPart12
+		/// InitializeOrderTabsAndAdapters
 		/// </summary>
-		private void InitializeComponentPart12()
+		private void InitializeOrderTabsAndAdapters()
 		{
 			colgsi_a_id2.Name = "colgsi_a_id2";
 			colgsi_a_id2.OptionsColumn.AllowEdit = false;

@@ -29,7 +29,7 @@ namespace kanban
         /// Passing false to ResumeLayout defers layout work, so the form's closing PerformLayout
         /// lays everything out in one pass.
         /// </summary>
-        private void InitializeComponentPart13()
+        private void EndControlsInit()
         {
             ((System.ComponentModel.ISupportInitialize)(this.textEdit_filePath.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit_make_people.Properties)).EndInit();

@@ -8,7 +8,7 @@ namespace kanban
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeSamplingTabs()
         {
             DevExpress.XtraGrid.GridLevelNode gridLevelNode7 = new DevExpress.XtraGrid.GridLevelNode();
             // 

@@ -45,7 +45,7 @@ namespace kanban
         /// RepositoryItemButtonEdit. A new array holds only nulls, so the loop creates every button
         /// before AddRange, and the one button is added.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeStartDateButtons()
         {
             DevExpress.XtraEditors.Controls.EditorButtonCollection hd = ((RepositoryItemButtonEdit)com_dateEdit_start.Properties.VistaTimeProperties).Buttons;
             EditorButton[] et = new EditorButton[1];
