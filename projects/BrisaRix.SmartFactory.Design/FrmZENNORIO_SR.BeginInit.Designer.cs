@@ -3,7 +3,7 @@ namespace kanban
 {
     internal partial class FrmZENNORIO_SR : kanban.Common.ComInputForm
     {
-        private void InitializeComponentPart2()
+        private void BeginControlsInitAndSetUpQueryPanel()
         {
             ((System.ComponentModel.ISupportInitialize)(this.colgsl_n_price_ButtonEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gsl_a_id_textEdit.Properties)).BeginInit();

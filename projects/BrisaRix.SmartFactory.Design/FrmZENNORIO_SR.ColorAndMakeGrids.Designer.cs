@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_SR
     {
-        private void InitializeComponentPart8()
+        private void InitializeColorAndMakeGrids()
         {
             this.layoutControlItem13.Location = new System.Drawing.Point(556, 171);
             this.layoutControlItem13.Name = "layoutControlItem13";

@@ -771,18 +771,18 @@ namespace kanban
             ((System.ComponentModel.ISupportInitialize)(this.ghsamplelistqueryBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ds_ZENNORIO)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
-            this.InitializeComponentPart12();
-            this.InitializeComponentPart13();
+            this.BeginControlsInitAndSetUpQueryPanel();
+            this.InitializeStartDateButtons();
+            this.InitializeEndDateEditor();
+            this.InitializeSampleGrid();
+            this.InitializeSampleEditors();
+            this.InitializeLayoutItems();
+            this.InitializeColorAndMakeGrids();
+            this.InitializeSampleOrderTab();
+            this.InitializeOrderGridAndPanel();
+            this.InitializeTechChecksAndGrids();
+            this.InitializeStockAndOrderGrids();
+            this.EndControlsInit();
         }
     }
 }

@@ -9,7 +9,7 @@ namespace kanban
 {
     internal partial class FrmZENNORIO_SR : ComInputForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeEndDateEditor()
         {
             com_dateEdit_end.EditValue = null;
             com_dateEdit_end.Location = new System.Drawing.Point(210, 3);

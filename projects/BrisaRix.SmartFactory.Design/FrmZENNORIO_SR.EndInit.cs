@@ -28,7 +28,7 @@ namespace kanban
         /// Each EndInit closes a BeginInit on the same object, so this must run after those calls;
         /// the closing ResumeLayout(false) and PerformLayout lay out the whole form in one pass.
         /// </summary>
-        private void InitializeComponentPart13()
+        private void EndControlsInit()
         {
 
             ((System.ComponentModel.ISupportInitialize)(this.colgsm_t_parameter_8_ComboBox)).EndInit();

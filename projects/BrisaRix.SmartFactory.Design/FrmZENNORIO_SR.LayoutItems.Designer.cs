@@ -9,7 +9,7 @@ namespace kanban
         /// <summary>
         /// Required initialization method
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeLayoutItems()
         {
             // comboBoxEdit7
             this.comboBoxEdit7.Location = new System.Drawing.Point(980, 32);

@@ -21,7 +21,7 @@ namespace kanban
         /// On-screen column order follows VisibleIndex rather than AddRange order, and columns
         /// never set Visible stay bound but hidden.
         /// </summary>
-        private void InitializeComponentPart10()
+        private void InitializeOrderGridAndPanel()
         {
             // 
             // gridView4

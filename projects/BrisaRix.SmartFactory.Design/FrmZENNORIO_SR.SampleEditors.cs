@@ -20,7 +20,7 @@ namespace kanban
         /// <summary>
         /// 【注意】这是取代Form生成的代码
         /// </summary>
-        private void InitializeComponentPart6() {
+        private void InitializeSampleEditors() {
             //
             // colgsl_t_negativeline
             //

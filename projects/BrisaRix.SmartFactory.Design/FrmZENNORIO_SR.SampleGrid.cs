@@ -26,7 +26,7 @@ namespace kanban
         /// The make, posted and verify columns share state_CheckEdit, which maps 1 to checked, 0 to
         /// unchecked and null to unchecked; a value of 1 also shows the p3 image.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeSampleGrid()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition4 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition5 = new DevExpress.XtraGrid.StyleFormatCondition();

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_SR
     {
-        private void InitializeComponentPart9()
+        private void InitializeSampleOrderTab()
         {
             DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             this.colgsm_i_index.FieldName = "gsm_i_index";

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_SR
     {
-        private void InitializeComponentPart3()
+        private void InitializeStartDateButtons()
         {
             // 
             // com_dateEdit_start

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_SR
     {
-        private void InitializeComponentPart12()
+        private void InitializeStockAndOrderGrids()
         {
             // 
             // colgsi_d_income

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_SR
     {
-        private void InitializeComponentPart11()
+        private void InitializeTechChecksAndGrids()
         {
             // 
             // gbi_t_settlement_comboBoxEdit
