@@ -6,7 +6,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_RL : ComInputForm
     {
-         private void InitializeComponentPart2()
+         private void BeginControlsInitAndSetUpQueryPanel()
         {
             ((System.ComponentModel.ISupportInitialize)(this.textEdit21.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit7.Properties)).BeginInit();

@@ -24,7 +24,7 @@ namespace kanban
         /// A colourway row whose gsc_i_colorStop_state equals 1 shows the p1 image across the row.
         /// gridView3 lists the most recent push time first.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeColorAndMakeGrids()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
 

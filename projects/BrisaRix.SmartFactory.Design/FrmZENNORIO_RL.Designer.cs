@@ -770,18 +770,18 @@ namespace kanban
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit8.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEdit15.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEdit22.Properties)).BeginInit();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
-            this.InitializeComponentPart12();
-            this.InitializeComponentPart13();
+            this.BeginControlsInitAndSetUpQueryPanel();
+            this.InitializeStartDateButtons();
+            this.InitializeEndDateEditor();
+            this.InitializeSampleGrid();
+            this.InitializeSampleEditors();
+            this.InitializeLayoutItems();
+            this.InitializeColorAndMakeGrids();
+            this.InitializeSampleOrderTab();
+            this.InitializeOrderPanel();
+            this.InitializeTechChecksAndGrids();
+            this.InitializeStockAndOrderGrids();
+            this.EndControlsInit();
         }
     }
 }

@@ -16,7 +16,7 @@ namespace kanban
 {
     internal partial class FrmZENNORIO_RL : ComInputForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeEndDateEditor()
         {
             this.com_dateEdit_end.EditValue = null;
             this.com_dateEdit_end.Location = new System.Drawing.Point(210, 3);

@@ -12,7 +12,7 @@ namespace kanban
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart13()
+        private void EndControlsInit()
         {
             ((System.ComponentModel.ISupportInitialize)(this.textEdit_filePath.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit_make_people.Properties)).EndInit();

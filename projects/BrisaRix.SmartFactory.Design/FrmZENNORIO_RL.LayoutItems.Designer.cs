@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_RL
     {
-        private void InitializeComponentPart7()
+        private void InitializeLayoutItems()
         {
             // 
             // comboBoxEdit8

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_RL
     {
-        private void InitializeComponentPart10()
+        private void InitializeOrderPanel()
         {
             // 
             // colgbi_t_customer_productCode_R

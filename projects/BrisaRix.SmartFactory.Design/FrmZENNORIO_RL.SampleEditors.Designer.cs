@@ -8,7 +8,7 @@ namespace kanban
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeSampleEditors()
         {
             this.colgsl_t_proxyCode_08.FieldName = "gsl_t_proxyCode_08";
             this.colgsl_t_proxyCode_08.Name = "colgsl_t_proxyCode_08";

@@ -17,7 +17,7 @@ namespace kanban
         /// <summary>
         /// A state value of 1 both ticks state_CheckEdit and shows the p3 icon in that cell.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeSampleGrid()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();

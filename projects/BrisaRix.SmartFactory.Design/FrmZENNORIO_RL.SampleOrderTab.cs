@@ -19,7 +19,7 @@ namespace kanban
         /// <summary>
         /// Each checkbox writes 1 when ticked and 0 when not, and a null field shows as unchecked.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeSampleOrderTab()
         {
             DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             this.colgsm_t_parameter_8.Visible = true;

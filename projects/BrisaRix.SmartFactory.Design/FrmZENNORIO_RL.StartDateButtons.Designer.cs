@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmZENNORIO_RL
     {
-        private void InitializeComponentPart3()
+        private void InitializeStartDateButtons()
         {
             DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < vistaTimeButtons.Length; i++)

@@ -43,7 +43,7 @@ namespace kanban
         /// Ends with EndInit and ResumeLayout calls for the form's controls, so it must run after
         /// their properties are set, or layout and bindings apply half-configured.
         /// </summary>
-        private void InitializeComponentPart12()
+        private void InitializeStockAndOrderGrids()
         {
             this.colgsi_a_id2.Name = "colgsi_a_id2";
             this.colgsi_a_id2.OptionsColumn.AllowEdit = false;

@@ -21,7 +21,7 @@ namespace kanban
         /// Only sets properties and wiring, so every control it touches must already be
         /// constructed, or this throws.
         /// </summary>
-        private void InitializeComponentPart11()
+        private void InitializeTechChecksAndGrids()
         {
             this.groupControl_techCenter_03.Controls.Add(this.gsl_i_designTech_03_04_checkEdit);
             this.groupControl_techCenter_03.Controls.Add(this.gsl_i_designTech_03_03_checkEdit);
