@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmSamplePrice
     {
-        private void InitializeComponentPart5()
+        private void InitializeArrangeAndMaterialCost()
         {
             this.checkEdit_arrangeSpecial_28.Location = new System.Drawing.Point(585, 21);
             this.checkEdit_arrangeSpecial_28.Name = "checkEdit_arrangeSpecial_28";

@@ -20,7 +20,7 @@ namespace kanban
         /// All grid columns block editing and focus, so new quotes are entered through the masked
         /// fields in panel3.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeColorAndQuoteTabs()
         {
             // 
             // com_dateEdit_end

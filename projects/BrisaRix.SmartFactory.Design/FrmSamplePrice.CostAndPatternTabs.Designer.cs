@@ -6,7 +6,7 @@ namespace kanban
 {
     partial class FrmSamplePrice
     {
-        private void InitializeComponentPart3()
+        private void InitializeCostAndPatternTabs()
         {
             this.gcl_a_id_lookUpEdit.Location = new System.Drawing.Point(35, 4);
             this.gcl_a_id_lookUpEdit.Name = "gcl_a_id_lookUpEdit";

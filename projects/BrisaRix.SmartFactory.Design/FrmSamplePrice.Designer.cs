@@ -757,11 +757,11 @@ namespace kanban
             // 
             this.com_dateEdit_end.EditValue = null;
 
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeColorAndQuoteTabs();
+            InitializeCostAndPatternTabs();
+            InitializeEstimateAndCostGroups();
+            InitializeArrangeAndMaterialCost();
+            InitializeMaterialGridColumns();
         }
     }
 }

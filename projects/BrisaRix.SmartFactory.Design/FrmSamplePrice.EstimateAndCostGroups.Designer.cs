@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmSamplePrice
     {
-        private void InitializeComponentPart4()
+        private void InitializeEstimateAndCostGroups()
         {
             this.gsl_i_check_04_checkEdit.Location = new System.Drawing.Point(163, 92);
             this.gsl_i_check_04_checkEdit.Name = "gsl_i_check_04_checkEdit";

@@ -18,7 +18,7 @@ namespace kanban
         /// Calls EndInit and ResumeLayout, so it must run after the matching BeginInit and
         /// SuspendLayout calls.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeMaterialGridColumns()
         {
             // 
             // colgsm_a_id
