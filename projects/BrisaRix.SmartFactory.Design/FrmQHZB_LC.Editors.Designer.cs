@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmQHZB_LC
     {
-        private void InitializeComponentPart3()
+        private void InitializeSpecEditors()
         {
             this.panel4.Controls.Add(this.gsc_t_colorNo_comboBoxEdit);
             this.panel4.Controls.Add(this.labelControl2);

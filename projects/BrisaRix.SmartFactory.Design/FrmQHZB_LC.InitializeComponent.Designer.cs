@@ -467,11 +467,11 @@ namespace kanban
             this.com_dateEdit_start.EditValue = null;
             this.com_dateEdit_start.Location = new System.Drawing.Point(90, 2);
 
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeTabControl();
+            this.InitializeSpecEditors();
+            this.InitializeLayoutAndMaterials();
+            this.InitializeMaterialAndCards();
+            this.InitializeListColumns();
         }
         #endregion
     }

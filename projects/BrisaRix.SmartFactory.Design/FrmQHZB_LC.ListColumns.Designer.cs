@@ -5,7 +5,7 @@ namespace kanban
     partial class FrmQHZB_LC
     {
         //设置字段
-        private void InitializeComponentPart6()
+        private void InitializeListColumns()
         {
             this.colgut_a_id_LookUpEdit.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("gut_t_name", "材料颜色", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None)});

@@ -5,7 +5,7 @@ namespace kanban
 	internal partial class FrmQHZB_LC : kanban.Common.ComInputForm
 	{
 
-		private void InitializeComponentPart5()
+		private void InitializeMaterialAndCards()
 		{
 			DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
 			DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();

@@ -6,7 +6,7 @@ namespace kanban
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeTabControl()
         {
             DevExpress.XtraEditors.Controls.EditorButton[] startTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < startTimeButtons.Length; i++)

@@ -25,7 +25,7 @@ namespace kanban
         /// <summary>
         /// Layout cells form four rows, each 57 pixels tall, at Y 0, 57, 114 and 171.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeLayoutAndMaterials()
         {
             this.gsl_n_courseWidthAdjust_textEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.gsl_n_courseWidthAdjust_textEdit.Properties.MaxLength = 5;
