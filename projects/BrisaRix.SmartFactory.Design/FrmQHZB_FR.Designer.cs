@@ -7,7 +7,7 @@ namespace kanban {
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart2() {
+        private void InitializeSpecEditors() {
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage1.Size = new System.Drawing.Size(1223, 338);
             this.xtraTabPage1.Text = "制版录入";

@@ -812,10 +812,10 @@ namespace kanban
             // 
             this.xtraTabPage1.Controls.Add(this.panel4);
             this.xtraTabPage1.Controls.Add(this.panel3);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeSpecEditors();
+            InitializeLayoutAndMaterials();
+            InitializeNeedleSequenceGrid();
+            InitializeSampleListGrid();
         }
 
         #endregion

@@ -26,7 +26,7 @@ namespace kanban
         /// This method only sets properties on controls held in fields, so those controls must
         /// already exist before it runs.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeLayoutAndMaterials()
         {
             this.layoutControlItem5.Control = this.gsl_t_needleDistance_comboBoxEdit;
             this.layoutControlItem5.CustomizationFormText = "针距";

@@ -14,7 +14,7 @@ namespace kanban {
         /// <summary>
         /// All fifty needle columns share one combo editor.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeNeedleSequenceGrid() {
             this.colgsm_t_machineType.FieldName = "gsm_t_machineType";
             this.colgsm_t_machineType.Name = "colgsm_t_machineType";
             this.colgsm_t_machineType.OptionsColumn.AllowEdit = false;

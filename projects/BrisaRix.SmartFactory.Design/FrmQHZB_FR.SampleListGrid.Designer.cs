@@ -16,7 +16,7 @@ namespace kanban
     internal partial class FrmQHZB_FR : kanban.Common.ComInputForm
     {
 
-        private void InitializeComponentPart5()
+        private void InitializeSampleListGrid()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmQHZB_FR));
             this.gridControl1.Name = "gridControl1";
