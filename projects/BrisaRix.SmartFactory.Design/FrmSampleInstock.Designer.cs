@@ -1174,9 +1174,9 @@ namespace kanban
             this.colgsc_i_colorStop_state.ColumnEdit = this.colgsc_i_colorStop_state_CheckEdit;
             this.colgsc_i_colorStop_state.FieldName = "gsc_i_colorStop_state";
             this.colgsc_i_colorStop_state.Name = "colgsc_i_colorStop_state";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeInstockAndIncomeTabs();
+            this.InitializeOutcomeAndCardTabs();
+            this.InitializeRecordAndDispatchTabs();
         }
 
         #endregion

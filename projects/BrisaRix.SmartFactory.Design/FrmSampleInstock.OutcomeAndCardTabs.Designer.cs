@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmSampleInstock
     {
-        private void InitializeComponentPart3()
+        private void InitializeOutcomeAndCardTabs()
         {
             this.gsc_n_gramWeight_textEdit.Properties.ReadOnly = true;
             this.gsc_n_gramWeight_textEdit.Size = new System.Drawing.Size(55, 21);

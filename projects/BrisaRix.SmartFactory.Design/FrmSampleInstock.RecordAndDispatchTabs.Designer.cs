@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmSampleInstock
     {
-        private void InitializeComponentPart4()
+        private void InitializeRecordAndDispatchTabs()
         {
             //
             // panel7

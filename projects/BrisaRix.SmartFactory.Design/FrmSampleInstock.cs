@@ -27,7 +27,7 @@ namespace kanban
         /// Paints a whole row orange-red when colgsc_i_colorStop_state equals 1, which is the value
         /// the check editor stores when checked.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeInstockAndIncomeTabs()
         {
             this.colgsc_i_colorStop_state.OptionsColumn.AllowEdit = false;
             this.colgsc_i_colorStop_state.OptionsColumn.AllowFocus = false;
