@@ -10,7 +10,7 @@ namespace kanban
         /// InitializeComponent 的设计器支持所需的方法, 不需修改
         /// 使用代码编辑器修改此方法的内容.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void BeginControlsInitAndSetUpInheritedControls()
         {
             ((System.ComponentModel.ISupportInitialize)(this.colgws_n_pieceOrderNum_ButtonEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.p2_TextEdit)).BeginInit();

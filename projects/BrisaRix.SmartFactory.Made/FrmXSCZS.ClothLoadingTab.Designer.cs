@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmXSCZS
     {
-        private void InitializeComponentPart10()
+        private void InitializeClothLoadingAndTopThreadTabs()
         {           
             // 
             // labelControl_srzPosition_1

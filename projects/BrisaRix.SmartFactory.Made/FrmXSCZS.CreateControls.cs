@@ -778,17 +778,17 @@ namespace kanban
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.g_DateEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.g_DateEdit.VistaTimeProperties)).BeginInit();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
-            InitializeComponentPart9();
-            InitializeComponentPart10();
-            InitializeComponentPart11();
-            InitializeComponentPart12();
+            BeginControlsInitAndSetUpInheritedControls();
+            InitializeStartDateButtons();
+            InitializeEndDateButtons();
+            InitializePrepareTabs();
+            InitializeWorksheetAndProductionGrids();
+            InitializeProduceGrids();
+            InitializeFinishAndPrepareGrids();
+            InitializeQuiltingTab();
+            InitializeClothLoadingAndTopThreadTabs();
+            InitializeThreadTabs();
+            EndControlsInit();
         }
     }
 }

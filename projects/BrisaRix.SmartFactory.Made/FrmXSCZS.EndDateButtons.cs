@@ -10,7 +10,7 @@ namespace kanban
 {
     internal partial class FrmXSCZS : Common.ComInputForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeEndDateButtons()
         {
             com_dateEdit_end.EditValue = null;
             var vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];

@@ -2,7 +2,7 @@
 
 namespace kanban {
     partial class FrmXSCZS {
-        private void InitializeComponentPart12()
+        private void EndControlsInit()
         {
             ((System.ComponentModel.ISupportInitialize)(this.comcustomerlistBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comtrademodeBindingSource)).EndInit();

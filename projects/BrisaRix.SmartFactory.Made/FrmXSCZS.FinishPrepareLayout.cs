@@ -26,7 +26,7 @@ namespace kanban
         /// Preparation rows are coloured by exact match on the state text in gws_t_setState, and
         /// three different states share the same Lime colour.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeFinishAndPrepareGrids()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();

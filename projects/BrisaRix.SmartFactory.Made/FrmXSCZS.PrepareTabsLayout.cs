@@ -16,7 +16,7 @@ namespace kanban
 		/// <summary>
 		/// Left and right overrun columns share p2_TextEdit1, so changing its format changes both.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializePrepareTabs()
 		{
 			this.com_panel4.Controls.Add(this.panel8);
 			this.com_panel4.Controls.Add(this.panel7);

@@ -3,7 +3,7 @@ namespace kanban
     internal partial class FrmXSCZS
     {
         // Methods
-        private void InitializeComponentPart9()
+        private void InitializeQuiltingTab()
         {
             DevExpress.XtraGrid.StyleFormatCondition condition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             this.colgws_t_plan_history.FieldName = "gws_t_plan_history";

@@ -11,7 +11,7 @@ namespace kanban
 {
     internal partial class FrmXSCZS : ComInputForm
     {
-       private void InitializeComponentPart3()
+       private void InitializeStartDateButtons()
            { 
             DevExpress.XtraEditors.Controls.EditorButton[] timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < timeButtons.Length; i++)

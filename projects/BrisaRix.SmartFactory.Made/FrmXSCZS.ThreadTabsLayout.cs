@@ -17,7 +17,7 @@ namespace kanban{
 	/// 生产指示
 	/// </summary>
 	internal partial class FrmXSCZS : ComInputForm{
-		private void InitializeComponentPart11(){
+		private void InitializeThreadTabs(){
 			//
 			// comboBoxEdit_wasteRate
 			//
