@@ -466,10 +466,10 @@ namespace kanban {
             // com_dateEdit_end
             // 
             this.com_dateEdit_end.EditValue = null;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeProductInfo();
+            InitializeFinishingOptions();
+            InitializeOrderInfo();
+            InitializeFirstPieceTabsAndEndControlsInit();
         }
     }
 }

@@ -9,7 +9,7 @@ namespace kanban
         /// <summary>
         /// Must run after the matching BeginInit and SuspendLayout calls, since it closes them.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeFirstPieceTabsAndEndControlsInit()
         {
             this.colgmc_t_spec1.VisibleIndex = 4;
             // 

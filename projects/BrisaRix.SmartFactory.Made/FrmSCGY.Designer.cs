@@ -1,7 +1,7 @@
 namespace kanban {
     partial class FrmSCGY {
 
-        void InitializeComponentPart2() {
+        void InitializeProductInfo() {
             DevExpress.XtraEditors.Controls.EditorButtonCollection qu = this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons;
             DevExpress.XtraEditors.Controls.EditorButton[] e = new DevExpress.XtraEditors.Controls.EditorButton[1];
             e[0] = new DevExpress.XtraEditors.Controls.EditorButton();

@@ -6,7 +6,7 @@ namespace kanban
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeFinishingOptions()
         {
 			this.colgpu_n_roleNum.ColumnEdit = this.f0_TextEdit;
 			this.colgpu_n_roleNum.FieldName = "gpu_n_roleNum";

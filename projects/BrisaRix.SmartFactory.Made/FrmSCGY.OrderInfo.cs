@@ -17,7 +17,7 @@ namespace kanban
         /// <summary>
         /// Bound checkboxes store 1 or 0, and a null value shows as unchecked.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeOrderInfo()
         {
             // 
             // checkEdit4
