@@ -627,10 +627,10 @@ namespace kanban
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.com_dateEdit_end.EditValue = null;
 
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeListGrid();
+            InitializeLookupsAndDetailGrid();
+            InitializeDetailColumns();
+            InitializeLayoutAndButtons();
         }
     }
 }

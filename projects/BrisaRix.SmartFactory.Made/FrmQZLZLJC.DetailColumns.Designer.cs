@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmQZLZLJC
     {
-        void InitializeComponentPart4()
+        void InitializeDetailColumns()
         {
                     this.colgqqd_t_record281.FieldName = "gqqd_t_record28";
                     this.colgqqd_t_record281.Name = "colgqqd_t_record281";

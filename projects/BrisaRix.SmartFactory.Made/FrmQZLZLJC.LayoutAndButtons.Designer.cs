@@ -4,7 +4,7 @@ namespace kanban
 {
     partial class FrmQZLZLJC
     {
-        private void InitializeComponentPart5()                                
+        private void InitializeLayoutAndButtons()                                
         {
             colgqqd_t_record151_ButtonEdit.AutoHeight = false;
             colgqqd_t_record151_ButtonEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

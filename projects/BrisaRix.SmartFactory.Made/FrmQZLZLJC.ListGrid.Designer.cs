@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmQZLZLJC
     {
-        private void InitializeComponentPart2()
+        private void InitializeListGrid()
         {
             this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(),

@@ -26,7 +26,7 @@ namespace kanban
         /// Most columns turn off editing and focus, and the part-code cell is read-only text that
         /// changes only through its button-click handler.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeLookupsAndDetailGrid()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();
