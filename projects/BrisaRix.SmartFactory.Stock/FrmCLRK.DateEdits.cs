@@ -15,7 +15,7 @@ namespace kanban {
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart2() {
+        private void InitializeDateEdits() {
             DevExpress.XtraEditors.Controls.EditorButton[] timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < timeButtons.Length; i++) {
                 timeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();

@@ -653,13 +653,13 @@ namespace kanban
             this.com_label1.Size = new System.Drawing.Size(48, 14);
             this.com_label1.Text = "入库日期";
             this.com_dateEdit_start.EditValue = null;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
+            this.InitializeDateEdits();
+            this.InitializeListGrid();
+            this.InitializeDetailGrid();
+            this.InitializeHeaderAndQualityGrid();
+            this.InitializeInspectionPanel();
+            this.InitializeSampleAndPurchaseTabs();
+            this.EndControlsInit();
         }
     }
 }

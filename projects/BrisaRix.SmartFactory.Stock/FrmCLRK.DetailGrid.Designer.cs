@@ -4,7 +4,7 @@ namespace kanban
     {
         #region 组件设计器生成的代码
 
-        private void InitializeComponentPart4()
+        private void InitializeDetailGrid()
         {
             this.colgmid_i_printState1.OptionsColumn.AllowEdit = false;
             this.colgmid_i_printState1.OptionsColumn.AllowFocus = false;

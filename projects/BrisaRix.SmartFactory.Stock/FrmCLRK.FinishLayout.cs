@@ -27,7 +27,7 @@ namespace kanban
         /// Runs last among the setup parts, because EndInit and ResumeLayout apply the settings
         /// made while initialization and layout were suspended.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void EndControlsInit()
         {
             this.simpleButton_barcodeInstockInventory.Click += new System.EventHandler(this.simpleButton_barcodeInstockInventory_Click);
             // 

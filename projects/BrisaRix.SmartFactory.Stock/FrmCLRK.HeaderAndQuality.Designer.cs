@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmCLRK : kanban.Common.ComInputForm
     {
-        private void InitializeComponentPart5()
+        private void InitializeHeaderAndQualityGrid()
         {
             // 
             // gmi_t_handler_textEdit

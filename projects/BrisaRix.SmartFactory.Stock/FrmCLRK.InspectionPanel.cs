@@ -17,7 +17,7 @@ namespace kanban
         /// Every grid column is read-only here, so input happens through the right-hand panel's
         /// buttons and fields.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeInspectionPanel()
         {
             this.colgpl_t_colorNo3.Caption = "色号";
             this.colgpl_t_colorNo3.FieldName = "gpl_t_colorNo";

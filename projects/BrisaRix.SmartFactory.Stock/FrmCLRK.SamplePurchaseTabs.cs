@@ -32,7 +32,7 @@ namespace kanban
         /// Only sets properties and wires handlers on existing fields, so every control it touches
         /// must already be constructed before it runs.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeSampleAndPurchaseTabs()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();
