@@ -40,7 +40,7 @@ namespace kanban
         /// The length-weight mask accepts only whole numbers from 1 to 9999 with no leading zero,
         /// and three detail tabs start hidden.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeMaterialInfoTabs()
         {
             // textEdit_lengthWeight
             this.textEdit_lengthWeight.Properties.EditFormat.FormatString = "f0";

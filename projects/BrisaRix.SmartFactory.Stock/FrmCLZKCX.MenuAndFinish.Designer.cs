@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmCLZKCX
     {
-        private void InitializeComponentPart5()
+        private void InitializeBatchEditMenuAndEndControlsInit()
         {
             this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.barButtonItem1,

@@ -9,7 +9,7 @@ namespace kanban
     partial class FrmCLZKCX : Common.ComZKCX
     {
         /// <summary>
-        /// Setup ends by calling InitializeComponentPart2 through Part5, in that order.
+        /// Setup ends by calling InitializeInventoryGridsAndMaterialEditors, InitializeMaterialInfoTabs, InitializePurchasePanel and InitializeBatchEditMenuAndEndControlsInit, in that order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -893,10 +893,10 @@ namespace kanban
             // 
             this.f2_TextEdit2.AutoHeight = false;
             this.f2_TextEdit2.DisplayFormat.FormatString = "f2";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeInventoryGridsAndMaterialEditors();
+            this.InitializeMaterialInfoTabs();
+            this.InitializePurchasePanel();
+            this.InitializeBatchEditMenuAndEndControlsInit();
         }
     }
 }
