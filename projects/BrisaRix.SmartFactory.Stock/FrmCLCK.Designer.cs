@@ -662,10 +662,10 @@ namespace kanban
             // com_dateEdit_end
             // 
             this.com_dateEdit_end.EditValue = null;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeListGrid();
+            this.InitializeDetailGridAndHeader();
+            this.InitializeFilterAndTabs();
+            this.InitializeAnalysisColumnsAndEndControlsInit();
         }
     }
 }

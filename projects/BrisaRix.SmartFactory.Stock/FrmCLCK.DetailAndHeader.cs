@@ -26,7 +26,7 @@ namespace kanban
         /// It only sets properties and attaches handlers, so the controls it references must
         /// already be constructed before it runs.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeDetailGridAndHeader()
         {
             this.colgtm_a_id_GridLookUpEdit.DisplayMember = "gtm_t_name";
             this.colgtm_a_id_GridLookUpEdit.Name = "colgtm_a_id_GridLookUpEdit";

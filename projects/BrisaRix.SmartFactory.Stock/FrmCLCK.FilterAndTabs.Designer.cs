@@ -12,7 +12,7 @@ namespace kanban
         /// Format rules colour the cost-rate cell yellow above 1.1 and the send-finish cell lime
         /// when it equals 1.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeFilterAndTabs()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();

@@ -25,7 +25,7 @@ namespace kanban
         /// Cells using f3_TextEdit5 show three decimals, but summaries show one: cells 1.234 and
         /// 2.345 total 3.579, shown as 3.6.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeAnalysisColumnsAndEndControlsInit()
         {
             this.colMaterialActualUseNum.Name = "colMaterialActualUseNum";
             this.colMaterialActualUseNum.OptionsColumn.AllowEdit = false;

@@ -8,7 +8,7 @@ namespace kanban
         /// 设计器支持所需的方法 - 不要使用代码编辑器 
         /// 修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeListGrid()
         {
            DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
            this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
