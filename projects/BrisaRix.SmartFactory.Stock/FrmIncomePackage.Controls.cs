@@ -20,7 +20,7 @@ namespace kanban
     {
         /// <summary>
         /// Suspends layout and begins initialization on every control before setting properties,
-        /// then hands the rest of the setup to InitializeComponentPart2, Part3 and Part4 in that
+        /// then hands the rest of the setup to InitializePackageEditors, InitializeOrderInfoAndPackageTabs and InitializeQueryGridAndQueryBar in that
         /// order.
         /// </summary>
         private void InitializeComponent()
@@ -803,9 +803,9 @@ namespace kanban
             this.labelControl41.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelControl41.Appearance.Options.UseFont = true;
             this.labelControl41.Location = new System.Drawing.Point(244, 442);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializePackageEditors();
+            this.InitializeOrderInfoAndPackageTabs();
+            this.InitializeQueryGridAndQueryBar();
         }
     }
 }

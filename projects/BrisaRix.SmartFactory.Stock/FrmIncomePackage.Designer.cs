@@ -10,7 +10,7 @@ namespace kanban
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeOrderInfoAndPackageTabs()
         {
             this.gpip_t_examinePeople_2_textEdit.Size = new System.Drawing.Size(100, 26);
             this.gpip_t_examinePeople_2_textEdit.TabIndex = 34;

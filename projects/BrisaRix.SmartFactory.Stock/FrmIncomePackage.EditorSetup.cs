@@ -22,7 +22,7 @@ namespace kanban
         /// Only sets properties on existing controls, so every control must already be constructed
         /// before this runs.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializePackageEditors()
         {
             this.labelControl41.Name = "labelControl41";
             this.labelControl41.Size = new System.Drawing.Size(48, 19);

@@ -20,7 +20,7 @@ namespace kanban
         /// <summary>
         /// The package code column's footer uses Count, giving the number of packages listed.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeQueryGridAndQueryBar()
         {
             #region gridcolumn
             this.colgpip_n_piece_badpoint_21.ColumnEdit = this.f0_TextEdit1;
