@@ -4,7 +4,7 @@ namespace kanban
     {
         #region Designer generated code
 
-        private void InitializeComponentPart4()
+        private void InitializeBadpointEditors()
 {
 this.gped_n_lastWidth_1_4_textEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gped_n_lastWidth_1_4_textEdit_KeyDown);
 

@@ -11,7 +11,7 @@ namespace kanban
 {
     partial class FrmThirdSPJY
     {
-        private void InitializeComponentPart6()
+        private void InitializeQueryBarAndEndControlsInit()
         {
             //
             // colgped_n_lastWidth_1_3

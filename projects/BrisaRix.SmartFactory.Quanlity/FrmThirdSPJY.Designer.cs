@@ -736,11 +736,11 @@ namespace kanban
             this.badpointType_textEdit.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.badpointType_textEdit.Properties.Appearance.Options.UseFont = true;
             this.badpointType_textEdit.Properties.Mask.EditMask = "\\d{0,2}";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeFlowerAndWidthEditors();
+            this.InitializeWidthEditors();
+            this.InitializeBadpointEditors();
+            this.InitializeProductInfoAndGrids();
+            this.InitializeQueryBarAndEndControlsInit();
         }
     }
 }

@@ -14,7 +14,7 @@ namespace kanban
         /// Width and height readings show one decimal; the right defect count accepts at most four
         /// digits.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeFlowerAndWidthEditors()
         {
             badpointType_textEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
 

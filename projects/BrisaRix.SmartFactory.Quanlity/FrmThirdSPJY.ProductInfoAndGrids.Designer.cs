@@ -21,7 +21,7 @@ namespace kanban
 
     partial class FrmThirdSPJY
     {
-        private void InitializeComponentPart5()
+        private void InitializeProductInfoAndGrids()
         {
             #region 物料明细
             this.totalWidth_textEdit.Location = new System.Drawing.Point(55, 92);

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmThirdSPJY
     {
-        private void InitializeComponentPart3()
+        private void InitializeWidthEditors()
         {
             this.gped_n_lastWidth_5_4_textEdit.Leave += new System.EventHandler(this.gped_n_lastWidth_5_4_textEdit_Leave);
             this.gped_n_lastWidth_5_4_textEdit.Enter += new System.EventHandler(this.gped_n_lastWidth_5_4_textEdit_Enter);
