@@ -11,7 +11,7 @@ namespace kanban
 {
     partial class FrmFirstSPJY
     {
-        private void InitializeComponentPart3()
+        private void InitializeDefectAndDetailGrids()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();

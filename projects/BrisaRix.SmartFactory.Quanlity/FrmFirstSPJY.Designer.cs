@@ -549,9 +549,9 @@ namespace kanban
             this.panel1.Controls.Add(this.labelControl31);
             this.panel1.Controls.Add(this.labelControl30);
             this.panel1.Controls.Add(this.labelControl28);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeLeftPanelEditors();
+            this.InitializeDefectAndDetailGrids();
+            this.InitializeQueryAndImageTabs();
         }
         #endregion
 

@@ -18,7 +18,7 @@ namespace kanban
         /// <summary>
         /// Width masks accept plain decimals only, and the barcode mask allows one to eight digits.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeLeftPanelEditors()
         {
             this.panel1.Controls.Add(this.labelControl27);
             this.panel1.Controls.Add(this.gped_n_firstWidth_1_5_textEdit);
