@@ -752,11 +752,11 @@ namespace kanban
             this.colwpo_t_text_08.FieldName = "wpo_t_text_08";
             this.colwpo_t_text_08.Name = "colwpo_t_text_08";
             this.colwpo_t_text_08.OptionsColumn.AllowEdit = false;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeGridAndToolbar();
+            this.InitializeRecipePanelsDToF();
+            this.InitializeRecipePanelsBToD();
+            this.InitializeRecipePanelsAToB();
+            this.InitializeMenuAndForm();
         }
 
         #endregion

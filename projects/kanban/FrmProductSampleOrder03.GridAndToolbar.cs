@@ -22,7 +22,7 @@ namespace kanban {
         /// Rate editors use a regex mask allowing up to eight integer digits and four decimals, for
         /// example 12.5 or 0.0035.
         /// </summary>
-        private void InitializeComponentPart2() {
+        private void InitializeGridAndToolbar() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmProductSampleOrder03));
             this.colwpo_t_text_08.OptionsColumn.AllowFocus = false;
             this.colwpo_t_text_08.Visible = true;

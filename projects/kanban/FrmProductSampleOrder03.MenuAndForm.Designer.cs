@@ -36,7 +36,7 @@ namespace kanban
     {
         #region 自动生成控件的代码
 
-        private void InitializeComponentPart6()
+        private void InitializeMenuAndForm()
         {
 			// 
 			// barButtonItem1

@@ -18,7 +18,7 @@ namespace kanban
     {
         #region 画面初期化(Component Initialize)
 
-        private void InitializeComponentPart5()
+        private void InitializeRecipePanelsAToB()
         {
             this.B_wpf_n_rate_02_01_comboBoxEdit.Leave += new System.EventHandler(this.B_wpf_n_rate_02_01_comboBoxEdit_Leave);
             this.B_wpf_n_rate_02_01_comboBoxEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.B_wpf_n_rate_02_01_comboBoxEdit_KeyDown);

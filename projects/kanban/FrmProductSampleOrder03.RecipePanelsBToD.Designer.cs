@@ -3,7 +3,7 @@ namespace kanban
 {
     partial class FrmProductSampleOrder03
     {
-        private void InitializeComponentPart4()
+        private void InitializeRecipePanelsBToD()
         {
             // 
             // D_wpf_t_material_05_01_comboBoxEdit

@@ -14,7 +14,7 @@ namespace kanban
         /// <summary>
         /// Rate masks accept up to eight integer digits and four decimal places.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeRecipePanelsDToF()
         {
             DevExpress.XtraEditors.Controls.EditorButton editorButton1 = new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo);
             DevExpress.XtraEditors.Controls.EditorButton editorButton2 = new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo);
