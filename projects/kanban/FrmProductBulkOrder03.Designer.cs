@@ -7,7 +7,7 @@ namespace kanban
 
     public partial class FrmProductBulkOrder03 : kanban.Common.ComBaseForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeProcessGroupsAndRecipePanelsEToF()
         {
             #region comboBoxEdit_phValue
 

@@ -1203,11 +1203,11 @@ namespace kanban
             this.colwpo_t_text_01.Caption = "无色差";
             this.colwpo_t_text_01.FieldName = "wpo_t_text_01";
             this.colwpo_t_text_01.Name = "colwpo_t_text_01";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeGridAndToolbar();
+            InitializeProcessGroupsAndRecipePanelsEToF();
+            InitializeRecipePanelsCToE();
+            InitializeRecipePanelsAToB();
+            InitializeMenuAndForm();
         }
         #endregion
     }

@@ -9,7 +9,7 @@ namespace kanban
         /// <summary>
         /// Column edit and focus are turned off, so grid cells stay read-only.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeGridAndToolbar()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmProductBulkOrder03));
             this.colwpo_t_text_01.OptionsColumn.AllowEdit = false;

@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmProductBulkOrder03
     {
-        private void InitializeComponentPart6()
+        private void InitializeMenuAndForm()
         {
             this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.barButtonItem1,

@@ -37,7 +37,7 @@ namespace kanban
         /// digits, while B-colour rates rely on one-decimal formatting only on rows 02_01 and
         /// 03_01.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeRecipePanelsAToB()
         {
             this.groupControl2.Controls.Add(this.B_wpf_n_rate_01_05_comboBoxEdit);
             this.groupControl2.Controls.Add(this.B_wpf_t_material_01_05_comboBoxEdit);

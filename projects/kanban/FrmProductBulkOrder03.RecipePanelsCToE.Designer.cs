@@ -9,7 +9,7 @@ namespace kanban
 
     public partial class FrmProductBulkOrder03 : ComBaseForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeRecipePanelsCToE()
         {
             this.E_wpf_t_material_01_04_comboBoxEdit.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.E_wpf_t_material_01_04_comboBoxEdit.Properties.DropDownRows = 20;
