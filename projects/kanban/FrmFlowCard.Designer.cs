@@ -9,7 +9,7 @@ namespace kanban
     {
 
         #region Windows Form Designer generated code
-        private void InitializeComponentPart3()
+        private void InitializeProcessGroups()
         {
 
 

@@ -24,7 +24,7 @@ namespace kanban
         /// Colours each stage status cell: Lime for done on time, LimeGreen for done late,
         /// OrangeRed for late and not yet done.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeGridAndToolbar()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();

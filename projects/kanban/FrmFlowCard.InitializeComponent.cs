@@ -17,8 +17,8 @@ namespace kanban
     public partial class FrmFlowCard : ComBaseForm
     {
         /// <summary>
-        /// Setup continues in InitializeComponentPart2 through Part6, called after the grid columns
-        /// are added.
+        /// Setup continues in InitializeGridAndToolbar through InitializeRecipePanelAMenuAndForm,
+        /// called after the grid columns are added.
         /// </summary>
         private void InitializeComponent()
         {
@@ -715,11 +715,11 @@ namespace kanban
             this.colwpo_t_text_40,
             this.colwpo_d_printLabelTime_02,
             this.colwpo_d_customer_receiveSample});
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeGridAndToolbar();
+            this.InitializeProcessGroups();
+            this.InitializeRecipePanelsDToF();
+            this.InitializeRecipePanelsBToD();
+            this.InitializeRecipePanelAMenuAndForm();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace kanban
         /// 0.0250. The EndInit and ResumeLayout calls come last so that every property is applied
         /// before layout runs.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeRecipePanelAMenuAndForm()
         {
 
             this.A_wpf_n_rate_01_04_comboBoxEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A_wpf_n_rate_01_04_comboBoxEdit_KeyDown);

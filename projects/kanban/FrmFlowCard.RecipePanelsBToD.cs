@@ -25,7 +25,7 @@ namespace kanban
         /// Each rate box sits at x=111 on the same row as its material box, and the rows are 27
         /// pixels apart; the bulk rate boxes accept only masked decimals.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeRecipePanelsBToD()
         {
             DevExpress.XtraEditors.Controls.EditorButton[] q;
                 this.D_wpf_t_material_01_03_comboBoxEdit.Size = new System.Drawing.Size(100, 21);

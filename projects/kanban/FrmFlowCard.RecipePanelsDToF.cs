@@ -30,7 +30,7 @@ namespace kanban
         /// In this method, only the softening and colour-fixing rate boxes are given the
         /// one-decimal numeric format.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeRecipePanelsDToF()
         {
             this.F_wpf_n_rate_02_01_comboBoxEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.F_wpf_n_rate_02_01_comboBoxEdit.Size = new System.Drawing.Size(55, 21);
