@@ -794,10 +794,10 @@ namespace kanban
             this.colwpo_t_customer_productCode.OptionsColumn.AllowEdit = false;
             this.colwpo_t_customer_productCode.OptionsColumn.AllowFocus = false;
             this.colwpo_t_customer_productCode.Visible = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeGridAndToolbar();
+            this.InitializeRecipePanelsDToF();
+            this.InitializeRecipePanelsBToD();
+            this.InitializeRecipePanelAMenuAndForm();
         }
     }
 }

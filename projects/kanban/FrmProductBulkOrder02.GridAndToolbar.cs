@@ -13,7 +13,7 @@ namespace kanban
 {
     public partial class FrmProductBulkOrder02 : ComBaseForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeGridAndToolbar()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmProductBulkOrder02));
             colwpo_t_customer_productCode.VisibleIndex = 7;

@@ -36,7 +36,7 @@ namespace kanban
         /// Ends with EndInit and ResumeLayout so all controls apply their batched settings at once,
         /// so any new control settings must come before these calls.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeRecipePanelAMenuAndForm()
         {
             this.A_wpf_n_rate_02_01_comboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});

@@ -3,7 +3,7 @@ namespace kanban
     using Common;
     public partial class FrmProductBulkOrder02 : ComBaseForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeRecipePanelsBToD()
         {
                     this.D_wpf_t_material_01_02_comboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
                     this.D_wpf_t_material_01_02_comboBoxEdit.Properties.DropDownRows = 20;

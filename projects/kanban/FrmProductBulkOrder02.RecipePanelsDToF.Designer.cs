@@ -3,7 +3,7 @@
     public partial class FrmProductBulkOrder02 : kanban.Common.ComBaseForm
     {
         #region Windows フォーム デザイナで生成されたコード
-        private void InitializeComponentPart3()
+        private void InitializeRecipePanelsDToF()
         {
             this.F_wpf_n_rate_01_05_comboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
