@@ -2,7 +2,7 @@
  * The first part of the designer's InitializeComponent, which no other file holds: it creates every
  * control the form declares, lays out the top bar, the outer tab control and the theme page (tab 1),
  * binds the theme grid, hooks the handlers no piece hooks, and then runs the later parts
- * InitializeComponentPart2 to Part5 in order (Part5 closes the layout).
+ * InitializeThemeGridAndPlanTab to InitializeShortlistTabAndForm in order (the last closes the layout).
  */
 using kanban.PMC.DB;
 using kanban.PMC.DB.ds_NewProductDesignTableAdapters;
@@ -624,10 +624,10 @@ namespace kanban
             // 
             this.g_DateEdit4.AutoHeight = false;
             this.g_DateEdit4.Name = "g_DateEdit4";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeThemeGridAndPlanTab();
+            InitializePvAndColorTabs();
+            InitializeMaterialAndScreeningTabs();
+            InitializeShortlistTabAndForm();
         }
     }
 }

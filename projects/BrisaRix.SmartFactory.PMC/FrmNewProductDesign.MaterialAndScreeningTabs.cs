@@ -28,7 +28,7 @@ namespace kanban
         /// <summary>
         /// Controls must already be constructed; this only configures them.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeMaterialAndScreeningTabs()
         {
             this.gjf_t_color_comboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});

@@ -3,7 +3,7 @@ namespace kanban
     public partial class FrmNewProductDesign
     {
         #region MyRegion
-        private void InitializeComponentPart2()
+        private void InitializeThemeGridAndPlanTab()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();

@@ -31,7 +31,7 @@ namespace kanban
         /// <summary>
         /// The theme tree nests each row under the row whose gkb_a_id equals its gkb_a_id_prior.
         /// </summary>
-        void InitializeComponentPart3()
+        void InitializePvAndColorTabs()
         {
             this.layoutViewField_colgsl_t_code_2.Name = "layoutViewField_colgsl_t_code_2";
             this.layoutViewField_colgsl_t_code_2.Size = new System.Drawing.Size(161, 27);

@@ -8,7 +8,7 @@ namespace kanban
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeShortlistTabAndForm()
 		{
 			this.panel41.Controls.Add(this.panel42);
 			this.panel41.Controls.Add(this.panel43);
