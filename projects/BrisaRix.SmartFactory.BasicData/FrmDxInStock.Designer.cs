@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmDxInStock
     {
-        private void InitializeComponentPart2()
+        private void InitializeStockToPirnTabs()
         {
             // 
             // gridControl1

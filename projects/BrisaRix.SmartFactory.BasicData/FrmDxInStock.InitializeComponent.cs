@@ -17,7 +17,7 @@ namespace kanban
     {
         /// <summary>
         /// Creates every control, then suspends layout and begins initialisation before setting
-        /// properties; the Part2–Part4 calls carry on from the gridControl1 setup left open here.
+        /// properties; the three calls at the end carry on from the gridControl1 setup left open here.
         /// </summary>
         private void InitializeComponent()
         {
@@ -784,9 +784,9 @@ namespace kanban
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl1.Location = new System.Drawing.Point(0, 0);
             this.gridControl1.MainView = this.gridView1;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeStockToPirnTabs();
+            this.InitializeShipmentToProductionTabs();
+            this.InitializeOrderTabAndAdapters();
         }
     }
 }

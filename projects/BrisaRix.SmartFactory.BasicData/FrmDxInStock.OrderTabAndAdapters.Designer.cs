@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmDxInStock
     {
-        private void InitializeComponentPart4()
+        private void InitializeOrderTabAndAdapters()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition3 = new DevExpress.XtraGrid.StyleFormatCondition();

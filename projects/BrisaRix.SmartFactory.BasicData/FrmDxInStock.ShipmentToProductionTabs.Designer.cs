@@ -5,7 +5,7 @@ namespace kanban
         /// <summary>
         /// 设计器方法 - 不要使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeShipmentToProductionTabs()
         {
             this.gridControl6.Size = new System.Drawing.Size(999, 524);
             this.gridControl6.TabIndex = 4;
