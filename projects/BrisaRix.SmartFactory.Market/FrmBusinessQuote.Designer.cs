@@ -577,11 +577,11 @@ namespace kanban {
             // com_dateEdit_end
             // 
             this.com_dateEdit_end.EditValue = null;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializePricePanel();
+            this.InitializeEstimateFields();
+            this.InitializeBatchGrid();
+            this.InitializeQuoteGrids();
+            this.InitializeExportButtonsAndForm();
         }
         #endregion
     }

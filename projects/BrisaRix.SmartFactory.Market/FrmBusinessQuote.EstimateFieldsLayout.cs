@@ -14,7 +14,7 @@ namespace kanban
 {
     partial class FrmBusinessQuote
     {
-        private void InitializeComponentPart3()
+        private void InitializeEstimateFields()
         {
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.gsc_n_machine_dayNeedleNum_textEdit.Properties).DisplayFormat.FormatString = "f0";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.gsc_n_machine_dayNeedleNum_textEdit.Properties).DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;

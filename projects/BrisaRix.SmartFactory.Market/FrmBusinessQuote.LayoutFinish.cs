@@ -31,7 +31,7 @@ namespace kanban
         /// single pass. The column for gbq_n_machineReCalFee never sets Visible, so the grid starts
         /// with it hidden.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeExportButtonsAndForm()
         {
             this.colgbq_n_exchangeRate.Name = "colgbq_n_exchangeRate";
             this.colgbq_n_exchangeRate.OptionsColumn.AllowEdit = false;

@@ -21,7 +21,7 @@ namespace kanban
 {
     internal partial class FrmBusinessQuote : ComInputForm
     {
-        private void InitializeComponentPart2 ()
+        private void InitializePricePanel ()
         {
             this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(),

@@ -21,7 +21,7 @@ namespace kanban
         /// <summary>
         /// Only sets existing fields, so they must already be constructed.
         /// </summary>
-        private void InitializeComponentPart5() //在 InitializeComponent复制进来
+        private void InitializeQuoteGrids() //在 InitializeComponent复制进来
         {
             this.gbq_t_priceTerm_comboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
