@@ -22,7 +22,7 @@ namespace kanban
     {
 
         /// <summary>
-        /// Every control is created before any property is set, so the calls to the Part2 to Part4
+        /// Every control is created before any property is set, so the calls to the three later
         /// methods at the end must stay last, after all the objects they configure exist.
         /// </summary>
         private void InitializeComponent()
@@ -646,9 +646,9 @@ namespace kanban
             // com_dateEdit_end
             // 
             this.com_dateEdit_end.EditValue = null;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeLowerTabs();
+            this.InitializeCashGridsAndShipmentDetailTab();
+            this.InitializeShipmentTabsAndForm();
         }
 
     }

@@ -8,7 +8,7 @@ namespace kanban
     {
        
 
-        private void InitializeComponentPart3()
+        private void InitializeCashGridsAndShipmentDetailTab()
         {
 			DevExpress.XtraGrid.StyleFormatCondition EQCond1 = new DevExpress.XtraGrid.StyleFormatCondition();
 			DevExpress.XtraGrid.StyleFormatCondition EQCond2 = new DevExpress.XtraGrid.StyleFormatCondition();

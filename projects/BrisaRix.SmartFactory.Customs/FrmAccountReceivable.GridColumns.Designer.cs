@@ -2,7 +2,7 @@ namespace kanban
 {
     partial class FrmAccountReceivable
     {
-        private void InitializeComponentPart4()
+        private void InitializeShipmentTabsAndForm()
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition8 = new DevExpress.XtraGrid.StyleFormatCondition();
             // 

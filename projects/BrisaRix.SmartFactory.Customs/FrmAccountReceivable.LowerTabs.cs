@@ -22,7 +22,7 @@ namespace kanban
         /// Amount columns show two decimals with sum footers; invoice and collection controls start
         /// hidden.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeLowerTabs()
         {
             DevExpress.XtraEditors.Controls.EditorButton[] com_dateEdit_end_timeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < com_dateEdit_end_timeButtons.Length; i++)
