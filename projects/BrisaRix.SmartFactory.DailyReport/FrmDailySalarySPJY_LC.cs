@@ -338,31 +338,31 @@ namespace kanban
             //
             // com_tabControl
             //
-            base.com_tabControl.Size = new Size(0x3f0, 0x2c0);
+            base.com_tabControl.Size = new Size(1008, 704);
 
             //
             // com_listTabPage
             //
             base.com_listTabPage.Location = new Point(4, 22);
-            base.com_listTabPage.Size = new Size(0x3e8, 0x2a6);
+            base.com_listTabPage.Size = new Size(1000, 678);
 
             //
             // com_relationTabPage
             //
             base.com_relationTabPage.Location = new Point(4, 22);
-            base.com_relationTabPage.Size = new Size(0x310, 0x20a);
+            base.com_relationTabPage.Size = new Size(784, 522);
 
             //
             // com_traceTabPage
             //
             base.com_traceTabPage.Location = new Point(4, 22);
-            base.com_traceTabPage.Size = new Size(0x310, 0x20a);
+            base.com_traceTabPage.Size = new Size(784, 522);
 
             //
             // com_panel1
             //
             base.com_panel1.Controls.Add(this.simpleButton_ToExcel);
-            base.com_panel1.Size = new Size(0x3e2, 0x2b);
+            base.com_panel1.Size = new Size(994, 43);
             base.com_panel1.Controls.SetChildIndex(base.com_btn_query, 0);
             base.com_panel1.Controls.SetChildIndex(base.com_label1, 0);
             base.com_panel1.Controls.SetChildIndex(base.com_dateEdit_start, 0);
@@ -391,19 +391,19 @@ namespace kanban
             //
             // com_panel4
             //
-            base.com_panel4.Size = new Size(0x30a, 0x15a);
+            base.com_panel4.Size = new Size(778, 346);
 
             //
             // com_panel5
             //
-            base.com_panel5.Size = new Size(0x310, 0x20a);
+            base.com_panel5.Size = new Size(784, 522);
 
             //
             // com_panel2
             //
             base.com_panel2.Controls.Add(this.panel2);
             base.com_panel2.Controls.Add(this.panel1);
-            base.com_panel2.Size = new Size(0x3e2, 0x275);
+            base.com_panel2.Size = new Size(994, 629);
 
             //
             // gridControl1
@@ -414,7 +414,7 @@ namespace kanban
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
             this.gridControl1.RepositoryItems.AddRange(new RepositoryItem[] { this.f0_TextEdit, this.f2_TextEdit });
-            this.gridControl1.Size = new Size(0x3e2, 0x1a5);
+            this.gridControl1.Size = new Size(994, 421);
             this.gridControl1.TabIndex = 0;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
 
@@ -608,9 +608,9 @@ namespace kanban
             //
             this.panel1.Controls.Add(this.xtraTabControl1);
             this.panel1.Dock = DockStyle.Bottom;
-            this.panel1.Location = new Point(0, 0x1a5);
+            this.panel1.Location = new Point(0, 421);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(0x3e2, 0xd0);
+            this.panel1.Size = new Size(994, 208);
             this.panel1.TabIndex = 1;
 
             //
@@ -621,7 +621,7 @@ namespace kanban
             this.xtraTabControl1.Location = new Point(0, 0);
             this.xtraTabControl1.Name = "xtraTabControl1";
             this.xtraTabControl1.SelectedTabPage = this.xtraTabPage1;
-            this.xtraTabControl1.Size = new Size(0x3e2, 0xd0);
+            this.xtraTabControl1.Size = new Size(994, 208);
             this.xtraTabControl1.TabIndex = 1;
             this.xtraTabControl1.TabPages.AddRange(new XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage2, this.xtraTabPage3 });
 
@@ -630,7 +630,7 @@ namespace kanban
             //
             this.xtraTabPage1.Controls.Add(this.gridControl2);
             this.xtraTabPage1.Name = "xtraTabPage1";
-            this.xtraTabPage1.Size = new Size(0x3d9, 0xb0);
+            this.xtraTabPage1.Size = new Size(985, 176);
             this.xtraTabPage1.Text = "初检";
 
             //
@@ -642,7 +642,7 @@ namespace kanban
             this.gridControl2.MainView = this.gridView2;
             this.gridControl2.Name = "gridControl2";
             this.gridControl2.RepositoryItems.AddRange(new RepositoryItem[] { this.f0_TextEdit1, this.f2_TextEdit1 });
-            this.gridControl2.Size = new Size(0x3d9, 0xb0);
+            this.gridControl2.Size = new Size(985, 176);
             this.gridControl2.TabIndex = 0;
             this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView2 });
 
@@ -752,7 +752,7 @@ namespace kanban
             this.colgped_d_productExamine.OptionsColumn.AllowFocus = false;
             this.colgped_d_productExamine.Visible = true;
             this.colgped_d_productExamine.VisibleIndex = 3;
-            this.colgped_d_productExamine.Width = 0x5f;
+            this.colgped_d_productExamine.Width = 95;
 
             //
             // colgped_d_updateTime
@@ -762,7 +762,7 @@ namespace kanban
             this.colgped_d_updateTime.Name = "colgped_d_updateTime";
             this.colgped_d_updateTime.OptionsColumn.AllowEdit = false;
             this.colgped_d_updateTime.OptionsColumn.AllowFocus = false;
-            this.colgped_d_updateTime.Width = 0x5f;
+            this.colgped_d_updateTime.Width = 95;
 
             //
             // colgped_t_machine
@@ -789,7 +789,7 @@ namespace kanban
             this.colMachinePeopleBadpoint.SummaryItem.SummaryType = SummaryItemType.Sum;
             this.colMachinePeopleBadpoint.Visible = true;
             this.colMachinePeopleBadpoint.VisibleIndex = 8;
-            this.colMachinePeopleBadpoint.Width = 0x55;
+            this.colMachinePeopleBadpoint.Width = 85;
 
             //
             // f0_TextEdit1
@@ -879,7 +879,7 @@ namespace kanban
             this.colExamineCalBadpoint.SummaryItem.SummaryType = SummaryItemType.Sum;
             this.colExamineCalBadpoint.Visible = true;
             this.colExamineCalBadpoint.VisibleIndex = 11;
-            this.colExamineCalBadpoint.Width = 0x55;
+            this.colExamineCalBadpoint.Width = 85;
 
             //
             // colExamineCalFan
@@ -910,7 +910,7 @@ namespace kanban
             //
             this.xtraTabPage2.Controls.Add(this.gridControl3);
             this.xtraTabPage2.Name = "xtraTabPage2";
-            this.xtraTabPage2.Size = new Size(0x3d9, 0xb0);
+            this.xtraTabPage2.Size = new Size(985, 176);
             this.xtraTabPage2.Text = "中检";
 
             //
@@ -922,7 +922,7 @@ namespace kanban
             this.gridControl3.MainView = this.gridView3;
             this.gridControl3.Name = "gridControl3";
             this.gridControl3.RepositoryItems.AddRange(new RepositoryItem[] { this.f0_TextEdit2, this.f2_TextEdit2 });
-            this.gridControl3.Size = new Size(0x3d9, 0xb0);
+            this.gridControl3.Size = new Size(985, 176);
             this.gridControl3.TabIndex = 0;
             this.gridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView3 });
 
@@ -1008,7 +1008,7 @@ namespace kanban
             this.colgped_n_middle_remark.OptionsColumn.AllowEdit = false;
             this.colgped_n_middle_remark.OptionsColumn.AllowFocus = false;
             this.colgped_n_middle_remark.Visible = true;
-            this.colgped_n_middle_remark.VisibleIndex = 0x11;
+            this.colgped_n_middle_remark.VisibleIndex = 17;
             this.colgped_n_middle_remark.Width = 200;
 
             //
@@ -1067,7 +1067,7 @@ namespace kanban
             this.colToReparBadpoint1.SummaryItem.SummaryType = SummaryItemType.Sum;
             this.colToReparBadpoint1.Visible = true;
             this.colToReparBadpoint1.VisibleIndex = 8;
-            this.colToReparBadpoint1.Width = 0x55;
+            this.colToReparBadpoint1.Width = 85;
 
             //
             // f0_TextEdit2
@@ -1103,7 +1103,7 @@ namespace kanban
             this.colgped_d_repairPeople.OptionsColumn.AllowFocus = false;
             this.colgped_d_repairPeople.Visible = true;
             this.colgped_d_repairPeople.VisibleIndex = 10;
-            this.colgped_d_repairPeople.Width = 0x55;
+            this.colgped_d_repairPeople.Width = 85;
 
             //
             // colgped_d_repairPeople_2
@@ -1115,7 +1115,7 @@ namespace kanban
             this.colgped_d_repairPeople_2.OptionsColumn.AllowFocus = false;
             this.colgped_d_repairPeople_2.Visible = true;
             this.colgped_d_repairPeople_2.VisibleIndex = 11;
-            this.colgped_d_repairPeople_2.Width = 0x55;
+            this.colgped_d_repairPeople_2.Width = 85;
 
             //
             // colgped_d_repairBadpoint_1
@@ -1185,7 +1185,7 @@ namespace kanban
             this.colgped_d_repairBadpoint_5.SummaryItem.DisplayFormat = "{0:f0}";
             this.colgped_d_repairBadpoint_5.SummaryItem.SummaryType = SummaryItemType.Sum;
             this.colgped_d_repairBadpoint_5.Visible = true;
-            this.colgped_d_repairBadpoint_5.VisibleIndex = 0x10;
+            this.colgped_d_repairBadpoint_5.VisibleIndex = 16;
 
             //
             // colExamineCalFan1
@@ -1216,7 +1216,7 @@ namespace kanban
             //
             this.xtraTabPage3.Controls.Add(this.gridControl4);
             this.xtraTabPage3.Name = "xtraTabPage3";
-            this.xtraTabPage3.Size = new Size(0x3d9, 0xb0);
+            this.xtraTabPage3.Size = new Size(985, 176);
             this.xtraTabPage3.Text = "成检";
 
             //
@@ -1228,7 +1228,7 @@ namespace kanban
             this.gridControl4.MainView = this.gridView4;
             this.gridControl4.Name = "gridControl4";
             this.gridControl4.RepositoryItems.AddRange(new RepositoryItem[] { this.f0_TextEdit3 });
-            this.gridControl4.Size = new Size(0x3d9, 0xb0);
+            this.gridControl4.Size = new Size(985, 176);
             this.gridControl4.TabIndex = 0;
             this.gridControl4.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView4 });
 
@@ -1314,7 +1314,7 @@ namespace kanban
             this.colgped_n_last_remark.OptionsColumn.AllowEdit = false;
             this.colgped_n_last_remark.OptionsColumn.AllowFocus = false;
             this.colgped_n_last_remark.Visible = true;
-            this.colgped_n_last_remark.VisibleIndex = 0x14;
+            this.colgped_n_last_remark.VisibleIndex = 20;
             this.colgped_n_last_remark.Width = 200;
 
             //
@@ -1508,7 +1508,7 @@ namespace kanban
             this.colgped_n_lastBadpoint10.SummaryItem.DisplayFormat = "{0:f0}";
             this.colgped_n_lastBadpoint10.SummaryItem.SummaryType = SummaryItemType.Sum;
             this.colgped_n_lastBadpoint10.Visible = true;
-            this.colgped_n_lastBadpoint10.VisibleIndex = 0x10;
+            this.colgped_n_lastBadpoint10.VisibleIndex = 16;
 
             //
             // colgped_n_lastBadpoint11
@@ -1522,7 +1522,7 @@ namespace kanban
             this.colgped_n_lastBadpoint11.SummaryItem.DisplayFormat = "{0:f0}";
             this.colgped_n_lastBadpoint11.SummaryItem.SummaryType = SummaryItemType.Sum;
             this.colgped_n_lastBadpoint11.Visible = true;
-            this.colgped_n_lastBadpoint11.VisibleIndex = 0x11;
+            this.colgped_n_lastBadpoint11.VisibleIndex = 17;
 
             //
             // colgped_n_lastBadpoint12
@@ -1536,8 +1536,8 @@ namespace kanban
             this.colgped_n_lastBadpoint12.SummaryItem.DisplayFormat = "{0:f0}";
             this.colgped_n_lastBadpoint12.SummaryItem.SummaryType = SummaryItemType.Sum;
             this.colgped_n_lastBadpoint12.Visible = true;
-            this.colgped_n_lastBadpoint12.VisibleIndex = 0x12;
-            this.colgped_n_lastBadpoint12.Width = 0x55;
+            this.colgped_n_lastBadpoint12.VisibleIndex = 18;
+            this.colgped_n_lastBadpoint12.Width = 85;
 
             //
             // colgped_n_lastBadpoint13
@@ -1551,8 +1551,8 @@ namespace kanban
             this.colgped_n_lastBadpoint13.SummaryItem.DisplayFormat = "{0:f0}";
             this.colgped_n_lastBadpoint13.SummaryItem.SummaryType = SummaryItemType.Sum;
             this.colgped_n_lastBadpoint13.Visible = true;
-            this.colgped_n_lastBadpoint13.VisibleIndex = 0x13;
-            this.colgped_n_lastBadpoint13.Width = 0x55;
+            this.colgped_n_lastBadpoint13.VisibleIndex = 19;
+            this.colgped_n_lastBadpoint13.Width = 85;
 
             //
             // panel2
@@ -1561,16 +1561,16 @@ namespace kanban
             this.panel2.Dock = DockStyle.Fill;
             this.panel2.Location = new Point(0, 0);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new Size(0x3e2, 0x1a5);
+            this.panel2.Size = new Size(994, 421);
             this.panel2.TabIndex = 2;
 
             //
             // simpleButton_ToExcel
             //
-            this.simpleButton_ToExcel.Location = new Point(0x1cc, 10);
+            this.simpleButton_ToExcel.Location = new Point(460, 10);
             this.simpleButton_ToExcel.Name = "simpleButton_ToExcel";
-            this.simpleButton_ToExcel.Size = new Size(0x4b, 0x17);
-            this.simpleButton_ToExcel.TabIndex = 0x39;
+            this.simpleButton_ToExcel.Size = new Size(75, 23);
+            this.simpleButton_ToExcel.TabIndex = 57;
             this.simpleButton_ToExcel.Text = "导出Excel";
             this.simpleButton_ToExcel.Click += new EventHandler(this.simpleButton_ToExcel_Click);
 
@@ -1606,7 +1606,7 @@ namespace kanban
             //
             // FrmDailySalarySPJY_LC
             //
-            base.ClientSize = new Size(0x3f0, 0x2d9);
+            base.ClientSize = new Size(1008, 729);
             base.Name = "FrmDailySalarySPJY_LC";
             this.Text = "品检工资日报";
             base.com_tabControl.ResumeLayout(false);

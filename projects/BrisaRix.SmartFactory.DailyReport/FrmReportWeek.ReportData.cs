@@ -29,7 +29,7 @@ namespace kanban
         /// top-level tab, and on the first tab at most one sub-tab. A tab that matches no branch
         /// leaves its tables as they were. Every branch shares dtpStart, dtpEnd and the two-year
         /// window worked out at the top. Money queries convert each amount with gci_n_exchange_rate
-        /// / 100 before summing. Most money and needle figures are then divided by 10000 (0x2710)
+        /// / 100 before summing. Most money and needle figures are then divided by 10000
         /// and rounded to two places before they reach a table.
         /// </summary>
         protected override void FreshListPageData()
@@ -314,19 +314,19 @@ namespace kanban
                         string[] itemParts = topReceivables[listIndex].ToString().Split(new char[] { ',' });
                         DataRow receivableTopRow = this.ds_Report.item_value_show_14.Newitem_value_show_14Row();
                         receivableTopRow["ItemName"] = itemParts[0];
-                        receivableTopRow["ItemValue"] = decimal.Round(decimal.Parse(itemParts[1]) / new decimal(0x2710), 2);
+                        receivableTopRow["ItemValue"] = decimal.Round(decimal.Parse(itemParts[1]) / new decimal(10000), 2);
                         this.ds_Report.item_value_show_14.Rows.Add(receivableTopRow);
                     }
 
                     // From here money totals are in units of ten thousand with two decimals. The
                     // two lead times and the on-time rate are only rounded, not scaled.
-                    godMoney = decimal.Round(godMoney / new decimal(0x2710), 2);
-                    god_n_workFee = decimal.Round(god_n_workFee / new decimal(0x2710), 2);
-                    outcome = decimal.Round(outcome / new decimal(0x2710), 2);
-                    cash = decimal.Round(cash / new decimal(0x2710), 2);
-                    bug = decimal.Round(bug / new decimal(0x2710), 2);
-                    god_n_m = decimal.Round(god_n_m / new decimal(0x2710), 2);
-                    receivable = decimal.Round(receivable / new decimal(0x2710), 2);
+                    godMoney = decimal.Round(godMoney / new decimal(10000), 2);
+                    god_n_workFee = decimal.Round(god_n_workFee / new decimal(10000), 2);
+                    outcome = decimal.Round(outcome / new decimal(10000), 2);
+                    cash = decimal.Round(cash / new decimal(10000), 2);
+                    bug = decimal.Round(bug / new decimal(10000), 2);
+                    god_n_m = decimal.Round(god_n_m / new decimal(10000), 2);
+                    receivable = decimal.Round(receivable / new decimal(10000), 2);
                     orderDays = decimal.Round(orderDays, 2);
                     outcomeDays = decimal.Round(outcomeDays, 2);
                     outcomeonTime = decimal.Round(outcomeonTime, 2);
@@ -437,8 +437,8 @@ namespace kanban
                         {
                             lastYearMoney = decimal.Parse(lastYearRows[0]["god_d_sum_rmb"].ToString());
                         }
-                        thisYearMoney = decimal.Round(thisYearMoney / new decimal(0x2710), 2);
-                        lastYearMoney = decimal.Round(lastYearMoney / new decimal(0x2710), 2);
+                        thisYearMoney = decimal.Round(thisYearMoney / new decimal(10000), 2);
+                        lastYearMoney = decimal.Round(lastYearMoney / new decimal(10000), 2);
                         DataRow monthRow = this.ds_Report.item_value_show_04.Newitem_value_show_04Row();
                         monthRow["ItemName"] = monthName;
                         monthRow["ItemValue_1"] = lastYearMoney;
@@ -460,7 +460,7 @@ namespace kanban
                         }
                         if (!IsObjectNullOrEmpty(customerRow["god_d_sum_rmb"]))
                         {
-                            customerMoney = decimal.Round(decimal.Parse(customerRow["god_d_sum_rmb"].ToString()) / new decimal(0x2710), 2);
+                            customerMoney = decimal.Round(decimal.Parse(customerRow["god_d_sum_rmb"].ToString()) / new decimal(10000), 2);
                         }
                         if (customerName.Length > 10)
                         {
@@ -481,7 +481,7 @@ namespace kanban
                         decimal principalMoney = 0M;
                         if (!IsObjectNullOrEmpty(principalRow["god_d_sum_rmb"]))
                         {
-                            principalMoney = decimal.Round(decimal.Parse(principalRow["god_d_sum_rmb"].ToString()) / new decimal(0x2710), 2);
+                            principalMoney = decimal.Round(decimal.Parse(principalRow["god_d_sum_rmb"].ToString()) / new decimal(10000), 2);
                         }
                         DataRow principalItemRow = this.ds_Report.item_value_show_06.Newitem_value_show_06Row();
                         principalItemRow["ItemName"] = principalRow["goi_t_principal"];
@@ -496,7 +496,7 @@ namespace kanban
                         decimal salesMoney = 0M;
                         if (!IsObjectNullOrEmpty(salesRow["god_d_sum_rmb"]))
                         {
-                            salesMoney = decimal.Round(decimal.Parse(salesRow["god_d_sum_rmb"].ToString()) / new decimal(0x2710), 2);
+                            salesMoney = decimal.Round(decimal.Parse(salesRow["god_d_sum_rmb"].ToString()) / new decimal(10000), 2);
                         }
                         DataRow salesItemRow = this.ds_Report.item_value_show_07.Newitem_value_show_07Row();
                         salesItemRow["ItemName"] = salesRow["goi_t_salesman"];
@@ -527,8 +527,8 @@ namespace kanban
                         {
                             lastYearMoney = decimal.Parse(lastYearRows[0]["gpod_n_amount_rmb"].ToString());
                         }
-                        thisYearMoney = decimal.Round(thisYearMoney / new decimal(0x2710), 2);
-                        lastYearMoney = decimal.Round(lastYearMoney / new decimal(0x2710), 2);
+                        thisYearMoney = decimal.Round(thisYearMoney / new decimal(10000), 2);
+                        lastYearMoney = decimal.Round(lastYearMoney / new decimal(10000), 2);
                         DataRow monthRow = this.ds_Report.item_value_show_08.Newitem_value_show_08Row();
                         monthRow["ItemName"] = monthName;
                         monthRow["ItemValue_1"] = lastYearMoney;
@@ -550,7 +550,7 @@ namespace kanban
                         }
                         if (!IsObjectNullOrEmpty(customerOutcomeRow["gpod_n_amount_rmb"]))
                         {
-                            customerOutcomeMoney = decimal.Round(decimal.Parse(customerOutcomeRow["gpod_n_amount_rmb"].ToString()) / new decimal(0x2710), 2);
+                            customerOutcomeMoney = decimal.Round(decimal.Parse(customerOutcomeRow["gpod_n_amount_rmb"].ToString()) / new decimal(10000), 2);
                         }
                         if (customerName.Length > 10)
                         {
@@ -620,8 +620,8 @@ namespace kanban
                         {
                             lastYearCash = decimal.Parse(lastYearRows[0]["gpod_n_cashMoney_rmb"].ToString());
                         }
-                        thisYearCash = decimal.Round(thisYearCash / new decimal(0x2710), 2);
-                        lastYearCash = decimal.Round(lastYearCash / new decimal(0x2710), 2);
+                        thisYearCash = decimal.Round(thisYearCash / new decimal(10000), 2);
+                        lastYearCash = decimal.Round(lastYearCash / new decimal(10000), 2);
                         DataRow monthRow = this.ds_Report.item_value_show_12.Newitem_value_show_12Row();
                         monthRow["ItemName"] = monthName;
                         monthRow["ItemValue_1"] = lastYearCash;
@@ -643,7 +643,7 @@ namespace kanban
                         }
                         if (!IsObjectNullOrEmpty(cashRow["gpod_n_cashMoney_rmb"]))
                         {
-                            customerCash = decimal.Round(decimal.Parse(cashRow["gpod_n_cashMoney_rmb"].ToString()) / new decimal(0x2710), 2);
+                            customerCash = decimal.Round(decimal.Parse(cashRow["gpod_n_cashMoney_rmb"].ToString()) / new decimal(10000), 2);
                         }
                         if (customerName.Length > 10)
                         {
@@ -749,11 +749,11 @@ namespace kanban
                         totalNeedle += groupRunNeedle;
                         DataRow groupItemRow = this.ds_Report.item_value_show_17.Newitem_value_show_17Row();
                         groupItemRow["ItemName"] = groupName;
-                        groupItemRow["ItemValue"] = decimal.Round(groupRunNeedle / new decimal(0x2710), 2);
+                        groupItemRow["ItemValue"] = decimal.Round(groupRunNeedle / new decimal(10000), 2);
                         this.ds_Report.item_value_show_17.Rows.Add(groupItemRow);
                         DataRow groupEffectiveRow = this.ds_Report.item_value_show_21.Newitem_value_show_21Row();
                         groupEffectiveRow["ItemName"] = groupName;
-                        groupEffectiveRow["ItemValue"] = decimal.Round(groupRunNeedle / new decimal(0x2710), 2);
+                        groupEffectiveRow["ItemValue"] = decimal.Round(groupRunNeedle / new decimal(10000), 2);
                         this.ds_Report.item_value_show_21.Rows.Add(groupEffectiveRow);
                     }
                     // Run needles grouped by the product's gpl_t_needleDistance, added smallest
@@ -779,7 +779,7 @@ namespace kanban
                         }
                         DataRow distanceItemRow = this.ds_Report.item_value_show_18.Newitem_value_show_18Row();
                         distanceItemRow["ItemName"] = distanceName;
-                        distanceItemRow["ItemValue"] = decimal.Round(distanceNeedle / new decimal(0x2710), 2);
+                        distanceItemRow["ItemValue"] = decimal.Round(distanceNeedle / new decimal(10000), 2);
                         this.ds_Report.item_value_show_18.Rows.Add(distanceItemRow);
                     }
                     // Ineffective needles and minutes by work name for the chosen machines.
@@ -837,15 +837,15 @@ namespace kanban
                     // With no effective needles the rate stays 0.
                     if (effectiveNeedle > 0M)
                     {
-                        needleBadpoint = new decimal(0x2710) * totalBadpoint / effectiveNeedle;
+                        needleBadpoint = new decimal(10000) * totalBadpoint / effectiveNeedle;
                     }
                     // Needle totals are shown in ten-thousands. The defect total is divided by
-                    // 1000 (0x3e8), which matches the "(千)" in its label: 12,345 defects show as
+                    // 1000, which matches the "(千)" in its label: 12,345 defects show as
                     // 12.35.
-                    totalNeedle = decimal.Round(totalNeedle / new decimal(0x2710), 2);
-                    effectiveNeedle = decimal.Round(effectiveNeedle / new decimal(0x2710), 2);
-                    ineffectiveNeedle = decimal.Round(ineffectiveNeedle / new decimal(0x2710), 2);
-                    totalBadpoint = decimal.Round(totalBadpoint / new decimal(0x3e8), 2);
+                    totalNeedle = decimal.Round(totalNeedle / new decimal(10000), 2);
+                    effectiveNeedle = decimal.Round(effectiveNeedle / new decimal(10000), 2);
+                    ineffectiveNeedle = decimal.Round(ineffectiveNeedle / new decimal(10000), 2);
+                    totalBadpoint = decimal.Round(totalBadpoint / new decimal(1000), 2);
                     needleBadpoint = decimal.Round(needleBadpoint, 2);
                     repairHours = decimal.Round(repairHours, 2);
                     // Six summary rows in fixed order, told apart only by label, as in the sales
@@ -899,8 +899,8 @@ namespace kanban
                         {
                             lastYearNeedle = decimal.Parse(lastYearRows[0]["gbp_n_runNeedle"].ToString());
                         }
-                        thisYearNeedle = decimal.Round(thisYearNeedle / new decimal(0x2710), 2);
-                        lastYearNeedle = decimal.Round(lastYearNeedle / new decimal(0x2710), 2);
+                        thisYearNeedle = decimal.Round(thisYearNeedle / new decimal(10000), 2);
+                        lastYearNeedle = decimal.Round(lastYearNeedle / new decimal(10000), 2);
                         DataRow monthRow = this.ds_Report.item_value_show_19.Newitem_value_show_19Row();
                         monthRow["ItemName"] = monthName;
                         monthRow["ItemValue_1"] = lastYearNeedle;
@@ -920,7 +920,7 @@ namespace kanban
                         decimal machineTopNeedle = 0M;
                         if (!IsObjectNullOrEmpty(machineTopRow["gbp_n_runNeedle"]))
                         {
-                            machineTopNeedle = decimal.Round(decimal.Parse(machineTopRow["gbp_n_runNeedle"].ToString()) / new decimal(0x2710), 2);
+                            machineTopNeedle = decimal.Round(decimal.Parse(machineTopRow["gbp_n_runNeedle"].ToString()) / new decimal(10000), 2);
                         }
                         DataRow machineTopItemRow = this.ds_Report.item_value_show_20.Newitem_value_show_20Row();
                         machineTopItemRow["ItemName"] = machineTopRow["gul_t_name"];
@@ -979,8 +979,8 @@ namespace kanban
                         {
                             lastYearNeedle = decimal.Parse(lastYearNeedleRows[0]["gbp_n_runNeedle"].ToString());
                         }
-                        thisYearNeedle = decimal.Round(thisYearNeedle / new decimal(0x2710), 2);
-                        lastYearNeedle = decimal.Round(lastYearNeedle / new decimal(0x2710), 2);
+                        thisYearNeedle = decimal.Round(thisYearNeedle / new decimal(10000), 2);
+                        lastYearNeedle = decimal.Round(lastYearNeedle / new decimal(10000), 2);
                         DataRow monthRow = this.ds_Report.item_value_show_23.Newitem_value_show_23Row();
                         monthRow["ItemName"] = monthName;
                         // The rate divides defects by needles already in ten-thousands, giving
@@ -1043,7 +1043,7 @@ namespace kanban
                             }
                             if (machineRunNeedle > 0M)
                             {
-                                machineRate = decimal.Round(new decimal(0x2710) * machineBadpoint / machineRunNeedle, 2);
+                                machineRate = decimal.Round(new decimal(10000) * machineBadpoint / machineRunNeedle, 2);
                             }
                             DataRow machineRateRow = machineRateSet.Tables["machineNeedleBadpoint"].NewRow();
                             machineRateRow["MachineName"] = gqqdTMachine;
@@ -1106,12 +1106,12 @@ namespace kanban
                             }
                             if (flowerRunNeedle > 0M)
                             {
-                                flowerRate = decimal.Round(new decimal(0x2710) * flowerBadpoint / flowerRunNeedle, 2);
+                                flowerRate = decimal.Round(new decimal(10000) * flowerBadpoint / flowerRunNeedle, 2);
                             }
-                            // A product enters the ranking only with more than 100,000 (0x186a0)
+                            // A product enters the ranking only with more than 100,000
                             // run needles. One with 80,000 needles is left out even though its
                             // rate was computed.
-                            if (flowerRunNeedle > new decimal(0x186a0))
+                            if (flowerRunNeedle > new decimal(100000))
                             {
                                 DataRow flowerRateRow = flowerRateSet.Tables["flowerNeedleBadpoint"].NewRow();
                                 flowerRateRow["FlowerName"] = gplTCode;
@@ -1178,7 +1178,7 @@ namespace kanban
                                 }
                                 if (groupRunNeedle > 0M)
                                 {
-                                    groupRate = decimal.Round(new decimal(0x2710) * groupBadpoint / groupRunNeedle, 2);
+                                    groupRate = decimal.Round(new decimal(10000) * groupBadpoint / groupRunNeedle, 2);
                                 }
                                 DataRow groupRateRow = groupRateSet.Tables["groupNeedleBadpoint"].NewRow();
                                 groupRateRow["GroupName"] = gbpTGroup;

@@ -100,7 +100,7 @@ namespace kanban
                 dialog.Document = this.printDocument1;
                 // Sets a default label size before the dialog opens. The "LC" factory gets a
                 // different size.
-                PaperSize size = new PaperSize("Your Paper Name", kanban.Common.GlobalManager.GetWidth(0x44), kanban.Common.GlobalManager.GetWidth(0x23));
+                PaperSize size = new PaperSize("Your Paper Name", kanban.Common.GlobalManager.GetWidth(68), kanban.Common.GlobalManager.GetWidth(35));
                 if ("LC".Equals(kanban.Common.GlobalManager.FactoryName))
                 {
                     size = new PaperSize("Your Paper Name", kanban.Common.GlobalManager.GetWidth(60), kanban.Common.GlobalManager.GetWidth(40));
@@ -328,7 +328,7 @@ namespace kanban
                         // Gram weight = 10000 × (weight − reduce) / (width × height) − 15. For
                         // example width 10, height 20, weight 5 and reduce 1 give 40000 / 200 − 15
                         // = 185.
-                        this.gridView2.SetFocusedRowCellValue(this.colgsc_n_gramWeight, (new decimal(0x2710) * (sampleWeight - sampleReduce)) / (sampleWidth * sampleHeight) - new decimal(15));
+                        this.gridView2.SetFocusedRowCellValue(this.colgsc_n_gramWeight, (new decimal(10000) * (sampleWeight - sampleReduce)) / (sampleWidth * sampleHeight) - new decimal(15));
                     }
                 }
             }

@@ -79,7 +79,7 @@ namespace kanban
             string afterDealItem = "整理";
             // This starting value is always replaced before it is written, because the date is
             // only stored inside the delivery-date branch below.
-            DateTime lastMachineFinish = new DateTime(0x76d, 1, 1);
+            DateTime lastMachineFinish = new DateTime(1901, 1, 1);
             if (((this.checkEdit10.Checked || this.checkEdit11.Checked) || this.checkEdit12.Checked) || this.checkEdit13.Checked)
             {
                 afterDealDays = 3;

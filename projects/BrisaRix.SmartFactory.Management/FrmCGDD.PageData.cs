@@ -186,18 +186,18 @@ namespace kanban
                 }
             }
             // The deduction column, which feeds NeedPayNum on the list page, is editable only for
-            // Admin or sequence id 0x13.
-            if ("Admin".Equals(GlobalManager.UserName) || (GlobalManager.SequenceId == 0x13))
+            // Admin or sequence id 19.
+            if ("Admin".Equals(GlobalManager.UserName) || (GlobalManager.SequenceId == 19))
             {
                 this.colgsd_n_deductionNum.OptionsColumn.AllowEdit = true;
                 this.colgsd_n_deductionNum.OptionsColumn.AllowFocus = true;
             }
             // The sample-send date editor starts at today's date with no time part.
             this.gcc_d_sendSample_dateEdit.EditValue = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd"));
-            // Dictionary groups 0x17 and 0x18 fill the material name list and the spec list. Both
+            // Dictionary groups 23 and 24 fill the material name list and the spec list. Both
             // results use the same table name because each one lives in its own DataSet.
-            DataSet dsMaterialName = this.GetDataSetFromDB("select gdd_a_id,gdm_a_id,gdd_t_code,gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 0x17.ToString(), "gh_dictionary_detail");
-            DataSet dsMaterialSpec = this.GetDataSetFromDB("select gdd_a_id,gdm_a_id,gdd_t_code,gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 0x18.ToString(), "gh_dictionary_detail");
+            DataSet dsMaterialName = this.GetDataSetFromDB("select gdd_a_id,gdm_a_id,gdd_t_code,gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 23.ToString(), "gh_dictionary_detail");
+            DataSet dsMaterialSpec = this.GetDataSetFromDB("select gdd_a_id,gdm_a_id,gdd_t_code,gdd_t_value from gh_dictionary_detail where gdm_a_id = " + 24.ToString(), "gh_dictionary_detail");
             this.gmc_t_name_textEdit.Properties.Items.Clear();
             foreach (DataRow row5 in dsMaterialName.Tables["gh_dictionary_detail"].Rows)
             {
@@ -315,7 +315,7 @@ namespace kanban
                     row["NeedPayNum"] = DBNull.Value;
                 }
             }
-            // Arrival tracking. new DateTime(0x76d,1,1) marks a missing date, so any real date
+            // Arrival tracking. new DateTime(1901,1,1) marks a missing date, so any real date
             // compares later than it.
             this.material_use_traceTableAdapter.Fill(this.ds_CGDD.material_use_trace, defaultStartTime, defaultEndTime);
             for (int j = 0; j < this.ds_CGDD.material_use_trace.Rows.Count; j++)
@@ -325,8 +325,8 @@ namespace kanban
                 decimal produceNum = 0M;
                 decimal orderNum = 0M;
                 decimal incomeNum = 0M;
-                DateTime dueDate = new DateTime(0x76d, 1, 1);
-                DateTime incomeDate = new DateTime(0x76d, 1, 1);
+                DateTime dueDate = new DateTime(1901, 1, 1);
+                DateTime incomeDate = new DateTime(1901, 1, 1);
                 string a = GlobalManager.PStr(row2["gsd_t_dye_type"]);
                 if (!base.IsObjectNullOrEmpty(row2["gpu_n_cost"]))
                 {
@@ -356,7 +356,7 @@ namespace kanban
                 // 70% of the ordered quantity was received. For example, ordered 100 and received
                 // 60 gives 70 > 60, so it is still not arrived. If the income date is missing and
                 // the due date is present, the first branch is always taken.
-                if ((incomeDate <= new DateTime(0x76d, 1, 1)) || ((orderNum * 0.7M) > incomeNum))
+                if ((incomeDate <= new DateTime(1901, 1, 1)) || ((orderNum * 0.7M) > incomeNum))
                 {
                     // Not-arrived rows get a label only within the window from two days before the
                     // due date to one day after it, or when they are past that window. In both
@@ -485,9 +485,9 @@ namespace kanban
             this.gh_customer_confirm_queryTableAdapter.Fill(this.ds_CGDD.gh_customer_confirm_query, defaultStartTime, defaultEndTime);
             foreach (DataRow row4 in this.ds_CGDD.gh_customer_confirm_query.Rows)
             {
-                DateTime sendSampleDate = new DateTime(0x76d, 1, 1);
-                DateTime estimateFinishDate = new DateTime(0x76d, 1, 1);
-                DateTime actualFinishDate = new DateTime(0x76d, 1, 1);
+                DateTime sendSampleDate = new DateTime(1901, 1, 1);
+                DateTime estimateFinishDate = new DateTime(1901, 1, 1);
+                DateTime actualFinishDate = new DateTime(1901, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(row4["gcc_d_sendSample"]))
                 {
                     sendSampleDate = (DateTime)row4["gcc_d_sendSample"];
@@ -500,7 +500,7 @@ namespace kanban
                 {
                     actualFinishDate = (DateTime)row4["gcc_d_actualFinish"];
                 }
-                if (actualFinishDate > new DateTime(0x76d, 1, 1))
+                if (actualFinishDate > new DateTime(1901, 1, 1))
                 {
                     TimeSpan finishDiff = actualFinishDate.Subtract(estimateFinishDate);
                     TimeSpan finishCost = actualFinishDate.Subtract(sendSampleDate);

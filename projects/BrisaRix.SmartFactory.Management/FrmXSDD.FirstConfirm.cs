@@ -26,9 +26,9 @@ namespace kanban
     {
         private void gridView12_KeyDown(object sender, KeyEventArgs e)
         {
-            // 0x2e is the Delete key code, so only Delete triggers the removal; other keys pass
+            // Only the Delete key triggers the removal; other keys pass
             // through untouched.
-            if ((e != null) && (0x2e == e.KeyValue))
+            if ((e != null) && ((int)Keys.Delete == e.KeyValue))
             {
                 // Stays -1 when the focused row has no id, so the lookup below still gets a valid
                 // integer to put in the query.

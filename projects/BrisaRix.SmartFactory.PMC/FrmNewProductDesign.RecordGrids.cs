@@ -304,16 +304,16 @@ namespace kanban
         /// </summary>
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            // 0x2e is the Windows Forms key value of the Delete key. Other keys are ignored, and
+            // Only the Delete key acts. Other keys are ignored, and
             // so is a null argument.
-            if ((this.gridView1.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
+            if ((this.gridView1.FocusedRowHandle > -1) && ((e != null) && ((int)Keys.Delete == e.KeyValue)))
             {
                 int recordId = -1;
                 string updatePeople = string.Empty;
                 // This early default date stands in when the input date cell is empty. It is
                 // always older than 30 days before the server time, so such a row fails the age
                 // check.
-                DateTime inputDate = new DateTime(0x76d, 1, 1);
+                DateTime inputDate = new DateTime(1901, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView1.GetFocusedRowCellValue(this.colgkb_a_id)))
                 {
                     recordId = int.Parse(this.gridView1.GetFocusedRowCellValue(this.colgkb_a_id).ToString());
@@ -362,13 +362,13 @@ namespace kanban
         /// </summary>
         private void gridView2_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((this.gridView2.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
+            if ((this.gridView2.FocusedRowHandle > -1) && ((e != null) && ((int)Keys.Delete == e.KeyValue)))
             {
                 int recordId = -1;
                 string updatePeople = string.Empty;
                 // The same early default date makes a row without an input date fail the 30-day
                 // check.
-                DateTime inputDate = new DateTime(0x76d, 1, 1);
+                DateTime inputDate = new DateTime(1901, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgkb_a_id_2)))
                 {
                     recordId = int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgkb_a_id_2).ToString());
@@ -407,11 +407,11 @@ namespace kanban
         /// </summary>
         private void gridView3_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((this.gridView3.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
+            if ((this.gridView3.FocusedRowHandle > -1) && ((e != null) && ((int)Keys.Delete == e.KeyValue)))
             {
                 int recordId = -1;
                 string updatePeople = string.Empty;
-                DateTime inputDate = new DateTime(0x76d, 1, 1);
+                DateTime inputDate = new DateTime(1901, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgkb_a_id_3)))
                 {
                     recordId = int.Parse(this.gridView3.GetFocusedRowCellValue(this.colgkb_a_id_3).ToString());
@@ -450,11 +450,11 @@ namespace kanban
         /// </summary>
         private void gridView4_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((this.gridView4.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
+            if ((this.gridView4.FocusedRowHandle > -1) && ((e != null) && ((int)Keys.Delete == e.KeyValue)))
             {
                 int recordId = -1;
                 string updatePeople = string.Empty;
-                DateTime inputDate = new DateTime(0x76d, 1, 1);
+                DateTime inputDate = new DateTime(1901, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView4.GetFocusedRowCellValue(this.colgkb_a_id_4)))
                 {
                     recordId = int.Parse(this.gridView4.GetFocusedRowCellValue(this.colgkb_a_id_4).ToString());
@@ -493,11 +493,11 @@ namespace kanban
         /// </summary>
         private void gridView5_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((this.gridView5.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
+            if ((this.gridView5.FocusedRowHandle > -1) && ((e != null) && ((int)Keys.Delete == e.KeyValue)))
             {
                 int recordId = -1;
                 string updatePeople = string.Empty;
-                DateTime inputDate = new DateTime(0x76d, 1, 1);
+                DateTime inputDate = new DateTime(1901, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView5.GetFocusedRowCellValue(this.colgkb_a_id_5)))
                 {
                     recordId = int.Parse(this.gridView5.GetFocusedRowCellValue(this.colgkb_a_id_5).ToString());
@@ -534,11 +534,11 @@ namespace kanban
         /// </summary>
         private void gridView6_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((this.gridView6.FocusedRowHandle > -1) && ((e != null) && (0x2e == e.KeyValue)))
+            if ((this.gridView6.FocusedRowHandle > -1) && ((e != null) && ((int)Keys.Delete == e.KeyValue)))
             {
                 int recordId = -1;
                 string updatePeople = string.Empty;
-                DateTime inputDate = new DateTime(0x76d, 1, 1);
+                DateTime inputDate = new DateTime(1901, 1, 1);
                 if (!GlobalManager.IsObjectNullOrEmpty(this.gridView6.GetFocusedRowCellValue(this.colgkb_a_id_6)))
                 {
                     recordId = int.Parse(this.gridView6.GetFocusedRowCellValue(this.colgkb_a_id_6).ToString());

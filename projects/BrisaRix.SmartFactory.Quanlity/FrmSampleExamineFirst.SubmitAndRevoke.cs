@@ -49,9 +49,9 @@ namespace kanban
 
         private void FrmSampleExamineFirst_KeyDown(object sender, KeyEventArgs e)
         {
-            // 0x6a is the numeric keypad multiply key, which sends focus back to barcode entry
+            // The numeric keypad multiply key sends focus back to barcode entry
             // from anywhere on the form.
-            if ((e != null) && (0x6a == e.KeyValue))
+            if ((e != null) && ((int)Keys.Multiply == e.KeyValue))
             {
                 this.barCode_textEdit.Focus();
             }
@@ -170,8 +170,8 @@ namespace kanban
 
         private void gridView2_KeyDown(object sender, KeyEventArgs e)
         {
-            // 0x2e is the Delete key.
-            if ((e != null) && (0x2e == e.KeyValue))
+            // Only the Delete key acts.
+            if ((e != null) && ((int)Keys.Delete == e.KeyValue))
             {
                 if (this.gridView2.FocusedRowHandle < 0)
                 {
@@ -205,7 +205,7 @@ namespace kanban
 
         private void gridView3_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((e != null) && (0x2e == e.KeyValue))
+            if ((e != null) && ((int)Keys.Delete == e.KeyValue))
             {
                 // Only two hard-coded user names may revoke a submission, and for anyone else the
                 // key press is ignored.
@@ -219,7 +219,7 @@ namespace kanban
                 }
                 // Used when the row has no submit date. 1901-01-01 is far more than 60 days before
                 // any current server time, so such rows are always refused.
-                DateTime submitDate = new DateTime(0x76d, 1, 1);
+                DateTime submitDate = new DateTime(1901, 1, 1);
                 if (!base.IsObjectNullOrEmpty(this.gridView3.GetFocusedRowCellValue(this.colgbb_d_firstExamine1)))
                 {
                     submitDate = (DateTime)this.gridView3.GetFocusedRowCellValue(this.colgbb_d_firstExamine1);

@@ -496,7 +496,7 @@ where gh_material_outcome.gmo_da_outcome >= '" + com_dateEdit_start.DateTime.ToS
             {
                 paperSize = new System.Drawing.Printing.PaperSize("Your Paper Name", GlobalManager.GetWidth(100), GlobalManager.GetWidth(80));
             }
-            paperSize.RawKind = 0x96;
+            paperSize.RawKind = 150;
             printDocument1.DefaultPageSettings.PaperSize = paperSize;
             if (DialogResult.OK == printDialog1.ShowDialog())
             {

@@ -213,8 +213,8 @@ namespace kanban
             this.xrPictureBox_qrImage.Sizing = ImageSizeMode.ZoomImage;
             base.Bands.AddRange(new Band[] { this.Detail });
             this.Margins = new Margins(0, 0, 0, 0);
-            base.PageHeight = 0x491;
-            base.PageWidth = 0x33b;
+            base.PageHeight = 1169;
+            base.PageWidth = 827;
             base.PaperKind = PaperKind.Custom;
             base.Version = "8.2";
             ((ISupportInitialize) this).EndInit();

@@ -175,19 +175,19 @@ namespace kanban.Common
                             }
                         }
                     }
-                    // Header cells for the SR template. Hexadecimal column numbers are ordinary
-                    // indexes: 0x0D is 13, 0x11 is 17, 0x12 is 18, 0x16 is 22 and 0x19 is 25.
+                    // Header cells for the SR template, at columns 13, 17, 18, 22 and 25 among
+                    // others.
                     manager.GetCell(1, 1).Value2 = CompanyName + "\r\n采购订单";
                     manager.GetCell(3, 4).Value2 = requestPeople;
                     manager.GetCell(3, 13).Value2 = minister;
-                    manager.GetCell(3, 0x11).Value2 = principal;
-                    manager.GetCell(3, 0x16).Value2 = purchaseDate;
-                    manager.GetCell(3, 0x19).Value2 = gsd_t_unionCode;
+                    manager.GetCell(3, 17).Value2 = principal;
+                    manager.GetCell(3, 22).Value2 = purchaseDate;
+                    manager.GetCell(3, 25).Value2 = gsd_t_unionCode;
                     manager.GetCell(4, 4).Value2 = providerCode + " " + providerName;
-                    manager.GetCell(4, 0x12).Value2 = linkman;
-                    manager.GetCell(4, 0x19).Value2 = phone;
+                    manager.GetCell(4, 18).Value2 = linkman;
+                    manager.GetCell(4, 25).Value2 = phone;
                     manager.GetCell(5, 4).Value2 = providerAddress;
-                    manager.GetCell(5, 0x10).Value2 = currencies;
+                    manager.GetCell(5, 16).Value2 = currencies;
                     manager.GetCell(6, 4).Value2 = productCodes;
                     // Rows are grouped on material id and descriptive columns. Price and tax rate
                     // are averaged, quantity and amount summed, and the earliest due date kept.
@@ -236,15 +236,15 @@ namespace kanban.Common
                         manager.GetCell(i + 9, 10).Value2 = materialSet.Tables["PurchaseMaterial"].Rows[i]["gmc_t_colorNo"];
                         manager.GetCell(i + 9, 13).Value2 = materialSet.Tables["PurchaseMaterial"].Rows[i]["gmc_t_unit"];
                         manager.GetCell(i + 9, 14).Value2 = materialSet.Tables["PurchaseMaterial"].Rows[i]["gsd_d_price"];
-                        manager.GetCell(i + 9, 0x10).Value2 = materialNum;
-                        manager.GetCell(i + 9, 0x12).Value2 = materialSum;
+                        manager.GetCell(i + 9, 16).Value2 = materialNum;
+                        manager.GetCell(i + 9, 18).Value2 = materialSum;
                         // The amount is treated as tax-inclusive, so the tax share is amount ×
                         // rate / (1 + rate). For example, an amount of 113 at rate 0.13 gives 113
                         // × 0.13 / 1.13 = 13.
                         manager.GetCell(i + 9, 20).Value2 = materialSum * (taxRate / (1M + taxRate));
-                        manager.GetCell(i + 9, 0x16).Value2 = materialSet.Tables["PurchaseMaterial"].Rows[i]["gsd_da_todate"];
-                        // The material id goes into column 28 (0x1C), next to the visible columns.
-                        manager.GetCell(i + 9, 0x1c).Value2 = materialSet.Tables["PurchaseMaterial"].Rows[i]["gmc_a_id"];
+                        manager.GetCell(i + 9, 22).Value2 = materialSet.Tables["PurchaseMaterial"].Rows[i]["gsd_da_todate"];
+                        // The material id goes into column 28, next to the visible columns.
+                        manager.GetCell(i + 9, 28).Value2 = materialSet.Tables["PurchaseMaterial"].Rows[i]["gmc_a_id"];
                         totalNum += materialNum;
                         totalSum += materialSum;
                         // This accumulates the same per-row tax share written to column 20, so the
@@ -264,19 +264,19 @@ namespace kanban.Common
                                 remarks = (remarks + remarkRow["gsd_t_remark"].ToString()) + " ";
                             }
                         }
-                        manager.GetCell(i + 9, 0x19).Value2 = remarks;
+                        manager.GetCell(i + 9, 25).Value2 = remarks;
                     }
                     // Header totals: the tax rate of the last row, the total tax, and the net
                     // amount derived as gross minus tax.
-                    manager.GetCell(5, 0x12).Value2 = lastTaxRate;
+                    manager.GetCell(5, 18).Value2 = lastTaxRate;
                     manager.GetCell(5, 20).Value2 = totalTax;
                     // For example, a gross total of 226 with a total tax of 26 shows 200 here.
-                    manager.GetCell(5, 0x19).Value2 = totalSum - totalTax;
+                    manager.GetCell(5, 25).Value2 = totalSum - totalTax;
                     // The row count and quantity total cover exactly the grouped rows written
                     // above.
-                    manager.GetCell(6, 0x11).Value2 = materialSet.Tables["PurchaseMaterial"].Rows.Count;
+                    manager.GetCell(6, 17).Value2 = materialSet.Tables["PurchaseMaterial"].Rows.Count;
                     manager.GetCell(6, 20).Value2 = totalNum;
-                    manager.GetCell(6, 0x19).Value2 = totalSum;
+                    manager.GetCell(6, 25).Value2 = totalSum;
                 }
                 else if (("LC" == FactoryName) || ("RL" == FactoryName))
                 {
@@ -287,9 +287,9 @@ namespace kanban.Common
                     DataSet materialSet = GetDataSetFromDB("select gh_stock_detail.*,gh_stock_input.gsi_t_code,(select gmc_t_sampleStorePosition from gh_material_catalogue where gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id) as gmc_t_sampleStorePosition,(select gmc_t_packageMeter_01 from gh_material_catalogue where gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id) as gmc_t_packageMeter_01,(select gmc_t_packageMeter_02 from gh_material_catalogue where gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id) as gmc_t_packageMeter_02,(select gmc_t_packageMeter_03 from gh_material_catalogue where gh_material_catalogue.gmc_a_id = gh_stock_detail.gmc_a_id) as gmc_t_packageMeter_03 from gh_stock_detail left outer join gh_stock_input on gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id where gh_stock_detail.gsd_t_unionCode = '" + unionCode + "' order by gh_stock_detail.gmc_t_code,gh_stock_input.gsi_t_code", "PurchaseMaterial");
                     manager.GetCell(3, 3).Value2 = providerName;
                     manager.GetCell(4, 3).Value2 = linkman;
-                    // The principal is written to row 29, column 15 (0x1D, 0x0F). This is below
+                    // The principal is written to row 29, column 15. This is below
                     // the 18 item rows that the template provides.
-                    manager.GetCell(0x1d, 15).Value2 = principal;
+                    manager.GetCell(29, 15).Value2 = principal;
                     manager.GetCell(5, 3).Value2 = fax;
                     manager.GetCell(5, 7).Value2 = phone;
                     manager.GetCell(6, 3).Value2 = purchaseDate;
@@ -324,10 +324,10 @@ namespace kanban.Common
                     string lastCode = string.Empty;
                     for (int index = 0; index < materialInputKeys.Count; index++)
                     {
-                        // The template holds 18 item rows. From the 19th entry (index 18, 0x12)
+                        // The template holds 18 item rows. From the 19th entry (index 18)
                         // on, a row is inserted and the formatted row above is copied into it so
                         // the list can grow.
-                        if ((index + rowOffset) >= 0x12)
+                        if ((index + rowOffset) >= 18)
                         {
                             manager.InsertRow(index + 9);
                             manager.CopyRow(index + 8, index + 9);
