@@ -109,6 +109,11 @@ namespace kanban
 
         private void com_btn_new_Click(object sender, EventArgs e)
         {
+            if (!AllowAdd)
+            {
+                GM.ShowWarninggMessage("没有新增权限");
+                return;
+            }
             ((IMainForm)this.MdiParent).OpenModule("网布规格编辑", true, -1);
             // Re-queries after OpenModule returns so that a record saved there shows up in the
             // list.

@@ -635,14 +635,18 @@ namespace kanban.Tests
         }
 
         [Fact]
-        public void Mesh_spec_list_without_the_all_rights_shows_and_deletes_only_the_users_own_specs()
+        public void Mesh_spec_list_without_the_add_and_all_rights_opens_no_new_spec_and_shows_and_deletes_only_the_users_own_specs()
         {
             AddSpec(20033, "网布规格", "W020-2", User);
             AddSpec(20034, "网布规格", "W020-3", "别人020");
             FrmMain board = Board();
             try
             {
-                Form screen = Open(board, "FrmProductSpec02", -1, f => { f.AllowAllDelete = false; });
+                Form screen = Open(board, "FrmProductSpec02", -1, f => { f.AllowAdd = false; f.AllowAllDelete = false; });
+                ToolStripItem add = Ui.MenuItem(screen, "新增");
+                Assert.True(add.Visible && add.Enabled);
+                Assert.Contains("没有新增权限", Ui.AnsweringMessageBoxes(() => Assert.Throws<Exception>(() => Ui.InModal("FrmProductSpecEdit02", () => add.PerformClick(), dialog => { }))));
+
                 Focus(screen, "wps_a_id", 20034);
                 Assert.Contains("只能由录入人员删除记录", Ui.AnsweringYes(() => Ui.MenuItem(screen, "删除").PerformClick()));
                 Assert.NotNull(Db.Scalar("select wps_a_id from wk_product_spec where wps_a_id = 20034"));
