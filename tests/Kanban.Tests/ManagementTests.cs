@@ -741,6 +741,29 @@ namespace kanban.Tests
             finally { Close(board); }
         }
 
+        [Fact]
+        public void A_pre_production_sample_request_is_made_from_the_focused_order_line()
+        {
+            AddOrder("020-SR1", User, "P020-SR1", 20191);
+            Db.Exec("delete from gh_sample_color where gsl_a_id = 20191");
+            Db.Exec("delete from gh_sample_list where gsl_a_id = 20191");
+            Db.Exec("insert into gh_sample_list(gsl_a_id, gsl_t_code) values (20191, 'P020-SR1')");
+            Db.Exec("insert into gh_sample_color(gsl_a_id, gsc_t_colorNo) values (20191, 'SC1')");
+            FrmMain board = Board("T_020", "nav_0102");
+            try
+            {
+                Form screen = Open(board, "nav_0102", "FrmXSDD");
+                Query(screen, DateTime.Today.AddDays(-1), DateTime.Today);
+                GridView list = Ui.Field<GridView>(screen, "gridView1");
+                Raised(() => list.FocusedRowHandle = Row(list, "goi_t_code", "020-SR1"));
+                Assert.Contains("生成产前样成功", Ui.AnsweringYes(() => Ui.Call(screen, "colgod_t_beforeProduceCode_ButtonEdit_ButtonClick", null, null)));
+                object code = Db.Scalar("select god_t_beforeProduceCode from gh_order_detail where gpl_a_id = 20191");
+                Assert.Equal("020-SR1 P020-SR1 C020 产前样", Db.Scalar("select gbi_t_productCode from gh_business_info where gbi_t_code = ?", code));
+                Assert.Equal("测试样，严格要求", Db.Scalar("select gbi_t_remark from gh_business_info where gbi_t_code = ?", code));
+            }
+            finally { Close(board); }
+        }
+
         static IEnumerable<Control> Descendants(Control parent)
         {
             yield return parent;
