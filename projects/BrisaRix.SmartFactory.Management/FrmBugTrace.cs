@@ -517,13 +517,14 @@ namespace kanban
                         + EscapeSqlText(GlobalManager.UserName) + "',gbt_d_closeTime = getDate(),gbt_t_solveSate = '" + EscapeSqlText(gbt_t_solveSate_comboBoxEdit.Text) + "',gbt_t_solveMethod = '" + EscapeSqlText(gbt_t_solveMethod_textEdit.Text) + "',gbt_t_precaution = '" + EscapeSqlText(gbt_t_precaution_textEdit.Text) + "' where gbt_a_id = '" + id + "'");
                     // The focused row is updated in place to match the database. The close time
                     // shown comes from the local clock, while the stored time is the server's
-                    // getDate(), so the two may differ slightly.
+                    // getDate(), so the two may differ slightly. It is set last, because a closed
+                    // row leaves the open-rows filter and the focus moves to another row.
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_traceSate, "已关闭");
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_closePeople, GlobalManager.UserName);
-                    this.gridView1.SetFocusedRowCellValue(colgbt_d_closeTime, DateTime.Now);
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_solveSate, gbt_t_solveSate_comboBoxEdit.Text);
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_solveMethod, gbt_t_solveMethod_textEdit.Text);
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_precaution, gbt_t_precaution_textEdit.Text);
+                    this.gridView1.SetFocusedRowCellValue(colgbt_d_closeTime, DateTime.Now);
                     ShowMessage("关闭异常成功");
                     gbt_t_solveSate_comboBoxEdit.Text = string.Empty;
                     gbt_t_solveMethod_textEdit.Text = string.Empty;
@@ -576,13 +577,14 @@ namespace kanban
                     // filters and for follow-ups.
                     ExecuteUpdate("update gh_bug_trace set gbt_t_traceSate = '取消关闭',gbt_t_closePeople = null,gbt_d_closeTime = null,gbt_t_solveSate = null,gbt_t_solveMethod = null,gbt_t_precaution = null where gbt_a_id = '" + id + "'");
                     // The same values are written into the grid row so it stays in step without a
-                    // refill.
+                    // refill. The close time is cleared last, because a reopened row leaves the
+                    // closed-rows filter and the focus moves to another row.
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_traceSate, "取消关闭");
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_closePeople, null);
-                    this.gridView1.SetFocusedRowCellValue(colgbt_d_closeTime, null);
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_solveSate, null);
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_solveMethod, null);
                     this.gridView1.SetFocusedRowCellValue(colgbt_t_precaution, null);
+                    this.gridView1.SetFocusedRowCellValue(colgbt_d_closeTime, null);
                     ShowMessage("取消关闭成功");
                 }
             }
