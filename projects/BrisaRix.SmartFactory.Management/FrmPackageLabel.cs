@@ -3,7 +3,7 @@
  * sets god_a_id before showing the form, and Load then reads that line's code and colour into two
  * read-only boxes. The print button checks the fields in order and stops with a warning at the
  * first one that is empty or invalid. It then passes the four label values to the report and
- * previews it on a fixed printer.
+ * previews it on a fixed printer, which prints the entered count of copies.
  */
 using System;
 using System.Data;
@@ -81,6 +81,7 @@ namespace kanban
             XtraReport_package_LC report = new XtraReport_package_LC();
             report.SetPrintInfo(this.textEdit_productCode.Text, this.textEdit_productColor.Text,this.comboBoxEdit_packageNum.Text,this.comboBoxEdit_rl.Text);  
             report.PrinterName = "Deli DL-888F(NEW)";
+            report.PrintingSystem.StartPrint += (s, args) => args.PrintDocument.PrinterSettings.Copies = (short)labelNum;
             report.CreateDocument();
             report.PrintingSystem.ShowMarginsWarning = false;
             report.PrintingSystem.ShowPrintStatusDialog = false;

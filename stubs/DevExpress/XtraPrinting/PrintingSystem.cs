@@ -5,5 +5,8 @@ namespace DevExpress.XtraPrinting
     {
         public bool ShowPrintStatusDialog { get; set; } = true;
         public bool ShowMarginsWarning { get; set; } = true;
+
+        /// <summary>Raised as a document goes to a printer; nothing is sent to one here, so it is never raised.</summary>
+        public event PrintDocumentEventHandler StartPrint;
     }
 }
