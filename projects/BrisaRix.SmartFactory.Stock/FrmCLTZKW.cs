@@ -3,9 +3,10 @@
  * booked in a date range. On load the form reads gmc_a_id, gtm_a_id, lot number, source location
  * and on-hand quantity from its parameters into fields and read-only boxes. The move button first
  * runs IsChangeStorePositionOk, which checks the input and finds the source row, storing its id in
- * gmid_a_id. ChangeStorePosition then uses that id to subtract the quantity from the row and
- * insert a copy carrying the target location, the user and today's date. After that the list is
- * refreshed and the on-hand box is reduced locally, so the check must always run before the move.
+ * gmid_a_id. ChangeStorePosition then uses that id to insert a copy carrying the moved quantity,
+ * the target location, the user and today's date, and only then subtracts the quantity from the
+ * row. After that the list is refreshed and the on-hand box is reduced locally, so the check must
+ * always run before the move.
  */
 using System;
 using System.Collections.Generic;
@@ -812,14 +813,15 @@ namespace kanban
             // locale, so 4.5 becomes "4.5".
             string moveNumText = decimal.Parse(this.gmid_d_num_textEdit.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-            // Takes the moved quantity off the source row before the copy below is made.
-            this.ExecuteUpdate("update gh_material_incomedetail set gmid_d_num = gmid_d_num - " + moveNumText + " where gmid_a_id = " + this.gmid_a_id.ToString());
-
             // Copies the listed columns of the source row but puts moveNumText in place of gmid_d_num, so
-            // the subtraction above does not affect the new row. The new row also gets the target
+            // the new row holds just the moved quantity. The new row also gets the target
             // location, a remark made of the source location followed by "调整库位", the current user,
             // and today's date as yyyy-mm-dd (style 23).
             this.ExecuteUpdate("insert into gh_material_incomedetail(gmi_a_id,gpc_a_id,gpc_t_name,gsi_a_id,gsi_t_code,gmc_a_id,gmc_t_code,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotnumber,gmid_d_num,gci_a_id,gmid_d_price,gmid_t_storePosition,gmid_t_remark,gmid_t_changeStorePeople,gmid_d_changeStoreTime) select gmi_a_id,gpc_a_id,gpc_t_name,gsi_a_id,gsi_t_code,gmc_a_id,gmc_t_code,gmc_t_name,gmc_t_type,gmc_t_texture,gmc_t_spec,gmc_t_colorNo,gmc_t_color,gmc_t_unit,gtm_a_id,gmid_t_lotnumber," + moveNumText + " as gmid_d_num,gci_a_id,gmid_d_price,'" + SqlText(this.gmid_t_storePosition_textEdit.Text) + "' as gmid_t_storePosition,'" + SqlText(this.storeposition_textEdit.Text) + "调整库位' as gmid_t_remark,'" + SqlText(GlobalManager.UserName) + "' as gmid_t_changeStorePeople,convert(varchar(100),getDate(),23) as gmid_d_changeStoreTime from gh_material_incomedetail where gmid_a_id = " + this.gmid_a_id.ToString());
+
+            // Takes the moved quantity off the source row only after the copy above is in, so a copy
+            // that fails leaves the stock as it was.
+            this.ExecuteUpdate("update gh_material_incomedetail set gmid_d_num = gmid_d_num - " + moveNumText + " where gmid_a_id = " + this.gmid_a_id.ToString());
         }
 
         /// <summary>

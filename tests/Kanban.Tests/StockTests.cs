@@ -330,6 +330,11 @@ namespace kanban.Tests
         {
             Receipt(34061, "RK34061", DateTime.Today, 34061, "L34-61", 10m);
             Form screen = Create("FrmCLTZKW", new Hashtable { { "gmc_a_id", 34061 }, { "gtm_a_id", 1 }, { "lotnumber", "L34-61" }, { "storeposition", "A-01" }, { "instocknum", 10m } });
+            Ui.Field<TextEdit>(screen, "gmid_t_storePosition_textEdit").Text = new string('B', 201);
+            Ui.Field<TextEdit>(screen, "gmid_d_num_textEdit").Text = "4";
+            Assert.Contains("调整库位时发生错误", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_changeStorePosition")));
+            Assert.Equal(10m, Convert.ToDecimal(Db.Scalar("select sum(gmid_d_num) from gh_material_incomedetail where gmc_a_id = 34061")));
+
             Ui.Field<TextEdit>(screen, "gmid_t_storePosition_textEdit").Text = "B-02";
             Ui.Field<TextEdit>(screen, "gmid_d_num_textEdit").Text = "4";
 
