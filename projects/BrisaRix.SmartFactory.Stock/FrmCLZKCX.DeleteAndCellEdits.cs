@@ -253,7 +253,7 @@ namespace kanban
                     outcomeNum = decimal.Parse(outcomeNumSet.Tables["OutcomeNum"].Rows[0]["gmod_d_num"].ToString());
                 }
                 decimal shortfallNum = inStockNum - (incomeNum - outcomeNum);
-                if (shortfallNum > 0m)
+                if (shortfallNum != 0m)
                 {
                     int stockInputId = -1;
                     int materialIncomeId = -1;
