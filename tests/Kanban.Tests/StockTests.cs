@@ -460,6 +460,30 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Material_booked_on_the_purchase_receipt_tab_names_the_supplier_of_the_purchase()
+        {
+            Supplier(34, "供应商34");
+            Purchase(34301, "CG34301", DateTime.Today, 34301, 34301, 20m);
+            Form screen = Open("nav_0401");
+            Dates(screen, DateTime.Today, DateTime.Today);
+            Click(screen, "com_btn_query");
+            Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage4");
+            GridView purchases = Ui.Field<GridView>(screen, "gridView5");
+            purchases.FocusedRowHandle = Column(purchases, "gsd_a_id").IndexOf(34301);
+            Ui.Field<TextEdit>(screen, "gmid_d_num_textEdit").Text = "5";
+            Ui.Field<TextEdit>(screen, "gmid_t_lotNumber_textEdit").Text = "L34301";
+            ComboBoxEdit position = Ui.Field<ComboBoxEdit>(screen, "gmid_t_storePosition_comboBoxEdit");
+            position.SelectedIndex = 0;
+            SimpleButton book = Ui.Field<SimpleButton>(screen, "simpleButton_incomeMaterial");
+            Assert.True(book.Visible && book.Enabled);
+
+            Assert.Contains("入库成功", Ui.AnsweringMessageBoxes(() => { book.PerformClick(); Ui.Pump(100); }));
+
+            Assert.Equal(5m, Convert.ToDecimal(Db.Scalar("select gmid_d_num from gh_material_incomedetail where gsd_a_id = 34301")));
+            Assert.Equal("供应商34", Db.Scalar("select gpc_t_name from gh_material_incomedetail where gsd_a_id = 34301"));
+        }
+
+        [Fact]
         public void Material_receipt_saved_through_new_and_save_holds_the_logged_in_user_as_its_creator()
         {
             Supplier(34, "供应商34");
