@@ -5,7 +5,7 @@
  * focused gridView6 row, every data row in the view is scanned to collect ids and sum amounts, the
  * user confirms the rounded total, each id gets its own UPDATE, and then the query handler runs
  * again. The three bulk steps form a chain, because paying and invoicing only pick rows that
- * already have a reconciliation date. SQL is built by string concatenation, so every free text
+ * already have a reconciliation date. Most SQL is built by string concatenation, so every free text
  * value goes through SqlText and every typed number through SqlNumber first. The production button
  * inserts one shift record into gh_dx_production and refills that grid for the chosen date range.
  */
@@ -98,13 +98,20 @@ namespace kanban
             DateTime makeInvoice = kanban.Common.GlobalManager.PDateTime(gridView6.GetFocusedRowCellValue(colgdi_d_invoice));
             string invoiceNumber = kanban.Common.GlobalManager.PStr(gridView6.GetFocusedRowCellValue(colgdi_t_invoice_number));
 
-            // Unlike the other date columns, this block has no null branch, so a cleared shipment
-            // date keeps the 1901-01-01 default and that date is written.
+            // As with the other date columns, a cleared shipment date still equals the sentinel
+            // and is stored as NULL.
             if (e.Column == colgdi_d_outcome6)
             {
                 if (DialogResult.Yes == ShowYesNoDialogBox("确定修改出货日期？"))
                 {
-                    kanban.Common.GlobalManager.ExecuteUpdate("update gh_dx_instock set gdi_d_outcome = '" + outcomeDate.ToString("yyyy-MM-dd") + "' where gdi_a_id = " + id.ToString());
+                    if (outcomeDate == new DateTime(1901, 1, 1))
+                    {
+                        kanban.Common.GM.Execute("update gh_dx_instock set gdi_d_outcome = null where gdi_a_id = ?", id);
+                    }
+                    else
+                    {
+                        kanban.Common.GlobalManager.ExecuteUpdate("update gh_dx_instock set gdi_d_outcome = '" + outcomeDate.ToString("yyyy-MM-dd") + "' where gdi_a_id = " + id.ToString());
+                    }
                     ShowMessage("修改出货日期成功");
                 }
             }

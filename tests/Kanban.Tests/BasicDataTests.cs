@@ -421,6 +421,23 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Shipment_date_cleared_in_the_shipment_list_is_stored_as_empty()
+        {
+            Db.Exec("delete from gh_dx_instock where gdi_t_remark = '010出货'");
+            Db.Exec("insert into gh_dx_instock(gdi_t_deal, gdi_t_spec, gdi_n_outcomeNum, gdi_t_outcomeCustomer, gdi_d_outcome, gdi_t_remark, gdi_t_updatePeople, gdi_d_update) values ('染后出货', '150D', 10, '客010', ?, '010出货', '基础员', ?)", DateTime.Today, DateTime.Today.AddHours(-1));
+            FrmMain board;
+            Form screen = OpenByNav("nav_DxInStock", "FrmDxInStock", out board);
+            GridView shipments = Ui.Field<GridView>(screen, "gridView6");
+            shipments.FocusedRowHandle = Row(shipments, "gdi_t_remark", "010出货");
+
+            var shown = Ui.AnsweringYes(() => shipments.SetFocusedRowCellValue("gdi_d_outcome", null));
+
+            Assert.Contains("修改出货日期成功", shown);
+            Assert.Equal(DBNull.Value, Db.Scalar("select gdi_d_outcome from gh_dx_instock where gdi_t_remark = '010出货'"));
+            board.Close();
+        }
+
+        [Fact]
         public void Sample_material_request_is_entered_and_listed_and_the_yarn_calculator_works_out_a_sample()
         {
             Db.Exec("delete from gh_purchaseMaterial_apply where gpma_t_factory = '厂010'");
