@@ -303,6 +303,9 @@ namespace kanban
             DataRow[] rollNeedleRows = ineffectiveSet.Tables["IneffectiveTime"].Select("gbit_t_workName = '卷布接针'");
             int clothLoadCount = 0;
             int rollNeedleCount = 0;
+            // This field is cleared once before the pass and set by any row that is '计划停机', so
+            // a later row of another action does not clear it again.
+            this.gbp_t_planStandBy = string.Empty;
             // Walks the grid's data rows in order and stops at the first invalid row.
             for (int i = 0; i < this.gridView1.DataRowCount; i++)
             {
@@ -312,9 +315,6 @@ namespace kanban
                 object oEndWorkTime = this.gridView1.GetRowCellValue(i, this.colgbit_d_endWorkTime1);
                 object oBugType = this.gridView1.GetRowCellValue(i, this.colgbit_t_bugType);
                 object oBugDescription = this.gridView1.GetRowCellValue(i, this.colgbit_t_bugDescription);
-                // This field is cleared for every row and set only when that row is '计划停机'. After
-                // a full pass it therefore reflects only the last grid row.
-                this.gbp_t_planStandBy = string.Empty;
                 string bugType = string.Empty;
                 string bugDescription = string.Empty;
                 if (!base.IsObjectNullOrEmpty(oBugType))
