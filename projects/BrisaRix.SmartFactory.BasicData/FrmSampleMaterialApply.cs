@@ -1516,14 +1516,14 @@ namespace kanban
                 {
                     this.colgjf_t_color1.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("gjf_t_color = '" + headColor + @"'");
                 }
-                // Runs after the colour filter is set, so the lookup covers the rows that pass it.
+                // The stock grid is always narrowed to the request's spec.
+                this.colgmc_t_spec.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("gmc_t_spec = '" + spec + @"'");
+                // Runs after the colour and spec filters are set, so the lookup covers the rows
+                // that pass them.
                 if (checkEdit_QueryInstockPosition.Checked)
                 {
                     simpleButton_queryInstockPosition_Click(null, null);
                 }
-                
-                // The stock grid is always narrowed to the request's spec.
-                this.colgmc_t_spec.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("gmc_t_spec = '" + spec + @"'");
             }
         }
 

@@ -481,6 +481,34 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Sample_material_request_of_another_spec_shows_the_store_positions_of_its_stock()
+        {
+            Db.Exec("delete from gh_purchaseMaterial_apply where gpma_t_factory like '库位010%'");
+            Db.Exec("insert into gh_purchaseMaterial_apply(gpma_t_factory, gpma_t_spec, gjf_t_color, gpma_t_applyNum, gpma_d_update) values ('库位010A', '100D', 'J010', '1个', ?)", DateTime.Now.AddMinutes(-2));
+            Db.Exec("insert into gh_purchaseMaterial_apply(gpma_t_factory, gpma_t_spec, gjf_t_color, gpma_t_applyNum, gpma_d_update) values ('库位010B', '200D', 'J010', '1个', ?)", DateTime.Now.AddMinutes(-1));
+            Db.Exec("delete from gh_jf_color where gjf_t_color = 'J010'");
+            Db.Exec("insert into gh_jf_color(gjf_t_color, gjf_t_colorNo, gjf_t_type_code) values ('J010', 'C010J', 'T010')");
+            Db.Exec("delete from gh_material_incomedetail where gmc_t_code like '010J%'");
+            Db.Exec("delete from gh_material_catalogue where gmc_t_code like '010J%'");
+            foreach (string spec in new[] { "100D", "200D" })
+            {
+                Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_type, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_unit, gmc_i_state) values (?, 1, '库位线', ?, 'C010J', 'KG', 0)", "010J" + spec, spec);
+                Db.Exec("insert into gh_material_incomedetail(gmc_a_id, gmc_t_code, gmid_t_incomeBarcode, gmid_t_storePosition, gmid_d_num) select gmc_a_id, gmc_t_code, gmc_t_code, ?, 5 from gh_material_catalogue where gmc_t_code = ?", "P" + spec, "010J" + spec);
+            }
+            Db.Exec("insert into gh_material_incomedetail(gmc_a_id, gmc_t_code, gmid_t_incomeBarcode, gmid_t_storePosition, gmid_d_num) select gmc_a_id, gmc_t_code, '010J200D-2', 'Q200D', 7 from gh_material_catalogue where gmc_t_code = '010J200D'");
+            FrmMain board;
+            Form screen = OpenByNav("nav_SampleMaterialApply", "FrmSampleMaterialApply", out board);
+            GridView requests = Ui.Field<GridView>(screen, "gridView1");
+            requests.FocusedRowHandle = Row(requests, "gpma_t_factory", "库位010A");
+
+            requests.FocusedRowHandle = Row(requests, "gpma_t_factory", "库位010B");
+
+            GridView stock = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal("Q200D:7.0 P200D:5.0 ", stock.GetRowCellValue(Row(stock, "gmc_t_code", "010J200D"), "InstockPosition"));
+            board.Close();
+        }
+
+        [Fact]
         public void Sample_material_request_with_a_bare_number_is_refused()
         {
             FrmMain board;
