@@ -915,7 +915,8 @@ namespace kanban
 
         /// <summary>
         /// Opens the same question picker with GDM_A_ID 20 and the large-machine feedback title. On
-        /// OK, FormResults takes the picker's results and a defect row is added if none is focused.
+        /// OK, FormResults takes the picker's results, a defect row is added if none is focused,
+        /// and the chosen question and its gdd_t_forfeit penalty are written into that row.
         /// </summary>
         private void colgped_t_question_dj_ButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
@@ -935,6 +936,10 @@ namespace kanban
                     {
                         gridView2.AddNewRow();
                     }
+                    // gridView2 has no columns for these two fields, so they are written to the
+                    // focused row's data.
+                    gridView2.GetDataRow(gridView2.FocusedRowHandle)["gped_t_question_dj"] = FormResults["gdd_t_value"];
+                    gridView2.GetDataRow(gridView2.FocusedRowHandle)["gped_n_forfeit_dj"] = FormResults["gdd_t_forfeit"];
                     //转移光标焦点，避免界面设置出错
                     com_panel3.Focus();
                 }

@@ -954,6 +954,22 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Product_examination_takes_a_large_machine_question_and_fine_from_the_question_picker()
+        {
+            Db.Exec("delete from gh_dictionary_detail where gdm_a_id = 20 and gdd_t_code = '005'");
+            Db.Exec("insert into gh_dictionary_detail(gdm_a_id, gdd_t_code, gdd_t_value, gdd_t_forfeit) values (20, '005', '[005断针]=3', null)");
+            FrmMain board = Board("nav_0206");
+            Form screen = NewProductExamination(board);
+
+            Ui.InModal("FrmSelectQzlQuestion", () => Ui.Call(screen, "colgped_t_question_dj_ButtonEdit_ButtonClick", null, null), picker => Pick(picker, "gdd_t_value", "005断针"));
+
+            GridView fans = Ui.Field<GridView>(screen, "gridView2");
+            Assert.Equal("005断针", fans.GetFocusedRowCellValue("gped_t_question_dj"));
+            Assert.Equal(3m, Convert.ToDecimal(fans.GetFocusedRowCellValue("gped_n_forfeit_dj")));
+            Close(board);
+        }
+
+        [Fact]
         public void Product_examination_takes_the_examiner_first_from_the_login_then_from_the_staff_picker()
         {
             Db.Exec("delete from gh_emp_info where gei_t_code = '005E'");
