@@ -167,7 +167,7 @@ namespace kanban
 
         /// <summary>
         /// Needs a focused row, an allowed account and a Yes confirmation, in that order. It then
-        /// empties the stored blob and deletes path records by flower-code prefix. No message
+        /// empties the stored blob and deletes the flower code's path records. No message
         /// confirms success; the only feedback is the operate log.
         /// </summary>
         private void simpleButton_clearCardFile_Click(object sender, EventArgs e)
@@ -215,9 +215,9 @@ namespace kanban
                 // the server time stamped as the updater. Quotes in the user name are doubled so
                 // the name stays inside its SQL literal.
                 ExecuteUpdate("update barcxfile.dbo.gh_binary_file set gbf_b_file = null,gbf_t_update_people = '" + GlobalManager.UserName.Replace("'", "''") + "',gbf_d_update_time = getDate() where gbf_a_id = " + produceFile.ToString());
-                // LIKE with a trailing % removes every path record whose file name begins with the
-                // flower code, e.g. code "A1" also matches "A10.bmp".
-                ExecuteUpdate("delete from gh_flower_path where gfp_t_fileName like '" + flowerCode.Replace("'", "''") + "%'");
+                // LIKE removes the path records whose file name is the flower code followed by a
+                // dot, e.g. code "A1" matches "A1.dat" but not "A10.bmp".
+                ExecuteUpdate("delete from gh_flower_path where gfp_t_fileName like '" + flowerCode.Replace("'", "''") + ".%'");
                 GlobalManager.RecordOperateLog("清除卡带", this.Name, "", flowerCode, gsc_t_colorNo_comboBoxEdit.Text, "", "");
             }
         }

@@ -187,6 +187,30 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Clearing_a_samples_cartridge_keeps_the_card_files_of_samples_whose_code_it_begins()
+        {
+            AddSample(13027, "013-CL");
+            Db.Exec("update gh_sample_list set gsl_t_maker = '设计员' where gsl_a_id = 13027");
+            Db.Exec("delete from gh_flower_path where gfp_t_flowerCode like '013-CL%'");
+            // the card files the uploads recorded: this sample's, and those of sample 013-CL2
+            foreach (string file in new[] { "013-CL.dat", "013-CL2.dat" })
+                Db.Exec("insert into gh_flower_path(gfp_t_flowerCode, gfp_t_fileName, gfp_t_flowerPath, gfp_t_updatePeople) values (?, ?, ?, '卡带')", file.Split('.')[0], file, @"D:\card\" + file);
+            FrmMain board = Board("nav_0902");
+            Form screen = Open(board, "nav_0902", "FrmQHZB_LC");
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            Click(screen, "com_btn_query");
+            Ui.AnsweringMessageBoxes(() => { list.FocusedRowHandle = Row(list, "gsl_t_code", "013-CL"); Ui.Pump(200); });
+            SimpleButton clear = Ui.Field<SimpleButton>(screen, "simpleButton_clearCardFile");
+            Assert.True(clear.Visible && clear.Enabled);
+
+            Ui.AnsweringYes(() => Click(screen, "simpleButton_clearCardFile"));
+
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from gh_flower_path where gfp_t_fileName = '013-CL.dat'")));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(*) from gh_flower_path where gfp_t_fileName = '013-CL2.dat'")));
+            board.Close();
+        }
+
+        [Fact]
         public void FR_plate_making_adds_a_card_file_version_to_the_sample()
         {
             AddSample(13005, "013-E");
