@@ -494,12 +494,12 @@ namespace kanban
                         "from gh_sample_list where gsl_d_makeDate >= '" + this.com_dateEdit_start.DateTime.ToString("yyyy-MM-dd") + "' and gsl_d_makeDate <= '" + this.com_dateEdit_end.DateTime.ToString("yyyy-MM-dd") + "' and gsl_t_sampleType <> '图样报价' and gsl_t_code not like '%-%' and gsl_n_BCard_needleNum > 0 " +
                         "order by gsl_t_maker,substring(gsl_t_code,3,4),gsl_d_makeDate", "SampleMake");
                 }
-                else if ("LC".Equals(Common.GlobalManager.FactoryName))
+                else
                 {
-                    // For LC, the query also returns market type, file size, total needles, course
-                    // width, fixed margin, other needles and needle size. It takes the day needle
-                    // count only from a colour row that has a cost price, and sorts by maker,
-                    // date, then code.
+                    // For LC and every other factory, the query also returns market type, file
+                    // size, total needles, course width, fixed margin, other needles and needle
+                    // size. It takes the day needle count only from a colour row that has a cost
+                    // price, and sorts by maker, date, then code.
                     ds = GetDataSetFromDB("select gsl_t_code,gsl_t_name,gsl_n_needlePiece,gsl_n_coursePiece,gsl_t_technique,gsl_t_type,gsl_t_maker,gsl_t_designer,gsl_d_makeDate,gsl_t_sampleType,gsl_n_kzNum,gsl_n_jxNum,(isnull(gsl_n_BCard_needleNum,0) + isnull(gsl_n_ACard_needleNum,0) + isnull(gsl_n_CCard_needleNum,0)) as gsl_n_BCard_needleNum," +
                         "(select top 1 gsc_n_totalCostFanPrice from gh_sample_color where gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id) as gsc_n_totalCostFanPrice," +
                         "(select top 1 gsc_n_machine_dayNeedleNum from gh_sample_color where gh_sample_color.gsl_a_id = gh_sample_list.gsl_a_id and gsc_n_totalCostFanPrice is not null) as gsc_n_machine_dayNeedleNum" +
@@ -534,7 +534,7 @@ namespace kanban
                     //制版类型
                     excelManager.GetCell(i + 3, 10).Value2 = dr["gsl_t_sampleType"];
                     // Column 11 depends on the factory: RL writes the summed card needle count,
-                    // and LC writes the rounded needle piece count.
+                    // and LC and the others write the rounded needle piece count.
                     if ("RL".Equals(Common.GlobalManager.FactoryName))
                     {
                         string sBuWeiType = string.Empty;
@@ -556,7 +556,7 @@ namespace kanban
                         //B卡针数
                         excelManager.GetCell(i + 3, 11).Value2 = gsl_n_BCard_needleNum;
                     }
-                    else if ("LC".Equals(Common.GlobalManager.FactoryName))
+                    else
                     {
                         //B卡针数
                         string sMakeType = string.Empty;
@@ -569,9 +569,9 @@ namespace kanban
                         {
                             gsl_n_needlePiece = decimal.Parse(dr["gsl_n_needlePiece"].ToString());
                         }
-                        // LC halves the needle piece count for sample types containing "改版".
-                        // Math.Round with no mode rounds halves to even, so 1235 gives 617.5,
-                        // which rounds to 618, and 1237 gives 618.5, which also rounds to 618.
+                        // Outside RL, the needle piece count is halved for sample types containing
+                        // "改版". Math.Round with no mode rounds halves to even, so 1235 gives
+                        // 617.5, which rounds to 618, and 1237 gives 618.5, which also rounds to 618.
                         if (sMakeType.Contains("改版"))
                         {
                             excelManager.GetCell(i + 3, 11).Value2 = Math.Round(gsl_n_needlePiece / 2, 0);
@@ -620,8 +620,8 @@ namespace kanban
                     excelManager.GetCell(i + 3, 14).Value2 = dr["gsc_n_totalCostFanPrice"];
                     //日产针
                     excelManager.GetCell(i + 3, 15).Value2 = dr["gsc_n_machine_dayNeedleNum"];
-                    // Only the LC query returns gsl_t_marketType, so column 16 is filled for LC
-                    // and left blank for RL.
+                    // Only the non-RL query returns gsl_t_marketType, so column 16 is left blank
+                    // for RL.
                     if (dr.Table.Columns.Contains("gsl_t_marketType"))
                     {
                         excelManager.GetCell(i + 3, 16).Value2 = dr["gsl_t_marketType"];
