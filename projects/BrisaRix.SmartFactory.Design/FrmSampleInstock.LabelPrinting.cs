@@ -311,9 +311,9 @@ namespace kanban
             {
                 diPName = clothName;
                 // A positive gsc_a_id_print reloads the label's fields from that color record,
-                // overwriting the ones read from the stock row. Fields this query does not set,
-                // such as the barcode number used for the image, keep their stock-row values. With
-                // zero or a negative id, the stock-row values are drawn as they are.
+                // overwriting the ones read from the stock row. Fields this query does not set
+                // keep their stock-row values. With zero or a negative id, the stock-row values
+                // are drawn as they are.
                 if (gsc_a_id_print > 0)
                 {
                     // The latest business code is fetched by taking the highest gbi_a_id for the
@@ -401,9 +401,9 @@ namespace kanban
                 g.DrawString("克重:", printFont, blackBrush, new PointF(iSpacePotX, iSpacePotY + catHeight * 5), strFmt);
                 g.DrawString(productWidth1, printFontSoft, blackBrush, new PointF(iSpacePotX + 36, iSpacePotY + catHeight * 5), strFmt);
 
-                // The image encodes barCode from the stock record, while the text under it shows
-                // barCodeString from the color record.
-                Bitmap bitmap_000 = bcode.GetCodeImage(barCode, BarCode.Code128.Encode.Code128B);
+                // The image encodes barCodeString from the color record, the same value as the
+                // text under it.
+                Bitmap bitmap_000 = bcode.GetCodeImage(barCodeString, BarCode.Code128.Encode.Code128B);
                 g.DrawImage(bitmap_000, rightCut - 20, iSpacePotY + 60, bitmap_000.Width, bitmap_000.Height / 2);
                 g.DrawString(barCodeString, printFontSoft, blackBrush, new PointF(rightCut - 10, iSpacePotY + 105 - bitmap_000.Height / 2), strFmt);
                 g.DrawString(strongPoint_01 + " " + strongPoint_02 + " " + strongPoint_03, printFontSoftFooter, blackBrush, new PointF(iSpacePotX + 0, iSpacePotY + catHeight * 6), strFmt);

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -317,6 +319,61 @@ namespace kanban.Tests
             Assert.Contains("样品入库成功", shown);
             Assert.Equal("20000001", Db.Scalar("select gsi_t_incomeBarcode from gh_sample_incomedetail where gsi_t_sampleCode = '013-V'"));
             board.Close();
+        }
+
+        [Fact]
+        public void Hang_cards_printed_by_position_carry_the_colours_barcode()
+        {
+            int colour = AddSample(13030, "013-HK");
+            Db.Exec("update gh_sample_color set gsc_t_sampleCardPosition = '18 日本花型' where gsc_a_id = ?", colour);
+            FrmMain board = WindowTests.Board("T_013A", "Admin", "nav_SampleInstock");
+            Form screen = Open(board, "nav_SampleInstock", "FrmSampleInstock");
+            ShowPage(screen, "xtraTabControl1", "xtraTabPage4");
+            Ui.Field<ComboBoxEdit>(screen, "gsc_t_sampleCardPosition_comboBoxEdit").Text = "18 日本花型";
+
+            DateTime printing = DateTime.Now.AddSeconds(-1);
+            // the button shows in the RL branch only (FactoryName stays null here): its click is raised directly
+            var shown = Ui.AnsweringYes(() => Ui.InModal("DialogForm", () => Ui.Call(screen, "simpleButton_printCardByPosition_Click", screen, EventArgs.Empty),
+                dialog => ((Button)dialog.AcceptButton).PerformClick()));
+
+            Assert.Contains("打印成功", shown);
+            // the bars of the printed card (from x 145, above the number drawn over their lower half) are those of the colour's barcode
+            Bitmap code = new kanban.Common.BarCode.Code128().GetCodeImage("213030", kanban.Common.BarCode.Code128.Encode.Code128B);
+            Assert.Equal(Bars(code, 0, 0), Bars(PrintedLabel(printing), 145, 68));
+            board.Close();
+        }
+
+        /// <summary>The first picture of the label the CUPS-PDF printer writes to ~/PDF after the time, waited for.</summary>
+        static Bitmap PrintedLabel(DateTime after)
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            string pdf = null;
+            for (int i = 0; i < 120 && pdf == null; i++)
+            {
+                Ui.Pump(250);
+                pdf = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) > after) : null;
+            }
+            Assert.NotNull(pdf);
+            Ui.Pump(1000);
+            string prefix = Path.Combine(Path.GetTempPath(), "label" + Guid.NewGuid().ToString("N"));
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdfimages", "-png \"" + pdf + "\" \"" + prefix + "\"") { UseShellExecute = false }).WaitForExit();
+            return new Bitmap(prefix + "-000.png");
+        }
+
+        /// <summary>The widths of the dark and light runs along row y from x, between the first and the last dark pixel.</summary>
+        static List<int> Bars(Bitmap picture, int x, int y)
+        {
+            List<int> runs = new List<int>();
+            bool? dark = null;
+            for (int i = x; i < picture.Width; i++)
+            {
+                bool d = picture.GetPixel(i, y).GetBrightness() < 0.5f;
+                if (dark == null && !d) continue;
+                if (d == dark) runs[runs.Count - 1]++; else runs.Add(1);
+                dark = d;
+            }
+            if (dark == false) runs.RemoveAt(runs.Count - 1);
+            return runs;
         }
 
         [Fact]
