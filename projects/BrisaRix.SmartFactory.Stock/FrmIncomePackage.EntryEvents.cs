@@ -152,6 +152,7 @@ namespace kanban
                     // The box code is read here, while the packing row still exists, because the
                     // box totals are keyed by it.
                     DataSet ds = GlobalManager.GetDataSetFromDB("select gpib_t_boxcode from gh_product_incomePackage where gpip_a_id = " + gpip_id.ToString(), "List");
+                    this.ExecuteUpdate("delete from gh_product_incomePackage where gpip_a_id = " + gpip_id.ToString());
                     if (ds.Tables[0].Rows.Count > 0 && !GlobalManager.IsObjectNullOrEmpty(ds.Tables[0].Rows[0]["gpib_t_boxcode"]))
                     {
                         // Every box total is recomputed with subqueries over the packing rows of
@@ -165,7 +166,6 @@ namespace kanban
                             + "where gpib_t_boxcode = '" + ds.Tables[0].Rows[0]["gpib_t_boxcode"].ToString().Replace("'", "''") + "'");
                     }
 
-                    this.ExecuteUpdate("delete from gh_product_incomePackage where gpip_a_id = " + gpip_id.ToString());
                     // Reloading makes the grids reflect the delete.
                     simpleButton_refresh_Click(null, null);
                 }

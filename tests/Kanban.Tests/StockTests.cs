@@ -1026,6 +1026,24 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Package_receipt_deleting_a_boxed_package_takes_it_out_of_its_boxs_totals()
+        {
+            Package("PK34192", 34192, 30m);
+            Package("PK34193", 34193, 10m);
+            Db.Exec("update gh_product_incomepackage set gpip_t_packagePeople = '仓管员', gpib_t_boxcode = '34192', gpip_d_box = ? where gpip_t_code in ('PK34192', 'PK34193')", DateTime.Now);
+            Db.Exec("delete from gh_product_incomebox where gpib_t_boxcode = '34192'");
+            Db.Exec("insert into gh_product_incomebox(gpib_t_boxcode, gpib_n_packageNum, gpib_n_totalNum, gpib_n_num) values ('34192', 2, 42, 40)");
+            Form screen = OpenPackageReceipt();
+            GridView list = Ui.Field<GridView>(screen, "gridView1");
+            list.FocusedRowHandle = Column(list, "gpip_t_code").IndexOf("PK34193");
+
+            Ui.AnsweringYes(() => Ui.Call(screen, "gridView1_KeyDown", list, new KeyEventArgs(Keys.Delete)));
+
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from gh_product_incomepackage where gpip_t_code = 'PK34193'")));
+            Assert.Equal(new[] { 1m, 31m, 30m }, new[] { "gpib_n_packageNum", "gpib_n_totalNum", "gpib_n_num" }.Select(f => Convert.ToDecimal(Db.Scalar("select " + f + " from gh_product_incomebox where gpib_t_boxcode = '34192'"))).ToArray());
+        }
+
+        [Fact]
         public void Machine_rolling_books_the_measured_length_and_prints_the_roll_label()
         {
             Order(34201, "PO34201", 34201, "P34201", 100m);
