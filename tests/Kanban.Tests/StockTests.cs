@@ -861,6 +861,7 @@ namespace kanban.Tests
             Order(34161, "PO34161", 34161, "P34161", 100m);
             Package("PK34161", 34161, 30m);
             Package("PK34162", 34161, 15m);
+            Package("PK34163", 34161, 5m);   // no lot number nor roll code: a group of its own on the sheet
             Db.Exec("update gh_outcome_plan set gop_t_customerArtNo = 'ART34', gop_t_customerPoNo = 'CPO34' where gop_t_code = 'GOP34161'");
             Db.Exec("update gh_product_incomepackage set gop_a_id = (select gop_a_id from gh_outcome_plan where gop_t_code = 'GOP34161'), gpip_t_lotNumber = 'L34', gpip_t_rl = 'R' where gpip_t_code in ('PK34161', 'PK34162')");
             Form screen = Open("nav_IncomeBox");
@@ -868,14 +869,14 @@ namespace kanban.Tests
             Ui.Field<ComboBoxEdit>(screen, "gpib_t_paperType_comboBoxEdit").Text = "板B34";
             Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_addBoxCode"));
             string box = Ui.Field<TextEdit>(screen, "gpib_t_boxcode_textEdit").Text;
-            foreach (string package in new[] { "PK34161", "PK34162" })
+            foreach (string package in new[] { "PK34161", "PK34162", "PK34163" })
             {
                 Ui.Field<TextEdit>(screen, "gpip_t_code_textEdit").Text = package;
                 Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_incomeBox"));
             }
 
             Assert.Equal(box, Db.Scalar("select gpib_t_boxcode from gh_product_incomepackage where gpip_t_code = 'PK34161'"));
-            Assert.Equal(45m, Convert.ToDecimal(Db.Scalar("select gpib_n_num from gh_product_incomebox where gpib_t_boxcode = ?", box)));
+            Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("select gpib_n_num from gh_product_incomebox where gpib_t_boxcode = ?", box)));
             Assert.Equal("箱A34.60*40*30|1", Db.Scalar("select gpib_t_boxType from gh_product_incomebox where gpib_t_boxcode = ?", box));
             Assert.Contains("PK34161", Column(Ui.Field<GridView>(screen, "gridView1"), "gpip_t_code"));
 
@@ -887,7 +888,7 @@ namespace kanban.Tests
             DateTime printing = DateTime.Now.AddSeconds(-1);
             Assert.Contains("打印箱单成功", Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_printLabel")));
             string sheet = PrintedPdfText(printing, "PK34162");
-            foreach (string value in new[] { "C34", "PO34161", "ART34", "CPO34", "PK34161", "PK34162", "Total: 2pcs", "Net WT: 11.00KG" })
+            foreach (string value in new[] { "C34", "PO34161", "ART34", "CPO34", "PK34161", "PK34162", "PK34163", "Total: 3pcs", "Net WT: 11.00KG" })
                 Assert.Contains(value, sheet);
         }
 
