@@ -350,7 +350,7 @@ namespace kanban
                                 BarcodeShowWarninggMessage(sBarcode + "生胚条码已打卷");
                                 return false;
                             }
-                            else
+                            else if (!codeList.Contains(gped_a_id))
                             {
                                 codeList.Add(gped_a_id);
                             }
@@ -1041,7 +1041,7 @@ namespace kanban
                                 BarcodeShowWarninggMessage(sBarcode + "生胚条码已打卷");
                                 return false;
                             }
-                            else
+                            else if (!codeList.Contains(gped_a_id))
                             {
                                 codeList.Add(gped_a_id);
                             }

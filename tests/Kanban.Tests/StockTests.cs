@@ -1049,9 +1049,14 @@ namespace kanban.Tests
         {
             Order(34201, "PO34201", 34201, "P34201", 100m);
             Piece("34200001", 34201);
-            Db.Exec("update gh_product_examinedetail set goi_a_id = 34201, gped_t_lotnumber = 'L34201' where gped_t_barcode = '34200001'");
+            Db.Exec("update gh_product_examinedetail set goi_a_id = 34201, goi_t_code = 'PO34201', gpl_t_colorNo = '01', gped_t_lotnumber = 'L34201' where gped_t_barcode = '34200001'");
             Db.Exec("delete from gh_order_barcode where gob_t_barcode = '34200001'");
             Db.Exec("insert into gh_order_barcode(gob_t_barcode, goi_a_id, gpl_a_id) values ('34200001', 34201, 34201)");
+            Order(34202, "PO34202", 34202, "P34202", 100m);
+            Piece("34200002", 34202);
+            Db.Exec("update gh_product_examinedetail set goi_a_id = 34202, goi_t_code = 'PO34202', gpl_t_colorNo = '01', gped_t_lotnumber = 'L34202' where gped_t_barcode = '34200002'");
+            Db.Exec("delete from gh_order_barcode where gob_t_barcode = '34200002'");
+            Db.Exec("insert into gh_order_barcode(gob_t_barcode, goi_a_id, gpl_a_id) values ('34200002', 34202, 34202)");
             string label = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print", "XtraReport_ProductRoll_RL.txt");
             if (System.IO.File.Exists(label)) System.IO.File.Delete(label);
             Form screen = Open("nav_OutcomeRoll");
@@ -1065,6 +1070,14 @@ namespace kanban.Tests
             Assert.Contains("P34201", text);
             Assert.Contains("L34201", text);
             Assert.Contains("100米", text);
+
+            // The next roll is a piece of another order, scanned twice.
+            Ui.Field<MemoEdit>(screen, "gped_t_barcode_memoEdit").Text = "34200002\r\n34200002";
+            Ui.Field<TextEdit>(screen, "textEdit_actualLength").Text = "60";
+
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_packageRoll"));
+
+            Assert.Equal(60m, Convert.ToDecimal(Db.Scalar("select gpl_n_length from gh_product_examinedetail where gped_t_barcode = '34200002'")));
         }
 
         [Fact]
