@@ -5,7 +5,7 @@
  * the rolling machine; the machine path also stores the length and a remark and prints a label.
  * After each roll, all rolled but unpackaged rows of the focused grid row's product may be packed
  * under the package code. The validation methods must run before OutcomeRoll or PackageRoll,
- * because codeList and sFirstBarcode are state that they share.
+ * because codeList, sFirstBarcode and sRollBarcode are state that they share.
  */
 using System;
 using System.Collections.Generic;
@@ -59,6 +59,12 @@ namespace kanban
         /// it carries across rolls.
         /// </summary>
         string sFirstBarcode = string.Empty;
+
+        /// <summary>
+        /// The first barcode, completed, of the roll that IsPackageRollOk last checked. Its order,
+        /// product and colour are the roll's, for the roll-number check and the label.
+        /// </summary>
+        string sRollBarcode = string.Empty;
 
         /// <summary>
         /// InitializeComponent must run before the tab pages are removed, because it creates and
@@ -983,6 +989,7 @@ namespace kanban
             }
 
             codeList = new ArrayList();
+            sRollBarcode = string.Empty;
             string sScanResult = gped_t_barcode_memoEdit.Text.Replace('\r', ',').Replace('\n', ',').Replace('，', ',').Replace(' ', ',');
             string[] values = sScanResult.Split(',');
             ArrayList lisProd = new ArrayList();
@@ -1010,6 +1017,11 @@ namespace kanban
                         {
                             sBarcode = sFirstBarcode.Substring(0, 8 - sBarcode.Length) + sBarcode;
                         }
+                    }
+
+                    if (IsObjectNullOrEmpty(sRollBarcode))
+                    {
+                        sRollBarcode = sBarcode;
                     }
 
                     DataSet ds = GetDataSetFromDB("select top 1 gped_a_id,gped_t_barcode,gped_t_roll_code,gpl_t_code from gh_product_examinedetail where gped_t_barcode = '" + SqlText(sBarcode) + "' order by gped_a_id desc", "ProductExamine");
@@ -1084,9 +1096,9 @@ namespace kanban
                 return false;
             }
 
-            // Checks the roll code against the order, product and colour found for sFirstBarcode;
-            // the manual roll path does not make this check.
-            if (!CheckRollNumber(sFirstBarcode, gped_t_roll_code_textEdit.Text))
+            // Checks the roll code against the order, product and colour found for the roll's first
+            // barcode; the manual roll path does not make this check.
+            if (!CheckRollNumber(sRollBarcode, gped_t_roll_code_textEdit.Text))
             {
                 ShowWarninggMessage("卷号" + gped_t_roll_code_textEdit.Text + "已使用，请使用新的卷号");
                 return false;
@@ -1139,10 +1151,10 @@ namespace kanban
                 showlgth = decimal.Round(showlgth, 1);
                 string lgthConcat = showlgth.ToString() + "米";
 
-                // Starts from gh_order_barcode for sFirstBarcode and joins the examine row, order
-                // detail, order and customer; the newest barcode row wins. Lot number and remark
-                // are read back after the update above.
-                DataSet dsOrder = GlobalManager.GetDataSetFromDB("select top 1 gh_customer_list.gcl_t_code,gh_order_detail.gpl_t_code,gh_order_detail.gpl_t_printCode,gh_order_info.goi_t_contract,gh_order_detail.gpl_t_colorNo,gh_order_detail.gpl_t_unit,gped_t_roll_code,gped_t_lotnumber,gped_t_sendCustomer_remark from gh_order_barcode left outer join gh_product_examinedetail on gh_product_examinedetail.goi_a_id = gh_order_barcode.goi_a_id and gh_product_examinedetail.gpl_a_id = gh_order_barcode.gpl_a_id and gh_product_examinedetail.gped_t_barcode = gh_order_barcode.gob_t_barcode left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_barcode.goi_a_id and gh_order_detail.gpl_a_id = gh_order_barcode.gpl_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_order_detail.goi_a_id left outer join gh_customer_list on gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id where gob_t_barcode = '" + SqlText(sFirstBarcode) + "' order by gob_a_id desc", "OrderInfo");
+                // Starts from gh_order_barcode for the roll's first barcode and joins the examine
+                // row, order detail, order and customer; the newest barcode row wins. Lot number
+                // and remark are read back after the update above.
+                DataSet dsOrder = GlobalManager.GetDataSetFromDB("select top 1 gh_customer_list.gcl_t_code,gh_order_detail.gpl_t_code,gh_order_detail.gpl_t_printCode,gh_order_info.goi_t_contract,gh_order_detail.gpl_t_colorNo,gh_order_detail.gpl_t_unit,gped_t_roll_code,gped_t_lotnumber,gped_t_sendCustomer_remark from gh_order_barcode left outer join gh_product_examinedetail on gh_product_examinedetail.goi_a_id = gh_order_barcode.goi_a_id and gh_product_examinedetail.gpl_a_id = gh_order_barcode.gpl_a_id and gh_product_examinedetail.gped_t_barcode = gh_order_barcode.gob_t_barcode left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_barcode.goi_a_id and gh_order_detail.gpl_a_id = gh_order_barcode.gpl_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_order_detail.goi_a_id left outer join gh_customer_list on gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id where gob_t_barcode = '" + SqlText(sRollBarcode) + "' order by gob_a_id desc", "OrderInfo");
                 if (dsOrder.Tables[0].Rows.Count > 0)
                 {
                     DataRow row = dsOrder.Tables[0].Rows[0];

@@ -1071,13 +1071,18 @@ namespace kanban.Tests
             Assert.Contains("L34201", text);
             Assert.Contains("100米", text);
 
-            // The next roll is a piece of another order, scanned twice.
+            // The next roll is a piece of another order, scanned twice, as roll 1 of that order.
+            System.IO.File.Delete(label);
             Ui.Field<MemoEdit>(screen, "gped_t_barcode_memoEdit").Text = "34200002\r\n34200002";
             Ui.Field<TextEdit>(screen, "textEdit_actualLength").Text = "60";
+            Ui.Field<TextEdit>(screen, "gped_t_roll_code_textEdit").Text = "1";
 
             Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_packageRoll"));
 
-            Assert.Equal(60m, Convert.ToDecimal(Db.Scalar("select gpl_n_length from gh_product_examinedetail where gped_t_barcode = '34200002'")));
+            Assert.Equal(60m, Convert.ToDecimal(Db.Scalar("select gpl_n_length from gh_product_examinedetail where gped_t_barcode = '34200002' and gped_t_roll_code = '1'")));
+            text = System.IO.File.ReadAllText(label);
+            Assert.Contains("P34202", text);
+            Assert.Contains("L34202", text);
         }
 
         [Fact]
