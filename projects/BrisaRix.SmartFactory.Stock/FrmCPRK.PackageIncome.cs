@@ -398,41 +398,32 @@ namespace kanban
                 string gpid_t_place_boxcode = gpid_t_place_boxcode_textEdit.Text;
 
                 //获取流水号
-                //获取数据的最大编号
-                int maxIncomeDetailID = 0;
-                // The highest existing row id is read fresh on every pass so each copy gets its
-                // own next code; on an empty table it stays 0.
-                DataSet maxIncomeDetailIdDS =
-                    this.GetDataSetFromDB("select max(gpid_a_id) as gpid_a_id from gh_product_incomedetail", "IncomeDetail");
-                if (maxIncomeDetailIdDS.Tables["IncomeDetail"].Rows.Count > 0)
-                {
-                    if (!this.IsObjectNullOrEmpty(maxIncomeDetailIdDS.Tables["IncomeDetail"].Rows[0]["gpid_a_id"]))
-                    {
-                        maxIncomeDetailID = int.Parse(maxIncomeDetailIdDS.Tables["IncomeDetail"].Rows[0]["gpid_a_id"].ToString());
-                    }
-                }
-
-                // The query code is a fixed offset plus the next id. A highest id of 4521 gives
-                // "1000004522", and an empty table gives "1000000001".
-                string gpid_t_queryCode = (1000000000 + maxIncomeDetailID + 1).ToString();
+                // The bale is written under a placeholder code of its own, by which its row is
+                // found again below, so that a bale booked at the same time on another
+                // workstation can neither share its code nor be taken for it.
+                string gpid_t_queryCode = Guid.NewGuid().ToString("N");
                 // Numeric values go into the insert as quoted strings, and the booking time comes
                 // from the server's getDate(). The header key, order-line id and looked-up ids are
                 // written unquoted.
                 this.ExecuteUpdate(
                     "insert into gh_product_incomedetail(god_a_id,gpi_a_id,gcl_a_id,gcl_t_name,goi_a_id,goi_t_code,gpl_a_id,gpl_t_code,gpl_t_series,gpl_t_colorNo,gpl_t_unitType,gpl_t_unit,gtm_a_id,gpid_t_principal,gpid_t_lotNumber,gpid_d_incomeMeter,gpl_t_RL,gpl_n_length,gpid_n_incomepiece,gpid_n_badmeter,gpid_t_queryCode,gpid_n_totalMeter,gpid_t_inboxPeople,gpid_d_inbox,gpid_t_place_boxcode,gpl_t_printCode,gpid_n_badpoint,gpid_t_smallLot) values(" + this.select_god_a_id.ToString() + "," + gpi_a_id.ToString() + "," + gcl_a_id.ToString() + ",'" + EscapeSql(gcl_t_name) + "'," + goi_a_id.ToString() + ",'" + EscapeSql(goi_t_code) + "'," + gpl_a_id.ToString() + ",'" + EscapeSql(gpl_t_code) + "','" + EscapeSql(gpl_t_series) + "','" + EscapeSql(gpl_t_colorNo) + "','" + EscapeSql(gpl_t_unitType) + "','" + EscapeSql(gpl_t_unit) + "'," + gtm_a_id.ToString() + ",'" + EscapeSql(goi_t_principal) + "','" + EscapeSql(goi_goi_t_code) + "','" + gpid_d_incomeMeter.ToString() + "','" + EscapeSql(gpl_t_RL) + "','" + gpl_n_length.ToString() + "','" + gpid_n_incomepiece.ToString() + "','" + gpid_n_badmeter.ToString() + "','" + gpid_t_queryCode + "','" + gpid_n_totalMeter.ToString() + "','" + EscapeSql(gpid_t_inboxPeople) + "',getDate(),'" + EscapeSql(gpid_t_place_boxcode) + "','" + EscapeSql(gpl_t_printCode) + "'," + gpid_n_badpoint + ",'" + EscapeSql(gpid_t_smallLot) + "')");
 
-                // After the insert, the highest id is read again and taken as the row to label; it
-                // stays -1 if nothing is found.
+                // After the insert, the id of the row holding the placeholder is read and taken as
+                // the row to label; it stays -1 if nothing is found.
                 int maxIncomeDetailID1= -1;
-                DataSet maxIncomeDetailIdDS1 =
-                    this.GetDataSetFromDB("select max(gpid_a_id) as gpid_a_id from gh_product_incomedetail", "IncomeDetail");
-                if (maxIncomeDetailIdDS1.Tables["IncomeDetail"].Rows.Count > 0)
+                DataTable maxIncomeDetailIdTable1 =
+                    GM.QueryTable("select max(gpid_a_id) as gpid_a_id from gh_product_incomedetail where gpid_t_queryCode = ?", gpid_t_queryCode);
+                if (maxIncomeDetailIdTable1.Rows.Count > 0)
                 {
-                    if (!this.IsObjectNullOrEmpty(maxIncomeDetailIdDS1.Tables["IncomeDetail"].Rows[0]["gpid_a_id"]))
+                    if (!this.IsObjectNullOrEmpty(maxIncomeDetailIdTable1.Rows[0]["gpid_a_id"]))
                     {
-                        maxIncomeDetailID1 = int.Parse(maxIncomeDetailIdDS1.Tables["IncomeDetail"].Rows[0]["gpid_a_id"].ToString());
+                        maxIncomeDetailID1 = int.Parse(maxIncomeDetailIdTable1.Rows[0]["gpid_a_id"].ToString());
                     }
                 }
+
+                // The query code is a fixed offset plus the bale's own id: id 4522 gives
+                // "1000004522", the first row of an empty table "1000000001".
+                GM.Execute("update gh_product_incomedetail set gpid_t_queryCode = ? where gpid_a_id = ?", (1000000000 + maxIncomeDetailID1).ToString(), maxIncomeDetailID1);
 
                 //打印
                 if (!this.checkEdit_unPrint.Checked)
