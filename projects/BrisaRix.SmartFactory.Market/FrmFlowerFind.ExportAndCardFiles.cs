@@ -391,9 +391,10 @@ namespace kanban
                 if (!IsObjectNullOrEmpty(drCardFileInput["gsm_a_produce_file"])) gsm_a_produce_file = int.Parse(drCardFileInput["gsm_a_produce_file"].ToString());
                 if (!IsObjectNullOrEmpty(drCardFileInput["gsl_t_code"])) gsl_t_code = drCardFileInput["gsl_t_code"].ToString();
 
-                // This is a prefix match in DataTable.Select with quotes doubled, so sample "A10"
-                // also picks up card rows for "A100".
-                DataRow[] drArray = dsCardFile.Tables["CardFile"].Select("gfp_t_flowerCode like '" + gsl_t_code.Replace("'", "''") + "%'");
+                // An upload records the file name up to its first dot as the flower code, so the
+                // sample's card rows are those whose code equals its own: "A10" takes "A10.dat"
+                // but not "A100.dat". Quotes are doubled for DataTable.Select.
+                DataRow[] drArray = dsCardFile.Tables["CardFile"].Select("gfp_t_flowerCode = '" + gsl_t_code.Replace("'", "''") + "'");
 
                 //文件地址
                 string filePath = string.Empty;

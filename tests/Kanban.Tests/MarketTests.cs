@@ -274,6 +274,43 @@ namespace kanban.Tests
         }
 
         [Fact]
+        public void Flower_find_card_index_stores_only_the_card_files_named_after_each_sample()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Saurer_M024CF");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.Directory.CreateDirectory("C:");  // the drive the screen zips to (C:\temp.zip): a folder of the working directory under mono
+            Db.Exec("delete from gh_flower_path where gfp_t_flowerCode like 'M024CF%'");
+            // two samples whose codes begin alike (M024CF, M024CF2), each with its uploaded card file and production file record
+            foreach (int id in new[] { 2400026, 2400027 })
+            {
+                string code = id == 2400026 ? "M024CF" : "M024CF2", file = System.IO.Path.Combine(folder, code + ".dat");
+                System.IO.File.WriteAllText(file, code);
+                AddSample(id, code);
+                Db.Exec("insert into gh_flower_path(gfp_t_flowerCode, gfp_t_fileName, gfp_t_flowerPath, gfp_t_updatePeople) values (?, ?, ?, '卡带')", code, code + ".dat", file);
+                Db.Exec("delete from barcxfile.dbo.gh_binary_file where gbf_a_id = ?", id);
+                Db.Exec("insert into barcxfile.dbo.gh_binary_file(gbf_a_id, gbf_t_update_people) values (?, '设计员')", id);
+                Db.Exec("delete from gh_sample_make where gsl_a_id = ?", id);
+                Db.Exec("insert into gh_sample_make(gsl_a_id, gsm_i_index, gsm_a_produce_file) values (?, 0, ?)", id, id);
+            }
+            FrmMain board = Board("M024_CF", "市场辛", "nav_FlowerFind");
+            Form screen = Open(board, "nav_FlowerFind", "FrmFlowerFind");
+            Ui.Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage2");
+            SimpleButton index = Ui.Field<SimpleButton>(screen, "simpleButton_updateCardFileIndex");
+            Assert.True(index.Visible && index.Enabled);
+
+            Ui.AnsweringMessageBoxes(() => Click(screen, "simpleButton_updateCardFileIndex"));
+
+            DataManager files = new DataManager();
+            files.ReSetOleDbConnection("");
+            files.OpenOleDbConnection();
+            string zip = System.Text.Encoding.ASCII.GetString(files.BinaryQuery(2400026));
+            files.CloseOleDbConnection();
+            Assert.Contains("M024CF.dat", zip);
+            Assert.DoesNotContain("M024CF2.dat", zip);
+            board.Close();
+        }
+
+        [Fact]
         public void Flower_find_asks_for_a_condition_before_searching()
         {
             FrmMain board = Board("M024_FL2", "市场庚", "nav_FlowerFind");
