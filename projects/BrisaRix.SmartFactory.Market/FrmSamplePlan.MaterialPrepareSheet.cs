@@ -99,7 +99,8 @@ namespace kanban
                 }
 
                 // This is the row stride per order. With a stride of 1, order idx is written to
-                // row idx + 3, so the first order lands on row 3 under the template's header rows.
+                // row idx + 3 (LC adds the extra material rows of the orders above), so the first
+                // order lands on row 3 under the template's header rows.
                 int intPerSheetLength = 1;
 
                 if ("LC".Equals(GlobalManager.FactoryName))
@@ -109,21 +110,22 @@ namespace kanban
                     // is never used.
                     dstGhBusinessInfo = GetDataSetFromDB("select gsc_a_id,gbi_a_id,gh_business_info.gbi_t_code,gbi_t_principal,gbi_t_productcode,gbi_t_productcolorno,gbi_t_machine,gbi_t_productquanitity,gbi_n_planneedlenum,gbi_n_planproducehour,gbi_t_materialPosition,gbi_n_producePieceNum,gbi_n_produceFanNum,gbi_n_machineNeedle,gsl_n_fixedMarginNeedle,gsl_t_needleDistance from gh_business_info left outer join gh_sample_list on gh_sample_list.gsl_a_id = gh_business_info.gsl_a_id where gbi_t_machine = '" + gbi_t_machine_comboBoxEdit.Text.Replace("'", "''") + "' and gbi_d_planproduce = '" + strProducePlanDate + "' " + sqlFilter + " order by gbi_i_planIndex", "SamplePlan");
 
-                    // Each order gets one sheet row at idx + 3. Thread cells extend that row to
-                    // the right. Base fabric and paper rows are offset downward from it by their
-                    // own index.
+                    // Each order gets one sheet row at idx + 3, moved down by the extra rows the
+                    // orders above it took. Thread cells extend that row to the right. Base fabric
+                    // and paper rows are offset downward from it by their own index.
+                    int intExtraRows = 0;
                     for (int idx = 0; idx < dstGhBusinessInfo.Tables["SamplePlan"].Rows.Count; idx++)
                     {
                         // Raw column values are assigned to Value2 without conversion. Columns 1
                         // to 5 receive the order code, product code, planned hours, needle count
                         // and material position, in that order.
-                        myExcel.GetCell(idx * intPerSheetLength + 3, 1).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_t_code"];
-                        myExcel.GetCell(idx * intPerSheetLength + 3, 2).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_t_productcode"];
-                        myExcel.GetCell(idx * intPerSheetLength + 3, 3).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_n_planProduceHour"];
+                        myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows, 1).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_t_code"];
+                        myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows, 2).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_t_productcode"];
+                        myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows, 3).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_n_planProduceHour"];
                         //机针数量
-                        myExcel.GetCell(idx * intPerSheetLength + 3, 4).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_n_planneedlenum"];
+                        myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows, 4).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_n_planneedlenum"];
                         //排料计划
-                        myExcel.GetCell(idx * intPerSheetLength + 3, 5).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_t_materialPosition"];
+                        myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows, 5).Value2 = dstGhBusinessInfo.Tables["SamplePlan"].Rows[idx]["gbi_t_materialPosition"];
                         //生产片数
                         int intSamplePlanId = -1;
                         // The ids default to -1 when their column is null. That -1 is inserted
@@ -341,7 +343,7 @@ namespace kanban
                             // The cell holds the color number, a line break, and then needle count
                             // × length, with both numbers truncated by the int cast. For example,
                             // 6.0 and 38.83 print as "6*38".
-                            myExcel.GetCell(idx * intPerSheetLength + 3, 10 + idx1 * 2).Value2 = strgmc_t_colorNo + '\r' + '\n' + ((int)decMachineNeedLen).ToString() + "*" + ((int)decAreaTotalCm2).ToString();
+                            myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows, 10 + idx1 * 2).Value2 = strgmc_t_colorNo + '\r' + '\n' + ((int)decMachineNeedLen).ToString() + "*" + ((int)decAreaTotalCm2).ToString();
 
 
                             // The position is chosen in this order: the catalogue sample position
@@ -364,12 +366,12 @@ namespace kanban
                             }
                             // The position cell shows the chosen position, a line break, and the
                             // weight rounded to two decimals with the suffix KG.
-                            myExcel.GetCell(idx * intPerSheetLength + 3, 11 + idx1 * 2).Value2 = strgmc_t_sampleStorePosition + '\r' + '\n' + Math.Round(instocknum_length, 2).ToString() + "KG";
+                            myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows, 11 + idx1 * 2).Value2 = strgmc_t_sampleStorePosition + '\r' + '\n' + Math.Round(instocknum_length, 2).ToString() + "KG";
                         }
 
                         // Base-fabric rows use the same needle and id sort. Each additional base
                         // fabric for an order is written one row lower in columns 6 and 7. The
-                        // n-th fabric of order idx lands on row idx + 3 + n.
+                        // n-th fabric lands n rows below the order's row.
                         DataRow[] drBottomList = dstSampleMaterial.Tables["SampleMaterial"].Select("gmc_t_type = '底布'", "gsm_t_needle,gsm_a_id");
                         for (int idx1 = 0; idx1 < drBottomList.Length; idx1++)
                         {
@@ -400,20 +402,20 @@ namespace kanban
                             // to one decimal with the suffix Y. For example, with 5 fans and 24
                             // needles: (0.5 + 24 × 0.027) / 0.9144 = 1.2555, which prints as
                             // "5*1.3Y".
-                            myExcel.GetCell(idx * intPerSheetLength + 3 + idx1, 6).Value2 = strgmc_t_code + '\r' + '\n' + Math.Round(decProduceFanNum, 0).ToString() + "*" + Math.Round((0.5m + decMachineNeedle * 0.027m) / 0.9144m, 1).ToString() + "Y";
+                            myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows + idx1, 6).Value2 = strgmc_t_code + '\r' + '\n' + Math.Round(decProduceFanNum, 0).ToString() + "*" + Math.Round((0.5m + decMachineNeedle * 0.027m) / 0.9144m, 1).ToString() + "Y";
                             // Column 7 is first written with the catalogue position. The two
                             // checks below may then overwrite it with the stock label and then the
                             // temporary position, in that order, so the last matching rule wins.
-                            myExcel.GetCell(idx * intPerSheetLength + 3 + idx1, 7).Value2 = (strgmc_t_sampleStorePosition);
+                            myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows + idx1, 7).Value2 = (strgmc_t_sampleStorePosition);
 
                             if (GlobalManager.IsObjectNullOrEmpty(strgmc_t_sampleStorePosition) && instocknum > 0)
                             {
-                                myExcel.GetCell(idx * intPerSheetLength + 3 + idx1, 7).Value2 = "仓库" + Math.Round(instocknum, 0).ToString();
+                                myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows + idx1, 7).Value2 = "仓库" + Math.Round(instocknum, 0).ToString();
                             }
 
                             if (!GlobalManager.IsObjectNullOrEmpty(gbm_t_tempStorePostion))
                             {
-                                myExcel.GetCell(idx * intPerSheetLength + 3 + idx1, 7).Value2 = gbm_t_tempStorePostion;
+                                myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows + idx1, 7).Value2 = gbm_t_tempStorePostion;
                             }
                         }
 
@@ -451,19 +453,23 @@ namespace kanban
                             // Only the code is written for paper. The position column 9 uses the
                             // same three-step override as the base fabric: catalogue position,
                             // then stock label, then temporary position.
-                            myExcel.GetCell(idx * intPerSheetLength + 3 + idx1, 8).Value2 = strgmc_t_code;
-                            myExcel.GetCell(idx * intPerSheetLength + 3 + idx1, 9).Value2 = (strgmc_t_sampleStorePosition);
+                            myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows + idx1, 8).Value2 = strgmc_t_code;
+                            myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows + idx1, 9).Value2 = (strgmc_t_sampleStorePosition);
 
                             if (GlobalManager.IsObjectNullOrEmpty(strgmc_t_sampleStorePosition) && instocknum > 0)
                             {
-                                myExcel.GetCell(idx * intPerSheetLength + 3 + idx1, 9).Value2 = "仓库" + Math.Round(instocknum, 0).ToString();
+                                myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows + idx1, 9).Value2 = "仓库" + Math.Round(instocknum, 0).ToString();
                             }
 
                             if (!GlobalManager.IsObjectNullOrEmpty(gbm_t_tempStorePostion))
                             {
-                                myExcel.GetCell(idx * intPerSheetLength + 3 + idx1, 9).Value2 = gbm_t_tempStorePostion;
+                                myExcel.GetCell(idx * intPerSheetLength + 3 + intExtraRows + idx1, 9).Value2 = gbm_t_tempStorePostion;
                             }
                         }
+
+                        // A second or later base fabric or paper took rows below this order's row,
+                        // so the next order starts below them instead of being written over them.
+                        intExtraRows += Math.Max(Math.Max(drBottomList.Length, drWaxingList.Length), 1) - 1;
 
 
 
