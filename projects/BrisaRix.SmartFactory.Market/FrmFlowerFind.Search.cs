@@ -200,7 +200,7 @@ namespace kanban
                 // The customer code list is applied twice: once to samples in business entries,
                 // and once to samples reached through orders, order details and sample codes. The
                 // union of both subqueries is the id set a sample must belong to.
-                strWhere5 = " and gsl_a_id in (select distinct gsl_a_id from gh_business_info where gsl_a_id is not null " + strWhere5 + " union select distinct gsl_a_id from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_customer_list on gh_customer_list.gcl_a_id = gh_order_info.goi_a_id left outer join gh_sample_list on gh_sample_list.gsl_t_code = gh_order_detail.gpl_t_code where gsl_a_id is not null " + strWhere5 + ")";
+                strWhere5 = " and gsl_a_id in (select distinct gsl_a_id from gh_business_info where gsl_a_id is not null " + strWhere5 + " union select distinct gsl_a_id from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_customer_list on gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id left outer join gh_sample_list on gh_sample_list.gsl_t_code = gh_order_detail.gpl_t_code where gsl_a_id is not null " + strWhere5 + ")";
             }
 
             if (0 < checkedListBoxControl6.CheckedItems.Count)
@@ -214,7 +214,7 @@ namespace kanban
 
                 // Uses the same two-source subquery as the customer filter but negates it with NOT
                 // IN, so samples linked to any ticked customer are excluded.
-                strWhere6 = " and gsl_a_id not in (select distinct gsl_a_id from gh_business_info where gsl_a_id is not null " + strWhere6 + " union select distinct gsl_a_id from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_customer_list on gh_customer_list.gcl_a_id = gh_order_info.goi_a_id left outer join gh_sample_list on gh_sample_list.gsl_t_code = gh_order_detail.gpl_t_code where gsl_a_id is not null " + strWhere6 + ")";
+                strWhere6 = " and gsl_a_id not in (select distinct gsl_a_id from gh_business_info where gsl_a_id is not null " + strWhere6 + " union select distinct gsl_a_id from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_customer_list on gh_customer_list.gcl_a_id = gh_order_info.gcl_a_id left outer join gh_sample_list on gh_sample_list.gsl_t_code = gh_order_detail.gpl_t_code where gsl_a_id is not null " + strWhere6 + ")";
             }
 
             if (0 < checkedListBoxControl7.CheckedItems.Count)
