@@ -422,6 +422,15 @@ namespace kanban
                         dr["gmed_n_badmeterSum"] = 0;
                         ds_BLLTJ.c_machineexamine_badtype.Addc_machineexamine_badtypeRow((kanban.Management.DB.ds_BLLTJ.c_machineexamine_badtypeRow)dr);
                     }
+                    if (!IsObjectNullOrEmpty(newBadtypeRow["gqqd_n_badpoint4"]))
+                    {
+                        DataRow dr = ds_BLLTJ.c_machineexamine_badtype.Newc_machineexamine_badtypeRow();
+                        dr["gpl_t_code"] = newBadtypeRow["gpl_t_code"];
+                        dr["gmed_t_badtypeName"] = "跳线";
+                        dr["gmed_n_badpointSum"] = newBadtypeRow["gqqd_n_badpoint4"];
+                        dr["gmed_n_badmeterSum"] = 0;
+                        ds_BLLTJ.c_machineexamine_badtype.Addc_machineexamine_badtypeRow((kanban.Management.DB.ds_BLLTJ.c_machineexamine_badtypeRow)dr);
+                    }
                     if (!IsObjectNullOrEmpty(newBadtypeRow["gqqd_n_badpoint5"]))
                     {
                         DataRow dr = ds_BLLTJ.c_machineexamine_badtype.Newc_machineexamine_badtypeRow();
@@ -435,10 +444,19 @@ namespace kanban
                     {
                         DataRow dr = ds_BLLTJ.c_machineexamine_badtype.Newc_machineexamine_badtypeRow();
                         dr["gpl_t_code"] = newBadtypeRow["gpl_t_code"];
-                        // 混线 is a single label here, while the machine and lace sections split it
-                        // into 混表线 and 混底线.
+                        // Column 6 is 混线 here, where the machine section has 混表线; column 7
+                        // below is 混底线, as the question screen captions them.
                         dr["gmed_t_badtypeName"] = "混线";
                         dr["gmed_n_badpointSum"] = newBadtypeRow["gqqd_n_badpoint6"];
+                        dr["gmed_n_badmeterSum"] = 0;
+                        ds_BLLTJ.c_machineexamine_badtype.Addc_machineexamine_badtypeRow((kanban.Management.DB.ds_BLLTJ.c_machineexamine_badtypeRow)dr);
+                    }
+                    if (!IsObjectNullOrEmpty(newBadtypeRow["gqqd_n_badpoint7"]))
+                    {
+                        DataRow dr = ds_BLLTJ.c_machineexamine_badtype.Newc_machineexamine_badtypeRow();
+                        dr["gpl_t_code"] = newBadtypeRow["gpl_t_code"];
+                        dr["gmed_t_badtypeName"] = "混底线";
+                        dr["gmed_n_badpointSum"] = newBadtypeRow["gqqd_n_badpoint7"];
                         dr["gmed_n_badmeterSum"] = 0;
                         ds_BLLTJ.c_machineexamine_badtype.Addc_machineexamine_badtypeRow((kanban.Management.DB.ds_BLLTJ.c_machineexamine_badtypeRow)dr);
                     }
