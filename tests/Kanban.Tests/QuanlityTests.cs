@@ -775,6 +775,26 @@ namespace kanban.Tests
             Assert.Equal(DBNull.Value, Db.Scalar("select gped_d_last_examine from gh_product_examinedetail where gped_a_id = ?", id));
             board.Close();
         }
+        [Fact]
+        public void Third_examine_delete_clears_every_value_of_an_open_record()
+        {
+            int id = AddOrderPiece("03610003", 36103, "Q035TG", 300, 100);
+            Db.Exec("update gh_product_examinedetail set gped_t_last_examinepeople = null where gped_t_last_examinepeople = '成检丙'");
+            FrmMain board = BoardFor("Q035_TG", "成检丙", 7, "", "nav_spjy_3");
+            Form screen = Open(board, "nav_spjy_3", "FrmThirdSPJY");
+            Assert.Empty(Scan(screen, "barCode_textEdit", "barCode_textEdit_KeyDown", "03610003"));
+            TypeAndLeave(screen, "gped_n_lastBadpoint12_textEdit", "2");
+            TypeAndLeave(screen, "gped_n_lastFlowerDistance_1_textEdit", "12.5");
+            Ui.Field<SimpleButton>(screen, "simpleButton_refresh").PerformClick();
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            view.FocusedRowHandle = Array.IndexOf(Column(view, "gped_t_barcode"), "03610003");
+
+            Assert.Contains("确定要删除选中的成检记录？", Ui.AnsweringYes(() => Ui.Call(screen, "gridView1_KeyDown", view, new KeyEventArgs(Keys.Delete))));
+
+            Assert.Equal(DBNull.Value, Db.Scalar("select gped_n_lastbadpoint12 from gh_product_examinedetail where gped_a_id = ?", id));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gped_n_lastflowerdistance_1 from gh_product_examinedetail where gped_a_id = ?", id));
+            board.Close();
+        }
         /// <summary>A sample work order with one barcode, made by 样机甲 on the A shift (10 pieces).</summary>
         static int AddSampleBarcode(string barcode, int order)
         {
