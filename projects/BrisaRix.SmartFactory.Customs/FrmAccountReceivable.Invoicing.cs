@@ -487,7 +487,9 @@ namespace kanban
 
 
                 this.isCheckInvoiceOutcomeExcel = true;
+                this.coldeal_select.FilterInfo = new ColumnFilterInfo("deal_select = 1");
                 simpleButton_checkInvoice_excel_Click(null, null);
+                this.coldeal_select.FilterInfo = new ColumnFilterInfo();
                 this.isCheckInvoiceOutcomeExcel = false;
 
                 FreshListPageData();

@@ -141,6 +141,29 @@ namespace kanban.Tests
             Assert.Equal(DBNull.Value, Db.Scalar("select gpod_t_invoiceNumber from gh_product_outcomedetail where gpod_a_id = ?", gpod) ?? DBNull.Value);
         }
 
+        [Fact]
+        public void Receivable_check_of_one_customers_lines_among_several_offers_that_customers_statement()
+        {
+            DateTime day = new DateTime(2003, 1, 24);
+            int first = Customer("C031U");
+            int second = Customer("C031V");
+            int gpod = Shipment(31006, day, first, Order("C031-U1", day, first, "P031U", "K1", 10, 5), "P031U", 10);
+            int other = Shipment(31007, day, second, Order("C031-V1", day, second, "P031V", "K1", 10, 5), "P031V", 10);
+            Form screen = ReceivableOf(day);
+            GridView view = Ui.Field<GridView>(screen, "gridView1");
+            view.SetRowCellValue(Column(view, "gpod_a_id").FindIndex(v => Convert.ToInt32(v) == other), "deal_select", 0);
+
+            List<string> shown = null;
+            string offered = null;
+            Ui.InModal("DialogForm", () => shown = Ui.AnsweringYes(() => Ui.Call(screen, "simpleButton_checkInvoice_Click", null, EventArgs.Empty)),
+                dialog => offered = Ui.Field<FileDialog>(dialog, "owner").FileName);
+
+            Assert.Equal(new[] { "确定对账50.00？" }, shown);
+            Assert.StartsWith("C031U ", offered);
+            Assert.Equal("Admin", Db.Scalar("select gpod_t_checkInvoice_people from gh_product_outcomedetail where gpod_a_id = ?", gpod));
+            Assert.Equal(DBNull.Value, Db.Scalar("select gpod_t_checkInvoice_people from gh_product_outcomedetail where gpod_a_id = ?", other) ?? DBNull.Value);
+        }
+
         // ---------------------------------------------------------------- 抢花亏损款表 FlowerLossMoney (nav_1004)
 
         [Fact]
