@@ -34,11 +34,16 @@ namespace kanban
         #region 窗口加载
 
         /// <summary>
-        /// Fills the year list from the distinct years stored in gh_kpi_target, picks a default
-        /// year and KPI, then loads the bound table through its adapter.
+        /// Loads the bound table through its adapter, then fills the year list from the distinct
+        /// years stored in gh_kpi_target and picks a default year and KPI.
         /// </summary>
         private void FrmAnalysisKpi_Load(System.Object sender, System.EventArgs e)
         {
+            // Loads the typed table through the designer's table adapter, which has
+            // ClearBeforeFill set, so earlier rows are replaced before the first filter-driven
+            // refresh below computes the chart.
+            this.analysis_chart_queryTableAdapter.Fill(this.ds_AnalysisKpi.analysis_chart_query);
+
             // 年度
             DataSet ds = GlobalManager.GetDataSetFromDB("select distinct gkt_t_year from gh_kpi_target order by gkt_t_year", "Year");
             this.comboBoxEdit_year.Properties.Items.Clear();
@@ -66,11 +71,6 @@ namespace kanban
             // other text makes it return with an empty chart.
             this.comboBoxEdit_kpi.Properties.Items.Add("市场部销售额");
             this.comboBoxEdit_kpi.Text = "市场部销售额";
-
-            // Loads the typed table through the designer's table adapter, which has
-            // ClearBeforeFill set, so earlier rows are replaced before the first filter-driven
-            // refresh.
-            this.analysis_chart_queryTableAdapter.Fill(this.ds_AnalysisKpi.analysis_chart_query);
         }
 
         #endregion
