@@ -373,10 +373,13 @@ namespace kanban
                         if ("LC".Equals(GlobalManager.FactoryName))
                         {
                             // For factory "LC", the top-thread allowance is recomputed per row as
-                            // (amount / 0.9 − amount) × wastage plus the textEdit13 product.
+                            // (amount / 0.9 − amount) × wastage plus the textEdit13 product, which
+                            // counts as 0 when textEdit13 is empty, as before the loop.
                             // Amount 9, wastage 2 and a product of 15 give (10 − 9) × 2 + 15 = 17.
                             // The new value stays in base_lenght for later rows too.
-                            base_lenght = (amount / 0.9M - amount) * wastage + decimal.Parse(textEdit13.Text) * 0.01M * int.Parse(textEdit40.Text) * int.Parse(textEdit41.Text);
+                            base_lenght = (amount / 0.9M - amount) * wastage;
+                            if (!IsObjectNullOrEmpty(textEdit13.Text))
+                                base_lenght += decimal.Parse(textEdit13.Text) * 0.01M * int.Parse(textEdit40.Text) * int.Parse(textEdit41.Text);
                         }
                         //表线
                         if (color.Equals("A") || color.Equals("1"))
