@@ -7182,19 +7182,20 @@ FROM gh_dictionary_detail
 WHERE gdm_a_id = 2
 GO
 
--- each material with the store positions holding it ("position:quantity ..."), and the strip number of its colour sample request
+-- each material with the store positions holding it ("position:quantity ..."), the quantity they hold in all, and the strip number of its colour sample request
 CREATE VIEW v_gh_materia_total_instock AS
 SELECT gh_material_catalogue.gmc_a_id, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name,
        gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorno,
        gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmc_t_storeposition,
        gh_material_catalogue.gpt_t_color_code, gh_material_catalogue.gpt_t_color_number, gh_material_type.gmt_t_name,
        gh_jf_color.gjf_t_color, gh_jf_color.gjf_t_type_code,
-       positions.instockposition,
+       positions.instockposition, positions.instocknum,
        (SELECT MAX(gpma_t_position_01) FROM gh_purchasematerial_apply WHERE gh_purchasematerial_apply.gmc_a_id = gh_material_catalogue.gmc_a_id) AS gpma_t_position_01
 FROM gh_material_catalogue
 LEFT OUTER JOIN gh_material_type ON gh_material_type.gmt_a_id = gh_material_catalogue.gmc_t_type
 LEFT OUTER JOIN gh_jf_color ON gh_jf_color.gjf_t_colorno = gh_material_catalogue.gmc_t_colorno
-LEFT OUTER JOIN (SELECT stock.gmc_a_id, STRING_AGG(stock.gmid_t_storePosition + ':' + CAST(ROUND(stock.instocknum, 1) AS nvarchar(50)), ' ') AS instockposition
+LEFT OUTER JOIN (SELECT stock.gmc_a_id, STRING_AGG(stock.gmid_t_storePosition + ':' + CAST(ROUND(stock.instocknum, 1) AS nvarchar(50)), ' ') AS instockposition,
+                        SUM(stock.instocknum) AS instocknum
                  FROM (SELECT gh_material_incomedetail.gmc_a_id, gh_material_incomedetail.gmid_t_storePosition,
                               SUM(gh_material_incomedetail.gmid_d_num - ISNULL(issued.gmod_d_num, 0)) AS instocknum
                        FROM gh_material_incomedetail

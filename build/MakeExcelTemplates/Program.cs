@@ -81,6 +81,11 @@ namespace MakeExcelTemplates
                     .Row(2, 1, "大货ID", "订单编号", "花型编号", "花型颜色", "针距", "机台", "材料编号", "供应商号", "材料颜色", "领料数量", "缸号", "色数", "用量", null, "库位").Save();
             new Template(folder, "WQ_模板 - 大货备料单")
                 .Row(2, 1, "计划", "数量", "订单", "花型编号", "花型颜色", "针距", "卡带针数", "底布", "水溶纸", "表线", "底线").Save();
+            new Template(folder, "WQ_模板 - 样机领料单")
+                .Row(2, 1, "订单", "花型编号", "订单数量", "针距", "计划针数", "底布", "水溶纸", "表线", "底线").Save();
+            // LC: base fabric and paper each with their position, then each thread's pair of columns from column 10.
+            new Template(folder, "模板 - 样机领料单")
+                .Row(2, 1, "订单", "花型编号", "计划小时", "机针数量", "排料计划", "底布", "库位", "水溶纸", "库位", "表线", "库位").Save();
             new Template(folder, "WQ_模板 - 查找库位")
                 .Row(2, 1, "库位", "色号", "箱号", "库位", "色号", "箱号").Save();
             new Template(folder, "模板 - 样品出染单")

@@ -528,6 +528,51 @@ namespace kanban.Tests
             board.Close();
         }
 
+        [Fact]
+        public void Sample_plan_exports_the_machines_material_sheet_with_each_orders_threads()
+        {
+            Db.Exec("delete from gh_unit_list where gul_t_name = '024样机'");
+            Db.Exec("insert into gh_unit_list(gul_t_code, gul_t_name, gsi_i_produceSample) values ('024Y', '024样机', 1)");
+            int sample = AddSample(2400072, "M024ML");
+            Db.Exec("update gh_sample_list set gsl_t_needleDistance = '12/3' where gsl_a_id = ?", sample);
+            Db.Exec("delete from gh_sample_material where gsl_a_id = ?", sample);
+            Db.Exec("delete from gh_sample_color where gsl_a_id = ?", sample);
+            Db.Exec("insert into gh_sample_color(gsl_a_id, gsc_t_colorNo) values (?, 'C1')", sample);
+            int colour = Convert.ToInt32(Db.Scalar("select gsc_a_id from gh_sample_color where gsl_a_id = ?", sample));
+            Db.Exec("delete from gh_material_incomedetail where gmc_t_code = 'M024T'");
+            Db.Exec("delete from gh_material_catalogue where gmc_t_code = 'M024T'");
+            Db.Exec("insert into gh_material_catalogue(gmc_t_code, gmc_t_type, gmc_t_name, gmc_t_spec, gmc_t_colorNo, gmc_t_unit, gmc_i_state) values ('M024T', 1, '线厂024', '120D', '1234', 'KG', 0)");
+            int thread = Convert.ToInt32(Db.Scalar("select gmc_a_id from gh_material_catalogue where gmc_t_code = 'M024T'"));
+            Db.Exec("insert into gh_material_incomedetail(gmc_a_id, gmc_t_code, gmid_t_incomeBarcode, gmid_t_storePosition, gmid_d_num) values (?, 'M024T', 'M024T-1', 'A-024', 5)", thread);
+            Db.Exec("insert into gh_sample_material(gsl_a_id, gsc_a_id, gmc_a_id, gmc_t_type, gmc_t_code, gmc_t_spec, gmc_t_colorNo, gsm_t_needle, gsm_n_pieceNeedleLength) values (?, ?, ?, '表线', 'M024T', '120D', '1234', '1', 1000)", sample, colour, thread);
+            AddBusinessInfo(2400072, "M024ML", "市场卯");
+            Db.Exec("update gh_business_info set gsl_a_id = ?, gsc_a_id = ?, gbi_t_machine = '024样机', gbi_t_principal = '市场卯', gbi_n_machineNeedle = 24, gbi_n_producePieceNum = 2 where gbi_a_id = 2400072", sample, colour);
+            FrmMain board = Board("M024_ML", "市场卯", "nav_SamplePlan");
+            Form screen = Open(board, "nav_SamplePlan", "FrmSamplePlan");
+            Ui.Field<ComboBoxEdit>(screen, "gbi_t_machine_comboBoxEdit").SelectedItem = "024样机";
+            Ui.AnsweringMessageBoxes(() => Click(screen, "com_btn_query"));
+            Focus(Ui.Field<GridView>(screen, "gridView1"), "gbi_a_id", 2400072);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "M024ML 样机领料单.xls");
+            System.IO.File.Delete(file);
+
+            // the save dialog is answered with the file's name and its OK button; opening the saved sheet finds no program here
+            Ui.AnsweringMessageBoxes(() => Ui.InModal("DialogForm", () => Click(screen, "simpleButton_outcomeSampleMaterialPrepareExcel"), dialog =>
+            {
+                Ui.Field<ComboBox>(Ui.Field<FileDialog>(dialog, "owner"), "fileNameComboBox").Text = file;
+                ((Button)dialog.AcceptButton).PerformClick();
+            }));
+
+            NPOI.SS.UserModel.ISheet sheet;
+            using (var stream = System.IO.File.OpenRead(file))
+                sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+            Func<int, int, string> cell = (r, c) => sheet.GetRow(r - 1).GetCell(c - 1).StringCellValue;
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd") + " 024样机 样机领料单", cell(1, 1));
+            Assert.Equal("表线", cell(2, 8));
+            Assert.Equal("M024ML\r\n市场卯", cell(3, 1));
+            Assert.Equal("1 120D 1234 (6个*38M) 库位: A-024 ", cell(3, 8));
+            board.Close();
+        }
+
         // ---------------------------------------------------------------- 打样条码生产 FrmSampleBarcodeProduce (nav_SampleProduce)
 
         static Form ScannedSample(FrmMain board, string barcode)
